@@ -326,7 +326,7 @@ namespace zzz
             // 
             // txtInsertSQL
             // 
-            this.txtInsertSQL.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtInsertSQL.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             this.txtInsertSQL.Location = new System.Drawing.Point(12, 32);
             this.txtInsertSQL.MaxLength = 932767;
             this.txtInsertSQL.Multiline = true;

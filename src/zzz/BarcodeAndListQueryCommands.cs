@@ -259,10 +259,10 @@ namespace zzz
                                         if (flag)
                                         {
                                             RectangleF blackR = new RectangleF(
-                                                    r222.Left + ((float)(x * r222.Width / (float)w2)),
-                                                    r222.Top + ((float)(y * r222.Height / (float)h2)),
-                                                    (float)r222.Width / (float)w2,
-                                                    (float)r222.Height / (float)h2);
+                                                    r222.Left + ((float)(x * r222.Width / w2)),
+                                                    r222.Top + ((float)(y * r222.Height / h2)),
+                                                    (float)r222.Width / w2,
+                                                    (float)r222.Height / h2);
                                             graphics.FillRectangle(new SolidBrush( Color.Black), blackR);
                                         }
                                     }

@@ -79,7 +79,7 @@ namespace zzz
         /// </summary>
         public bool MoveCaret(int x, int y, int width, int height, int scrollWidth)
         {
-            if (((z0ZzZzvph)this).z0ddk() || !this.IsHandleCreated)
+            if (this.z0ddk() || !this.IsHandleCreated)
             {
                 return false;
             }
@@ -97,7 +97,7 @@ namespace zzz
                 }
                 return false;
             }
-            int caretHeight = (int)(GraphicsUnitConvert.Convert(height, z0oe(), GraphicsUnit.Pixel) * ((z0ZzZzvph)this).z0bdk());
+            int caretHeight = (int)(GraphicsUnitConvert.Convert(height, z0oe(), GraphicsUnit.Pixel) * this.z0bdk());
             // Checked after the conversion, so a zero or negative width or height leaves the caret
             // untouched.
             if (width <= 0 || height <= 0)

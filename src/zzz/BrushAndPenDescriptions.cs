@@ -670,7 +670,7 @@ namespace zzz
 			bool flag = resolution > 300f;
 			if (flag)
 			{
-				size = (int)((float)size / resolution * targetResolution);
+				size = (int)(size / resolution * targetResolution);
 				resolution = 300f;
 			}
 		}

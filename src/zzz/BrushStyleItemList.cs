@@ -240,7 +240,7 @@ namespace zzz
 			{
 				// Text starts 1 px right of the swatch column and fills the rest of the row minus
 				// 2 px. A 100 px wide row gives a 73 px box at rect.Left + 26.
-				System.Drawing.RectangleF layoutRectangle = new System.Drawing.RectangleF((float) (rect.Left + this.GetItemSize().Width) + 1f, (float) rect.Top, (float) ((rect.Width - this.GetItemSize().Width) - 2), (float) rect.Height);
+				System.Drawing.RectangleF layoutRectangle = new System.Drawing.RectangleF(rect.Left + this.GetItemSize().Width + 1f, rect.Top, (rect.Width - this.GetItemSize().Width) - 2, rect.Height);
 				using (System.Drawing.StringFormat format = new System.Drawing.StringFormat())
 				{
 					format.Alignment = System.Drawing.StringAlignment.Near;

@@ -19,7 +19,7 @@ namespace zzz
     public virtual string GetText(char value)
     {
       // Null, not an empty string, means no replacement text.
-      return (string) null;
+      return null;
     }
   }
 }

@@ -231,9 +231,9 @@ internal class Chart3DRectangle
                 float b = this.OffsetY;
                 g.z0zo(pen, new PointF[]
                 {
-                        new PointF(this.bounds.Left, (float)y),
-                        new PointF(this.bounds.Left + a, (float)y + b),
-                        new PointF(this.bounds.Right + a, (float)y + b)
+                        new PointF(this.bounds.Left, y),
+                        new PointF(this.bounds.Left + a, y + b),
+                        new PointF(this.bounds.Right + a, y + b)
                 });
         }
         /// <summary>
@@ -254,9 +254,9 @@ internal class Chart3DRectangle
                 float b = this.OffsetY;
                 g.z0zo(pen, new PointF[]
                 {
-                        new PointF((float)x, this.bounds.Bottom),
-                        new PointF((float)x + a, this.bounds.Bottom + b),
-                        new PointF((float)x + a, this.bounds.Top + b)
+                        new PointF(x, this.bounds.Bottom),
+                        new PointF(x + a, this.bounds.Bottom + b),
+                        new PointF(x + a, this.bounds.Top + b)
                 });
         }
         /// <summary>
@@ -449,7 +449,7 @@ internal class Chart3DRectangle
                 SolidBrush bottomBrush = new SolidBrush(z0ZzZzmvj.z0zfk_jiejie20250110151206(this.fillStyle.z0zfk(), 30f));
                 try
                 {
-                        g.z0zfk((Brush)bottomBrush, path);
+                        g.z0zfk(bottomBrush, path);
                 }
                 finally
                 {
@@ -580,7 +580,7 @@ internal class Chart3DRectangle
             // The outline is drawn after the fill so the fill does not cover it.
             if (brush != null)
             {
-                g.z0zfk((Brush)brush, path);
+                g.z0zfk(brush, path);
             }
             if (pen != null)
             {
@@ -604,7 +604,7 @@ internal class Chart3DRectangle
                 z0ZzZzcij path = z0ZzZzjcj.z0zfk(new PointF(x1, y1), new PointF(x2, y2), this.OffsetX, this.OffsetY);
                 try
                 {
-                    g.z0zfk((Brush)brush, path);
+                    g.z0zfk(brush, path);
                     if (this.borderStyle != null)
                     {
                         XPenStyle penStyle = this.LineStyle.Clone();

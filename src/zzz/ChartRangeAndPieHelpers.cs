@@ -301,7 +301,7 @@ namespace zzz
             int result = 0;
             float xValue = 0, yValue = 0;
             // The same instance compares equal before any member is read.
-            if ((object)x == (object)y)
+            if (x == y)
             {
                 result = 0;
             }

@@ -18,7 +18,7 @@ namespace zzz
 			RenraNia.Writer.Security.DocumentSecurityOptions options = document.z0si();
 			// Cleared first so that a refusal from an earlier call does not survive an allowed
 			// result.
-			SetMessage((string)null);
+			SetMessage(null);
 			if(!options.z0hdk())
 			{
 				return true;

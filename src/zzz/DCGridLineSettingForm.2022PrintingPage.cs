@@ -75,7 +75,7 @@ namespace zzz
             cboLineStyle.SelectedItem = gridLineInfo.z0fdk();
             // NumericUpDown.Value throws ArgumentOutOfRangeException if the stored value is
             // outside the control's Minimum and Maximum.
-            nudGridNum.Value = (decimal)gridLineInfo.z0rdk();
+            nudGridNum.Value = gridLineInfo.z0rdk();
             chkAlignToGridLine.Checked = gridLineInfo.z0zfk();
             nudLineWidth.Value = (decimal)gridLineInfo.z0edk();
             // Setting Checked raises CheckedChanged only when the value changes, so the panel

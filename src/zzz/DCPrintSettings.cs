@@ -134,7 +134,7 @@ public class DCPrintSettings
         }
         System.Single gutterSize = pageSettings.z0hsk();
         this.gutterSize  = gutterSize;
-        this.gutterStyle = (RenraNia.Printing.DCGutterStyle)pageSettings.z0idk();
+        this.gutterStyle = pageSettings.z0idk();
         // A print page's runtime margins take precedence over the margins stored in the page
         // settings.
         System.Drawing.Printing.Margins margins1 = printPage == null ? 

@@ -151,15 +151,15 @@ namespace zzz
                 {
                     if (style == InputFieldEditStyle.Date)
                     {
-                        ((XTextContainerElement) field).z0ddk(time.ToString(z0ZzZzvdj.z0esk));
+                        field.z0ddk(time.ToString(z0ZzZzvdj.z0esk));
                     }
                     else if (style == InputFieldEditStyle.DateTime)
                     {
-                        ((XTextContainerElement) field).z0ddk(time.ToString(z0ZzZzvdj.z0lsk));
+                        field.z0ddk(time.ToString(z0ZzZzvdj.z0lsk));
                     }
                     else
                     {
-                        ((XTextContainerElement) field).z0ddk(time.ToString(z0ZzZzvdj.z0cqk));
+                        field.z0ddk(time.ToString(z0ZzZzvdj.z0cqk));
                     }
                 }
             }
@@ -168,7 +168,7 @@ namespace zzz
                 DateTime time = z0ZzZztbj.z0ldk(text, DateTime.MinValue);
                 if (time != DateTime.MinValue)
                 {
-                    ((XTextContainerElement) field).z0ddk(time.ToString(z0ZzZzvdj.z0lwk));
+                    field.z0ddk(time.ToString(z0ZzZzvdj.z0lwk));
                 }
             }
         }
@@ -181,7 +181,7 @@ namespace zzz
                 // Set to the cell only while the tracker runs, and reset to null right after,
                 // whether or not a point pair came back.
                 control.z0dak().z0jdk(cell);
-                Point[] pointArray = control.z0dak().z0zfk(new z0ZzZzomh(DrawRowResizeLine), (z0ZzZzvph.z0haj) null, Rectangle.Empty, cell);
+                Point[] pointArray = control.z0dak().z0zfk(new z0ZzZzomh(DrawRowResizeLine), null, Rectangle.Empty, cell);
                 control.z0dak().z0jdk((XTextElement) null);
                 if (pointArray != null)
                 {
@@ -218,8 +218,8 @@ namespace zzz
             {
                 return;
             }
-            ((z0ZzZzgzj) ((XTextElement) cell).z0rdk()).GetAreas().z0zfk(true);
-            Point[] points = ((XTextElement) cell).z0rdk().z0zfk(new z0ZzZzomh(DrawColumnResizeLine), (z0ZzZzvph.z0haj) null, Rectangle.Empty, cell);
+            ((XTextElement)cell).z0rdk().GetAreas().z0zfk(true);
+            Point[] points = ((XTextElement) cell).z0rdk().z0zfk(new z0ZzZzomh(DrawColumnResizeLine), null, Rectangle.Empty, cell);
             if (points == null)
             {
                 return;
@@ -549,11 +549,11 @@ namespace zzz
                     }
                     return;
                 }
-                int index = ((XTextElement) field).z0pdk();
+                int index = field.z0pdk();
                 index = field.OwnerDocument.z0bwk().z0kdk(index, FixIndexDirection.Both, true);
                 // The index is fixed in both directions. When it is unchanged, the call gets
                 // length 1; otherwise it gets 0 at the adjusted index.
-                if (index == ((XTextElement) field).z0pdk())
+                if (index == field.z0pdk())
                 {
                     field.OwnerDocument.z0bwk().z0kdk(index, 1);
                 }
@@ -588,8 +588,8 @@ namespace zzz
         private static bool DragObject(XTextObjectElement element, z0ZzZzxph handle)
         {
             z0ZzZzmmh tracker = new z0ZzZzmmh(((XTextElement) element).z0rdk());
-            tracker.z0ldk((object) handle);
-            tracker.z0zfk((object) element);
+            tracker.z0ldk(handle);
+            tracker.z0zfk(element);
             tracker.z0zfk((z0ZzZzimh) 4);
             tracker.z0ldk(new z0ZzZzomh(DrawDragRectangle));
             XTextDocumentContentElement contentElement = element.DocumentContentElement;
@@ -627,7 +627,7 @@ namespace zzz
                 moveArgs.z0zfk(1);
                 moveArgs.z0zfk(element.OwnerDocument);
                 XTextContainerElement moveParent = element.Parent;
-                moveArgs.z0zfk((XTextElement) moveParent);
+                moveArgs.z0zfk(moveParent);
                 moveParent.z0tr(moveArgs);
                 element.OwnerDocument.OnDocumentContentChanged();
                 return true;
@@ -649,7 +649,7 @@ namespace zzz
             SizeF oldSize = new SizeF(element.Width, element.Height);
             element.InvalidateView();
             SizeF size = element.Size;
-            element.EditorSize = new SizeF((float) element.z0rsk.Width, (float) element.z0rsk.Height);
+            element.EditorSize = new SizeF(element.z0rsk.Width, element.z0rsk.Height);
             z0ZzZzlsj.z0kdk(element.OwnerDocument, new XTextElementList(element), false);
             // z0ZzZzlsj.z0kdk may adjust the requested size. If Size ends up as before, nothing is
             // logged and false is returned.
@@ -662,7 +662,7 @@ namespace zzz
             contentElement.SetSelection(((XTextElement) element).z0pdk(), 1);
             if (element.OwnerDocument.BeginLogUndo())
             {
-                element.OwnerDocument.z0kek().AddProperty((z0ZzZzawj) 2, oldSize, new SizeF(element.Width, element.Height), (XTextElement) element);
+                element.OwnerDocument.z0kek().AddProperty((z0ZzZzawj) 2, oldSize, new SizeF(element.Width, element.Height), element);
                 element.OwnerDocument.EndLogUndo();
             }
             element.ContentElement.z0ldk(element.ContentElement.PrivateContent.IndexOf(element));
@@ -672,7 +672,7 @@ namespace zzz
             resizeArgs.z0zfk(1);
             resizeArgs.z0zfk(element.OwnerDocument);
             XTextContainerElement resizeParent = element.Parent;
-            resizeArgs.z0zfk((XTextElement) resizeParent);
+            resizeArgs.z0zfk(resizeParent);
             resizeParent.z0tr(resizeArgs);
             element.OwnerDocument.OnDocumentContentChanged();
             return true;
@@ -790,7 +790,7 @@ namespace zzz
             Point startPoint = args.z0ldk_jiejie20250110151206();
             Point endPoint = args.z0jdk();
             Point point = SelectionFrame.GetHandlePoint(rect, handle);
-            z0ZzZzocj cameraInfo = element.WriterControl.z0kdk((float) point.X, (float) point.Y);
+            z0ZzZzocj cameraInfo = element.WriterControl.z0kdk(point.X, point.Y);
             // Without camera info nothing is drawn, and z0rsk keeps its previous value.
             if (cameraInfo == null)
             {
@@ -808,7 +808,7 @@ namespace zzz
             // height 200. Smaller values leave the height from the drag.
             if (element.z0bu() > 0.1)
             {
-                rect.Height = (int) (((double) rect.Width) / element.z0bu());
+                rect.Height = (int) (rect.Width / element.z0bu());
             }
             // Stored before the rectangle is mapped back through cameraInfo, so z0rsk holds the
             // value from before that last mapping.
@@ -1052,7 +1052,7 @@ namespace zzz
                         return;
                     }
                     // Away from any handle, a drag moves the object only when z0rr() is non-zero.
-                    if ((((int) element.z0rr()) != 0) && (handle == (z0ZzZzxph) (-1)))
+                    if ((element.z0rr() != 0) && (handle == (z0ZzZzxph) (-1)))
                     {
                         DragObject(element, handle);
                         args.z0ldk(true);

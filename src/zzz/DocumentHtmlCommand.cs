@@ -59,7 +59,7 @@ namespace zzz
                 {
                     XMLWebOptions h = XMLWebOptions.z0zfk_jiejie20250110151206(e);
                     RenraNia.Writer.Dom.XTextDocumentList i = RenraNia.Writer.Controls.WebWriterControlEngine
-                        .z0zfk(p0.z0jdk(), h.DocumentHtml, false, (EventHandler)null);
+                        .z0zfk(p0.z0jdk(), h.DocumentHtml, false, null);
                     if (i == null || i.Count == 0)
                     {
                         b = false;

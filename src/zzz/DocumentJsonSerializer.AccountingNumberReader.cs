@@ -13,11 +13,11 @@ namespace zzz {
 			// The loop stops either when the advance call returns false or on the EndObject token
 			// that closes this element. A nested object is consumed by its own recursive call, so
 			// its EndObject never reaches this loop.
-			while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+			while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
 			{
 				// Any token that is not a property name is passed over, so stray values between
 				// properties are ignored rather than assigned.
-				if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+				if (reader.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}
@@ -34,7 +34,7 @@ namespace zzz {
 				{
 					// A collection is read only when its value opens an array. Any other token,
 					// such as a null, leaves the current list unchanged.
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						// The recursive call fills a new list, and the assignment replaces the old
 						// one rather than merging into it.
@@ -47,7 +47,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0ptk)
 				{
-					((RenraNia.Writer.Dom.XTextElement)element).z0kdk(reader.z0gdk());
+                    element.z0kdk(reader.z0gdk());
 				}
 				else if (name == z0ZzZzvmk.z0oik)
 				{
@@ -59,11 +59,11 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0zej)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk((StringAlignment)reader.z0kdk(z0ZzZzvmk.z0xok));
+                    element.z0zfk((StringAlignment)reader.z0kdk(z0ZzZzvmk.z0xok));
 				}
 				else if (name == z0ZzZzvmk.z0uuk)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
 					}
@@ -92,7 +92,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0kvk)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor = reader.z0kdk(z0tdk);
+                    element.BackgroundTextColor = reader.z0kdk(z0tdk);
 				}
 				else if (name == z0ZzZzvmk.z0eok)
 				{
@@ -100,7 +100,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0tmk_jiejie20250110151206)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor = reader.z0kdk(z0lsk);
+                    element.BorderColor = reader.z0kdk(z0lsk);
 				}
 				else if (name == z0ZzZzvmk.z0qak)
 				{
@@ -108,7 +108,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0jbj)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(reader.z0kdk(z0ZzZzvmk.z0ssk));
+                    element.z0zfk(reader.z0kdk(z0ZzZzvmk.z0ssk));
 				}
 				else if (name == z0ZzZzvmk.z0ayk)
 				{
@@ -122,7 +122,7 @@ namespace zzz {
 				{
 					// Nested settings are read only when the value opens an object. Otherwise the
 					// element keeps its previous settings.
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.z0ddk(z0qdk(reader, new RenraNia.Writer.Dom.DCContentLockInfo()));
 					}
@@ -137,14 +137,14 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0ptj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.CopySource = z0qdk(reader, new RenraNia.Writer.Dom.CopySourceInfo());
 					}
 				}
 				else if (name == z0ZzZzvmk.z0vwj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.DataFeedback = z0qdk(reader, new RenraNia.Writer.Data.DataFeedbackInfo());
 					}
@@ -171,7 +171,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0wgj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.DisplayFormat = z0qdk(reader, new RenraNia.Data.ValueFormater());
 					}
@@ -186,7 +186,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0ppk)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.EmitDataSource = z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource());
 					}
@@ -213,7 +213,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0rtj)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(reader.z0wdk());
+                    element.z0zfk(reader.z0wdk());
 				}
 				else if (name == z0ZzZzvmk.z0rsj)
 				{
@@ -221,7 +221,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0tbk)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.z0zfk(z0qdk(reader, new RenraNia.Writer.Expression.EventExpressionInfoList()));
 					}
@@ -232,7 +232,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0dvj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.Expressions = z0qdk(reader, new RenraNia.Writer.Script.DomExpressionList());
 					}
@@ -291,7 +291,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0kdj)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk(reader.z0kdk(z0ZzZzvmk.z0ook));
+                    element.z0ldk(reader.z0kdk(z0ZzZzvmk.z0ook));
 				}
 				else if (name == z0ZzZzvmk.z0nwk)
 				{
@@ -307,7 +307,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0mnj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.PropertyExpressions = z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
 					}
@@ -318,7 +318,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0nej_jiejie20250110151206)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.z0ddk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
 					}
@@ -333,11 +333,11 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0lvj)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(reader.z0qdk());
+                    element.z0zfk(reader.z0qdk());
 				}
 				else if (name == z0ZzZzvmk.z0thj)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = reader.z0wdk();
+                    element.StartBorderText = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0agj)
 				{
@@ -357,7 +357,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0waj)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor = reader.z0kdk(z0tdk);
+                    element.TextColor = reader.z0kdk(z0tdk);
 				}
 				else if (name == z0ZzZzvmk.z0xoj)
 				{
@@ -385,14 +385,14 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0xyk)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.ValidateStyle = z0qdk(reader, new RenraNia.Common.ValueValidateStyle());
 					}
 				}
 				else if (name == z0ZzZzvmk.z0luj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.ValueBinding = z0qdk(reader, new RenraNia.Writer.Data.XDataBinding());
 					}
@@ -422,7 +422,7 @@ namespace zzz {
 					// Names that no branch handles go to the fallback with the element and the
 					// name, so new or unknown properties neither stop the read nor get silently
 					// assigned here.
-					reader.z0kdk((object)element, name);
+					reader.z0kdk(element, name);
 				}
 			}
 			// The caller gets back the same element it passed in, which lets nested reads assign

@@ -30,7 +30,7 @@ namespace zzz
                 z0qdk(p0, elements);
                 p0.z0fdk();
             }
-            p0.z0ldk(z0ZzZzvmk.z0cgj, ((XTextElement)p1).z0mdk());
+            p0.z0ldk(z0ZzZzvmk.z0cgj, p1.z0mdk());
             if (((XTextElement)p1).z0kdk() != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0ptk, ((XTextElement)p1).z0kdk());
@@ -96,7 +96,7 @@ namespace zzz
             // DCBorderTextPosition name.
             if ((int)p1.BorderTextPosition != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((DCBorderTextPosition)p1.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk(p1.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
             }
             writeVisibleState = p1.z0xdk() != 2;
             if (writeVisibleState)
@@ -113,10 +113,10 @@ namespace zzz
             }
             // z0jdk and z0hdk bracket a single nested object, while z0kdk and z0fdk bracket lists.
             // Swapping the pairs would mismatch the block's open and close.
-            if (((XTextContainerElement)p1).z0ksk() != null)
+            if (p1.z0ksk() != null)
             {
                 p0.z0jdk(z0ZzZzvmk.z0pgj);
-                z0qdk(p0, ((XTextContainerElement)p1).z0ksk());
+                z0qdk(p0, p1.z0ksk());
                 p0.z0hdk();
             }
             if (((XTextContainerElement)p1).z0tdk() != 2)
@@ -183,11 +183,11 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0rnj, p1.EnableValueValidate);
             }
             p0.z0ldk(z0ZzZzvmk.z0gbk, ((XTextContainerElement)p1).z0cdk());
-            p0.z0ldk(z0ZzZzvmk.z0rtj, ((XTextFieldElementBase)p1).z0zfk());
+            p0.z0ldk(z0ZzZzvmk.z0rtj, p1.z0zfk());
 
-            if (((XTextFieldElementBase)p1).z0edk())
+            if (p1.z0edk())
             {
-                p0.z0ldk(z0ZzZzvmk.z0rsj, ((XTextFieldElementBase)p1).z0edk());
+                p0.z0ldk(z0ZzZzvmk.z0rsj, p1.z0edk());
             }
             eventExpressions = p1.EventExpressions;
             if (eventExpressions != null && eventExpressions.Count > 0)
@@ -206,7 +206,7 @@ namespace zzz
             }
             if ((int)p1.z0dsk() != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk((DCFastInputMode)p1.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk(p1.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             // This is an exact float comparison. 125f is skipped, but 125.0001f is written. Width
             // works the same way against 600f.
@@ -224,10 +224,10 @@ namespace zzz
             p0.z0ldk(z0ZzZzvmk.z0xfj, p1.JavaScriptForClick);
             p0.z0ldk(z0ZzZzvmk.z0tzk, p1.JavaScriptForDoubleClick);
             p0.z0ldk(z0ZzZzvmk.z0oij, p1.z0cdk());
-            writeValidateState = ((XTextFieldElementBase)p1).z0idk() != 2;
+            writeValidateState = p1.z0idk() != 2;
             if (writeValidateState)
             {
-                p0.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((DCBooleanValueHasDefault)((XTextFieldElementBase)p1).z0idk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((DCBooleanValueHasDefault)p1.z0idk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             p0.z0ldk(z0ZzZzvmk.z0fkj, p1.LimitedInputChars);
             if (p1.MaxInputLength != 0)
@@ -236,7 +236,7 @@ namespace zzz
             }
             if ((int)p1.z0udk() != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<MoveFocusHotKeys>.z0ldk((MoveFocusHotKeys)p1.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<MoveFocusHotKeys>.z0ldk(p1.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             p0.z0ldk(z0ZzZzvmk.z0ock, p1.z0fsk());
             if (((XTextContainerElement)p1).z0edk() != 0)
@@ -337,7 +337,7 @@ namespace zzz
             p0.z0ldk(z0ZzZzvmk.z0kyj, p1.ValueExpression);
             if (p1.z0qsk() != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0fgj, z0ZzZzvmk.z0qdk((ContentViewEncryptType)p1.z0qsk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0fgj, z0ZzZzvmk.z0qdk(p1.z0qsk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (!p1.Visible)
             {
@@ -376,10 +376,10 @@ namespace zzz
         internal static DocumentData z0qdk(z0ZzZznmk p0, DocumentData p1)
         {
             ValuePointList jh = null;
-            while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject)
+            while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject)
             {
                 // Only name tokens start a property. Every other token is skipped.
-                if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.z0ndk)
+                if (p0.z0idk() != z0ZzZzfsk.z0ndk)
                 {
                     continue;
                 }
@@ -397,14 +397,14 @@ namespace zzz
                 {
                     // The point list is read only when the value opens a list. Any other token
                     // leaves Values unchanged.
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+                    if (p0.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         jh = new ValuePointList();
-                        while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.z0sdk)
+                        while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.z0sdk)
                         {
                             // Only z0ddk tokens become value points. Other tokens inside the list
                             // are passed over until z0sdk closes it.
-                            if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0ddk)
+                            if (p0.z0idk() == z0ZzZzfsk.z0ddk)
                             {
                                 jh.Add(z0qdk(p0, new ValuePoint()));
                             }
@@ -421,7 +421,7 @@ namespace zzz
                 {
                     // Every name other than the time value and the point list goes to the general
                     // reader, which receives the target object and the name.
-                    p0.z0kdk((object)p1, name);
+                    p0.z0kdk(p1, name);
                 }
             }
             return p1;

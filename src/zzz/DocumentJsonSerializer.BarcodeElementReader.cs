@@ -15,9 +15,9 @@ namespace zzz
         /// </summary>
         internal static XTextNewBarcodeElement z0qdk(z0ZzZznmk reader, XTextNewBarcodeElement element)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -36,13 +36,13 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0ptk)
                 {
-                    ((XTextElement)element).z0kdk(reader.z0gdk());
+                    element.z0kdk(reader.z0gdk());
                 }
                 else if (propertyName == z0ZzZzvmk.z0uuk)
                 {
                     // A nested list is read only when the value opens an array; any other value
                     // leaves the property unset.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         // The overload called is chosen by the type of the new instance, so each
                         // nested list or object goes to its own reader.
@@ -68,7 +68,7 @@ namespace zzz
                 else if (propertyName == z0ZzZzvmk.z0ppk)
                 {
                     // A data source is read only when the value opens an object.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.z0zfk(z0qdk(reader, new DCEmitDataSource()));
                     }
@@ -100,7 +100,7 @@ namespace zzz
                 else if (propertyName == z0ZzZzvmk.z0lqk)
                 {
                     // Link info is read only when the value opens an object.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.LinkInfo = z0qdk(reader, new RenraNia.Common.HyperlinkInfo());
                     }
@@ -119,7 +119,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0cdk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.z0zfk(z0qdk(reader, new RenraNia.Writer.Dom.PageLabelTextList()));
                     }
@@ -130,14 +130,14 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.z0zfk(z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                     }
                 }
                 else if (propertyName == z0ZzZzvmk.z0nej_caldavel20250110151206)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
@@ -172,12 +172,12 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0dvk)
                 {
-                    ((XTextObjectElement)element).z0zfk(reader.z0gdk());
+                    element.z0zfk(reader.z0gdk());
                 }
                 else if (propertyName == z0ZzZzvmk.z0luj)
                 {
                     // A binding is read only when the value opens an object.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.z0zfk(z0qdk(reader, new RenraNia.Writer.Data.XDataBinding()));
                     }
@@ -202,7 +202,7 @@ namespace zzz
                 {
                     // Unknown names are passed on together with the element, so properties with no
                     // branch here are still handled.
-                    reader.z0kdk((object)element, propertyName);
+                    reader.z0kdk(element, propertyName);
                 }
             }
             return element;
@@ -215,9 +215,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.TemperatureChart.DCTimeLineLabelList z0qdk(z0ZzZznmk reader, RenraNia.TemperatureChart.DCTimeLineLabelList list)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
             {
-                if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                if (reader.z0idk() == z0ZzZzfsk.StartObject)
                 {
                     list.Add(z0qdk(reader, new RenraNia.TemperatureChart.DCTimeLineLabel()));
                 }

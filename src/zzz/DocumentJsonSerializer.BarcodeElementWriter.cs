@@ -19,7 +19,7 @@ namespace zzz
         /// </summary>
         private static z0ZzZzfsk GetTokenType(z0ZzZznmk reader)
         {
-            return ((z0ZzZzcdk)reader).z0idk();
+            return reader.z0idk();
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace zzz
                 {
                     // Names not matched above are handed to the reader together with the target
                     // object.
-                    reader.z0kdk((object)style, name);
+                    reader.z0kdk(style, name);
                 }
             }
             // Returns the instance that was passed in, not a copy.
@@ -236,7 +236,7 @@ namespace zzz
                 }
                 else
                 {
-                    reader.z0kdk((object)zone, name);
+                    reader.z0kdk(zone, name);
                 }
             }
             return zone;
@@ -247,7 +247,7 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Dom.XTextNewBarcodeElement element)
         {
-            writer.z0ldk(z0ZzZzvmk.z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
+            writer.z0ldk(z0ZzZzvmk.z0cgj, element.z0mdk());
             // Zero is omitted.
             if (((RenraNia.Writer.Dom.XTextElement)element).z0kdk() != 0)
             {
@@ -290,9 +290,9 @@ namespace zzz
                 writer.z0hdk();
             }
             // Like the flag above, this is written only when false.
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+            if (!element.z0ydk())
             {
-                writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
+                writer.z0ldk(z0ZzZzvmk.z0unj, element.z0adk());
             }
             writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
             writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -387,7 +387,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
             if (element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
         }
         /// <summary>
@@ -458,13 +458,13 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0xik)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0ldk(reader.z0qdk());
+                    document.z0ldk(reader.z0qdk());
                 }
                 else if (name == z0ZzZzvmk.z0ynj)
                 {
                     if (GetTokenType(reader) == StartObjectToken)
                     {
-                        ((RenraNia.ShapeEditor.Dom.ShapeElement)document).z0zfk(z0qdk(reader, new RenraNia.Drawing.ContentStyle()));
+                        document.z0zfk(z0qdk(reader, new RenraNia.Drawing.ContentStyle()));
                     }
                 }
                 else if (name == z0ZzZzvmk.z0mwj)
@@ -477,7 +477,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0xsk)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0zfk(reader.z0wdk());
+                    document.z0zfk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0ajj)
                 {
@@ -485,19 +485,19 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0aik)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0zfk(reader.z0qdk());
+                    document.z0zfk(reader.z0qdk());
                 }
                 else if (name == z0ZzZzvmk.z0nck)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeElement)document).z0kdk(reader.z0edk());
+                    document.z0kdk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0pok)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0kdk(reader.z0qdk());
+                    document.z0kdk(reader.z0qdk());
                 }
                 else
                 {
-                    reader.z0kdk((object)document, name);
+                    reader.z0kdk(document, name);
                 }
             }
             return document;

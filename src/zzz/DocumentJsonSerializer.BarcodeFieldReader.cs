@@ -25,11 +25,11 @@ namespace zzz
 			string b = default(string);
 			// Stops at the closing EndObject of this object or when p0 cannot advance. A nested
 			// object is read by its own call, so its EndObject does not end this loop.
-			while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject)
+			while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject)
 			{
 				// Any token other than a property name is skipped, and the loop condition advances
 				// past it.
-				if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.PropertyName)
+				if (p0.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}
@@ -43,7 +43,7 @@ namespace zzz
 				// overwrites the earlier one.
 				if (b == z0ZzZzvmk.z0ysk)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+					if (p0.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						// A collection is read only when the value opens an array. Any other
 						// token, such as a null, leaves the current list as it is. Each array
@@ -58,7 +58,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0ptk)
 				{
-					((XTextElement)p1).z0kdk(p0.z0gdk());
+                    p1.z0kdk(p0.z0gdk());
 				}
 				else if (b == z0ZzZzvmk.z0oik)
 				{
@@ -76,7 +76,7 @@ namespace zzz
 				{
 					// Same rule as for child elements: only an opening array is read, and it
 					// replaces the current attribute list.
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+					if (p0.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						p1.Attributes = z0qdk(p0, new XAttributeList());
 					}
@@ -123,7 +123,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0jbj)
 				{
-					((XTextInputFieldElementBase)p1).z0zfk(p0.z0kdk(z0ZzZzvmk.z0ssk));
+                    p1.z0zfk(p0.z0kdk(z0ZzZzvmk.z0ssk));
 				}
 				else if (b == z0ZzZzvmk.z0ayk)
 				{
@@ -137,7 +137,7 @@ namespace zzz
 				{
 					// Nested settings are read only when the value opens an object. Otherwise the
 					// setting keeps its current value and the loop moves past the token.
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+					if (p0.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						p1.z0ddk(z0qdk(p0, new DCContentLockInfo()));
 					}
@@ -152,14 +152,14 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0ptj)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+					if (p0.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						p1.CopySource = z0qdk(p0, new CopySourceInfo());
 					}
 				}
 				else if (b == z0ZzZzvmk.z0vwj)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+					if (p0.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						p1.DataFeedback = z0qdk(p0, new DataFeedbackInfo());
 					}
@@ -182,7 +182,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0wgj)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+					if (p0.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						p1.DisplayFormat = z0qdk(p0, new ValueFormater());
 					}
@@ -197,7 +197,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0ppk)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+					if (p0.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						p1.EmitDataSource = z0qdk(p0, new DCEmitDataSource());
 					}
@@ -224,7 +224,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0rtj)
 				{
-					((XTextFieldElementBase)p1).z0zfk(p0.z0wdk());
+                    p1.z0zfk(p0.z0wdk());
 				}
 				else if (b == z0ZzZzvmk.z0rsj)
 				{
@@ -233,7 +233,7 @@ namespace zzz
 				else if (b == z0ZzZzvmk.z0tbk)
 				{
 					// A fresh list is built for each occurrence and replaces the previous one.
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+					if (p0.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						p1.z0zfk(z0qdk(p0, new EventExpressionInfoList()));
 					}
@@ -244,7 +244,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0dvj)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+					if (p0.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						p1.Expressions = z0qdk(p0, new DomExpressionList());
 					}
@@ -309,7 +309,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0kdj)
 				{
-					((XTextInputFieldElementBase)p1).z0ldk(p0.z0kdk(z0ZzZzvmk.z0ook));
+                    p1.z0ldk(p0.z0kdk(z0ZzZzvmk.z0ook));
 				}
 				else if (b == z0ZzZzvmk.z0gbj_caldavel20250110151206)
 				{
@@ -321,7 +321,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0mnj)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+					if (p0.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						p1.PropertyExpressions = z0qdk(p0, new PropertyExpressionInfoList());
 					}
@@ -332,7 +332,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0nej_caldavel20250110151206)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+					if (p0.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						p1.z0ddk(z0qdk(p0, new VBScriptItemList()));
 					}
@@ -347,11 +347,11 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0lvj)
 				{
-					((XTextInputFieldElementBase)p1).z0zfk(p0.z0qdk());
+                    p1.z0zfk(p0.z0qdk());
 				}
 				else if (b == z0ZzZzvmk.z0thj)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).StartBorderText = p0.z0wdk();
+                    p1.StartBorderText = p0.z0wdk();
 				}
 				else if (b == z0ZzZzvmk.z0agj)
 				{
@@ -371,7 +371,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0waj)
 				{
-					((XTextFieldElementBase)p1).TextColor = p0.z0kdk(z0tdk);
+                    p1.TextColor = p0.z0kdk(z0tdk);
 				}
 				else if (b == z0ZzZzvmk.z0xoj)
 				{
@@ -395,14 +395,14 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0xyk)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+					if (p0.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						p1.ValidateStyle = z0qdk(p0, new ValueValidateStyle());
 					}
 				}
 				else if (b == z0ZzZzvmk.z0luj)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+					if (p0.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						p1.ValueBinding = z0qdk(p0, new XDataBinding());
 					}
@@ -429,7 +429,7 @@ namespace zzz
 					// and the name. This keeps unknown properties from being silently lost, and
 					// the chain above must be extended before a new name can be handled here
 					// specifically.
-					p0.z0kdk((object)p1, b);
+					p0.z0kdk(p1, b);
 				}
 			}
 			// The caller's instance is returned, so callers can assign or chain the result.

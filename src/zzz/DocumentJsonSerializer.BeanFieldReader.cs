@@ -44,7 +44,7 @@ element . z0hdk ( reader . z0wdk (  )  )  ;
 }
 else if ( name == z0ZzZzvmk.z0ptk )
 {
-( ( RenraNia.Writer.Dom.XTextElement ) element ). z0kdk ( reader . z0gdk (  )  )  ;
+                    element. z0kdk ( reader . z0gdk (  )  )  ;
 }
 else if ( name == z0ZzZzvmk.z0oik )
 {
@@ -236,7 +236,7 @@ element . z0ddk ( z0qdk ( reader  , new RenraNia.Writer.Script.VBScriptItemList 
 }
 else if ( name == z0ZzZzvmk.z0thj )
 {
-((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(reader . z0wdk (  ));
+                    element.z0ldk(reader . z0wdk (  ));
 }
 else if ( name == z0ZzZzvmk.z0agj )
 {
@@ -288,7 +288,7 @@ else
 {
 // Names not matched above are handed to the reader with the target object, so unknown properties
 // are passed on rather than dropped.
-reader . z0kdk ( ( object ) element , name )  ;
+reader . z0kdk (element, name )  ;
 }
 }
 return element ;
@@ -341,7 +341,7 @@ info . UserFlag = reader . z0wdk (  )  ;
 else
 {
 // As in the element reader, unmatched names go to the reader's generic handler.
-reader . z0kdk ( ( object ) info , name )  ;
+reader . z0kdk (info, name )  ;
 }
 }
 return info ;
@@ -428,7 +428,7 @@ settings . RepulsionForGroup = reader . z0edk (  )  ;
 else
 {
 // Unmatched names are passed on with the settings object.
-reader . z0kdk ( ( object ) settings , name )  ;
+reader . z0kdk (settings, name )  ;
 }
 }
 return settings ;

@@ -29,12 +29,12 @@ namespace zzz
 			#endregion
 			writer.z0ldk( 
 			z0ZzZzvmk.z0cgj 
-				, ( ( RenraNia.Writer.Dom.XTextElement ) text ).z0mdk() 
+				, text.z0mdk() 
 				);
-			if ( ( ( RenraNia.Writer.Dom.XTextElement ) text ).z0kdk() != 0 )
+			if (text.z0kdk() != 0 )
 				writer.z0ldk( 
 				z0ZzZzvmk.z0ptk 
-					, ( ( RenraNia.Writer.Dom.XTextElement ) text ).z0kdk() 
+					, text.z0kdk() 
 					);
 			// The accepted child types are written only when they are narrower than
 			// ElementType.All.
@@ -138,12 +138,12 @@ namespace zzz
 			}
 			// As with z0udk, 2 is omitted and other values are written as ContentReadonlyState
 			// text.
-			if ( ( ( RenraNia.Writer.Dom.XTextContainerElement ) text ).z0tdk() != 2 ) 
+			if (text.z0tdk() != 2 ) 
 				writer.z0ldk( 
 				z0ZzZzvmk.z0rzk
 					, z0ZzZzvmk.z0qdk( 
-					( RenraNia.Writer.ContentReadonlyState ) 
-					( ( RenraNia.Writer.Dom.XTextContainerElement ) text ).z0tdk() 
+					( RenraNia.Writer.ContentReadonlyState )
+                    text.z0tdk() 
 					)
 					, z0ZzZzvij.z0ylj.z0kdk 
 					);
@@ -398,12 +398,12 @@ namespace zzz
 			// Reads child nodes until a node of kind 13 is reached or the reader cannot advance.
 			// The instance passed in is filled and returned, so attributes absent from the input
 			// keep whatever the caller set.
-			while ( reader.z0cfk() && 
-				( ( z0ZzZzcdk ) reader ).z0idk() !=
+			while ( reader.z0cfk() &&
+                reader.z0idk() !=
 				( ( z0ZzZzfsk ) 13 ))
 			{
 				// 进行属性循环
-				if ( ( ( z0ZzZzcdk ) reader ).z0idk() != 
+				if (reader.z0idk() != 
 					( ( z0ZzZzfsk ) 4 ) ) 
 				{
 					continue ;
@@ -420,7 +420,7 @@ namespace zzz
 				{
 					// A nested style is built only when the current node is of kind 1; otherwise
 					// Caption keeps its prior value.
-					if ( ( ( z0ZzZzcdk ) reader ).z0idk() == 
+					if (reader.z0idk() == 
 						( ( z0ZzZzfsk ) 1 )) 
 						chartDocument.Caption = z0qdk( 
 							reader, 
@@ -433,7 +433,7 @@ namespace zzz
 						z0ZzZzvmk.z0brk );
 				else if ( text == z0ZzZzvmk.z0htk )
 				{
-					if ( ( ( z0ZzZzcdk ) reader ).z0idk() == 
+					if (reader.z0idk() == 
 						( ( z0ZzZzfsk ) 1 )) 
 						chartDocument.CustomColorTheme = z0qdk( 
 							reader, 
@@ -450,7 +450,7 @@ namespace zzz
 					chartDocument.InitialAngle = reader.z0qdk();
 				else if ( text == z0ZzZzvmk.z0dnj )
 				{
-					if ( ( ( z0ZzZzcdk ) reader ).z0idk() == 
+					if (reader.z0idk() == 
 						( ( z0ZzZzfsk ) 1 )) 
 						chartDocument.ItemBorderStyle = z0qdk( 
 							reader, 
@@ -458,7 +458,7 @@ namespace zzz
 				}
 				else if ( text == z0ZzZzvmk.z0alj )
 				{
-					if ( ( ( z0ZzZzcdk ) reader ).z0idk() == 
+					if (reader.z0idk() == 
 						( ( z0ZzZzfsk ) 1 )) 
 						chartDocument.LabelStyle = z0qdk( 
 							reader, 
@@ -466,7 +466,7 @@ namespace zzz
 				}
 				else if ( text == z0ZzZzvmk.z0blj )
 				{
-					if ( ( ( z0ZzZzcdk ) reader ).z0idk() == 
+					if (reader.z0idk() == 
 						( ( z0ZzZzfsk ) 1 )) 
 						chartDocument.LegendStyle = z0qdk( 
 							reader, 
@@ -482,8 +482,8 @@ namespace zzz
 					chartDocument.Thickness = reader.z0gdk();
 				else
 					// 如果目标对象的属性内容不是上面定义的，那么这里提供了一个剩余属性的捕获和处理
-					reader.z0kdk( 
-						( object ) chartDocument ,
+					reader.z0kdk(
+                           chartDocument,
 						text );
 			}
 			// 常规出口
@@ -501,12 +501,12 @@ namespace zzz
 		{
 			// 预定义好的临时变量声明
 			string text;
-			while ( reader.z0cfk() && 
-				( ( z0ZzZzcdk ) reader ).z0idk() !=
+			while ( reader.z0cfk() &&
+                reader.z0idk() !=
 				( ( z0ZzZzfsk ) 13 ))
 			{
 				// 进行属性循环
-				if ( ( ( z0ZzZzcdk ) reader ).z0idk() != 
+				if (reader.z0idk() != 
 					( ( z0ZzZzfsk ) 4 ) ) 
 				{
 					continue ;
@@ -535,8 +535,8 @@ namespace zzz
 					chartDocument.SubDocumentSpacing = reader.z0qdk();
 				else
 					// 如果目标对象的属性内容不是上面定义的，那么这里提供了一个剩余属性的捕获和处理
-					reader.z0kdk( 
-						( object ) chartDocument ,
+					reader.z0kdk(
+                           chartDocument,
 						text );
 			}
 			// 常规出口
@@ -659,12 +659,12 @@ namespace zzz
 		{
 			// 预定义好的临时变量声明
 			string text;
-			while ( reader.z0cfk() && 
-				( ( z0ZzZzcdk ) reader ).z0idk() !=
+			while ( reader.z0cfk() &&
+                reader.z0idk() !=
 				( ( z0ZzZzfsk ) 13 ))
 			{
 				// 进行属性循环
-				if ( ( ( z0ZzZzcdk ) reader ).z0idk() != 
+				if (reader.z0idk() != 
 					( ( z0ZzZzfsk ) 4 ) ) 
 				{
 					continue ;
@@ -687,8 +687,8 @@ namespace zzz
 						chartDocument.
 							Name = reader.z0wdk();
 					else 
-						reader.z0kdk( 
-						( object ) chartDocument ,
+						reader.z0kdk(
+                           chartDocument,
 						text );
 				}
 			}

@@ -17,11 +17,11 @@ namespace zzz
 			string name = default(string );
 			// Reading stops when z0cfk returns false or the node kind becomes 13. If that happens
 			// at once, the element is returned unchanged.
-			while(reader.z0cfk()&&!(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)13))
+			while(reader.z0cfk()&&!(reader.z0idk()==(z0ZzZzfsk)13))
 			{
 				// Only kind 4 entries carry a name. The loop steps over every other node without
 				// reading it.
-				if(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)4)
+				if(reader.z0idk()==(z0ZzZzfsk)4)
 				{
 					// The name is taken before z0cfk advances. Each branch then reads its value
 					// from the position after that advance, so these two steps must stay in this
@@ -35,13 +35,13 @@ namespace zzz
 						}
 						else if(name==z0ZzZzvmk.z0ptk)
 						{
-							((XTextElement)element).z0kdk(reader.z0gdk());
+                            element.z0kdk(reader.z0gdk());
 						}
 						else if(name==z0ZzZzvmk.z0uuk)
 						{
 							// The nested list is read only when the value sits at kind 2. Any
 							// other kind leaves Attributes as it was.
-							if(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)2)
+							if(reader.z0idk()==(z0ZzZzfsk)2)
 							{
 								element.Attributes=z0qdk(reader,new XAttributeList());
 							}
@@ -62,7 +62,7 @@ namespace zzz
 						{
 							// Single-object values such as the data source and the link info are
 							// gated on kind 1, while lists are gated on kind 2.
-							if(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)1)
+							if(reader.z0idk()==(z0ZzZzfsk)1)
 							{
 								element.z0zfk(z0qdk(reader,new RenraNia.Writer.Data.DCEmitDataSource()));
 							}
@@ -95,7 +95,7 @@ namespace zzz
 						}
 						else if(name==z0ZzZzvmk.z0lqk)
 						{
-							if(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)1)
+							if(reader.z0idk()==(z0ZzZzfsk)1)
 							{
 								element.LinkInfo=z0qdk(reader,new RenraNia.Common.HyperlinkInfo());
 							}
@@ -118,14 +118,14 @@ namespace zzz
 						}
 						else if(name==z0ZzZzvmk.z0mnj)
 						{
-							if(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)2)
+							if(reader.z0idk()==(z0ZzZzfsk)2)
 							{
 								element.z0zfk(z0qdk(reader,new PropertyExpressionInfoList()));
 							}
 						}
 						else if(name==z0ZzZzvmk.z0nej_caldavel20250110151206)
 						{
-							if(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)2)
+							if(reader.z0idk()==(z0ZzZzfsk)2)
 							{
 								element.ScriptItems = z0qdk(reader,new RenraNia.Writer.Script.VBScriptItemList());
 							}
@@ -163,7 +163,7 @@ namespace zzz
 							// Any name not matched above goes to the reader together with the
 							// target object. A new stored name needs either a branch here or
 							// handling in that call.
-							reader.z0kdk((object)element,name);
+							reader.z0kdk(element, name);
 						}
 					}
 				}
@@ -175,9 +175,9 @@ namespace zzz
 			string name = default(string );
 			// This is the same loop as the blank-line reader. It stops at kind 13 or when z0cfk
 			// fails, and only kind 4 entries are named.
-			while(reader.z0cfk()&&!(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)13))
+			while(reader.z0cfk()&&!(reader.z0idk()==(z0ZzZzfsk)13))
 			{
-				if(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)4)
+				if(reader.z0idk()==(z0ZzZzfsk)4)
 				{
 					name=(string )reader.z0cdk();
 					if(reader.z0cfk())
@@ -240,7 +240,7 @@ namespace zzz
 						}
 						else
 						{
-							reader.z0kdk((object)item,name);
+							reader.z0kdk(item, name);
 						}
 					}
 				}
@@ -250,9 +250,9 @@ namespace zzz
 		internal static RenraNia.TemperatureChart.DCTimeLineImage z0qdk(z0ZzZznmk reader , RenraNia.TemperatureChart.DCTimeLineImage image)
 		{
 			string name = default(string );
-			while(reader.z0cfk()&&!(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)13))
+			while(reader.z0cfk()&&!(reader.z0idk()==(z0ZzZzfsk)13))
 			{
-				if(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)4)
+				if(reader.z0idk()==(z0ZzZzfsk)4)
 				{
 					name=(string )reader.z0cdk();
 					if(reader.z0cfk())
@@ -260,7 +260,7 @@ namespace zzz
 						if(name==z0ZzZzvmk.z0rdk)
 						{
 							// If the value is not at kind 1, Image keeps its previous value.
-							if(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)1)
+							if(reader.z0idk()==(z0ZzZzfsk)1)
 							{
 								image.Image=z0qdk(reader,new RenraNia.Drawing.XImageValue());
 							}
@@ -279,7 +279,7 @@ namespace zzz
 						}
 						else
 						{
-							reader.z0kdk((object)image,name);
+							reader.z0kdk(image, name);
 						}
 					}
 				}
@@ -289,9 +289,9 @@ namespace zzz
 		internal static RenraNia.ShapeEditor.Dom.ShapePolygonElement z0qdk(z0ZzZznmk reader , RenraNia.ShapeEditor.Dom.ShapePolygonElement polygon )
 		{
 			string name = default(string );
-			while(reader.z0cfk()&&!(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)13))
+			while(reader.z0cfk()&&!(reader.z0idk()==(z0ZzZzfsk)13))
 			{
-				if(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)4)
+				if(reader.z0idk()==(z0ZzZzfsk)4)
 				{
 					name=(string )reader.z0cdk();
 					if(reader.z0cfk())
@@ -312,9 +312,9 @@ namespace zzz
 						}
 						else if(name==z0ZzZzvmk.z0ynj)
 						{
-							if(((z0ZzZzcdk)reader).z0idk()==(z0ZzZzfsk)1)
+							if(reader.z0idk()==(z0ZzZzfsk)1)
 							{
-								((RenraNia.ShapeEditor.Dom.ShapeElement)polygon).z0zfk(z0qdk(reader,new RenraNia.Drawing.ContentStyle()));
+                                polygon.z0zfk(z0qdk(reader,new RenraNia.Drawing.ContentStyle()));
 							}
 						}
 						else if(name==z0ZzZzvmk.z0ftj)
@@ -331,15 +331,15 @@ namespace zzz
 						}
 						else if(name==z0ZzZzvmk.z0xsk)
 						{
-							((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)polygon).z0zfk(reader.z0wdk());
+                            polygon.z0zfk(reader.z0wdk());
 						}
 						else if(name==z0ZzZzvmk.z0aik)
 						{
-							((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)polygon).z0zfk(reader.z0qdk());
+                            polygon.z0zfk(reader.z0qdk());
 						}
 						else if(name==z0ZzZzvmk.z0nck)
 						{
-							((RenraNia.ShapeEditor.Dom.ShapeElement)polygon).z0kdk(reader.z0edk());
+                            polygon.z0kdk(reader.z0edk());
 						}
 						else if(name==z0ZzZzvmk.z0pok)
 						{
@@ -347,7 +347,7 @@ namespace zzz
 						}
 						else
 						{
-							reader.z0kdk((object)polygon,name);
+							reader.z0kdk(polygon, name);
 						}
 					}
 				}

@@ -12,9 +12,9 @@ namespace zzz
         /// </summary>
         internal static ShapeElementList z0qdk(z0ZzZznmk reader, ShapeElementList list)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0xle)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.z0xle)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0vwc)
+                if (reader.z0idk() != z0ZzZzfsk.z0vwc)
                 {
                     continue;
                 }
@@ -24,47 +24,47 @@ namespace zzz
                 string typeName = reader.z0ddk();
                 if (typeName == z0ZzZzvmk.z0dpj)
                 {
-                    list.Add((ShapeElement)z0qdk(reader, new ShapeDocument()));
+                    list.Add(z0qdk(reader, new ShapeDocument()));
                 }
                 else if (typeName == z0ZzZzvmk.z0ouk)
                 {
-                    list.Add((ShapeElement)z0qdk(reader, new ShapeDocumentImagePage()));
+                    list.Add(z0qdk(reader, new ShapeDocumentImagePage()));
                 }
                 else if (typeName == z0ZzZzvmk.z0pqj)
                 {
-                    list.Add((ShapeElement)z0qdk(reader, new ShapeDocumentPage()));
+                    list.Add(z0qdk(reader, new ShapeDocumentPage()));
                 }
                 else if (typeName == z0ZzZzvmk.z0irj)
                 {
-                    list.Add((ShapeElement)z0qdk(reader, new ShapeContainerElement()));
+                    list.Add(z0qdk(reader, new ShapeContainerElement()));
                 }
                 else if (typeName == z0ZzZzvmk.z0vnk)
                 {
-                    list.Add((ShapeElement)z0qdk(reader, new ShapeEllipseElement()));
+                    list.Add(z0qdk(reader, new ShapeEllipseElement()));
                 }
                 else if (typeName == z0ZzZzvmk.z0bwk)
                 {
-                    list.Add((ShapeElement)z0qdk(reader, new ShapeWireLabelElement()));
+                    list.Add(z0qdk(reader, new ShapeWireLabelElement()));
                 }
                 else if (typeName == z0ZzZzvmk.z0nrk)
                 {
-                    list.Add((ShapeElement)z0qdk(reader, new ShapeLineElement()));
+                    list.Add(z0qdk(reader, new ShapeLineElement()));
                 }
                 else if (typeName == z0ZzZzvmk.z0rpj)
                 {
-                    list.Add((ShapeElement)z0qdk(reader, new ShapeLinesElement()));
+                    list.Add(z0qdk(reader, new ShapeLinesElement()));
                 }
                 else if (typeName == z0ZzZzvmk.z0hrj)
                 {
-                    list.Add((ShapeElement)z0qdk(reader, new ShapePolygonElement()));
+                    list.Add(z0qdk(reader, new ShapePolygonElement()));
                 }
                 else if (typeName == z0ZzZzvmk.z0naj)
                 {
-                    list.Add((ShapeElement)z0qdk(reader, new ShapeZoomInElement()));
+                    list.Add(z0qdk(reader, new ShapeZoomInElement()));
                 }
                 else if (typeName == z0ZzZzvmk.z0xhj)
                 {
-                    list.Add((ShapeElement)z0qdk(reader, new ShapeRectangleElement()));
+                    list.Add(z0qdk(reader, new ShapeRectangleElement()));
                 }
                 else if (typeName == z0ZzZzvmk.z0yok)
                 {
@@ -86,9 +86,9 @@ namespace zzz
         /// </summary>
         internal static XTextButtonElement z0qdk(z0ZzZznmk reader, XTextButtonElement element)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0dec)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.z0dec)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0xbb)
+                if (reader.z0idk() != z0ZzZzfsk.z0xbb)
                 {
                     continue;
                 }
@@ -105,13 +105,13 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {
-                    ((XTextElement)element).z0kdk(reader.z0gdk());
+                    element.z0kdk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0uuk)
                 {
                     // A nested list is read only when the value starts with z0ade. Otherwise this
                     // property is left unset and reading carries on.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0ade)
+                    if (reader.z0idk() == z0ZzZzfsk.z0ade)
                     {
                         element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
@@ -142,7 +142,7 @@ namespace zzz
                 {
                     // Nested objects are read only when the value starts with z0vwc. Any other
                     // token leaves the property unchanged.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0vwc)
+                    if (reader.z0idk() == z0ZzZzfsk.z0vwc)
                     {
                         element.z0zfk(z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource()));
                     }
@@ -165,21 +165,21 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0rdk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0vwc)
+                    if (reader.z0idk() == z0ZzZzfsk.z0vwc)
                     {
                         element.z0zfk(z0qdk(reader, new RenraNia.Drawing.XImageValue()));
                     }
                 }
                 else if (name == z0ZzZzvmk.z0mok)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0vwc)
+                    if (reader.z0idk() == z0ZzZzfsk.z0vwc)
                     {
                         element.z0ldk(z0qdk(reader, new RenraNia.Drawing.XImageValue()));
                     }
                 }
                 else if (name == z0ZzZzvmk.z0ayj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0vwc)
+                    if (reader.z0idk() == z0ZzZzfsk.z0vwc)
                     {
                         element.z0kdk(z0qdk(reader, new RenraNia.Drawing.XImageValue()));
                     }
@@ -194,7 +194,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0lqk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0vwc)
+                    if (reader.z0idk() == z0ZzZzfsk.z0vwc)
                     {
                         element.LinkInfo = z0qdk(reader, new RenraNia.Common.HyperlinkInfo());
                     }
@@ -221,14 +221,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0ade)
+                    if (reader.z0idk() == z0ZzZzfsk.z0ade)
                     {
                         element.z0zfk(z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                     }
                 }
                 else if (name == z0ZzZzvmk.z0nej_caldavel20250110151206)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0ade)
+                    if (reader.z0idk() == z0ZzZzfsk.z0ade)
                     {
                         element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
@@ -323,21 +323,21 @@ namespace zzz
             }
             // The four floats are read through the ShapeLineElement view of the element. Each is
             // written only when it is nonzero, so 0f is never written.
-            if (((ShapeLineElement)element).z0hdk() != 0f)
+            if (element.z0hdk() != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0sbk, ((ShapeLineElement)element).z0hdk());
+                writer.z0ldk(z0ZzZzvmk.z0sbk, element.z0hdk());
             }
-            if (((ShapeLineElement)element).z0kdk() != 0f)
+            if (element.z0kdk() != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0myj, ((ShapeLineElement)element).z0kdk());
+                writer.z0ldk(z0ZzZzvmk.z0myj, element.z0kdk());
             }
-            if (((ShapeLineElement)element).z0zfk() != 0f)
+            if (element.z0zfk() != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0obj, ((ShapeLineElement)element).z0zfk());
+                writer.z0ldk(z0ZzZzvmk.z0obj, element.z0zfk());
             }
-            if (((ShapeLineElement)element).z0ldk() != 0f)
+            if (element.z0ldk() != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mbj, ((ShapeLineElement)element).z0ldk());
+                writer.z0ldk(z0ZzZzvmk.z0mbj, element.z0ldk());
             }
         }
 
@@ -347,9 +347,9 @@ namespace zzz
         /// </summary>
         internal static XTextStringElement z0qdk(z0ZzZznmk reader, XTextStringElement element)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0dec)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.z0dec)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0xbb)
+                if (reader.z0idk() != z0ZzZzfsk.z0xbb)
                 {
                     continue;
                 }
@@ -362,7 +362,7 @@ namespace zzz
                 {
                     // The child list is replaced only when a list token follows. Otherwise the
                     // existing Elements stay as they are.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0ade)
+                    if (reader.z0idk() == z0ZzZzfsk.z0ade)
                     {
                         element.Elements = z0qdk(reader, new RenraNia.Writer.Dom.XTextElementList());
                     }
@@ -383,7 +383,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0pgj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0vwc)
+                    if (reader.z0idk() == z0ZzZzfsk.z0vwc)
                     {
                         element.z0ddk(z0qdk(reader, new RenraNia.Writer.Dom.DCContentLockInfo()));
                     }
@@ -430,9 +430,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.Writer.Data.XMLViewStateBag z0qdk(z0ZzZznmk reader, RenraNia.Writer.Data.XMLViewStateBag bag)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0xle)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.z0xle)
             {
-                if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0vwc)
+                if (reader.z0idk() == z0ZzZzfsk.z0vwc)
                 {
                     bag.Add(z0qdk(reader, new RenraNia.Writer.Data.XMLViewStateBagItem()));
                 }
@@ -446,9 +446,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.TemperatureChart.DCTimeLineParameter z0qdk(z0ZzZznmk reader, RenraNia.TemperatureChart.DCTimeLineParameter parameter)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0dec)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.z0dec)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0xbb)
+                if (reader.z0idk() != z0ZzZzfsk.z0xbb)
                 {
                     continue;
                 }

@@ -49,9 +49,9 @@ namespace zzz
 			{
 				// Reads until the reader cannot advance or reaches a z0jqj token. Tokens other
 				// than z0jzk are skipped, so only name tokens set anything.
-				while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.z0jqj)
+				while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.z0jqj)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0jzk)
+					if (p0.z0idk() == z0ZzZzfsk.z0jzk)
 					{
 						name = (string)p0.z0cdk();
 						// The value is read only if the reader advances past the name. Otherwise
@@ -101,7 +101,7 @@ namespace zzz
 								}
 								// Unmatched names go to z0kdk with the target object, so an
 								// unknown key does not stop the rest of the object from loading.
-								p0.z0kdk((object)p1, name);
+								p0.z0kdk(p1, name);
 								break;
 							}
 						}
@@ -121,14 +121,14 @@ namespace zzz
 				{
 					// Only a z0rsj token starts a new item. Any other token before the z0tok token
 					// is skipped without adding anything.
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+					if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 					{
 						p1.Add(z0qdk(p0, new global::RenraNia.Writer.Dom.ScaleProperty()));
 					}
 				}
 				// The list ends at a z0tok token or when the reader runs out. Items already added
 				// stay in the passed-in list.
-				hasMore = p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.z0tok;
+				hasMore = p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.z0tok;
 				if (!(hasMore))
 				{
 					return p1;
@@ -144,12 +144,12 @@ namespace zzz
 				{
 					// Same rule as the scale list. Only z0rsj tokens create items, and the list
 					// ends at z0tok or when input runs out.
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+					if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 					{
 						p1.Add(z0qdk(p0, new global::RenraNia.Writer.Dom.InputFieldListItem()));
 					}
 				}
-				hasMore = p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.z0tok;
+				hasMore = p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.z0tok;
 				if (!(hasMore))
 				{
 					return p1;
@@ -161,9 +161,9 @@ namespace zzz
 			string name;
 			while (true)
 			{
-				while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.z0jqj)
+				while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.z0jqj)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0jzk)
+					if (p0.z0idk() == z0ZzZzfsk.z0jzk)
 					{
 						name = (string)p0.z0cdk();
 						if (p0.z0cfk())
@@ -192,7 +192,7 @@ namespace zzz
 									p1.IgnoreChildElements = p0.z0edk();
 									break;
 								}
-								p0.z0kdk((object)p1, name);
+								p0.z0kdk(p1, name);
 								break;
 							}
 						}
@@ -206,9 +206,9 @@ namespace zzz
 			string name;
 			while (true)
 			{
-				while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.z0jqj)
+				while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.z0jqj)
 				{
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0jzk)
+					if (p0.z0idk() == z0ZzZzfsk.z0jzk)
 					{
 						name = (string)p0.z0cdk();
 						if (p0.z0cfk())
@@ -230,7 +230,7 @@ namespace zzz
 									// A nested style is built only when the value starts with a
 									// z0rsj token. Otherwise BarBorderPen keeps its current value,
 									// and the same holds for the other nested styles below.
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+									if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 									{
 										p1.BarBorderPen = z0qdk(p0, new global::RenraNia.Drawing.XPenStyle());
 									}
@@ -258,7 +258,7 @@ namespace zzz
 								}
 								if (name == z0ZzZzvmk.z0ftk)
 								{
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+									if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 									{
 										p1.Caption = z0qdk(p0, new global::RenraNia.Chart.ChartCaptionStyle());
 									}
@@ -271,7 +271,7 @@ namespace zzz
 								}
 								if (name == z0ZzZzvmk.z0htk)
 								{
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+									if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 									{
 										// CustomColorTheme and CustomColorThemeH are each read
 										// into a new ColorTheme, so the two never share an
@@ -282,7 +282,7 @@ namespace zzz
 								}
 								if (name == z0ZzZzvmk.z0coj)
 								{
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+									if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 									{
 										p1.CustomColorThemeH = z0qdk(p0, new global::RenraNia.Chart.ColorTheme());
 									}
@@ -290,7 +290,7 @@ namespace zzz
 								}
 								if (name == z0ZzZzvmk.z0rxk)
 								{
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+									if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 									{
 										p1.Font = z0qdk(p0, new global::RenraNia.Drawing.XFontValue());
 									}
@@ -298,7 +298,7 @@ namespace zzz
 								}
 								if (name == z0ZzZzvmk.z0nnj)
 								{
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+									if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 									{
 										p1.GridBackground = z0qdk(p0, new global::RenraNia.Drawing.XBrushStyle());
 									}
@@ -306,7 +306,7 @@ namespace zzz
 								}
 								if (name == z0ZzZzvmk.z0atj)
 								{
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+									if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 									{
 										p1.GridBorderLineStyle = z0qdk(p0, new global::RenraNia.Drawing.XPenStyle());
 									}
@@ -324,7 +324,7 @@ namespace zzz
 								}
 								if (name == z0ZzZzvmk.z0wsk)
 								{
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+									if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 									{
 										p1.GridLineStyle = z0qdk(p0, new global::RenraNia.Drawing.XPenStyle());
 									}
@@ -332,7 +332,7 @@ namespace zzz
 								}
 								if (name == z0ZzZzvmk.z0dak)
 								{
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+									if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 									{
 										p1.GridLineStyleH = z0qdk(p0, new global::RenraNia.Drawing.XPenStyle());
 									}
@@ -372,7 +372,7 @@ namespace zzz
 								}
 								if (name == z0ZzZzvmk.z0alj)
 								{
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+									if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 									{
 										p1.LabelStyle = z0qdk(p0, new global::RenraNia.Chart.ChartLabelStyle());
 									}
@@ -380,7 +380,7 @@ namespace zzz
 								}
 								if (name == z0ZzZzvmk.z0blj)
 								{
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+									if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 									{
 										p1.LegendStyle = z0qdk(p0, new global::RenraNia.Chart.ChartLegendStyle());
 									}
@@ -438,7 +438,7 @@ namespace zzz
 								}
 								if (name == z0ZzZzvmk.z0nuj)
 								{
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.z0rsj)
+									if (p0.z0idk() == z0ZzZzfsk.z0rsj)
 									{
 										p1.XAxisCaption = z0qdk(p0, new global::RenraNia.Chart.ChartCaptionStyle());
 									}
@@ -448,7 +448,7 @@ namespace zzz
 								{
 									// Unlike the other nested values, this one must start with
 									// StartArray, because YAxisCaptions is a list.
-									if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+									if (p0.z0idk() == z0ZzZzfsk.StartArray)
 									{
 										p1.YAxisCaptions = z0qdk(p0, new global::RenraNia.Chart.ChartCaptionStyleList());
 									}
@@ -456,7 +456,7 @@ namespace zzz
 								}
 								// Unrecognised chart style names go to z0kdk with the style object
 								// instead of raising an error.
-								p0.z0kdk((object)p1, name);
+								p0.z0kdk(p1, name);
 								break;
 							}
 						}

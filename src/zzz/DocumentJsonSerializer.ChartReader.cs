@@ -32,7 +32,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)chart).z0kdk(reader.z0gdk());
+                    chart.z0kdk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0uuk)
                 {

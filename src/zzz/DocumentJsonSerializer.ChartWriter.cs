@@ -19,7 +19,7 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk p0, RenraNia.Writer.Dom.XTextChartElement p1)
         {
-            p0.z0ldk(z0ZzZzvmk.z0cgj, ((RenraNia.Writer.Dom.XTextElement)p1).z0mdk());
+            p0.z0ldk(z0ZzZzvmk.z0cgj, p1.z0mdk());
             if (((RenraNia.Writer.Dom.XTextElement)p1).z0kdk() != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0ptk, ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk());
@@ -80,7 +80,7 @@ namespace zzz
             p0.z0ldk(z0ZzZzvmk.z0pok, p1.Width);
             if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle));
+                p0.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(p1.ZOrderStyle));
             }
             RenraNia.Writer.Dom.XAttributeList attributes = p1.Attributes;
             if (attributes != null && attributes.z0isk() > 0)
@@ -167,7 +167,7 @@ namespace zzz
             }
             if (style.ColorTheme != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0znj, z0ZzZzvmk.z0qdk((RenraNia.Chart.ColorThemeType)style.ColorTheme));
+                writer.z0ldk(z0ZzZzvmk.z0znj, z0ZzZzvmk.z0qdk(style.ColorTheme));
             }
             if (style.GridLineOffsetX != 0)
             {
@@ -237,7 +237,7 @@ namespace zzz
             }
             if (style.ViewStyle != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0pej, z0ZzZzvmk.z0qdk((RenraNia.Chart.ChartViewStyle)style.ViewStyle));
+                writer.z0ldk(z0ZzZzvmk.z0pej, z0ZzZzvmk.z0qdk(style.ViewStyle));
             }
             if (style.BarBorderPen != null)
             {
@@ -326,9 +326,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextNewMedicalExpressionElement z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.XTextNewMedicalExpressionElement element)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -343,7 +343,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(reader.z0gdk());
+                    element.z0kdk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0rzk)
                 {
@@ -351,7 +351,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0yuj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(reader.z0edk());
+                    element.z0zfk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0cik)
                 {
@@ -359,15 +359,15 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0unj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(reader.z0edk());
+                    element.z0ldk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0gbk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0hdk(reader.z0wdk());
+                    element.z0hdk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(reader.z0wdk());
+                    element.z0zfk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0mrk)
                 {
@@ -391,7 +391,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0sdj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(reader.z0qdk());
+                    element.z0ldk(reader.z0qdk());
                 }
                 else if (name == z0ZzZzvmk.z0iak)
                 {
@@ -403,7 +403,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0hyj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk(reader.z0wdk());
+                    element.z0kdk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0agj)
                 {
@@ -443,47 +443,47 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0uuk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.EmitDataSource = z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0lqk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.LinkInfo = z0qdk(reader, new RenraNia.Common.HyperlinkInfo());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.PropertyExpressions = z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0nej_caldavel20250110151206)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0ygj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         RenraNia.Writer.MedicalExpression.MedicalExpressionValueList values = new RenraNia.Writer.MedicalExpression.MedicalExpressionValueList();
-                        while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+                        while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
                         {
-                            if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                            if (reader.z0idk() == z0ZzZzfsk.StartObject)
                             {
                                 values.Add(z0qdk(reader, new RenraNia.Common.DCNameValueItem()));
                             }
@@ -493,7 +493,7 @@ namespace zzz
                 }
                 else
                 {
-                    reader.z0kdk((object)element, name);
+                    reader.z0kdk(element, name);
                 }
             }
             return element;

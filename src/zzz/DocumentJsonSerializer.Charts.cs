@@ -141,7 +141,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0yqj, config.LineWidthZoomRateWhenPrint);
             writer.z0ldk(z0ZzZzvmk.z0fyj, z0ZzZzvmk.z0qdk(config.LinkVisualStyle), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0fpk, config.PageBackColor);
-            writer.z0ldk(z0ZzZzvmk.z0myk, z0ZzZzgpj<RenraNia.Drawing.PageTitlePosition>.z0ldk((RenraNia.Drawing.PageTitlePosition)config.PageTitlePosition), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0myk, z0ZzZzgpj<RenraNia.Drawing.PageTitlePosition>.z0ldk(config.PageTitlePosition), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0kwj, config.Readonly);
             writer.z0ldk(z0ZzZzvmk.z0kuj, config.SQLTextForHeaderLabel);
             writer.z0ldk(z0ZzZzvmk.z0ypj, z0ZzZzvmk.z0qdk(config.SelectionMode), z0ZzZzvij.z0ylj.z0kdk);

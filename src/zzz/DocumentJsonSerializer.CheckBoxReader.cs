@@ -25,9 +25,9 @@ namespace zzz
             // The reader advances on every pass and stops at end of input or at this object's
             // EndObject. Nested objects are consumed by recursive calls that stop at their own
             // EndObject, so this loop then resumes at the next property of the outer object.
-            while (input.z0cfk() && ((z0ZzZzcdk)input).z0idk() != z0ZzZzfsk.EndObject)
+            while (input.z0cfk() && input.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)input).z0idk() != z0ZzZzfsk.PropertyName)
+                if (input.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -44,7 +44,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0ptk)
                 {
-                    ((XTextElement)obj).z0kdk(input.z0gdk());
+                    obj.z0kdk(input.z0gdk());
                 }
                 else if (text == z0ZzZzvmk.z0agj)
                 {
@@ -66,7 +66,7 @@ namespace zzz
                 {
                     // Only an array value is parsed here. Any other value leaves Attributes
                     // unchanged, and the next pass skips the token.
-                    if (((z0ZzZzcdk)input).z0idk() == z0ZzZzfsk.StartArray)
+                    if (input.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         obj.Attributes = z0qdk(input, new XAttributeList());
                     }
@@ -89,7 +89,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0luj)
                 {
-                    if (((z0ZzZzcdk)input).z0idk() == z0ZzZzfsk.StartObject)
+                    if (input.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         obj.ValueBinding = z0qdk(input, new XDataBinding());
                     }
@@ -100,7 +100,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0tbk)
                 {
-                    if (((z0ZzZzcdk)input).z0idk() == z0ZzZzfsk.StartArray)
+                    if (input.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         obj.EventExpressions = z0qdk(input, new EventExpressionInfoList());
                     }
@@ -136,12 +136,12 @@ namespace zzz
                 else if (text == z0ZzZzvmk.z0xxk)
                 {
                     // This array is read inline, and items that are not objects are skipped.
-                    if (((z0ZzZzcdk)input).z0idk() == z0ZzZzfsk.StartArray)
+                    if (input.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         UserHistoryInfoList list = new UserHistoryInfoList();
-                        while (input.z0cfk() && ((z0ZzZzcdk)input).z0idk() != z0ZzZzfsk.EndArray)
+                        while (input.z0cfk() && input.z0idk() != z0ZzZzfsk.EndArray)
                         {
-                            if (((z0ZzZzcdk)input).z0idk() == z0ZzZzfsk.StartObject)
+                            if (input.z0idk() == z0ZzZzfsk.StartObject)
                             {
                                 list.Add(z0qdk(input, new UserHistoryInfo()));
                             }
@@ -164,7 +164,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0vwj)
                 {
-                    if (((z0ZzZzcdk)input).z0idk() == z0ZzZzfsk.StartObject)
+                    if (input.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         obj.DataFeedback = z0qdk(input, new DataFeedbackInfo());
                     }
@@ -183,7 +183,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0ppk)
                 {
-                    if (((z0ZzZzcdk)input).z0idk() == z0ZzZzfsk.StartObject)
+                    if (input.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         obj.z0zfk(z0qdk(input, new DCEmitDataSource()));
                     }
@@ -218,7 +218,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0lqk)
                 {
-                    if (((z0ZzZzcdk)input).z0idk() == z0ZzZzfsk.StartObject)
+                    if (input.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         obj.LinkInfo = z0qdk(input, new HyperlinkInfo());
                     }
@@ -229,7 +229,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0sdj)
                 {
-                    ((XTextObjectElement)obj).z0ldk(input.z0qdk());
+                    obj.z0ldk(input.z0qdk());
                 }
                 else if (text == z0ZzZzvmk.z0iak)
                 {
@@ -253,7 +253,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)input).z0idk() == z0ZzZzfsk.StartArray)
+                    if (input.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         obj.z0zfk(z0qdk(input, new PropertyExpressionInfoList()));
                     }
@@ -272,14 +272,14 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0nej_jiejie20250110151206)
                 {
-                    if (((z0ZzZzcdk)input).z0idk() == z0ZzZzfsk.StartArray)
+                    if (input.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         obj.ScriptItems = z0qdk(input, new VBScriptItemList());
                     }
                 }
                 else if (text == z0ZzZzvmk.z0hyj)
                 {
-                    ((XTextObjectElement)obj).z0kdk(input.z0wdk());
+                    obj.z0kdk(input.z0wdk());
                 }
                 else if (text == z0ZzZzvmk.z0xoj)
                 {
@@ -310,7 +310,7 @@ namespace zzz
                     // Any name not matched above goes to the reader's fallback along with the
                     // target. A new checkbox property needs its own branch here to be set
                     // directly.
-                    input.z0kdk((object)obj, text);
+                    input.z0kdk(obj, text);
                 }
             }
             // The instance passed in is returned, so callers can pass a freshly built object
@@ -324,9 +324,9 @@ namespace zzz
         /// </summary>
         internal static XMLViewStateBagItem z0qdk(z0ZzZznmk input, XMLViewStateBagItem obj)
         {
-            while (input.z0cfk() && ((z0ZzZzcdk)input).z0idk() != z0ZzZzfsk.EndObject)
+            while (input.z0cfk() && input.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)input).z0idk() != z0ZzZzfsk.PropertyName)
+                if (input.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -345,7 +345,7 @@ namespace zzz
                 }
                 else
                 {
-                    input.z0kdk((object)obj, text);
+                    input.z0kdk(obj, text);
                 }
             }
             return obj;
@@ -434,9 +434,9 @@ namespace zzz
         /// </summary>
         internal static DCNameValueItem z0qdk(z0ZzZznmk input, DCNameValueItem obj)
         {
-            while (input.z0cfk() && ((z0ZzZzcdk)input).z0idk() != z0ZzZzfsk.EndObject)
+            while (input.z0cfk() && input.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)input).z0idk() != z0ZzZzfsk.PropertyName)
+                if (input.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -455,7 +455,7 @@ namespace zzz
                 }
                 else
                 {
-                    input.z0kdk((object)obj, text);
+                    input.z0kdk(obj, text);
                 }
             }
             return obj;

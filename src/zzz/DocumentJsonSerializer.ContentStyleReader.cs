@@ -13,10 +13,10 @@ namespace zzz
 		{
 			// The reader advances in this condition, so every pass moves one token forward. The
 			// scan ends at an EndObject token or when no more tokens can be read.
-			while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+			while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
 			{
 				// Anything that is not a property name is stepped over without being read.
-				if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+				if (reader.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}
@@ -78,7 +78,7 @@ namespace zzz
 				{
 					// Only an object value is read here. Any other token is left for the loop to
 					// step over on its next pass.
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						// The recursive read consumes tokens up to the inner EndObject. Because of
 						// that, the outer loop never stops on the nested object's closing token.
@@ -346,9 +346,9 @@ namespace zzz
 		/// </summary>
 		internal static KBTemplateDocument z0qdk(z0ZzZznmk reader, KBTemplateDocument document)
 		{
-			while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+			while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
 			{
-				if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+				if (reader.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}

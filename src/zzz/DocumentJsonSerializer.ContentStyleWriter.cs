@@ -19,11 +19,11 @@ public static partial class DocumentJsonSerializer
 		{
 			writer.z0ldk(z0ZzZzvmk.z0qvj, style.z0qdk());
 		}
-		if ((int)style.z0lqk() != 0)
+		if (style.z0lqk() != 0)
 		{
 			writer.z0ldk(z0ZzZzvmk.z0rqj, z0ZzZzvmk.z0qdk(style.z0lqk()), z0ZzZzvij.z0ylj.z0kdk);
 		}
-		if ((int)style.z0hak() != 0)
+		if (style.z0hak() != 0)
 		{
 			writer.z0ldk(z0ZzZzvmk.z0tpj, z0ZzZzvmk.z0qdk(style.z0hak()), z0ZzZzvij.z0ylj.z0kdk);
 		}
@@ -90,7 +90,7 @@ public static partial class DocumentJsonSerializer
 		{
 			writer.z0ldk(z0ZzZzvmk.z0wpj, style.z0ydk());
 		}
-		if ((int)style.z0eak() != 0)
+		if (style.z0eak() != 0)
 		{
 			writer.z0ldk(z0ZzZzvmk.z0moj, z0ZzZzvmk.z0qdk(style.z0eak()), z0ZzZzvij.z0ylj.z0kdk);
 		}
@@ -99,7 +99,7 @@ public static partial class DocumentJsonSerializer
 		{
 			writer.z0ldk(z0ZzZzvmk.z0wck, style.z0isk());
 		}
-		if ((int)style.z0wdk() != 0)
+		if (style.z0wdk() != 0)
 		{
 			writer.z0ldk(z0ZzZzvmk.z0sek, z0ZzZzvmk.z0qdk(style.z0wdk()), z0ZzZzvij.z0ylj.z0kdk);
 		}
@@ -135,7 +135,7 @@ public static partial class DocumentJsonSerializer
 		{
 			writer.z0ldk(z0ZzZzvmk.z0jck, style.z0dqk_jiejie20250110151206());
 		}
-		if ((int)style.z0wak() != 0)
+		if (style.z0wak() != 0)
 		{
 			writer.z0ldk(z0ZzZzvmk.z0xzk, z0ZzZzvmk.z0qdk(style.z0wak()), z0ZzZzvij.z0ylj.z0kdk);
 		}
@@ -159,7 +159,7 @@ public static partial class DocumentJsonSerializer
 		{
 			writer.z0ldk(z0ZzZzvmk.z0lpk, style.z0ddk());
 		}
-		if ((int)style.z0idk() != 0)
+		if (style.z0idk() != 0)
 		{
 			writer.z0ldk(z0ZzZzvmk.z0olj, z0ZzZzvmk.z0qdk(style.z0idk()), z0ZzZzvij.z0ylj.z0kdk);
 		}
@@ -207,7 +207,7 @@ public static partial class DocumentJsonSerializer
 		{
 			writer.z0ldk(z0ZzZzvmk.z0phj, style.z0ask());
 		}
-		if ((int)style.z0zdk() != 0)
+		if (style.z0zdk() != 0)
 		{
 			writer.z0ldk(z0ZzZzvmk.z0zsk, z0ZzZzgpj<ParagraphListStyle>.z0ldk(style.z0zdk()), z0ZzZzvij.z0ylj.z0kdk);
 		}

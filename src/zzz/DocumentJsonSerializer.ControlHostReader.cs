@@ -17,9 +17,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextControlHostElement z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.XTextControlHostElement element)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                     continue;
                 // The current token is a property name. The next advance moves onto its value, so
                 // every branch below reads the value token.
@@ -31,14 +31,14 @@ namespace zzz
                 if (name == z0ZzZzvmk.z0cgj)
                     ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(reader.z0wdk());
                 else if (name == z0ZzZzvmk.z0ptk)
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(reader.z0gdk());
+                    element.z0kdk(reader.z0gdk());
                 else if (name == z0ZzZzvmk.z0lkj)
                     element.AllowUserResize = (RenraNia.WinForms.ResizeableType)reader.z0kdk(z0ZzZzvmk.z0eoj);
                 else if (name == z0ZzZzvmk.z0uuk)
                 {
                     // Attributes are read only when the value is an array. Any other token kind
                     // leaves Attributes unchanged.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
@@ -56,19 +56,19 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
                     // This nested reader runs only when the value starts an object.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource()));
+                        element.z0zfk(z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource()));
                     }
                 }
                 else if (name == z0ZzZzvmk.z0unj)
                     element.z0ldk(reader.z0edk());
                 else if (name == z0ZzZzvmk.z0yuj)
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(reader.z0edk());
+                    element.z0zfk(reader.z0edk());
                 else if (name == z0ZzZzvmk.z0gbk)
                     element.z0hdk(reader.z0wdk());
                 else if (name == z0ZzZzvmk.z0qmk)
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(reader.z0wdk());
+                    element.z0zfk(reader.z0wdk());
                 else if (name == z0ZzZzvmk.z0zwj)
                     element.Height = reader.z0qdk();
                 else if (name == z0ZzZzvmk.z0ktk)
@@ -76,10 +76,10 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0xfj)
                     element.z0fdk(reader.z0wdk());
                 else if (name == z0ZzZzvmk.z0tzk)
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(reader.z0wdk());
+                    element.z0ldk(reader.z0wdk());
                 else if (name == z0ZzZzvmk.z0lqk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         // LinkInfo is replaced by a new instance only when the value is an object.
                         element.LinkInfo = z0qdk(reader, new RenraNia.Common.HyperlinkInfo());
@@ -95,13 +95,13 @@ namespace zzz
                     element.OptionsPropertyName = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0pvk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         // Array entries that are not objects are skipped.
                         RenraNia.Writer.Dom.ObjectParameterList parameters = new RenraNia.Writer.Dom.ObjectParameterList();
-                        while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+                        while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
                         {
-                            if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                            if (reader.z0idk() == z0ZzZzfsk.StartObject)
                                 parameters.Add(z0qdk(reader, new RenraNia.Writer.Dom.ObjectParameter()));
                         }
                         // An empty array, or one with no object entries, leaves the existing
@@ -116,16 +116,16 @@ namespace zzz
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
                 else if (name == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
+                        element.z0zfk(z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                     }
                 }
                 else if (name == z0ZzZzvmk.z0hjj)
                     element.SavePreviewImage = reader.z0edk();
                 else if (name == z0ZzZzvmk.z0nej_caldavel20250110151206)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
@@ -141,7 +141,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0tjj)
                     element.TypeFullName = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0dvk)
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(reader.z0gdk());
+                    element.z0zfk(reader.z0gdk());
                 else if (name == z0ZzZzvmk.z0gnj_caldavel20250110151206)
                     element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)reader.z0kdk(z0ZzZzvmk.z0srj);
                 else if (name == z0ZzZzvmk.z0kyj)
@@ -150,14 +150,14 @@ namespace zzz
                     element.ValuePropertyName = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0otj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         // Entries that are not objects are skipped, as with the parameter list
                         // above.
                         RenraNia.Writer.Data.XMLViewStateBag viewStateBag = new RenraNia.Writer.Data.XMLViewStateBag();
-                        while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+                        while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
                         {
-                            if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                            if (reader.z0idk() == z0ZzZzfsk.StartObject)
                                 viewStateBag.Add(z0qdk(reader, new RenraNia.Writer.Data.XMLViewStateBagItem()));
                         }
                         // The bag is handed to the element only when it holds at least one item.
@@ -172,7 +172,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0mqk)
                     element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)reader.z0kdk(z0ZzZzvmk.z0vek);
                 else
-                    reader.z0kdk((object)element, name);
+                    reader.z0kdk(element, name);
             }
             return element;
         }
@@ -184,7 +184,7 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, RenraNia.ShapeEditor.Dom.ShapeLinesElement element)
         {
-            writer.z0ldk(z0ZzZzvmk.z0cgj, ((RenraNia.ShapeEditor.Dom.ShapeElement)element).z0zfk());
+            writer.z0ldk(z0ZzZzvmk.z0cgj, element.z0zfk());
             if (element.z0fdk() != null)
             {
                 // The nested object is opened, filled by its own writer, then closed. The open and
@@ -282,9 +282,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextBookmark z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.XTextBookmark bookmark)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                     continue;
                 string name = (string)reader.z0cdk();
                 if (!reader.z0cfk())
@@ -296,7 +296,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0uuk)
                 {
                     // Attributes are parsed only from an array value.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         bookmark.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
@@ -306,7 +306,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0agj)
                     bookmark.StyleIndex = reader.z0gdk();
                 else
-                    reader.z0kdk((object)bookmark, name);
+                    reader.z0kdk(bookmark, name);
             }
             return bookmark;
         }
@@ -317,9 +317,9 @@ namespace zzz
         internal static RenraNia.Writer.Dom.LocalConfig z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.LocalConfig config)
         {
             RenraNia.Writer.Dom.LocalConfig localConfig = null;
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                     continue;
                 string name = (string)reader.z0cdk();
                 if (!reader.z0cfk())
@@ -330,7 +330,7 @@ namespace zzz
                 }
                 else
                 {
-                    reader.z0kdk((object)config, name);
+                    reader.z0kdk(config, name);
                 }
             }
             localConfig = config;
@@ -343,9 +343,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextCharElement z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.XTextCharElement element)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                     continue;
                 string name = (string)reader.z0cdk();
                 if (!reader.z0cfk())
@@ -358,7 +358,7 @@ namespace zzz
                 {
                     // Attributes are parsed only from an array value. Other token kinds leave them
                     // unchanged.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
@@ -368,7 +368,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0agj)
                     element.StyleIndex = reader.z0gdk();
                 else
-                    reader.z0kdk((object)element, name);
+                    reader.z0kdk(element, name);
             }
             return element;
         }

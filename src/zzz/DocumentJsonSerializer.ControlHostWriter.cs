@@ -11,9 +11,9 @@ public static partial class DocumentJsonSerializer
     z0ZzZznmk reader,
     RenraNia.Writer.Dom.RepeatedImageValue value)
   {
-    while (reader.z0cfk() && ((z0ZzZzcdk) reader).z0idk() != z0ZzZzfsk.EndObject)
+    while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
     {
-      if (((z0ZzZzcdk) reader).z0idk() != z0ZzZzfsk.PropertyName)
+      if (reader.z0idk() != z0ZzZzfsk.PropertyName)
         continue;
       string propertyName = (string) reader.z0cdk();
       // A property name with no readable value after it is skipped, and the instance is left
@@ -31,7 +31,7 @@ public static partial class DocumentJsonSerializer
       else if (propertyName == z0ZzZzvmk.z0oxk)
         value.VerticalResolution = reader.z0qdk();
       else
-        reader.z0kdk((object) value, propertyName);
+        reader.z0kdk(value, propertyName);
     }
     return value;
   }
@@ -43,8 +43,8 @@ public static partial class DocumentJsonSerializer
   internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Dom.XTextControlHostElement element)
   {
     // These casts throw InvalidCastException if the element is not of both types.
-    RenraNia.Writer.Dom.XTextElement textElement = (RenraNia.Writer.Dom.XTextElement) element;
-    RenraNia.Writer.Dom.XTextObjectElement objectElement = (RenraNia.Writer.Dom.XTextObjectElement) element;
+    RenraNia.Writer.Dom.XTextElement textElement = element;
+    RenraNia.Writer.Dom.XTextObjectElement objectElement = element;
 
     writer.z0ldk(z0ZzZzvmk.z0cgj, textElement.z0mdk());
     if (textElement.z0kdk() != 0)
@@ -77,7 +77,7 @@ public static partial class DocumentJsonSerializer
       writer.z0hdk();
     }
     // Written only when false, so a missing entry means true.
-    if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+    if (!element.z0ydk())
       writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
     // Same rule as above: only a false value is written.
     bool isFlagCleared = !element.z0sdk();
@@ -182,7 +182,7 @@ public static partial class DocumentJsonSerializer
 
     // The stored number is cast to the z-order enumeration only so that its name can be written.
     if (objectElement.ZOrderStyle != 0)
-      writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle) objectElement.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+      writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(objectElement.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
   }
 
   internal static void z0qdk(z0ZzZzbmk writer, RenraNia.TemperatureChart.DCTimeLineParameter parameter)

@@ -115,12 +115,12 @@ namespace zzz
             // gives.
             if ((int)p1.SymbolStyle != 2)
             {
-                p0.z0ldk(z0ZzZzvmk.z0qyj, z0ZzZzvmk.z0qdk((ValuePointSymbolStyle) p1.SymbolStyle), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0qyj, z0ZzZzvmk.z0qdk(p1.SymbolStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
             p0.z0ldk(z0ZzZzvmk.z0saj, p1.ShadowName);
             if (p1.Style != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0dsj, z0ZzZzvmk.z0qdk((YAxisInfoStyle) p1.Style), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0dsj, z0ZzZzvmk.z0qdk(p1.Style), z0ZzZzvij.z0ylj.z0kdk);
             }
             p0.z0ldk(z0ZzZzvmk.z0rfj, p1.ValueFormatString);
             if (!p1.AllowInterrupt)
@@ -346,7 +346,7 @@ namespace zzz
 			System.Drawing.Color color;
 
 			// Values without a default check here are passed to the writer on every call.
-			writer.z0ldk(z0ZzZzvmk.z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
+			writer.z0ldk(z0ZzZzvmk.z0cgj, element.z0mdk());
 			if (((RenraNia.Writer.Dom.XTextElement)element).z0kdk() != 0)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
@@ -365,9 +365,9 @@ namespace zzz
 			}
 			// Booleans whose default is true are written only when false. Those whose default is
 			// false are written only when true.
-			if (!((RenraNia.Writer.Dom.XTextShapeInputFieldElement)element).z0kdk())
+			if (!element.z0kdk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0lmj, ((RenraNia.Writer.Dom.XTextShapeInputFieldElement)element).z0kdk());
+				writer.z0ldk(z0ZzZzvmk.z0lmj, element.z0kdk());
 			}
 			if (element.z0tdk())
 			{
@@ -382,7 +382,7 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(element.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
-			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor;
+			color = element.BackgroundTextColor;
 			// 16777215 is 0x00FFFFFF, which is alpha 0 with white RGB, the ARGB of
 			// Color.Transparent. ToArgb compares only the value, so a named color and an equal
 			// FromArgb color count as the same default.
@@ -398,7 +398,7 @@ namespace zzz
 			}
 			if ((int)element.z0zfk() != 31)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0hwk, z0ZzZzvmk.z0qdk((RenraNia.Barcode.BarcodeStyle)element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0hwk, z0ZzZzvmk.z0qdk(element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			color = element.BorderColor;
 			// ARGB 0 is fully transparent black, the value of Color.Empty. Only other colors are
@@ -409,7 +409,7 @@ namespace zzz
 			}
 			if ((int)element.BorderTextPosition != 1)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)element.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk(element.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (element.z0xdk() != 2)
 			{
@@ -455,14 +455,14 @@ namespace zzz
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0cdk());
 			writer.z0ldk(z0ZzZzvmk.z0rtj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk());
-			if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk())
+			if (element.z0edk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk());
+				writer.z0ldk(z0ZzZzvmk.z0rsj, element.z0edk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
 			if ((int)element.z0dsk() != 1)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCFastInputMode)element.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk(element.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			// Exact float comparison. Any height other than exactly 125 is written, even one that
 			// differs only by rounding.
@@ -478,9 +478,9 @@ namespace zzz
 			writer.z0ldk(z0ZzZzvmk.z0xfj, element.JavaScriptForClick);
 			writer.z0ldk(z0ZzZzvmk.z0tzk, element.JavaScriptForDoubleClick);
 			writer.z0ldk(z0ZzZzvmk.z0oij, element.z0cdk());
-			if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0idk() != 2)
+			if (element.z0idk() != 2)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0idk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)element.z0idk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0fkj, element.LimitedInputChars);
 			if (element.MaxInputLength != 0)
@@ -493,7 +493,7 @@ namespace zzz
 			}
 			if ((int)element.z0udk() != 1)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk((RenraNia.Writer.MoveFocusHotKeys)element.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(element.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0ock, element.z0fsk());
 			if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0edk() != 0)
@@ -536,7 +536,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0ckj, z0ZzZzvmk.z0qdk(element.z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor;
+			color = element.TextColor;
 			if (color.ToArgb() != 16777215)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0waj, element.TextColor);
@@ -558,7 +558,7 @@ namespace zzz
 			writer.z0ldk(z0ZzZzvmk.z0kyj, element.ValueExpression);
 			if (element.z0qsk() != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0fgj, z0ZzZzvmk.z0qdk((RenraNia.Writer.ContentViewEncryptType)element.z0qsk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0fgj, z0ZzZzvmk.z0qdk(element.z0qsk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (!element.Visible)
 			{
@@ -584,10 +584,10 @@ namespace zzz
 			}
 			// Single child objects use their own open/close pair, distinct from the one used for
 			// collections.
-			if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk() != null)
+			if (element.z0ksk() != null)
 			{
 				writer.z0jdk(z0ZzZzvmk.z0pgj);
-				z0qdk(writer, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk());
+				z0qdk(writer, element.z0ksk());
 				writer.z0hdk();
 			}
 			if (element.CopySource != null)

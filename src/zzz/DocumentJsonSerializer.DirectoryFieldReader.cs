@@ -13,9 +13,9 @@ namespace zzz
     {
         internal static XTextDirectoryFieldElement z0qdk(z0ZzZznmk reader, XTextDirectoryFieldElement element)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -26,7 +26,7 @@ namespace zzz
                 }
                 if (name == z0ZzZzvmk.z0uuk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.Attributes = z0qdk(reader, new XAttributeList());
                     }
@@ -45,7 +45,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ysk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.Elements = z0qdk(reader, new XTextElementList());
                     }
@@ -60,7 +60,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {
-                    ((XTextElement)element).z0kdk(reader.z0gdk());
+                    element.z0kdk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0oik)
                 {
@@ -116,7 +116,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0pgj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.z0ddk(z0qdk(reader, new DCContentLockInfo()));
                     }
@@ -127,14 +127,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.CopySource = z0qdk(reader, new CopySourceInfo());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0vwj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.DataFeedback = z0qdk(reader, new DataFeedbackInfo());
                     }
@@ -157,7 +157,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wgj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.DisplayFormat = z0qdk(reader, new ValueFormater());
                     }
@@ -172,7 +172,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.EmitDataSource = z0qdk(reader, new DCEmitDataSource());
                     }
@@ -191,7 +191,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0rtj)
                 {
-                    ((XTextFieldElementBase)element).z0zfk(reader.z0wdk());
+                    element.z0zfk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0rsj)
                 {
@@ -199,7 +199,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0tbk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.EventExpressions = z0qdk(reader, new EventExpressionInfoList());
                     }
@@ -210,7 +210,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.Expressions = z0qdk(reader, new DomExpressionList());
                     }
@@ -265,7 +265,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0kdj)
                 {
-                    ((XTextInputFieldElementBase)element).z0ldk(reader.z0kdk(z0ZzZzvmk.z0ook));
+                    element.z0ldk(reader.z0kdk(z0ZzZzvmk.z0ook));
                 }
                 else if (name == z0ZzZzvmk.z0gbj_caldavel20250110151206)
                 {
@@ -277,7 +277,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.PropertyExpressions = z0qdk(reader, new PropertyExpressionInfoList());
                     }
@@ -288,7 +288,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0nej_caldavel20250110151206)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.z0ddk(z0qdk(reader, new VBScriptItemList()));
                     }
@@ -307,7 +307,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0thj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = reader.z0wdk();
+                    element.StartBorderText = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0agj)
                 {
@@ -323,7 +323,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0waj)
                 {
-                    ((XTextFieldElementBase)element).TextColor = reader.z0kdk(z0tdk);
+                    element.TextColor = reader.z0kdk(z0tdk);
                 }
                 else if (name == z0ZzZzvmk.z0xoj)
                 {
@@ -347,14 +347,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0xyk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.ValidateStyle = z0qdk(reader, new ValueValidateStyle());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0luj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.ValueBinding = z0qdk(reader, new XDataBinding());
                     }
@@ -377,7 +377,7 @@ namespace zzz
                 }
                 else
                 {
-                    reader.z0kdk((object)element, name);
+                    reader.z0kdk(element, name);
                 }
             }
             return element;

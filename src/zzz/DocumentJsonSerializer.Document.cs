@@ -20,7 +20,7 @@ namespace zzz
                 // produces) is passed over.
                 while (reader.z0cfk())
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         DocumentJsonSerializer.z0qdk(reader, document);
                         break;
@@ -46,7 +46,7 @@ namespace zzz
         {
             #region 函数体
             // The cast throws InvalidCastException unless the reader is also a z0ZzZzcdk.
-            z0ZzZzcdk tokenReader = (z0ZzZzcdk)reader;
+            z0ZzZzcdk tokenReader = reader;
             while (reader.z0cfk() && tokenReader.z0idk() != z0ZzZzfsk.EndObject)
             {
                 if (tokenReader.z0idk() != z0ZzZzfsk.PropertyName)
@@ -78,7 +78,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)instance).z0kdk(reader.z0gdk());
+                    instance.z0kdk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0oik)
                 {
@@ -172,7 +172,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
-                    ((XTextContainerElement)instance).z0idk(reader.z0wdk());
+                    instance.z0idk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {
@@ -298,7 +298,7 @@ namespace zzz
                 {
                     // Properties of the document that are not matched here are handled through
                     // z0kdk with the instance and the name.
-                    reader.z0kdk((object)instance, name);
+                    reader.z0kdk(instance, name);
                 }
             }
             return instance;
@@ -326,9 +326,9 @@ namespace zzz
 				z0qdk(p0, p1.Elements);
 				p0.z0fdk();
 			}
-			if (((XTextElement)p1).z0kdk() != 0)
+			if (p1.z0kdk() != 0)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0ptk, ((XTextElement)p1).z0kdk());
+				p0.z0ldk(z0ZzZzvmk.z0ptk, p1.z0kdk());
 			}
 			// ElementType.All is the default, so accepting every child type writes nothing.
 			if (p1.AcceptChildElementTypes2 != ElementType.All)
@@ -359,9 +359,9 @@ namespace zzz
 			}
 			// State 2 is the value that is not written. The raw state is cast to
 			// ContentReadonlyState only to pick the text form.
-			if (((XTextContainerElement)p1).z0tdk() != 2)
+			if (p1.z0tdk() != 2)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0rzk, z0ZzZzvmk.z0qdk((ContentReadonlyState)((XTextContainerElement)p1).z0tdk()), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0rzk, z0ZzZzvmk.z0qdk((ContentReadonlyState)p1.z0tdk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			// String properties have no guard here and are passed to p0.z0ldk every time.
 			p0.z0ldk(z0ZzZzvmk.z0gfj, p1.ContentReadonlyExpression);

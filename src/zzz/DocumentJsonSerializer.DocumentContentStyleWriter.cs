@@ -25,7 +25,7 @@ namespace zzz{
 
             if (p1.z0dqk_jiejie20250110151206())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0jck, p1.z0dqk_jiejie20250110151206());
-            if ((int)p1.z0wak() != 0)
+            if (p1.z0wak() != 0)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0xzk, zzz.z0ZzZzvmk.z0qdk(p1.z0wak()), zzz.z0ZzZzvij.z0ylj.z0kdk);
 
             if (p1.z0osk() != 0f)
@@ -44,8 +44,8 @@ namespace zzz{
             p0.z0ldk(zzz.z0ZzZzvmk.z0vmk, p1.Link);
 
             p0.z0ldk(zzz.z0ZzZzvmk.z0mnk, p1.z0nsk());
-            if (((RenraNia.Drawing.ContentStyle)p1).z0qdk() != 0f)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0qvj, ((RenraNia.Drawing.ContentStyle)p1).z0qdk());
+            if (p1.z0qdk() != 0f)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0qvj, p1.z0qdk());
 
             // For these integer members, -1 is the default, so 0 is still written.
             if (p1.z0gak() != -1)
@@ -56,18 +56,18 @@ namespace zzz{
             if (backColor.ToArgb() != System.Drawing.Color.Black.ToArgb())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0rck, backColor);
 
-            if ((int)p1.z0lqk() != 0)
+            if (p1.z0lqk() != 0)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0rqj, zzz.z0ZzZzvmk.z0qdk(p1.z0lqk()), zzz.z0ZzZzvij.z0ylj.z0kdk);
-            if (((RenraNia.Drawing.ContentStyle)p1).z0gsk() != 0f)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0ewj, ((RenraNia.Drawing.ContentStyle)p1).z0gsk());
+            if (p1.z0gsk() != 0f)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0ewj, p1.z0gsk());
 
             if (p1.z0uak() != 0f)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0pqk, p1.z0uak());
 
-            if ((int)((RenraNia.Drawing.ContentStyle)p1).z0idk() != 0)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0olj, zzz.z0ZzZzvmk.z0qdk(((RenraNia.Drawing.ContentStyle)p1).z0idk()), zzz.z0ZzZzvij.z0ylj.z0kdk);
-            if (((RenraNia.Drawing.ContentStyle)p1).z0hdk())
-                p0.z0ldk(zzz.z0ZzZzvmk.z0omj, ((RenraNia.Drawing.ContentStyle)p1).z0hdk());
+            if (p1.z0idk() != 0)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0olj, zzz.z0ZzZzvmk.z0qdk(p1.z0idk()), zzz.z0ZzZzvij.z0ylj.z0kdk);
+            if (p1.z0hdk())
+                p0.z0ldk(zzz.z0ZzZzvmk.z0omj, p1.z0hdk());
 
             if (p1.z0sqk_jiejie20250110151206())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0ick, p1.z0sqk_jiejie20250110151206());
@@ -79,27 +79,27 @@ namespace zzz{
             if (p1.z0sak())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0hdj, p1.z0sak());
 
-            if (((RenraNia.Drawing.ContentStyle)p1).z0hsk())
-                p0.z0ldk(zzz.z0ZzZzvmk.z0upj, ((RenraNia.Drawing.ContentStyle)p1).z0hsk());
+            if (p1.z0hsk())
+                p0.z0ldk(zzz.z0ZzZzvmk.z0upj, p1.z0hsk());
             if (p1.z0bsk())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0awj, p1.z0bsk());
 
-            if (((RenraNia.Drawing.ContentStyle)p1).z0ddk() != 0f)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0lpk, ((RenraNia.Drawing.ContentStyle)p1).z0ddk());
-            if ((int)p1.z0hak() != 0)
+            if (p1.z0ddk() != 0f)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0lpk, p1.z0ddk());
+            if (p1.z0hak() != 0)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0tpj, zzz.z0ZzZzvmk.z0qdk(p1.z0hak()), zzz.z0ZzZzvij.z0ylj.z0kdk);
 
-            if (((RenraNia.Drawing.ContentStyle)p1).z0cdk() != 0f)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0uaj, ((RenraNia.Drawing.ContentStyle)p1).z0cdk());
-            if (((RenraNia.Drawing.ContentStyle)p1).z0tdk() != 0f)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0dck, ((RenraNia.Drawing.ContentStyle)p1).z0tdk());
+            if (p1.z0cdk() != 0f)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0uaj, p1.z0cdk());
+            if (p1.z0tdk() != 0f)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0dck, p1.z0tdk());
 
-            if (((RenraNia.Drawing.ContentStyle)p1).z0rdk() != 0f)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0nmj, ((RenraNia.Drawing.ContentStyle)p1).z0rdk());
+            if (p1.z0rdk() != 0f)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0nmj, p1.z0rdk());
 
             if (p1.z0tsk() != 0f)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0jaj, p1.z0tsk());
-            if ((int)p1.CharacterCircle != 0)
+            if (p1.CharacterCircle != 0)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0srk, z0ZzZzgpj<RenraNia.Drawing.CharacterCircleStyles>.z0ldk(p1.CharacterCircle), zzz.z0ZzZzvij.z0ylj.z0kdk);
 
             if (p1.CommentIndex != -1)
@@ -109,8 +109,8 @@ namespace zzz{
 
             // This default is the raw ARGB integer rather than Black. Only a value with exactly
             // this ARGB is skipped.
-            if (((RenraNia.Drawing.ContentStyle)p1).z0bdk().ToArgb() != 16777215)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0jrk, ((RenraNia.Drawing.ContentStyle)p1).z0bdk());
+            if (p1.z0bdk().ToArgb() != 16777215)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0jrk, p1.z0bdk());
 
             if (((RenraNia.Drawing.ContentStyle)p1).z0lsk() != 0f)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0ndk, ((RenraNia.Drawing.ContentStyle)p1).z0lsk());
@@ -131,18 +131,18 @@ namespace zzz{
             if (p1.z0isk().ToArgb() != System.Drawing.Color.Black.ToArgb())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0wck, p1.z0isk());
 
-            if ((int)p1.GridLineType != 0)
+            if (p1.GridLineType != 0)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0pik, zzz.z0ZzZzvmk.z0qdk(p1.GridLineType), zzz.z0ZzZzvij.z0ylj.z0kdk);
             if (p1.z0fdk() != -1)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0msj, p1.z0fdk());
 
-            if ((int)p1.LayoutDirection != 0)
+            if (p1.LayoutDirection != 0)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0ruk, z0ZzZzgpj<RenraNia.Writer.ContentLayoutDirectionStyle>.z0ldk(p1.LayoutDirection), zzz.z0ZzZzvij.z0ylj.z0kdk);
-            if (((RenraNia.Drawing.ContentStyle)p1).z0ydk() != 0f)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0wpj, ((RenraNia.Drawing.ContentStyle)p1).z0ydk());
+            if (p1.z0ydk() != 0f)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0wpj, p1.z0ydk());
 
-            if ((int)((RenraNia.Drawing.ContentStyle)p1).z0zdk() != 0)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0zsk, z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk(((RenraNia.Drawing.ContentStyle)p1).z0zdk()), zzz.z0ZzZzvij.z0ylj.z0kdk);
+            if (p1.z0zdk() != 0)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0zsk, z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk(p1.z0zdk()), zzz.z0ZzZzvij.z0ylj.z0kdk);
 
             if (p1.z0zfk())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0ukj, p1.z0zfk());
@@ -163,12 +163,12 @@ namespace zzz{
 
             if (p1.UnderlineColor.ToArgb() != 16777215)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0lzk, p1.UnderlineColor);
-            if (((RenraNia.Drawing.ContentStyle)p1).z0pdk())
-                p0.z0ldk(zzz.z0ZzZzvmk.z0klj, ((RenraNia.Drawing.ContentStyle)p1).z0pdk());
+            if (p1.z0pdk())
+                p0.z0ldk(zzz.z0ZzZzvmk.z0klj, p1.z0pdk());
 
-            if ((int)((RenraNia.Drawing.ContentStyle)p1).z0wdk() != 0)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0sek, zzz.z0ZzZzvmk.z0qdk(((RenraNia.Drawing.ContentStyle)p1).z0wdk()), zzz.z0ZzZzvij.z0ylj.z0kdk);
-            if ((int)p1.GridLineStyle != 0)
+            if (p1.z0wdk() != 0)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0sek, zzz.z0ZzZzvmk.z0qdk(p1.z0wdk()), zzz.z0ZzZzvij.z0ylj.z0kdk);
+            if (p1.GridLineStyle != 0)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0wsk, zzz.z0ZzZzvmk.z0qdk(p1.GridLineStyle), zzz.z0ZzZzvij.z0ylj.z0kdk);
 
             // The default here is All rather than the enum's zero value.
@@ -179,18 +179,18 @@ namespace zzz{
                 p0.z0ldk(zzz.z0ZzZzvmk.z0ebk, p1.z0vak());
             // The nested style goes inside its own named entry. z0jdk must be paired with z0hdk
             // after the recursive call, or every later value lands inside the child.
-            if (((RenraNia.Drawing.ContentStyle)p1).z0fsk() != null)
+            if (p1.z0fsk() != null)
             {
                 p0.z0jdk(zzz.z0ZzZzvmk.z0cnj);
-                z0qdk(p0, ((RenraNia.Drawing.ContentStyle)p1).z0fsk());
+                z0qdk(p0, p1.z0fsk());
                 p0.z0hdk();
             }
 
-            if (((RenraNia.Drawing.ContentStyle)p1).z0kdk() != System.Drawing.ContentAlignment.TopLeft)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0hkj, z0ZzZzgpj<System.Drawing.ContentAlignment>.z0ldk(((RenraNia.Drawing.ContentStyle)p1).z0kdk()), zzz.z0ZzZzvij.z0ylj.z0kdk);
+            if (p1.z0kdk() != System.Drawing.ContentAlignment.TopLeft)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0hkj, z0ZzZzgpj<System.Drawing.ContentAlignment>.z0ldk(p1.z0kdk()), zzz.z0ZzZzvij.z0ylj.z0kdk);
 
-            if (((RenraNia.Drawing.ContentStyle)p1).z0dsk() != 0f)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0cuj, ((RenraNia.Drawing.ContentStyle)p1).z0dsk());
+            if (p1.z0dsk() != 0f)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0cuj, p1.z0dsk());
             if (p1.z0fak() != 0f)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0jzk, p1.z0fak());
 
@@ -199,7 +199,7 @@ namespace zzz{
             if (p1.z0msk() != RenraNia.Drawing.XBrushStyleConst.Solid)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0nek, z0ZzZzgpj<RenraNia.Drawing.XBrushStyleConst>.z0ldk(p1.z0msk()), zzz.z0ZzZzvij.z0ylj.z0kdk);
 
-            if ((int)p1.z0eak() != 0)
+            if (p1.z0eak() != 0)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0moj, zzz.z0ZzZzvmk.z0qdk(p1.z0eak()), zzz.z0ZzZzvij.z0ylj.z0kdk);
             p0.z0ldk(zzz.z0ZzZzvmk.z0rik, p1.Cursor);
             p0.z0ldk(zzz.z0ZzZzvmk.z0uak, p1.z0fqk());
@@ -224,13 +224,13 @@ namespace zzz{
             if (p1.z0ask())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0phj, p1.z0ask());
 
-            if (((RenraNia.Drawing.ContentStyle)p1).z0edk() != 0f)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0swk, ((RenraNia.Drawing.ContentStyle)p1).z0edk());
-            if (((RenraNia.Drawing.ContentStyle)p1).z0adk())
-                p0.z0ldk(zzz.z0ZzZzvmk.z0ypk, ((RenraNia.Drawing.ContentStyle)p1).z0adk());
+            if (p1.z0edk() != 0f)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0swk, p1.z0edk());
+            if (p1.z0adk())
+                p0.z0ldk(zzz.z0ZzZzvmk.z0ypk, p1.z0adk());
 
-            if (((RenraNia.Drawing.ContentStyle)p1).z0sdk() != 0f)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0vik_jiejie20250110151206, ((RenraNia.Drawing.ContentStyle)p1).z0sdk());
+            if (p1.z0sdk() != 0f)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0vik_jiejie20250110151206, p1.z0sdk());
             if (p1.z0rsk() != 0f)
                 p0.z0ldk(zzz.z0ZzZzvmk.z0cuk, p1.z0rsk());
 
@@ -257,9 +257,9 @@ namespace zzz{
 
             // Exact float comparison: a value of 1f is skipped, while something like 0.9999999f is
             // written. The early return only skips this last write, because nothing follows it.
-            if (((RenraNia.Drawing.ContentStyle)p1).z0fdk() == 1f)
+            if (p1.z0fdk() == 1f)
                 return;
-            p0.z0ldk(z0ZzZzvmk.z0tyk, ((RenraNia.Drawing.ContentStyle)p1).z0fdk());
+            p0.z0ldk(z0ZzZzvmk.z0tyk, p1.z0fdk());
         }
 
         /// <summary>

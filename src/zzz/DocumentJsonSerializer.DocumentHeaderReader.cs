@@ -20,7 +20,7 @@ namespace zzz
             #region 函数体
             // The cast throws InvalidCastException unless the reader is also a z0ZzZzcdk. The
             // token kind used by the loop is only available through that type.
-            z0ZzZzcdk tokenReader = (z0ZzZzcdk)reader;
+            z0ZzZzcdk tokenReader = reader;
             // The loop ends when z0cfk returns false or the current token is EndObject. Whatever
             // token is current when the loop ends is left for the caller.
             while (reader.z0cfk() && tokenReader.z0idk() != z0ZzZzfsk.EndObject)
@@ -55,7 +55,7 @@ namespace zzz
                 {
                     // Any name not matched above goes to z0kdk together with the instance, so
                     // unknown properties do not stop the read.
-                    reader.z0kdk((object)instance, name);
+                    reader.z0kdk(instance, name);
                 }
             }
             // The instance passed in is filled in place and returned. Properties that were absent
@@ -75,7 +75,7 @@ namespace zzz
         {
             #region 函数体
             // The cast throws InvalidCastException unless the reader is also a z0ZzZzcdk.
-            z0ZzZzcdk tokenReader = (z0ZzZzcdk)reader;
+            z0ZzZzcdk tokenReader = reader;
             while (reader.z0cfk() && tokenReader.z0idk() != z0ZzZzfsk.EndObject)
             {
                 if (tokenReader.z0idk() != z0ZzZzfsk.PropertyName)
@@ -270,7 +270,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0syk)
                 {
-                    ((RenraNia.Writer.Dom.XTextContentElement)instance).z0kdk(reader.z0qdk());
+                    instance.z0kdk(reader.z0qdk());
                 }
                 else if (name == z0ZzZzvmk.z0xoj)
                 {
@@ -314,7 +314,7 @@ namespace zzz
                 {
                     // Properties of the header element that are not matched here are handled
                     // through z0kdk with the instance and the name.
-                    reader.z0kdk((object)instance, name);
+                    reader.z0kdk(instance, name);
                 }
             }
             return instance;
@@ -433,7 +433,7 @@ namespace zzz
             RenraNia.Writer.Expression.EventExpressionInfoList instance)
         {
             #region 函数体
-            z0ZzZzcdk tokenReader = (z0ZzZzcdk)reader;
+            z0ZzZzcdk tokenReader = reader;
             // The loop reads items until EndArray, or until z0cfk returns false.
             while (reader.z0cfk() && tokenReader.z0idk() != z0ZzZzfsk.EndArray)
             {

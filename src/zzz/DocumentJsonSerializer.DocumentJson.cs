@@ -28,11 +28,11 @@ namespace zzz
 		{
 			// Properties may come in any order. A name that appears twice is applied twice, so the
 			// last value wins.
-			while( reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject )
+			while( reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject )
 			{
 				// Tokens that are not property names are passed over here and are never taken as
 				// values.
-				if( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName )
+				if(reader.z0idk() != z0ZzZzfsk.PropertyName )
 				{
 					continue;
 				}
@@ -45,15 +45,15 @@ namespace zzz
 				}
 				if( name == JsonNames.ObjectBooleanState )
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectBooleanState( reader.z0edk() );
+                    element.SetObjectBooleanState( reader.z0edk() );
 				}
 				else if( name == JsonNames.ElementStringValue )
 				{
-					((RenraNia.Writer.Dom.XTextElement)element).SetElementStringValue( reader.z0wdk() );
+                    element.SetElementStringValue( reader.z0wdk() );
 				}
 				else if( name == JsonNames.ElementIntegerValue )
 				{
-					((RenraNia.Writer.Dom.XTextElement)element).SetElementIntegerValue( reader.z0gdk() );
+                    element.SetElementIntegerValue( reader.z0gdk() );
 				}
 				else if( name == z0ZzZzvmk.z0ock )
 				{
@@ -65,7 +65,7 @@ namespace zzz
 				}
 				else if( name == z0ZzZzvmk.z0ptk )
 				{
-					((RenraNia.Writer.Dom.XTextElement)element).z0kdk( reader.z0gdk() );
+                    element.z0kdk( reader.z0gdk() );
 				}
 				else if( name == z0ZzZzvmk.z0yuj )
 				{
@@ -77,7 +77,7 @@ namespace zzz
 				}
 				else if( name == z0ZzZzvmk.z0hyj )
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk( reader.z0wdk() );
+                    element.z0kdk( reader.z0wdk() );
 				}
 				else if( name == z0ZzZzvmk.z0qmk )
 				{
@@ -89,7 +89,7 @@ namespace zzz
 				}
 				else if( name == z0ZzZzvmk.z0sdj )
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk( reader.z0qdk() );
+                    element.z0ldk( reader.z0qdk() );
 				}
 				else if( name == z0ZzZzvmk.z0iak )
 				{
@@ -107,14 +107,14 @@ namespace zzz
 				{
 					// Only an array replaces the attribute list. A value of any other kind leaves
 					// the current list as it is.
-					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
+					if(reader.z0idk() == z0ZzZzfsk.StartArray )
 					{
 						element.Attributes = z0qdk( reader , new RenraNia.Writer.Dom.XAttributeList() );
 					}
 				}
 				else if( name == z0ZzZzvmk.z0mnj )
 				{
-					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
+					if(reader.z0idk() == z0ZzZzfsk.StartArray )
 					{
 						element.PropertyExpressions = z0qdk( reader , new RenraNia.Writer.Dom.PropertyExpressionInfoList() );
 					}
@@ -137,7 +137,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.ObjectTextValue )
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectTextValue( reader.z0wdk() );
+                    element.SetObjectTextValue( reader.z0wdk() );
 				}
 				else if( name == z0ZzZzvmk.z0syj )
 				{
@@ -173,14 +173,14 @@ namespace zzz
 				}
 				else if( name == z0ZzZzvmk.z0xxk )
 				{
-					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
+					if(reader.z0idk() == z0ZzZzfsk.StartArray )
 					{
 						RenraNia.Writer.Security.UserHistoryInfoList histories = new RenraNia.Writer.Security.UserHistoryInfoList();
 						// Entries in the array that are not objects are skipped without being
 						// read.
-						while( reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray )
+						while( reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray )
 						{
-							if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
+							if(reader.z0idk() == z0ZzZzfsk.StartObject )
 							{
 								histories.Add( z0qdk( reader , new RenraNia.Writer.Security.UserHistoryInfo() ) );
 							}
@@ -201,7 +201,7 @@ namespace zzz
 				{
 					// Nested objects are read only when the value starts an object. Otherwise the
 					// current value of the property stays.
-					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
+					if(reader.z0idk() == z0ZzZzfsk.StartObject )
 					{
 						element.DataFeedback = z0qdk( reader , new RenraNia.Writer.Data.DataFeedbackInfo() );
 					}
@@ -220,7 +220,7 @@ namespace zzz
 				}
 				else if( name == z0ZzZzvmk.z0ppk )
 				{
-					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
+					if(reader.z0idk() == z0ZzZzfsk.StartObject )
 					{
 						element.EmitDataSource = z0qdk( reader , new RenraNia.Writer.Data.DCEmitDataSource() );
 					}
@@ -231,7 +231,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.ObjectBooleanOption )
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectBooleanOption( reader.z0edk() );
+                    element.SetObjectBooleanOption( reader.z0edk() );
 				}
 				else if( name == z0ZzZzvmk.z0gbk )
 				{
@@ -239,14 +239,14 @@ namespace zzz
 				}
 				else if( name == z0ZzZzvmk.z0tbk )
 				{
-					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
+					if(reader.z0idk() == z0ZzZzfsk.StartArray )
 					{
 						element.EventExpressions = z0qdk( reader , new RenraNia.Writer.Expression.EventExpressionInfoList() );
 					}
 				}
 				else if( name == JsonNames.ObjectStringValue )
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectStringValue( reader.z0wdk() );
+                    element.SetObjectStringValue( reader.z0wdk() );
 				}
 				else if( name == z0ZzZzvmk.z0zwj )
 				{
@@ -258,11 +258,11 @@ namespace zzz
 				}
 				else if( name == JsonNames.ObjectTextOption )
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectTextOption( reader.z0wdk() );
+                    element.SetObjectTextOption( reader.z0wdk() );
 				}
 				else if( name == z0ZzZzvmk.z0lqk )
 				{
-					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
+					if(reader.z0idk() == z0ZzZzfsk.StartObject )
 					{
 						element.LinkInfo = z0qdk( reader , new RenraNia.Common.HyperlinkInfo() );
 					}
@@ -273,11 +273,11 @@ namespace zzz
 				}
 				else if( name == JsonNames.ObjectSingleOption )
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectSingleOption( reader.z0qdk() );
+                    element.SetObjectSingleOption( reader.z0qdk() );
 				}
 				else if( name == JsonNames.ObjectSingleValue )
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectSingleValue( reader.z0qdk() );
+                    element.SetObjectSingleValue( reader.z0qdk() );
 				}
 				else if( name == z0ZzZzvmk.z0jvk )
 				{
@@ -313,7 +313,7 @@ namespace zzz
 				}
 				else if( name == z0ZzZzvmk.z0nej_caldavel20250110151206 )
 				{
-					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray )
+					if(reader.z0idk() == z0ZzZzfsk.StartArray )
 					{
 						element.ScriptItems = z0qdk( reader , new RenraNia.Writer.Script.VBScriptItemList() );
 					}
@@ -324,11 +324,11 @@ namespace zzz
 				}
 				else if( name == JsonNames.ObjectIntegerValue )
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectIntegerValue( reader.z0gdk() );
+                    element.SetObjectIntegerValue( reader.z0gdk() );
 				}
 				else if( name == z0ZzZzvmk.z0luj )
 				{
-					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject )
+					if(reader.z0idk() == z0ZzZzfsk.StartObject )
 					{
 						element.ValueBinding = z0qdk( reader , new RenraNia.Writer.Data.XDataBinding() );
 					}
@@ -347,7 +347,7 @@ namespace zzz
 				}
 				else if( name == JsonNames.ObjectEnumValue )
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)element).SetObjectEnumValue( reader.z0adk() );
+                    element.SetObjectEnumValue( reader.z0adk() );
 				}
 				else
 				{
@@ -478,9 +478,9 @@ namespace zzz
 		/// </summary>
 		internal static RenraNia.TemperatureChart.ValuePointDataSourceInfo z0qdk( z0ZzZznmk reader , RenraNia.TemperatureChart.ValuePointDataSourceInfo info )
 		{
-			while( reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject )
+			while( reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject )
 			{
-				if( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName )
+				if(reader.z0idk() != z0ZzZzfsk.PropertyName )
 				{
 					continue;
 				}

@@ -19,11 +19,11 @@ namespace zzz
             // The loop ends at the EndObject that closes this object or when the stream runs out.
             // If the stream runs out, the partly filled element is still returned and no error is
             // raised.
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
                 // Only a property name starts an entry, so any other token at this level is passed
                 // over.
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -40,7 +40,7 @@ namespace zzz
                 {
                     // Only an array is read into a new list. For any other value token, such as
                     // null, Attributes keeps its previous value.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         // The nested Read consumes the array through its closing token, so the
                         // loop resumes at the next property of this object.
@@ -49,14 +49,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ysk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.Elements = z0qdk(reader, new RenraNia.Writer.Dom.XTextElementList());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).SetElementIndex(reader.z0gdk());
+                    element.SetElementIndex(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0oik)
                 {
@@ -86,7 +86,7 @@ namespace zzz
                 {
                     // As with the list properties, only an object is read here. The result is
                     // applied through SetContentLock rather than a property setter.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.SetContentLock(z0qdk(reader, new RenraNia.Writer.Dom.DCContentLockInfo()));
                     }
@@ -104,14 +104,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.CopySource = z0qdk(reader, new RenraNia.Writer.Dom.CopySourceInfo());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0vwj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.DataFeedback = z0qdk(reader, new RenraNia.Writer.Data.DataFeedbackInfo());
                     }
@@ -138,7 +138,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.EmitDataSource = z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource());
                     }
@@ -161,7 +161,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.Expressions = z0qdk(reader, new RenraNia.Writer.Script.DomExpressionList());
                     }
@@ -206,7 +206,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.PropertyExpressions = z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                     }
@@ -217,7 +217,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0nej_caldavel20250110151206)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
@@ -240,14 +240,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0xyk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.ValidateStyle = z0qdk(reader, new RenraNia.Common.ValueValidateStyle());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0luj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.ValueBinding = z0qdk(reader, new RenraNia.Writer.Data.XDataBinding());
                     }
@@ -283,9 +283,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextFileBlockElement z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.XTextFileBlockElement element)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -299,15 +299,15 @@ namespace zzz
                 // matching branch wins.
                 if (name == z0ZzZzvmk.z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).SetID(reader.z0wdk());
+                    element.SetID(reader.z0wdk());
                 }
                 else if (name == JsonPropertyNames.ElementIndex)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).SetElementIndex(reader.z0gdk());
+                    element.SetElementIndex(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0uuk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
@@ -318,7 +318,7 @@ namespace zzz
                 }
                 else if (name == JsonPropertyNames.ContentSource)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         // ContentSource is replaced only when the value is an object. A null or
                         // other token leaves the current source in place.
@@ -327,7 +327,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0yuj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).SetDeleteable(reader.z0edk());
+                    element.SetDeleteable(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0cik)
                 {
@@ -335,7 +335,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.SetEmitDataSource(z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource()));
                     }
@@ -362,7 +362,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0lqk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         element.LinkInfo = z0qdk(reader, new RenraNia.Common.HyperlinkInfo());
                     }
@@ -379,7 +379,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0iak)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).SetOffsetY(reader.z0qdk());
+                    element.SetOffsetY(reader.z0qdk());
                 }
                 else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
                 {
@@ -387,14 +387,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.SetPropertyExpressions(z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                     }
                 }
                 else if (name == z0ZzZzvmk.z0nej_caldavel20250110151206)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.ScriptItems = z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList());
                     }
@@ -417,7 +417,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0dvk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).SetUserFlags(reader.z0gdk());
+                    element.SetUserFlags(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0kyj)
                 {
@@ -447,9 +447,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextParagraphFlagElement z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.XTextParagraphFlagElement element)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -460,7 +460,7 @@ namespace zzz
                 }
                 if (name == JsonPropertyNames.ElementIndex)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).SetElementIndex(reader.z0gdk());
+                    element.SetElementIndex(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0yek)
                 {
@@ -482,7 +482,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0uuk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }

@@ -9,9 +9,9 @@ public static partial class DocumentJsonSerializer
 	{
 		// Reads one value point up to its EndObject token, or until the reader runs out of input.
 		// Tokens other than property names are skipped.
-		while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject)
+		while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject)
 		{
-			if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.PropertyName)
+			if (p0.z0idk() != z0ZzZzfsk.PropertyName)
 			{
 				continue;
 			}
@@ -34,7 +34,7 @@ public static partial class DocumentJsonSerializer
 			{
 				// The custom image, font and image are read only when the value opens a nested
 				// element. Any other token leaves the existing property unchanged.
-				bool flag3 = ((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.XmlStartElement;
+				bool flag3 = p0.z0idk() == z0ZzZzfsk.XmlStartElement;
 				if (flag3)
 				{
 					p1.CustomImage = z0qdk(p0, new RenraNia.Drawing.XImageValue());
@@ -46,14 +46,14 @@ public static partial class DocumentJsonSerializer
 			}
 			else if (text == z0ZzZzvmk.z0rxk)
 			{
-				if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.XmlStartElement)
+				if (p0.z0idk() == z0ZzZzfsk.XmlStartElement)
 				{
 					p1.Font = z0qdk(p0, new RenraNia.Drawing.XFontValue());
 				}
 			}
 			else if (text == z0ZzZzvmk.z0rdk)
 			{
-				bool flag4 = ((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.XmlStartElement;
+				bool flag4 = p0.z0idk() == z0ZzZzfsk.XmlStartElement;
 				if (flag4)
 				{
 					p1.Image = z0qdk(p0, new RenraNia.Drawing.XImageValue());
@@ -161,7 +161,7 @@ public static partial class DocumentJsonSerializer
 			{
 				// Unrecognised property names go to the generic handler together with the target
 				// and the name, so unknown content does not stop the read.
-				p0.z0kdk((object)p1, text);
+				p0.z0kdk(p1, text);
 			}
 		}
 		// The caller's instance is filled in place and returned, not copied.
@@ -175,9 +175,9 @@ public static partial class DocumentJsonSerializer
 	/// </summary>
 	internal static XTextElementList z0qdk(z0ZzZznmk p0, XTextElementList p1)
 	{
-		while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.XmlEndElement)
+		while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.XmlEndElement)
 		{
-			if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.XmlStartElement)
+			if (p0.z0idk() != z0ZzZzfsk.XmlStartElement)
 			{
 				continue;
 			}
@@ -388,7 +388,7 @@ public static partial class DocumentJsonSerializer
 			{
 				// Unknown element names go to the generic handler with the list. This method adds
 				// nothing for them.
-				p0.z0kdk((object)p1, text);
+				p0.z0kdk(p1, text);
 			}
 		}
 		return p1;
@@ -400,9 +400,9 @@ public static partial class DocumentJsonSerializer
 	/// </summary>
 	internal static DCEmitDataSourceFieldInfoList z0qdk(z0ZzZznmk p0, DCEmitDataSourceFieldInfoList p1)
 	{
-		while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.XmlEndElement)
+		while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.XmlEndElement)
 		{
-			if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.XmlStartElement)
+			if (p0.z0idk() == z0ZzZzfsk.XmlStartElement)
 			{
 				p1.Add(z0qdk(p0, new DCEmitDataSourceFieldInfo()));
 			}

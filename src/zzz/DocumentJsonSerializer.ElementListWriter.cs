@@ -72,7 +72,7 @@ namespace zzz
                             .Dom
                             .XTextCharElement
                             .z0jdk(
-                            (int)
+
                             te
                             .z0jsk)
                         )

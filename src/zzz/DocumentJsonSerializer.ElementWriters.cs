@@ -10,28 +10,28 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, RenraNia.Writer.Dom.XTextTemperatureChartElement p1)
         {
-            writer.z0ldk(z0ZzZzvmk.z0cgj, ((RenraNia.Writer.Dom.XTextElement)p1).z0mdk());
+            writer.z0ldk(z0ZzZzvmk.z0cgj, p1.z0mdk());
             writer.z0ldk(z0ZzZzvmk.z0ptk, ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk());
             writer.z0ldk(z0ZzZzvmk.z0ooj, p1.ChartPageIndex);
             writer.z0ldk(z0ZzZzvmk.z0rzk, z0ZzZzvmk.z0qdk(p1.ContentReadonly), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0yuj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0gdk());
+            writer.z0ldk(z0ZzZzvmk.z0yuj, p1.z0gdk());
             writer.z0ldk(z0ZzZzvmk.z0cik, p1.EmitDataFieldName);
-            writer.z0ldk(z0ZzZzvmk.z0unj, ((XTextObjectElement)p1).z0ydk());
+            writer.z0ldk(z0ZzZzvmk.z0unj, p1.z0ydk());
             writer.z0ldk(z0ZzZzvmk.z0zwj, p1.Height);
             writer.z0ldk(z0ZzZzvmk.z0xfj, p1.JavaScriptForClick);
-            writer.z0ldk(z0ZzZzvmk.z0tzk, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0fdk());
+            writer.z0ldk(z0ZzZzvmk.z0tzk, p1.z0fdk());
             writer.z0ldk(z0ZzZzvmk.z0ock, p1.Name);
-            writer.z0ldk(z0ZzZzvmk.z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk());
+            writer.z0ldk(z0ZzZzvmk.z0sdj, p1.z0zfk());
             writer.z0ldk(z0ZzZzvmk.z0iak, p1.OffsetY);
             writer.z0ldk(z0ZzZzvmk.z0gbj_jiejie20250110151206, z0ZzZzvmk.z0qdk(p1.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0hyj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0qdk());
+            writer.z0ldk(z0ZzZzvmk.z0hyj, p1.z0qdk());
             writer.z0ldk(z0ZzZzvmk.z0agj, p1.StyleIndex);
             writer.z0ldk(z0ZzZzvmk.z0xoj, p1.ToolTip);
-            writer.z0ldk(z0ZzZzvmk.z0dvk, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0rdk());
+            writer.z0ldk(z0ZzZzvmk.z0dvk, p1.z0rdk());
             writer.z0ldk(z0ZzZzvmk.z0kyj, p1.ValueExpression);
             writer.z0ldk(z0ZzZzvmk.z0nck, p1.Visible);
             writer.z0ldk(z0ZzZzvmk.z0pok, p1.Width);
-            writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(p1.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             if (p1.Document != null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0npk);
@@ -79,19 +79,19 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0rzk, z0ZzZzvmk.z0qdk((RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk()), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0taj, element.DisplayLevel);
             writer.z0ldk(z0ZzZzvmk.z0qkj, z0ZzZzvmk.z0qdk(element.EnableHighlight), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
+            writer.z0ldk(z0ZzZzvmk.z0cgj, element.z0mdk());
             writer.z0ldk(z0ZzZzvmk.z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
-            writer.z0ldk(z0ZzZzvmk.z0oik, z0ZzZzgpj<ElementType>.z0ldk((ElementType)element.AcceptChildElementTypes2), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0oik, z0ZzZzgpj<ElementType>.z0ldk(element.AcceptChildElementTypes2), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0dyk, element.AcceptTab);
             writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(element.Alignment), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0tek, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0tdk());
+            writer.z0ldk(z0ZzZzvmk.z0tek, element.z0tdk());
             writer.z0ldk(z0ZzZzvmk.z0dxk, z0ZzZzvmk.z0qdk(element.AutoFixTextMode), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(element.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+            writer.z0ldk(z0ZzZzvmk.z0iwk, element.z0jdk());
             writer.z0ldk(z0ZzZzvmk.z0kvk, element.BackgroundTextColor);
             writer.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0tmk_caldavel20250110151206, element.BorderColor);
-            writer.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)element.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk(element.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0ayk, element.BringoutToSave);
             writer.z0ldk(z0ZzZzvmk.z0txk, element.CanBeReferenced);
             writer.z0ldk(z0ZzZzvmk.z0gfj, element.ContentReadonlyExpression);
@@ -103,22 +103,22 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0itj, z0ZzZzvmk.z0qdk(element.EnablePermission), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0rnj, element.EnableValueValidate);
             writer.z0ldk(z0ZzZzvmk.z0gbk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0cdk());
-            writer.z0ldk(z0ZzZzvmk.z0rtj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk());
-            writer.z0ldk(z0ZzZzvmk.z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk());
+            writer.z0ldk(z0ZzZzvmk.z0rtj, element.z0zfk());
+            writer.z0ldk(z0ZzZzvmk.z0rsj, element.z0edk());
             writer.z0ldk(z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
             writer.z0ldk(z0ZzZzvmk.z0lwj, element.HiddenPrintWhenEmpty);
             writer.z0ldk(z0ZzZzvmk.z0lvk, element.InnerValue);
             writer.z0ldk(z0ZzZzvmk.z0xfj, element.JavaScriptForClick);
             writer.z0ldk(z0ZzZzvmk.z0tzk, element.JavaScriptForDoubleClick);
-            writer.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0idk()), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)element.z0idk()), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0fkj, element.LimitedInputChars);
             writer.z0ldk(z0ZzZzvmk.z0czk, element.MaxInputLength);
-            writer.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk((RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk()));
+            writer.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(element.z0udk()));
             writer.z0ldk(z0ZzZzvmk.z0wrj, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0edk());
             writer.z0ldk(z0ZzZzvmk.z0gbj_caldavel20250110151206, z0ZzZzvmk.z0qdk(element.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0rbj, element.PrintVisibilityExpression);
             writer.z0ldk(z0ZzZzvmk.z0ksj, element.ReferencedDataName);
-            writer.z0ldk(z0ZzZzvmk.z0jik, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ydk());
+            writer.z0ldk(z0ZzZzvmk.z0jik, element.z0ydk());
             writer.z0ldk(z0ZzZzvmk.z0dnk, element.ShowPageIndex);
             writer.z0ldk(z0ZzZzvmk.z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
             writer.z0ldk(z0ZzZzvmk.z0agj, element.StyleIndex);
@@ -198,17 +198,17 @@ namespace zzz
         internal static void z0qdk(z0ZzZzbmk writer, XTextContentLinkFieldElement field)
         {
             // Values its reader sets through setters whose getters are not known here (z0tmk_jiejie20250110151206, z0pgj) are not written yet.
-            writer.z0ldk(z0ZzZzvmk.z0cgj, ((RenraNia.Writer.Dom.XTextElement)field).z0mdk());
-            writer.z0ldk(z0ZzZzvmk.z0ptk, ((RenraNia.Writer.Dom.XTextElement)field).z0kdk());
-            writer.z0ldk(z0ZzZzvmk.z0oik, z0ZzZzgpj<ElementType>.z0ldk((ElementType)field.AcceptChildElementTypes2), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0cgj, field.z0mdk());
+            writer.z0ldk(z0ZzZzvmk.z0ptk, field.z0kdk());
+            writer.z0ldk(z0ZzZzvmk.z0oik, z0ZzZzgpj<ElementType>.z0ldk(field.AcceptChildElementTypes2), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0dyk, field.AcceptTab);
             writer.z0ldk(z0ZzZzvmk.z0dxk, z0ZzZzvmk.z0qdk(field.AutoFixTextMode), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(field.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0kvk, field.BackgroundTextColor);
-            writer.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)field).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)field.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0ayk, field.BringoutToSave);
             writer.z0ldk(z0ZzZzvmk.z0txk, field.CanBeReferenced);
-            writer.z0ldk(z0ZzZzvmk.z0rzk, z0ZzZzvmk.z0qdk((RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)field).z0tdk()), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0rzk, z0ZzZzvmk.z0qdk((RenraNia.Writer.ContentReadonlyState)field.z0tdk()), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0gfj, field.ContentReadonlyExpression);
             writer.z0ldk(z0ZzZzvmk.z0dtk, field.DataName);
             writer.z0ldk(z0ZzZzvmk.z0zpj, field.DefaultValueForValueBinding);
@@ -217,14 +217,14 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0cik, field.EmitDataFieldName);
             writer.z0ldk(z0ZzZzvmk.z0itj, z0ZzZzvmk.z0qdk(field.EnablePermission), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0rnj, field.EnableValueValidate);
-            writer.z0ldk(z0ZzZzvmk.z0gbk, ((RenraNia.Writer.Dom.XTextContainerElement)field).z0cdk());
-            writer.z0ldk(z0ZzZzvmk.z0rtj, ((RenraNia.Writer.Dom.XTextFieldElementBase)field).z0zfk());
-            writer.z0ldk(z0ZzZzvmk.z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)field).z0edk());
+            writer.z0ldk(z0ZzZzvmk.z0gbk, field.z0cdk());
+            writer.z0ldk(z0ZzZzvmk.z0rtj, field.z0zfk());
+            writer.z0ldk(z0ZzZzvmk.z0rsj, field.z0edk());
             writer.z0ldk(z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)field).z0idk());
             writer.z0ldk(z0ZzZzvmk.z0lwj, field.HiddenPrintWhenEmpty);
             writer.z0ldk(z0ZzZzvmk.z0xfj, field.JavaScriptForClick);
             writer.z0ldk(z0ZzZzvmk.z0tzk, field.JavaScriptForDoubleClick);
-            writer.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)field).z0idk()), z0ZzZzvij.z0ylj.z0kdk);
+            writer.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)field.z0idk()), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0fkj, field.LimitedInputChars);
             writer.z0ldk(z0ZzZzvmk.z0czk, field.MaxInputLength);
             writer.z0ldk(z0ZzZzvmk.z0wrj, ((RenraNia.Writer.Dom.XTextContainerElement)field).z0edk());
@@ -234,7 +234,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0ksj, field.ReferencedDataName);
             writer.z0ldk(z0ZzZzvmk.z0wij, field.ReplaceUpdateMode);
             writer.z0ldk(z0ZzZzvmk.z0zuj, field.SaveLinkedContent);
-            writer.z0ldk(z0ZzZzvmk.z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)field).z0jdk());
+            writer.z0ldk(z0ZzZzvmk.z0thj, field.z0jdk());
             writer.z0ldk(z0ZzZzvmk.z0agj, field.StyleIndex);
             writer.z0ldk(z0ZzZzvmk.z0waj, field.TextColor);
             writer.z0ldk(z0ZzZzvmk.z0xoj, field.ToolTip);

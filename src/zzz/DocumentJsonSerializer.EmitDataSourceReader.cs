@@ -135,9 +135,9 @@ namespace zzz
                 else if ( name == z0ZzZzvmk.z0xsk )
                     item.z0zfk( reader.z0wdk() );
                 else if ( name == z0ZzZzvmk.z0aik )
-                    ((ShapeRectangleElement)item).z0zfk( reader.z0qdk() );
+                    item.z0zfk( reader.z0qdk() );
                 else if ( name == z0ZzZzvmk.z0nck )
-                    ((ShapeElement)item).z0kdk( reader.z0edk());
+                    item.z0kdk( reader.z0edk());
                 else if ( name == z0ZzZzvmk.z0pok )
                     item.z0kdk( reader.z0qdk() );
                 else

@@ -12,9 +12,9 @@ namespace zzz
         {
             // Walks nodes until the reader stops or reaches kind 14. Only kind-1 nodes are matched
             // by name, and the rest are skipped.
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != (z0ZzZzfsk)14)
+            while (reader.z0cfk() && reader.z0idk() != (z0ZzZzfsk)14)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != (z0ZzZzfsk)1)
+                if (reader.z0idk() != (z0ZzZzfsk)1)
                 {
                     continue;
                 }
@@ -37,7 +37,7 @@ namespace zzz
                 else
                 {
                     // Unmatched names go to reader.z0kdk with the list itself as the target.
-                    reader.z0kdk((object)list, name);
+                    reader.z0kdk(list, name);
                 }
             }
             return list;
@@ -188,9 +188,9 @@ namespace zzz
             }
             // The float is compared exactly to 0f, so any nonzero value, however small, is
             // written.
-            if (((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk() != 0f)
+            if (element.z0kdk() != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0syk, ((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk());
+                writer.z0ldk(z0ZzZzvmk.z0syk, element.z0kdk());
             }
             writer.z0ldk(z0ZzZzvmk.z0xoj, element.ToolTip);
             if (element.TransparentEncryptMode != 0)
@@ -268,9 +268,9 @@ namespace zzz
             z0ZzZznmk reader,
             System.Collections.Generic.List<System.Drawing.PointF> points)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != (z0ZzZzfsk)14)
+            while (reader.z0cfk() && reader.z0idk() != (z0ZzZzfsk)14)
             {
-                if (((z0ZzZzcdk)reader).z0idk() == (z0ZzZzfsk)1)
+                if (reader.z0idk() == (z0ZzZzfsk)1)
                 {
                     points.Add(z0qdk(reader));
                 }
@@ -322,9 +322,9 @@ namespace zzz
         {
             // Stops when the reader can no longer advance or reaches node kind 13. Only nodes of
             // kind 4 carry a property name; every other node is stepped over.
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != (z0ZzZzfsk)13)
+            while (reader.z0cfk() && reader.z0idk() != (z0ZzZzfsk)13)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != (z0ZzZzfsk)4)
+                if (reader.z0idk() != (z0ZzZzfsk)4)
                 {
                     continue;
                 }
@@ -353,7 +353,7 @@ namespace zzz
                 {
                     // The font is read as a nested object only when the value node is of kind 1.
                     // Otherwise the existing Font is kept unchanged.
-                    if (((z0ZzZzcdk)reader).z0idk() == (z0ZzZzfsk)1)
+                    if (reader.z0idk() == (z0ZzZzfsk)1)
                     {
                         style.Font = z0qdk(reader, new RenraNia.Drawing.XFontValue());
                     }
@@ -366,7 +366,7 @@ namespace zzz
                 {
                     // Names not matched above are handed to reader.z0kdk together with the target
                     // style, so this method needs no branch for them.
-                    reader.z0kdk((object)style, name);
+                    reader.z0kdk(style, name);
                 }
             }
             return style;
@@ -378,9 +378,9 @@ namespace zzz
         {
             // Uses the same name-then-value walk as the label style reader: it ends at kind 13 and
             // acts only on kind 4.
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != (z0ZzZzfsk)13)
+            while (reader.z0cfk() && reader.z0idk() != (z0ZzZzfsk)13)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != (z0ZzZzfsk)4)
+                if (reader.z0idk() != (z0ZzZzfsk)4)
                 {
                     continue;
                 }
@@ -397,14 +397,14 @@ namespace zzz
                 {
                     // The background and the font below are replaced only when the value node is
                     // of kind 1. Any other kind leaves the current value in place.
-                    if (((z0ZzZzcdk)reader).z0idk() == (z0ZzZzfsk)1)
+                    if (reader.z0idk() == (z0ZzZzfsk)1)
                     {
                         style.Background = z0qdk(reader, new RenraNia.Drawing.XBrushStyle());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0rxk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == (z0ZzZzfsk)1)
+                    if (reader.z0idk() == (z0ZzZzfsk)1)
                     {
                         style.Font = z0qdk(reader, new RenraNia.Drawing.XFontValue());
                     }
@@ -431,7 +431,7 @@ namespace zzz
                 }
                 else
                 {
-                    reader.z0kdk((object)style, name);
+                    reader.z0kdk(style, name);
                 }
             }
             return style;

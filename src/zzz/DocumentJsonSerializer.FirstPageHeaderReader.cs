@@ -202,7 +202,7 @@ namespace zzz
                         }
                         else if (name == z0ZzZzvmk.z0syk)
                         {
-                            ((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk(reader.z0qdk());
+                            element.z0kdk(reader.z0qdk());
                         }
                         else if (name == z0ZzZzvmk.z0xoj)
                         {
@@ -246,7 +246,7 @@ namespace zzz
                         {
                             // Names not matched above go to reader.z0kdk along with the target
                             // object, so new keys can load without adding a branch here.
-                            reader.z0kdk((object)element, name);
+                            reader.z0kdk(element, name);
                         }
                     }
                 }
@@ -278,7 +278,7 @@ namespace zzz
                         }
                         else
                         {
-                            reader.z0kdk((object)scale, name);
+                            reader.z0kdk(scale, name);
                         }
                     }
                 }
@@ -320,7 +320,7 @@ namespace zzz
             z0ZzZzbmk writer,
             RenraNia.Writer.Dom.XTextBlankLineElement element)
         {
-            writer.z0ldk(z0ZzZzvmk.z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
+            writer.z0ldk(z0ZzZzvmk.z0cgj, element.z0mdk());
             // Written only when nonzero. The header reader reads the same z0ptk key back through
             // the XTextElement cast.
             if (((RenraNia.Writer.Dom.XTextElement)element).z0kdk() != 0)
@@ -359,9 +359,9 @@ namespace zzz
                 z0qdk(writer, element.z0wdk());
                 writer.z0hdk();
             }
-            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk() == false)
+            if (element.z0ydk() == false)
             {
-                writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
+                writer.z0ldk(z0ZzZzvmk.z0unj, element.z0adk());
             }
             writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
             writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());

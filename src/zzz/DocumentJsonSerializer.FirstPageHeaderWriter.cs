@@ -32,9 +32,9 @@ namespace zzz
                 global::zzz.DocumentJsonSerializer.z0qdk(writer, scriptItems);
                 writer.z0fdk();
             }
-            if (((global::RenraNia.Writer.Dom.XTextContentElement)element).z0kdk() != 0f)
+            if (element.z0kdk() != 0f)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0syk, ((global::RenraNia.Writer.Dom.XTextContentElement)element).z0kdk());
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0syk, element.z0kdk());
             }
             writer.z0ldk(global::zzz.z0ZzZzvmk.z0xoj, element.ToolTip);
             if (element.TransparentEncryptMode != 0)

@@ -13,9 +13,9 @@ namespace zzz
 		{
 			// Nested objects and arrays are consumed by the recursive overloads, so the EndObject
 			// that stops this loop belongs to this footer object.
-			while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+			while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
 			{
-				if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+				if (reader.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}
@@ -31,14 +31,14 @@ namespace zzz
 					// Lists are read only when the value really starts an array, and objects only
 					// when it starts an object. Any other token leaves the property at its current
 					// value.
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.Attributes = z0qdk(reader, new XAttributeList());
 					}
 				}
 				else if (text == z0ZzZzvmk.z0ysk)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.Elements = z0qdk(reader, new XTextElementList());
 					}
@@ -69,7 +69,7 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0pgj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.z0ddk(z0qdk(reader, new DCContentLockInfo()));
 					}
@@ -84,14 +84,14 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0ptj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.CopySource = z0qdk(reader, new CopySourceInfo());
 					}
 				}
 				else if (text == z0ZzZzvmk.z0vwj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.DataFeedback = z0qdk(reader, new DataFeedbackInfo());
 					}
@@ -118,7 +118,7 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0ppk)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.EmitDataSource = z0qdk(reader, new DCEmitDataSource());
 					}
@@ -141,7 +141,7 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0dvj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.Expressions = z0qdk(reader, new DomExpressionList());
 					}
@@ -184,7 +184,7 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0mnj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.PropertyExpressions = z0qdk(reader, new PropertyExpressionInfoList());
 					}
@@ -195,14 +195,14 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0nej_caldavel20250110151206)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.z0ddk(z0qdk(reader, new VBScriptItemList()));
 					}
 				}
 				else if (text == z0ZzZzvmk.z0syk)
 				{
-					((XTextContentElement)element).z0kdk(reader.z0qdk());
+                    element.z0kdk(reader.z0qdk());
 				}
 				else if (text == z0ZzZzvmk.z0xoj)
 				{
@@ -218,14 +218,14 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0xyk)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.ValidateStyle = z0qdk(reader, new ValueValidateStyle());
 					}
 				}
 				else if (text == z0ZzZzvmk.z0luj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.ValueBinding = z0qdk(reader, new XDataBinding());
 					}
@@ -277,7 +277,7 @@ namespace zzz
 			}
 			if ((int)item.SymbolType != 13)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0bpk, z0ZzZzvmk.z0qdk((ShapeTypes)item.SymbolType), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0bpk, z0ZzZzvmk.z0qdk(item.SymbolType), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0xsk, item.Text);
 			writer.z0ldk(z0ZzZzvmk.z0emj, item.TipText);

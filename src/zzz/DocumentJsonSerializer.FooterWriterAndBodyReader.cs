@@ -112,8 +112,8 @@ namespace zzz
                 z0qdk(writer, scriptItems);
                 writer.z0fdk();
             }
-            if (((XTextContentElement)element).z0kdk() != 0f)
-                writer.z0ldk(z0ZzZzvmk.z0syk, ((XTextContentElement)element).z0kdk());
+            if (element.z0kdk() != 0f)
+                writer.z0ldk(z0ZzZzvmk.z0syk, element.z0kdk());
             writer.z0ldk(z0ZzZzvmk.z0xoj, element.ToolTip);
             if (element.TransparentEncryptMode != 0)
                 writer.z0ldk(z0ZzZzvmk.z0yqk, z0ZzZzvmk.z0qdk(element.TransparentEncryptMode), z0ZzZzvij.z0ylj.z0kdk);
@@ -141,21 +141,21 @@ namespace zzz
         // Invariants: reads until the end of the current object; unknown properties are handed back to the reader
         internal static XTextDocumentBodyElement z0qdk(z0ZzZznmk reader, XTextDocumentBodyElement element)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                     continue;
                 string name = (string)reader.z0cdk();
                 if (!reader.z0cfk())
                     continue;
                 if (name == z0ZzZzvmk.z0uuk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                         element.Attributes = z0qdk(reader, new XAttributeList());
                 }
                 else if (name == z0ZzZzvmk.z0ysk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                         element.Elements = z0qdk(reader, new XTextElementList());
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
@@ -174,19 +174,19 @@ namespace zzz
                     element.CanBeReferenced = reader.z0edk();
                 else if (name == z0ZzZzvmk.z0pgj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                         element.z0ddk(z0qdk(reader, new DCContentLockInfo()));
                 }
                 else if (name == z0ZzZzvmk.z0gfj)
                     element.ContentReadonlyExpression = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0ptj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                         element.CopySource = z0qdk(reader, new CopySourceInfo());
                 }
                 else if (name == z0ZzZzvmk.z0vwj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                         element.DataFeedback = z0qdk(reader, new DataFeedbackInfo());
                 }
                 else if (name == z0ZzZzvmk.z0dtk)
@@ -201,7 +201,7 @@ namespace zzz
                     element.EmitDataFieldName = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                         element.EmitDataSource = z0qdk(reader, new DCEmitDataSource());
                 }
                 else if (name == z0ZzZzvmk.z0itj)
@@ -214,7 +214,7 @@ namespace zzz
                     element.z0idk(reader.z0wdk());
                 else if (name == z0ZzZzvmk.z0dvj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                         element.Expressions = z0qdk(reader, new DomExpressionList());
                 }
                 else if (name == z0ZzZzvmk.z0lwj)
@@ -237,18 +237,18 @@ namespace zzz
                     element.PrintVisibilityExpression = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                         element.PropertyExpressions = z0qdk(reader, new PropertyExpressionInfoList());
                 }
                 else if (name == z0ZzZzvmk.z0ksj)
                     element.ReferencedDataName = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0nej_caldavel20250110151206)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                         element.z0ddk(z0qdk(reader, new VBScriptItemList()));
                 }
                 else if (name == z0ZzZzvmk.z0syk)
-                    ((XTextContentElement)element).z0kdk(reader.z0qdk());
+                    element.z0kdk(reader.z0qdk());
                 else if (name == z0ZzZzvmk.z0xoj)
                     element.ToolTip = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0yqk)
@@ -257,12 +257,12 @@ namespace zzz
                     element.UserFlags = reader.z0gdk();
                 else if (name == z0ZzZzvmk.z0xyk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                         element.ValidateStyle = z0qdk(reader, new ValueValidateStyle());
                 }
                 else if (name == z0ZzZzvmk.z0luj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                         element.ValueBinding = z0qdk(reader, new XDataBinding());
                 }
                 else if (name == z0ZzZzvmk.z0kyj)
@@ -272,7 +272,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0unk)
                     element.VisibleExpression = reader.z0wdk();
                 else
-                    reader.z0kdk((object)element, name);
+                    reader.z0kdk(element, name);
             }
             return element;
         }

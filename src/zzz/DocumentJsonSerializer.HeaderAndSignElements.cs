@@ -146,9 +146,9 @@ namespace zzz
 				z0qdk(p0, scriptItems);
 				p0.z0fdk();
 			}
-			if (((XTextContentElement)p1).z0kdk() != 0f)
+			if (p1.z0kdk() != 0f)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0syk, ((XTextContentElement)p1).z0kdk());
+				p0.z0ldk(z0ZzZzvmk.z0syk, p1.z0kdk());
 			}
 			p0.z0ldk(z0ZzZzvmk.z0xoj, p1.ToolTip);
 			if (p1.TransparentEncryptMode != 0)
@@ -262,9 +262,9 @@ namespace zzz
 		/// </summary>
 		internal static MotherTemplateInfo z0qdk(z0ZzZznmk p0, MotherTemplateInfo p1)
 		{
-			while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject)
+			while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject)
 			{
-				if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.PropertyName)
+				if (p0.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}
@@ -302,7 +302,7 @@ namespace zzz
 				{
 					// An unmatched name is handed to p0.z0kdk together with the target, so its
 					// value is dealt with there and not taken for the next property name.
-					p0.z0kdk((object)p1, name);
+					p0.z0kdk(p1, name);
 				}
 			}
 			return p1;
@@ -313,9 +313,9 @@ namespace zzz
 		/// </summary>
 		internal static XTextSignElement z0qdk(z0ZzZznmk p0, XTextSignElement p1)
 		{
-			while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject)
+			while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject)
 			{
-				if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.PropertyName)
+				if (p0.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}
@@ -336,7 +336,7 @@ namespace zzz
 				{
 					// Attributes are replaced only when the value starts an array. Any other value
 					// leaves p1.Attributes unchanged.
-					if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+					if (p0.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						p1.Attributes = z0qdk(p0, new XAttributeList());
 					}
@@ -347,7 +347,7 @@ namespace zzz
 				}
 				else
 				{
-					p0.z0kdk((object)p1, text);
+					p0.z0kdk(p1, text);
 				}
 			}
 			return p1;

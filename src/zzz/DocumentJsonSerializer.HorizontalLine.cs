@@ -144,9 +144,9 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!element.z0ydk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -208,7 +208,7 @@ namespace zzz
 			{
 				return;
 			}
-			writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+			writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
 		}
 
 		internal static void z0qdk(z0ZzZzbmk writer, DCContentLockInfo info)
@@ -253,9 +253,9 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!element.z0ydk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -325,7 +325,7 @@ namespace zzz
 			{
 				return;
 			}
-			writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+			writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
 		}
 
 		/// <summary>
@@ -455,7 +455,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0ptk)
 				{
-					((XTextElement)element).z0kdk(reader.z0gdk());
+                    element.z0kdk(reader.z0gdk());
 				}
 				else if (name == z0ZzZzvmk.z0fvj)
 				{
@@ -474,7 +474,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0yuj)
 				{
-					((XTextObjectElement)element).z0zfk(reader.z0edk());
+                    element.z0zfk(reader.z0edk());
 				}
 				else if (name == z0ZzZzvmk.z0cik)
 				{

@@ -45,19 +45,19 @@ namespace zzz
                     p0.z0fdk();
                 }
             }
-            p0.z0ldk(z0ZzZzvmk.z0cgj, ((XTextElement) p1).z0mdk());
-            p0.z0ldk(z0ZzZzvmk.z0ock, ((XTextObjectElement) p1).z0pdk());
+            p0.z0ldk(z0ZzZzvmk.z0cgj, p1.z0mdk());
+            p0.z0ldk(z0ZzZzvmk.z0ock, p1.z0pdk());
 
             // Only false is written for this flag; true is left out.
-            if (!((XTextObjectElement) p1).z0gdk())
+            if (!p1.z0gdk())
             {
-                p0.z0ldk(z0ZzZzvmk.z0yuj, ((XTextObjectElement) p1).z0gdk());
+                p0.z0ldk(z0ZzZzvmk.z0yuj, p1.z0gdk());
             }
             p0.z0ldk(z0ZzZzvmk.z0cik, ((XTextObjectElement) p1).z0kdk());
-            if (((XTextObjectElement) p1).z0wdk() != null)
+            if (p1.z0wdk() != null)
             {
                 p0.z0jdk(z0ZzZzvmk.z0ppk);
-                z0qdk(p0, ((XTextObjectElement) p1).z0wdk());
+                z0qdk(p0, p1.z0wdk());
                 p0.z0hdk();
             }
             if (!p1.z0bdk())
@@ -71,14 +71,14 @@ namespace zzz
             }
             if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk())
             {
-                p0.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk());
+                p0.z0ldk(z0ZzZzvmk.z0unj, p1.z0adk());
             }
             if (p1.EnabledTransprentEncrypt)
             {
                 p0.z0ldk(z0ZzZzvmk.z0jfj, p1.EnabledTransprentEncrypt);
             }
-            p0.z0ldk(z0ZzZzvmk.z0gbk, ((XTextObjectElement) p1).z0ddk());
-            p0.z0ldk(z0ZzZzvmk.z0qmk, ((XTextObjectElement) p1).z0odk());
+            p0.z0ldk(z0ZzZzvmk.z0gbk, p1.z0ddk());
+            p0.z0ldk(z0ZzZzvmk.z0qmk, p1.z0odk());
             // Height and Width (at the end) are always written, whatever their value.
             p0.z0ldk(z0ZzZzvmk.z0zwj, p1.Height);
 
@@ -118,7 +118,7 @@ namespace zzz
             }
             if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle) p1.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(p1.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.z0vdk())
             {
@@ -151,7 +151,7 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0fuj, p1.z0lsk());
             }
             p0.z0ldk(z0ZzZzvmk.z0xfj, ((XTextObjectElement) p1).z0sdk());
-            p0.z0ldk(z0ZzZzvmk.z0tzk, ((XTextObjectElement) p1).z0fdk());
+            p0.z0ldk(z0ZzZzvmk.z0tzk, p1.z0fdk());
             if (p1.LinkInfo != null)
             {
                 p0.z0jdk(z0ZzZzvmk.z0lqk);
@@ -188,7 +188,7 @@ namespace zzz
             p0.z0ldk(z0ZzZzvmk.z0vqj, p1.z0kdk());
             p0.z0ldk(z0ZzZzvmk.z0hyj, ((XTextObjectElement) p1).z0qdk());
             p0.z0ldk(z0ZzZzvmk.z0tbj, p1.Title);
-            p0.z0ldk(z0ZzZzvmk.z0xoj, ((XTextObjectElement) p1).z0ldk());
+            p0.z0ldk(z0ZzZzvmk.z0xoj, p1.z0ldk());
             if (p1.TransparentEncryptMode != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0yqk, z0ZzZzvmk.z0qdk(p1.TransparentEncryptMode), z0ZzZzvij.z0ylj.z0kdk);
@@ -200,7 +200,7 @@ namespace zzz
             // The value 2 is left out; any other value is written as a VerticalAlignStyle.
             if ((int)p1.VAlign != 2)
             {
-                p0.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle) p1.VAlign), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk(p1.VAlign), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.ValueBinding != null)
             {
@@ -208,7 +208,7 @@ namespace zzz
                 z0qdk(p0, p1.ValueBinding);
                 p0.z0hdk();
             }
-            p0.z0ldk(z0ZzZzvmk.z0kyj, ((XTextObjectElement) p1).z0udk());
+            p0.z0ldk(z0ZzZzvmk.z0kyj, p1.z0udk());
             if (p1.z0zdk() != -1)
             {
                 p0.z0ldk(z0ZzZzvmk.z0bsj, p1.z0zdk());
@@ -227,9 +227,9 @@ namespace zzz
         /// </summary>
         internal static TimeLineZoneInfoList z0qdk(z0ZzZznmk p0, TimeLineZoneInfoList p1)
         {
-            while (p0.z0cfk() && (((z0ZzZzcdk) p0).z0idk() != ((z0ZzZzfsk) 14)))
+            while (p0.z0cfk() && (p0.z0idk() != ((z0ZzZzfsk) 14)))
             {
-                if (((z0ZzZzcdk) p0).z0idk() == ((z0ZzZzfsk) 1))
+                if (p0.z0idk() == ((z0ZzZzfsk) 1))
                 {
                     p1.Add(z0qdk(p0, new TimeLineZoneInfo()));
                 }
@@ -241,9 +241,9 @@ namespace zzz
         {
             // Stops at token kind 13 or when z0cfk returns false. Only tokens of kind 4 are taken
             // as property names.
-            while (p0.z0cfk() && (((z0ZzZzcdk) p0).z0idk() != ((z0ZzZzfsk) 13)))
+            while (p0.z0cfk() && (p0.z0idk() != ((z0ZzZzfsk) 13)))
             {
-                if (((z0ZzZzcdk) p0).z0idk() != ((z0ZzZzfsk) 4))
+                if (p0.z0idk() != ((z0ZzZzfsk) 4))
                 {
                     continue;
                 }
@@ -269,7 +269,7 @@ namespace zzz
                 {
                     // The style is read only when the value token is of kind 1; any other value is
                     // passed over by the next read.
-                    if (((z0ZzZzcdk) p0).z0idk() == ((z0ZzZzfsk) 1))
+                    if (p0.z0idk() == ((z0ZzZzfsk) 1))
                     {
                         p1.z0zfk(z0qdk(p0, new ContentStyle()));
                     }
@@ -284,7 +284,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0nck)
                 {
-                    ((ShapeElement) p1).z0kdk(p0.z0edk());
+                    p1.z0kdk(p0.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0sbk)
                 {
@@ -305,7 +305,7 @@ namespace zzz
                 else
                 {
                     // Names not matched above are handed to z0kdk together with the target object.
-                    p0.z0kdk((object) p1, name);
+                    p0.z0kdk(p1, name);
                 }
             }
             return p1;
@@ -346,9 +346,9 @@ namespace zzz
 
         internal static DCEmitDataSourceFieldInfo z0qdk(z0ZzZznmk p0, DCEmitDataSourceFieldInfo p1)
         {
-            while (p0.z0cfk() && (((z0ZzZzcdk) p0).z0idk() != ((z0ZzZzfsk) 13)))
+            while (p0.z0cfk() && (p0.z0idk() != ((z0ZzZzfsk) 13)))
             {
-                if (((z0ZzZzcdk) p0).z0idk() != ((z0ZzZzfsk) 4))
+                if (p0.z0idk() != ((z0ZzZzfsk) 4))
                 {
                     continue;
                 }
@@ -368,7 +368,7 @@ namespace zzz
                 }
                 else
                 {
-                    p0.z0kdk((object) p1, str);
+                    p0.z0kdk(p1, str);
                 }
             }
             return p1;

@@ -29,19 +29,19 @@ namespace zzz
             // The casts in this method pick a base-class member. p1 has its own members with the
             // same names, so dropping a cast changes which value is saved. For example, p1.z0tdk()
             // further down is a different call from the container's z0tdk().
-            if (((RenraNia.Writer.Dom.XTextElement)p1).z0kdk() != 0)
+            if (p1.z0kdk() != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0ptk, ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk());
+                p0.z0ldk(z0ZzZzvmk.z0ptk, p1.z0kdk());
             }
             // This value is written on every call, with no default check.
-            p0.z0ldk(z0ZzZzvmk.z0cgj, ((RenraNia.Writer.Dom.XTextElement)p1).z0mdk());
+            p0.z0ldk(z0ZzZzvmk.z0cgj, p1.z0mdk());
             // A StyleIndex of -1 is left out.
             if (p1.StyleIndex != -1)
             {
                 p0.z0ldk(z0ZzZzvmk.z0agj, p1.StyleIndex);
             }
             p0.z0ldk(z0ZzZzvmk.z0lvk, p1.InnerValue);
-            p0.z0ldk(z0ZzZzvmk.z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0jdk());
+            p0.z0ldk(z0ZzZzvmk.z0iwk, p1.z0jdk());
             // Nested objects are written only when non-null, so a null setting leaves no entry.
             if (p1.FieldSettings != null)
             {
@@ -65,7 +65,7 @@ namespace zzz
             // Enum values here are compared by their integer value, and 22 is the one left out. If
             // the enum's numbering changes, this constant must change with it. The same applies to
             // the other integer comparisons below.
-            if ((int)p1.z0idk() != 22)
+            if (p1.z0idk() != 22)
             {
                 p0.z0ldk(z0ZzZzvmk.z0eek, z0ZzZzgpj<RenraNia.Writer.ValueEditorActiveMode>.z0ldk((RenraNia.Writer.ValueEditorActiveMode)p1.z0idk()), z0ZzZzvij.z0ylj.z0kdk);
             }
@@ -94,13 +94,13 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0ibk, p1.UserEditable);
             }
-            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0udk() != 1)
+            if ((int)p1.z0udk() != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk((RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(p1.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             // This reads the container base's z0tdk(), not p1's own z0tdk(). The value 2 is left
             // out.
-            if ((int)((RenraNia.Writer.Dom.XTextContainerElement)p1).z0tdk() != 2)
+            if (((RenraNia.Writer.Dom.XTextContainerElement)p1).z0tdk() != 2)
             {
                 p0.z0ldk(z0ZzZzvmk.z0rzk, z0ZzZzvmk.z0qdk((RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)p1).z0tdk()), z0ZzZzvij.z0ylj.z0kdk);
             }
@@ -109,7 +109,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0dfj, p1.SelectedIndex);
             }
-            if ((int)p1.z0xdk() != 2)
+            if (p1.z0xdk() != 2)
             {
                 p0.z0ldk(z0ZzZzvmk.z0jbj, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCVisibleState)p1.z0xdk()), z0ZzZzvij.z0ylj.z0kdk);
             }
@@ -133,7 +133,7 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0nck, p1.Visible);
             }
             p0.z0ldk(z0ZzZzvmk.z0imk, p1.z0zdk());
-            System.Drawing.Color color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).BackgroundTextColor;
+            System.Drawing.Color color = p1.BackgroundTextColor;
             // 16777215 is 0x00FFFFFF: alpha 0 with R, G and B at 255, the ARGB of
             // Color.Transparent. Opaque white has a ToArgb() of -1, so it is still written. The
             // same test applies to the next colour.
@@ -141,7 +141,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0kvk, p1.BackgroundTextColor);
             }
-            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).TextColor;
+            color = p1.TextColor;
             if (color.ToArgb() != 16777215)
             {
                 p0.z0ldk(z0ZzZzvmk.z0waj, p1.TextColor);
@@ -156,7 +156,7 @@ namespace zzz
             }
             if (p1.z0qsk() != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0fgj, z0ZzZzvmk.z0qdk((RenraNia.Writer.ContentViewEncryptType)p1.z0qsk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0fgj, z0ZzZzvmk.z0qdk(p1.z0qsk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = p1.PropertyExpressions;
             if (propertyExpressions != null && propertyExpressions.Count > 0)
@@ -184,7 +184,7 @@ namespace zzz
             }
             if (p1.z0qdk() != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0gqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.InputFieldAdornTextType)p1.z0qdk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0gqk, z0ZzZzvmk.z0qdk(p1.z0qdk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.Alignment != 0)
             {
@@ -206,11 +206,11 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0awk, p1.z0fdk());
             }
-            if ((int)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk() != 2)
+            if (((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk() != 2)
             {
                 p0.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             }
-            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).BorderColor;
+            color = p1.BorderColor;
             // This colour uses a different test from the two above: it is skipped only when
             // ToArgb() is 0. So Color.Empty and fully transparent black are left out, but
             // Color.Transparent (0x00FFFFFF) is written.
@@ -220,7 +220,7 @@ namespace zzz
             }
             if ((int)p1.BorderTextPosition != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)p1.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk(p1.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.BringoutToSave)
             {
@@ -230,10 +230,10 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0txk, p1.CanBeReferenced);
             }
-            if (((RenraNia.Writer.Dom.XTextContainerElement)p1).z0ksk() != null)
+            if (p1.z0ksk() != null)
             {
                 p0.z0jdk(z0ZzZzvmk.z0pgj);
-                z0qdk(p0, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0ksk());
+                z0qdk(p0, p1.z0ksk());
                 p0.z0hdk();
             }
             p0.z0ldk(z0ZzZzvmk.z0gfj, p1.ContentReadonlyExpression);
@@ -244,7 +244,7 @@ namespace zzz
             p0.z0ldk(z0ZzZzvmk.z0zpj, p1.DefaultValueForValueBinding);
             if (p1.z0rdk() != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0abj, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCDefaultValueType)p1.z0rdk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0abj, z0ZzZzvmk.z0qdk(p1.z0rdk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             p0.z0ldk(z0ZzZzvmk.z0vtj, p1.EditorControlTypeName);
             p0.z0ldk(z0ZzZzvmk.z0uck, p1.ElementIDForEditableDependent);
@@ -277,9 +277,9 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0jfj, p1.z0ldk());
             }
             p0.z0ldk(z0ZzZzvmk.z0gbk, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0cdk());
-            if (((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0edk())
+            if (p1.z0edk())
             {
-                p0.z0ldk(z0ZzZzvmk.z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0edk());
+                p0.z0ldk(z0ZzZzvmk.z0rsj, p1.z0edk());
             }
             RenraNia.Writer.Script.DomExpressionList expressions = p1.Expressions;
             if (expressions != null && expressions.Count > 0)
@@ -290,11 +290,11 @@ namespace zzz
             }
             if ((int)p1.z0dsk() != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCFastInputMode)p1.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk(p1.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             if ((int)p1.z0ydk() != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0nhj, z0ZzZzvmk.z0qdk((RenraNia.Drawing.FormButtonStyle)p1.z0ydk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0nhj, z0ZzZzvmk.z0qdk(p1.z0ydk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.HiddenPrintWhenEmpty)
             {
@@ -303,9 +303,9 @@ namespace zzz
             p0.z0ldk(z0ZzZzvmk.z0xfj, p1.JavaScriptForClick);
             p0.z0ldk(z0ZzZzvmk.z0tzk, p1.JavaScriptForDoubleClick);
 
-            if ((int)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0idk() != 2)
+            if (p1.z0idk() != 2)
             {
-                p0.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0idk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)p1.z0idk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             RenraNia.Writer.Data.ListItemCollection lastSelectedListItems = p1.LastSelectedListItems;
             if (lastSelectedListItems != null && lastSelectedListItems.z0isk() > 0)
@@ -330,7 +330,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0wrj, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0edk());
             }
-            if ((int)p1.z0ndk() != 2)
+            if (p1.z0ndk() != 2)
             {
                 p0.z0ldk(z0ZzZzvmk.z0kdj, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValue)p1.z0ndk()), z0ZzZzvij.z0ylj.z0kdk);
             }
@@ -358,11 +358,11 @@ namespace zzz
             p0.z0ldk(z0ZzZzvmk.z0jik, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ydk());
             if ((int)p1.z0ddk() != 2)
             {
-                p0.z0ldk(z0ZzZzvmk.z0snk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValue)p1.z0ddk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0snk, z0ZzZzvmk.z0qdk(p1.z0ddk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             if ((int)p1.z0gdk() != 2)
             {
-                p0.z0ldk(z0ZzZzvmk.z0lsj, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValue)p1.z0gdk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0lsj, z0ZzZzvmk.z0qdk(p1.z0gdk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.z0bdk() != 0)
             {

@@ -30,11 +30,11 @@ namespace zzz
         }
         internal static DocumentComment z0qdk(z0ZzZznmk reader, DocumentComment comment)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
                 // Any token that is not a property name is passed over, so the loop only acts on
                 // name and value pairs.
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -65,7 +65,7 @@ namespace zzz
                 {
                     // Attributes are read only when the value is an array. Any other token, such
                     // as null, leaves the existing attributes in place.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         comment.Attributes = z0qdk(reader, new XAttributeList());
                     }
@@ -143,9 +143,9 @@ namespace zzz
         /// </summary>
         internal static XPageSettings z0qdk(z0ZzZznmk reader, XPageSettings settings)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -218,7 +218,7 @@ namespace zzz
                     // Nested objects (background image, grid line, page border, terminal text,
                     // watermark) are replaced only when the value is an object. A null value keeps
                     // the current setting.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         settings.EditTimeBackgroundImage = z0qdk(reader, new XImageValue());
                     }
@@ -245,7 +245,7 @@ namespace zzz
                 }
                 else if (text == JsonPropertyNames.DocumentGridLine)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         settings.DocumentGridLine = z0qdk(reader, new DCGridLineInfo());
                     }
@@ -284,7 +284,7 @@ namespace zzz
                 }
                 else if (text == JsonPropertyNames.PageBorderBackground)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         settings.PageBorderBackground = z0qdk(reader, new PageBorderBackgroundStyle());
                     }
@@ -327,14 +327,14 @@ namespace zzz
                 }
                 else if (text == JsonPropertyNames.TerminalText)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         settings.TerminalText = z0qdk(reader, new DocumentTerminalTextInfo());
                     }
                 }
                 else if (text == JsonPropertyNames.Watermark)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         settings.SetWatermark(z0qdk(reader, new WatermarkInfo()));
                     }

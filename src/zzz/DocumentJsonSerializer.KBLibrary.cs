@@ -22,9 +22,9 @@ namespace zzz
         {
             // Reads property after property until the closing token of this object. If the input
             // ends first, z0cfk returns false and the partly filled value is returned.
-            while (xmlReader.z0cfk() && ((z0ZzZzcdk)xmlReader).z0idk() != z0ZzZzfsk.EndObject)
+            while (xmlReader.z0cfk() && xmlReader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)xmlReader).z0idk() == z0ZzZzfsk.PropertyName)
+                if (xmlReader.z0idk() == z0ZzZzfsk.PropertyName)
                 {
                     string name = (string)xmlReader.z0cdk();
                     // The reader is moved from the property name onto its value. If there is no
@@ -43,7 +43,7 @@ namespace zzz
                         {
                             // The nested style is read only when the value is an object. Any other
                             // token leaves the current style as it is.
-                            if (((z0ZzZzcdk)xmlReader).z0idk() == z0ZzZzfsk.StartObject)
+                            if (xmlReader.z0idk() == z0ZzZzfsk.StartObject)
                             {
                                 value.z0zfk(z0qdk(xmlReader, new RenraNia.Drawing.ContentStyle()));
                             }
@@ -74,7 +74,7 @@ namespace zzz
                         }
                         else if (name == z0ZzZzvmk.z0nck)
                         {
-                            ((RenraNia.ShapeEditor.Dom.ShapeElement)value).z0kdk(xmlReader.z0edk());
+                            value.z0kdk(xmlReader.z0edk());
                         }
                         else
                         {
@@ -150,9 +150,9 @@ namespace zzz
         {
             // This uses the same property loop as the rectangle reader, with library fields
             // instead.
-            while (xmlReader.z0cfk() && ((z0ZzZzcdk)xmlReader).z0idk() != z0ZzZzfsk.EndObject)
+            while (xmlReader.z0cfk() && xmlReader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)xmlReader).z0idk() == z0ZzZzfsk.PropertyName)
+                if (xmlReader.z0idk() == z0ZzZzfsk.PropertyName)
                 {
                     string name = (string)xmlReader.z0cdk();
                     if (xmlReader.z0cfk())
@@ -165,12 +165,12 @@ namespace zzz
                         {
                             // Entries are read only from an array token. Array items that are not
                             // objects are skipped.
-                            if (((z0ZzZzcdk)xmlReader).z0idk() == z0ZzZzfsk.StartArray)
+                            if (xmlReader.z0idk() == z0ZzZzfsk.StartArray)
                             {
                                 RenraNia.Writer.Data.KBEntryList iffRecord = new RenraNia.Writer.Data.KBEntryList();
-                                while (xmlReader.z0cfk() && ((z0ZzZzcdk)xmlReader).z0idk() != z0ZzZzfsk.EndArray)
+                                while (xmlReader.z0cfk() && xmlReader.z0idk() != z0ZzZzfsk.EndArray)
                                 {
-                                    if (((z0ZzZzcdk)xmlReader).z0idk() == z0ZzZzfsk.StartObject)
+                                    if (xmlReader.z0idk() == z0ZzZzfsk.StartObject)
                                     {
                                         iffRecord.Add(z0qdk(xmlReader, new RenraNia.Writer.Data.KBEntry()));
                                     }
@@ -189,12 +189,12 @@ namespace zzz
                         }
                         else if (name == z0ZzZzvmk.z0qpk)
                         {
-                            if (((z0ZzZzcdk)xmlReader).z0idk() == z0ZzZzfsk.StartArray)
+                            if (xmlReader.z0idk() == z0ZzZzfsk.StartArray)
                             {
                                 System.Collections.Generic.List<RenraNia.Writer.Data.KBTemplateDocument> iffRecord = new System.Collections.Generic.List<RenraNia.Writer.Data.KBTemplateDocument>();
-                                while (xmlReader.z0cfk() && ((z0ZzZzcdk)xmlReader).z0idk() != z0ZzZzfsk.EndArray)
+                                while (xmlReader.z0cfk() && xmlReader.z0idk() != z0ZzZzfsk.EndArray)
                                 {
-                                    if (((z0ZzZzcdk)xmlReader).z0idk() == z0ZzZzfsk.StartObject)
+                                    if (xmlReader.z0idk() == z0ZzZzfsk.StartObject)
                                     {
                                         iffRecord.Add(z0qdk(xmlReader, new RenraNia.Writer.Data.KBTemplateDocument()));
                                     }
@@ -274,9 +274,9 @@ namespace zzz
         internal static RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage z0qdk(z0ZzZznmk xmlReader, RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage value)
         {
             // This loop covers the rectangle fields plus AutoSize, Elements and Image.
-            while (xmlReader.z0cfk() && ((z0ZzZzcdk)xmlReader).z0idk() != z0ZzZzfsk.EndObject)
+            while (xmlReader.z0cfk() && xmlReader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)xmlReader).z0idk() == z0ZzZzfsk.PropertyName)
+                if (xmlReader.z0idk() == z0ZzZzfsk.PropertyName)
                 {
                     string name = (string)xmlReader.z0cdk();
                     if (xmlReader.z0cfk())
@@ -296,7 +296,7 @@ namespace zzz
                         else if (name == z0ZzZzvmk.z0ynj)
                         {
                             // The nested style is read only when the value is an object.
-                            if (((z0ZzZzcdk)xmlReader).z0idk() == z0ZzZzfsk.StartObject)
+                            if (xmlReader.z0idk() == z0ZzZzfsk.StartObject)
                             {
                                 value.z0zfk(z0qdk(xmlReader, new RenraNia.Drawing.ContentStyle()));
                             }
@@ -307,7 +307,7 @@ namespace zzz
                         }
                         else if (name == z0ZzZzvmk.z0aik)
                         {
-                            ((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)value).z0zfk(xmlReader.z0qdk());
+                            value.z0zfk(xmlReader.z0qdk());
                         }
                         else if (name == z0ZzZzvmk.z0pok)
                         {
@@ -317,7 +317,7 @@ namespace zzz
                         {
                             // Elements is replaced only when the value is an array. Any other
                             // token leaves the existing list.
-                            if (((z0ZzZzcdk)xmlReader).z0idk() == z0ZzZzfsk.StartArray)
+                            if (xmlReader.z0idk() == z0ZzZzfsk.StartArray)
                             {
                                 value.Elements = z0qdk(xmlReader, new RenraNia.ShapeEditor.Dom.ShapeElementList());
                             }
@@ -329,7 +329,7 @@ namespace zzz
                         else if (name == z0ZzZzvmk.z0rdk)
                         {
                             // Image is set only from an object token.
-                            if (((z0ZzZzcdk)xmlReader).z0idk() == z0ZzZzfsk.StartObject)
+                            if (xmlReader.z0idk() == z0ZzZzfsk.StartObject)
                             {
                                 value.Image = z0qdk(xmlReader, new RenraNia.Drawing.XImageValue());
                             }
@@ -340,7 +340,7 @@ namespace zzz
                         }
                         else if (name == z0ZzZzvmk.z0nck)
                         {
-                            ((RenraNia.ShapeEditor.Dom.ShapeElement)value).z0kdk(xmlReader.z0edk());
+                            value.z0kdk(xmlReader.z0edk());
                         }
                         else
                         {
@@ -377,9 +377,9 @@ namespace zzz
         {
             // New colours are appended to the list passed in, which is never cleared first. Tokens
             // that are not objects are skipped until the array closes.
-            while (xmlReader.z0cfk() && ((z0ZzZzcdk)xmlReader).z0idk() != z0ZzZzfsk.EndArray)
+            while (xmlReader.z0cfk() && xmlReader.z0idk() != z0ZzZzfsk.EndArray)
             {
-                if (((z0ZzZzcdk)xmlReader).z0idk() == z0ZzZzfsk.StartObject)
+                if (xmlReader.z0idk() == z0ZzZzfsk.StartObject)
                 {
                     value.Add(z0qdk(xmlReader, new RenraNia.Drawing.XColorValue()));
                 }

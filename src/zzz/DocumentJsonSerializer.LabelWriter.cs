@@ -85,7 +85,7 @@ namespace zzz
       /// </summary>
       internal static void z0qdk( z0ZzZzbmk writer , XTextLabelElement label )
       {
-         writer.z0ldk( z0ZzZzvmk.z0cgj , ( ( RenraNia.Writer.Dom.XTextElement )label ).z0mdk() ) ;
+         writer.z0ldk( z0ZzZzvmk.z0cgj , label.z0mdk() ) ;
          if ( ( ( RenraNia.Writer.Dom.XTextElement )label ).z0kdk() != 0 )
          {
             writer.z0ldk( z0ZzZzvmk.z0ptk , ( ( RenraNia.Writer.Dom.XTextElement )label ).z0kdk() ) ;
@@ -106,9 +106,9 @@ namespace zzz
          {
             writer.z0ldk( z0ZzZzvmk.z0vej , label.z0ldk() ) ;
          }
-         if ( ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0gdk() == false ) )
+         if ( (label.z0gdk() == false ) )
          {
-            writer.z0ldk( z0ZzZzvmk.z0yuj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0gdk() );
+            writer.z0ldk( z0ZzZzvmk.z0yuj , label.z0gdk() );
          }
          // MiddleCenter is the default and is omitted. Other alignments go through the generic
          // converter, with the same third argument used for the other enum values.
@@ -164,9 +164,9 @@ namespace zzz
             DocumentJsonSerializer.z0qdk( writer , label.z0wdk() ) ;
             writer.z0hdk();
          }
-         if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0ydk() == false )
+         if (label.z0ydk() == false )
          {
-            writer.z0ldk( z0ZzZzvmk.z0unj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() ) ;
+            writer.z0ldk( z0ZzZzvmk.z0unj , label.z0adk() ) ;
          }
          if ( label.EnabledTransprentEncrypt == true )
          {

@@ -18,7 +18,7 @@ public static partial class DocumentJsonSerializer
     {
         // The reader is also cast to z0ZzZzcdk to query the current token kind. The cast throws
         // InvalidCastException if the reader is not that type.
-        z0ZzZzcdk tokens = (z0ZzZzcdk)reader;
+        z0ZzZzcdk tokens = reader;
 
         // The loop stops when z0cfk returns false or the current token is EndObject. A nested read
         // that stops on its own end token returns control here, so the outer object keeps being
@@ -78,7 +78,7 @@ public static partial class DocumentJsonSerializer
             else
             {
                 // Names not matched above go to z0kdk along with the target object.
-                reader.z0kdk((object)column, name);
+                reader.z0kdk(column, name);
             }
         }
 
@@ -87,7 +87,7 @@ public static partial class DocumentJsonSerializer
 
     internal static RepeatedImageValueList z0qdk(z0ZzZznmk reader, RepeatedImageValueList list)
     {
-        z0ZzZzcdk tokens = (z0ZzZzcdk)reader;
+        z0ZzZzcdk tokens = reader;
 
         // Only StartObject tokens produce items. Other tokens inside the array are skipped, and an
         // empty array gives an empty list.
@@ -104,7 +104,7 @@ public static partial class DocumentJsonSerializer
 
     internal static ShapeLineElement z0qdk(z0ZzZznmk reader, ShapeLineElement line)
     {
-        z0ZzZzcdk tokens = (z0ZzZzcdk)reader;
+        z0ZzZzcdk tokens = reader;
 
         while (reader.z0cfk() && tokens.z0idk() != z0ZzZzfsk.EndObject)
         {
@@ -137,7 +137,7 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == z0ZzZzvmk.z0nck)
             {
-                ((ShapeElement)line).z0kdk(reader.z0edk());
+                line.z0kdk(reader.z0edk());
             }
             else if (name == z0ZzZzvmk.z0sbk)
             {
@@ -157,7 +157,7 @@ public static partial class DocumentJsonSerializer
             }
             else
             {
-                reader.z0kdk((object)line, name);
+                reader.z0kdk(line, name);
             }
         }
 
@@ -194,7 +194,7 @@ public static partial class DocumentJsonSerializer
 
     internal static XTextMediaElement z0qdk(z0ZzZznmk reader, XTextMediaElement element)
     {
-        z0ZzZzcdk tokens = (z0ZzZzcdk)reader;
+        z0ZzZzcdk tokens = reader;
 
         while (reader.z0cfk() && tokens.z0idk() != z0ZzZzfsk.EndObject)
         {
@@ -216,7 +216,7 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == z0ZzZzvmk.z0ptk)
             {
-                ((XTextElement)element).z0kdk(reader.z0gdk());
+                element.z0kdk(reader.z0gdk());
             }
             else if (name == z0ZzZzvmk.z0lkj)
             {
@@ -255,7 +255,7 @@ public static partial class DocumentJsonSerializer
             {
                 if (tokens.z0idk() == z0ZzZzfsk.StartObject)
                 {
-                    ((XTextObjectElement)element).z0zfk(z0qdk(reader, new DCEmitDataSource()));
+                    element.z0zfk(z0qdk(reader, new DCEmitDataSource()));
                 }
             }
             else if (name == z0ZzZzvmk.z0unj)
@@ -304,7 +304,7 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == z0ZzZzvmk.z0tzk)
             {
-                ((XTextObjectElement)element).z0ldk(reader.z0wdk());
+                element.z0ldk(reader.z0wdk());
             }
             else if (name == z0ZzZzvmk.z0lqk)
             {
@@ -373,7 +373,7 @@ public static partial class DocumentJsonSerializer
             {
                 if (tokens.z0idk() == z0ZzZzfsk.StartArray)
                 {
-                    ((XTextObjectElement)element).z0zfk(z0qdk(reader, new PropertyExpressionInfoList()));
+                    element.z0zfk(z0qdk(reader, new PropertyExpressionInfoList()));
                 }
             }
             else if (name == z0ZzZzvmk.z0hjj)
@@ -412,7 +412,7 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == z0ZzZzvmk.z0dvk)
             {
-                ((XTextObjectElement)element).z0zfk(reader.z0gdk());
+                element.z0zfk(reader.z0gdk());
             }
             else if (name == z0ZzZzvmk.z0gnj_caldavel20250110151206)
             {
@@ -464,7 +464,7 @@ public static partial class DocumentJsonSerializer
             {
                 // Unrecognised media properties are passed on to z0kdk like in the other readers.
                 // The element is returned even if the stream ended early.
-                reader.z0kdk((object)element, name);
+                reader.z0kdk(element, name);
             }
         }
 

@@ -33,7 +33,7 @@ namespace zzz
 				}
 				if (name == z0ZzZzvmk.z0ptk)
 				{
-					((XTextElement)element).z0kdk(reader.z0gdk());
+                    element.z0kdk(reader.z0gdk());
 				}
 				else if (name == z0ZzZzvmk.z0ock)
 				{
@@ -105,7 +105,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0jbj)
 				{
-					((XTextInputFieldElementBase)element).z0zfk(reader.z0kdk(z0ZzZzvmk.z0ssk));
+                    element.z0zfk(reader.z0kdk(z0ZzZzvmk.z0ssk));
 				}
 				else if (name == z0ZzZzvmk.z0ayk)
 				{
@@ -161,7 +161,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0unj)
 				{
-					((XTextShapeInputFieldElement)element).z0zfk(reader.z0edk());
+                    element.z0zfk(reader.z0edk());
 				}
 				else if (name == z0ZzZzvmk.z0gbk)
 				{
@@ -169,7 +169,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0rtj)
 				{
-					((XTextFieldElementBase)element).z0zfk(reader.z0wdk());
+                    element.z0zfk(reader.z0wdk());
 				}
 				else if (name == z0ZzZzvmk.z0rsj)
 				{
@@ -229,7 +229,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0kdj)
 				{
-					((XTextInputFieldElementBase)element).z0ldk(reader.z0kdk(z0ZzZzvmk.z0ook));
+                    element.z0ldk(reader.z0kdk(z0ZzZzvmk.z0ook));
 				}
 				else if (name == z0ZzZzvmk.z0gbj_jiejie20250110151206)
 				{
@@ -249,11 +249,11 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0lvj)
 				{
-					((XTextInputFieldElementBase)element).z0zfk(reader.z0qdk());
+                    element.z0zfk(reader.z0qdk());
 				}
 				else if (name == z0ZzZzvmk.z0thj)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = reader.z0wdk();
+                    element.StartBorderText = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0gjj)
 				{

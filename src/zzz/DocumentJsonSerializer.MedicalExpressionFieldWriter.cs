@@ -55,10 +55,10 @@ namespace zzz
 				// z0ZzZzvij.z0ylj.z0kdk option. Only values other than Enabled are saved.
 				p0.z0ldk(z0ZzZzvmk.z0qkj, z0ZzZzvmk.z0qdk(p1.EnableHighlight), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			p0.z0ldk(z0ZzZzvmk.z0cgj, ((XTextElement)p1).z0mdk());
+			p0.z0ldk(z0ZzZzvmk.z0cgj, p1.z0mdk());
 			if (p1.z0zfk() != 0)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0mrk, z0ZzZzvmk.z0qdk((MedicalExpressionStyle)p1.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0mrk, z0ZzZzvmk.z0qdk(p1.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (p1.StyleIndex != -1)
 			{
@@ -129,7 +129,7 @@ namespace zzz
 			}
 			if ((int)p1.BorderTextPosition != 1)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk((DCBorderTextPosition)p1.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0qak, z0ZzZzvmk.z0qdk(p1.BorderTextPosition), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (p1.z0xdk() != 2)
 			{
@@ -143,10 +143,10 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0txk, p1.CanBeReferenced);
 			}
-			if (((XTextContainerElement)p1).z0ksk() != null)
+			if (p1.z0ksk() != null)
 			{
 				p0.z0jdk(z0ZzZzvmk.z0pgj);
-				z0qdk(p0, ((XTextContainerElement)p1).z0ksk());
+				z0qdk(p0, p1.z0ksk());
 				p0.z0hdk();
 			}
 			// The underlying value 2 is the default here, and the cast only picks the enum form to
@@ -207,9 +207,9 @@ namespace zzz
 			}
 			p0.z0ldk(z0ZzZzvmk.z0gbk, ((XTextContainerElement)p1).z0cdk());
 			p0.z0ldk(z0ZzZzvmk.z0rtj, ((XTextFieldElementBase)p1).z0zfk());
-			if (((XTextFieldElementBase)p1).z0edk())
+			if (p1.z0edk())
 			{
-				p0.z0ldk(z0ZzZzvmk.z0rsj, ((XTextFieldElementBase)p1).z0edk());
+				p0.z0ldk(z0ZzZzvmk.z0rsj, p1.z0edk());
 			}
 			EventExpressionInfoList eventExpressions = p1.EventExpressions;
 			if (eventExpressions != null && eventExpressions.Count > 0)
@@ -228,13 +228,13 @@ namespace zzz
 			}
 			if ((int)p1.z0dsk() != 1)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk((DCFastInputMode)p1.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk(p1.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			p0.z0ldk(z0ZzZzvmk.z0zwj, p1.Height);
 			p0.z0ldk(z0ZzZzvmk.z0oij, p1.z0cdk());
-			if (((XTextFieldElementBase)p1).z0idk() != 2)
+			if (p1.z0idk() != 2)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((DCBooleanValueHasDefault)((XTextFieldElementBase)p1).z0idk()), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((DCBooleanValueHasDefault)p1.z0idk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			p0.z0ldk(z0ZzZzvmk.z0fkj, p1.LimitedInputChars);
 			if (p1.MaxInputLength != 0)
@@ -243,7 +243,7 @@ namespace zzz
 			}
 			if ((int)p1.z0udk() != 1)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<MoveFocusHotKeys>.z0ldk((MoveFocusHotKeys)p1.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<MoveFocusHotKeys>.z0ldk(p1.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (((XTextContainerElement)p1).z0edk() != 0)
 			{
@@ -287,7 +287,7 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0bmj, p1.z0hsk());
 			}
-			color = ((XTextFieldElementBase)p1).TextColor;
+			color = p1.TextColor;
 			if (color.ToArgb() != 16777215)
 			{
 				p0.z0ldk(z0ZzZzvmk.z0waj, p1.TextColor);
@@ -313,7 +313,7 @@ namespace zzz
 			p0.z0ldk(z0ZzZzvmk.z0kyj, p1.ValueExpression);
 			if (p1.z0qsk() != 0)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0fgj, z0ZzZzvmk.z0qdk((ContentViewEncryptType)p1.z0qsk()), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0fgj, z0ZzZzvmk.z0qdk(p1.z0qsk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (!p1.Visible)
 			{
@@ -350,9 +350,9 @@ namespace zzz
 			// Reads until the reader stops or reaches token 14. Only token 1 adds a parameter, and
 			// any other token is passed over. Items are appended to p1, so entries already in it
 			// are kept.
-			while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != (z0ZzZzfsk)14)
+			while (p0.z0cfk() && p0.z0idk() != (z0ZzZzfsk)14)
 			{
-				if (((z0ZzZzcdk)p0).z0idk() == (z0ZzZzfsk)1)
+				if (p0.z0idk() == (z0ZzZzfsk)1)
 				{
 					p1.Add(z0qdk(p0, new RenraNia.Writer.Dom.ObjectParameter()));
 				}

@@ -348,7 +348,7 @@ namespace zzz
 				{
 					// Names not matched above go to the generic handler together with the target
 					// object. The reader is already on the value at this point.
-					reader.z0kdk((object)style, name);
+					reader.z0kdk(style, name);
 				}
 			}
 			return style;
@@ -494,7 +494,7 @@ namespace zzz
 						{
 							// Unmatched names go to the generic handler with the reader on their
 							// value.
-							reader.z0kdk((object)document, name);
+							reader.z0kdk(document, name);
 						}
 					}
 				}

@@ -72,7 +72,7 @@ namespace zzz
             }
             if( style.z0zfk() != RenraNia.Drawing.PageBorderRangeTypes.Body )
             {
-                writer.z0ldk( z0ZzZzvmk.z0avj, z0ZzZzvmk.z0qdk( (RenraNia.Drawing.PageBorderRangeTypes) style.z0zfk() ), z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk( z0ZzZzvmk.z0avj, z0ZzZzvmk.z0qdk(style.z0zfk()), z0ZzZzvij.z0ylj.z0kdk );
             }
             if( style.z0bsk() )
             {
@@ -331,7 +331,7 @@ namespace zzz
             }
             if ((int)style.EnumLableType != 1)
             {
-                writer.z0ldk(z0ZzZzvmk.z0zaj, z0ZzZzvmk.z0qdk((RenraNia.Chart.PieLabelType)style.EnumLableType), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0zaj, z0ZzZzvmk.z0qdk(style.EnumLableType), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (style.Font != null)
             {
@@ -363,9 +363,9 @@ namespace zzz
 
         internal static RenraNia.Writer.Data.ListItemCollection z0qdk( z0ZzZznmk reader , RenraNia.Writer.Data.ListItemCollection items )
         {
-            while( reader.z0cfk() && ((z0ZzZzcdk) reader).z0idk() != z0ZzZzfsk.z0bik )
+            while( reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.z0bik )
             {
-                if ( ((z0ZzZzcdk) reader).z0idk() == z0ZzZzfsk.z0hej )//ListItem
+                if (reader.z0idk() == z0ZzZzfsk.z0hej )//ListItem
                 {
                     items.Add( z0qdk( reader, new RenraNia.Writer.Data.ListItem() ) );
                 }
@@ -377,9 +377,9 @@ namespace zzz
         /// </summary>
         internal static void z0qdk( z0ZzZzbmk writer, RenraNia.Writer.Dom.XTextParagraphFlagElement element )
         {
-            if( ((RenraNia.Writer.Dom.XTextElement) element).z0kdk() != 0 )
+            if(element.z0kdk() != 0 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0ptk, ((RenraNia.Writer.Dom.XTextElement) element).z0kdk() );
+                writer.z0ldk( z0ZzZzvmk.z0ptk, element.z0kdk() );
             }
             if( element.AutoCreate )
             {

@@ -30,7 +30,7 @@ namespace zzz
                     continue;
                 if (propertyName == z0ZzZzvmk.z0ptk)
                 {
-                    ((XTextElement)element).z0kdk(reader.z0gdk());
+                    element.z0kdk(reader.z0gdk());
                 }
                 else if (propertyName == z0ZzZzvmk.z0aak)
                 {
@@ -70,7 +70,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0yuj)
                 {
-                    ((XTextObjectElement)element).z0zfk(reader.z0edk());
+                    element.z0zfk(reader.z0edk());
                 }
                 else if (propertyName == z0ZzZzvmk.z0rzk)
                 {
@@ -86,7 +86,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0unj)
                 {
-                    ((XTextObjectElement)element).z0ldk(reader.z0edk());
+                    element.z0ldk(reader.z0edk());
                 }
                 else if (propertyName == z0ZzZzvmk.z0gbk)
                 {
@@ -123,7 +123,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0sdj)
                 {
-                    ((XTextObjectElement)element).z0ldk(reader.z0qdk());
+                    element.z0ldk(reader.z0qdk());
                 }
                 else if (propertyName == z0ZzZzvmk.z0iak)
                 {
@@ -174,7 +174,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0dvk)
                 {
-                    ((XTextObjectElement)element).z0zfk(reader.z0gdk());
+                    element.z0zfk(reader.z0gdk());
                 }
                 else if (propertyName == z0ZzZzvmk.z0kyj)
                 {
@@ -196,7 +196,7 @@ namespace zzz
                 {
                     // Any property name not matched above is handed back to the reader together
                     // with the element. New keys must be added before this branch.
-                    reader.z0kdk((object)element, propertyName);
+                    reader.z0kdk(element, propertyName);
                 }
             }
             return element;
@@ -254,7 +254,7 @@ namespace zzz
             // The stored int is cast to RangeCalculateStyle and written as a name. 0 is the
             // omitted default.
             if (flag3)
-                target.z0ldk(z0ZzZzvmk.z0guk, z0ZzZzvmk.z0qdk((RangeCalculateStyle)style.MaxMinValueStyle), z0ZzZzvij.z0ylj.z0kdk);
+                target.z0ldk(z0ZzZzvmk.z0guk, z0ZzZzvmk.z0qdk(style.MaxMinValueStyle), z0ZzZzvij.z0ylj.z0kdk);
             if (style.MaxValue != 100.0)
                 target.z0ldk(z0ZzZzvmk.z0jjj, style.MaxValue);
             if (style.MinValue != 0.0)
@@ -297,7 +297,7 @@ namespace zzz
                 }
                 else
                 {
-                    reader.z0kdk((object)item, propertyName);
+                    reader.z0kdk(item, propertyName);
                 }
             }
             return item;

@@ -123,7 +123,7 @@ namespace zzz
 			{
 				// The integer is cast to the gutter enum and stored by name, so values outside
 				// that enum depend on how the converter handles them.
-				writer.z0ldk( z0ZzZzvmk.z0knj , z0ZzZzvmk.z0qdk( (RenraNia.Printing.DCGutterStyle)settings.z0idk() ) , z0ZzZzvij.z0ylj.z0kdk );
+				writer.z0ldk( z0ZzZzvmk.z0knj , z0ZzZzvmk.z0qdk(settings.z0idk()) , z0ZzZzvij.z0ylj.z0kdk );
 			}
 			if(settings.z0ndk() != false)
 			{
@@ -163,7 +163,7 @@ namespace zzz
 			}
 			if( settings.z0jak() != 0 )
 			{
-				writer.z0ldk( z0ZzZzvmk.z0mzk , z0ZzZzvmk.z0qdk( (RenraNia.Printing.DCDuplexType)settings.z0jak() ) , z0ZzZzvij.z0ylj.z0kdk );
+				writer.z0ldk( z0ZzZzvmk.z0mzk , z0ZzZzvmk.z0qdk(settings.z0jak()) , z0ZzZzvij.z0ylj.z0kdk );
 			}
 			if( settings.z0tsk() )
 			{
@@ -203,9 +203,9 @@ namespace zzz
 			string name ;		
 			// Reads tokens until the enum-end marker or the end of the stream; tokens other than
 			// property names are skipped.
-			while(e.z0cfk() && ((z0ZzZzcdk)e).z0idk() != z0ZzZzfsk.EnumEnd )
+			while(e.z0cfk() && e.z0idk() != z0ZzZzfsk.EnumEnd )
 			{
-				if( ((z0ZzZzcdk)e).z0idk() != z0ZzZzfsk.PropertyName )
+				if(e.z0idk() != z0ZzZzfsk.PropertyName )
 				{
 					continue;
 				}
@@ -255,7 +255,7 @@ namespace zzz
 				{
 					// Unrecognised names go to the generic handler with the target object, so new
 					// properties can still be read.
-					e.z0kdk( (object)value , name );
+					e.z0kdk(value, name );
 				}
 			}
 			// Returns the same instance that was passed in, filled in place.
@@ -265,9 +265,9 @@ namespace zzz
 		internal static RenraNia.Chart.PieLabelStyle z0qdk(z0ZzZznmk reader , RenraNia.Chart.PieLabelStyle style )
 		{
 			string name;
-			while( reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EnumEnd )
+			while( reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EnumEnd )
 			{
-				if( ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName )
+				if(reader.z0idk() != z0ZzZzfsk.PropertyName )
 				{
 					continue;
 				}
@@ -284,7 +284,7 @@ namespace zzz
 				{
 					// The font is read only when its value opens a nested block; any other token
 					// leaves the font unchanged.
-					if( ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.EnumStart )
+					if(reader.z0idk() == z0ZzZzfsk.EnumStart )
 					{
 						style.Font = z0qdk( reader , new XFontValue() );
 					}
@@ -315,7 +315,7 @@ namespace zzz
 				}
 				else
 				{
-					reader.z0kdk( (object)style , name );
+					reader.z0kdk(style, name );
 				}
 			}
 			return style ;

@@ -13,10 +13,10 @@ namespace zzz
             // Each pass advances the reader first. The reader is expected to sit just before the
             // first property on entry, so an empty object reaches EndObject at once and p1 comes
             // back unchanged. If the stream ends, p1 is returned as filled so far.
-            while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject)
+            while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject)
             {
                 // Tokens other than property names are skipped without being read.
-                if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.PropertyName)
+                if (p0.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -27,7 +27,7 @@ namespace zzz
                 {
                     continue;
                 }
-                z0ZzZzfsk token = ((z0ZzZzcdk)p0).z0idk();
+                z0ZzZzfsk token = p0.z0idk();
                 if (name == z0ZzZzvmk.z0ysk)
                 {
                     if (token == z0ZzZzfsk.StartArray)
@@ -274,9 +274,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextCustomShapeElement z0qdk(z0ZzZznmk p0, RenraNia.Writer.Dom.XTextCustomShapeElement p1)
         {
-            while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject)
+            while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.PropertyName)
+                if (p0.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -285,7 +285,7 @@ namespace zzz
                 {
                     continue;
                 }
-                z0ZzZzfsk token = ((z0ZzZzcdk)p0).z0idk();
+                z0ZzZzfsk token = p0.z0idk();
                 // The casts in this and the next branch make the calls bind to the members
                 // declared on XTextElement. Without them, a member of the same name on the shape
                 // type could be chosen instead, as it is for the uncast p1.z0hdk and p1.z0kdk
@@ -296,7 +296,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk(p0.z0gdk());
+                    p1.z0kdk(p0.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0uuk)
                 {

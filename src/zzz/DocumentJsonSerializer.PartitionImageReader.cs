@@ -28,7 +28,7 @@ namespace zzz
             PropertyExpressionInfoList Expressions = null;
             RenraNia.Writer.Script.VBScriptItemList Scripts = null;
 
-            p0.z0ldk( z0ZzZzvmk.z0cgj , ((XTextElement)p1).z0mdk() );
+            p0.z0ldk( z0ZzZzvmk.z0cgj , p1.z0mdk() );
             // Zero is the default and is not written.
             if( ((XTextElement)p1).z0kdk() != 0 )
             {
@@ -88,7 +88,7 @@ namespace zzz
                 p0.z0ldk( z0ZzZzvmk.z0yuj , p1 . z0gdk ()  );
             }
 
-            p0.z0ldk( z0ZzZzvmk.z0cik , ((XTextObjectElement)p1).z0kdk() );
+            p0.z0ldk( z0ZzZzvmk.z0cik , p1.z0kdk() );
 
             if( p1 . z0wdk () != null )
             {
@@ -97,9 +97,9 @@ namespace zzz
                 p0.z0hdk();
             }
 
-            if( ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk() == false )
+            if(p1.z0ydk() == false )
             {
-                p0.z0ldk( z0ZzZzvmk.z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() );
+                p0.z0ldk( z0ZzZzvmk.z0unj , p1.z0adk() );
             }
             p0 . z0ldk ( z0ZzZzvmk . z0gbk , p1 . z0ddk () );
             p0 . z0ldk ( z0ZzZzvmk . z0qmk , p1 . z0odk () );
@@ -116,9 +116,9 @@ namespace zzz
             p0 . z0ldk ( z0ZzZzvmk . z0ock , p1 . z0pdk () );
 
             // Zero-valued sizes are omitted.
-            if( ((XTextObjectElement)p1).z0zfk() != 0f )
+            if(p1.z0zfk() != 0f )
             {
-                p0.z0ldk( z0ZzZzvmk.z0sdj , ((XTextObjectElement)p1).z0zfk() );
+                p0.z0ldk( z0ZzZzvmk.z0sdj , p1.z0zfk() );
             }
 
             if( p1.OffsetY != 0f )
@@ -182,7 +182,7 @@ namespace zzz
             // written.
             if( p1 .ZOrderStyle != 0 )
             {
-                p0.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk( ( ElementZOrderStyle )p1.ZOrderStyle ) , z0ZzZzvij.z0ylj.z0kdk );
+                p0.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk(p1.ZOrderStyle) , z0ZzZzvij.z0ylj.z0kdk );
             }
         }
 
@@ -197,9 +197,9 @@ namespace zzz
             // The caller must have positioned the reader inside the object, as at the partition
             // loop below. Reads until this object's EndObject. Properties may come in any order,
             // and a name that never appears leaves its property untouched.
-            while( p0 . z0cfk () && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject )
+            while( p0 . z0cfk () && p0.z0idk() != z0ZzZzfsk.EndObject )
             {
-                if( ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.PropertyName )
+                if(p0.z0idk() != z0ZzZzfsk.PropertyName )
                 {
                     continue;
                 }
@@ -216,13 +216,13 @@ namespace zzz
                 }
                 else if( DataName == z0ZzZzvmk.z0ptk )
                 {
-                    ((XTextElement)p1).z0kdk( p0 . z0gdk () );
+                    p1.z0kdk( p0 . z0gdk () );
                 }
                 else if( DataName == z0ZzZzvmk.z0uuk )
                 {
                     // Any other token kind for this key is ignored, and Attributes keeps its
                     // current value.
-                    if( ((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray )
+                    if(p0.z0idk() == z0ZzZzfsk.StartArray )
                     {
                         // The list is built fresh, so attributes already on the element are
                         // replaced, not merged.
@@ -251,7 +251,7 @@ namespace zzz
                 }
                 else if( DataName == z0ZzZzvmk.z0ppk )
                 {
-                    if( ((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject )
+                    if(p0.z0idk() == z0ZzZzfsk.StartObject )
                     {
                         p1.z0zfk( z0qdk( p0 , new RenraNia.Writer.Data.DCEmitDataSource() ) );
                     }
@@ -294,7 +294,7 @@ namespace zzz
                 }
                 else if( DataName == z0ZzZzvmk.z0lqk )
                 {
-                    if( ((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject )
+                    if(p0.z0idk() == z0ZzZzfsk.StartObject )
                     {
                         p1.LinkInfo = z0qdk( p0 , new RenraNia.Common.HyperlinkInfo() );
                     }
@@ -313,14 +313,14 @@ namespace zzz
                 }
                 else if( DataName == z0ZzZzvmk.z0rvj )
                 {
-                    if( ((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray )
+                    if(p0.z0idk() == z0ZzZzfsk.StartArray )
                     {
                         Partitions = new XImagePartitionList();
                         // Items that are not objects are skipped. Each partition read stops at its
                         // own EndObject, so this loop resumes at the next array item.
-                        while( p0 . z0cfk () && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndArray )
+                        while( p0 . z0cfk () && p0.z0idk() != z0ZzZzfsk.EndArray )
                         {
-                            if( ((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject )
+                            if(p0.z0idk() == z0ZzZzfsk.StartObject )
                             {
                                 Partitions.Add( z0qdk( p0 , new XImagePartition() ) );
                             }
@@ -341,14 +341,14 @@ namespace zzz
                 }
                 else if( DataName == z0ZzZzvmk.z0mnj )
                 {
-                    if( ((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray )
+                    if(p0.z0idk() == z0ZzZzfsk.StartArray )
                     {
                         p1.z0zfk( z0qdk( p0 , new PropertyExpressionInfoList() ) );
                     }
                 }
                 else if( DataName == z0ZzZzvmk.z0nej_jiejie20250110151206 )
                 {
-                    if( ((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray )
+                    if(p0.z0idk() == z0ZzZzfsk.StartArray )
                     {
                         p1.ScriptItems = z0qdk( p0 , new RenraNia.Writer.Script.VBScriptItemList() );
                     }
@@ -387,7 +387,7 @@ namespace zzz
                 }
                 else if( DataName == z0ZzZzvmk.z0puk )
                 {
-                    if( ((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject )
+                    if(p0.z0idk() == z0ZzZzfsk.StartObject )
                     {
                         p1.XImage = z0qdk( p0 , new RenraNia.Drawing.XImageValue() );
                     }
@@ -400,7 +400,7 @@ namespace zzz
                 {
                     // Names not matched above go to the reader's fallback together with the target
                     // object, so new keys need a branch here to be set directly.
-                    p0.z0kdk( (object) p1 , DataName );
+                    p0.z0kdk(p1, DataName );
                 }
             }
             // Returns the same instance that was passed in, filled in place.
@@ -414,9 +414,9 @@ namespace zzz
         internal static SpecifyPageIndexInfo z0qdk( z0ZzZznmk p0,  SpecifyPageIndexInfo p1)
         {
             string DataName ;
-            while( p0 . z0cfk () && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject )
+            while( p0 . z0cfk () && p0.z0idk() != z0ZzZzfsk.EndObject )
             {
-                if( ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.PropertyName )
+                if(p0.z0idk() != z0ZzZzfsk.PropertyName )
                 {
                     continue;
                 }
@@ -435,7 +435,7 @@ namespace zzz
                 }
                 else
                 {
-                    p0.z0kdk( (object) p1 , DataName );
+                    p0.z0kdk(p1, DataName );
                 }
             }
             return p1;

@@ -36,7 +36,7 @@ namespace zzz
             }
             if ( p1.ColorTheme != 0 )
             {
-                p0.z0ldk( z0ZzZzvmk.z0znj , z0ZzZzvmk.z0qdk( ( RenraNia.Chart.ColorThemeType )p1.ColorTheme ) , z0ZzZzvij.z0ylj.z0kdk );
+                p0.z0ldk( z0ZzZzvmk.z0znj , z0ZzZzvmk.z0qdk(p1.ColorTheme) , z0ZzZzvij.z0ylj.z0kdk );
             }
             if( p1.CustomColorTheme != null )
             {

@@ -18,11 +18,11 @@ namespace zzz
             // Each pass advances one token and stops at the EndObject of this element or at the
             // end of the stream. Nested objects and arrays are read to their own closing token by
             // the calls below, so their EndObject never ends this loop.
-            while ( reader.z0cfk() && ( ( z0ZzZzcdk )reader ).z0idk() != z0ZzZzfsk.EndObject )
+            while ( reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject )
             {
                 // Tokens other than property names are skipped, so stray values between properties
                 // are ignored.
-                if ( ( ( z0ZzZzcdk )reader ).z0idk() != z0ZzZzfsk.PropertyName )
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName )
                 {
                     continue;
                 }
@@ -45,7 +45,7 @@ namespace zzz
                 {
                     // The value is read only when it starts an array. Any other token for this
                     // name is ignored and the current Attributes stay as they are.
-                    if ( ( ( z0ZzZzcdk )reader ).z0idk() == z0ZzZzfsk.StartArray )
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray )
                     {
                         currentPie.Attributes = z0qdk( reader, new RenraNia.Writer.Dom.XAttributeList() );
                     }
@@ -84,14 +84,14 @@ namespace zzz
                 }
                 else if ( propertyName == z0ZzZzvmk.z0tmj )
                 {
-                    if ( ( ( z0ZzZzcdk )reader ).z0idk() == z0ZzZzfsk.StartArray )
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray )
                     {
                         RenraNia.Writer.Dom.DCPieDataItemList items = new RenraNia.Writer.Dom.DCPieDataItemList();
                         // Reads up to the closing EndArray. Only objects become data items, and
                         // any other token inside the array is skipped.
-                        while ( reader.z0cfk() && ( ( z0ZzZzcdk )reader ).z0idk() != z0ZzZzfsk.EndArray )
+                        while ( reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray )
                         {
-                            if ( ( ( z0ZzZzcdk )reader ).z0idk() == z0ZzZzfsk.StartObject )
+                            if (reader.z0idk() == z0ZzZzfsk.StartObject )
                             {
                                 items.Add( z0qdk( reader , new RenraNia.Writer.Dom.DCPieDataItem() ) );
                             }
@@ -123,7 +123,7 @@ namespace zzz
                 {
                     // Read only when the value is an object. A null or scalar value leaves the
                     // property unchanged.
-                    if ( ( ( z0ZzZzcdk )reader ).z0idk() == z0ZzZzfsk.StartObject )
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject )
                     {
                         currentPie.z0zfk( z0qdk( reader , new RenraNia.Writer.Data.DCEmitDataSource() ) );
                     }
@@ -154,7 +154,7 @@ namespace zzz
                 }
                 else if ( propertyName == z0ZzZzvmk.z0lqk )
                 {
-                    if ( ( ( z0ZzZzcdk )reader ).z0idk() == z0ZzZzfsk.StartObject )
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject )
                     {
                         currentPie.LinkInfo = z0qdk( reader , new RenraNia.Common.HyperlinkInfo() );
                     }
@@ -173,7 +173,7 @@ namespace zzz
                 }
                 else if ( propertyName == z0ZzZzvmk.z0uhj )
                 {
-                    if ( ( ( z0ZzZzcdk )reader ).z0idk() == z0ZzZzfsk.StartObject )
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject )
                     {
                         currentPie.PieDocumentStyle = z0qdk( reader, new RenraNia.Chart.PieDocumentStyle() );
                     }
@@ -184,14 +184,14 @@ namespace zzz
                 }
                 else if ( propertyName == z0ZzZzvmk.z0mnj )
                 {
-                    if ( ( ( z0ZzZzcdk )reader ).z0idk() == z0ZzZzfsk.StartArray )
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray )
                     {
                         currentPie.z0zfk( z0qdk( reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList() ) );
                     }
                 }
                 else if ( propertyName == z0ZzZzvmk.z0nej_jiejie20250110151206 )
                 {
-                    if ( ( ( z0ZzZzcdk )reader ).z0idk() == z0ZzZzfsk.StartArray )
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray )
                     {
                         currentPie.ScriptItems = z0qdk( reader, new RenraNia.Writer.Script.VBScriptItemList() );
                     }
@@ -232,7 +232,7 @@ namespace zzz
                 {
                     // Names not matched above are handed to the reader with the element, so
                     // unknown properties do not end the loop.
-                    reader.z0kdk( ( object )currentPie , propertyName );
+                    reader.z0kdk(currentPie, propertyName );
                 }
             }
             // The same instance that was passed in is returned, now filled.
@@ -303,7 +303,7 @@ namespace zzz
                 z0qdk( writer , objectElement.z0wdk() );
                 writer.z0hdk();
             }
-            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0ydk() )
+            if ( !mediaElement.z0ydk() )
             {
                 writer.z0ldk( z0ZzZzvmk.z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() );
             }
@@ -375,7 +375,7 @@ namespace zzz
             // treated as the default and is skipped.
             if ( (int)mediaElement.z0gdk() != 2 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0qlj , z0ZzZzvmk.z0qdk( ( RenraNia.Writer.Dom.WindowsMediaPlayerUIMode )mediaElement.z0gdk() ) , z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk( z0ZzZzvmk.z0qlj , z0ZzZzvmk.z0qdk(mediaElement.z0gdk()) , z0ZzZzvij.z0ylj.z0kdk );
             }
             writer.z0ldk( z0ZzZzvmk.z0wkj , mediaElement.PreviewImageData );
             // default of the enum is its zero value, so only nonzero visibilities are written.
@@ -423,7 +423,7 @@ namespace zzz
             // The int is cast to VerticalAlignStyle. The value 2 is skipped as the default.
             if ( (int)mediaElement.VAlign != 2 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0gnj_jiejie20250110151206 , z0ZzZzvmk.z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.VAlign ) , z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk( z0ZzZzvmk.z0gnj_jiejie20250110151206 , z0ZzZzvmk.z0qdk(mediaElement.VAlign) , z0ZzZzvij.z0ylj.z0kdk );
             }
             writer.z0ldk( z0ZzZzvmk.z0kyj , objectElement.z0udk() );
             writer.z0ldk( z0ZzZzvmk.z0erj , hostElement.z0ddk() );
@@ -455,7 +455,7 @@ namespace zzz
             // ElementZOrderStyle name.
             if ( objectElement.ZOrderStyle != 0 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk( ( RenraNia.Writer.Dom.ElementZOrderStyle )objectElement.ZOrderStyle ) , z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk( z0ZzZzvmk.z0mqk , z0ZzZzvmk.z0qdk(objectElement.ZOrderStyle) , z0ZzZzvij.z0ylj.z0kdk );
             }
         }
 
@@ -469,9 +469,9 @@ namespace zzz
         {
             // Starts after the array's opening token and reads until EndArray. Each object becomes
             // one entry, and other tokens are skipped.
-            while ( reader.z0cfk() && ( ( z0ZzZzcdk )reader ).z0idk() != z0ZzZzfsk.EndArray )
+            while ( reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray )
             {
-                if ( ( ( z0ZzZzcdk )reader ).z0idk() == z0ZzZzfsk.StartObject )
+                if (reader.z0idk() == z0ZzZzfsk.StartObject )
                 {
                     infos.Add( z0qdk( reader , new RenraNia.Writer.Dom.PropertyExpressionInfo() ) );
                 }

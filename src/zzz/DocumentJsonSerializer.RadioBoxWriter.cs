@@ -22,11 +22,11 @@ namespace zzz
         /// </summary>
         internal static GridYSplitInfo z0qdk(z0ZzZznmk reader, GridYSplitInfo info)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk) reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
                 // Only a property name starts an entry, so any other token between properties is
                 // skipped.
-                if (((z0ZzZzcdk) reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -61,7 +61,7 @@ namespace zzz
                 {
                     // Names not matched above are handed to the reader along with the target
                     // instance rather than being dropped here.
-                    reader.z0kdk((object) info, name);
+                    reader.z0kdk(info, name);
                 }
             }
             return info;
@@ -75,11 +75,11 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, XTextRadioBoxElement element)
         {
-            if (!((XTextObjectElement) element).z0gdk())
+            if (!element.z0gdk())
             {
-                writer.z0ldk(z0ZzZzvmk.z0yuj, ((XTextObjectElement) element).z0gdk());
+                writer.z0ldk(z0ZzZzvmk.z0yuj, element.z0gdk());
             }
-            writer.z0ldk(z0ZzZzvmk.z0cgj, ((XTextElement) element).z0mdk());
+            writer.z0ldk(z0ZzZzvmk.z0cgj, element.z0mdk());
             if (((XTextElement) element).z0kdk() != 0)
             {
                 writer.z0ldk(z0ZzZzvmk.z0ptk, ((XTextElement) element).z0kdk());
@@ -111,7 +111,7 @@ namespace zzz
             }
             writer.z0ldk(z0ZzZzvmk.z0ctj, element.z0kdk());
 
-            writer.z0ldk(z0ZzZzvmk.z0hyj, ((XTextObjectElement) element).z0qdk());
+            writer.z0ldk(z0ZzZzvmk.z0hyj, element.z0qdk());
             if (element.z0adk())
             {
                 writer.z0ldk(z0ZzZzvmk.z0syj, element.z0adk());
@@ -145,7 +145,7 @@ namespace zzz
             // through the enum helper.
             if ((int)element.z0udk() != 7)
             {
-                writer.z0ldk(z0ZzZzvmk.z0epk, z0ZzZzgpj<RenderVisibility>.z0ldk((RenderVisibility) element.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0epk, z0ZzZzgpj<RenderVisibility>.z0ldk(element.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             UserHistoryInfoList histories = element.UserTrace;
             if (histories != null)
@@ -224,9 +224,9 @@ namespace zzz
                 writer.z0ldk(z0ZzZzvmk.z0vej, element.z0jdk());
             }
             // Zero is the default and is skipped.
-            if (((XTextObjectElement) element).z0zfk() != 0f)
+            if (element.z0zfk() != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0sdj, ((XTextObjectElement) element).z0zfk());
+                writer.z0ldk(z0ZzZzvmk.z0sdj, element.z0zfk());
             }
             if (element.OffsetY != 0f)
             {
@@ -241,9 +241,9 @@ namespace zzz
             }
             if (element.z0tdk() != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0dwj, z0ZzZzvmk.z0qdk((PrintVisibilityModeWhenUnchecked) element.z0tdk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0dwj, z0ZzZzvmk.z0qdk(element.z0tdk()), z0ZzZzvij.z0ylj.z0kdk);
             }
-            PropertyExpressionInfoList expressions = ((XTextObjectElement) element).z0edk();
+            PropertyExpressionInfoList expressions = element.z0edk();
             if (expressions != null && expressions.Count > 0)
             {
                 writer.z0kdk(z0ZzZzvmk.z0mnj);
@@ -266,7 +266,7 @@ namespace zzz
                 z0qdk(writer, scripts);
                 writer.z0fdk();
             }
-            writer.z0ldk(z0ZzZzvmk.z0xoj, ((XTextObjectElement) element).z0ldk());
+            writer.z0ldk(z0ZzZzvmk.z0xoj, element.z0ldk());
             if (((XTextObjectElement) element).z0rdk() != 0)
             {
                 writer.z0ldk(z0ZzZzvmk.z0dvk, ((XTextObjectElement) element).z0rdk());
@@ -288,7 +288,7 @@ namespace zzz
             // it is written.
             if (element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle) element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
         }
 
@@ -298,9 +298,9 @@ namespace zzz
         /// </summary>
         internal static TickInfo z0qdk(z0ZzZznmk reader, TickInfo info)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk) reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk) reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -323,7 +323,7 @@ namespace zzz
                 }
                 else
                 {
-                    reader.z0kdk((object) info, name);
+                    reader.z0kdk(info, name);
                 }
             }
             return info;
@@ -336,9 +336,9 @@ namespace zzz
         /// </summary>
         internal static YAxisScaleInfoList z0qdk(z0ZzZznmk reader, YAxisScaleInfoList list)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk) reader).z0idk() != z0ZzZzfsk.EndArray)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
             {
-                if (((z0ZzZzcdk) reader).z0idk() == z0ZzZzfsk.StartObject)
+                if (reader.z0idk() == z0ZzZzfsk.StartObject)
                 {
                     list.Add(z0qdk(reader, new YAxisScaleInfo()));
                 }
@@ -363,9 +363,9 @@ namespace zzz
         /// </summary>
         internal static PageImageInfoList z0qdk(z0ZzZznmk reader, PageImageInfoList list)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk) reader).z0idk() != z0ZzZzfsk.EndArray)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
             {
-                if (((z0ZzZzcdk) reader).z0idk() == z0ZzZzfsk.StartObject)
+                if (reader.z0idk() == z0ZzZzfsk.StartObject)
                 {
                     list.Add(z0qdk(reader, new PageImageInfo()));
                 }
@@ -437,9 +437,9 @@ namespace zzz
 
         internal static ShapeContentStyleContainer z0qdk(z0ZzZznmk reader, ShapeContentStyleContainer container)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk) reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk) reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -452,7 +452,7 @@ namespace zzz
                 // leaves the existing Default unchanged.
                 if (name == z0ZzZzvmk.z0xgj)
                 {
-                    if (((z0ZzZzcdk) reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         container.Default = z0qdk(reader, new ContentStyle());
                     }
@@ -461,13 +461,13 @@ namespace zzz
                 {
                     // Styles is assigned only when the value is an array that yields at least one
                     // object. An empty array keeps the container's current list.
-                    if (((z0ZzZzcdk) reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         ContentStyleList styles = new ContentStyleList();
-                        while (reader.z0cfk() && ((z0ZzZzcdk) reader).z0idk() != z0ZzZzfsk.EndArray)
+                        while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
                         {
                             // Entries in the array that are not objects are skipped.
-                            if (((z0ZzZzcdk) reader).z0idk() == z0ZzZzfsk.StartObject)
+                            if (reader.z0idk() == z0ZzZzfsk.StartObject)
                             {
                                 styles.Add(z0qdk(reader, new ContentStyle()));
                             }
@@ -481,7 +481,7 @@ namespace zzz
                 else
                 {
                     // Any other name is passed to the reader together with the container.
-                    reader.z0kdk((object) container, name);
+                    reader.z0kdk(container, name);
                 }
             }
             return container;

@@ -14,11 +14,11 @@ public static partial class DocumentJsonSerializer
     {
         // Reading stops at D13 or when `z0cfk()` returns false. Whatever was set up to that point
         // stays on `p1`.
-        while (p0.z0cfk() && !(((global::zzz.z0ZzZzcdk)p0).z0idk() == global::zzz.z0ZzZzfsk.D13))
+        while (p0.z0cfk() && !(p0.z0idk() == global::zzz.z0ZzZzfsk.D13))
         {
             // Only entries at D4 start a property. Every other position is passed over without
             // touching `p1`.
-            if (!(((global::zzz.z0ZzZzcdk)p0).z0idk() == global::zzz.z0ZzZzfsk.D4))
+            if (!(p0.z0idk() == global::zzz.z0ZzZzfsk.D4))
             {
                 continue;
             }
@@ -39,13 +39,13 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == global::zzz.z0ZzZzvmk.z0ptk)
             {
-                ((global::RenraNia.Writer.Dom.XTextElement)p1).z0kdk(p0.z0gdk());
+                p1.z0kdk(p0.z0gdk());
             }
             else if (name == global::zzz.z0ZzZzvmk.z0uuk)
             {
                 // The nested list is read only when the reader is at D2. Otherwise the current
                 // `Attributes` are kept.
-                if (((global::zzz.z0ZzZzcdk)p0).z0idk() == global::zzz.z0ZzZzfsk.D2)
+                if (p0.z0idk() == global::zzz.z0ZzZzfsk.D2)
                 {
                     // A fresh list replaces the current `Attributes`; it is not merged with them.
                     p1.Attributes = z0qdk(p0,
@@ -71,7 +71,7 @@ public static partial class DocumentJsonSerializer
             {
                 // Nested objects in this method are read only when the reader is at D1 or D2. Any
                 // other position leaves the current setting on `p1` in place.
-                if (((global::zzz.z0ZzZzcdk)p0).z0idk() == global::zzz.z0ZzZzfsk.D1)
+                if (p0.z0idk() == global::zzz.z0ZzZzfsk.D1)
                 {
                     p1.z0zfk(z0qdk(p0, new global::RenraNia.Writer.Data.DCEmitDataSource()));
                 }
@@ -90,7 +90,7 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == global::zzz.z0ZzZzvmk.z0rxk)
             {
-                if (((global::zzz.z0ZzZzcdk)p0).z0idk() == global::zzz.z0ZzZzfsk.D1)
+                if (p0.z0idk() == global::zzz.z0ZzZzfsk.D1)
                 {
                     p1.Font = z0qdk(p0, new global::RenraNia.Drawing.XFontValue());
                 }
@@ -113,7 +113,7 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == global::zzz.z0ZzZzvmk.z0lqk)
             {
-                if (((global::zzz.z0ZzZzcdk)p0).z0idk() == global::zzz.z0ZzZzfsk.D1)
+                if (p0.z0idk() == global::zzz.z0ZzZzfsk.D1)
                 {
                     p1.LinkInfo =
                         z0qdk(p0, new global::RenraNia.Common.HyperlinkInfo());
@@ -151,7 +151,7 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == global::zzz.z0ZzZzvmk.z0mnj)
             {
-                if (((global::zzz.z0ZzZzcdk)p0).z0idk() == global::zzz.z0ZzZzfsk.D2)
+                if (p0.z0idk() == global::zzz.z0ZzZzfsk.D2)
                 {
                     p1.z0zfk(
                         z0qdk(p0, new global::RenraNia.Writer.Dom.PropertyExpressionInfoList()));
@@ -163,15 +163,15 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == global::zzz.z0ZzZzvmk.z0zwk)
             {
-                if (((global::zzz.z0ZzZzcdk)p0).z0idk() == global::zzz.z0ZzZzfsk.D2)
+                if (p0.z0idk() == global::zzz.z0ZzZzfsk.D2)
                 {
                     global::RenraNia.Writer.Dom.ScalePropertyList scales = new global::RenraNia.Writer.Dom.ScalePropertyList();
                     // Scale entries are collected until the reader reports D14 or `z0cfk()`
                     // returns false. Only entries positioned at D1 are read; anything else is
                     // passed over.
-                    while (p0.z0cfk() && !(((global::zzz.z0ZzZzcdk)p0).z0idk() == global::zzz.z0ZzZzfsk.D14))
+                    while (p0.z0cfk() && !(p0.z0idk() == global::zzz.z0ZzZzfsk.D14))
                     {
-                        if (((global::zzz.z0ZzZzcdk)p0).z0idk() == global::zzz.z0ZzZzfsk.D1)
+                        if (p0.z0idk() == global::zzz.z0ZzZzfsk.D1)
                         {
                             scales.Add(z0qdk(p0, new global::RenraNia.Writer.Dom.ScaleProperty()));
                         }
@@ -186,7 +186,7 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == global::zzz.z0ZzZzvmk.z0nej_jiejie20250110151206)
             {
-                if (((global::zzz.z0ZzZzcdk)p0).z0idk()
+                if (p0.z0idk()
                     == global::zzz.z0ZzZzfsk.D2)
                 {
                     p1.ScriptItems = (z0qdk(p0, new global::RenraNia.Writer.Script
@@ -228,7 +228,7 @@ public static partial class DocumentJsonSerializer
             else
             {
                 // Names not listed above go to the general handler together with the field.
-                p0.z0kdk((global::System.Object)p1, name);
+                p0.z0kdk(p1, name);
             }
         }
         // The same instance that was passed in is returned, filled in place.

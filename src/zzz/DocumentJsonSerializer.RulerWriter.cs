@@ -19,10 +19,10 @@ namespace zzz
 		{
 			// Each pass moves one token forward. The loop stops at the closing token of this
 			// object or when the reader can advance no further.
-			while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+			while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
 			{
 				// Only property names start a read. Any other token at this level is passed over.
-				if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+				if (reader.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}
@@ -35,15 +35,15 @@ namespace zzz
 				}
 				if (name == z0ZzZzvmk.z0cgj)
 				{
-					((ShapeElement)element).z0zfk(reader.z0wdk());
+                    element.z0zfk(reader.z0wdk());
 				}
 				else if (name == z0ZzZzvmk.z0ynj)
 				{
 					// The style is read only when its value opens an object. Any other value for
 					// this name is not read here.
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
-						((ShapeElement)element).z0zfk(z0qdk(reader, new ContentStyle()));
+                        element.z0zfk(z0qdk(reader, new ContentStyle()));
 					}
 				}
 				else if (name == z0ZzZzvmk.z0ftj)
@@ -62,7 +62,7 @@ namespace zzz
 				{
 					// Names not matched above are passed to the reader together with the element,
 					// so this method does not need to know every property.
-					reader.z0kdk((object)element, name);
+					reader.z0kdk(element, name);
 				}
 			}
 			return element;
@@ -74,7 +74,7 @@ namespace zzz
 		/// </summary>
 		internal static void z0qdk(z0ZzZzbmk writer, XTextTDBarcodeElement element)
 		{
-			writer.z0ldk(z0ZzZzvmk.z0cgj, ((XTextElement)element).z0mdk());
+			writer.z0ldk(z0ZzZzvmk.z0cgj, element.z0mdk());
 			if (((XTextElement)element).z0kdk() != 0)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0ptk, ((XTextElement)element).z0kdk());
@@ -91,7 +91,7 @@ namespace zzz
 			}
 			if (element.z0kdk() != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0zoj, z0ZzZzvmk.z0qdk((DCTDBarcodeType)element.z0kdk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0zoj, z0ZzZzvmk.z0qdk(element.z0kdk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (element.ContentReadonly != ContentReadonlyState.Inherit)
 			{
@@ -109,16 +109,16 @@ namespace zzz
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!element.z0ydk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			// The default level here is 1, not 0. Only other levels are written, after conversion
 			// by z0ZzZzvmk.z0qdk.
 			if ((int)element.z0zfk() != 1)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0jej, z0ZzZzvmk.z0qdk((DCTBErroeCorrectionLevelType)element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0jej, z0ZzZzvmk.z0qdk(element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
 			// Unlike the ruler, the barcode always writes its height and width, even when they are
@@ -166,9 +166,9 @@ namespace zzz
 				z0qdk(writer, scriptItems);
 				writer.z0fdk();
 			}
-			if (((XTextLabelElementBase)element).z0ldk())
+			if (element.z0ldk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0fbj, ((XTextLabelElementBase)element).z0ldk());
+				writer.z0ldk(z0ZzZzvmk.z0fbj, element.z0ldk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0hyj, element.z0qdk());
 			// -1 means no style is set, and then nothing is written.
@@ -185,7 +185,7 @@ namespace zzz
 			// The default vertical alignment is 2. Only other values are written.
 			if ((int)element.VAlign != 2)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk((VerticalAlignStyle)element.VAlign), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0gnj_jiejie20250110151206, z0ZzZzvmk.z0qdk(element.VAlign), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (element.ValueBinding != null)
 			{
@@ -201,7 +201,7 @@ namespace zzz
 			writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
 			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
 			}
 		}
 
@@ -211,9 +211,9 @@ namespace zzz
 		/// </summary>
 		internal static RenraNia.ShapeEditor.Dom.ShapeZoomInElement z0qdk(z0ZzZznmk reader, RenraNia.ShapeEditor.Dom.ShapeZoomInElement element)
 		{
-			while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+			while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
 			{
-				if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+				if (reader.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}
@@ -236,7 +236,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0ynj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.z0zfk(z0qdk(reader, new ContentStyle()));
 					}
@@ -263,7 +263,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0nck)
 				{
-					((ShapeElement)element).z0kdk(reader.z0edk());
+                    element.z0kdk(reader.z0edk());
 				}
 				else if (name == z0ZzZzvmk.z0pok)
 				{
@@ -275,7 +275,7 @@ namespace zzz
 				}
 				else
 				{
-					reader.z0kdk((object)element, name);
+					reader.z0kdk(element, name);
 				}
 			}
 			return element;
@@ -286,7 +286,7 @@ namespace zzz
 		/// </summary>
 		internal static void z0qdk(z0ZzZzbmk writer, XTextRulerElement element)
 		{
-			writer.z0ldk(z0ZzZzvmk.z0cgj, ((XTextElement)element).z0mdk());
+			writer.z0ldk(z0ZzZzvmk.z0cgj, element.z0mdk());
 			if (((XTextElement)element).z0kdk() != 0)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0ptk, ((XTextElement)element).z0kdk());
@@ -306,16 +306,16 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0yuj, element.z0gdk());
 			}
-			writer.z0ldk(z0ZzZzvmk.z0cik, ((XTextObjectElement)element).z0kdk());
+			writer.z0ldk(z0ZzZzvmk.z0cik, element.z0kdk());
 			if (element.z0wdk() != null)
 			{
 				writer.z0jdk(z0ZzZzvmk.z0ppk);
 				z0qdk(writer, element.z0wdk());
 				writer.z0hdk();
 			}
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!element.z0ydk())
 			{
-				writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
+				writer.z0ldk(z0ZzZzvmk.z0unj, element.z0adk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
@@ -353,9 +353,9 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0ijj, element.z0zfk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0ock, element.z0pdk());
-			if (((XTextObjectElement)element).z0zfk() != 0f)
+			if (element.z0zfk() != 0f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0sdj, ((XTextObjectElement)element).z0zfk());
+				writer.z0ldk(z0ZzZzvmk.z0sdj, element.z0zfk());
 			}
 			if (element.OffsetY != 0f)
 			{
@@ -409,7 +409,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0agj, element.StyleIndex);
 			}
-			writer.z0ldk(z0ZzZzvmk.z0xoj, ((XTextObjectElement)element).z0ldk());
+			writer.z0ldk(z0ZzZzvmk.z0xoj, element.z0ldk());
 			if (element.z0rdk() != 0)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0dvk, element.z0rdk());
@@ -425,7 +425,7 @@ namespace zzz
 			}
 			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
 			}
 		}
 
@@ -446,11 +446,11 @@ namespace zzz
 		/// </summary>
 		internal static RenraNia.Writer.Data.KBEntryList z0qdk(z0ZzZznmk reader, RenraNia.Writer.Data.KBEntryList list)
 		{
-			while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+			while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
 			{
 				// Each object in the array becomes a new KBEntry. Tokens that do not open an
 				// object are skipped.
-				if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+				if (reader.z0idk() == z0ZzZzfsk.StartObject)
 				{
 					list.Add(z0qdk(reader, new KBEntry()));
 				}

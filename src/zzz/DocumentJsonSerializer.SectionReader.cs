@@ -26,9 +26,9 @@ namespace zzz
             // The loop ends when p0.z0cfk() returns false or the current token is the EndObject
             // that closes this section. In the second case the reader is left on that EndObject,
             // because the check runs after the advance.
-            while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject)
+            while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.PropertyName)
+                if (p0.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     // Tokens that are not property names are skipped. Continue re-runs the loop
                     // condition, which advances past them.
@@ -51,7 +51,7 @@ namespace zzz
                     // Nested values are read only when the value token opens an array. A null or
                     // scalar value leaves Attributes as it was, and the next advance in the loop
                     // condition passes over it.
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+                    if (p0.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         // A new list is created for every occurrence of this property. A repeated
                         // property therefore replaces the list from its first occurrence instead
@@ -65,7 +65,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ysk)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+                    if (p0.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         p1.Elements = z0qdk(p0, new RenraNia.Writer.Dom.XTextElementList());
                     }
@@ -121,7 +121,7 @@ namespace zzz
                     // Object-valued properties follow the same rule as arrays. The nested reader
                     // runs only on StartObject, so a null value leaves the existing object in
                     // place.
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         // z0ddk is called with a DCContentLockInfo here, with the result of
                         // p0.z0kdk at the next branch, and with a VBScriptItemList further down.
@@ -142,14 +142,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptj)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         p1.CopySource = z0qdk(p0, new RenraNia.Writer.Dom.CopySourceInfo());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0vwj)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         p1.DataFeedback = z0qdk(p0, new RenraNia.Writer.Data.DataFeedbackInfo());
                     }
@@ -177,7 +177,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
                     // EmitDataSource
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         p1.EmitDataSource = z0qdk(
                             p0 ,
@@ -216,7 +216,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+                    if (p0.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         p1.Expressions = z0qdk(p0, new RenraNia.Writer.Script.DomExpressionList());
                     }
@@ -229,7 +229,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0yaj)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         p1.GridLine = z0qdk(p0, new RenraNia.Printing.DCGridLineInfo());
                     }
@@ -282,7 +282,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+                    if (p0.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         p1.PropertyExpressions = z0qdk(
                             p0,
@@ -295,7 +295,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0nej_jiejie20250110151206)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+                    if (p0.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         p1.z0ddk(z0qdk(p0, new RenraNia.Writer.Script.VBScriptItemList()));
                     }
@@ -327,7 +327,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0xyk)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         p1.ValidateStyle = z0qdk(
                             p0,
@@ -336,7 +336,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0luj)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         p1.ValueBinding = z0qdk(
                             p0,
@@ -359,7 +359,7 @@ namespace zzz
                 {
                     // Every name not matched above is passed to p0, together with the element
                     // being filled, instead of being dropped here.
-                    p0.z0kdk((object)p1, name);
+                    p0.z0kdk(p1, name);
                 }
             }
             // The instance passed in is the one returned. Properties that are absent from the
@@ -376,9 +376,9 @@ namespace zzz
         {
             // Stops on the closing EndObject or when the reader cannot advance, as in the section
             // overload.
-            while ( p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject )
+            while ( p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject )
             {
-                if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.PropertyName)
+                if (p0.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -393,7 +393,7 @@ namespace zzz
                 // document already set.
                 if (name == z0ZzZzvmk.z0npk)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         p1.Document = z0qdk(
                             p0,
@@ -406,12 +406,12 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk(p0.z0gdk());
+                    p1.z0kdk(p0.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0uuk)
                 {
                     // A new attribute list is built per occurrence, as in the section overload.
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+                    if (p0.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         p1.Attributes = z0qdk(p0, new RenraNia.Writer.Dom.XAttributeList());
                     }
@@ -436,7 +436,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         p1.z0zfk(z0qdk(p0, new RenraNia.Writer.Data.DCEmitDataSource()));
                     }
@@ -467,7 +467,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0lqk)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         p1.LinkInfo = z0qdk(
                             p0,
@@ -494,7 +494,7 @@ namespace zzz
                 }
                 else if ( name == z0ZzZzvmk.z0mnj )
                 {
-                    if ( ((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray )
+                    if (p0.z0idk() == z0ZzZzfsk.StartArray )
                     {
                         // PropertyExpressions is assigned through z0zfk here, rather than through
                         // the property as in the section overload. The array-only rule still
@@ -506,7 +506,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0nej_jiejie20250110151206)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+                    if (p0.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         p1.ScriptItems = (z0qdk(
                             p0,
@@ -549,7 +549,7 @@ namespace zzz
                 {
                     // Names not matched above go to p0 together with the chart element, just as
                     // unknown section properties do.
-                    p0.z0kdk((object)p1, name);
+                    p0.z0kdk(p1, name);
                 }
             }
             // Returns the element passed in. Properties not named in the stream keep their

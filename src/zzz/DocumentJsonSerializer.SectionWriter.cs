@@ -22,9 +22,9 @@ namespace zzz{
         /// </summary>
         internal static RenraNia.Writer.Data.DocumentParameterCollection z0qdk(z0ZzZznmk reader, RenraNia.Writer.Data.DocumentParameterCollection parameters)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
             {
-                if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                if (reader.z0idk() == z0ZzZzfsk.StartObject)
                 {
                     // Only object starts produce a parameter, and each gets a fresh instance. Any
                     // other token inside the array is passed over.
@@ -47,7 +47,7 @@ namespace zzz{
             // The casts pick the member as seen on that base type. The same-named call on the
             // element itself, as with z0mdk further down, is written under a different key, so
             // dropping a cast can change what is saved.
-            writer.z0ldk (z0ZzZzvmk.z0cgj,((RenraNia.Writer.Dom.XTextElement)element).z0mdk ());
+            writer.z0ldk (z0ZzZzvmk.z0cgj, element.z0mdk ());
             writer.z0ldk (z0ZzZzvmk.z0xfj,element.z0sdk ());
             writer.z0ldk (z0ZzZzvmk.z0tzk,element.z0fdk ());
             if (((RenraNia.Writer.Dom.XTextElement)element).z0kdk ()!=0)
@@ -88,26 +88,26 @@ namespace zzz{
             {
                 writer.z0ldk (z0ZzZzvmk.z0rzk,z0ZzZzvmk.z0qdk (element.ContentReadonly),z0ZzZzvij.z0ylj.z0kdk );
             }
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0gdk ())
+            if (!element.z0gdk ())
             {
-                writer.z0ldk (z0ZzZzvmk.z0yuj,((RenraNia.Writer.Dom.XTextObjectElement)element).z0gdk ());
+                writer.z0ldk (z0ZzZzvmk.z0yuj, element.z0gdk ());
             }
             // The default list style value that is left out is 1, not 0.
             bool hasListStyle = (int)element.z0jdk ()!=1;
             if (hasListStyle)
             {
-                writer.z0ldk (z0ZzZzvmk.z0wgj,z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk((RenraNia.Drawing.ParagraphListStyle)element.z0jdk ()),z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk (z0ZzZzvmk.z0wgj,z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk(element.z0jdk()),z0ZzZzvij.z0ylj.z0kdk );
             }
-            writer.z0ldk (z0ZzZzvmk.z0cik,((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk ());
+            writer.z0ldk (z0ZzZzvmk.z0cik, element.z0kdk ());
             if (element.z0wdk ()!=null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0ppk);
                 z0qdk(writer,element.z0wdk ());
                 writer.z0hdk();
             }
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+            if (!element.z0ydk())
             {
-                writer.z0ldk (z0ZzZzvmk.z0unj,((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
+                writer.z0ldk (z0ZzZzvmk.z0unj, element.z0adk());
             }
             writer.z0ldk (z0ZzZzvmk.z0gbk,element.z0ddk ());
             if (element.LinkInfo!=null)
@@ -174,7 +174,7 @@ namespace zzz{
                 }
             }
             writer.z0ldk (z0ZzZzvmk.z0hyj,element.z0qdk ());
-            writer.z0ldk (z0ZzZzvmk.z0xoj,((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk ());
+            writer.z0ldk (z0ZzZzvmk.z0xoj, element.z0ldk ());
             bool hasFlags = element.z0rdk ()!=0;
             if (hasFlags)
             {
@@ -188,7 +188,7 @@ namespace zzz{
             writer.z0ldk (z0ZzZzvmk.z0pok,element.Width );
             if (element.ZOrderStyle!=0)
             {
-                writer.z0ldk (z0ZzZzvmk.z0mqk,z0ZzZzvmk.z0qdk ((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle),z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk (z0ZzZzvmk.z0mqk,z0ZzZzvmk.z0qdk (element.ZOrderStyle),z0ZzZzvij.z0ylj.z0kdk );
             }
         }
         /// <summary>
@@ -448,9 +448,9 @@ namespace zzz{
         /// </summary>
         internal static RenraNia.Writer.Dom.PageLabelText z0qdk(z0ZzZznmk reader,RenraNia.Writer.Dom.PageLabelText label)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }

@@ -11,9 +11,9 @@ public static partial class DocumentJsonSerializer
     {
         // Each pass advances one token. Anything other than a property name, such as a stray
         // value, is skipped until a name turns up.
-        while (reader.z0cfk() && !(((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.EndObject))
+        while (reader.z0cfk() && !(reader.z0idk() == global::zzz.z0ZzZzfsk.EndObject))
         {
-            if (!(((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.PropertyName))
+            if (!(reader.z0idk() == global::zzz.z0ZzZzfsk.PropertyName))
             {
                 continue;
             }
@@ -58,16 +58,16 @@ public static partial class DocumentJsonSerializer
             {
                 // Names not matched above go to the reader's generic handler with the target
                 // object, so unknown properties do not abort the load.
-                reader.z0kdk((object)font, name);
+                reader.z0kdk(font, name);
             }
         }
         return font;
     }
     internal static global::RenraNia.Writer.Dom.DCChartDataItem z0qdk(z0ZzZznmk reader, global::RenraNia.Writer.Dom.DCChartDataItem item)
     {
-        while (reader.z0cfk() && !(((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.EndObject))
+        while (reader.z0cfk() && !(reader.z0idk() == global::zzz.z0ZzZzfsk.EndObject))
         {
-            if (!(((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.PropertyName))
+            if (!(reader.z0idk() == global::zzz.z0ZzZzfsk.PropertyName))
             {
                 continue;
             }
@@ -118,7 +118,7 @@ public static partial class DocumentJsonSerializer
             }
             else
             {
-                reader.z0kdk((object)item, name);
+                reader.z0kdk(item, name);
             }
         }
         return item;
@@ -127,9 +127,9 @@ public static partial class DocumentJsonSerializer
     {
         // Only StartObject tokens create an entry. Each nested call consumes its object up to its
         // EndObject, so this loop resumes after it and stops at the list's EndArray.
-        while (reader.z0cfk() && !(((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.EndArray))
+        while (reader.z0cfk() && !(reader.z0idk() == global::zzz.z0ZzZzfsk.EndArray))
         {
-            if (((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.StartObject)
+            if (reader.z0idk() == global::zzz.z0ZzZzfsk.StartObject)
             {
                 list.Add(z0qdk(reader, new global::RenraNia.Chart.ChartCaptionStyle()));
             }
@@ -138,9 +138,9 @@ public static partial class DocumentJsonSerializer
     }
     internal static global::RenraNia.Writer.Dom.XTextWhiteSpacesElement z0qdk(z0ZzZznmk reader, global::RenraNia.Writer.Dom.XTextWhiteSpacesElement element)
     {
-        while (reader.z0cfk() && !(((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.EndObject))
+        while (reader.z0cfk() && !(reader.z0idk() == global::zzz.z0ZzZzfsk.EndObject))
         {
-            if (!(((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.PropertyName))
+            if (!(reader.z0idk() == global::zzz.z0ZzZzfsk.PropertyName))
             {
                 continue;
             }
@@ -161,7 +161,7 @@ public static partial class DocumentJsonSerializer
             {
                 // The attribute list is read only when the value opens an array. Any other token
                 // for this name leaves Attributes unchanged.
-                if (((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.StartArray)
+                if (reader.z0idk() == global::zzz.z0ZzZzfsk.StartArray)
                 {
                     element.Attributes = z0qdk(reader, new global::RenraNia.Writer.Dom.XAttributeList());
                 }
@@ -176,16 +176,16 @@ public static partial class DocumentJsonSerializer
             }
             else
             {
-                reader.z0kdk((object)element, name);
+                reader.z0kdk(element, name);
             }
         }
         return element;
     }
     internal static global::RenraNia.ShapeEditor.Dom.ShapeEllipseElement z0qdk(z0ZzZznmk reader, global::RenraNia.ShapeEditor.Dom.ShapeEllipseElement element)
     {
-        while (reader.z0cfk() && !(((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.EndObject))
+        while (reader.z0cfk() && !(reader.z0idk() == global::zzz.z0ZzZzfsk.EndObject))
         {
-            if (!(((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.PropertyName))
+            if (!(reader.z0idk() == global::zzz.z0ZzZzfsk.PropertyName))
             {
                 continue;
             }
@@ -212,7 +212,7 @@ public static partial class DocumentJsonSerializer
             {
                 // The style is read only when the value opens an object. Otherwise the existing
                 // style is kept.
-                if (((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.StartObject)
+                if (reader.z0idk() == global::zzz.z0ZzZzfsk.StartObject)
                 {
                     element.z0zfk(z0qdk(reader, new global::RenraNia.Drawing.ContentStyle()));
                 }
@@ -235,7 +235,7 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == global::zzz.z0ZzZzvmk.z0nck)
             {
-                ((global::RenraNia.ShapeEditor.Dom.ShapeElement)element).z0kdk(reader.z0edk());
+                    element.z0kdk(reader.z0edk());
             }
             else if (name == global::zzz.z0ZzZzvmk.z0pok)
             {
@@ -243,7 +243,7 @@ public static partial class DocumentJsonSerializer
             }
             else
             {
-                reader.z0kdk((object)element, name);
+                reader.z0kdk(element, name);
             }
         }
         return element;
@@ -297,15 +297,15 @@ public static partial class DocumentJsonSerializer
             z0qdk(writer, elements);
             writer.z0fdk();
         }
-        if (((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0gdk() != 100f)
+        if (document.z0gdk() != 100f)
         {
-            writer.z0ldk(global::zzz.z0ZzZzvmk.z0zwj, ((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0gdk());
+            writer.z0ldk(global::zzz.z0ZzZzvmk.z0zwj, document.z0gdk());
         }
         // z0cgj and z0xsk are written every time, whatever their value.
         writer.z0ldk(global::zzz.z0ZzZzvmk.z0cgj, ((global::RenraNia.ShapeEditor.Dom.ShapeElement)document).z0zfk());
-        if (((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0ddk() != 0f)
+        if (document.z0ddk() != 0f)
         {
-            writer.z0ldk(global::zzz.z0ZzZzvmk.z0xik, ((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0ddk());
+            writer.z0ldk(global::zzz.z0ZzZzvmk.z0xik, document.z0ddk());
         }
         if (((global::RenraNia.ShapeEditor.Dom.ShapeElement)document).z0fdk() != null)
         {
@@ -328,10 +328,10 @@ public static partial class DocumentJsonSerializer
         {
             writer.z0ldk(global::zzz.z0ZzZzvmk.z0ajj, document.z0qdk());
         }
-        bool hasAngle = ((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0fdk() != 0f;
+        bool hasAngle = document.z0fdk() != 0f;
         if (hasAngle)
         {
-            writer.z0ldk(global::zzz.z0ZzZzvmk.z0aik, ((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0fdk());
+            writer.z0ldk(global::zzz.z0ZzZzvmk.z0aik, document.z0fdk());
         }
         if (!((global::RenraNia.ShapeEditor.Dom.ShapeElement)document).z0ddk())
         {
@@ -347,9 +347,9 @@ public static partial class DocumentJsonSerializer
     }
     internal static global::RenraNia.TemperatureChart.DocumentDataList z0qdk(z0ZzZznmk reader, global::RenraNia.TemperatureChart.DocumentDataList list)
     {
-        while (reader.z0cfk() && !(((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.EndArray))
+        while (reader.z0cfk() && !(reader.z0idk() == global::zzz.z0ZzZzfsk.EndArray))
         {
-            if (((global::zzz.z0ZzZzcdk)reader).z0idk() == global::zzz.z0ZzZzfsk.StartObject)
+            if (reader.z0idk() == global::zzz.z0ZzZzfsk.StartObject)
             {
                 list.Add(z0qdk(reader, new global::RenraNia.TemperatureChart.DocumentData()));
             }

@@ -14,7 +14,7 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, XTextSignImageElement element)
         {
-            writer.z0ldk(z0ZzZzvmk.z0cgj, ((XTextElement)element).z0mdk());
+            writer.z0ldk(z0ZzZzvmk.z0cgj, element.z0mdk());
             if (((XTextElement)element).z0kdk() != 0)
             {
                 writer.z0ldk(z0ZzZzvmk.z0ptk, ((XTextElement)element).z0kdk());
@@ -25,7 +25,7 @@ namespace zzz
             }
             if ((int)element.z0gdk() != 1)
             {
-                writer.z0ldk(z0ZzZzvmk.z0wik, z0ZzZzvmk.z0qdk((DCCASignMode)element.z0gdk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0wik, z0ZzZzvmk.z0qdk(element.z0gdk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (!((XTextObjectElement)element).z0gdk())
             {
@@ -80,7 +80,7 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0dvk, ((XTextObjectElement)element).z0rdk());
             }
-            writer.z0ldk(z0ZzZzvmk.z0kyj, ((XTextObjectElement)element).z0udk());
+            writer.z0ldk(z0ZzZzvmk.z0kyj, element.z0udk());
             if (!element.Visible)
             {
                 writer.z0ldk(z0ZzZzvmk.z0nck, element.Visible);
@@ -88,7 +88,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
             if (element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
             XAttributeList attributes = element.Attributes;
             if (attributes != null && attributes.z0isk() > 0)
@@ -98,10 +98,10 @@ namespace zzz
                 writer.z0fdk();
             }
             writer.z0ldk(z0ZzZzvmk.z0fyk, element.z0tdk());
-            if (((XTextObjectElement)element).z0wdk() != null)
+            if (element.z0wdk() != null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0ppk);
-                z0qdk(writer, ((XTextObjectElement)element).z0wdk());
+                z0qdk(writer, element.z0wdk());
                 writer.z0hdk();
             }
             writer.z0ldk(z0ZzZzvmk.z0bij, element.z0edk());
@@ -138,7 +138,7 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, XTextPartitionImageElement element)
         {
-            writer.z0ldk(z0ZzZzvmk.z0cgj, ((XTextElement)element).z0mdk());
+            writer.z0ldk(z0ZzZzvmk.z0cgj, element.z0mdk());
             if (((XTextElement)element).z0kdk() != 0)
             {
                 writer.z0ldk(z0ZzZzvmk.z0ptk, ((XTextElement)element).z0kdk());
@@ -198,7 +198,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0pok, element.Width);
             if (element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
             XAttributeList attributes = element.Attributes;
             if (attributes != null && attributes.z0isk() > 0)

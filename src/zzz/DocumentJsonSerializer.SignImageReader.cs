@@ -13,11 +13,11 @@ namespace zzz
 			// Reading stops at the end of the current object or when the reader yields no further
 			// token, so a truncated stream still returns the element with whatever was read so
 			// far.
-			while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+			while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
 			{
 				// Tokens other than property names are passed over until a name or the end of the
 				// object is reached.
-				if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+				if (reader.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}
@@ -40,7 +40,7 @@ namespace zzz
 				{
 					// The attribute list is read only when the value opens an array; any other
 					// token leaves Attributes unchanged.
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.Attributes = z0qdk(reader, new XAttributeList());
 					}
@@ -71,14 +71,14 @@ namespace zzz
 				{
 					// The data source is read only from an object token; other value kinds assign
 					// nothing.
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.z0zfk(z0qdk(reader, new DCEmitDataSource()));
 					}
 				}
 				else if (text == z0ZzZzvmk.z0unj)
 				{
-					((XTextObjectElement)element).z0ldk(reader.z0edk());
+                    element.z0ldk(reader.z0edk());
 				}
 				else if (text == z0ZzZzvmk.z0gbk)
 				{
@@ -110,7 +110,7 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0lqk)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						element.LinkInfo = z0qdk(reader, new HyperlinkInfo());
 					}
@@ -121,7 +121,7 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0sdj)
 				{
-					((XTextObjectElement)element).z0ldk(reader.z0qdk());
+                    element.z0ldk(reader.z0qdk());
 				}
 				else if (text == z0ZzZzvmk.z0iak)
 				{
@@ -133,14 +133,14 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0mnj)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.z0zfk(z0qdk(reader, new PropertyExpressionInfoList()));
 					}
 				}
 				else if (text == z0ZzZzvmk.z0nej_jiejie20250110151206)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+					if (reader.z0idk() == z0ZzZzfsk.StartArray)
 					{
 						element.ScriptItems = z0qdk(reader, new VBScriptItemList());
 					}
@@ -221,7 +221,7 @@ namespace zzz
 				{
 					// A property name not matched above is handed back to the reader together with
 					// the element, so unrecognised input does not end the loop.
-					reader.z0kdk((object)element, text);
+					reader.z0kdk(element, text);
 				}
 			}
 			// The same instance passed in is returned, so callers may use either reference.

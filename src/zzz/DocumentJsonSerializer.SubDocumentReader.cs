@@ -19,8 +19,8 @@ namespace zzz{
             // Each pass advances one token before testing it, so the reader should start on this
             // object's opening token. The loop stops on the matching EndObject or when the stream
             // runs out, and that EndObject is left current for the caller to advance past.
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject) {
-                if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.PropertyName) {
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject) {
+                if (reader.z0idk() == z0ZzZzfsk.PropertyName) {
                     string name = (string)reader.z0cdk();
                     // A value follows its property name, so the reader moves onto it before any
                     // branch reads. If no token follows, nothing is applied and the loop test ends
@@ -185,27 +185,27 @@ namespace zzz{
                         // Nested lists and objects are read only when the value starts with the
                         // expected token. Any other value is not read here, and the property keeps
                         // its current value.
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartArray) {
                             subDocElement.Attributes = z0qdk(reader, new XAttributeList());
                         }
                     }
                     else if (name == "Expressions") {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartArray) {
                             subDocElement.Expressions = z0qdk(reader, new DomExpressionList());
                         }
                     }
                     else if (name == "VBScriptItems") {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartArray) {
                             subDocElement.z0ddk(z0qdk(reader, new VBScriptItemList()));
                         }
                     }
                     else if (name == nameof(XTextSubDocumentElement.PropertyExpressions)) {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartArray) {
                             subDocElement.PropertyExpressions = z0qdk(reader, new PropertyExpressionInfoList());
                         }
                     }
                     else if (name == nameof(XTextSubDocumentElement.EmitDataSource)) {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartObject) {
                             subDocElement.EmitDataSource = z0qdk(reader, new DCEmitDataSource());
                         }
                     }
@@ -224,7 +224,7 @@ namespace zzz{
                     else if (name == "ValueValidateStyle") {
                         // The stored name differs from the member it fills: "ValueValidateStyle"
                         // sets ValidateStyle.
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartObject) {
                             subDocElement.ValidateStyle = z0qdk(reader, new ValueValidateStyle());
                         }
                     }
@@ -232,7 +232,7 @@ namespace zzz{
                         subDocElement.EnableValueValidate = reader.z0edk();
                     }
                     else if (name == "ValueBinding") {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartObject) {
                             // The binding reader below returns with its own EndObject current, so
                             // the advance at the top of this loop moves on to the next property.
                             subDocElement.ValueBinding = z0qdk(reader, new XDataBinding());
@@ -245,22 +245,22 @@ namespace zzz{
                         subDocElement.ContentLoaded = reader.z0edk();
                     }
                     else if (name == z0ZzZzvmk.z0pgj) {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartObject) {
                             subDocElement.z0ddk(z0qdk(reader, new DCContentLockInfo()));
                         }
                     }
                     else if (name == nameof(XTextSubDocumentElement.GridLine)) {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartObject) {
                             subDocElement.GridLine = z0qdk(reader, new DCGridLineInfo());
                         }
                     }
                     else if (name == nameof(XTextSubDocumentElement.CopySource)) {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartObject) {
                             subDocElement.CopySource = z0qdk(reader, new CopySourceInfo());
                         }
                     }
                     else if (name == "DocumentInfo") {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartObject) {
                             subDocElement.DocumentInfo = z0qdk(reader, new DocumentInfo());
                         }
                     }
@@ -268,20 +268,20 @@ namespace zzz{
                         subDocElement.AcceptChildElementTypes2 = z0ZzZzgpj<ElementType>.z0zfk(reader.z0adk());
                     }
                     else if (name == "DataFeedback") {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartObject) {
 
                             subDocElement.DataFeedback = z0qdk(reader, new DataFeedbackInfo());
                         }
                     }
                     else if (name == z0ZzZzvmk.z0ysk) {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray) {
+                        if (reader.z0idk() == z0ZzZzfsk.StartArray) {
                             subDocElement.Elements = z0qdk(reader, new XTextElementList());
                         }
                     }
                     else {
                         // Names not matched above go to the reader's fallback handler together
                         // with the target, not dropped here.
-                        reader.z0kdk((object)subDocElement, name);
+                        reader.z0kdk(subDocElement, name);
                     }
                     
 
@@ -317,10 +317,10 @@ namespace zzz{
 
             // The first advance is done before the loop so that the same test can be repeated at
             // its end. The reader should start on the object's opening token.
-            bool tempFlag = reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject;
+            bool tempFlag = reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject;
 
             while (tempFlag) {
-                if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.PropertyName) {
+                if (reader.z0idk() == z0ZzZzfsk.PropertyName) {
                     bindingType = (string)reader.z0cdk();
                     // If no token follows the name, no value is applied, and the advance at the
                     // end of the loop ends the read.
@@ -362,14 +362,14 @@ namespace zzz{
                         else {
                             // Names not matched above go to the reader's fallback handler, with
                             // the binding as target.
-                            reader.z0kdk((object)binding, bindingType);
+                            reader.z0kdk(binding, bindingType);
                         }
                     }
                 }
 
                 // This advance moves past the value just read. The loop ends with EndObject
                 // current, so a caller's next advance steps beyond this object and not into it.
-                tempFlag = reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject;
+                tempFlag = reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject;
 
 
             }

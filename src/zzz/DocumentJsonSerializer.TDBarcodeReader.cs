@@ -44,7 +44,7 @@ namespace zzz
                 }
                 else if( memberName == z0ZzZzvmk.z0ptk )
                 {
-                    ( ( XTextElement )e ).z0kdk( rd.z0gdk() );
+                    e.z0kdk( rd.z0gdk() );
                 }
                 else if( memberName == z0ZzZzvmk.z0uuk )
                 {
@@ -79,7 +79,7 @@ namespace zzz
                     // when the value is an object.
                     if( rd.z0idk() == z0ZzZzfsk.StartObject )
                     {
-                        ( ( XTextObjectElement )e ).z0zfk( z0qdk( rd , new DCEmitDataSource() ) );
+                        e.z0zfk( z0qdk( rd , new DCEmitDataSource() ) );
                     }
                 }
                 else if( memberName == z0ZzZzvmk.z0unj )
@@ -96,7 +96,7 @@ namespace zzz
                 }
                 else if( memberName == z0ZzZzvmk.z0qmk )
                 {
-                    ( ( XTextObjectElement )e ).z0zfk( rd.z0wdk() );
+                    e.z0zfk( rd.z0wdk() );
                 }
                 else if( memberName == z0ZzZzvmk.z0zwj )
                 {
@@ -135,7 +135,7 @@ namespace zzz
                 {
                     if( rd.z0idk() == z0ZzZzfsk.StartArray )
                     {
-                        ( ( XTextLabelElementBase )e ).z0zfk( z0qdk( rd , new PageLabelTextList() ) );
+                        e.z0zfk( z0qdk( rd , new PageLabelTextList() ) );
                     }
                 }
                 else if( memberName == z0ZzZzvmk.z0gbj_jiejie20250110151206 )
@@ -147,7 +147,7 @@ namespace zzz
                 {
                     if( rd.z0idk() == z0ZzZzfsk.StartArray )
                     {
-                        ( ( XTextObjectElement )e ).z0zfk( z0qdk( rd , new PropertyExpressionInfoList() ) );
+                        e.z0zfk( z0qdk( rd , new PropertyExpressionInfoList() ) );
                     }
                 }
                 else if( memberName == z0ZzZzvmk.z0nej_jiejie20250110151206 )
@@ -159,7 +159,7 @@ namespace zzz
                 }
                 else if( memberName == z0ZzZzvmk.z0fbj )
                 {
-                    ( ( XTextLabelElementBase )e ).z0zfk( rd.z0edk() );
+                    e.z0zfk( rd.z0edk() );
                 }
                 else if( memberName == z0ZzZzvmk.z0hyj )
                 {
@@ -179,7 +179,7 @@ namespace zzz
                 }
                 else if( memberName == z0ZzZzvmk.z0dvk )
                 {
-                    ( ( XTextObjectElement )e ).z0zfk( rd.z0gdk() );
+                    e.z0zfk( rd.z0gdk() );
                 }
                 else if( memberName == z0ZzZzvmk.z0gnj_jiejie20250110151206 )
                 {
@@ -189,7 +189,7 @@ namespace zzz
                 {
                     if( rd.z0idk() == z0ZzZzfsk.StartObject )
                     {
-                        ( ( XTextLabelElementBase )e ).z0zfk( z0qdk( rd , new XDataBinding() ) );
+                        e.z0zfk( z0qdk( rd , new XDataBinding() ) );
                     }
                 }
                 else if( memberName == z0ZzZzvmk.z0kyj )

@@ -14,7 +14,7 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzbmk writer, XTextNewMedicalExpressionElement element)
         {
-            writer.z0ldk(z0ZzZzvmk.z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
+            writer.z0ldk(z0ZzZzvmk.z0cgj, element.z0mdk());
             if (((RenraNia.Writer.Dom.XTextElement)element).z0kdk() != 0)
             {
                 writer.z0ldk(z0ZzZzvmk.z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
@@ -77,9 +77,9 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0ock, element.z0pdk());
             // A zero value is omitted. This is an exact float comparison, so a tiny non-zero value
             // is still written.
-            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk() != 0f)
+            if (element.z0zfk() != 0f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk());
+                writer.z0ldk(z0ZzZzvmk.z0sdj, element.z0zfk());
             }
             if (element.OffsetY != 0f)
             {
@@ -110,7 +110,7 @@ namespace zzz
                 writer.z0ldk(z0ZzZzvmk.z0agj, element.StyleIndex);
             }
             writer.z0ldk(z0ZzZzvmk.z0xsk, element.Text);
-            writer.z0ldk(z0ZzZzvmk.z0xoj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk());
+            writer.z0ldk(z0ZzZzvmk.z0xoj, element.z0ldk());
             if (element.z0rdk() != 0)
             {
                 writer.z0ldk(z0ZzZzvmk.z0dvk, element.z0rdk());
@@ -151,7 +151,7 @@ namespace zzz
             if (element.ZOrderStyle != 0)
             {
                 // A non-zero number is cast to ElementZOrderStyle for conversion. 0 is left out.
-                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(element.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
         }
 
@@ -162,11 +162,11 @@ namespace zzz
         /// </summary>
         internal static RenraNia.Writer.Dom.XTextTableElement z0qdk(z0ZzZznmk reader, RenraNia.Writer.Dom.XTextTableElement table)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
                 // Only property-name tokens start a setting. Any other token at this level is
                 // passed over.
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -182,7 +182,7 @@ namespace zzz
                     // A nested list is read only when its value starts with an array. Otherwise no
                     // list is assigned, and the table's current Attributes stay in place. The
                     // other object and array branches below follow the same rule.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         // A fresh list is built and then assigned, replacing the table's list
                         // rather than adding to it.
@@ -284,14 +284,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0rek)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         RenraNia.Writer.Dom.XTextElementList columns = new RenraNia.Writer.Dom.XTextElementList();
                         // Reads until the array closes. Only object entries become columns; any
                         // other entry is passed over.
-                        while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+                        while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
                         {
-                            if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                            if (reader.z0idk() == z0ZzZzfsk.StartObject)
                             {
                                 columns.Add(z0qdk(reader, new RenraNia.Writer.Dom.XTextTableColumnElement()));
                             }
@@ -306,14 +306,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0pgj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         table.z0ddk(z0qdk(reader, new RenraNia.Writer.Dom.DCContentLockInfo()));
                     }
                 }
                 else if (name == z0ZzZzvmk.z0rzk)
                 {
-                    ((RenraNia.Writer.Dom.XTextContainerElement)table).z0ddk(reader.z0kdk(z0ZzZzvmk.z0gpj));
+                    table.z0ddk(reader.z0kdk(z0ZzZzvmk.z0gpj));
                 }
                 else if (name == z0ZzZzvmk.z0gfj)
                 {
@@ -321,14 +321,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         table.CopySource = z0qdk(reader, new RenraNia.Writer.Dom.CopySourceInfo());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0vwj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         table.DataFeedback = z0qdk(reader, new RenraNia.Writer.Data.DataFeedbackInfo());
                     }
@@ -355,7 +355,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         table.EmitDataSource = z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource());
                     }
@@ -370,7 +370,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         table.Expressions = z0qdk(reader, new RenraNia.Writer.Script.DomExpressionList());
                     }
@@ -417,7 +417,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         table.PropertyExpressions = z0qdk(reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                     }
@@ -428,13 +428,13 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0daj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         RenraNia.Writer.Dom.XTextElementList rows = new RenraNia.Writer.Dom.XTextElementList();
                         // Same pattern as the columns: only object entries become rows.
-                        while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+                        while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
                         {
-                            if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                            if (reader.z0idk() == z0ZzZzfsk.StartObject)
                             {
                                 rows.Add(z0qdk(reader, new RenraNia.Writer.Dom.XTextTableRowElement()));
                             }
@@ -448,7 +448,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0nej_caldavel20250110151206)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         table.z0ddk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
                     }
@@ -479,14 +479,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0xyk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         table.ValidateStyle = z0qdk(reader, new RenraNia.Common.ValueValidateStyle());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0luj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         table.ValueBinding = z0qdk(reader, new RenraNia.Writer.Data.XDataBinding());
                     }
@@ -508,7 +508,7 @@ namespace zzz
                     // Names not matched above go to the reader's generic handler together with the
                     // table. Every new setting needs its own branch here, or it falls through to
                     // that handler.
-                    reader.z0kdk((object)table, name);
+                    reader.z0kdk(table, name);
                 }
             }
             // This is the instance that was passed in, now updated.

@@ -19,11 +19,11 @@ namespace zzz
         {
             // The loop also ends when z0cfk returns false, so input that stops early gives back a
             // partly filled object with no error.
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
                 // Any token other than a property name is passed over, so the loop only acts on
                 // name/value pairs.
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -71,7 +71,7 @@ namespace zzz
                 else
                 {
                     // Fallback for property names with no branch of their own.
-                    reader.z0kdk((object)gridLine, name);
+                    reader.z0kdk(gridLine, name);
                 }
             }
             return gridLine;
@@ -82,9 +82,9 @@ namespace zzz
         /// </summary>
         internal static XTextPageBreakElement z0qdk(z0ZzZznmk reader, XTextPageBreakElement element)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -105,7 +105,7 @@ namespace zzz
                 {
                     // Only an array replaces Attributes. With any other token the element keeps
                     // its current list.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         element.Attributes = z0qdk(reader, new XAttributeList());
                     }
@@ -116,7 +116,7 @@ namespace zzz
                 }
                 else
                 {
-                    reader.z0kdk((object)element, name);
+                    reader.z0kdk(element, name);
                 }
             }
             return element;
@@ -150,9 +150,9 @@ namespace zzz
         /// </summary>
         internal static DCChartDataItemList z0qdk(z0ZzZznmk reader, DCChartDataItemList items)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
             {
-                if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                if (reader.z0idk() == z0ZzZzfsk.StartObject)
                 {
                     items.Add(z0qdk(reader, new DCChartDataItem()));
                 }
@@ -207,9 +207,9 @@ namespace zzz
         /// </summary>
         internal static PageContentVersionInfoList z0qdk(z0ZzZznmk reader, PageContentVersionInfoList items)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
             {
-                if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                if (reader.z0idk() == z0ZzZzfsk.StartObject)
                 {
                     items.Add(z0qdk(reader, new PageContentVersionInfo()));
                 }
@@ -223,9 +223,9 @@ namespace zzz
         /// </summary>
         internal static XTextTableCellElement z0qdk(z0ZzZznmk reader, XTextTableCellElement cell)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -236,7 +236,7 @@ namespace zzz
                 }
                 if (name == z0ZzZzvmk.z0uuk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         // Assigns a new list rather than merging, so attributes set on the cell
                         // before this point are replaced.
@@ -245,7 +245,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ysk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         cell.Elements = z0qdk(reader, new XTextElementList());
                     }
@@ -276,7 +276,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0yaj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         // Uses the grid-line reader above on a new instance, so the cell's grid
                         // line is replaced and not updated in place.
@@ -293,7 +293,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         cell.PropertyExpressions = z0qdk(reader, new PropertyExpressionInfoList());
                     }
@@ -344,7 +344,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0pgj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         cell.z0ddk(z0qdk(reader, new RenraNia.Writer.Dom.DCContentLockInfo()));
                     }
@@ -355,14 +355,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         cell.CopySource = z0qdk(reader, new CopySourceInfo());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0vwj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         cell.DataFeedback = z0qdk(reader, new DataFeedbackInfo());
                     }
@@ -397,7 +397,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         cell.EmitDataSource = z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource());
                     }
@@ -424,7 +424,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         // Like the other list properties, Expressions is only replaced when the
                         // value is an array.
@@ -477,14 +477,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0nej_jiejie20250110151206)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         cell.z0ddk(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItemList()));
                     }
                 }
                 else if (name == z0ZzZzvmk.z0syk)
                 {
-                    ((XTextContentElement)cell).z0kdk(reader.z0qdk());
+                    cell.z0kdk(reader.z0qdk());
                 }
                 else if (name == z0ZzZzvmk.z0bmj)
                 {
@@ -504,14 +504,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0xyk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         cell.ValidateStyle = z0qdk(reader, new RenraNia.Common.ValueValidateStyle());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0luj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         cell.ValueBinding = z0qdk(reader, new RenraNia.Writer.Data.XDataBinding());
                     }
@@ -523,7 +523,7 @@ namespace zzz
                 else
                 {
                     // Fallback for cell properties with no branch of their own.
-                    reader.z0kdk((object)cell, name);
+                    reader.z0kdk(cell, name);
                 }
             }
             return cell;

@@ -26,11 +26,11 @@ namespace zzz
             XTextElementList cells;
             // The loop ends at the row's EndObject or when the reader cannot advance. In both
             // cases the row read so far is returned.
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
                 // Tokens that are not property names are passed over, so each pass handles exactly
                 // one name and its value.
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -46,7 +46,7 @@ namespace zzz
                 {
                     // Attributes are replaced only when the value is an array. Any other value
                     // token leaves them unchanged.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         row.Attributes = z0qdk(reader, new XAttributeList());
                     }
@@ -125,16 +125,16 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0tvk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         // A fresh list is built, so cells from the stream replace the row's cells
                         // rather than being appended to them.
                         cells = new XTextElementList();
-                        while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+                        while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
                         {
                             // Only object tokens inside the array become cells. Any other token in
                             // the array is skipped.
-                            if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                            if (reader.z0idk() == z0ZzZzfsk.StartObject)
                             {
                                 cells.Add(z0qdk(reader, new XTextTableCellElement()));
                             }
@@ -154,7 +154,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0pgj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         row.z0ddk(z0qdk(reader, new DCContentLockInfo()));
                     }
@@ -165,14 +165,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ptj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         row.CopySource = z0qdk(reader, new CopySourceInfo());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0vwj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         row.DataFeedback = z0qdk(reader, new DataFeedbackInfo());
                     }
@@ -203,7 +203,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ppk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         row.EmitDataSource = z0qdk(reader, new DCEmitDataSource());
                     }
@@ -222,7 +222,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0dvj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         row.Expressions = z0qdk(reader, new DomExpressionList());
                     }
@@ -281,7 +281,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0mnj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         row.PropertyExpressions = z0qdk(reader, new PropertyExpressionInfoList());
                     }
@@ -292,7 +292,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0nej_jiejie20250110151206)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartArray)
+                    if (reader.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         row.z0ddk(z0qdk(reader, new VBScriptItemList()));
                     }
@@ -311,14 +311,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0xyk)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         row.ValidateStyle = z0qdk(reader, new ValueValidateStyle());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0luj)
                 {
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                    if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         row.ValueBinding = z0qdk(reader, new XDataBinding());
                     }
@@ -338,7 +338,7 @@ namespace zzz
                 else
                 {
                     // Any name not matched above is handed to reader.z0kdk together with the row.
-                    reader.z0kdk((object)row, name);
+                    reader.z0kdk(row, name);
                 }
             }
 

@@ -46,15 +46,15 @@ namespace zzz
             {
                 // Enum-typed values are converted by z0qdk before writing. The stored int is cast
                 // to its enum type first.
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0hyk, global::zzz.z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.TableRowCloneType)row.z0ldk()), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0hyk, global::zzz.z0ZzZzvmk.z0qdk(row.z0ldk()), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }
             if (row.z0odk() == true)
             {
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0loj, row.z0odk());
             }
-            if (((RenraNia.Writer.Dom.XTextContainerElement)row).z0tdk() != 2)
+            if (row.z0tdk() != 2)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0rzk, global::zzz.z0ZzZzvmk.z0qdk((RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)row).z0tdk()), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0rzk, global::zzz.z0ZzZzvmk.z0qdk((RenraNia.Writer.ContentReadonlyState)row.z0tdk()), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }
             if (row.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit)
             {
@@ -69,7 +69,7 @@ namespace zzz
             }
             if ((int)row.z0ydk() != 1)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0wrk, global::zzz.z0ZzZzvmk.z0qdk((RenraNia.Writer.DCInsertRowDownUseHotKeys)row.z0ydk()), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0wrk, global::zzz.z0ZzZzvmk.z0qdk(row.z0ydk()), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }
             if (row.AllowUserPressTabKeyToInsertRowDown == true)
             {

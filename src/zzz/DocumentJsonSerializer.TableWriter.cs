@@ -97,12 +97,12 @@ namespace zzz
                     writer.z0fdk();
                 }
             }
-            if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk() != null)
+            if (element.z0ksk() != null)
             {
                 // Single nested objects use the named z0jdk/z0hdk pair, while lists use
                 // z0kdk/z0fdk. Keep each pair matched, or the markup is left unbalanced.
                 writer.z0jdk(z0ZzZzvmk.z0pgj);
-                z0qdk(writer, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk());
+                z0qdk(writer, element.z0ksk());
                 writer.z0hdk();
             }
             // The value 2 is the one left unwritten here. Any other value is cast to
@@ -194,11 +194,11 @@ namespace zzz
             }
             if ((int)element.z0gsk() != 2)
             {
-                writer.z0ldk(z0ZzZzvmk.z0cwk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValue)element.z0gsk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0cwk, z0ZzZzvmk.z0qdk(element.z0gsk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (element.z0ask() != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0fpj, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.TableSubfieldMode)element.z0ask()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0fpj, z0ZzZzvmk.z0qdk(element.z0ask()), z0ZzZzvij.z0ylj.z0kdk);
             }
             // The default here is 1 rather than 0, so zero is written.
             if (element.z0lsk() != 1) { writer.z0ldk(z0ZzZzvmk.z0oek, element.z0lsk()); }
@@ -237,11 +237,11 @@ namespace zzz
             // The loop stops at the end tag that closes this element. Properties with no tag keep
             // whatever value the element already held, which matches the writer leaving out
             // defaults.
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndTag)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndTag)
             {
                 // Only tag nodes start a property. Any other node is skipped, and the loop test
                 // moves the reader on.
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.Tag) { continue; }
+                if (reader.z0idk() != z0ZzZzfsk.Tag) { continue; }
                 string tagName = (string)reader.z0cdk();
                 // The reader is moved from the tag name to its value. If it cannot advance, the
                 // loop test runs again instead of reading a value that is not there.
@@ -262,7 +262,7 @@ namespace zzz
                     // The attribute list is parsed only when the value is an element node. Any
                     // other content under this tag is ignored, and the current Attributes stay as
                     // they are.
-                    if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.Element)
+                    if (reader.z0idk() == z0ZzZzfsk.Element)
                     {
                         element.Attributes = z0qdk(reader, new RenraNia.Writer.Dom.XAttributeList());
                     }
@@ -287,7 +287,7 @@ namespace zzz
                 {
                     // Tag names not matched above are handed to the reader together with the
                     // target element rather than being read here.
-                    reader.z0kdk((object)element, tagName);
+                    reader.z0kdk(element, tagName);
                 }
 
                 #endregion

@@ -25,8 +25,8 @@ namespace zzz
                 z0ZzZzvmk.z0xsk, 
                 p1.Text);
             p0.z0ldk(
-                z0ZzZzvmk.z0cgj, 
-                ((RenraNia.Writer.Dom.XTextElement)p1).z0mdk());
+                z0ZzZzvmk.z0cgj,
+                p1.z0mdk());
             if (((RenraNia.Writer.Dom.XTextElement)p1).z0kdk() != 0)
             {
                 p0.z0ldk(
@@ -130,8 +130,8 @@ namespace zzz
                 z0ZzZzvmk.z0xfj, 
                 p1.z0sdk());
             p0.z0ldk(
-                z0ZzZzvmk.z0tzk, 
-                ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0fdk());
+                z0ZzZzvmk.z0tzk,
+                p1.z0fdk());
             // LinkInfo is written as a nested object only when present.
             if (p1.LinkInfo != null)
             {
@@ -228,7 +228,7 @@ namespace zzz
             {
                 p0.z0ldk(
                     z0ZzZzvmk.z0mqk, 
-                    z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle), 
+                    z0ZzZzvmk.z0qdk(p1.ZOrderStyle), 
                     z0ZzZzvij.z0ylj.z0kdk);
             }
         }
@@ -241,9 +241,9 @@ namespace zzz
         {
             // Reads property/value pairs until this object's EndObject. Tokens other than property
             // names are passed over.
-            while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject)
+            while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.PropertyName)
+                if (p0.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -302,7 +302,7 @@ namespace zzz
                 {
                     // A nested object is read only when the value token starts an object. Any
                     // other value, such as null, leaves DataSource unchanged.
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         p1.DataSource = z0qdk(
                             p0, 
@@ -328,7 +328,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0rxk)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         // As with DataSource, Font is replaced only when the value is an object.
                         p1.Font = z0qdk(
@@ -384,14 +384,14 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0zwk)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartArray)
+                    if (p0.z0idk() == z0ZzZzfsk.StartArray)
                     {
                         RenraNia.TemperatureChart.YAxisScaleInfoList scales = new RenraNia.TemperatureChart.YAxisScaleInfoList();
                         // Reads items until the array closes. Tokens that do not start an object
                         // are skipped, so only object items become scales.
-                        while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndArray)
+                        while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.EndArray)
                         {
-                            if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                            if (p0.z0idk() == z0ZzZzfsk.StartObject)
                             {
                                 scales.Add(
                                     z0qdk(
@@ -474,7 +474,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0wtj)
                 {
-                    if (((z0ZzZzcdk)p0).z0idk() == z0ZzZzfsk.StartObject)
+                    if (p0.z0idk() == z0ZzZzfsk.StartObject)
                     {
                         p1.ValueFont = z0qdk(
                             p0, 
@@ -498,7 +498,7 @@ namespace zzz
                     // Names not listed above go to z0kdk with the target and the name. Matches are
                     // checked in order, so a name earlier in the chain never reaches this
                     // fallback.
-                    p0.z0kdk((object)p1, name);
+                    p0.z0kdk(p1, name);
                 }
             }
             // The same instance passed in is filled and returned. Properties missing from the
@@ -564,9 +564,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.TemperatureChart.HeaderLabelInfo z0qdk(z0ZzZznmk p0, RenraNia.TemperatureChart.HeaderLabelInfo p1)
         {
-            while (p0.z0cfk() && ((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.EndObject)
+            while (p0.z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)p0).z0idk() != z0ZzZzfsk.PropertyName)
+                if (p0.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -603,7 +603,7 @@ namespace zzz
                 else
                 {
                     // Any name not matched above is handed to z0kdk with the target object.
-                    p0.z0kdk((object)p1, name);
+                    p0.z0kdk(p1, name);
                 }
             }
             return p1;

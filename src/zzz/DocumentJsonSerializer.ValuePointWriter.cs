@@ -76,7 +76,7 @@ namespace zzz
                 // The integer from z0edk() is cast to ValuePointSymbolStyle so it is written as
                 // enum text. The value 1 is the one left out.
                 p0.z0ldk( zzz .z0ZzZzvmk .z0pbk ,
-                    z0ZzZzvmk.z0qdk( ( ValuePointSymbolStyle )p1.SpecifySymbolStyle ) ,
+                    z0ZzZzvmk.z0qdk(p1.SpecifySymbolStyle) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
             if( p1.SymbolOffsetX != 0 )
@@ -154,7 +154,7 @@ namespace zzz
                 return;
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0jqk ,
-                z0ZzZzvmk.z0qdk( ( DCTimeLineBooleanValue )p1.VerticalLine ) ,
+                z0ZzZzvmk.z0qdk(p1.VerticalLine) ,
                 z0ZzZzvij.z0ylj.z0kdk );
         }
         internal static void z0qdk( zzz.z0ZzZzbmk p0 , RenraNia.TemperatureChart.DCTimeLineLabel p1 )
@@ -221,7 +221,7 @@ namespace zzz
             if( p1.PositionFixModeForAutoHeightLine != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0ipk ,
-                    z0ZzZzvmk.z0qdk( ( LabelPositionFixMode )p1.PositionFixModeForAutoHeightLine ) ,
+                    z0ZzZzvmk.z0qdk(p1.PositionFixModeForAutoHeightLine) ,
                     z0ZzZzvij.z0ylj.z0kdk );
             }
             if( p1.ShowBorder )
@@ -267,9 +267,9 @@ namespace zzz
             string text;
             // Reads properties until the EndObject closing this object. Tokens that are not
             // property names are passed over.
-            while( p0 .z0cfk     () && ( ( z0ZzZzcdk )p0 ).z0idk() != z0ZzZzfsk.EndObject )
+            while( p0 .z0cfk     () && p0.z0idk() != z0ZzZzfsk.EndObject )
             {
-                if( ( ( z0ZzZzcdk )p0 ).z0idk() != z0ZzZzfsk.PropertyName )
+                if(p0.z0idk() != z0ZzZzfsk.PropertyName )
                 {
                     continue;
                 }
@@ -336,9 +336,9 @@ namespace zzz
             RenraNia.TemperatureChart.YAxisScaleInfo p1 )
         {
             string text;
-            while( p0 .z0cfk() && ( ( z0ZzZzcdk )p0 ).z0idk() != z0ZzZzfsk.EndObject )
+            while( p0 .z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject )
             {
-                if( ( ( z0ZzZzcdk )p0 ).z0idk() != z0ZzZzfsk.PropertyName )
+                if(p0.z0idk() != z0ZzZzfsk.PropertyName )
                 {
                     continue;
                 }
@@ -386,11 +386,11 @@ namespace zzz
                 p0.z0fdk();
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0cgj ,
-                ( ( RenraNia.Writer.Dom.XTextElement )p1 ).z0mdk () );
-            if( ( ( RenraNia.Writer.Dom.XTextElement )p1 ).z0kdk() != 0 )
+                p1.z0mdk () );
+            if(p1.z0kdk() != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0ptk ,
-                    ( ( RenraNia.Writer.Dom.XTextElement )p1 ).z0kdk () );
+                    p1.z0kdk () );
             }
             // ElementType.All is the default, so only a restricted set of child types is written.
             if( p1.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All )
@@ -418,10 +418,10 @@ namespace zzz
                 p1.z0cdk () );
             p0.z0ldk( zzz .z0ZzZzvmk .z0qmk ,
                 p1.z0idk() );
-            if( ( ( RenraNia.Writer.Dom.XTextContainerElement )p1 ).z0edk() != 0 )
+            if(p1.z0edk() != 0 )
             {
                 p0.z0ldk( zzz .z0ZzZzvmk .z0wrj ,
-                    ( ( RenraNia.Writer.Dom.XTextContainerElement )p1 ).z0edk () );
+                    p1.z0edk () );
             }
             p0.z0ldk( zzz .z0ZzZzvmk .z0rbj ,
                 p1.PrintVisibilityExpression );
@@ -440,9 +440,9 @@ namespace zzz
         internal static RenraNia.Writer.Data.ListSourceInfo z0qdk( zzz.z0ZzZznmk p0 , RenraNia.Writer.Data.ListSourceInfo p1 )
         {
             string text;
-            while( p0 .z0cfk() && ( ( z0ZzZzcdk )p0 ).z0idk() != z0ZzZzfsk.EndObject )
+            while( p0 .z0cfk() && p0.z0idk() != z0ZzZzfsk.EndObject )
             {
-                if( ( ( z0ZzZzcdk )p0 ).z0idk() != z0ZzZzfsk.PropertyName )
+                if(p0.z0idk() != z0ZzZzfsk.PropertyName )
                 {
                     continue;
                 }
@@ -471,7 +471,7 @@ namespace zzz
                 {
                     // Items are read only when the value opens an array. Any other token, such as
                     // a null, leaves the item list as it was.
-                    if( ( ( z0ZzZzcdk )p0 ).z0idk() == z0ZzZzfsk.StartArray )
+                    if(p0.z0idk() == z0ZzZzfsk.StartArray )
                     {
                         p1.z0zfk( z0qdk( p0 ,
                             new RenraNia.Writer.Data.ListItemCollection() ) );

@@ -27,7 +27,7 @@ namespace zzz
 			{
 				// The stored number is cast to the enum so it is written as its name rather than
 				// as a number.
-				writer.z0ldk(z0ZzZzvmk.z0opk, z0ZzZzvmk.z0qdk((ValueTypeStyle)style.z0tdk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0opk, z0ZzZzvmk.z0qdk(style.z0tdk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			// These properties are always written, even when empty.
 			writer.z0ldk(z0ZzZzvmk.z0qxk, style.z0edk());
@@ -108,9 +108,9 @@ namespace zzz
 		{
 			// This reads property/value pairs until the object's EndObject. A name with no value
 			// after it is skipped, and any unrecognised name goes to the generic setter.
-			while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+			while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
 			{
-				if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+				if (reader.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}
@@ -135,14 +135,14 @@ namespace zzz
 				{
 					// Line styles are parsed only when the value is an object. Any other token
 					// leaves the existing style in place.
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						settings.NormalRangeDownLineStyle = DocumentJsonSerializer.z0qdk(reader, new XPenStyle());
 					}
 				}
 				else if (name == z0ZzZzvmk.z0nyk)
 				{
-					if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+					if (reader.z0idk() == z0ZzZzfsk.StartObject)
 					{
 						settings.NormalRangeUpLineStyle = DocumentJsonSerializer.z0qdk(reader, new XPenStyle());
 					}
@@ -153,7 +153,7 @@ namespace zzz
 				}
 				else
 				{
-					reader.z0kdk((object)settings, name);
+					reader.z0kdk(settings, name);
 				}
 			}
 			return settings;
@@ -215,9 +215,9 @@ namespace zzz
 		/// </summary>
 		internal static ValuePointList z0qdk(z0ZzZznmk reader, ValuePointList points)
 		{
-			while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+			while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
 			{
-				if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+				if (reader.z0idk() == z0ZzZzfsk.StartObject)
 				{
 					points.Add(DocumentJsonSerializer.z0qdk(reader, new ValuePoint()));
 				}
@@ -227,9 +227,9 @@ namespace zzz
 
 		internal static XAttribute z0qdk(z0ZzZznmk reader, XAttribute attribute)
 		{
-			while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+			while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
 			{
-				if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+				if (reader.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}
@@ -248,7 +248,7 @@ namespace zzz
 				}
 				else
 				{
-					reader.z0kdk((object)attribute, name);
+					reader.z0kdk(attribute, name);
 				}
 			}
 			return attribute;

@@ -25,7 +25,7 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0unj, source.Enabled);
             }
-            if ((int)source.ParameterStyle != 0)
+            if (source.ParameterStyle != 0)
             {
                 writer.z0ldk(z0ZzZzvmk.z0gnk, z0ZzZzvmk.z0qdk(source.ParameterStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
@@ -44,9 +44,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.Writer.Script.VBScriptItemList z0qdk(z0ZzZznmk reader, RenraNia.Writer.Script.VBScriptItemList list)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndArray)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndArray)
             {
-                if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject)
+                if (reader.z0idk() == z0ZzZzfsk.StartObject)
                 {
                     list.Add(z0qdk(reader, new RenraNia.Writer.Script.VBScriptItem()));
                 }
@@ -316,7 +316,7 @@ namespace zzz
                 }
                 if (name == z0ZzZzvmk.z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(reader.z0gdk());
+                    element.z0kdk(reader.z0gdk());
                 }
                 else if (name == z0ZzZzvmk.z0cgj)
                 {
@@ -363,7 +363,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0lvj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(reader.z0qdk());
+                    element.z0zfk(reader.z0qdk());
                 }
                 else if (name == z0ZzZzvmk.z0oik)
                 {
@@ -387,7 +387,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0jbj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(reader.z0kdk(z0ZzZzvmk.z0ssk));
+                    element.z0zfk(reader.z0kdk(z0ZzZzvmk.z0ssk));
                 }
                 else if (name == z0ZzZzvmk.z0mlj)
                 {
@@ -395,7 +395,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0bmj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(reader.z0edk());
+                    element.z0zfk(reader.z0edk());
                 }
                 else if (name == z0ZzZzvmk.z0nck)
                 {
@@ -411,7 +411,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0waj)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor = reader.z0kdk(System.Drawing.Color.Empty);
+                    element.TextColor = reader.z0kdk(System.Drawing.Color.Empty);
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {
@@ -439,11 +439,11 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0rtj)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(reader.z0wdk());
+                    element.z0zfk(reader.z0wdk());
                 }
                 else if (name == z0ZzZzvmk.z0thj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = reader.z0wdk();
+                    element.StartBorderText = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0dyk)
                 {
@@ -779,9 +779,9 @@ namespace zzz
         /// </summary>
         internal static RenraNia.Writer.Expression.EventExpressionInfo z0qdk(z0ZzZznmk reader, RenraNia.Writer.Expression.EventExpressionInfo info)
         {
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.EndObject)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.EndObject)
             {
-                if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+                if (reader.z0idk() != z0ZzZzfsk.PropertyName)
                 {
                     continue;
                 }
@@ -812,7 +812,7 @@ namespace zzz
                 }
                 else
                 {
-                    reader.z0kdk((object)info, name);
+                    reader.z0kdk(info, name);
                 }
             }
             return info;

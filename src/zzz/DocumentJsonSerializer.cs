@@ -16,11 +16,11 @@ namespace zzz
             string name = null;
             // The loop stops when z0cfk() returns false or the current token is z0hdk. A truncated
             // stream therefore returns the partly filled page and raises nothing.
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0hdk)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.z0hdk)
             {
                 // Tokens of any kind other than z0wdk are passed over here without being read, so
                 // only name/value pairs set anything.
-                if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0wdk)
+                if (reader.z0idk() == z0ZzZzfsk.z0wdk)
                 {
                     // The name must be taken before z0cfk() moves the reader on to the value
                     // token.
@@ -37,7 +37,7 @@ namespace zzz
                     {
                         // Elements is set only when the value token is z0gdk. Any other token kind
                         // leaves the existing Elements untouched.
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0gdk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0gdk)
                         {
                             // A fresh list replaces whatever the page held, so lists are never
                             // merged. If the name appears twice, the later list wins.
@@ -58,7 +58,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0ynj)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0adk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0adk)
                         {
                             // ContentStyle is read only when the value token is z0adk. Otherwise
                             // the page's style stays as it was.
@@ -83,11 +83,11 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0aik)
                     {
-                        ((ShapeRectangleElement)page).z0zfk(reader.z0qdk());
+                        page.z0zfk(reader.z0qdk());
                     }
                     else if (name == z0ZzZzvmk.z0nck)
                     {
-                        ((ShapeElement)page).z0kdk(reader.z0edk());
+                        page.z0kdk(reader.z0edk());
                     }
                     else if (name == z0ZzZzvmk.z0pok)
                     {
@@ -113,9 +113,9 @@ namespace zzz
         internal static XTextContentLinkFieldElement z0qdk(z0ZzZznmk reader, XTextContentLinkFieldElement field)
         {
             string name = null;
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0hdk)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.z0hdk)
             {
-                if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0wdk)
+                if (reader.z0idk() == z0ZzZzfsk.z0wdk)
                 {
                     name = (string)reader.z0cdk();
                     if (!reader.z0cfk())
@@ -124,7 +124,7 @@ namespace zzz
                     }
                     if (name == z0ZzZzvmk.z0ysk)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0gdk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0gdk)
                         {
                             // As with the page, the child list is rebuilt from scratch and only
                             // when the value token is z0gdk.
@@ -137,7 +137,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0ptk)
                     {
-                        ((XTextElement)field).z0kdk(reader.z0gdk());
+                        field.z0kdk(reader.z0gdk());
                     }
                     else if (name == z0ZzZzvmk.z0oik)
                     {
@@ -149,7 +149,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0uuk)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0gdk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0gdk)
                         {
                             // Attributes is replaced only when a z0gdk token follows. A value of
                             // another kind leaves the existing attribute list in place.
@@ -186,7 +186,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0pgj)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0adk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0adk)
                         {
                             // z0ddk is overloaded. This branch passes a DCContentLockInfo, the
                             // z0rzk branch passes a reader.z0kdk result, and the z0nej branch
@@ -204,21 +204,21 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0mdj)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0adk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0adk)
                         {
                             field.ContentSource = z0qdk(reader, new FileContentSource());
                         }
                     }
                     else if (name == z0ZzZzvmk.z0ptj)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0adk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0adk)
                         {
                             field.CopySource = z0qdk(reader, new CopySourceInfo());
                         }
                     }
                     else if (name == z0ZzZzvmk.z0vwj)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0adk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0adk)
                         {
                             // DataFeedback is created only for a z0adk token and is then filled by
                             // the DataFeedbackInfo reader further down.
@@ -247,7 +247,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0ppk)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0adk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0adk)
                         {
                             field.EmitDataSource = z0qdk(reader, new DCEmitDataSource());
                         }
@@ -272,7 +272,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0rsj)
                     {
-                        ((XTextFieldElementBase)field).z0zfk(reader.z0edk());
+                        field.z0zfk(reader.z0edk());
                     }
                     else if (name == z0ZzZzvmk.z0qmk)
                     {
@@ -280,7 +280,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0dvj)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0gdk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0gdk)
                         {
                             field.Expressions = z0qdk(reader, new DomExpressionList());
                         }
@@ -299,7 +299,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0bvk)
                     {
-                        ((XTextFieldElementBase)field).z0zfk(reader.z0kdk(z0ZzZzvmk.z0wuj));
+                        field.z0zfk(reader.z0kdk(z0ZzZzvmk.z0wuj));
                     }
                     else if (name == z0ZzZzvmk.z0fkj)
                     {
@@ -323,7 +323,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0mnj)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0gdk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0gdk)
                         {
                             field.PropertyExpressions = z0qdk(reader, new PropertyExpressionInfoList());
                         }
@@ -346,14 +346,14 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0nej_jiejie20250110151206)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0gdk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0gdk)
                         {
                             field.z0ddk(z0qdk(reader, new VBScriptItemList()));
                         }
                     }
                     else if (name == z0ZzZzvmk.z0thj)
                     {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)field).z0ldk(reader.z0wdk());
+                        field.z0ldk(reader.z0wdk());
                     }
                     else if (name == z0ZzZzvmk.z0agj)
                     {
@@ -383,14 +383,14 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0xyk)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0adk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0adk)
                         {
                             field.ValidateStyle = z0qdk(reader, new ValueValidateStyle());
                         }
                     }
                     else if (name == z0ZzZzvmk.z0luj)
                     {
-                        if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0adk)
+                        if (reader.z0idk() == z0ZzZzfsk.z0adk)
                         {
                             field.ValueBinding = z0qdk(reader, new XDataBinding());
                         }
@@ -427,9 +427,9 @@ namespace zzz
         internal static DataFeedbackInfo z0qdk(z0ZzZznmk reader, DataFeedbackInfo info)
         {
             string name = null;
-            while (reader.z0cfk() && ((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.z0hdk)
+            while (reader.z0cfk() && reader.z0idk() != z0ZzZzfsk.z0hdk)
             {
-                if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.z0wdk)
+                if (reader.z0idk() == z0ZzZzfsk.z0wdk)
                 {
                     name = (string)reader.z0cdk();
                     if (!reader.z0cfk())

@@ -18,13 +18,13 @@ namespace zzz {
                 // name table returns for that name. An equal string that was never added to that
                 // table falls through as unmatched. Attributes with no match are passed over
                 // without any UnknownNode report.
-                if ((((System.Object)(attrLocal) == (System.Object)(z0avk)))) {
+                if (((attrLocal == (System.Object)(z0avk)))) {
                     // The attribute value follows the same integer rules: "-1" is accepted, "abc"
                     // throws before any child element is read.
                     o.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                     continue;
                 }
-                if ((((System.Object)(attrLocal) == (System.Object)(z0mej)))) {
+                if (((attrLocal == (System.Object)(z0mej)))) {
                     o.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                     continue;
                 }
@@ -51,10 +51,10 @@ namespace zzz {
             // truncated document from looping forever; ReadEndElement below then throws rather
             // than returning a half-read object.
             while (((nodeType16 != System.Xml.XmlNodeType.EndElement) && 
-                        ((System.Xml.XmlNodeType)(nodeType16) != System.Xml.XmlNodeType.None))) {
+                        (nodeType16 != System.Xml.XmlNodeType.None))) {
                 if ((nodeType16 == System.Xml.XmlNodeType.Element)) {
                     System.String tag = reader.LocalName;
-                    if ((((System.Object)(tag) == (System.Object)(z0moj)))) {
+                    if (((tag == (System.Object)(z0moj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -71,9 +71,9 @@ namespace zzz {
                             int readerCount157 = this.ReaderCount;
                             System.Xml.XmlNodeType nodeType157 = reader.NodeType;
                             while (((nodeType157 != System.Xml.XmlNodeType.EndElement) && 
-                                        ((System.Xml.XmlNodeType)(nodeType157) != System.Xml.XmlNodeType.None))) {
+                                        (nodeType157 != System.Xml.XmlNodeType.None))) {
                                 if ((nodeType157 == System.Xml.XmlNodeType.Element)) {
-                                    if ((((System.Object)(reader.LocalName) == (System.Object)(z0ljh)))) {
+                                    if (((reader.LocalName == (System.Object)(z0ljh)))) {
                                         if ((attributes == null)) {
                                             reader.Skip();
                                         }
@@ -99,7 +99,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0yck)))) {
+                    else if (((tag == (System.Object)(z0yck)))) {
                         // The casts bind these calls to the members as declared on XTextElement.
                         // The derived type has its own z0kdk and z0hdk overloads (used further
                         // down), so without the cast a different overload could be chosen.
@@ -107,16 +107,16 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextElement)(o)).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            o.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0hfj)))) {
+                    else if (((tag == (System.Object)(z0hfj)))) {
                         ((RenraNia.Writer.Dom.XTextElement)(o)).z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0rxj)))) {
+                    else if (((tag == (System.Object)(z0rxj)))) {
                         o.Name = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0ank)))) {
+                    else if (((tag == (System.Object)(z0ank)))) {
                         // For word-mapped values, skipping an empty element keeps the property's
                         // current value instead of whatever the conversion returns for an empty
                         // string.
@@ -127,18 +127,18 @@ namespace zzz {
                             o.TransparentEncryptMode = this.z0tdk(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0lwj)))) {
+                    else if (((tag == (System.Object)(z0lwj)))) {
                         // String-valued elements have no empty check. An empty element gives an
                         // empty string, which goes through z0pdk and is assigned.
                         o.EmitDataFieldName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0zhj)))) {
+                    else if (((tag == (System.Object)(z0zhj)))) {
                         // Nested values are built by their own reader method, which must consume
                         // the whole child element for the loop to move on. The result replaces any
                         // earlier value.
                         o.EmitDataSource = this.z0zwk(false, true);
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0huj)))) {
+                    else if (((tag == (System.Object)(z0huj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -146,10 +146,10 @@ namespace zzz {
                             o.AutoFixTextMode = this.z0mak(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0yhj)))) {
+                    else if (((tag == (System.Object)(z0yhj)))) {
                         o.LimitedInputChars = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0ikj)))) {
+                    else if (((tag == (System.Object)(z0ikj)))) {
                         // The empty check matters: ReadElementString returns an empty string for a
                         // self-closing element, and XmlConvert.ToBoolean and ToInt32 throw
                         // FormatException on it. Skipping leaves the property at its constructor
@@ -164,10 +164,10 @@ namespace zzz {
                             o.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0oik)))) {
+                    else if (((tag == (System.Object)(z0oik)))) {
                         o.DataFeedback = this.z0jek(false, true);
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0ldj)))) {
+                    else if (((tag == (System.Object)(z0ldj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -178,10 +178,10 @@ namespace zzz {
                             o.MaxInputLength = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0kwj)))) {
+                    else if (((tag == (System.Object)(z0kwj)))) {
                         o.DataName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0drk)))) {
+                    else if (((tag == (System.Object)(z0drk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -189,7 +189,7 @@ namespace zzz {
                             o.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0zmj)))) {
+                    else if (((tag == (System.Object)(z0zmj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -197,13 +197,13 @@ namespace zzz {
                             o.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0ipk)))) {
+                    else if (((tag == (System.Object)(z0ipk)))) {
                         o.ReferencedDataName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0suj)))) {
+                    else if (((tag == (System.Object)(z0suj)))) {
                         o.ToolTip = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0bcj)))) {
+                    else if (((tag == (System.Object)(z0bcj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -211,13 +211,13 @@ namespace zzz {
                             o.AcceptTab = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0llh)))) {
+                    else if (((tag == (System.Object)(z0llh)))) {
                         o.JavaScriptForClick = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0ctk)))) {
+                    else if (((tag == (System.Object)(z0ctk)))) {
                         o.JavaScriptForDoubleClick = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0dpk)))) {
+                    else if (((tag == (System.Object)(z0dpk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -232,9 +232,9 @@ namespace zzz {
                             int readerCount159 = this.ReaderCount;
                             System.Xml.XmlNodeType nodeType159 = reader.NodeType;
                             while (((nodeType159 != System.Xml.XmlNodeType.EndElement) && 
-                                        ((System.Xml.XmlNodeType)(nodeType159) != System.Xml.XmlNodeType.None))) {
+                                        (nodeType159 != System.Xml.XmlNodeType.None))) {
                                 if ((nodeType159 == System.Xml.XmlNodeType.Element)) {
-                                    if ((((System.Object)(reader.LocalName) == (System.Object)(z0hjj)))) {
+                                    if (((reader.LocalName == (System.Object)(z0hjj)))) {
                                         if ((propertyExpressions == null)) {
                                             reader.Skip();
                                         }
@@ -256,7 +256,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0cwj)))) {
+                    else if (((tag == (System.Object)(z0cwj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -264,10 +264,10 @@ namespace zzz {
                             o.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0hpk)))) {
+                    else if (((tag == (System.Object)(z0hpk)))) {
                         o.ValidateStyle = this.z0twk(false, true);
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0okj)))) {
+                    else if (((tag == (System.Object)(z0okj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -275,28 +275,28 @@ namespace zzz {
                             o.AutoHideMode = this.z0ldk(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0sjh)))) {
+                    else if (((tag == (System.Object)(z0sjh)))) {
                         o.ValueBinding = this.z0nwk(false, true);
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0vxj)))) {
+                    else if (((tag == (System.Object)(z0vxj)))) {
                         o.DefaultValueForValueBinding = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0llj)))) {
+                    else if (((tag == (System.Object)(z0llj)))) {
                         o.ElementIDForEditableDependent = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0sfj)))) {
+                    else if (((tag == (System.Object)(z0sfj)))) {
                         o.ContentReadonlyExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0epk)))) {
+                    else if (((tag == (System.Object)(z0epk)))) {
                         o.VisibleExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0ghj)))) {
+                    else if (((tag == (System.Object)(z0ghj)))) {
                         o.PrintVisibilityExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0jfj)))) {
+                    else if (((tag == (System.Object)(z0jfj)))) {
                         o.ValueExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0tdj)))) {
+                    else if (((tag == (System.Object)(z0tdj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -304,7 +304,7 @@ namespace zzz {
                             o.UserFlags = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0ajj)))) {
+                    else if (((tag == (System.Object)(z0ajj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -312,10 +312,10 @@ namespace zzz {
                             o.EnablePermission = this.z0aqk(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0ykh)))) {
+                    else if (((tag == (System.Object)(z0ykh)))) {
                         o.z0ddk(this.z0lak_jiejie20250110151206(false, true));
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0vpk)))) {
+                    else if (((tag == (System.Object)(z0vpk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -326,7 +326,7 @@ namespace zzz {
                             o.z0ddk(((int)(this.z0hqk(reader.ReadElementString()))));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0tpk)))) {
+                    else if (((tag == (System.Object)(z0tpk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -341,9 +341,9 @@ namespace zzz {
                             int readerCount160 = this.ReaderCount;
                             System.Xml.XmlNodeType nodeType160 = reader.NodeType;
                             while (((nodeType160 != System.Xml.XmlNodeType.EndElement) && 
-                                        ((System.Xml.XmlNodeType)(nodeType160) != System.Xml.XmlNodeType.None))) {
+                                        (nodeType160 != System.Xml.XmlNodeType.None))) {
                                 if ((nodeType160 == System.Xml.XmlNodeType.Element)) {
-                                    if ((((System.Object)(reader.LocalName) == (System.Object)(z0rfj)))) {
+                                    if (((reader.LocalName == (System.Object)(z0rfj)))) {
                                         if ((expressions == null)) {
                                             reader.Skip();
                                         }
@@ -365,7 +365,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0qtk)))) {
+                    else if (((tag == (System.Object)(z0qtk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -383,12 +383,12 @@ namespace zzz {
                             int readerCount161 = this.ReaderCount;
                             System.Xml.XmlNodeType nodeType161 = reader.NodeType;
                             while (((nodeType161 != System.Xml.XmlNodeType.EndElement) && 
-                                        ((System.Xml.XmlNodeType)(nodeType161) != System.Xml.XmlNodeType.None))) {
+                                        (nodeType161 != System.Xml.XmlNodeType.None))) {
                                 if ((nodeType161 == System.Xml.XmlNodeType.Element)) {
                                     // This child name is also used inside the PropertyExpressions
                                     // wrapper. Which reader builds an item depends only on the
                                     // wrapper being read, here z0iek.
-                                    if ((((System.Object)(reader.LocalName) == (System.Object)(z0hjj)))) {
+                                    if (((reader.LocalName == (System.Object)(z0hjj)))) {
                                         if ((scriptItems == null)) {
                                             reader.Skip();
                                         }
@@ -410,13 +410,13 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0wik)))) {
+                    else if (((tag == (System.Object)(z0wik)))) {
                         o.CopySource = this.z0hek(false, true);
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0kxj)))) {
+                    else if (((tag == (System.Object)(z0kxj)))) {
                         o.z0idk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0btj_jiejie20250110151206)))) {
+                    else if (((tag == (System.Object)(z0btj_jiejie20250110151206)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -431,9 +431,9 @@ namespace zzz {
                             int readerCount162 = this.ReaderCount;
                             System.Xml.XmlNodeType nodeType162 = reader.NodeType;
                             while (((nodeType162 != System.Xml.XmlNodeType.EndElement) && 
-                                        ((System.Xml.XmlNodeType)(nodeType162) != System.Xml.XmlNodeType.None))) {
+                                        (nodeType162 != System.Xml.XmlNodeType.None))) {
                                 if ((nodeType162 == System.Xml.XmlNodeType.Element)) {
-                                    if ((((System.Object)(reader.LocalName) == (System.Object)(z0qlj)))) {
+                                    if (((reader.LocalName == (System.Object)(z0qlj)))) {
                                         if ((elements == null)) {
                                             reader.Skip();
                                         }
@@ -455,7 +455,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0guk)))) {
+                    else if (((tag == (System.Object)(z0guk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -463,7 +463,7 @@ namespace zzz {
                             o.AcceptChildElementTypes2 = this.z0hsk(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0rrk)))) {
+                    else if (((tag == (System.Object)(z0rrk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -471,7 +471,7 @@ namespace zzz {
                             o.PrintVisibility = this.z0qsk(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0mek)))) {
+                    else if (((tag == (System.Object)(z0mek)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -479,7 +479,7 @@ namespace zzz {
                             o.Visible = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0bpk)))) {
+                    else if (((tag == (System.Object)(z0bpk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -487,7 +487,7 @@ namespace zzz {
                             o.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0ark)))) {
+                    else if (((tag == (System.Object)(z0ark)))) {
                         // Same reason as the XTextElement casts: the derived type declares its own
                         // z0zfk, z0ldk and z0kdk overloads, and the cast keeps these calls on
                         // XTextFieldElementBase.
@@ -498,22 +498,22 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0sok_jiejie20250110151206)))) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).SetStartText(this.z0pdk(reader.ReadElementString()));
+                    else if (((tag == (System.Object)(z0sok_jiejie20250110151206)))) {
+                        o.SetStartText(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0baj)))) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).z0zfk(this.z0pdk(reader.ReadElementString()));
+                    else if (((tag == (System.Object)(z0baj)))) {
+                        o.z0zfk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0clh)))) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).BorderColor = this.z0zfk(true);
+                    else if (((tag == (System.Object)(z0clh)))) {
+                        o.BorderColor = this.z0zfk(true);
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0vlj)))) {
+                    else if (((tag == (System.Object)(z0vlj)))) {
                         o.BorderElementColorValue = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0wmj)))) {
+                    else if (((tag == (System.Object)(z0wmj)))) {
                         o.TextColorString = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0jpk)))) {
+                    else if (((tag == (System.Object)(z0jpk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -521,7 +521,7 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).z0ldk(((int)(this.z0ysk(reader.ReadElementString()))));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0egj)))) {
+                    else if (((tag == (System.Object)(z0egj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -529,10 +529,10 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextFieldElementBase)(o)).z0zfk(((int)(this.z0ysk(reader.ReadElementString()))));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0gqj)))) {
+                    else if (((tag == (System.Object)(z0gqj)))) {
                         o.BackgroundTextColorString = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0mwj)))) {
+                    else if (((tag == (System.Object)(z0mwj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -540,7 +540,7 @@ namespace zzz {
                             o.BorderTextPosition = this.z0yak(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0eaj)))) {
+                    else if (((tag == (System.Object)(z0eaj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -548,7 +548,7 @@ namespace zzz {
                             o.z0gdk(((int)(this.z0rsk(reader.ReadElementString()))));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0jxj)))) {
+                    else if (((tag == (System.Object)(z0jxj)))) {
                         // The cast keeps the call on XTextInputFieldElementBase rather than on the
                         // derived type's own z0zfk or z0ldk overloads.
                         if ((reader.IsEmptyElement == true)) {
@@ -558,7 +558,7 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(o)).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0lyk)))) {
+                    else if (((tag == (System.Object)(z0lyk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -566,7 +566,7 @@ namespace zzz {
                             o.MoveFocusHotKey = this.z0fsk(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0hxj)))) {
+                    else if (((tag == (System.Object)(z0hxj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -574,23 +574,23 @@ namespace zzz {
                             o.z0fdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0lej)))) {
+                    else if (((tag == (System.Object)(z0lej)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(o)).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            o.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0jbk)))) {
+                    else if (((tag == (System.Object)(z0jbk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(o)).Alignment = this.z0isk(reader.ReadElementString());
+                            o.Alignment = this.z0isk(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0tik)))) {
+                    else if (((tag == (System.Object)(z0tik)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -598,10 +598,10 @@ namespace zzz {
                             o.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0foj)))) {
+                    else if (((tag == (System.Object)(z0foj)))) {
                         o.z0fdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0pxj)))) {
+                    else if (((tag == (System.Object)(z0pxj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -616,11 +616,11 @@ namespace zzz {
                             int readerCount163 = this.ReaderCount;
                             System.Xml.XmlNodeType nodeType163 = reader.NodeType;
                             while (((nodeType163 != System.Xml.XmlNodeType.EndElement) && 
-                                        ((System.Xml.XmlNodeType)(nodeType163) != System.Xml.XmlNodeType.None))) {
+                                        (nodeType163 != System.Xml.XmlNodeType.None))) {
                                 if ((nodeType163 == System.Xml.XmlNodeType.Element)) {
                                     // Same child name as in the Expressions wrapper, but here
                                     // z0gwk builds each item rather than z0qqk.
-                                    if ((((System.Object)(reader.LocalName) == (System.Object)(z0rfj)))) {
+                                    if (((reader.LocalName == (System.Object)(z0rfj)))) {
                                         if ((eventExpressions == null)) {
                                             reader.Skip();
                                         }
@@ -642,44 +642,44 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0lsj)))) {
+                    else if (((tag == (System.Object)(z0lsj)))) {
                         o.z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0zpk)))) {
+                    else if (((tag == (System.Object)(z0zpk)))) {
                         o.PostValue = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0hok)))) {
+                    else if (((tag == (System.Object)(z0hok)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(o)).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
+                            o.CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0oyj)))) {
+                    else if (((tag == (System.Object)(z0oyj)))) {
                         o.z0gdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0mvj)))) {
+                    else if (((tag == (System.Object)(z0mvj)))) {
                         o.DisplayFormat = this.z0zsk(false, true);
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0twj)))) {
+                    else if (((tag == (System.Object)(z0twj)))) {
                         o.ValueListItems = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0npk)))) {
+                    else if (((tag == (System.Object)(z0npk)))) {
                         o.InnerValue = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0zuj)))) {
+                    else if (((tag == (System.Object)(z0zuj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(o)).z0ldk(((int)(this.z0aqk(reader.ReadElementString()))));
+                            o.z0ldk(((int)(this.z0aqk(reader.ReadElementString()))));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0rtj)))) {
+                    else if (((tag == (System.Object)(z0rtj)))) {
                         o.BackgroundText = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0ibk)))) {
+                    else if (((tag == (System.Object)(z0ibk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -687,15 +687,15 @@ namespace zzz {
                             o.z0jdk(((int)(this.z0hak(reader.ReadElementString()))));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0xbk)))) {
+                    else if (((tag == (System.Object)(z0xbk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(o)).z0zfk(((int)(this.z0idk(reader.ReadElementString()))));
+                            o.z0zfk(((int)(this.z0idk(reader.ReadElementString()))));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0huk)))) {
+                    else if (((tag == (System.Object)(z0huk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -703,7 +703,7 @@ namespace zzz {
                             o.EnableHighlight = this.z0kak(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0ejj)))) {
+                    else if (((tag == (System.Object)(z0ejj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -711,7 +711,7 @@ namespace zzz {
                             o.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0mik)))) {
+                    else if (((tag == (System.Object)(z0mik)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -719,7 +719,7 @@ namespace zzz {
                             o.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0kkh)))) {
+                    else if (((tag == (System.Object)(z0kkh)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -727,7 +727,7 @@ namespace zzz {
                             o.Width = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0tvj)))) {
+                    else if (((tag == (System.Object)(z0tvj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -735,7 +735,7 @@ namespace zzz {
                             o.Height = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0nbk)))) {
+                    else if (((tag == (System.Object)(z0nbk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -743,7 +743,7 @@ namespace zzz {
                             o.ShowGrid = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0vuk)))) {
+                    else if (((tag == (System.Object)(z0vuk)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -751,7 +751,7 @@ namespace zzz {
                             o.PrintGrid = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0ohj)))) {
+                    else if (((tag == (System.Object)(z0ohj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -759,7 +759,7 @@ namespace zzz {
                             o.UnitMode = this.z0fdk(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0elh)))) {
+                    else if (((tag == (System.Object)(z0elh)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -769,19 +769,19 @@ namespace zzz {
                             o.Digitals = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((((System.Object)(tag) == (System.Object)(z0csj)))) {
+                    else if (((tag == (System.Object)(z0csj)))) {
                         o.Text = this.z0pdk(reader.ReadElementString());
                     }
                     else {
                         // Unrecognized child elements are reported with o as owner and passed
                         // over, so extra elements do not stop the rest from loading.
-                        this.UnknownNode(((object)(o)), tag);
+                        this.UnknownNode(o, tag);
                     }
                 }
                 else {
                     // Text or CDATA directly inside the element lands here. MoveToContent has
                     // already stepped past whitespace, comments and processing instructions.
-                    this.UnknownNode(((object)(o)), reader.LocalName);
+                    this.UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 // CheckReaderCount compares the reader's progress with the previous pass, so a
@@ -833,10 +833,10 @@ namespace zzz {
             int readerCount206 = this.ReaderCount;
             System.Xml.XmlNodeType nodeType206 = reader.NodeType;
             while (((nodeType206 != System.Xml.XmlNodeType.EndElement) && 
-                        ((System.Xml.XmlNodeType)(nodeType206) != System.Xml.XmlNodeType.None))) {
+                        (nodeType206 != System.Xml.XmlNodeType.None))) {
                 if ((nodeType206 == System.Xml.XmlNodeType.Element)) {
                     System.String tag = reader.LocalName;
-                    if ((((System.Object)(tag) == (System.Object)(z0rzj)))) {
+                    if (((tag == (System.Object)(z0rzj)))) {
                         if ((reader.IsEmptyElement == true)) {
                             reader.Skip();
                         }
@@ -847,16 +847,16 @@ namespace zzz {
                         }
                     }
                     else {
-                        if ((((System.Object)(tag) == (System.Object)(z0csj)))) {
+                        if (((tag == (System.Object)(z0csj)))) {
                             o.Text = this.z0pdk(reader.ReadElementString());
                         }
                         else {
-                            this.UnknownNode(((object)(o)), tag);
+                            this.UnknownNode(o, tag);
                         }
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), reader.LocalName);
+                    this.UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 this.CheckReaderCount(ref whileIterations206, ref readerCount206);

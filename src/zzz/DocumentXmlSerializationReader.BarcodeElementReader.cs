@@ -341,7 +341,7 @@ namespace zzz {
 								reader.Skip();
 							}
 							else {
-								((RenraNia.Writer.Dom.XTextElement)o).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                                o.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
 							}
 						}
 						else {
@@ -387,7 +387,7 @@ namespace zzz {
 															reader.Skip();
 														}
 														else {
-															((RenraNia.Writer.Dom.XTextObjectElement)o).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
+                                                            o.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
 														}
 													}
 													else {
@@ -396,7 +396,7 @@ namespace zzz {
 																reader.Skip();
 															}
 															else {
-																((RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle = this.z0vdk(reader.ReadElementString());
+                                                                o.ZOrderStyle = this.z0vdk(reader.ReadElementString());
 															}
 														}
 														else {
@@ -548,7 +548,7 @@ namespace zzz {
 																											reader.Skip();
 																										}
 																										else {
-																											((RenraNia.Writer.Dom.XTextObjectElement)o).z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                                                                                                            o.z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
 																										}
 																									}
 																									else {

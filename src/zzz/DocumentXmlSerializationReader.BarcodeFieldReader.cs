@@ -22,13 +22,13 @@ namespace zzz {
                 // therefore hold the instance returned by that same name table. A string with
                 // equal text from anywhere else would never match, and the value would be silently
                 // dropped.
-                if ((object)attributeName == (object)z0avk) {
+                if (attributeName == (object)z0avk) {
                     // StyleIndex comes from an attribute rather than a child element. A
                     // non-integer value such as "1.5" throws FormatException and aborts the whole
                     // element.
                     element.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0mej) {
+                else if (attributeName == (object)z0mej) {
                     element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
             }
@@ -75,7 +75,7 @@ namespace zzz {
             while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None) {
                 if (nodeType == System.Xml.XmlNodeType.Element) {
                     elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0moj) {
+                    if (elementName == (object)z0moj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -100,18 +100,18 @@ namespace zzz {
                                     // Only items with this name are added. Any other child of the
                                     // list wrapper goes to UnknownNode with no owner object, since
                                     // it belongs to the wrapper rather than to the element.
-                                    if ((object)reader.LocalName == (object)z0ljh) {
+                                    if (reader.LocalName == (object)z0ljh) {
                                         if (attributes == null)
                                             reader.Skip();
                                         else
                                             attributes.Add(z0hqk(true, true));
                                     }
                                     else {
-                                        UnknownNode((object)null, reader.LocalName);
+                                        UnknownNode(null, reader.LocalName);
                                     }
                                 }
                                 else {
-                                    UnknownNode((object)null, reader.LocalName);
+                                    UnknownNode(null, reader.LocalName);
                                 }
                                 reader.MoveToContent();
                                 // Each nested list keeps its own loop index and reader count.
@@ -125,7 +125,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0yck) {
+                    else if (elementName == (object)z0yck) {
                         // Typed values are parsed only from non-empty elements. ReadElementString
                         // returns an empty string for a self-closing element, and
                         // XmlConvert.ToInt32 or ToBoolean would throw FormatException on it. An
@@ -134,16 +134,16 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            element.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0hfj) {
+                    else if (elementName == (object)z0hfj) {
                         ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)z0rxj) {
+                    else if (elementName == (object)z0rxj) {
                         element.Name = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0ank) {
+                    else if (elementName == (object)z0ank) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -151,19 +151,19 @@ namespace zzz {
                             element.TransparentEncryptMode = z0tdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0lwj) {
+                    else if (elementName == (object)z0lwj) {
                         // String-valued elements have no empty-element check. A self-closing
                         // element makes ReadElementString return an empty string, and that empty
                         // string is passed to z0pdk and assigned; the previous value is not kept.
                         element.EmitDataFieldName = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0zhj) {
+                    else if (elementName == (object)z0zhj) {
                         // Complex values are read by helper methods that start on this element's
                         // start tag. Nothing else in this branch advances the reader, so the
                         // helper must leave it past the element's end tag.
                         element.EmitDataSource = z0zwk(false, true);
                     }
-                    else if ((object)elementName == (object)z0huj) {
+                    else if (elementName == (object)z0huj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -171,10 +171,10 @@ namespace zzz {
                             element.AutoFixTextMode = z0mak(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0yhj) {
+                    else if (elementName == (object)z0yhj) {
                         element.LimitedInputChars = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0ikj) {
+                    else if (elementName == (object)z0ikj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -185,13 +185,13 @@ namespace zzz {
                             element.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0oik) {
+                    else if (elementName == (object)z0oik) {
                         // Nested object read by its own helper, like the binding, validation
                         // style, copy source and data source branches. Each of these replaces the
                         // property with a new object rather than merging into an existing one.
                         element.DataFeedback = z0jek(false, true);
                     }
-                    else if ((object)elementName == (object)z0ldj) {
+                    else if (elementName == (object)z0ldj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -202,10 +202,10 @@ namespace zzz {
                             element.MaxInputLength = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0kwj) {
+                    else if (elementName == (object)z0kwj) {
                         element.DataName = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0drk) {
+                    else if (elementName == (object)z0drk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -213,7 +213,7 @@ namespace zzz {
                             element.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0zmj) {
+                    else if (elementName == (object)z0zmj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -221,13 +221,13 @@ namespace zzz {
                             element.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0ipk) {
+                    else if (elementName == (object)z0ipk) {
                         element.ReferencedDataName = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0suj) {
+                    else if (elementName == (object)z0suj) {
                         element.ToolTip = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0bcj) {
+                    else if (elementName == (object)z0bcj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -235,13 +235,13 @@ namespace zzz {
                             element.AcceptTab = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0llh) {
+                    else if (elementName == (object)z0llh) {
                         element.JavaScriptForClick = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0ctk) {
+                    else if (elementName == (object)z0ctk) {
                         element.JavaScriptForDoubleClick = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0dpk) {
+                    else if (elementName == (object)z0dpk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -256,18 +256,18 @@ namespace zzz {
                             propNodeType = reader.NodeType;
                             while (propNodeType != System.Xml.XmlNodeType.EndElement && propNodeType != System.Xml.XmlNodeType.None) {
                                 if (propNodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)reader.LocalName == (object)z0hjj) {
+                                    if (reader.LocalName == (object)z0hjj) {
                                         if (propertyExpressions == null)
                                             reader.Skip();
                                         else
                                             propertyExpressions.Add(z0fqk(true, true));
                                     }
                                     else {
-                                        UnknownNode((object)null, reader.LocalName);
+                                        UnknownNode(null, reader.LocalName);
                                     }
                                 }
                                 else {
-                                    UnknownNode((object)null, reader.LocalName);
+                                    UnknownNode(null, reader.LocalName);
                                 }
                                 reader.MoveToContent();
                                 CheckReaderCount(ref propLoopIndex, ref propReaderCount);
@@ -276,7 +276,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0cwj) {
+                    else if (elementName == (object)z0cwj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -284,10 +284,10 @@ namespace zzz {
                             element.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0hpk) {
+                    else if (elementName == (object)z0hpk) {
                         element.ValidateStyle = z0twk(false, true);
                     }
-                    else if ((object)elementName == (object)z0okj) {
+                    else if (elementName == (object)z0okj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -295,28 +295,28 @@ namespace zzz {
                             element.AutoHideMode = z0ldk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0sjh) {
+                    else if (elementName == (object)z0sjh) {
                         element.ValueBinding = z0nwk(false, true);
                     }
-                    else if ((object)elementName == (object)z0vxj) {
+                    else if (elementName == (object)z0vxj) {
                         element.DefaultValueForValueBinding = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0llj) {
+                    else if (elementName == (object)z0llj) {
                         element.ElementIDForEditableDependent = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0sfj) {
+                    else if (elementName == (object)z0sfj) {
                         element.ContentReadonlyExpression = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0epk) {
+                    else if (elementName == (object)z0epk) {
                         element.VisibleExpression = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0ghj) {
+                    else if (elementName == (object)z0ghj) {
                         element.PrintVisibilityExpression = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0jfj) {
+                    else if (elementName == (object)z0jfj) {
                         element.ValueExpression = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0tdj) {
+                    else if (elementName == (object)z0tdj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -324,7 +324,7 @@ namespace zzz {
                             element.UserFlags = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0ajj) {
+                    else if (elementName == (object)z0ajj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -332,10 +332,10 @@ namespace zzz {
                             element.EnablePermission = z0aqk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0ykh) {
+                    else if (elementName == (object)z0ykh) {
                         element.z0ddk(z0lak_jiejie20250110151206(false, true));
                     }
-                    else if ((object)elementName == (object)z0vpk) {
+                    else if (elementName == (object)z0vpk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -344,7 +344,7 @@ namespace zzz {
                             element.z0ddk((int)z0hqk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0tpk) {
+                    else if (elementName == (object)z0tpk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -359,18 +359,18 @@ namespace zzz {
                             exprNodeType = reader.NodeType;
                             while (exprNodeType != System.Xml.XmlNodeType.EndElement && exprNodeType != System.Xml.XmlNodeType.None) {
                                 if (exprNodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)reader.LocalName == (object)z0rfj) {
+                                    if (reader.LocalName == (object)z0rfj) {
                                         if (expressions == null)
                                             reader.Skip();
                                         else
                                             expressions.Add(z0qqk(true, true));
                                     }
                                     else {
-                                        UnknownNode((object)null, reader.LocalName);
+                                        UnknownNode(null, reader.LocalName);
                                     }
                                 }
                                 else {
-                                    UnknownNode((object)null, reader.LocalName);
+                                    UnknownNode(null, reader.LocalName);
                                 }
                                 reader.MoveToContent();
                                 CheckReaderCount(ref exprLoopIndex, ref exprReaderCount);
@@ -379,7 +379,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0qtk) {
+                    else if (elementName == (object)z0qtk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -402,18 +402,18 @@ namespace zzz {
                                     // lists also share one tag. Only the enclosing list element
                                     // decides which helper reads the item, so the branches must
                                     // stay nested under their own list names.
-                                    if ((object)reader.LocalName == (object)z0hjj) {
+                                    if (reader.LocalName == (object)z0hjj) {
                                         if (scriptItems == null)
                                             reader.Skip();
                                         else
                                             scriptItems.Add(z0iek(true, true));
                                     }
                                     else {
-                                        UnknownNode((object)null, reader.LocalName);
+                                        UnknownNode(null, reader.LocalName);
                                     }
                                 }
                                 else {
-                                    UnknownNode((object)null, reader.LocalName);
+                                    UnknownNode(null, reader.LocalName);
                                 }
                                 reader.MoveToContent();
                                 CheckReaderCount(ref scriptLoopIndex, ref scriptReaderCount);
@@ -422,13 +422,13 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0wik) {
+                    else if (elementName == (object)z0wik) {
                         element.CopySource = z0hek(false, true);
                     }
-                    else if ((object)elementName == (object)z0kxj) {
+                    else if (elementName == (object)z0kxj) {
                         element.z0idk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)z0btj_jiejie20250110151206) {
+                    else if (elementName == (object)z0btj_jiejie20250110151206) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -443,18 +443,18 @@ namespace zzz {
                             childNodeType = reader.NodeType;
                             while (childNodeType != System.Xml.XmlNodeType.EndElement && childNodeType != System.Xml.XmlNodeType.None) {
                                 if (childNodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)reader.LocalName == (object)z0qlj) {
+                                    if (reader.LocalName == (object)z0qlj) {
                                         if (childElements == null)
                                             reader.Skip();
                                         else
                                             childElements.Add(z0nak(true, true));
                                     }
                                     else {
-                                        UnknownNode((object)null, reader.LocalName);
+                                        UnknownNode(null, reader.LocalName);
                                     }
                                 }
                                 else {
-                                    UnknownNode((object)null, reader.LocalName);
+                                    UnknownNode(null, reader.LocalName);
                                 }
                                 reader.MoveToContent();
                                 CheckReaderCount(ref childLoopIndex, ref childReaderCount);
@@ -463,7 +463,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0guk) {
+                    else if (elementName == (object)z0guk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -471,7 +471,7 @@ namespace zzz {
                             element.AcceptChildElementTypes2 = z0hsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0rrk) {
+                    else if (elementName == (object)z0rrk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -479,7 +479,7 @@ namespace zzz {
                             element.PrintVisibility = z0qsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0mek) {
+                    else if (elementName == (object)z0mek) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -487,7 +487,7 @@ namespace zzz {
                             element.Visible = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0bpk) {
+                    else if (elementName == (object)z0bpk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -495,7 +495,7 @@ namespace zzz {
                             element.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0ark) {
+                    else if (elementName == (object)z0ark) {
                         // Here and in the later branches that cast element to XTextElement,
                         // XTextFieldElementBase or XTextInputFieldElementBase, the cast limits
                         // member lookup to that base type. The call binds to the member declared
@@ -508,22 +508,22 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0sok_jiejie20250110151206) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)element).SetStartText(z0pdk(reader.ReadElementString()));
+                    else if (elementName == (object)z0sok_jiejie20250110151206) {
+                        element.SetStartText(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)z0baj) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(z0pdk(reader.ReadElementString()));
+                    else if (elementName == (object)z0baj) {
+                        element.z0zfk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)z0clh) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor = z0zfk(true);
+                    else if (elementName == (object)z0clh) {
+                        element.BorderColor = z0zfk(true);
                     }
-                    else if ((object)elementName == (object)z0vlj) {
+                    else if (elementName == (object)z0vlj) {
                         element.BorderElementColorValue = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0wmj) {
+                    else if (elementName == (object)z0wmj) {
                         element.TextColorString = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0jpk) {
+                    else if (elementName == (object)z0jpk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -531,7 +531,7 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk((int)z0ysk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0egj) {
+                    else if (elementName == (object)z0egj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -539,10 +539,10 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk((int)z0ysk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0gqj) {
+                    else if (elementName == (object)z0gqj) {
                         element.BackgroundTextColorString = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0mwj) {
+                    else if (elementName == (object)z0mwj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -550,7 +550,7 @@ namespace zzz {
                             element.BorderTextPosition = z0yak(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0eaj) {
+                    else if (elementName == (object)z0eaj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -558,7 +558,7 @@ namespace zzz {
                             element.z0gdk((int)z0rsk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0jxj) {
+                    else if (elementName == (object)z0jxj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -566,7 +566,7 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0lyk) {
+                    else if (elementName == (object)z0lyk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -574,7 +574,7 @@ namespace zzz {
                             element.MoveFocusHotKey = z0fsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0hxj) {
+                    else if (elementName == (object)z0hxj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -582,23 +582,23 @@ namespace zzz {
                             element.z0fdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0lej) {
+                    else if (elementName == (object)z0lej) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            element.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0jbk) {
+                    else if (elementName == (object)z0jbk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).Alignment = z0isk(reader.ReadElementString());
+                            element.Alignment = z0isk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0tik) {
+                    else if (elementName == (object)z0tik) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -606,10 +606,10 @@ namespace zzz {
                             element.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0foj) {
+                    else if (elementName == (object)z0foj) {
                         element.z0fdk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)z0pxj) {
+                    else if (elementName == (object)z0pxj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -627,18 +627,18 @@ namespace zzz {
                             System.Xml.XmlNodeType eventNodeType = reader.NodeType;
                             while (eventNodeType != System.Xml.XmlNodeType.EndElement && eventNodeType != System.Xml.XmlNodeType.None) {
                                 if (eventNodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)reader.LocalName == (object)z0rfj) {
+                                    if (reader.LocalName == (object)z0rfj) {
                                         if (eventExpressions == null)
                                             reader.Skip();
                                         else
                                             eventExpressions.Add(z0gwk(true, true));
                                     }
                                     else {
-                                        UnknownNode((object)null, reader.LocalName);
+                                        UnknownNode(null, reader.LocalName);
                                     }
                                 }
                                 else {
-                                    UnknownNode((object)null, reader.LocalName);
+                                    UnknownNode(null, reader.LocalName);
                                 }
                                 reader.MoveToContent();
                                 CheckReaderCount(ref eventLoopIndex, ref eventReaderCount);
@@ -647,44 +647,44 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0lsj) {
+                    else if (elementName == (object)z0lsj) {
                         element.z0hdk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)z0zpk) {
+                    else if (elementName == (object)z0zpk) {
                         element.PostValue = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0hok) {
+                    else if (elementName == (object)z0hok) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
+                            element.CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0oyj) {
+                    else if (elementName == (object)z0oyj) {
                         element.z0gdk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)z0mvj) {
+                    else if (elementName == (object)z0mvj) {
                         element.DisplayFormat = z0zsk(false, true);
                     }
-                    else if ((object)elementName == (object)z0twj) {
+                    else if (elementName == (object)z0twj) {
                         element.ValueListItems = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0npk) {
+                    else if (elementName == (object)z0npk) {
                         element.InnerValue = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0zuj) {
+                    else if (elementName == (object)z0zuj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk((int)z0aqk(reader.ReadElementString()));
+                            element.z0ldk((int)z0aqk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0rtj) {
+                    else if (elementName == (object)z0rtj) {
                         element.BackgroundText = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0ibk) {
+                    else if (elementName == (object)z0ibk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -692,15 +692,15 @@ namespace zzz {
                             element.ContentViewEncryptType = z0hak(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0xbk) {
+                    else if (elementName == (object)z0xbk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk((int)z0idk(reader.ReadElementString()));
+                            element.z0zfk((int)z0idk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0huk) {
+                    else if (elementName == (object)z0huk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -708,7 +708,7 @@ namespace zzz {
                             element.EnableHighlight = z0kak(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0ejj) {
+                    else if (elementName == (object)z0ejj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -716,7 +716,7 @@ namespace zzz {
                             element.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0mik) {
+                    else if (elementName == (object)z0mik) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -724,7 +724,7 @@ namespace zzz {
                             element.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0tvj) {
+                    else if (elementName == (object)z0tvj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -735,7 +735,7 @@ namespace zzz {
                             element.Height = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0eqj) {
+                    else if (elementName == (object)z0eqj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -743,7 +743,7 @@ namespace zzz {
                             element.BarcodeStyle = z0kwk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0nkj) {
+                    else if (elementName == (object)z0nkj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -751,7 +751,7 @@ namespace zzz {
                             element.TextAlignment = z0isk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0cbk) {
+                    else if (elementName == (object)z0cbk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -759,7 +759,7 @@ namespace zzz {
                             element.ShowText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0pkj_jiejie20250110151206) {
+                    else if (elementName == (object)z0pkj_jiejie20250110151206) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -773,13 +773,13 @@ namespace zzz {
                         // Unrecognised child elements are handed to UnknownNode with the element
                         // as owner. UnknownNode consumes them, so extra fields in a document do
                         // not stop the remaining ones from being read.
-                        UnknownNode((object)element, elementName);
+                        UnknownNode(element, elementName);
                     }
                 }
                 else {
                     // Text or other non-element content directly inside the element is also passed
                     // to UnknownNode and consumed.
-                    UnknownNode((object)element, reader.LocalName);
+                    UnknownNode(element, reader.LocalName);
                 }
                 // MoveToContent skips whitespace, comments and processing instructions, so the
                 // next test sees an element, an end tag or text.

@@ -230,7 +230,7 @@ namespace zzz {
                                 reader.Skip();
                             }
                             else {
-                                ((RenraNia.Writer.Dom.XTextElement)(element)).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                                element.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                             }
                         }
                         else {
@@ -1584,7 +1584,7 @@ namespace zzz {
                                                                                                                                                                                                                 reader.Skip();
                                                                                                                                                                                                             }
                                                                                                                                                                                                             else {
-                                                                                                                                                                                                                ((RenraNia.Writer.Dom.XTextContentElement)(element)).z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                                                                                                                                                                                                                element.z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                                                                                                                                                                                                             }
                                                                                                                                                                                                         }
                                                                                                                                                                                                         else {

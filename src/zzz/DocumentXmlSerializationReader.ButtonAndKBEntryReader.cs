@@ -104,7 +104,7 @@ namespace zzz {
 						if (xmlReader.IsEmptyElement) {
 							xmlReader.Skip();
 						} else {
-							((XTextElement)xTextButtonElement).z0kdk(XmlConvert.ToInt32(xmlReader.ReadElementString()));
+                            xTextButtonElement.z0kdk(XmlConvert.ToInt32(xmlReader.ReadElementString()));
 						}
 					} else if (elementName == (this.z0hfj??"")) {
 						((XTextElement)xTextButtonElement).z0hdk(this.z0pdk(xmlReader.ReadElementString()));
@@ -584,7 +584,7 @@ namespace zzz {
 						if (xmlReader.IsEmptyElement) {
 							xmlReader.Skip();
 						} else {
-							((XTextElement)xTextNewMedicalExpressionElement).z0kdk(XmlConvert.ToInt32(xmlReader.ReadElementString()));
+                            xTextNewMedicalExpressionElement.z0kdk(XmlConvert.ToInt32(xmlReader.ReadElementString()));
 						}
 					} else if (elementName == (this.z0hfj??"")) {
 						((XTextElement)xTextNewMedicalExpressionElement).z0hdk(this.z0pdk(xmlReader.ReadElementString()));
@@ -606,7 +606,7 @@ namespace zzz {
 						if (xmlReader.IsEmptyElement) {
 							xmlReader.Skip();
 						} else {
-							((XTextObjectElement)xTextNewMedicalExpressionElement).Angle = z0ZzZzknk.z0kdk(xmlReader.ReadElementString());
+                            xTextNewMedicalExpressionElement.Angle = z0ZzZzknk.z0kdk(xmlReader.ReadElementString());
 						}
 					} else if (elementName == (this.z0fbj??"")) {
 						if (xmlReader.IsEmptyElement) {
@@ -710,13 +710,13 @@ namespace zzz {
 						if (xmlReader.IsEmptyElement) {
 							xmlReader.Skip();
 						} else {
-							((XTextObjectElement)xTextNewMedicalExpressionElement).z0zfk(XmlConvert.ToBoolean(xmlReader.ReadElementString()));
+                            xTextNewMedicalExpressionElement.z0zfk(XmlConvert.ToBoolean(xmlReader.ReadElementString()));
 						}
 					} else if (elementName == (this.z0tdj??"")) {
 						if (xmlReader.IsEmptyElement) {
 							xmlReader.Skip();
 						} else {
-							((XTextObjectElement)xTextNewMedicalExpressionElement).z0zfk(XmlConvert.ToInt32(xmlReader.ReadElementString()));
+                            xTextNewMedicalExpressionElement.z0zfk(XmlConvert.ToInt32(xmlReader.ReadElementString()));
 						}
 					} else if (elementName == (this.z0kxj??"")) {
 						xTextNewMedicalExpressionElement.z0zfk(this.z0pdk(xmlReader.ReadElementString()));

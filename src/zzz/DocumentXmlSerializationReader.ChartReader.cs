@@ -26,7 +26,7 @@ namespace zzz {
                 // field holds the same string instance that the reader's name table hands back as
                 // LocalName. An equal string from another source would fall through to the next
                 // branch.
-                if ((object)(g) == (object)(z0jkj)) {
+                if (g == (object)(z0jkj)) {
                     b.TextColorValue = a.Value;
                 }
             }
@@ -50,10 +50,10 @@ namespace zzz {
             // XmlNodeType.None (0) means the input has run out, so a truncated document ends this
             // loop instead of spinning on the same node.
             while (((f != System.Xml.XmlNodeType.EndElement) 
-                        && ((System.Int32)(f) != 0))) {
+                        && (f != 0))) {
                 if ((f == System.Xml.XmlNodeType.Element)) {
                     System.String p = a.LocalName;
-                    if ((object)(p) == (object)(z0hdj)) {
+                    if (p == (object)(z0hdj)) {
                         // Empty numeric elements are skipped, leaving the default value, because
                         // XmlConvert.ToInt32 throws on text that is not an integer.
                         if (a.IsEmptyElement) {
@@ -66,7 +66,7 @@ namespace zzz {
                             b.PaddingLeft = System.Xml.XmlConvert.ToInt32(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0qbj)) {
+                    else if (p == (object)(z0qbj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -74,7 +74,7 @@ namespace zzz {
                             b.PaddingTop = System.Xml.XmlConvert.ToInt32(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0ytj)) {
+                    else if (p == (object)(z0ytj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -82,7 +82,7 @@ namespace zzz {
                             b.PaddingRight = System.Xml.XmlConvert.ToInt32(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0mtk)) {
+                    else if (p == (object)(z0mtk)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -90,7 +90,7 @@ namespace zzz {
                             b.PaddingBottom = System.Xml.XmlConvert.ToInt32(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0arj)) {
+                    else if (p == (object)(z0arj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -98,7 +98,7 @@ namespace zzz {
                             b.BarOpacity = z0ZzZzknk.z0ldk(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0jij)) {
+                    else if (p == (object)(z0jij)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -106,7 +106,7 @@ namespace zzz {
                             b.BarWidth = System.Xml.XmlConvert.ToInt32(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0tmj)) {
+                    else if (p == (object)(z0tmj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -114,7 +114,7 @@ namespace zzz {
                             b.BarSpacing = System.Xml.XmlConvert.ToInt32(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0acj)) {
+                    else if (p == (object)(z0acj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -122,7 +122,7 @@ namespace zzz {
                             b.BarGroupSpacing = System.Xml.XmlConvert.ToInt32(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0usj)) {
+                    else if (p == (object)(z0usj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -130,7 +130,7 @@ namespace zzz {
                             b.ViewStyle = this.z0qak(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0wbj)) {
+                    else if (p == (object)(z0wbj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -138,15 +138,15 @@ namespace zzz {
                             b.GridYSplitNum = System.Xml.XmlConvert.ToInt32(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0hrk)) {
+                    else if (p == (object)(z0hrk)) {
                         // Nested readers deal with an empty element themselves, so there is no
                         // IsEmptyElement check before calls like this one.
                         b.CustomColorThemeH = this.z0aqk(false, true);
                     }
-                    else if ((object)(p) == (object)(z0vck)) {
+                    else if (p == (object)(z0vck)) {
                         b.GridLineStyleH = this.z0awk(false, true);
                     }
-                    else if ((object)(p) == (object)(z0unj)) {
+                    else if (p == (object)(z0unj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -154,7 +154,7 @@ namespace zzz {
                             b.GridTextWidth = System.Xml.XmlConvert.ToInt32(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0xej)) {
+                    else if (p == (object)(z0xej)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -162,7 +162,7 @@ namespace zzz {
                             b.GridTextHeight = System.Xml.XmlConvert.ToInt32(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0nlj)) {
+                    else if (p == (object)(z0nlj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -172,15 +172,15 @@ namespace zzz {
                             b.GroupGridLine = System.Xml.XmlConvert.ToBoolean(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0xek)) {
+                    else if (p == (object)(z0xek)) {
                         // String values need no empty check, because ReadElementString reads an
                         // empty element as an empty string and moves past it.
                         b.GridValueFormat = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0yoj)) {
+                    else if (p == (object)(z0yoj)) {
                         b.GridBackground = this.z0jak(false, true);
                     }
-                    else if ((object)(p) == (object)(z0zjj)) {
+                    else if (p == (object)(z0zjj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -188,7 +188,7 @@ namespace zzz {
                             b.AxisCompress = this.z0dak(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0cmj)) {
+                    else if (p == (object)(z0cmj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -196,7 +196,7 @@ namespace zzz {
                             b.Thickness = z0ZzZzknk.z0kdk(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0sxj)) {
+                    else if (p == (object)(z0sxj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -204,7 +204,7 @@ namespace zzz {
                             b.GridLineOffsetX = System.Xml.XmlConvert.ToInt32(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0vuj)) {
+                    else if (p == (object)(z0vuj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -212,7 +212,7 @@ namespace zzz {
                             b.GridLineOffsetY = System.Xml.XmlConvert.ToInt32(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0doj)) {
+                    else if (p == (object)(z0doj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -220,7 +220,7 @@ namespace zzz {
                             b.Angle = z0ZzZzknk.z0kdk(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0ekh)) {
+                    else if (p == (object)(z0ekh)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -228,7 +228,7 @@ namespace zzz {
                             b.VerticalTextAlign = this.z0isk(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0aej)) {
+                    else if (p == (object)(z0aej)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -236,7 +236,7 @@ namespace zzz {
                             b.HorizontalTextAlign = this.z0isk(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0ppj)) {
+                    else if (p == (object)(z0ppj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -244,10 +244,10 @@ namespace zzz {
                             b.VerticalXLabel = System.Xml.XmlConvert.ToBoolean(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0zej)) {
+                    else if (p == (object)(z0zej)) {
                         b.GridBorderLineStyle = this.z0awk(false, true);
                     }
-                    else if ((object)(p) == (object)(z0dtk)) {
+                    else if (p == (object)(z0dtk)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -263,9 +263,9 @@ namespace zzz {
                             System.Int32 fy = this.ReaderCount;
                             System.Xml.XmlNodeType fz = a.NodeType;
                             while (((fz != System.Xml.XmlNodeType.EndElement) 
-                                        && ((System.Int32)(fz) != 0))) {
+                                        && (fz != 0))) {
                                 if ((fz == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(a.LocalName) == (object)(z0utj)) {
+                                    if (a.LocalName == (object)(z0utj)) {
                                         // fw is null only if the getter still returns null after
                                         // the assignment above; the item is then skipped, not
                                         // read.
@@ -289,25 +289,25 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(p) == (object)(z0zkj)) {
+                    else if (p == (object)(z0zkj)) {
                         b.XAxisCaption = this.z0usk(false, true);
                     }
-                    else if ((object)(p) == (object)(z0dwj)) {
+                    else if (p == (object)(z0dwj)) {
                         b.Caption = this.z0usk(false, true);
                     }
-                    else if ((object)(p) == (object)(z0syk)) {
+                    else if (p == (object)(z0syk)) {
                         b.LegendStyle = this.z0xqk(false, true);
                     }
-                    else if ((object)(p) == (object)(z0tzk)) {
+                    else if (p == (object)(z0tzk)) {
                         b.GridLineStyle = this.z0awk(false, true);
                     }
-                    else if ((object)(p) == (object)(z0lhj)) {
+                    else if (p == (object)(z0lhj)) {
                         b.LabelStyle = this.z0xsk(false, true);
                     }
-                    else if ((object)(p) == (object)(z0cck)) {
+                    else if (p == (object)(z0cck)) {
                         b.Font = this.z0gqk(false, true);
                     }
-                    else if ((object)(p) == (object)(z0rpk)) {
+                    else if (p == (object)(z0rpk)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -315,10 +315,10 @@ namespace zzz {
                             b.RipenessRate = z0ZzZzknk.z0kdk(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0yvk)) {
+                    else if (p == (object)(z0yvk)) {
                         b.BarBorderPen = this.z0awk(false, true);
                     }
-                    else if ((object)(p) == (object)(z0xgj)) {
+                    else if (p == (object)(z0xgj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -326,19 +326,19 @@ namespace zzz {
                             b.ColorTheme = this.z0xqk(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0rej)) {
+                    else if (p == (object)(z0rej)) {
                         b.CustomColorTheme = this.z0aqk(false, true);
                     }
                     else {
                         // UnknownNode raises the serializer's unknown-element handling for b and
                         // moves past the node, so the loop still advances.
-                        this.UnknownNode(((object)(b)), p);
+                        this.UnknownNode(b, p);
                     }
                 }
                 else {
                     // Text, comments and other non-element children also go to UnknownNode, which
                     // consumes them.
-                    this.UnknownNode(((object)(b)), a.LocalName);
+                    this.UnknownNode(b, a.LocalName);
                 }
                 a.MoveToContent();
                 // CheckReaderCount guards against a loop that stops advancing the reader: after a
@@ -364,7 +364,7 @@ namespace zzz {
             System.Xml.XmlNodeType f;
             while (a.MoveToNextAttribute()) {
                 System.String g = a.LocalName;
-                if ((object)(g) == (object)(z0yxk)) {
+                if (g == (object)(z0yxk)) {
                     // This attribute and the z0szj element both set an int value. Which call wins
                     // depends only on document order, and child elements are read after all
                     // attributes.
@@ -382,22 +382,22 @@ namespace zzz {
             e = this.ReaderCount;
             f = a.NodeType;
             while (((f != System.Xml.XmlNodeType.EndElement) 
-                        && ((System.Int32)(f) != 0))) {
+                        && (f != 0))) {
                 if ((f == System.Xml.XmlNodeType.Element)) {
                     System.String p = a.LocalName;
-                    if ((object)(p) == (object)(z0hfj)) {
+                    if (p == (object)(z0hfj)) {
                         b.z0ldk(this.z0pdk(a.ReadElementString()));
                     }
-                    else if ((object)(p) == (object)(z0oyj)) {
+                    else if (p == (object)(z0oyj)) {
                         b.z0zfk(this.z0pdk(a.ReadElementString()));
                     }
-                    else if ((object)(p) == (object)(z0uvk)) {
+                    else if (p == (object)(z0uvk)) {
                         b.z0jdk(this.z0pdk(a.ReadElementString()));
                     }
-                    else if ((object)(p) == (object)(z0aaj)) {
+                    else if (p == (object)(z0aaj)) {
                         b.z0zfk(System.Xml.Serialization.XmlSerializationReader.ToDateTime(a.ReadElementString()));
                     }
-                    else if ((object)(p) == (object)(z0szj)) {
+                    else if (p == (object)(z0szj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -405,16 +405,16 @@ namespace zzz {
                             b.z0ldk(System.Xml.XmlConvert.ToInt32(a.ReadElementString()));
                         }
                     }
-                    else if ((object)(p) == (object)(z0pcj)) {
+                    else if (p == (object)(z0pcj)) {
                         b.z0gdk(this.z0pdk(a.ReadElementString()));
                     }
-                    else if ((object)(p) == (object)(z0jgj)) {
+                    else if (p == (object)(z0jgj)) {
                         b.z0kdk(this.z0pdk(a.ReadElementString()));
                     }
-                    else if ((object)(p) == (object)(z0hbj)) {
+                    else if (p == (object)(z0hbj)) {
                         b.z0hdk(this.z0pdk(a.ReadElementString()));
                     }
-                    else if ((object)(p) == (object)(z0kfj)) {
+                    else if (p == (object)(z0kfj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -423,11 +423,11 @@ namespace zzz {
                         }
                     }
                     else {
-                        this.UnknownNode(((object)(b)), p);
+                        this.UnknownNode(b, p);
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(b)), a.LocalName);
+                    this.UnknownNode(b, a.LocalName);
                 }
                 a.MoveToContent();
                 this.CheckReaderCount(ref c, ref e);
@@ -470,7 +470,7 @@ namespace zzz {
             System.Xml.XmlNodeType f;
             while (a.MoveToNextAttribute()) {
                 System.String g = a.LocalName;
-                if ((object)(g) == (object)(z0avk)) {
+                if (g == (object)(z0avk)) {
                     b.StyleIndex = System.Xml.XmlConvert.ToInt32(a.Value);
                 }
             }
@@ -485,10 +485,10 @@ namespace zzz {
             e = this.ReaderCount;
             f = a.NodeType;
             while (((f != System.Xml.XmlNodeType.EndElement) 
-                        && ((System.Int32)(f) != 0))) {
+                        && (f != 0))) {
                 if ((f == System.Xml.XmlNodeType.Element)) {
                     System.String p = a.LocalName;
-                    if ((object)(p) == (object)(z0moj)) {
+                    if (p == (object)(z0moj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -503,9 +503,9 @@ namespace zzz {
                             System.Int32 y = this.ReaderCount;
                             System.Xml.XmlNodeType @as = a.NodeType;
                             while (((@as != System.Xml.XmlNodeType.EndElement) 
-                                        && ((System.Int32)(@as) != 0))) {
+                                        && (@as != 0))) {
                                 if ((@as == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(a.LocalName) == (object)(z0ljh)) {
+                                    if (a.LocalName == (object)(z0ljh)) {
                                         // v is null only if the getter returns null right after
                                         // the assignment; the item is then skipped.
                                         if ((v == null)) a.Skip(); else v.Add(this.z0hqk(true, true));
@@ -524,30 +524,30 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(p) == (object)(z0yck)) {
+                    else if (p == (object)(z0yck)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextElement)(b)).z0kdk(System.Xml.XmlConvert.ToInt32(a.ReadElementString()));
+                            b.z0kdk(System.Xml.XmlConvert.ToInt32(a.ReadElementString()));
                         }
                     }
-                    else if ((object)(p) == (object)(z0hfj)) {
+                    else if (p == (object)(z0hfj)) {
                         ((RenraNia.Writer.Dom.XTextElement)(b)).z0hdk(this.z0pdk(a.ReadElementString()));
                     }
-                    else if ((object)(p) == (object)(z0rxj)) {
+                    else if (p == (object)(z0rxj)) {
                         b.z0hdk(this.z0pdk(a.ReadElementString()));
                     }
-                    else if ((object)(p) == (object)(z0suj)) {
+                    else if (p == (object)(z0suj)) {
                         b.ToolTip = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0lwj)) {
+                    else if (p == (object)(z0lwj)) {
                         b.EmitDataFieldName = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0zhj)) {
+                    else if (p == (object)(z0zhj)) {
                         b.z0zfk(this.z0zwk(false, true));
                     }
-                    else if ((object)(p) == (object)(z0jlh)) {
+                    else if (p == (object)(z0jlh)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -555,7 +555,7 @@ namespace zzz {
                             b.z0ldk(z0ZzZzknk.z0kdk(a.ReadElementString()));
                         }
                     }
-                    else if ((object)(p) == (object)(z0hmk)) {
+                    else if (p == (object)(z0hmk)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -563,7 +563,7 @@ namespace zzz {
                             b.Angle = z0ZzZzknk.z0kdk(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0fbj)) {
+                    else if (p == (object)(z0fbj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -571,13 +571,13 @@ namespace zzz {
                             b.ZOrderStyle = this.z0vdk(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0llh)) {
+                    else if (p == (object)(z0llh)) {
                         b.JavaScriptForClick = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0ctk)) {
+                    else if (p == (object)(z0ctk)) {
                         b.z0ldk(this.z0pdk(a.ReadElementString()));
                     }
-                    else if ((object)(p) == (object)(z0dpk)) {
+                    else if (p == (object)(z0dpk)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -593,9 +593,9 @@ namespace zzz {
                             System.Int32 fe = this.ReaderCount;
                             System.Xml.XmlNodeType ff = a.NodeType;
                             while (((ff != System.Xml.XmlNodeType.EndElement) 
-                                        && ((System.Int32)(ff) != 0))) {
+                                        && (ff != 0))) {
                                 if ((ff == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(a.LocalName) == (object)(z0hjj)) {
+                                    if (a.LocalName == (object)(z0hjj)) {
                                         if ((fc == null)) a.Skip(); else fc.Add(this.z0fqk(true, true));
                                     }
                                     else {
@@ -612,10 +612,10 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(p) == (object)(z0jfj)) {
+                    else if (p == (object)(z0jfj)) {
                         b.ValueExpression = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0mek)) {
+                    else if (p == (object)(z0mek)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -623,7 +623,7 @@ namespace zzz {
                             b.Visible = System.Xml.XmlConvert.ToBoolean(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0rrk)) {
+                    else if (p == (object)(z0rrk)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -631,7 +631,7 @@ namespace zzz {
                             b.PrintVisibility = this.z0qsk(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0qtk)) {
+                    else if (p == (object)(z0qtk)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -646,9 +646,9 @@ namespace zzz {
                             System.Int32 fv = this.ReaderCount;
                             System.Xml.XmlNodeType fw = a.NodeType;
                             while (((fw != System.Xml.XmlNodeType.EndElement) 
-                                        && ((System.Int32)(fw) != 0))) {
+                                        && (fw != 0))) {
                                 if ((fw == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(a.LocalName) == (object)(z0hjj)) {
+                                    if (a.LocalName == (object)(z0hjj)) {
                                         // This item uses the same element name as the expression
                                         // list items above; the enclosing list element decides
                                         // which reader is used.
@@ -668,10 +668,10 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(p) == (object)(z0wpj)) {
+                    else if (p == (object)(z0wpj)) {
                         b.LinkInfo = this.z0sak(false, true);
                     }
-                    else if ((object)(p) == (object)(z0vpk)) {
+                    else if (p == (object)(z0vpk)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -679,7 +679,7 @@ namespace zzz {
                             b.ContentReadonly = this.z0hqk(a.ReadElementString());
                         }
                     }
-                    else if ((object)(p) == (object)(z0bpk)) {
+                    else if (p == (object)(z0bpk)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -687,7 +687,7 @@ namespace zzz {
                             b.z0zfk(System.Xml.XmlConvert.ToBoolean(a.ReadElementString()));
                         }
                     }
-                    else if ((object)(p) == (object)(z0tdj)) {
+                    else if (p == (object)(z0tdj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -695,13 +695,13 @@ namespace zzz {
                             b.z0zfk(System.Xml.XmlConvert.ToInt32(a.ReadElementString()));
                         }
                     }
-                    else if ((object)(p) == (object)(z0kxj)) {
+                    else if (p == (object)(z0kxj)) {
                         b.z0zfk(this.z0pdk(a.ReadElementString()));
                     }
-                    else if ((object)(p) == (object)(z0oyj)) {
+                    else if (p == (object)(z0oyj)) {
                         b.Name = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0mik)) {
+                    else if (p == (object)(z0mik)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -709,37 +709,37 @@ namespace zzz {
                             b.z0ldk(System.Xml.XmlConvert.ToBoolean(a.ReadElementString()));
                         }
                     }
-                    else if ((object)(p) == (object)(z0xaj_jiejie20250110151206)) {
+                    else if (p == (object)(z0xaj_jiejie20250110151206)) {
                         b.z0kdk(this.z0pdk(a.ReadElementString()));
                     }
-                    else if ((object)(p) == (object)(z0kkh)) {
+                    else if (p == (object)(z0kkh)) {
                         b.Width = z0ZzZzknk.z0kdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0tvj)) {
+                    else if (p == (object)(z0tvj)) {
                         b.Height = z0ZzZzknk.z0kdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0vtk)) {
+                    else if (p == (object)(z0vtk)) {
                         b.DataSourceName = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0myk)) {
+                    else if (p == (object)(z0myk)) {
                         b.DataFieldNameForSeriesName = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0jvj)) {
+                    else if (p == (object)(z0jvj)) {
                         b.DataFieldNameForGroupName = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0wuk)) {
+                    else if (p == (object)(z0wuk)) {
                         b.DataFieldNameForText = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0lvk)) {
+                    else if (p == (object)(z0lvk)) {
                         b.DataFieldNameForValue = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0gck)) {
+                    else if (p == (object)(z0gck)) {
                         b.DataFieldNameForLink = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0hzk)) {
+                    else if (p == (object)(z0hzk)) {
                         b.DataFieldNameForTipText = this.z0pdk(a.ReadElementString());
                     }
-                    else if ((object)(p) == (object)(z0isj)) {
+                    else if (p == (object)(z0isj)) {
                         if (a.IsEmptyElement) {
                             a.Skip();
                         }
@@ -754,9 +754,9 @@ namespace zzz {
                             System.Int32 hc = this.ReaderCount;
                             System.Xml.XmlNodeType hd = a.NodeType;
                             while (((hd != System.Xml.XmlNodeType.EndElement) 
-                                        && ((System.Int32)(hd) != 0))) {
+                                        && (hd != 0))) {
                                 if ((hd == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(a.LocalName) == (object)(z0wlh)) {
+                                    if (a.LocalName == (object)(z0wlh)) {
                                         if ((ha == null)) a.Skip(); else ha.Add(this.z0mak(true, true));
                                     }
                                     else {
@@ -773,18 +773,18 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(p) == (object)(z0qjj)) {
+                    else if (p == (object)(z0qjj)) {
                         // The chart style is read by the same method that handles standalone chart
                         // style elements, with the same rules for empty elements and unknown
                         // children.
                         b.ChartStyle = this.z0mqk(false, true);
                     }
                     else {
-                        this.UnknownNode(((object)(b)), p);
+                        this.UnknownNode(b, p);
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(b)), a.LocalName);
+                    this.UnknownNode(b, a.LocalName);
                 }
                 a.MoveToContent();
                 this.CheckReaderCount(ref c, ref e);
@@ -857,22 +857,22 @@ namespace zzz {
             // UnknownNode.
             while (a.MoveToNextAttribute()) {
                 System.String g = a.LocalName;
-                if ((object)(g) == (object)(z0fdj)) {
+                if (g == (object)(z0fdj)) {
                     b.Title = a.Value;
                 }
-                else if ((object)(g) == (object)(z0vtk)) {
+                else if (g == (object)(z0vtk)) {
                     b.DataSourceName = a.Value;
                 }
-                else if ((object)(g) == (object)(z0dmk)) {
+                else if (g == (object)(z0dmk)) {
                     b.ValueFieldName = a.Value;
                 }
-                else if ((object)(g) == (object)(z0hij)) {
+                else if (g == (object)(z0hij)) {
                     b.ParameterName = a.Value;
                 }
-                else if ((object)(g) == (object)(z0tfj)) {
+                else if (g == (object)(z0tfj)) {
                     b.Value = a.Value;
                 }
-                else if ((object)(g) == (object)(z0slj)) {
+                else if (g == (object)(z0slj)) {
                     // XmlSerializationReader.ToChar reads the character as its numeric UTF-16
                     // code, not as literal text. For example, "44" gives ','. Non-numeric text or
                     // a value above 65535 throws.
@@ -890,14 +890,14 @@ namespace zzz {
             e = this.ReaderCount;
             f = a.NodeType;
             while (((f != System.Xml.XmlNodeType.EndElement) 
-                        && ((System.Int32)(f) != 0))) {
+                        && (f != 0))) {
                 if ((f == System.Xml.XmlNodeType.Element)) {
                     // HeaderLabelInfo takes all its data from attributes, so every child element,
                     // known name or not, is reported as unknown and skipped.
-                    this.UnknownNode(((object)(b)), a.LocalName);
+                    this.UnknownNode(b, a.LocalName);
                 }
                 else {
-                    this.UnknownNode(((object)(b)), a.LocalName);
+                    this.UnknownNode(b, a.LocalName);
                 }
                 a.MoveToContent();
                 this.CheckReaderCount(ref c, ref e);
@@ -988,14 +988,14 @@ namespace zzz {
                 // A missing xsi:type or the base type name falls through to the final return, so
                 // this method yields null for both.
                 if ((((object)(f) == null) 
-                            || ((object)(f) == (object)(z0wbk)))) {
+                            || (f == (object)(z0wbk)))) {
                 }
                 else {
                     // Passing false here tells the subtype reader not to read xsi:type again,
                     // because it has already been resolved.
-                    if ((object)(f) == (object)(z0qyk)) return this.z0xak(p0, false);
-                    if ((object)(f) == (object)(z0ocj)) return this.z0lek(p0, false);
-                    if ((object)(f) == (object)(z0vej)) return this.z0kak(p0, false);
+                    if (f == (object)(z0qyk)) return this.z0xak(p0, false);
+                    if (f == (object)(z0ocj)) return this.z0lek(p0, false);
+                    if (f == (object)(z0vej)) return this.z0kak(p0, false);
                     // An xsi:type name that matches none of the known subtypes gives null, not an
                     // exception.
                     return null;

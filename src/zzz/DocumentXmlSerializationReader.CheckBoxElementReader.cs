@@ -366,7 +366,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    ((RenraNia.Writer.Dom.XTextElement)o).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                                    o.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                                 }
 
                                 break;
@@ -418,7 +418,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    ((RenraNia.Writer.Dom.XTextObjectElement)o).z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                                    o.z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                                 }
 
                                 break;
@@ -432,7 +432,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    ((RenraNia.Writer.Dom.XTextObjectElement)o).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
+                                    o.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                                 }
 
                                 break;
@@ -446,7 +446,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    ((RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle = z0vdk(reader.ReadElementString());
+                                    o.ZOrderStyle = z0vdk(reader.ReadElementString());
                                 }
 
                                 break;
@@ -475,8 +475,8 @@ namespace zzz
                                     // The list is read back through z0edk after being set, so
                                     // collection2 is whatever the element actually holds, not
                                     // necessarily the instance created here.
-                                    if (((RenraNia.Writer.Dom.XTextObjectElement)o).z0edk() == null) o.z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
-                                    var collection2 = ((RenraNia.Writer.Dom.XTextObjectElement)o).z0edk();
+                                    if (o.z0edk() == null) o.z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                                    var collection2 = o.z0edk();
                                     reader.ReadStartElement();
                                     reader.MoveToContent();
                                     int whileIterations2 = 0;
@@ -672,7 +672,7 @@ namespace zzz
 
                         case var case24 when case24 == (z0xaj_jiejie20250110151206 ?? ""):
                             {
-                                ((RenraNia.Writer.Dom.XTextObjectElement)o).z0kdk(z0pdk(reader.ReadElementString()));
+                                o.z0kdk(z0pdk(reader.ReadElementString()));
                                 break;
                             }
 

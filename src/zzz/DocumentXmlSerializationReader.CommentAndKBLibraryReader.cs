@@ -34,7 +34,7 @@ namespace zzz
                     // strings are the same atomized instance from the reader's NameTable. A name
                     // string obtained any other way never matches, and the element falls through
                     // to UnknownNode.
-                    if ((object)elementName == (object)z0ywj)
+                    if (elementName == (object)z0ywj)
                     {
                         // A scalar field given as an empty element keeps its constructor value,
                         // because empty text is never parsed.
@@ -47,7 +47,7 @@ namespace zzz
                             o.ThemeType = z0xqk(r.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0suk)
+                    else if (elementName == (object)z0suk)
                     {
                         // An empty wrapper element leaves the colour list as it was, possibly
                         // null. It is not replaced by an empty list.
@@ -71,7 +71,7 @@ namespace zzz
                             {
                                 if (innerNodeType == global::System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)r.LocalName == (object)z0joj)
+                                    if (r.LocalName == (object)z0joj)
                                     {
                                         // Only children with the expected item name are read. Each
                                         // becomes one entry, added in document order.
@@ -100,7 +100,7 @@ namespace zzz
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0rtk)
+                    else if (elementName == (object)z0rtk)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -114,7 +114,7 @@ namespace zzz
                             o.ShadeCount = global::System.Xml.XmlConvert.ToInt32(r.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0djh)
+                    else if (elementName == (object)z0djh)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -170,18 +170,18 @@ namespace zzz
                 if (nodeType == global::System.Xml.XmlNodeType.Element)
                 {
                     string elementName = r.LocalName;
-                    if ((object)elementName == (object)z0oyj)
+                    if (elementName == (object)z0oyj)
                     {
                         // There is no empty-element check here. ReadElementString returns an empty
                         // string for an empty element, so an empty element still assigns a value,
                         // unlike the guarded typed fields.
                         o.Name = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0rfj)
+                    else if (elementName == (object)z0rfj)
                     {
                         o.Expression = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0xxj)
+                    else if (elementName == (object)z0xxj)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -229,11 +229,11 @@ namespace zzz
             while (r.MoveToNextAttribute())
             {
                 string attributeName = r.LocalName;
-                if ((object)attributeName == (object)z0oyj)
+                if (attributeName == (object)z0oyj)
                 {
                     o.Name = r.Value;
                 }
-                else if ((object)attributeName == (object)z0brk)
+                else if (attributeName == (object)z0brk)
                 {
                     o.ValueType = z0xsk(r.Value);
                 }
@@ -295,7 +295,7 @@ namespace zzz
                 if (nodeType == global::System.Xml.XmlNodeType.Element)
                 {
                     string elementName = r.LocalName;
-                    if ((object)elementName == (object)z0cmj)
+                    if (elementName == (object)z0cmj)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -306,11 +306,11 @@ namespace zzz
                             o.Thickness = global::System.Xml.XmlConvert.ToInt32(r.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0xbj)
+                    else if (elementName == (object)z0xbj)
                     {
                         o.ItemBorderStyle = z0awk(false, true);
                     }
-                    else if ((object)elementName == (object)z0bnj)
+                    else if (elementName == (object)z0bnj)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -324,19 +324,19 @@ namespace zzz
                             o.EllipseStyle = global::System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0syk)
+                    else if (elementName == (object)z0syk)
                     {
                         o.LegendStyle = z0xqk(false, true);
                     }
-                    else if ((object)elementName == (object)z0dwj)
+                    else if (elementName == (object)z0dwj)
                     {
                         o.Caption = z0usk(false, true);
                     }
-                    else if ((object)elementName == (object)z0lhj)
+                    else if (elementName == (object)z0lhj)
                     {
                         o.LabelStyle = z0rsk(false, true);
                     }
-                    else if ((object)elementName == (object)z0xjj)
+                    else if (elementName == (object)z0xjj)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -347,7 +347,7 @@ namespace zzz
                             o.PieHeight = global::System.Xml.XmlConvert.ToInt32(r.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0tnk)
+                    else if (elementName == (object)z0tnk)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -358,7 +358,7 @@ namespace zzz
                             o.PieOpacity = z0ZzZzknk.z0ldk(r.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0bmk)
+                    else if (elementName == (object)z0bmk)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -369,7 +369,7 @@ namespace zzz
                             o.InitialAngle = z0ZzZzknk.z0kdk(r.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0xgj)
+                    else if (elementName == (object)z0xgj)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -380,13 +380,13 @@ namespace zzz
                             o.ColorTheme = z0xqk(r.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0rej)
+                    else if (elementName == (object)z0rej)
                     {
                         // z0aqk handles an empty element itself and returns a new ColorTheme, so
                         // an empty element here yields a non-null object rather than null.
                         o.CustomColorTheme = z0aqk(false, true);
                     }
-                    else if ((object)elementName == (object)z0tbj)
+                    else if (elementName == (object)z0tbj)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -397,7 +397,7 @@ namespace zzz
                             o.DrawingStyle = z0iak(r.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0tbk)
+                    else if (elementName == (object)z0tbk)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -431,7 +431,7 @@ namespace zzz
             while (r.MoveToNextAttribute())
             {
                 string attributeName = r.LocalName;
-                if ((object)attributeName == (object)z0tkj)
+                if (attributeName == (object)z0tkj)
                 {
                     o.Version = r.Value;
                 }
@@ -452,31 +452,31 @@ namespace zzz
                 if (nodeType == global::System.Xml.XmlNodeType.Element)
                 {
                     string elementName = r.LocalName;
-                    if ((object)elementName == (object)z0fdj)
+                    if (elementName == (object)z0fdj)
                     {
                         o.Title = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0luk)
+                    else if (elementName == (object)z0luk)
                     {
                         o.TemplateFileSystemName = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0ntk)
+                    else if (elementName == (object)z0ntk)
                     {
                         o.BaseURL = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0zbk)
+                    else if (elementName == (object)z0zbk)
                     {
                         o.ListItemsSourceFormatString = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0uzk)
+                    else if (elementName == (object)z0uzk)
                     {
                         o.TemplateSourceFormatString = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0msj)
+                    else if (elementName == (object)z0msj)
                     {
                         o.TemplateFileFormat = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0jtj)
+                    else if (elementName == (object)z0jtj)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -499,7 +499,7 @@ namespace zzz
                             {
                                 if (innerNodeType == global::System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)r.LocalName == (object)z0tjj)
+                                    if (r.LocalName == (object)z0tjj)
                                     {
                                         // Each matching child becomes one entry; children with
                                         // other names are reported and skipped below.
@@ -524,7 +524,7 @@ namespace zzz
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0ihj)
+                    else if (elementName == (object)z0ihj)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -544,7 +544,7 @@ namespace zzz
                             {
                                 if (innerNodeType == global::System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)r.LocalName == (object)z0knk)
+                                    if (r.LocalName == (object)z0knk)
                                     {
                                         if (templates == null)
                                             r.Skip();
@@ -594,27 +594,27 @@ namespace zzz
                 // Only a derived type named by xsi:type is built. A missing xsi:type, the base
                 // type's own name or an unlisted name all give null, and in each of those cases
                 // the reader is not advanced.
-                if ((object)typeName != null && (object)typeName != (object)z0rbk_jiejie20250110151206)
+                if ((object)typeName != null && typeName != (object)z0rbk_jiejie20250110151206)
                 {
                     // Each derived reader gets false as its second argument because the type has
                     // already been resolved here. p0 is passed through unchanged.
-                    if ((object)typeName == (object)z0tpj)
+                    if (typeName == (object)z0tpj)
                         return z0dqk(p0, false);
-                    if ((object)typeName == (object)z0ruj)
+                    if (typeName == (object)z0ruj)
                         return z0ydk(p0, false);
-                    if ((object)typeName == (object)z0rrj)
+                    if (typeName == (object)z0rrj)
                         return z0pdk(p0, false);
-                    if ((object)typeName == (object)z0eij)
+                    if (typeName == (object)z0eij)
                         return z0qsk(p0, false);
-                    if ((object)typeName == (object)z0jxk)
+                    if (typeName == (object)z0jxk)
                         return z0bak(p0, false);
-                    if ((object)typeName == (object)z0kik)
+                    if (typeName == (object)z0kik)
                         return z0nsk(p0, false);
-                    if ((object)typeName == (object)z0xlj)
+                    if (typeName == (object)z0xlj)
                         return z0wdk(p0, false);
-                    if ((object)typeName == (object)z0xqj)
+                    if (typeName == (object)z0xqj)
                         return z0zfk(p0, false);
-                    if ((object)typeName == (object)z0auk)
+                    if (typeName == (object)z0auk)
                         return z0vsk(p0, false);
                     return null;
                 }
@@ -628,7 +628,7 @@ namespace zzz
             while (r.MoveToNextAttribute())
             {
                 string attributeName = r.LocalName;
-                if ((object)attributeName == (object)z0oyj)
+                if (attributeName == (object)z0oyj)
                 {
                     o.Name = r.Value;
                 }
@@ -746,7 +746,7 @@ namespace zzz
             while (r.MoveToNextAttribute())
             {
                 string attributeName = r.LocalName;
-                if ((object)attributeName == (object)z0yxk)
+                if (attributeName == (object)z0yxk)
                 {
                     // A malformed or out-of-range number in this attribute throws from ToInt32,
                     // and the whole comment read fails.
@@ -769,11 +769,11 @@ namespace zzz
                 if (nodeType == global::System.Xml.XmlNodeType.Element)
                 {
                     string elementName = r.LocalName;
-                    if ((object)elementName == (object)z0hfj)
+                    if (elementName == (object)z0hfj)
                     {
                         o.ID = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0mek)
+                    else if (elementName == (object)z0mek)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -784,11 +784,11 @@ namespace zzz
                             o.Visible = global::System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0fdj)
+                    else if (elementName == (object)z0fdj)
                     {
                         o.Title = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0bvk)
+                    else if (elementName == (object)z0bvk)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -799,7 +799,7 @@ namespace zzz
                             o.BindingUserTrack = global::System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0moj)
+                    else if (elementName == (object)z0moj)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -821,7 +821,7 @@ namespace zzz
                             {
                                 if (innerNodeType == global::System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)r.LocalName == (object)z0ljh)
+                                    if (r.LocalName == (object)z0ljh)
                                     {
                                         if (attributes == null)
                                             r.Skip();
@@ -844,15 +844,15 @@ namespace zzz
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0qwj)
+                    else if (elementName == (object)z0qwj)
                     {
                         o.z0ldk(z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)z0prk)
+                    else if (elementName == (object)z0prk)
                     {
                         o.Author = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0axj)
+                    else if (elementName == (object)z0axj)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -865,11 +865,11 @@ namespace zzz
                             o.z0zfk(global::System.Xml.Serialization.XmlSerializationReader.ToDateTime(r.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0csj)
+                    else if (elementName == (object)z0csj)
                     {
                         o.Text = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0qlh)
+                    else if (elementName == (object)z0qlh)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -880,15 +880,15 @@ namespace zzz
                             o.CreatorIndex = global::System.Xml.XmlConvert.ToInt32(r.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0hqj)
+                    else if (elementName == (object)z0hqj)
                     {
                         o.BackColorValue = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0qfj)
+                    else if (elementName == (object)z0qfj)
                     {
                         o.ForeColorValue = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0gnj)
+                    else if (elementName == (object)z0gnj)
                     {
                         o.BorderColorValue = z0pdk(r.ReadElementString());
                     }
@@ -915,7 +915,7 @@ namespace zzz
             while (r.MoveToNextAttribute())
             {
                 string attributeName = r.LocalName;
-                if ((object)attributeName == (object)z0oyj)
+                if (attributeName == (object)z0oyj)
                 {
                     o.Name = r.Value;
                 }

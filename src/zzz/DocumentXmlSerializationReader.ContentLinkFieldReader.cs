@@ -110,7 +110,7 @@ namespace zzz
                         // was built with.
                         if((reader.IsEmptyElement) == false)
                         {
-                            ((XTextElement)element).z0kdk(XmlConvert.ToInt32(reader.ReadElementString()));
+                            element.z0kdk(XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                         else
                             reader.Skip();
@@ -511,7 +511,7 @@ namespace zzz
                         // itself with a string.
                         if((reader.IsEmptyElement) == false)
                         {
-                            ((XTextFieldElementBase)element).z0zfk(XmlConvert.ToBoolean(reader.ReadElementString()));
+                            element.z0zfk(XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                         else
                             reader.Skip();
@@ -552,7 +552,7 @@ namespace zzz
                         // The parsed value is converted to int first.
                         if((reader.IsEmptyElement) == false)
                         {
-                            ((XTextFieldElementBase)element).z0zfk((int) this.z0ysk(reader.ReadElementString()));
+                            element.z0zfk((int) this.z0ysk(reader.ReadElementString()));
                         }
                         else
                             reader.Skip();

@@ -29,23 +29,23 @@ namespace zzz
                 // to be the same instance from the reader's name table. A field holding an equal
                 // but separately built string never matches, and the element falls through to the
                 // null return below.
-                if (((object)typeName == null || (object)typeName == (object)z0sqj))
+                if (((object)typeName == null || typeName == (object)z0sqj))
                 {
                 }
                 else
                 {
-                    if (((object)typeName == (object)z0oek))
+                    if ((typeName == (object)z0oek))
                     {
                         // The subtype readers get false for the type check because the xsi:type
                         // has already been resolved here, so they do not dispatch on it again.
                         return z0rak(p0, false);
                     }
-                    if (((object)typeName == (object)z0cnj))
+                    if ((typeName == (object)z0cnj))
                     {
                         return z0pwk(p0, false);
                     }
                     // An unrecognized xsi:type raises an unknown-type error.
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+                    throw CreateUnknownTypeException(xsiType);
                 }
             }
             if (returnNull) return null;
@@ -57,7 +57,7 @@ namespace zzz
                 string attributeName = reader.LocalName;
                 // Only this attribute is read. Any other attribute, including xsi:type and
                 // namespace declarations, is passed over without being reported.
-                if (((object)attributeName == (object)z0yxk))
+                if ((attributeName == (object)z0yxk))
                 {
                     // Non-numeric or out-of-range text throws. "42" sets 42, while "2147483648"
                     // raises OverflowException.
@@ -90,18 +90,18 @@ namespace zzz
                 if ((nodeType == System.Xml.XmlNodeType.Element))
                 {
                     string elementName = reader.LocalName;
-                    if (((object)elementName == (object)z0icj))
+                    if ((elementName == (object)z0icj))
                     {
                         // String values have no empty-element check. ReadElementString returns an
                         // empty string for a self-closing element, and that string is still passed
                         // on and assigned.
                         style.BackgroundColorString = z0pdk(reader.ReadElementString());
                     }
-                    else if (((object)elementName == (object)z0amj))
+                    else if ((elementName == (object)z0amj))
                     {
                         style.BackgroundColor2String = z0pdk(reader.ReadElementString());
                     }
-                    else if (((object)elementName == (object)z0dzj))
+                    else if ((elementName == (object)z0dzj))
                     {
                         // The IsEmptyElement check makes a self-closing element mean "leave
                         // unchanged": it is skipped and the setter is never called. It covers only
@@ -120,13 +120,13 @@ namespace zzz
                             style.z0zfk(z0iqk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0puj))
+                    else if ((elementName == (object)z0puj))
                     {
                         // Read by a two-flag overload with the type check on. That call reads the
                         // element itself, so no empty-element check precedes it.
                         style.z0zfk(z0ask(false, true));
                     }
-                    else if (((object)elementName == (object)z0sbj))
+                    else if ((elementName == (object)z0sbj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -137,7 +137,7 @@ namespace zzz
                             style.z0zfk(z0vqk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0exk))
+                    else if ((elementName == (object)z0exk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -148,7 +148,7 @@ namespace zzz
                             style.z0zfk(z0jsk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0vrj))
+                    else if ((elementName == (object)z0vrj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -159,7 +159,7 @@ namespace zzz
                             style.z0adk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0dfj))
+                    else if ((elementName == (object)z0dfj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -170,7 +170,7 @@ namespace zzz
                             style.z0mdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0qxj))
+                    else if ((elementName == (object)z0qxj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -184,15 +184,15 @@ namespace zzz
                             style.z0fdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0joj))
+                    else if ((elementName == (object)z0joj))
                     {
                         style.ColorString = z0pdk(reader.ReadElementString());
                     }
-                    else if (((object)elementName == (object)z0lkj))
+                    else if ((elementName == (object)z0lkj))
                     {
                         style.z0jdk(z0pdk(reader.ReadElementString()));
                     }
-                    else if (((object)elementName == (object)z0xmk))
+                    else if ((elementName == (object)z0xmk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -203,7 +203,7 @@ namespace zzz
                             style.z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0qaj))
+                    else if ((elementName == (object)z0qaj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -214,7 +214,7 @@ namespace zzz
                             style.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0gvk))
+                    else if ((elementName == (object)z0gvk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -225,7 +225,7 @@ namespace zzz
                             style.z0odk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0ffj))
+                    else if ((elementName == (object)z0ffj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -236,7 +236,7 @@ namespace zzz
                             style.z0tdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0lmj))
+                    else if ((elementName == (object)z0lmj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -247,7 +247,7 @@ namespace zzz
                             style.z0idk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0lpk))
+                    else if ((elementName == (object)z0lpk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -258,11 +258,11 @@ namespace zzz
                             style.z0zfk(z0odk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0kqj))
+                    else if ((elementName == (object)z0kqj))
                     {
                         style.z0zfk(z0pdk(reader.ReadElementString()));
                     }
-                    else if (((object)elementName == (object)z0svj))
+                    else if ((elementName == (object)z0svj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -273,7 +273,7 @@ namespace zzz
                             style.z0ydk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0eoj))
+                    else if ((elementName == (object)z0eoj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -284,7 +284,7 @@ namespace zzz
                             style.z0hdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0vbj))
+                    else if ((elementName == (object)z0vbj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -295,7 +295,7 @@ namespace zzz
                             style.z0adk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0gtk))
+                    else if ((elementName == (object)z0gtk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -306,7 +306,7 @@ namespace zzz
                             style.z0rdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0utk))
+                    else if ((elementName == (object)z0utk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -317,7 +317,7 @@ namespace zzz
                             style.z0xdk_jiejie20250110151206(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0hbk))
+                    else if ((elementName == (object)z0hbk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -328,7 +328,7 @@ namespace zzz
                             style.z0edk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0rlj))
+                    else if ((elementName == (object)z0rlj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -339,7 +339,7 @@ namespace zzz
                             style.z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0qnj))
+                    else if ((elementName == (object)z0qnj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -350,7 +350,7 @@ namespace zzz
                             style.z0zfk(z0tsk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0pkh))
+                    else if ((elementName == (object)z0pkh))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -361,7 +361,7 @@ namespace zzz
                             style.z0gdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0hxk))
+                    else if ((elementName == (object)z0hxk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -372,7 +372,7 @@ namespace zzz
                             style.z0ydk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0tzj))
+                    else if ((elementName == (object)z0tzj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -383,7 +383,7 @@ namespace zzz
                             style.z0jdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0wsj))
+                    else if ((elementName == (object)z0wsj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -394,7 +394,7 @@ namespace zzz
                             style.z0zfk(z0oak(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0mcj))
+                    else if ((elementName == (object)z0mcj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -405,7 +405,7 @@ namespace zzz
                             style.z0zfk(z0wsk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0ftk))
+                    else if ((elementName == (object)z0ftk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -416,7 +416,7 @@ namespace zzz
                             style.z0pdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0lrj))
+                    else if ((elementName == (object)z0lrj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -427,7 +427,7 @@ namespace zzz
                             style.z0fdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0fuk))
+                    else if ((elementName == (object)z0fuk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -438,7 +438,7 @@ namespace zzz
                             style.z0ddk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0ybj))
+                    else if ((elementName == (object)z0ybj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -449,7 +449,7 @@ namespace zzz
                             style.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0dbj))
+                    else if ((elementName == (object)z0dbj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -460,7 +460,7 @@ namespace zzz
                             style.z0gdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0nzk))
+                    else if ((elementName == (object)z0nzk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -471,7 +471,7 @@ namespace zzz
                             style.z0zfk(z0lwk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0wij_jiejie20250110151206))
+                    else if ((elementName == (object)z0wij_jiejie20250110151206))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -482,7 +482,7 @@ namespace zzz
                             style.z0rdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0gxk))
+                    else if ((elementName == (object)z0gxk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -493,7 +493,7 @@ namespace zzz
                             style.z0bdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0qik))
+                    else if ((elementName == (object)z0qik))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -504,23 +504,23 @@ namespace zzz
                             style.z0zfk(z0tak(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0cmk))
+                    else if ((elementName == (object)z0cmk))
                     {
                         style.BorderLeftColorString = z0pdk(reader.ReadElementString());
                     }
-                    else if (((object)elementName == (object)z0dmj))
+                    else if ((elementName == (object)z0dmj))
                     {
                         style.BorderTopColorString = z0pdk(reader.ReadElementString());
                     }
-                    else if (((object)elementName == (object)z0bkh))
+                    else if ((elementName == (object)z0bkh))
                     {
                         style.BorderRightColorString = z0pdk(reader.ReadElementString());
                     }
-                    else if (((object)elementName == (object)z0cgj))
+                    else if ((elementName == (object)z0cgj))
                     {
                         style.BorderBottomColorString = z0pdk(reader.ReadElementString());
                     }
-                    else if (((object)elementName == (object)z0nej))
+                    else if ((elementName == (object)z0nej))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -531,7 +531,7 @@ namespace zzz
                             style.z0zfk(z0kqk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0fcj))
+                    else if ((elementName == (object)z0fcj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -542,7 +542,7 @@ namespace zzz
                             style.z0zdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0evk))
+                    else if ((elementName == (object)z0evk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -553,7 +553,7 @@ namespace zzz
                             style.z0wdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0jdj))
+                    else if ((elementName == (object)z0jdj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -564,7 +564,7 @@ namespace zzz
                             style.z0kdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0vnk))
+                    else if ((elementName == (object)z0vnk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -575,7 +575,7 @@ namespace zzz
                             style.z0udk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0iwj))
+                    else if ((elementName == (object)z0iwj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -586,7 +586,7 @@ namespace zzz
                             style.z0ndk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0vbk))
+                    else if ((elementName == (object)z0vbk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -597,7 +597,7 @@ namespace zzz
                             style.z0idk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0wtj))
+                    else if ((elementName == (object)z0wtj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -608,7 +608,7 @@ namespace zzz
                             style.z0cdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0frk))
+                    else if ((elementName == (object)z0frk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -619,7 +619,7 @@ namespace zzz
                             style.z0ndk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0ikh))
+                    else if ((elementName == (object)z0ikh))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -630,7 +630,7 @@ namespace zzz
                             style.z0qdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0rvj))
+                    else if ((elementName == (object)z0rvj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -641,7 +641,7 @@ namespace zzz
                             style.z0udk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0hdj))
+                    else if ((elementName == (object)z0hdj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -652,7 +652,7 @@ namespace zzz
                             style.z0ddk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0qbj))
+                    else if ((elementName == (object)z0qbj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -663,7 +663,7 @@ namespace zzz
                             style.z0wdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0ytj))
+                    else if ((elementName == (object)z0ytj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -674,7 +674,7 @@ namespace zzz
                             style.z0odk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0mtk))
+                    else if ((elementName == (object)z0mtk))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -685,7 +685,7 @@ namespace zzz
                             style.z0hdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0oxj))
+                    else if ((elementName == (object)z0oxj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -696,7 +696,7 @@ namespace zzz
                             style.z0sdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0zbj))
+                    else if ((elementName == (object)z0zbj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -707,7 +707,7 @@ namespace zzz
                             style.z0vdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0zkh))
+                    else if ((elementName == (object)z0zkh))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -718,7 +718,7 @@ namespace zzz
                             style.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0kkh))
+                    else if ((elementName == (object)z0kkh))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -729,7 +729,7 @@ namespace zzz
                             style.z0tdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0tvj))
+                    else if ((elementName == (object)z0tvj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -740,7 +740,7 @@ namespace zzz
                             style.z0lsk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0mek))
+                    else if ((elementName == (object)z0mek))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -751,7 +751,7 @@ namespace zzz
                             style.z0mdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0wok))
+                    else if ((elementName == (object)z0wok))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -762,7 +762,7 @@ namespace zzz
                             style.z0edk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0ptj))
+                    else if ((elementName == (object)z0ptj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -773,7 +773,7 @@ namespace zzz
                             style.z0sdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0gyj))
+                    else if ((elementName == (object)z0gyj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -784,7 +784,7 @@ namespace zzz
                             style.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0uuj))
+                    else if ((elementName == (object)z0uuj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -797,7 +797,7 @@ namespace zzz
                             style.z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0enj))
+                    else if ((elementName == (object)z0enj))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -808,7 +808,7 @@ namespace zzz
                             style.z0qdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0rkh))
+                    else if ((elementName == (object)z0rkh))
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -821,7 +821,7 @@ namespace zzz
                             style.z0zfk(z0lak_jiejie20250110151206(reader.ReadElementString()));
                         }
                     }
-                    else if (((object)elementName == (object)z0sdj))
+                    else if ((elementName == (object)z0sdj))
                     {
                         style.z0ldk(z0pdk(reader.ReadElementString()));
                     }
@@ -829,13 +829,13 @@ namespace zzz
                     {
                         // Unrecognized children go to the base class's unknown-node handling
                         // rather than raising an error, so extra elements do not stop the read.
-                        UnknownNode(((object)(style)), elementName);
+                        UnknownNode(style, elementName);
                     }
                 }
                 else
                 {
                     // Text or CDATA directly inside the element is also treated as unknown.
-                    UnknownNode(((object)(style)), reader.LocalName);
+                    UnknownNode(style, reader.LocalName);
                 }
                 reader.MoveToContent();
                 // Lets the base class detect a branch that leaves the reader where it was, which
@@ -895,19 +895,19 @@ namespace zzz
                 string aname = reader.LocalName;
                 // The three color attributes are stored as raw text without conversion. Other
                 // attributes are passed over silently.
-                if (((object)aname == (object)z0abj))
+                if ((aname == (object)z0abj))
                 {
                     labelStyle.ColorValue = reader.Value;
                 }
                 else
                 {
-                    if (((object)aname == (object)z0ptk_jiejie20250110151206))
+                    if ((aname == (object)z0ptk_jiejie20250110151206))
                     {
                         labelStyle.BackColorValue = reader.Value;
                     }
                     else
                     {
-                        if (((object)aname == (object)z0kmj))
+                        if ((aname == (object)z0kmj))
                         {
                             labelStyle.BorderColorValue = reader.Value;
                         }
@@ -930,7 +930,7 @@ namespace zzz
                 if ((nodeType == System.Xml.XmlNodeType.Element))
                 {
                     string elementName = reader.LocalName;
-                    if (((object)elementName == (object)z0mek))
+                    if ((elementName == (object)z0mek))
                     {
                         // A self-closing element leaves Visible at its default.
                         if (reader.IsEmptyElement)
@@ -944,7 +944,7 @@ namespace zzz
                     }
                     else
                     {
-                        if (((object)elementName == (object)z0cck))
+                        if ((elementName == (object)z0cck))
                         {
                             // Font is read by a nested two-flag reader with the type check on,
                             // which reads the whole element.
@@ -952,13 +952,13 @@ namespace zzz
                         }
                         else
                         {
-                            UnknownNode(((object)(labelStyle)), elementName);
+                            UnknownNode(labelStyle, elementName);
                         }
                     }
                 }
                 else
                 {
-                    UnknownNode(((object)(labelStyle)), reader.LocalName);
+                    UnknownNode(labelStyle, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);
@@ -1076,7 +1076,7 @@ namespace zzz
                 if ((nodeType == System.Xml.XmlNodeType.Element))
                 {
                     string elementName = reader.LocalName;
-                    if (((object)elementName == (object)z0mfj))
+                    if ((elementName == (object)z0mfj))
                     {
                         if (reader.IsEmptyElement)
                         { 
@@ -1089,7 +1089,7 @@ namespace zzz
                     }
                     else
                     {
-                        if (((object)elementName == (object)z0yvj))
+                        if ((elementName == (object)z0yvj))
                         {
                             // No empty-element check, as with the other string fields: a
                             // self-closing element still assigns whatever the empty text converts
@@ -1098,20 +1098,20 @@ namespace zzz
                         }
                         else
                         {
-                            if (((object)elementName == (object)z0fqj))
+                            if ((elementName == (object)z0fqj))
                             {
                                 formater.NoneText = z0pdk(reader.ReadElementString());
                             }
                             else
                             {
-                                UnknownNode(((object)(formater)), elementName);
+                                UnknownNode(formater, elementName);
                             }
                         }
                     }
                 }
                 else
                 {
-                    UnknownNode(((object)(formater)), reader.LocalName);
+                    UnknownNode(formater, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);
@@ -1145,13 +1145,13 @@ namespace zzz
                 if ((nodeType == System.Xml.XmlNodeType.Element))
                 {
                     string elementName = reader.LocalName;
-                    if (((object)elementName == (object)z0alh))
+                    if ((elementName == (object)z0alh))
                     {
                         lockInfo.OwnerUserID = z0pdk(reader.ReadElementString());
                     }
                     else
                     {
-                        if (((object)elementName == (object)z0axj))
+                        if ((elementName == (object)z0axj))
                         {
                             // CreationTime must be XML date-time text. Text that does not parse
                             // raises FormatException and aborts the read.
@@ -1159,7 +1159,7 @@ namespace zzz
                         }
                         else
                         {
-                            if (((object)elementName == (object)z0yfj))
+                            if ((elementName == (object)z0yfj))
                             {
                                 lockInfo.AuthorisedUserIDList = z0pdk(reader.ReadElementString());
                             }
@@ -1167,14 +1167,14 @@ namespace zzz
                             {
                                 // Unknown children are reported to the base class and passed over,
                                 // as in the other readers.
-                                UnknownNode(((object)(lockInfo)), elementName);
+                                UnknownNode(lockInfo, elementName);
                             }
                         }
                     }
                 }
                 else
                 {
-                    UnknownNode(((object)(lockInfo)), reader.LocalName);
+                    UnknownNode(lockInfo, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);

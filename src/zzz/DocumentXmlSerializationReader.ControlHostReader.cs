@@ -19,7 +19,7 @@ namespace zzz
                 // Names are compared by reference, not by text. This matches only when both
                 // strings were atomized in the reader's name table. A name with the same text from
                 // any other source falls through as unknown.
-                if ((object)attributeName == (object)this.z0avk)
+                if (attributeName == (object)this.z0avk)
                 {
                     // XmlConvert.ToInt32 throws on text that is not an integer or lies outside
                     // Int32, for example "2147483648". A bad value aborts the whole read.
@@ -55,7 +55,7 @@ namespace zzz
                 if (nodeType == System.Xml.XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)this.z0moj)
+                    if (elementName == (object)this.z0moj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -80,7 +80,7 @@ namespace zzz
                                 {
                                     // Only children named z0ljh become attribute entries. Anything
                                     // else goes to UnknownNode.
-                                    if ((object)reader.LocalName == (object)this.z0ljh)
+                                    if (reader.LocalName == (object)this.z0ljh)
                                     {
                                         if (attributes == null)
                                             reader.Skip();
@@ -109,7 +109,7 @@ namespace zzz
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)this.z0yck)
+                    else if (elementName == (object)this.z0yck)
                     {
                         // On an empty element ReadElementString returns an empty string, which
                         // XmlConvert.ToInt32 rejects. Skipping leaves the current value in place.
@@ -119,32 +119,32 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            element.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)this.z0hfj)
+                    else if (elementName == (object)this.z0hfj)
                     {
                         ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)this.z0rxj)
+                    else if (elementName == (object)this.z0rxj)
                     {
                         // String children need no empty check: an empty element gives an empty
                         // string, which is passed to z0pdk as is.
                         element.z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)this.z0suj)
+                    else if (elementName == (object)this.z0suj)
                     {
                         element.z0jdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)this.z0lwj)
+                    else if (elementName == (object)this.z0lwj)
                     {
                         element.z0gdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)this.z0zhj)
+                    else if (elementName == (object)this.z0zhj)
                     {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(this.z0zwk(false, true));
+                        element.z0zfk(this.z0zwk(false, true));
                     }
-                    else if ((object)elementName == (object)this.z0jlh)
+                    else if (elementName == (object)this.z0jlh)
                     {
                         // Empty elements are skipped so z0ZzZzknk.z0kdk is not handed an empty
                         // string.
@@ -157,7 +157,7 @@ namespace zzz
                             element.z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)this.z0hmk)
+                    else if (elementName == (object)this.z0hmk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -165,10 +165,10 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
+                            element.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)this.z0fbj)
+                    else if (elementName == (object)this.z0fbj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -179,15 +179,15 @@ namespace zzz
                             element.ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)this.z0llh)
+                    else if (elementName == (object)this.z0llh)
                     {
                         element.z0fdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)this.z0ctk)
+                    else if (elementName == (object)this.z0ctk)
                     {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(this.z0pdk(reader.ReadElementString()));
+                        element.z0ldk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)this.z0dpk)
+                    else if (elementName == (object)this.z0dpk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -198,7 +198,7 @@ namespace zzz
                             // The expression list is created only when absent. Later wrappers
                             // append to it.
                             if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0edk() == null)
-                                ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                                element.z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                             RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = ((RenraNia.Writer.Dom.XTextObjectElement)element).z0edk();
                             reader.ReadStartElement();
                             reader.MoveToContent();
@@ -209,7 +209,7 @@ namespace zzz
                             {
                                 if (listNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)this.z0hjj)
+                                    if (reader.LocalName == (object)this.z0hjj)
                                     {
                                         if (expressions == null)
                                             reader.Skip();
@@ -232,11 +232,11 @@ namespace zzz
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)this.z0jfj)
+                    else if (elementName == (object)this.z0jfj)
                     {
                         element.ValueExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)this.z0mek)
+                    else if (elementName == (object)this.z0mek)
                     {
                         // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" after
                         // trimming. An empty element would throw, so it is skipped.
@@ -249,7 +249,7 @@ namespace zzz
                             element.Visible = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)this.z0rrk)
+                    else if (elementName == (object)this.z0rrk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -260,7 +260,7 @@ namespace zzz
                             element.PrintVisibility = this.z0qsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)this.z0qtk)
+                    else if (elementName == (object)this.z0qtk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -271,7 +271,7 @@ namespace zzz
                             // The script list is created only when absent. Later wrappers append
                             // to it.
                             if (element.ScriptItems == null)
-                                ((RenraNia.Writer.Dom.XTextObjectElement)element).ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
+                                element.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = element.ScriptItems;
                             reader.ReadStartElement();
                             reader.MoveToContent();
@@ -285,7 +285,7 @@ namespace zzz
                                     // z0hjj is also the item name in the expression and view-state
                                     // lists. The enclosing wrapper alone decides whether z0fqk,
                                     // z0iek or z0xdk reads the item.
-                                    if ((object)reader.LocalName == (object)this.z0hjj)
+                                    if (reader.LocalName == (object)this.z0hjj)
                                     {
                                         if (scriptItems == null)
                                             reader.Skip();
@@ -308,13 +308,13 @@ namespace zzz
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)this.z0wpj)
+                    else if (elementName == (object)this.z0wpj)
                     {
                         // Reads a nested element through z0sak(false, true), unlike ControlType
                         // below, which parses text through z0sak(string).
                         element.LinkInfo = this.z0sak(false, true);
                     }
-                    else if ((object)elementName == (object)this.z0vpk)
+                    else if (elementName == (object)this.z0vpk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -325,7 +325,7 @@ namespace zzz
                             element.ContentReadonly = this.z0hqk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)this.z0bpk)
+                    else if (elementName == (object)this.z0bpk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -333,10 +333,10 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            element.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)this.z0tdj)
+                    else if (elementName == (object)this.z0tdj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -344,18 +344,18 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            element.z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)this.z0kxj)
+                    else if (elementName == (object)this.z0kxj)
                     {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(this.z0pdk(reader.ReadElementString()));
+                        element.z0zfk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)this.z0oyj)
+                    else if (elementName == (object)this.z0oyj)
                     {
                         element.Name = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)this.z0mik)
+                    else if (elementName == (object)this.z0mik)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -366,11 +366,11 @@ namespace zzz
                             element.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)this.z0xaj_jiejie20250110151206)
+                    else if (elementName == (object)this.z0xaj_jiejie20250110151206)
                     {
                         element.z0kdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)this.z0thj)
+                    else if (elementName == (object)this.z0thj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -381,7 +381,7 @@ namespace zzz
                             element.DelayLoadControl = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)this.z0fgj)
+                    else if (elementName == (object)this.z0fgj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -392,7 +392,7 @@ namespace zzz
                             element.VAlign = this.z0wsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)this.z0mck)
+                    else if (elementName == (object)this.z0mck)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -403,15 +403,15 @@ namespace zzz
                             element.ControlType = this.z0sak(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)this.z0qxk)
+                    else if (elementName == (object)this.z0qxk)
                     {
                         element.TypeFullName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)this.z0ybk)
+                    else if (elementName == (object)this.z0ybk)
                     {
                         element.ValuePropertyName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)this.z0kjj)
+                    else if (elementName == (object)this.z0kjj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -422,7 +422,7 @@ namespace zzz
                             element.HostMode = this.z0jak(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)this.z0tlh)
+                    else if (elementName == (object)this.z0tlh)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -433,7 +433,7 @@ namespace zzz
                             element.EnableViewState = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)this.z0kok)
+                    else if (elementName == (object)this.z0kok)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -455,7 +455,7 @@ namespace zzz
                             {
                                 if (listNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)this.z0hjj)
+                                    if (reader.LocalName == (object)this.z0hjj)
                                     {
                                         if (viewState == null)
                                             reader.Skip();
@@ -478,7 +478,7 @@ namespace zzz
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)this.z0iyk)
+                    else if (elementName == (object)this.z0iyk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -489,7 +489,7 @@ namespace zzz
                             element.AllowUserResize = this.z0ndk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)this.z0qyj)
+                    else if (elementName == (object)this.z0qyj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -511,7 +511,7 @@ namespace zzz
                             {
                                 if (listNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)this.z0hcj)
+                                    if (reader.LocalName == (object)this.z0hcj)
                                     {
                                         if (parameters == null)
                                             reader.Skip();
@@ -534,7 +534,7 @@ namespace zzz
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)this.z0onk)
+                    else if (elementName == (object)this.z0onk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -545,26 +545,26 @@ namespace zzz
                             element.SavePreviewImage = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)this.z0zoj)
+                    else if (elementName == (object)this.z0zoj)
                     {
                         // Reads the element content as base64 text into a byte array.
                         element.z0zfk(base.ToByteArrayBase64(false));
                     }
-                    else if ((object)elementName == (object)this.z0kkh)
+                    else if (elementName == (object)this.z0kkh)
                     {
                         // Width and Height are parsed without an empty-element check, so an empty
                         // element reaches z0ZzZzknk.z0kdk as an empty string.
                         element.Width = z0ZzZzknk.z0kdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)this.z0tvj)
+                    else if (elementName == (object)this.z0tvj)
                     {
                         element.Height = z0ZzZzknk.z0kdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)this.z0ahj)
+                    else if (elementName == (object)this.z0ahj)
                     {
                         element.OptionsPropertyName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)this.z0csj)
+                    else if (elementName == (object)this.z0csj)
                     {
                         element.Text = this.z0pdk(reader.ReadElementString());
                     }
@@ -660,11 +660,11 @@ namespace zzz
                     string elementName = reader.LocalName;
                     // A repeated KBID or Content child overwrites the earlier value, so the last
                     // one wins.
-                    if ((object)elementName == (object)this.z0nrk)
+                    if (elementName == (object)this.z0nrk)
                     {
                         document.KBID = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)this.z0jmj)
+                    else if (elementName == (object)this.z0jmj)
                     {
                         document.Content = this.z0pdk(reader.ReadElementString());
                     }
@@ -701,97 +701,97 @@ namespace zzz
                 // With no xsi:type, or with the name held in z0nyk, this branch does nothing and
                 // the method returns null below. It does not build an instance of the base type
                 // itself.
-                if ((object)typeName == null || (object)typeName == (object)this.z0nyk)
+                if ((object)typeName == null || typeName == (object)this.z0nyk)
                 {
                 }
-                else if ((object)typeName == (object)this.z0ivj)
+                else if (typeName == (object)this.z0ivj)
                 {
                     // Each specific reader gets checkType false so it does not read xsi:type a
                     // second time. isNullable is passed through unchanged.
                     return this.z0qek(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0mhj)
+                else if (typeName == (object)this.z0mhj)
                 {
                     return this.z0pqk(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0wfj)
+                else if (typeName == (object)this.z0wfj)
                 {
                     return this.z0bwk(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0xrk)
+                else if (typeName == (object)this.z0xrk)
                 {
                     return this.z0hak(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0rmk)
+                else if (typeName == (object)this.z0rmk)
                 {
                     return this.z0bqk(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0elj)
+                else if (typeName == (object)this.z0elj)
                 {
                     return this.z0aak(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0klj)
+                else if (typeName == (object)this.z0klj)
                 {
                     return this.z0bsk(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0kyj)
+                else if (typeName == (object)this.z0kyj)
                 {
                     return this.z0sek(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0wbk)
+                else if (typeName == (object)this.z0wbk)
                 {
                     return this.z0cqk(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0qyk)
+                else if (typeName == (object)this.z0qyk)
                 {
                     return this.z0xak(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0ocj)
+                else if (typeName == (object)this.z0ocj)
                 {
                     return this.z0lek(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0vej)
+                else if (typeName == (object)this.z0vej)
                 {
                     return this.z0kak(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0ack)
+                else if (typeName == (object)this.z0ack)
                 {
                     return this.z0owk(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0ccj)
+                else if (typeName == (object)this.z0ccj)
                 {
                     return this.z0lwk(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0zvj)
+                else if (typeName == (object)this.z0zvj)
                 {
                     return this.z0ysk(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0emj)
+                else if (typeName == (object)this.z0emj)
                 {
                     // The name in z0emj leads back to z0osk, the host element reader in this file.
                     return this.z0osk(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0ztk)
+                else if (typeName == (object)this.z0ztk)
                 {
                     return this.z0mdk(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0pyk)
+                else if (typeName == (object)this.z0pyk)
                 {
                     return this.z0ssk(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0fpj)
+                else if (typeName == (object)this.z0fpj)
                 {
                     return this.z0jqk(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0irj)
+                else if (typeName == (object)this.z0irj)
                 {
                     return this.z0vak(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0nek)
+                else if (typeName == (object)this.z0nek)
                 {
                     return this.z0oak(isNullable, false);
                 }
-                else if ((object)typeName == (object)this.z0fik)
+                else if (typeName == (object)this.z0fik)
                 {
                     return this.z0lsk(isNullable, false);
                 }

@@ -18,7 +18,7 @@ namespace zzz
 				// Names are compared by reference, not by content. This relies on the reader's
 				// name table atomizing LocalName so that it is the same instance as the cached
 				// name.
-				if ((((object)(r.LocalName)) == ((object)(this.z0avk))))
+				if ((r.LocalName == ((object)(this.z0avk))))
 				{
 					o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);
 				}
@@ -47,7 +47,7 @@ namespace zzz
 					// Branches are tested in order and the first match wins. A repeated scalar
 					// element overwrites the earlier value, while a repeated list element appends
 					// to the same list.
-					if ((((object)(r.LocalName)) == ((object)(this.z0moj))))
+					if ((r.LocalName == ((object)(this.z0moj))))
 					{
 						// Typed values skip empty elements because converting an empty string
 						// would throw, so the property keeps its default.
@@ -59,7 +59,7 @@ namespace zzz
 						{
 							// An existing list is reused rather than replaced, so items already
 							// present stay in front of the ones read here.
-							if ((((object)(o.Attributes)) == ((object)(null)))) 
+							if ((o.Attributes == null)) 
 							{
 								o.Attributes = new RenraNia.Writer.Dom.XAttributeList();
 							}
@@ -73,9 +73,9 @@ namespace zzz
 							{
 								if ((r.NodeType == System.Xml.XmlNodeType.Element))
 								{
-									if ((((object)(r.LocalName)) == ((object)(this.z0ljh))))
+									if ((r.LocalName == ((object)(this.z0ljh))))
 									{
-										if ((((object)(attributes)) == ((object)(null)))) 
+										if ((attributes == null)) 
 										{
 											r.Skip();
 										}
@@ -105,7 +105,7 @@ namespace zzz
 							ReadEndElement();
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0yck))))
+					else if ((r.LocalName == ((object)(this.z0yck))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -113,30 +113,30 @@ namespace zzz
 						}
 						else 
 						{
-							((RenraNia.Writer.Dom.XTextElement)o).z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
+                            o.z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0hfj))))
+					else if ((r.LocalName == ((object)(this.z0hfj))))
 					{
 						((RenraNia.Writer.Dom.XTextElement)o).z0hdk(z0pdk(r.ReadElementString()));
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0rxj))))
+					else if ((r.LocalName == ((object)(this.z0rxj))))
 					{
 						o.z0hdk(z0pdk(r.ReadElementString()));
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0suj))))
+					else if ((r.LocalName == ((object)(this.z0suj))))
 					{
 						o.z0jdk(z0pdk(r.ReadElementString()));
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0lwj))))
+					else if ((r.LocalName == ((object)(this.z0lwj))))
 					{
 						o.z0gdk(z0pdk(r.ReadElementString()));
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0zhj))))
+					else if ((r.LocalName == ((object)(this.z0zhj))))
 					{
 						o.z0zfk(z0zwk(false, true));
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0jlh))))
+					else if ((r.LocalName == ((object)(this.z0jlh))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -147,7 +147,7 @@ namespace zzz
 							o.z0ldk(z0ZzZzknk.z0kdk(r.ReadElementString()));
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0hmk))))
+					else if ((r.LocalName == ((object)(this.z0hmk))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -158,7 +158,7 @@ namespace zzz
 							o.Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0fbj))))
+					else if ((r.LocalName == ((object)(this.z0fbj))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -169,15 +169,15 @@ namespace zzz
 							o.ZOrderStyle = this.z0vdk(r.ReadElementString());
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0llh))))
+					else if ((r.LocalName == ((object)(this.z0llh))))
 					{
 						o.z0fdk(z0pdk(r.ReadElementString()));
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0ctk))))
+					else if ((r.LocalName == ((object)(this.z0ctk))))
 					{
 						o.z0ldk(z0pdk(r.ReadElementString()));
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0dpk))))
+					else if ((r.LocalName == ((object)(this.z0dpk))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -188,7 +188,7 @@ namespace zzz
 							// The list is created through the setter and then fetched again
 							// through the getter, so items are added to whatever instance the
 							// getter returns.
-							if ((((object)(o.z0edk())) == ((object)(null)))) 
+							if ((o.z0edk() == null)) 
 							{
 								o.z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
 							}
@@ -202,9 +202,9 @@ namespace zzz
 							{
 								if ((r.NodeType == System.Xml.XmlNodeType.Element))
 								{
-									if ((((object)(r.LocalName)) == ((object)(this.z0hjj))))
+									if ((r.LocalName == ((object)(this.z0hjj))))
 									{
-										if ((((object)(expressions)) == ((object)(null)))) 
+										if ((expressions == null)) 
 										{
 											r.Skip();
 										}
@@ -228,11 +228,11 @@ namespace zzz
 							ReadEndElement();
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0jfj))))
+					else if ((r.LocalName == ((object)(this.z0jfj))))
 					{
 						o.ValueExpression = z0pdk(r.ReadElementString());
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0mek))))
+					else if ((r.LocalName == ((object)(this.z0mek))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -243,7 +243,7 @@ namespace zzz
 							o.Visible = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0rrk))))
+					else if ((r.LocalName == ((object)(this.z0rrk))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -254,7 +254,7 @@ namespace zzz
 							o.PrintVisibility = z0qsk(r.ReadElementString());
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0qtk))))
+					else if ((r.LocalName == ((object)(this.z0qtk))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -262,7 +262,7 @@ namespace zzz
 						}
 						else 
 						{
-							if ((((object)(o.ScriptItems)) == ((object)(null)))) 
+							if ((o.ScriptItems == null)) 
 							{
 								o.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
 							}
@@ -276,9 +276,9 @@ namespace zzz
 							{
 								if ((r.NodeType == System.Xml.XmlNodeType.Element))
 								{
-									if ((((object)(r.LocalName)) == ((object)(this.z0hjj))))
+									if ((r.LocalName == ((object)(this.z0hjj))))
 									{
-										if ((((object)(scriptItems)) == ((object)(null)))) 
+										if ((scriptItems == null)) 
 										{
 											r.Skip();
 										}
@@ -302,11 +302,11 @@ namespace zzz
 							ReadEndElement();
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0wpj))))
+					else if ((r.LocalName == ((object)(this.z0wpj))))
 					{
 						o.LinkInfo = this.z0sak(false, true);
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0vpk))))
+					else if ((r.LocalName == ((object)(this.z0vpk))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -317,7 +317,7 @@ namespace zzz
 							o.ContentReadonly = this.z0hqk(r.ReadElementString());
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0bpk))))
+					else if ((r.LocalName == ((object)(this.z0bpk))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -328,7 +328,7 @@ namespace zzz
 							o.z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0tdj))))
+					else if ((r.LocalName == ((object)(this.z0tdj))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -339,15 +339,15 @@ namespace zzz
 							o.z0zfk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0kxj))))
+					else if ((r.LocalName == ((object)(this.z0kxj))))
 					{
 						o.z0zfk(z0pdk(r.ReadElementString()));
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0oyj))))
+					else if ((r.LocalName == ((object)(this.z0oyj))))
 					{
 						o.Name = z0pdk(r.ReadElementString());
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0mik))))
+					else if ((r.LocalName == ((object)(this.z0mik))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -358,19 +358,19 @@ namespace zzz
 							o.z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0xaj_jiejie20250110151206))))
+					else if ((r.LocalName == ((object)(this.z0xaj_jiejie20250110151206))))
 					{
 						o.z0kdk(z0pdk(r.ReadElementString()));
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0kkh))))
+					else if ((r.LocalName == ((object)(this.z0kkh))))
 					{
 						  o.Width = z0ZzZzknk.z0kdk(r.ReadElementString());
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0tvj))))
+					else if ((r.LocalName == ((object)(this.z0tvj))))
 					{
 						  o.Height = z0ZzZzknk.z0kdk(r.ReadElementString());
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0vqj))))
+					else if ((r.LocalName == ((object)(this.z0vqj))))
 					{
 						if (r.IsEmptyElement)
 						{
@@ -381,7 +381,7 @@ namespace zzz
 							o.ChartPageIndex = System.Xml.XmlConvert.ToInt32(r.ReadElementString());
 						}
 					}
-					else if ((((object)(r.LocalName)) == ((object)(this.z0vzk))))
+					else if ((r.LocalName == ((object)(this.z0vzk))))
 					{
 						o.DrawContentHandlerName = z0pdk(r.ReadElementString());
 					}
@@ -389,12 +389,12 @@ namespace zzz
 					{
 						// Unrecognized elements and non-element nodes such as text are handed to
 						// UnknownNode with the shape as the owner.
-						UnknownNode(((object)(o)), r.LocalName);
+						UnknownNode(o, r.LocalName);
 					}
 				}
 				else 
 				{
-					UnknownNode(((object)(o)), r.LocalName);
+					UnknownNode(o, r.LocalName);
 				}
 				// Skips whitespace and comments so that the loop condition sees the next element
 				// or the closing tag.

@@ -23,12 +23,12 @@ namespace zzz
                 // Names are compared by reference, not by text. A match needs both strings to be
                 // the same atomized instance from the reader's name table. An equal string built
                 // elsewhere falls through to the next branch and, at the end, to UnknownNode.
-                if ((object)attributeName == (object)z0avk) {
+                if (attributeName == (object)z0avk) {
                     // XmlConvert.ToInt32 throws FormatException for non-numeric text and
                     // OverflowException outside the Int32 range. The same applies to every int
                     // read in this method.
                     element.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
-                } else if ((object)attributeName == (object)z0mej) {
+                } else if (attributeName == (object)z0mej) {
                     element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
             }
@@ -78,7 +78,7 @@ namespace zzz
                 while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None) {
                     if (nodeType == System.Xml.XmlNodeType.Element) {
                         elementName = reader.LocalName;
-                        if ((object)elementName == (object)z0moj) {
+                        if (elementName == (object)z0moj) {
                             // An empty collection element is skipped before the list is created.
                             // It leaves Attributes as it was, possibly null, rather than making it
                             // an empty list.
@@ -99,7 +99,7 @@ namespace zzz
                                 attributesNodeType = reader.NodeType;
                                 while (attributesNodeType != System.Xml.XmlNodeType.EndElement && attributesNodeType != System.Xml.XmlNodeType.None) {
                                     if (attributesNodeType == System.Xml.XmlNodeType.Element) {
-                                        if ((object)reader.LocalName == (object)z0ljh) {
+                                        if (reader.LocalName == (object)z0ljh) {
                                             if (attributes == null)
                                                 reader.Skip();
                                             else
@@ -127,7 +127,7 @@ namespace zzz
                                 ReadEndElement();
                             }
                         }
-                        else if ((object)elementName == (object)z0yck) {
+                        else if (elementName == (object)z0yck) {
                             // Int, boolean and parsed enum values skip an empty element and keep
                             // the current value. XmlConvert.ToInt32 and ToBoolean throw
                             // FormatException on empty text.
@@ -135,19 +135,19 @@ namespace zzz
                                 reader.Skip();
                             }
                             else {
-                                ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                                element.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                             }
                         }
-                        else if ((object)elementName == (object)z0hfj) {
+                        else if (elementName == (object)z0hfj) {
                             ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(z0pdk(reader.ReadElementString()));
                         }
-                        else if ((object)elementName == (object)z0rxj) {
+                        else if (elementName == (object)z0rxj) {
                             // Text values have no empty-element check. ReadElementString returns
                             // empty text for an empty element and throws XmlException if the
                             // element holds child elements. The text then goes through z0pdk.
                             element.Name = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0ank) {
+                        else if (elementName == (object)z0ank) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -155,15 +155,15 @@ namespace zzz
                                 element.TransparentEncryptMode = z0tdk(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0lwj) {
+                        else if (elementName == (object)z0lwj) {
                             element.EmitDataFieldName = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0zhj) {
+                        else if (elementName == (object)z0zhj) {
                             // Nested objects are handed to their own reader methods, with no
                             // empty-element check made here.
                             element.EmitDataSource = z0zwk(false, true);
                         }
-                        else if ((object)elementName == (object)z0huj) {
+                        else if (elementName == (object)z0huj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -171,10 +171,10 @@ namespace zzz
                                 element.AutoFixTextMode = z0mak(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0yhj) {
+                        else if (elementName == (object)z0yhj) {
                             element.LimitedInputChars = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0ikj) {
+                        else if (elementName == (object)z0ikj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -185,10 +185,10 @@ namespace zzz
                                 element.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0oik) {
+                        else if (elementName == (object)z0oik) {
                             element.DataFeedback = z0jek(false, true);
                         }
-                        else if ((object)elementName == (object)z0ldj) {
+                        else if (elementName == (object)z0ldj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -196,10 +196,10 @@ namespace zzz
                                 element.MaxInputLength = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0kwj) {
+                        else if (elementName == (object)z0kwj) {
                             element.DataName = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0drk) {
+                        else if (elementName == (object)z0drk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -207,7 +207,7 @@ namespace zzz
                                 element.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0zmj) {
+                        else if (elementName == (object)z0zmj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -215,13 +215,13 @@ namespace zzz
                                 element.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0ipk) {
+                        else if (elementName == (object)z0ipk) {
                             element.ReferencedDataName = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0suj) {
+                        else if (elementName == (object)z0suj) {
                             element.ToolTip = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0bcj) {
+                        else if (elementName == (object)z0bcj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -229,13 +229,13 @@ namespace zzz
                                 element.AcceptTab = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0llh) {
+                        else if (elementName == (object)z0llh) {
                             element.JavaScriptForClick = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0ctk) {
+                        else if (elementName == (object)z0ctk) {
                             element.JavaScriptForDoubleClick = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0dpk) {
+                        else if (elementName == (object)z0dpk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -250,7 +250,7 @@ namespace zzz
                                 propertyExpressionsNodeType = reader.NodeType;
                                 while (propertyExpressionsNodeType != System.Xml.XmlNodeType.EndElement && propertyExpressionsNodeType != System.Xml.XmlNodeType.None) {
                                     if (propertyExpressionsNodeType == System.Xml.XmlNodeType.Element) {
-                                        if ((object)reader.LocalName == (object)z0hjj) {
+                                        if (reader.LocalName == (object)z0hjj) {
                                             if (propertyExpressions == null)
                                                 reader.Skip();
                                             else
@@ -270,7 +270,7 @@ namespace zzz
                                 ReadEndElement();
                             }
                         }
-                        else if ((object)elementName == (object)z0cwj) {
+                        else if (elementName == (object)z0cwj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -278,10 +278,10 @@ namespace zzz
                                 element.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0hpk) {
+                        else if (elementName == (object)z0hpk) {
                             element.ValidateStyle = z0twk(false, true);
                         }
-                        else if ((object)elementName == (object)z0okj) {
+                        else if (elementName == (object)z0okj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -289,28 +289,28 @@ namespace zzz
                                 element.AutoHideMode = z0ldk(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0sjh) {
+                        else if (elementName == (object)z0sjh) {
                             element.ValueBinding = z0nwk(false, true);
                         }
-                        else if ((object)elementName == (object)z0vxj) {
+                        else if (elementName == (object)z0vxj) {
                             element.DefaultValueForValueBinding = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0llj) {
+                        else if (elementName == (object)z0llj) {
                             element.ElementIDForEditableDependent = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0sfj) {
+                        else if (elementName == (object)z0sfj) {
                             element.ContentReadonlyExpression = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0epk) {
+                        else if (elementName == (object)z0epk) {
                             element.VisibleExpression = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0ghj) {
+                        else if (elementName == (object)z0ghj) {
                             element.PrintVisibilityExpression = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0jfj) {
+                        else if (elementName == (object)z0jfj) {
                             element.ValueExpression = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0tdj) {
+                        else if (elementName == (object)z0tdj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -318,7 +318,7 @@ namespace zzz
                                 element.UserFlags = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0ajj) {
+                        else if (elementName == (object)z0ajj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -326,13 +326,13 @@ namespace zzz
                                 element.EnablePermission = z0aqk(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0ykh) {
+                        else if (elementName == (object)z0ykh) {
                             // z0ddk receives three argument types in this method: this object, an
                             // int from the z0vpk element and a new script list. The argument type
                             // selects the member.
                             element.z0ddk(z0lak_jiejie20250110151206(false, true));
                         }
-                        else if ((object)elementName == (object)z0vpk) {
+                        else if (elementName == (object)z0vpk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -343,7 +343,7 @@ namespace zzz
                                 element.z0ddk((int)z0hqk(reader.ReadElementString()));
                             }
                         }
-                        else if ((object)elementName == (object)z0tpk) {
+                        else if (elementName == (object)z0tpk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -358,7 +358,7 @@ namespace zzz
                                 expressionsNodeType = reader.NodeType;
                                 while (expressionsNodeType != System.Xml.XmlNodeType.EndElement && expressionsNodeType != System.Xml.XmlNodeType.None) {
                                     if (expressionsNodeType == System.Xml.XmlNodeType.Element) {
-                                        if ((object)reader.LocalName == (object)z0rfj) {
+                                        if (reader.LocalName == (object)z0rfj) {
                                             if (expressions == null)
                                                 reader.Skip();
                                             else
@@ -378,7 +378,7 @@ namespace zzz
                                 ReadEndElement();
                             }
                         }
-                        else if ((object)elementName == (object)z0qtk) {
+                        else if (elementName == (object)z0qtk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -396,7 +396,7 @@ namespace zzz
                                         // Script items use the same item name as
                                         // property-expression items. Only the enclosing element
                                         // decides which reader and which list they go to.
-                                        if ((object)reader.LocalName == (object)z0hjj) {
+                                        if (reader.LocalName == (object)z0hjj) {
                                             if (scriptItems == null)
                                                 reader.Skip();
                                             else
@@ -416,13 +416,13 @@ namespace zzz
                                 ReadEndElement();
                             }
                         }
-                        else if ((object)elementName == (object)z0wik) {
+                        else if (elementName == (object)z0wik) {
                             element.CopySource = z0hek(false, true);
                         }
-                        else if ((object)elementName == (object)z0kxj) {
+                        else if (elementName == (object)z0kxj) {
                             element.z0idk(z0pdk(reader.ReadElementString()));
                         }
-                        else if ((object)elementName == (object)z0btj_jiejie20250110151206) {
+                        else if (elementName == (object)z0btj_jiejie20250110151206) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -437,7 +437,7 @@ namespace zzz
                                 childElementsNodeType = reader.NodeType;
                                 while (childElementsNodeType != System.Xml.XmlNodeType.EndElement && childElementsNodeType != System.Xml.XmlNodeType.None) {
                                     if (childElementsNodeType == System.Xml.XmlNodeType.Element) {
-                                        if ((object)reader.LocalName == (object)z0qlj) {
+                                        if (reader.LocalName == (object)z0qlj) {
                                             if (childElements == null)
                                                 reader.Skip();
                                             else
@@ -457,7 +457,7 @@ namespace zzz
                                 ReadEndElement();
                             }
                         }
-                        else if ((object)elementName == (object)z0guk) {
+                        else if (elementName == (object)z0guk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -465,7 +465,7 @@ namespace zzz
                                 element.AcceptChildElementTypes2 = z0hsk(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0rrk) {
+                        else if (elementName == (object)z0rrk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -473,7 +473,7 @@ namespace zzz
                                 element.PrintVisibility = z0qsk(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0mek) {
+                        else if (elementName == (object)z0mek) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -481,7 +481,7 @@ namespace zzz
                                 element.Visible = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0bpk) {
+                        else if (elementName == (object)z0bpk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -489,7 +489,7 @@ namespace zzz
                                 element.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0ark) {
+                        else if (elementName == (object)z0ark) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -497,22 +497,22 @@ namespace zzz
                                 ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                             }
                         }
-                        else if ((object)elementName == (object)z0sok_jiejie20250110151206) {
-                            ((RenraNia.Writer.Dom.XTextFieldElementBase)element).SetStartText(z0pdk(reader.ReadElementString()));
+                        else if (elementName == (object)z0sok_jiejie20250110151206) {
+                            element.SetStartText(z0pdk(reader.ReadElementString()));
                         }
-                        else if ((object)elementName == (object)z0baj) {
-                            ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(z0pdk(reader.ReadElementString()));
+                        else if (elementName == (object)z0baj) {
+                            element.z0zfk(z0pdk(reader.ReadElementString()));
                         }
-                        else if ((object)elementName == (object)z0clh) {
-                            ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor = z0zfk(true);
+                        else if (elementName == (object)z0clh) {
+                            element.BorderColor = z0zfk(true);
                         }
-                        else if ((object)elementName == (object)z0vlj) {
+                        else if (elementName == (object)z0vlj) {
                             element.BorderElementColorValue = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0wmj) {
+                        else if (elementName == (object)z0wmj) {
                             element.TextColorString = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0jpk) {
+                        else if (elementName == (object)z0jpk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -520,7 +520,7 @@ namespace zzz
                                 ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk((int)z0ysk(reader.ReadElementString()));
                             }
                         }
-                        else if ((object)elementName == (object)z0egj) {
+                        else if (elementName == (object)z0egj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -528,10 +528,10 @@ namespace zzz
                                 ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk((int)z0ysk(reader.ReadElementString()));
                             }
                         }
-                        else if ((object)elementName == (object)z0gqj) {
+                        else if (elementName == (object)z0gqj) {
                             element.BackgroundTextColorString = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0mwj) {
+                        else if (elementName == (object)z0mwj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -543,7 +543,7 @@ namespace zzz
                                 element.BorderTextPosition = z0yak(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0eaj) {
+                        else if (elementName == (object)z0eaj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -551,7 +551,7 @@ namespace zzz
                                 element.z0gdk((int)z0rsk(reader.ReadElementString()));
                             }
                         }
-                        else if ((object)elementName == (object)z0jxj) {
+                        else if (elementName == (object)z0jxj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -564,7 +564,7 @@ namespace zzz
                                 element.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                             }
                         }
-                        else if ((object)elementName == (object)z0lyk) {
+                        else if (elementName == (object)z0lyk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -572,7 +572,7 @@ namespace zzz
                                 element.MoveFocusHotKey = z0fsk(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0hxj) {
+                        else if (elementName == (object)z0hxj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -580,7 +580,7 @@ namespace zzz
                                 element.z0fdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                             }
                         }
-                        else if ((object)elementName == (object)z0lej) {
+                        else if (elementName == (object)z0lej) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -588,7 +588,7 @@ namespace zzz
                                 element.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                             }
                         }
-                        else if ((object)elementName == (object)z0jbk) {
+                        else if (elementName == (object)z0jbk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -596,7 +596,7 @@ namespace zzz
                                 element.Alignment = z0isk(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0tik) {
+                        else if (elementName == (object)z0tik) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -604,10 +604,10 @@ namespace zzz
                                 element.AutoFixFontSize = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0foj) {
+                        else if (elementName == (object)z0foj) {
                             element.z0fdk(z0pdk(reader.ReadElementString()));
                         }
-                        else if ((object)elementName == (object)z0pxj) {
+                        else if (elementName == (object)z0pxj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -628,7 +628,7 @@ namespace zzz
                                         // Event expressions use the same item name as the
                                         // expressions list but a different item reader, z0gwk
                                         // instead of z0qqk.
-                                        if ((object)reader.LocalName == (object)z0rfj) {
+                                        if (reader.LocalName == (object)z0rfj) {
                                             if (eventExpressions == null)
                                                 reader.Skip();
                                             else
@@ -648,44 +648,44 @@ namespace zzz
                                 ReadEndElement();
                             }
                         }
-                        else if ((object)elementName == (object)z0lsj) {
+                        else if (elementName == (object)z0lsj) {
                             element.z0hdk(z0pdk(reader.ReadElementString()));
                         }
-                        else if ((object)elementName == (object)z0zpk) {
+                        else if (elementName == (object)z0zpk) {
                             element.PostValue = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0hok) {
+                        else if (elementName == (object)z0hok) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
                             else {
-                                ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
+                                element.CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0oyj) {
+                        else if (elementName == (object)z0oyj) {
                             element.z0gdk(z0pdk(reader.ReadElementString()));
                         }
-                        else if ((object)elementName == (object)z0mvj) {
+                        else if (elementName == (object)z0mvj) {
                             element.DisplayFormat = z0zsk(false, true);
                         }
-                        else if ((object)elementName == (object)z0twj) {
+                        else if (elementName == (object)z0twj) {
                             element.ValueListItems = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0npk) {
+                        else if (elementName == (object)z0npk) {
                             element.InnerValue = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0zuj) {
+                        else if (elementName == (object)z0zuj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
                             else {
-                                ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk((int)z0aqk(reader.ReadElementString()));
+                                element.z0ldk((int)z0aqk(reader.ReadElementString()));
                             }
                         }
-                        else if ((object)elementName == (object)z0rtj) {
+                        else if (elementName == (object)z0rtj) {
                             element.BackgroundText = z0pdk(reader.ReadElementString());
                         }
-                        else if ((object)elementName == (object)z0ibk) {
+                        else if (elementName == (object)z0ibk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -693,7 +693,7 @@ namespace zzz
                                 element.z0jdk((int)z0hak(reader.ReadElementString()));
                             }
                         }
-                        else if ((object)elementName == (object)z0xbk) {
+                        else if (elementName == (object)z0xbk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -701,7 +701,7 @@ namespace zzz
                                 element.z0zfk((int)z0idk(reader.ReadElementString()));
                             }
                         }
-                        else if ((object)elementName == (object)z0huk) {
+                        else if (elementName == (object)z0huk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -709,7 +709,7 @@ namespace zzz
                                 element.EnableHighlight = z0kak(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0jqj) {
+                        else if (elementName == (object)z0jqj) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -717,7 +717,7 @@ namespace zzz
                                 element.DisplayLevel = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                             }
                         }
-                        else if ((object)elementName == (object)z0btk) {
+                        else if (elementName == (object)z0btk) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }

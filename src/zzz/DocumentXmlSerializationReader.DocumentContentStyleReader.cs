@@ -25,7 +25,7 @@ namespace zzz
 				// holds the same string instance that the reader's NameTable returns for that
 				// name. A field holding an equal but separate string would never match, and the
 				// value would be silently ignored.
-				if ((Object) attributeName == (Object) this.z0yxk)
+				if (attributeName == (Object) this.z0yxk)
 					style.z0ldk(System.Xml.XmlConvert.ToInt32(reader.Value));
 			}
 			// IsEmptyElement is only meaningful on the element node itself. After the attribute
@@ -54,11 +54,11 @@ namespace zzz
 				if (nodeType == System.Xml.XmlNodeType.Element)
 				{
 					string elementName = reader.LocalName;
-					if ((Object) elementName == (Object) this.z0icj)
+					if (elementName == (Object) this.z0icj)
 						style.BackgroundColorString = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0amj)
+					else if (elementName == (Object) this.z0amj)
 						style.BackgroundColor2String = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0dzj)
+					else if (elementName == (Object) this.z0dzj)
 					{
 						// Typed values skip a self-closing element instead of converting it.
 						// ReadElementString would otherwise hand an empty string to the converter.
@@ -68,37 +68,37 @@ namespace zzz
 						else
 							style.z0zfk(z0iqk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0puj)
+					else if (elementName == (Object) this.z0puj)
 						style.z0zfk(z0ask(false, true));
-					else if ((Object) elementName == (Object) this.z0sbj)
+					else if (elementName == (Object) this.z0sbj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zfk(z0vqk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0exk)
+					else if (elementName == (Object) this.z0exk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zfk(z0jsk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0vrj)
+					else if (elementName == (Object) this.z0vrj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0adk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0dfj)
+					else if (elementName == (Object) this.z0dfj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0mdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0qxj)
+					else if (elementName == (Object) this.z0qxj)
 					{
 						// XmlConvert.ToBoolean accepts only true, false, 1 or 0 after trimming
 						// whitespace. An empty string or any other text throws FormatException and
@@ -108,385 +108,385 @@ namespace zzz
 						else
 							style.z0fdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0joj)
+					else if (elementName == (Object) this.z0joj)
 						style.ColorString = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0lkj)
+					else if (elementName == (Object) this.z0lkj)
 						style.z0jdk(z0pdk(reader.ReadElementString()));
-					else if ((Object) elementName == (Object) this.z0xmk)
+					else if (elementName == (Object) this.z0xmk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0qaj)
+					else if (elementName == (Object) this.z0qaj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0gvk)
+					else if (elementName == (Object) this.z0gvk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0odk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0ffj)
+					else if (elementName == (Object) this.z0ffj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0tdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0lmj)
+					else if (elementName == (Object) this.z0lmj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0idk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0lpk)
+					else if (elementName == (Object) this.z0lpk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zfk(z0odk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0kqj)
+					else if (elementName == (Object) this.z0kqj)
 						style.z0zfk(z0pdk(reader.ReadElementString()));
-					else if ((Object) elementName == (Object) this.z0svj)
+					else if (elementName == (Object) this.z0svj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0ydk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0eoj)
+					else if (elementName == (Object) this.z0eoj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0hdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0vbj)
+					else if (elementName == (Object) this.z0vbj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0adk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0gtk)
+					else if (elementName == (Object) this.z0gtk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0rdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0utk)
+					else if (elementName == (Object) this.z0utk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0xdk_jiejie20250110151206(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0hbk)
+					else if (elementName == (Object) this.z0hbk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0edk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0rlj)
+					else if (elementName == (Object) this.z0rlj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0qnj)
+					else if (elementName == (Object) this.z0qnj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zfk(z0tsk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0pkh)
+					else if (elementName == (Object) this.z0pkh)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0gdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0hxk)
+					else if (elementName == (Object) this.z0hxk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0ydk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0tzj)
+					else if (elementName == (Object) this.z0tzj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0jdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0wsj)
+					else if (elementName == (Object) this.z0wsj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zfk(z0oak(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0mcj)
+					else if (elementName == (Object) this.z0mcj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zfk(z0wsk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0ftk)
+					else if (elementName == (Object) this.z0ftk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0pdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0lrj)
+					else if (elementName == (Object) this.z0lrj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0fdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0fuk)
+					else if (elementName == (Object) this.z0fuk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0ddk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0ybj)
+					else if (elementName == (Object) this.z0ybj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0dbj)
+					else if (elementName == (Object) this.z0dbj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0gdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0nzk)
+					else if (elementName == (Object) this.z0nzk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zfk(z0lwk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0wij_jiejie20250110151206)
+					else if (elementName == (Object) this.z0wij_jiejie20250110151206)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0rdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0gxk)
+					else if (elementName == (Object) this.z0gxk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0bdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0qik)
+					else if (elementName == (Object) this.z0qik)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zfk(z0tak(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0cmk)
+					else if (elementName == (Object) this.z0cmk)
 						style.BorderLeftColorString = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0dmj)
+					else if (elementName == (Object) this.z0dmj)
 						style.BorderTopColorString = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0bkh)
+					else if (elementName == (Object) this.z0bkh)
 						style.BorderRightColorString = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0cgj)
+					else if (elementName == (Object) this.z0cgj)
 						style.BorderBottomColorString = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0nej)
+					else if (elementName == (Object) this.z0nej)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zfk(z0kqk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0fcj)
+					else if (elementName == (Object) this.z0fcj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0evk)
+					else if (elementName == (Object) this.z0evk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0wdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0jdj)
+					else if (elementName == (Object) this.z0jdj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0kdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0vnk)
+					else if (elementName == (Object) this.z0vnk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0udk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0iwj)
+					else if (elementName == (Object) this.z0iwj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0ndk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0vbk)
+					else if (elementName == (Object) this.z0vbk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0idk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0wtj)
+					else if (elementName == (Object) this.z0wtj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0cdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0frk)
+					else if (elementName == (Object) this.z0frk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0ndk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0ikh)
+					else if (elementName == (Object) this.z0ikh)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0qdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0rvj)
+					else if (elementName == (Object) this.z0rvj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0udk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0hdj)
+					else if (elementName == (Object) this.z0hdj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0ddk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0qbj)
+					else if (elementName == (Object) this.z0qbj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0wdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0ytj)
+					else if (elementName == (Object) this.z0ytj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0odk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0mtk)
+					else if (elementName == (Object) this.z0mtk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0hdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0oxj)
+					else if (elementName == (Object) this.z0oxj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0sdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0zbj)
+					else if (elementName == (Object) this.z0zbj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0vdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0zkh)
+					else if (elementName == (Object) this.z0zkh)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0kkh)
+					else if (elementName == (Object) this.z0kkh)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0tdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0tvj)
+					else if (elementName == (Object) this.z0tvj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0lsk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0mek)
+					else if (elementName == (Object) this.z0mek)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0mdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0wok)
+					else if (elementName == (Object) this.z0wok)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0edk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0ptj)
+					else if (elementName == (Object) this.z0ptj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0sdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0gyj)
+					else if (elementName == (Object) this.z0gyj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0uuj)
+					else if (elementName == (Object) this.z0uuj)
 					{
 						// XmlConvert.ToInt32 throws FormatException for non-numeric text. It
 						// throws OverflowException for values outside -2147483648..2147483647.
@@ -496,102 +496,102 @@ namespace zzz
 						else
 							style.z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0enj)
+					else if (elementName == (Object) this.z0enj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0qdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0rkh)
+					else if (elementName == (Object) this.z0rkh)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0zfk(z0lak_jiejie20250110151206(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0sdj)
+					else if (elementName == (Object) this.z0sdj)
 						style.z0ldk(z0pdk(reader.ReadElementString()));
-					else if ((Object) elementName == (Object) this.z0rij)
+					else if (elementName == (Object) this.z0rij)
 						style.PrintColorString = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0paj)
+					else if (elementName == (Object) this.z0paj)
 						style.PrintBackColorString = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0lbk)
+					else if (elementName == (Object) this.z0lbk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.LayoutDirection = z0esk(reader.ReadElementString());
 					}
-					else if ((Object) elementName == (Object) this.z0czk)
+					else if (elementName == (Object) this.z0czk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0gdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0puk)
+					else if (elementName == (Object) this.z0puk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.ContentProtectType = z0dqk(reader.ReadElementString());
 					}
-					else if ((Object) elementName == (Object) this.z0hoj)
+					else if (elementName == (Object) this.z0hoj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.ParentOwnerUnitID = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
 					}
-					else if ((Object) elementName == (Object) this.z0vik)
+					else if (elementName == (Object) this.z0vik)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.GridLineType = z0sdk(reader.ReadElementString());
 					}
-					else if ((Object) elementName == (Object) this.z0vuj)
+					else if (elementName == (Object) this.z0vuj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.GridLineOffsetY = z0ZzZzknk.z0kdk(reader.ReadElementString());
 					}
-					else if ((Object) elementName == (Object) this.z0tzk)
+					else if (elementName == (Object) this.z0tzk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.GridLineStyle = z0kqk(reader.ReadElementString());
 					}
-					else if ((Object) elementName == (Object) this.z0cpj)
+					else if (elementName == (Object) this.z0cpj)
 						style.GridLineColorString = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0qlh)
+					else if (elementName == (Object) this.z0qlh)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0jdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0rik)
+					else if (elementName == (Object) this.z0rik)
 						style.Cursor = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0pyj)
+					else if (elementName == (Object) this.z0pyj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							style.z0hdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0oyj)
+					else if (elementName == (Object) this.z0oyj)
 						style.Name = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0nnj)
+					else if (elementName == (Object) this.z0nnj)
 						style.Link = z0pdk(reader.ReadElementString());
 					else
-						UnknownNode((object) style, elementName);
+						UnknownNode(style, elementName);
 				}
 				else
-					UnknownNode((object) style, reader.LocalName);
+					UnknownNode(style, reader.LocalName);
 				// Every branch above consumes its node, whether through ReadElementString, Skip or
 				// UnknownNode. MoveToContent then steps over whitespace and comments between
 				// children.
@@ -622,11 +622,11 @@ namespace zzz
 				string attributeName = reader.LocalName;
 				// Only these three attribute names are used. Any other attribute is ignored
 				// without being reported.
-				if ((Object) attributeName == (Object) this.z0avk)
+				if (attributeName == (Object) this.z0avk)
 					element.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
-				else if ((Object) attributeName == (Object) this.z0uck)
+				else if (attributeName == (Object) this.z0uck)
 					element.WhitespaceCount = System.Xml.XmlConvert.ToInt32(reader.Value);
-				else if ((Object) attributeName == (Object) this.z0zcj)
+				else if (attributeName == (Object) this.z0zcj)
 					element.WhiteSpaceLength = System.Xml.XmlConvert.ToInt32(reader.Value);
 			}
 			reader.MoveToElement();
@@ -645,7 +645,7 @@ namespace zzz
 				if (nodeType == System.Xml.XmlNodeType.Element)
 				{
 					string elementName = reader.LocalName;
-					if ((Object) elementName == (Object) this.z0moj)
+					if (elementName == (Object) this.z0moj)
 					{
 						// A self-closing list element is skipped. This leaves Attributes as it was
 						// rather than replacing it with an empty list.
@@ -671,7 +671,7 @@ namespace zzz
 							{
 								if (innerNodeType == System.Xml.XmlNodeType.Element)
 								{
-									if ((Object) reader.LocalName == (Object) this.z0ljh)
+									if (reader.LocalName == (Object) this.z0ljh)
 									{
 										if (attrs0 == null)
 											reader.Skip();
@@ -679,10 +679,10 @@ namespace zzz
 											attrs0.Add(z0hqk(true, true));
 									}
 									else
-										UnknownNode((object) null, reader.LocalName);
+										UnknownNode(null, reader.LocalName);
 								}
 								else
-									UnknownNode((object) null, reader.LocalName);
+									UnknownNode(null, reader.LocalName);
 								reader.MoveToContent();
 								CheckReaderCount(ref innerIterations, ref innerReaderCount);
 								innerNodeType = reader.NodeType;
@@ -692,22 +692,22 @@ namespace zzz
 							ReadEndElement();
 						}
 					}
-					else if ((Object) elementName == (Object) this.z0yck)
+					else if (elementName == (Object) this.z0yck)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							element.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0hfj)
+					else if (elementName == (Object) this.z0hfj)
 						element.z0hdk(z0pdk(reader.ReadElementString()));
-					else if ((Object) elementName == (Object) this.z0csj)
+					else if (elementName == (Object) this.z0csj)
 						element.TextValue = z0pdk(reader.ReadElementString());
 					else
-						UnknownNode((object) element, elementName);
+						UnknownNode(element, elementName);
 				}
 				else
-					UnknownNode((object) element, reader.LocalName);
+					UnknownNode(element, reader.LocalName);
 				reader.MoveToContent();
 				CheckReaderCount(ref iterations, ref readerCount);
 				nodeType = reader.NodeType;
@@ -743,7 +743,7 @@ namespace zzz
 				if (nodeType == System.Xml.XmlNodeType.Element)
 				{
 					string elementName = reader.LocalName;
-					if ((Object) elementName == (Object) this.z0mik)
+					if (elementName == (Object) this.z0mik)
 					{
 						// Same rule as for the style: a self-closing flag element is skipped,
 						// because an empty string makes XmlConvert.ToBoolean throw.
@@ -752,31 +752,31 @@ namespace zzz
 						else
 							binding.Enabled = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
 					}
-					else if ((Object) elementName == (Object) this.z0ntj)
+					else if (elementName == (Object) this.z0ntj)
 						binding.DataSource = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0tlj_jiejie20250110151206)
+					else if (elementName == (Object) this.z0tlj_jiejie20250110151206)
 						binding.FormatString = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0bik)
+					else if (elementName == (Object) this.z0bik)
 						binding.BindingPath = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0mpk)
+					else if (elementName == (Object) this.z0mpk)
 						binding.BindingPathForText = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0znj)
+					else if (elementName == (Object) this.z0znj)
 						binding.WriteTextBindingPath = z0pdk(reader.ReadElementString());
-					else if ((Object) elementName == (Object) this.z0mqj)
+					else if (elementName == (Object) this.z0mqj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							binding.z0zfk((int) z0rdk(reader.ReadElementString()));
 					}
-					else if ((Object) elementName == (Object) this.z0ehj)
+					else if (elementName == (Object) this.z0ehj)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
 							binding.AutoUpdate = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
 					}
-					else if ((Object) elementName == (Object) this.z0oyk)
+					else if (elementName == (Object) this.z0oyk)
 					{
 						if (reader.IsEmptyElement)
 							reader.Skip();
@@ -784,10 +784,10 @@ namespace zzz
 							binding.Readonly = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
 					}
 					else
-						UnknownNode((object) binding, elementName);
+						UnknownNode(binding, elementName);
 				}
 				else
-					UnknownNode((object) binding, reader.LocalName);
+					UnknownNode(binding, reader.LocalName);
 				reader.MoveToContent();
 				CheckReaderCount(ref iterations, ref readerCount);
 				nodeType = reader.NodeType;

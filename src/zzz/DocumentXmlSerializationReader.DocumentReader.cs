@@ -29,7 +29,7 @@ namespace zzz
                 // name field holds the very string instance that the reader's name table returns
                 // for this local name. An equal string from anywhere else never matches, so a new
                 // name field must be atomized the same way before it can be recognised.
-                if ((object) attributeName == (object) z0avk)
+                if (attributeName == (object) z0avk)
                 {
                     // XmlConvert.ToInt32 accepts only an optionally signed integer, with
                     // surrounding whitespace allowed. For example, " 42 " gives 42, "4.2" throws
@@ -38,17 +38,17 @@ namespace zzz
                     document.StyleIndex = System.Xml.XmlConvert.ToInt32( outerReader.Value );
                     continue;
                 }
-                if ((object) attributeName == (object) z0mej)
+                if (attributeName == (object) z0mej)
                 {
-                    ((RenraNia.Writer.Dom.XTextContainerElement) document).z0edk( System.Xml.XmlConvert.ToInt32( outerReader.Value ) );
+                    document.z0edk( System.Xml.XmlConvert.ToInt32( outerReader.Value ) );
                     continue;
                 }
-                if ((object) attributeName == (object) z0brj)
+                if (attributeName == (object) z0brj)
                 {
                     document.DataEncryptProviderName = outerReader.Value;
                     continue;
                 }
-                if ((object) attributeName == (object) z0rck)
+                if (attributeName == (object) z0rck)
                 {
                     document.DataEncryptProviderName = outerReader.Value;
                     continue;
@@ -56,7 +56,7 @@ namespace zzz
                 // Any attribute not matched above lands here and is ignored without raising
                 // UnknownNode, unlike unknown child elements. The order of attributes in the input
                 // has no effect.
-                if ((object) attributeName != (object) z0ooj)
+                if (attributeName != (object) z0ooj)
                 {
                     continue;
                 }
@@ -93,7 +93,7 @@ namespace zzz
                 if (nodeType == System.Xml.XmlNodeType.Element)
                 {
                     string elementName = outerReader.LocalName;
-                    if ((object) elementName == (object) z0moj)
+                    if (elementName == (object) z0moj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -115,7 +115,7 @@ namespace zzz
                             {
                                 if (attributeNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0ljh)
+                                    if (outerReader.LocalName == (object) z0ljh)
                                     {
                                         // The null test keeps the loop advancing: without a list,
                                         // the child is skipped instead of being left unread.
@@ -126,12 +126,12 @@ namespace zzz
                                         // Inside the wrapper, unknown children and stray text go
                                         // to UnknownNode with no target object, so they are
                                         // reported and consumed but attached to nothing.
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -146,7 +146,7 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0yck)
+                    else if (elementName == (object) z0yck)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -160,18 +160,18 @@ namespace zzz
                             document.z0kdk( System.Xml.XmlConvert.ToInt32( outerReader.ReadElementString() ) );
                         }
                     }
-                    else if ((object) elementName == (object) z0hfj)
+                    else if (elementName == (object) z0hfj)
                     {
                         // String-valued elements have no empty check, so ReadElementString reads a
                         // self-closing element as an empty string. It throws XmlException if the
                         // element holds child elements instead of text.
                         document.z0hdk( z0pdk( outerReader.ReadElementString() ) );
                     }
-                    else if ((object) elementName == (object) z0rxj)
+                    else if (elementName == (object) z0rxj)
                     {
                         document.Name = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0ank)
+                    else if (elementName == (object) z0ank)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -184,18 +184,18 @@ namespace zzz
                             document.TransparentEncryptMode = z0tdk( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0lwj)
+                    else if (elementName == (object) z0lwj)
                     {
                         document.EmitDataFieldName = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0zhj)
+                    else if (elementName == (object) z0zhj)
                     {
                         // Complex values go to their own reader without the empty check. That
                         // reader must consume the element itself, empty or not, or
                         // CheckReaderCount will see no progress.
                         document.EmitDataSource = z0zwk( false, true );
                     }
-                    else if ((object) elementName == (object) z0huj)
+                    else if (elementName == (object) z0huj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -206,11 +206,11 @@ namespace zzz
                             document.AutoFixTextMode = z0mak( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0yhj)
+                    else if (elementName == (object) z0yhj)
                     {
                         document.LimitedInputChars = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0ikj)
+                    else if (elementName == (object) z0ikj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -223,11 +223,11 @@ namespace zzz
                             document.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0oik)
+                    else if (elementName == (object) z0oik)
                     {
                         document.DataFeedback = z0jek( false, true );
                     }
-                    else if ((object) elementName == (object) z0ldj)
+                    else if (elementName == (object) z0ldj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -240,11 +240,11 @@ namespace zzz
                             document.MaxInputLength = System.Xml.XmlConvert.ToInt32( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0kwj)
+                    else if (elementName == (object) z0kwj)
                     {
                         document.DataName = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0drk)
+                    else if (elementName == (object) z0drk)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -255,7 +255,7 @@ namespace zzz
                             document.CanBeReferenced = System.Xml.XmlConvert.ToBoolean( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0zmj)
+                    else if (elementName == (object) z0zmj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -266,15 +266,15 @@ namespace zzz
                             document.BringoutToSave = System.Xml.XmlConvert.ToBoolean( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0ipk)
+                    else if (elementName == (object) z0ipk)
                     {
                         document.ReferencedDataName = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0suj)
+                    else if (elementName == (object) z0suj)
                     {
                         document.ToolTip = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0bcj)
+                    else if (elementName == (object) z0bcj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -285,15 +285,15 @@ namespace zzz
                             document.AcceptTab = System.Xml.XmlConvert.ToBoolean( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0llh)
+                    else if (elementName == (object) z0llh)
                     {
                         document.JavaScriptForClick = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0ctk)
+                    else if (elementName == (object) z0ctk)
                     {
                         document.JavaScriptForDoubleClick = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0dpk)
+                    else if (elementName == (object) z0dpk)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -312,18 +312,18 @@ namespace zzz
                             {
                                 if (propertyExpressionNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0hjj)
+                                    if (outerReader.LocalName == (object) z0hjj)
                                     {
                                         if (propertyExpressions == null) outerReader.Skip(); else propertyExpressions.Add(z0fqk(true, true));
                                     }
                                     else
                                     {
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -334,7 +334,7 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0cwj)
+                    else if (elementName == (object) z0cwj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -345,11 +345,11 @@ namespace zzz
                             document.EnableValueValidate = System.Xml.XmlConvert.ToBoolean( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0hpk)
+                    else if (elementName == (object) z0hpk)
                     {
                         document.ValidateStyle = z0twk( false, true );
                     }
-                    else if ((object) elementName == (object) z0okj)
+                    else if (elementName == (object) z0okj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -360,35 +360,35 @@ namespace zzz
                             document.AutoHideMode = z0ldk( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0sjh)
+                    else if (elementName == (object) z0sjh)
                     {
                         document.ValueBinding = z0nwk( false, true );
                     }
-                    else if ((object) elementName == (object) z0vxj)
+                    else if (elementName == (object) z0vxj)
                     {
                         document.DefaultValueForValueBinding = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0llj)
+                    else if (elementName == (object) z0llj)
                     {
                         document.ElementIDForEditableDependent = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0sfj)
+                    else if (elementName == (object) z0sfj)
                     {
                         document.ContentReadonlyExpression = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0epk)
+                    else if (elementName == (object) z0epk)
                     {
                         document.VisibleExpression = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0ghj)
+                    else if (elementName == (object) z0ghj)
                     {
                         document.PrintVisibilityExpression = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0jfj)
+                    else if (elementName == (object) z0jfj)
                     {
                         document.ValueExpression = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0tdj)
+                    else if (elementName == (object) z0tdj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -401,7 +401,7 @@ namespace zzz
                             document.UserFlags = System.Xml.XmlConvert.ToInt32( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0ajj)
+                    else if (elementName == (object) z0ajj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -412,11 +412,11 @@ namespace zzz
                             document.EnablePermission = z0aqk( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0ykh)
+                    else if (elementName == (object) z0ykh)
                     {
                         ((RenraNia.Writer.Dom.XTextContainerElement) document).z0ddk( z0lak_jiejie20250110151206( false, true ) );
                     }
-                    else if ((object) elementName == (object) z0vpk)
+                    else if (elementName == (object) z0vpk)
                     {
                         // In the non-empty branch the value is cast to int, so the int overload of
                         // z0ddk on XTextContainerElement is chosen. Without the cast the call
@@ -430,7 +430,7 @@ namespace zzz
                             ((RenraNia.Writer.Dom.XTextContainerElement) document).z0ddk( (int) z0hqk( outerReader.ReadElementString() ) );
                         }
                     }
-                    else if ((object) elementName == (object) z0tpk)
+                    else if (elementName == (object) z0tpk)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -449,18 +449,18 @@ namespace zzz
                             {
                                 if (expressionNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0rfj)
+                                    if (outerReader.LocalName == (object) z0rfj)
                                     {
                                         if (expressions == null) outerReader.Skip(); else expressions.Add(z0qqk(true, true));
                                     }
                                     else
                                     {
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -471,7 +471,7 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0qtk)
+                    else if (elementName == (object) z0qtk)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -493,18 +493,18 @@ namespace zzz
                             {
                                 if (scriptItemNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0hjj)
+                                    if (outerReader.LocalName == (object) z0hjj)
                                     {
                                         if (scriptItems == null) outerReader.Skip(); else scriptItems.Add(z0iek(true, true));
                                     }
                                     else
                                     {
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -515,15 +515,15 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0wik)
+                    else if (elementName == (object) z0wik)
                     {
                         document.CopySource = z0hek( false, true );
                     }
-                    else if ((object) elementName == (object) z0kxj)
+                    else if (elementName == (object) z0kxj)
                     {
-                        ((RenraNia.Writer.Dom.XTextContainerElement) document).z0idk( z0pdk( outerReader.ReadElementString() ) );
+                        document.z0idk( z0pdk( outerReader.ReadElementString() ) );
                     }
-                    else if ((object) elementName == (object) z0btj_jiejie20250110151206)
+                    else if (elementName == (object) z0btj_jiejie20250110151206)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -542,18 +542,18 @@ namespace zzz
                             {
                                 if (elementNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0qlj)
+                                    if (outerReader.LocalName == (object) z0qlj)
                                     {
                                         if (serializeElements == null) outerReader.Skip(); else serializeElements.Add(z0nak(true, true));
                                     }
                                     else
                                     {
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -564,7 +564,7 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0guk)
+                    else if (elementName == (object) z0guk)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -575,7 +575,7 @@ namespace zzz
                             document.AcceptChildElementTypes2 = z0hsk( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0rrk)
+                    else if (elementName == (object) z0rrk)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -586,7 +586,7 @@ namespace zzz
                             document.PrintVisibility = z0qsk( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0mek)
+                    else if (elementName == (object) z0mek)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -597,7 +597,7 @@ namespace zzz
                             document.Visible = System.Xml.XmlConvert.ToBoolean( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0bpk)
+                    else if (elementName == (object) z0bpk)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -608,15 +608,15 @@ namespace zzz
                             document.Deleteable = System.Xml.XmlConvert.ToBoolean( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0zxj)
+                    else if (elementName == (object) z0zxj)
                     {
                         document.WebClientHtmlText = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0gjj)
+                    else if (elementName == (object) z0gjj)
                     {
                         document.ScriptText = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0fkj)
+                    else if (elementName == (object) z0fkj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -630,15 +630,15 @@ namespace zzz
                             document.z0qdk( (int) z0gak( outerReader.ReadElementString() ) );
                         }
                     }
-                    else if ((object) elementName == (object) z0ink)
+                    else if (elementName == (object) z0ink)
                     {
                         document.JavaScriptTextForWebClient = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0iij)
+                    else if (elementName == (object) z0iij)
                     {
                         document.LocalExcludeKeywords = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0yij)
+                    else if (elementName == (object) z0yij)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -659,7 +659,7 @@ namespace zzz
                             {
                                 if (disabledNameNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0oyj)
+                                    if (outerReader.LocalName == (object) z0oyj)
                                     {
                                         // ReadNull consumes an element marked xsi:nil="true" and
                                         // returns true. A null entry is then added so that the
@@ -667,7 +667,7 @@ namespace zzz
                                         // one.
                                         if (ReadNull())
                                         {
-                                            disabledNames.Add((string) null);
+                                            disabledNames.Add(null);
                                         }
                                         else
                                         {
@@ -676,12 +676,12 @@ namespace zzz
                                     }
                                     else
                                     {
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -692,7 +692,7 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0hlj)
+                    else if (elementName == (object) z0hlj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -703,7 +703,7 @@ namespace zzz
                             document.z0adk( System.Xml.XmlConvert.ToBoolean( outerReader.ReadElementString() ) );
                         }
                     }
-                    else if ((object) elementName == (object) z0qyj)
+                    else if (elementName == (object) z0qyj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -726,18 +726,18 @@ namespace zzz
                             {
                                 if (parameterNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0hcj)
+                                    if (outerReader.LocalName == (object) z0hcj)
                                     {
                                         if (parameters == null) outerReader.Skip(); else parameters.Add(z0jwk(true, true));
                                     }
                                     else
                                     {
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -748,7 +748,7 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0erk)
+                    else if (elementName == (object) z0erk)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -759,7 +759,7 @@ namespace zzz
                             document.DetectRepeatImageForSave = System.Xml.XmlConvert.ToBoolean( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0tqj)
+                    else if (elementName == (object) z0tqj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -781,13 +781,13 @@ namespace zzz
                             {
                                 if (binaryNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0hjj)
+                                    if (outerReader.LocalName == (object) z0hjj)
                                     {
                                         if (ReadNull())
                                         {
                                             // Nil entries become null rather than empty arrays, so
                                             // the index of every later item is preserved.
-                                            binaryItems.Add((byte[]) null);
+                                            binaryItems.Add(null);
                                         }
                                         else
                                         {
@@ -798,12 +798,12 @@ namespace zzz
                                     }
                                     else
                                     {
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -814,15 +814,15 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0wgj)
+                    else if (elementName == (object) z0wgj)
                     {
                         document.FileName =  z0pdk( outerReader.ReadElementString() ) ;
                     }
-                    else if ((object) elementName == (object) z0srk)
+                    else if (elementName == (object) z0srk)
                     {
                         document.FileFormat = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0cnk)
+                    else if (elementName == (object) z0cnk)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -833,7 +833,7 @@ namespace zzz
                             document.BodyGridLineOffset = z0ZzZzknk.z0kdk( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0tkh)
+                    else if (elementName == (object) z0tkh)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -854,18 +854,18 @@ namespace zzz
                             {
                                 if (historyNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0oxk)
+                                    if (outerReader.LocalName == (object) z0oxk)
                                     {
                                         if (userHistories == null) outerReader.Skip(); else userHistories.Add(z0nqk(true, true));
                                     }
                                     else
                                     {
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -876,11 +876,11 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0kmk)
+                    else if (elementName == (object) z0kmk)
                     {
                         document.z0ddk( z0zak(false, true ) );
                     }
-                    else if ((object) elementName == (object) z0xtk)
+                    else if (elementName == (object) z0xtk)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -901,18 +901,18 @@ namespace zzz
                             {
                                 if (imageNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0uok)
+                                    if (outerReader.LocalName == (object) z0uok)
                                     {
                                         if (repeatedImages == null) outerReader.Skip(); else repeatedImages.Add(z0lqk(true, true));
                                     }
                                     else
                                     {
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -923,11 +923,11 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0saj)
+                    else if (elementName == (object) z0saj)
                     {
                         document.MotherTemplate = z0eak(false, true);
                     }
-                    else if ((object) elementName == (object) z0qpj)
+                    else if (elementName == (object) z0qpj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -946,18 +946,18 @@ namespace zzz
                             {
                                 if (versionNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0hjj)
+                                    if (outerReader.LocalName == (object) z0hjj)
                                     {
                                         if (pageContentVersions == null) outerReader.Skip(); else pageContentVersions.Add(z0udk(true, true));
                                     }
                                     else
                                     {
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -968,7 +968,7 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0slh)
+                    else if (elementName == (object) z0slh)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -989,13 +989,13 @@ namespace zzz
                             {
                                 if (referenceNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0qkh)
+                                    if (outerReader.LocalName == (object) z0qkh)
                                     {
                                         if (ReadNull())
                                         {
                                             // Nil references are kept as null entries so that
                                             // positions in the list are preserved.
-                                            scriptReferences.Add((string) null);
+                                            scriptReferences.Add(null);
                                         }
                                         else
                                         {
@@ -1004,12 +1004,12 @@ namespace zzz
                                     }
                                     else
                                     {
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -1020,15 +1020,15 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0gjh)
+                    else if (elementName == (object) z0gjh)
                     {
                         document.GlobalJavaScript = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0dxk_jiejie20250110151206)
+                    else if (elementName == (object) z0dxk_jiejie20250110151206)
                     {
                         document.SpecialTag = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0ifj)
+                    else if (elementName == (object) z0ifj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -1039,15 +1039,15 @@ namespace zzz
                             document.DocumentContentVersion = System.Xml.XmlConvert.ToInt32( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0gok)
+                    else if (elementName == (object) z0gok)
                     {
                         document.z0ddk( z0vwk( false, true ) );
                     }
-                    else if ((object) elementName == (object) z0fuj)
+                    else if (elementName == (object) z0fuj)
                     {
                         document.BodyText = z0pdk( outerReader.ReadElementString() );
                     }
-                    else if ((object) elementName == (object) z0ebk)
+                    else if (elementName == (object) z0ebk)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -1068,18 +1068,18 @@ namespace zzz
                             {
                                 if (commentNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object) outerReader.LocalName == (object) z0soj)
+                                    if (outerReader.LocalName == (object) z0soj)
                                     {
                                         if (comments == null) outerReader.Skip(); else comments.Add(z0uqk(true, true));
                                     }
                                     else
                                     {
-                                        UnknownNode((object) null, outerReader.LocalName);
+                                        UnknownNode(null, outerReader.LocalName);
                                     }
                                 }
                                 else
                                 {
-                                    UnknownNode((object) null, outerReader.LocalName);
+                                    UnknownNode(null, outerReader.LocalName);
                                 }
 
                                 outerReader.MoveToContent();
@@ -1090,7 +1090,7 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object) elementName == (object) z0evj)
+                    else if (elementName == (object) z0evj)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -1101,11 +1101,11 @@ namespace zzz
                             document.MeasureMode = z0psk( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0rjj)
+                    else if (elementName == (object) z0rjj)
                     {
                         document.LocalConfig = z0fek( false, true );
                     }
-                    else if ((object) elementName == (object) z0bok)
+                    else if (elementName == (object) z0bok)
                     {
                         if (outerReader.IsEmptyElement)
                         {
@@ -1116,7 +1116,7 @@ namespace zzz
                             document.DocumentGraphicsUnit = z0vsk( outerReader.ReadElementString() );
                         }
                     }
-                    else if ((object) elementName == (object) z0bbj)
+                    else if (elementName == (object) z0bbj)
                     {
                         document.PageSettings = z0adk( false, true );
                     }
@@ -1124,14 +1124,14 @@ namespace zzz
                     {
                         // Unknown child elements of the document are reported with the document as
                         // target. UnknownNode consumes the node, so the loop still advances.
-                        UnknownNode((object) document, elementName);
+                        UnknownNode(document, elementName);
                     }
                 }
                 else
                 {
                     // Non-element nodes at this level, such as stray text, take the same route as
                     // unknown elements.
-                    UnknownNode((object) document, outerReader.LocalName);
+                    UnknownNode(document, outerReader.LocalName);
                 }
 
                 // Steps over whitespace, comments and processing instructions between children, so

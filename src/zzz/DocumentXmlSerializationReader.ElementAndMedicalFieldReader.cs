@@ -22,46 +22,46 @@ namespace zzz {
                 // the very same string instance as z0ick, which holds when both come from one name
                 // table. An equal string built elsewhere would not match, and the attribute would
                 // be dropped without notice.
-                if ((object)s == (object)z0ick) {
+                if (s == (object)z0ick) {
                     o.SeriesName = r.Value;
                     continue;
                 }
-                if ((object)s == (object)z0vlh) {
+                if (s == (object)z0vlh) {
                     o.GroupName = r.Value;
                     continue;
                 }
-                if ((object)s == (object)z0csj) {
+                if (s == (object)z0csj) {
                     o.Text = r.Value;
                     continue;
                 }
-                if ((object)s == (object)z0taj) {
+                if (s == (object)z0taj) {
                     o.TipText = r.Value;
                     continue;
                 }
-                if ((object)s == (object)z0nnj) {
+                if (s == (object)z0nnj) {
                     o.Link = r.Value;
                     continue;
                 }
-                if ((object)s == (object)z0abj) {
+                if (s == (object)z0abj) {
                     o.ColorValue = r.Value;
                     continue;
                 }
-                if ((object)s == (object)z0qjj) {
+                if (s == (object)z0qjj) {
                     o.ChartStyle = this.z0mdk(r.Value);
                     continue;
                 }
-                if ((object)s == (object)z0pxk) {
+                if (s == (object)z0pxk) {
                     o.SymbolType = this.z0gsk_jiejie20250110151206(r.Value);
                     continue;
                 }
-                if ((object)s == (object)z0rvk) {
+                if (s == (object)z0rvk) {
                     // XmlConvert.ToInt32 throws FormatException for empty or non-numeric text, and
                     // OverflowException for values outside the Int32 range, e.g. "2147483648".
                     // Either exception ends the whole read.
                     o.SymbolSize = System.Xml.XmlConvert.ToInt32(r.Value);
                     continue;
                 }
-                if ((object)s == (object)z0tfj) {
+                if (s == (object)z0tfj) {
                     o.Value = z0ZzZzknk.z0ldk(r.Value);
                     continue;
                 }
@@ -87,10 +87,10 @@ namespace zzz {
                 // children, so any child element, text or comment is handed to UnknownNode, which
                 // consumes it.
                 if (q == System.Xml.XmlNodeType.Element) {
-                    base.UnknownNode(((object)o), this.Reader.LocalName);
+                    base.UnknownNode(o, this.Reader.LocalName);
                 }
                 else {
-                    base.UnknownNode(((object)o), this.Reader.LocalName);
+                    base.UnknownNode(o, this.Reader.LocalName);
                 }
                 r.MoveToContent();
                 base.CheckReaderCount(ref w, ref z);
@@ -112,173 +112,173 @@ namespace zzz {
                 // With no xsi:type, or with the base name z0qlj, control falls through to return
                 // null. Type names not listed below also return null. On these paths the element
                 // is skipped before control returns to the caller.
-                if (((object)tt == null) || ((object)tt == (object)z0qlj)) {
+                if (((object)tt == null) || (tt == (object)z0qlj)) {
                 }
-                else if ((object)tt == (object)z0hik) {
+                else if (tt == (object)z0hik) {
                     // The chosen reader gets p1 as false, so it does not look at xsi:type a second
                     // time. p0 is passed through unchanged.
                     return this.z0ewk(p0, false);
                 }
-                else if ((object)tt == (object)z0nmk) {
+                else if (tt == (object)z0nmk) {
                     return this.z0fdk(p0, false);
                 }
-                else if ((object)tt == (object)z0ezk) {
+                else if (tt == (object)z0ezk) {
                     return this.z0hdk(p0, false);
                 }
-                else if ((object)tt == (object)z0zdj) {
+                else if (tt == (object)z0zdj) {
                     return this.z0mwk(p0, false);
                 }
-                else if ((object)tt == (object)z0duk) {
+                else if (tt == (object)z0duk) {
                     return this.z0fwk(p0, false);
                 }
-                else if ((object)tt == (object)z0ekj) {
+                else if (tt == (object)z0ekj) {
                     return this.z0tsk(p0, false);
                 }
-                else if ((object)tt == (object)z0nyk) {
+                else if (tt == (object)z0nyk) {
                     return this.z0msk(p0, false);
                 }
-                else if ((object)tt == (object)z0ivj) {
+                else if (tt == (object)z0ivj) {
                     return this.z0qek(p0, false);
                 }
-                else if ((object)tt == (object)z0mhj) {
+                else if (tt == (object)z0mhj) {
                     return this.z0pqk(p0, false);
                 }
-                else if ((object)tt == (object)z0wfj) {
+                else if (tt == (object)z0wfj) {
                     return this.z0bwk(p0, false);
                 }
-                else if ((object)tt == (object)z0xrk) {
+                else if (tt == (object)z0xrk) {
                     return this.z0hak(p0, false);
                 }
-                else if ((object)tt == (object)z0rmk) {
+                else if (tt == (object)z0rmk) {
                     return this.z0bqk(p0, false);
                 }
-                else if ((object)tt == (object)z0elj) {
+                else if (tt == (object)z0elj) {
                     return this.z0aak(p0, false);
                 }
-                else if ((object)tt == (object)z0klj) {
+                else if (tt == (object)z0klj) {
                     return this.z0bsk(p0, false);
                 }
-                else if ((object)tt == (object)z0kyj) {
+                else if (tt == (object)z0kyj) {
                     return this.z0sek(p0, false);
                 }
-                else if ((object)tt == (object)z0wbk) {
+                else if (tt == (object)z0wbk) {
                     return this.z0cqk(p0, false);
                 }
-                else if ((object)tt == (object)z0qyk) {
+                else if (tt == (object)z0qyk) {
                     return this.z0xak(p0, false);
                 }
-                else if ((object)tt == (object)z0ocj) {
+                else if (tt == (object)z0ocj) {
                     return this.z0lek(p0, false);
                 }
-                else if ((object)tt == (object)z0vej) {
+                else if (tt == (object)z0vej) {
                     return this.z0kak(p0, false);
                 }
-                else if ((object)tt == (object)z0ack) {
+                else if (tt == (object)z0ack) {
                     return this.z0owk(p0, false);
                 }
-                else if ((object)tt == (object)z0ccj) {
+                else if (tt == (object)z0ccj) {
                     return this.z0lwk(p0, false);
                 }
-                else if ((object)tt == (object)z0zvj) {
+                else if (tt == (object)z0zvj) {
                     return this.z0ysk(p0, false);
                 }
-                else if ((object)tt == (object)z0emj) {
+                else if (tt == (object)z0emj) {
                     return this.z0osk(p0, false);
                 }
-                else if ((object)tt == (object)z0ztk) {
+                else if (tt == (object)z0ztk) {
                     return this.z0mdk(p0, false);
                 }
-                else if ((object)tt == (object)z0pyk) {
+                else if (tt == (object)z0pyk) {
                     return this.z0ssk(p0, false);
                 }
-                else if ((object)tt == (object)z0fpj) {
+                else if (tt == (object)z0fpj) {
                     return this.z0jqk(p0, false);
                 }
-                else if ((object)tt == (object)z0irj) {
+                else if (tt == (object)z0irj) {
                     return this.z0vak(p0, false);
                 }
-                else if ((object)tt == (object)z0nek) {
+                else if (tt == (object)z0nek) {
                     return this.z0oak(p0, false);
                 }
-                else if ((object)tt == (object)z0fik) {
+                else if (tt == (object)z0fik) {
                     return this.z0lsk(p0, false);
                 }
-                else if ((object)tt == (object)z0jnk) {
+                else if (tt == (object)z0jnk) {
                     return this.z0gak(p0, false);
                 }
-                else if ((object)tt == (object)z0cyk) {
+                else if (tt == (object)z0cyk) {
                     return this.z0vdk(p0, false);
                 }
-                else if ((object)tt == (object)z0qok) {
+                else if (tt == (object)z0qok) {
                     return this.z0dsk(p0, false);
                 }
-                else if ((object)tt == (object)z0rbk_jiejie20250110151206) {
+                else if (tt == (object)z0rbk_jiejie20250110151206) {
                     return this.z0tqk(p0, false);
                 }
-                else if ((object)tt == (object)z0tpj) {
+                else if (tt == (object)z0tpj) {
                     return this.z0dqk(p0, false);
                 }
-                else if ((object)tt == (object)z0ruj) {
+                else if (tt == (object)z0ruj) {
                     return this.z0ydk(p0, false);
                 }
-                else if ((object)tt == (object)z0rrj) {
+                else if (tt == (object)z0rrj) {
                     return this.z0pdk(p0, false);
                 }
-                else if ((object)tt == (object)z0eij) {
+                else if (tt == (object)z0eij) {
                     return this.z0qsk(p0, false);
                 }
-                else if ((object)tt == (object)z0jxk) {
+                else if (tt == (object)z0jxk) {
                     return this.z0bak(p0, false);
                 }
-                else if ((object)tt == (object)z0kik) {
+                else if (tt == (object)z0kik) {
                     return this.z0nsk(p0, false);
                 }
-                else if ((object)tt == (object)z0xlj) {
+                else if (tt == (object)z0xlj) {
                     return this.z0wdk(p0, false);
                 }
-                else if ((object)tt == (object)z0xqj) {
+                else if (tt == (object)z0xqj) {
                     return this.z0zfk(p0, false);
                 }
-                else if ((object)tt == (object)z0auk) {
+                else if (tt == (object)z0auk) {
                     return this.z0vsk(p0, false);
                 }
-                else if ((object)tt == (object)z0epj) {
+                else if (tt == (object)z0epj) {
                     return this.z0rdk(p0, false);
                 }
-                else if ((object)tt == (object)z0gmk) {
+                else if (tt == (object)z0gmk) {
                     return this.z0yak(p0, false);
                 }
-                else if ((object)tt == (object)z0lkh) {
+                else if (tt == (object)z0lkh) {
                     return this.z0cdk(p0, false);
                 }
-                else if ((object)tt == (object)z0lok) {
+                else if (tt == (object)z0lok) {
                     return this.z0ndk(p0, false);
                 }
-                else if ((object)tt == (object)z0dij) {
+                else if (tt == (object)z0dij) {
                     return this.z0uwk(p0, false);
                 }
-                else if ((object)tt == (object)z0awj) {
+                else if (tt == (object)z0awj) {
                     return this.z0kdk(p0, false);
                 }
-                else if ((object)tt == (object)z0kgj) {
+                else if (tt == (object)z0kgj) {
                     return this.z0tek(p0, false);
                 }
-                else if ((object)tt == (object)z0gcj_jiejie20250110151206) {
+                else if (tt == (object)z0gcj_jiejie20250110151206) {
                     return this.z0zqk(p0, false);
                 }
-                else if ((object)tt == (object)z0ofj) {
+                else if (tt == (object)z0ofj) {
                     return this.z0ldk(p0, false);
                 }
-                else if ((object)tt == (object)z0cqj) {
+                else if (tt == (object)z0cqj) {
                     return this.z0idk(p0, false);
                 }
-                else if ((object)tt == (object)z0ayk) {
+                else if (tt == (object)z0ayk) {
                     return this.z0oqk(p0, false);
                 }
-                else if ((object)tt == (object)z0uvj) {
+                else if (tt == (object)z0uvj) {
                     return this.z0sqk(p0, false);
                 }
-                else if ((object)tt == (object)z0swj) {
+                else if (tt == (object)z0swj) {
                     return this.z0gdk(p0, false);
                 }
                 this.Reader.Skip();
@@ -300,8 +300,8 @@ namespace zzz {
             while (r.MoveToNextAttribute()) {s = r.LocalName;
                 // Unrecognised attributes are ignored silently. A value that is not an integer
                 // makes XmlConvert.ToInt32 throw.
-                if ((object)s == (object)z0avk) {o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);}
-                else if ((object)s == (object)z0mej) {o.z0edk(System.Xml.XmlConvert.ToInt32(r.Value));} }
+                if (s == (object)z0avk) {o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);}
+                else if (s == (object)z0mej) {o.z0edk(System.Xml.XmlConvert.ToInt32(r.Value));} }
             r.MoveToElement();
             string t;
             RenraNia.Writer.Dom.XAttributeList e;
@@ -335,7 +335,7 @@ namespace zzz {
                 if (q==System.Xml.XmlNodeType.Element) {t=r.LocalName;
                     // Child names are compared by reference, like the attribute names. Only the
                     // name-table instance matches, not an equal string.
-                    if ((object)t==(object)z0moj) {
+                    if (t == (object)z0moj) {
                         // A self-closing list element leaves Attributes as it was, null included.
                         // A non-empty one appends to the existing list rather than replacing it,
                         // so a repeated list element adds its items to the earlier ones.
@@ -344,14 +344,14 @@ namespace zzz {
                             r.MoveToContent();c=0;n=base.ReaderCount;x=r.NodeType;
                             while (x != System.Xml.XmlNodeType.EndElement && x!=System.Xml.XmlNodeType.None) {
                                 if (x==System.Xml.XmlNodeType.Element) {
-                                    if ((object)r.LocalName==(object)z0ljh) {
+                                    if (r.LocalName == (object)z0ljh) {
                                         // Children that are not items are reported through
                                         // UnknownNode with no owning object, so they are consumed
                                         // without touching the element.
-                                        if (e==null) {r.Skip();}else{e.Add((RenraNia.Writer.Dom.XAttribute)(this.z0hqk(true,true)));} }
-                                    else { base.UnknownNode(((object)null),r.LocalName); } } else { base.UnknownNode(((object)null),r.LocalName); }
+                                        if (e==null) {r.Skip();}else{e.Add(this.z0hqk(true, true));} }
+                                    else { base.UnknownNode(null, r.LocalName); } } else { base.UnknownNode(null, r.LocalName); }
                                 r.MoveToContent();base.CheckReaderCount(ref c,ref n);x=r.NodeType;}base.ReadEndElement();} }
-                    else if ((object)t==(object)z0yck) {
+                    else if (t == (object)z0yck) {
                         // Value-typed settings skip a self-closing element and keep their current
                         // value, since converting an empty string would throw. Text settings have
                         // no such check: ReadElementString returns an empty string for a
@@ -359,33 +359,33 @@ namespace zzz {
                         // unset. The cast picks the member declared on XTextElement, because o's
                         // own type also declares members named z0hdk, z0kdk, z0ldk and z0zfk that
                         // take other argument types.
-                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextElement)o).z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));} }
-                    else if ((object)t==(object)z0hfj) {((RenraNia.Writer.Dom.XTextElement)o).z0hdk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0rxj) {o.Name = this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0ank) {
+                        if (r.IsEmptyElement) {r.Skip();} else { o.z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));} }
+                    else if (t == (object)z0hfj) {((RenraNia.Writer.Dom.XTextElement)o).z0hdk(this.z0pdk(r.ReadElementString()));}
+                    else if (t == (object)z0rxj) {o.Name = this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0ank) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.TransparentEncryptMode=this.z0tdk(r.ReadElementString());} }
-                    else if ((object)t==(object)z0lwj) {o.EmitDataFieldName=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0zhj) {o.EmitDataSource=this.z0zwk(false,true);}
-                    else if ((object)t==(object)z0huj) {
+                    else if (t == (object)z0lwj) {o.EmitDataFieldName=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0zhj) {o.EmitDataSource=this.z0zwk(false,true);}
+                    else if (t == (object)z0huj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.AutoFixTextMode=this.z0mak(r.ReadElementString());} }
-                    else if ((object)t==(object)z0yhj) {o.LimitedInputChars=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0ikj) {
+                    else if (t == (object)z0yhj) {o.LimitedInputChars=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0ikj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0oik) {o.DataFeedback=this.z0jek(false,true);}
-                    else if ((object)t==(object)z0ldj) {
+                    else if (t == (object)z0oik) {o.DataFeedback=this.z0jek(false,true);}
+                    else if (t == (object)z0ldj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.MaxInputLength = System.Xml.XmlConvert.ToInt32(r.ReadElementString());} }
-                    else if ((object)t==(object)z0kwj) {o.DataName=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0drk) {
+                    else if (t == (object)z0kwj) {o.DataName=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0drk) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0zmj) {
+                    else if (t == (object)z0zmj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.BringoutToSave = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0ipk) {o.ReferencedDataName=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0suj) {o.ToolTip=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0bcj) {
+                    else if (t == (object)z0ipk) {o.ReferencedDataName=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0suj) {o.ToolTip=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0bcj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.AcceptTab = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0llh) {o.JavaScriptForClick=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0ctk) {o.JavaScriptForDoubleClick=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0dpk) {
+                    else if (t == (object)z0llh) {o.JavaScriptForClick=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0ctk) {o.JavaScriptForDoubleClick=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0dpk) {
                         if (r.IsEmptyElement) {r.Skip();} else {
                             // Like Attributes, the list is created only when missing. A
                             // self-closing element leaves PropertyExpressions untouched.
@@ -393,35 +393,35 @@ namespace zzz {
                             r.MoveToContent();l=0;k=base.ReaderCount;h=r.NodeType;
                             while (h != System.Xml.XmlNodeType.EndElement && h!=System.Xml.XmlNodeType.None) {
                                 if (h==System.Xml.XmlNodeType.Element) {
-                                    if ((object)r.LocalName==(object)z0hjj) {
+                                    if (r.LocalName == (object)z0hjj) {
                                         // The item name z0hjj is also used inside the script list.
                                         // The enclosing list element, not the item name, decides
                                         // which class is built.
-                                        if (p==null) {r.Skip();}else{p.Add((RenraNia.Writer.Dom.PropertyExpressionInfo)(this.z0fqk(true,true)));} }
-                                    else { base.UnknownNode(((object)null),r.LocalName); } } else { base.UnknownNode(((object)null),r.LocalName); }
+                                        if (p==null) {r.Skip();}else{p.Add(this.z0fqk(true, true));} }
+                                    else { base.UnknownNode(null, r.LocalName); } } else { base.UnknownNode(null, r.LocalName); }
                                 r.MoveToContent();base.CheckReaderCount(ref l,ref k);h=r.NodeType;}base.ReadEndElement();} }
-                    else if ((object)t==(object)z0cwj) {
+                    else if (t == (object)z0cwj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0hpk) {o.ValidateStyle=this.z0twk(false,true);}
-                    else if ((object)t==(object)z0okj) {
+                    else if (t == (object)z0hpk) {o.ValidateStyle=this.z0twk(false,true);}
+                    else if (t == (object)z0okj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.AutoHideMode=this.z0ldk(r.ReadElementString());} }
-                    else if ((object)t==(object)z0sjh) {o.ValueBinding=this.z0nwk(false,true);}
-                    else if ((object)t==(object)z0vxj) {o.DefaultValueForValueBinding=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0llj) {o.ElementIDForEditableDependent=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0sfj) {o.ContentReadonlyExpression=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0epk) {o.VisibleExpression=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0ghj) {o.PrintVisibilityExpression=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0jfj) {o.ValueExpression=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0tdj) {
+                    else if (t == (object)z0sjh) {o.ValueBinding=this.z0nwk(false,true);}
+                    else if (t == (object)z0vxj) {o.DefaultValueForValueBinding=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0llj) {o.ElementIDForEditableDependent=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0sfj) {o.ContentReadonlyExpression=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0epk) {o.VisibleExpression=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0ghj) {o.PrintVisibilityExpression=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0jfj) {o.ValueExpression=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0tdj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.UserFlags = System.Xml.XmlConvert.ToInt32(r.ReadElementString());} }
-                    else if ((object)t==(object)z0ajj) {
+                    else if (t == (object)z0ajj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.EnablePermission=this.z0aqk(r.ReadElementString());} }
-                    else if ((object)t==(object)z0ykh) {o.z0ddk(this.z0lak_jiejie20250110151206(false,true));}
-                    else if ((object)t==(object)z0vpk) {
+                    else if (t == (object)z0ykh) {o.z0ddk(this.z0lak_jiejie20250110151206(false,true));}
+                    else if (t == (object)z0vpk) {
                         // The cast to int selects the z0ddk overload that takes an int. o.z0ddk is
                         // also called with other argument types in this method.
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0ddk(((int)(this.z0hqk(r.ReadElementString()))));} }
-                    else if ((object)t==(object)z0tpk) {
+                    else if (t == (object)z0tpk) {
                         if (r.IsEmptyElement) {r.Skip();} else {
                             // The list is created only when missing. Parsed expressions are
                             // appended after any already present.
@@ -429,27 +429,27 @@ namespace zzz {
                             r.MoveToContent();u=0;v=base.ReaderCount;y=r.NodeType;
                             while (y != System.Xml.XmlNodeType.EndElement && y!=System.Xml.XmlNodeType.None) {
                                 if (y==System.Xml.XmlNodeType.Element) {
-                                    if ((object)r.LocalName==(object)z0rfj) {
+                                    if (r.LocalName == (object)z0rfj) {
                                         // The item name z0rfj is also used inside the event
                                         // expression list. The enclosing list element decides
                                         // whether a DomExpression or an EventExpressionInfo is
                                         // built.
-                                        if (f==null) {r.Skip();}else{f.Add((RenraNia.Writer.Script.DomExpression)(this.z0qqk(true,true)));} }
-                                    else { base.UnknownNode(((object)null),r.LocalName); } } else { base.UnknownNode(((object)null),r.LocalName); }
+                                        if (f==null) {r.Skip();}else{f.Add(this.z0qqk(true, true));} }
+                                    else { base.UnknownNode(null, r.LocalName); } } else { base.UnknownNode(null, r.LocalName); }
                                 r.MoveToContent();base.CheckReaderCount(ref u,ref v);y=r.NodeType;}base.ReadEndElement();} }
-                    else if ((object)t==(object)z0qtk) {
+                    else if (t == (object)z0qtk) {
                         if (r.IsEmptyElement) {r.Skip();} else {
                             if (o.ScriptItems==null) o.z0ddk(new RenraNia.Writer.Script.VBScriptItemList());a=o.ScriptItems;r.ReadStartElement();
                             r.MoveToContent();ab=0;cd=base.ReaderCount;de=r.NodeType;
                             while (de != System.Xml.XmlNodeType.EndElement && de!=System.Xml.XmlNodeType.None) {
                                 if (de==System.Xml.XmlNodeType.Element) {
-                                    if ((object)r.LocalName==(object)z0hjj) {
-                                        if (a==null) {r.Skip();}else{a.Add((RenraNia.Writer.Script.VBScriptItem)(this.z0iek(true,true)));} }
-                                    else { base.UnknownNode(((object)null),r.LocalName); } } else { base.UnknownNode(((object)null),r.LocalName); }
+                                    if (r.LocalName == (object)z0hjj) {
+                                        if (a==null) {r.Skip();}else{a.Add(this.z0iek(true, true));} }
+                                    else { base.UnknownNode(null, r.LocalName); } } else { base.UnknownNode(null, r.LocalName); }
                                 r.MoveToContent();base.CheckReaderCount(ref ab,ref cd);de=r.NodeType;}base.ReadEndElement();} }
-                    else if ((object)t==(object)z0wik) {o.CopySource=this.z0hek(false,true);}
-                    else if ((object)t==(object)z0kxj) {o.z0idk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0btj_jiejie20250110151206) {
+                    else if (t == (object)z0wik) {o.CopySource=this.z0hek(false,true);}
+                    else if (t == (object)z0kxj) {o.z0idk(this.z0pdk(r.ReadElementString()));}
+                    else if (t == (object)z0btj_jiejie20250110151206) {
                         if (r.IsEmptyElement) {r.Skip();} else {
                             // The list is created only when missing. Child elements are appended
                             // in document order after any already present.
@@ -457,54 +457,54 @@ namespace zzz {
                             r.MoveToContent();gh=0;hi=base.ReaderCount;ij=r.NodeType;
                             while (ij != System.Xml.XmlNodeType.EndElement && ij!=System.Xml.XmlNodeType.None) {
                                 if (ij==System.Xml.XmlNodeType.Element) {
-                                    if ((object)r.LocalName==(object)z0qlj) {
+                                    if (r.LocalName == (object)z0qlj) {
                                         // Each child element named z0qlj goes through z0nak with
                                         // type checking on, so the child's own xsi:type picks its
                                         // class. When z0nak returns null, null is added to the
                                         // list.
-                                        if (fg==null) {r.Skip();}else{fg.Add((RenraNia.Writer.Dom.XTextElement)(this.z0nak(true,true)));} }
-                                    else { base.UnknownNode(((object)null),r.LocalName); } } else { base.UnknownNode(((object)null),r.LocalName); }
+                                        if (fg==null) {r.Skip();}else{fg.Add(this.z0nak(true, true));} }
+                                    else { base.UnknownNode(null, r.LocalName); } } else { base.UnknownNode(null, r.LocalName); }
                                 r.MoveToContent();base.CheckReaderCount(ref gh,ref hi);ij=r.NodeType;}base.ReadEndElement();} }
-                    else if ((object)t==(object)z0guk) {
+                    else if (t == (object)z0guk) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.AcceptChildElementTypes2=this.z0hsk(r.ReadElementString());} }
-                    else if ((object)t==(object)z0rrk) {
+                    else if (t == (object)z0rrk) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.PrintVisibility=this.z0qsk(r.ReadElementString());} }
-                    else if ((object)t==(object)z0mek) {
+                    else if (t == (object)z0mek) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.Visible = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0bpk) {
+                    else if (t == (object)z0bpk) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.Deleteable = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0ark) {
+                    else if (t == (object)z0ark) {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
-                    else if ((object)t==(object)z0sok_jiejie20250110151206) {((RenraNia.Writer.Dom.XTextFieldElementBase)o).SetStartText(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0baj) {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0clh) {((RenraNia.Writer.Dom.XTextFieldElementBase)o).BorderColor = this.z0zfk(true);}
-                    else if ((object)t==(object)z0vlj) {o.BorderElementColorValue=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0wmj) {o.TextColorString=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0jpk) {
+                    else if (t == (object)z0sok_jiejie20250110151206) { o.SetStartText(this.z0pdk(r.ReadElementString()));}
+                    else if (t == (object)z0baj) { o.z0zfk(this.z0pdk(r.ReadElementString()));}
+                    else if (t == (object)z0clh) { o.BorderColor = this.z0zfk(true);}
+                    else if (t == (object)z0vlj) {o.BorderElementColorValue=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0wmj) {o.TextColorString=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0jpk) {
                         // The cast to int selects the int overload of z0ldk on
                         // XTextFieldElementBase rather than the string or bool forms.
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0ldk(((int)(this.z0ysk(r.ReadElementString()))));} }
-                    else if ((object)t==(object)z0egj) {
+                    else if (t == (object)z0egj) {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(((int)(this.z0ysk(r.ReadElementString()))));} }
-                    else if ((object)t==(object)z0gqj) {o.BackgroundTextColorString=this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0mwj) {
+                    else if (t == (object)z0gqj) {o.BackgroundTextColorString=this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0mwj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.BorderTextPosition = this.z0yak(r.ReadElementString());} }
-                    else if ((object)t==(object)z0eaj) {
+                    else if (t == (object)z0eaj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0gdk(((int)(this.z0rsk(r.ReadElementString()))));} }
-                    else if ((object)t==(object)z0jxj) {
+                    else if (t == (object)z0jxj) {
                         if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
-                    else if ((object)t==(object)z0lyk) {
+                    else if (t == (object)z0lyk) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.MoveFocusHotKey = this.z0fsk(r.ReadElementString());} }
-                    else if ((object)t==(object)z0hxj) {
+                    else if (t == (object)z0hxj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0fdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));} }
-                    else if ((object)t==(object)z0lej) {
-                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));} }
-                    else if ((object)t==(object)z0jbk) {
-                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).Alignment = this.z0isk(r.ReadElementString());} }
-                    else if ((object)t==(object)z0tik) {
+                    else if (t == (object)z0lej) {
+                        if (r.IsEmptyElement) {r.Skip();} else { o.z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));} }
+                    else if (t == (object)z0jbk) {
+                        if (r.IsEmptyElement) {r.Skip();} else { o.Alignment = this.z0isk(r.ReadElementString());} }
+                    else if (t == (object)z0tik) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0jdk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
-                    else if ((object)t==(object)z0foj) {o.z0fdk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0pxj) {
+                    else if (t == (object)z0foj) {o.z0fdk(this.z0pdk(r.ReadElementString()));}
+                    else if (t == (object)z0pxj) {
                         if (r.IsEmptyElement) {r.Skip();} else {
                             // The list is created only when missing. Items go through z0gwk with
                             // type checking on.
@@ -512,41 +512,41 @@ namespace zzz {
                             r.MoveToContent();int js=0;int jt=base.ReaderCount;System.Xml.XmlNodeType ju=r.NodeType;
                             while (ju != System.Xml.XmlNodeType.EndElement && ju!=System.Xml.XmlNodeType.None) {
                                 if (ju==System.Xml.XmlNodeType.Element) {
-                                    if ((object)r.LocalName==(object)z0rfj) {
-                                        if (jr==null) {r.Skip();}else{jr.Add((RenraNia.Writer.Expression.EventExpressionInfo)(this.z0gwk(true,true)));} }
-                                    else { base.UnknownNode(((object)null),r.LocalName); } } else { base.UnknownNode(((object)null),r.LocalName); }
+                                    if (r.LocalName == (object)z0rfj) {
+                                        if (jr==null) {r.Skip();}else{jr.Add(this.z0gwk(true, true));} }
+                                    else { base.UnknownNode(null, r.LocalName); } } else { base.UnknownNode(null, r.LocalName); }
                                 r.MoveToContent();base.CheckReaderCount(ref js,ref jt);ju=r.NodeType;}base.ReadEndElement();}
                     }
-                    else if ((object)t==(object)z0lsj) {o.z0hdk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0zpk) {o.PostValue = this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0hok) {
-                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0oyj) {o.z0gdk(this.z0pdk(r.ReadElementString()));}
-                    else if ((object)t==(object)z0mvj) {o.DisplayFormat = this.z0zsk(false,true);}
-                    else if ((object)t==(object)z0twj) {o.ValueListItems = this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0npk) {o.InnerValue = this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0zuj) {
-                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0ldk(((int)(this.z0aqk(r.ReadElementString()))));} }
-                    else if ((object)t==(object)z0rtj) {o.BackgroundText = this.z0pdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0ibk) {
+                    else if (t == (object)z0lsj) {o.z0hdk(this.z0pdk(r.ReadElementString()));}
+                    else if (t == (object)z0zpk) {o.PostValue = this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0hok) {
+                        if (r.IsEmptyElement) {r.Skip();} else { o.CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
+                    else if (t == (object)z0oyj) {o.z0gdk(this.z0pdk(r.ReadElementString()));}
+                    else if (t == (object)z0mvj) {o.DisplayFormat = this.z0zsk(false,true);}
+                    else if (t == (object)z0twj) {o.ValueListItems = this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0npk) {o.InnerValue = this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0zuj) {
+                        if (r.IsEmptyElement) {r.Skip();} else { o.z0ldk(((int)(this.z0aqk(r.ReadElementString()))));} }
+                    else if (t == (object)z0rtj) {o.BackgroundText = this.z0pdk(r.ReadElementString());}
+                    else if (t == (object)z0ibk) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0jdk(((int)(this.z0hak(r.ReadElementString()))));} }
-                    else if ((object)t==(object)z0xbk) {
-                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0zfk(((int)(this.z0idk(r.ReadElementString()))));} }
-                    else if ((object)t==(object)z0huk) {
+                    else if (t == (object)z0xbk) {
+                        if (r.IsEmptyElement) {r.Skip();} else { o.z0zfk(((int)(this.z0idk(r.ReadElementString()))));} }
+                    else if (t == (object)z0huk) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.EnableHighlight=this.z0kak(r.ReadElementString());} }
-                    else if ((object)t==(object)z0ejj) {
+                    else if (t == (object)z0ejj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
-                    else if ((object)t==(object)z0mik) {
-                        if (r.IsEmptyElement) {r.Skip();} else {((RenraNia.Writer.Dom.XTextShapeInputFieldElement)o).z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
-                    else if ((object)t==(object)z0fgj) {
+                    else if (t == (object)z0mik) {
+                        if (r.IsEmptyElement) {r.Skip();} else { o.z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
+                    else if (t == (object)z0fgj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.VAlign=this.z0wsk(r.ReadElementString());} }
-                    else if ((object)t==(object)z0dej) {
+                    else if (t == (object)z0dej) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.EditValueInDialog = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());} }
-                    else if ((object)t==(object)z0kkh) {o.Width=z0ZzZzknk.z0kdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0tvj) {o.Height=z0ZzZzknk.z0kdk(r.ReadElementString());}
-                    else if ((object)t==(object)z0xhj) {
+                    else if (t == (object)z0kkh) {o.Width=z0ZzZzknk.z0kdk(r.ReadElementString());}
+                    else if (t == (object)z0tvj) {o.Height=z0ZzZzknk.z0kdk(r.ReadElementString());}
+                    else if (t == (object)z0xhj) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.ExpressionStyle=this.z0bqk(r.ReadElementString());} }
-                    else {base.UnknownNode(((object)o),t);} } else {base.UnknownNode(((object)o),r.LocalName);}
+                    else {base.UnknownNode(o, t);} } else {base.UnknownNode(o, r.LocalName);}
                 // After each child the reader moves to the next content node. CheckReaderCount
                 // then guards against a pass that did not advance.
                 r.MoveToContent();base.CheckReaderCount(ref w,ref z);q=r.NodeType;}

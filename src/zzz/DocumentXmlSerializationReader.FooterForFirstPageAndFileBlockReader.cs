@@ -22,7 +22,7 @@ namespace zzz {
                 // == compare instances. A name matches only when the field holds the same string
                 // instance the reader reports, so an equal string built elsewhere falls through to
                 // the next test.
-                if ((object)(attributeName) == (object)(z0jkj)) {
+                if (attributeName == (object)(z0jkj)) {
                     legendStyle.TextColorValue = reader.Value;
                     continue;
                 }
@@ -50,14 +50,14 @@ namespace zzz {
                         && (nodeType != System.Xml.XmlNodeType.None))) {
                 if ((nodeType == System.Xml.XmlNodeType.Element)) {
                     string elementName = reader.LocalName;
-                    if ((object)(elementName) == (object)(z0cck)) {
+                    if (elementName == (object)(z0cck)) {
                         // The nested reader takes the whole Font element and must leave the reader
                         // after it. If it does not advance, the progress check at the bottom of
                         // the loop throws.
                         legendStyle.Font = this.z0gqk(false, true);
                     }
                     else {
-                        if ((object)(elementName) == (object)(z0buk)) {
+                        if (elementName == (object)(z0buk)) {
                             // An empty element leaves Size unchanged. Reading it would pass an
                             // empty string to ToInt32, which throws FormatException.
                             if (reader.IsEmptyElement) {
@@ -71,7 +71,7 @@ namespace zzz {
                             }
                         }
                         else {
-                            if ((object)(elementName) == (object)(z0fck)) {
+                            if (elementName == (object)(z0fck)) {
                                 if (reader.IsEmptyElement) {
                                     reader.Skip();
                                 }
@@ -82,7 +82,7 @@ namespace zzz {
                                 }
                             }
                             else {
-                                if ((object)(elementName) == (object)(z0wxj)) {
+                                if (elementName == (object)(z0wxj)) {
                                     if (reader.IsEmptyElement) {
                                         reader.Skip();
                                     }
@@ -91,7 +91,7 @@ namespace zzz {
                                     }
                                 }
                                 else {
-                                    if ((object)(elementName) == (object)(z0rvk)) {
+                                    if (elementName == (object)(z0rvk)) {
                                         if (reader.IsEmptyElement) {
                                             reader.Skip();
                                         }
@@ -100,11 +100,11 @@ namespace zzz {
                                         }
                                     }
                                     else {
-                                        if ((object)(elementName) == (object)(z0aoj)) {
+                                        if (elementName == (object)(z0aoj)) {
                                             legendStyle.Background = this.z0jak(false, true);
                                         }
                                         else {
-                                            if ((object)(elementName) == (object)(z0mek)) {
+                                            if (elementName == (object)(z0mek)) {
                                                 if (reader.IsEmptyElement) {
                                                     reader.Skip();
                                                 }
@@ -116,7 +116,7 @@ namespace zzz {
                                                 // An unrecognised child element is reported to the
                                                 // base class's unknown-node handling, together with
                                                 // the object being filled, and reading continues.
-                                                this.UnknownNode(((object)(legendStyle)), elementName);
+                                                this.UnknownNode(legendStyle, elementName);
                                             }
                                         }
                                     }
@@ -128,7 +128,7 @@ namespace zzz {
                 else {
                     // Text, comments and other non-element nodes between children also go to
                     // unknown-node handling.
-                    this.UnknownNode(((object)(legendStyle)), reader.LocalName);
+                    this.UnknownNode(legendStyle, reader.LocalName);
                 }
 
                 reader.MoveToContent();
@@ -161,12 +161,12 @@ namespace zzz {
             // through ToInt32, so a non-integer attribute throws before any child is read.
             while (reader.MoveToNextAttribute()) {
                 attributeName = reader.LocalName;
-                if ((object)(attributeName) == (object)(z0avk)) {
+                if (attributeName == (object)(z0avk)) {
                     footer.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                     continue;
                 }
 
-                if ((object)(attributeName) == (object)(z0mej)) {
+                if (attributeName == (object)(z0mej)) {
                     footer.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                     continue;
                 }
@@ -212,7 +212,7 @@ namespace zzz {
                         && (nodeType != System.Xml.XmlNodeType.None))) {
                 if ((nodeType == System.Xml.XmlNodeType.Element)) {
                     elementName = reader.LocalName;
-                    if ((object)(elementName) == (object)(z0moj)) {
+                    if (elementName == (object)(z0moj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -233,7 +233,7 @@ namespace zzz {
                             while (((attributesNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (attributesNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((attributesNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(z0ljh)) {
+                                    if (reader.LocalName == (object)(z0ljh)) {
                                         // The list was ensured just above, so this skip matters
                                         // only if the property returns null after being set.
                                         if ((attributes == null)) {
@@ -265,7 +265,7 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0yck)) {
+                    else if (elementName == (object)(z0yck)) {
                         // The cast below makes member lookup start at XTextElement. A member with
                         // the same name declared lower in the hierarchy would otherwise be chosen.
                         if (reader.IsEmptyElement) {
@@ -275,16 +275,16 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextElement)footer).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0hfj)) {
+                    else if (elementName == (object)(z0hfj)) {
                         // Text elements have no empty check. For a self-closing element,
                         // ReadElementString returns an empty string, and that is what z0pdk
                         // receives.
                         footer.z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(z0rxj)) {
+                    else if (elementName == (object)(z0rxj)) {
                         footer.Name = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0ank)) {
+                    else if (elementName == (object)(z0ank)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -294,13 +294,13 @@ namespace zzz {
                             footer.TransparentEncryptMode = this.z0tdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0lwj)) {
+                    else if (elementName == (object)(z0lwj)) {
                         footer.EmitDataFieldName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0zhj)) {
+                    else if (elementName == (object)(z0zhj)) {
                         footer.EmitDataSource = this.z0zwk(false, true);
                     }
-                    else if ((object)(elementName) == (object)(z0huj)) {
+                    else if (elementName == (object)(z0huj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -308,10 +308,10 @@ namespace zzz {
                             footer.AutoFixTextMode = this.z0mak(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0yhj)) {
+                    else if (elementName == (object)(z0yhj)) {
                         footer.LimitedInputChars = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0ikj)) {
+                    else if (elementName == (object)(z0ikj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -319,10 +319,10 @@ namespace zzz {
                             footer.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0oik)) {
+                    else if (elementName == (object)(z0oik)) {
                         footer.DataFeedback = this.z0jek(false, true);
                     }
-                    else if ((object)(elementName) == (object)(z0ldj)) {
+                    else if (elementName == (object)(z0ldj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -330,10 +330,10 @@ namespace zzz {
                             footer.MaxInputLength = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0kwj)) {
+                    else if (elementName == (object)(z0kwj)) {
                         footer.DataName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0drk)) {
+                    else if (elementName == (object)(z0drk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -341,7 +341,7 @@ namespace zzz {
                             footer.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0zmj)) {
+                    else if (elementName == (object)(z0zmj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -349,13 +349,13 @@ namespace zzz {
                             footer.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0ipk)) {
+                    else if (elementName == (object)(z0ipk)) {
                         footer.ReferencedDataName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0suj)) {
+                    else if (elementName == (object)(z0suj)) {
                         footer.ToolTip = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0bcj)) {
+                    else if (elementName == (object)(z0bcj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -363,13 +363,13 @@ namespace zzz {
                             footer.AcceptTab = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0llh)) {
+                    else if (elementName == (object)(z0llh)) {
                         footer.JavaScriptForClick = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0ctk)) {
+                    else if (elementName == (object)(z0ctk)) {
                         footer.JavaScriptForDoubleClick = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0dpk)) {
+                    else if (elementName == (object)(z0dpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -390,7 +390,7 @@ namespace zzz {
                                     // Property expression items and script items further down use
                                     // the same child name, z0hjj. The enclosing container decides
                                     // which list the item goes into and which item reader runs.
-                                    if ((object)(reader.LocalName) == (object)(z0hjj)) {
+                                    if (reader.LocalName == (object)(z0hjj)) {
                                         if ((propertyExpressions == null)) {
                                             reader.Skip();
                                         }
@@ -414,7 +414,7 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0cwj)) {
+                    else if (elementName == (object)(z0cwj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -422,10 +422,10 @@ namespace zzz {
                             footer.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0hpk)) {
+                    else if (elementName == (object)(z0hpk)) {
                         footer.ValidateStyle = this.z0twk(false, true);
                     }
-                    else if ((object)(elementName) == (object)(z0okj)) {
+                    else if (elementName == (object)(z0okj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -433,28 +433,28 @@ namespace zzz {
                             footer.AutoHideMode = this.z0ldk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0sjh)) {
+                    else if (elementName == (object)(z0sjh)) {
                         footer.ValueBinding = this.z0nwk(false, true);
                     }
-                    else if ((object)(elementName) == (object)(z0vxj)) {
+                    else if (elementName == (object)(z0vxj)) {
                         footer.DefaultValueForValueBinding = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0llj)) {
+                    else if (elementName == (object)(z0llj)) {
                         footer.ElementIDForEditableDependent = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0sfj)) {
+                    else if (elementName == (object)(z0sfj)) {
                         footer.ContentReadonlyExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0epk)) {
+                    else if (elementName == (object)(z0epk)) {
                         footer.VisibleExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0ghj)) {
+                    else if (elementName == (object)(z0ghj)) {
                         footer.PrintVisibilityExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0jfj)) {
+                    else if (elementName == (object)(z0jfj)) {
                         footer.ValueExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0tdj)) {
+                    else if (elementName == (object)(z0tdj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -462,7 +462,7 @@ namespace zzz {
                             footer.UserFlags = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0ajj)) {
+                    else if (elementName == (object)(z0ajj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -470,12 +470,12 @@ namespace zzz {
                             footer.EnablePermission = this.z0aqk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0ykh)) {
+                    else if (elementName == (object)(z0ykh)) {
                         // Both this element and z0vpk below end in a z0ddk call on the footer. The
                         // argument type of each call decides which overload runs.
                         footer.z0ddk(this.z0lak_jiejie20250110151206(false, true));
                     }
-                    else if ((object)(elementName) == (object)(z0vpk)) {
+                    else if (elementName == (object)(z0vpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -485,7 +485,7 @@ namespace zzz {
                             footer.z0ddk(((int)(this.z0hqk(reader.ReadElementString()))));
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0tpk)) {
+                    else if (elementName == (object)(z0tpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -503,7 +503,7 @@ namespace zzz {
                             while (((expressionsNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (expressionsNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((expressionsNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(z0rfj)) {
+                                    if (reader.LocalName == (object)(z0rfj)) {
                                         if ((expressions == null)) {
                                             reader.Skip();
                                         }
@@ -527,7 +527,7 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0qtk)) {
+                    else if (elementName == (object)(z0qtk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -548,7 +548,7 @@ namespace zzz {
                             while (((scriptItemsNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (scriptItemsNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((scriptItemsNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(z0hjj)) {
+                                    if (reader.LocalName == (object)(z0hjj)) {
                                         if ((scriptItems == null)) {
                                             reader.Skip();
                                         }
@@ -572,13 +572,13 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0wik)) {
+                    else if (elementName == (object)(z0wik)) {
                         footer.CopySource = this.z0hek(false, true);
                     }
-                    else if ((object)(elementName) == (object)(z0kxj)) {
+                    else if (elementName == (object)(z0kxj)) {
                         footer.z0idk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(z0btj_jiejie20250110151206)) {
+                    else if (elementName == (object)(z0btj_jiejie20250110151206)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -596,7 +596,7 @@ namespace zzz {
                             while (((elementsNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (elementsNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((elementsNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(z0qlj)) {
+                                    if (reader.LocalName == (object)(z0qlj)) {
                                         if ((elements == null)) {
                                             reader.Skip();
                                         }
@@ -624,7 +624,7 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0guk)) {
+                    else if (elementName == (object)(z0guk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -632,7 +632,7 @@ namespace zzz {
                             footer.AcceptChildElementTypes2 = this.z0hsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0rrk)) {
+                    else if (elementName == (object)(z0rrk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -640,7 +640,7 @@ namespace zzz {
                             footer.PrintVisibility = this.z0qsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0mek)) {
+                    else if (elementName == (object)(z0mek)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -648,7 +648,7 @@ namespace zzz {
                             footer.Visible = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0bpk)) {
+                    else if (elementName == (object)(z0bpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -656,25 +656,25 @@ namespace zzz {
                             footer.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0axk)) {
+                    else if (elementName == (object)(z0axk)) {
                         footer.GridLine = this.z0iwk(false, true);
                     }
-                    else if ((object)(elementName) == (object)(z0xkh)) {
+                    else if (elementName == (object)(z0xkh)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextContentElement)footer).z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            footer.z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
                     else {
                         // An unknown footer child is reported with the footer as its owner, and
                         // reading continues.
-                        this.UnknownNode(((object)(footer)), elementName);
+                        this.UnknownNode(footer, elementName);
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(footer)), reader.LocalName);
+                    this.UnknownNode(footer, reader.LocalName);
                 }
 
                 reader.MoveToContent();
@@ -701,7 +701,7 @@ namespace zzz {
             // before any child is read.
             while (reader.MoveToNextAttribute()) {
                 string attributeName = reader.LocalName;
-                if ((object)(attributeName) == (object)(z0avk)) {
+                if (attributeName == (object)(z0avk)) {
                     fileBlock.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                     continue;
                 }
@@ -722,7 +722,7 @@ namespace zzz {
                         && (nodeType != System.Xml.XmlNodeType.None))) {
                 if ((nodeType == System.Xml.XmlNodeType.Element)) {
                     string elementName = reader.LocalName;
-                    if ((object)(elementName) == (object)(z0moj)) {
+                    if (elementName == (object)(z0moj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -740,7 +740,7 @@ namespace zzz {
                             while (((attributesNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (attributesNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((attributesNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(z0ljh)) {
+                                    if (reader.LocalName == (object)(z0ljh)) {
                                         if ((attributes == null)) {
                                             reader.Skip();
                                         }
@@ -764,33 +764,33 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0yck)) {
+                    else if (elementName == (object)(z0yck)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextElement)fileBlock).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            fileBlock.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0hfj)) {
+                    else if (elementName == (object)(z0hfj)) {
                         ((RenraNia.Writer.Dom.XTextElement)fileBlock).z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(z0rxj)) {
+                    else if (elementName == (object)(z0rxj)) {
                         // The z0hfj branch above casts to XTextElement before calling z0hdk, but
                         // this branch calls it on the file block directly. The two can therefore
                         // reach different members that share the name.
                         fileBlock.z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(z0suj)) {
+                    else if (elementName == (object)(z0suj)) {
                         fileBlock.z0jdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(z0lwj)) {
+                    else if (elementName == (object)(z0lwj)) {
                         fileBlock.z0gdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(z0zhj)) {
+                    else if (elementName == (object)(z0zhj)) {
                         fileBlock.z0zfk(this.z0zwk(false, true));
                     }
-                    else if ((object)(elementName) == (object)(z0jlh)) {
+                    else if (elementName == (object)(z0jlh)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -798,15 +798,15 @@ namespace zzz {
                             fileBlock.z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0hmk)) {
+                    else if (elementName == (object)(z0hmk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)fileBlock).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
+                            fileBlock.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0fbj)) {
+                    else if (elementName == (object)(z0fbj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -814,13 +814,13 @@ namespace zzz {
                             fileBlock.ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0llh)) {
+                    else if (elementName == (object)(z0llh)) {
                         fileBlock.z0fdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(z0ctk)) {
+                    else if (elementName == (object)(z0ctk)) {
                         fileBlock.z0ldk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(z0dpk)) {
+                    else if (elementName == (object)(z0dpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -841,7 +841,7 @@ namespace zzz {
                             while (((propertyExpressionsNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (propertyExpressionsNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((propertyExpressionsNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(z0hjj)) {
+                                    if (reader.LocalName == (object)(z0hjj)) {
                                         if ((propertyExpressions == null)) {
                                             reader.Skip();
                                         }
@@ -865,10 +865,10 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0jfj)) {
+                    else if (elementName == (object)(z0jfj)) {
                         fileBlock.ValueExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0mek)) {
+                    else if (elementName == (object)(z0mek)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -876,7 +876,7 @@ namespace zzz {
                             fileBlock.Visible = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0rrk)) {
+                    else if (elementName == (object)(z0rrk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -884,7 +884,7 @@ namespace zzz {
                             fileBlock.PrintVisibility = this.z0qsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0qtk)) {
+                    else if (elementName == (object)(z0qtk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -905,7 +905,7 @@ namespace zzz {
                             while (((scriptItemsNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (scriptItemsNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((scriptItemsNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(z0hjj)) {
+                                    if (reader.LocalName == (object)(z0hjj)) {
                                         if ((scriptItems == null)) {
                                             reader.Skip();
                                         }
@@ -929,10 +929,10 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0wpj)) {
+                    else if (elementName == (object)(z0wpj)) {
                         fileBlock.LinkInfo = this.z0sak(false, true);
                     }
-                    else if ((object)(elementName) == (object)(z0vpk)) {
+                    else if (elementName == (object)(z0vpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -940,31 +940,31 @@ namespace zzz {
                             fileBlock.ContentReadonly = this.z0hqk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0bpk)) {
+                    else if (elementName == (object)(z0bpk)) {
                         // This element and z0tdk below both call z0zfk on XTextObjectElement. The
                         // bool here and the int there select different overloads.
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)fileBlock).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            fileBlock.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0tdj)) {
+                    else if (elementName == (object)(z0tdj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)fileBlock).z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            fileBlock.z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0kxj)) {
+                    else if (elementName == (object)(z0kxj)) {
                         fileBlock.z0zfk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(z0oyj)) {
+                    else if (elementName == (object)(z0oyj)) {
                         fileBlock.Name = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0mik)) {
+                    else if (elementName == (object)(z0mik)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -972,21 +972,21 @@ namespace zzz {
                             fileBlock.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(elementName) == (object)(z0xaj_jiejie20250110151206)) {
+                    else if (elementName == (object)(z0xaj_jiejie20250110151206)) {
                         fileBlock.z0kdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(z0csj)) {
+                    else if (elementName == (object)(z0csj)) {
                         fileBlock.Text = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(z0wkh)) {
+                    else if (elementName == (object)(z0wkh)) {
                         fileBlock.ContentSource = this.z0sdk(false, true);
                     }
                     else {
-                        this.UnknownNode(((object)(fileBlock)), elementName);
+                        this.UnknownNode(fileBlock, elementName);
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(fileBlock)), reader.LocalName);
+                    this.UnknownNode(fileBlock, reader.LocalName);
                 }
 
                 reader.MoveToContent();

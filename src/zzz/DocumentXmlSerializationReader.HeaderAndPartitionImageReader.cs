@@ -642,7 +642,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextContentElement)xTextDocumentHeaderElement).z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            xTextDocumentHeaderElement.z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
                     else
@@ -819,7 +819,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextElement)xTextPartitionImageElement).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            xTextPartitionImageElement.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
                     else if (elementName == z0hfj)
@@ -879,7 +879,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)xTextPartitionImageElement).ZOrderStyle = z0vdk(reader.ReadElementString());
+                            xTextPartitionImageElement.ZOrderStyle = z0vdk(reader.ReadElementString());
                         }
                     }
                     else if (elementName == z0llh)

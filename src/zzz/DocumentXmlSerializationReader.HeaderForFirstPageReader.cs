@@ -31,7 +31,7 @@ namespace zzz
                 // reader's name table returns the same atomized string instance held in these
                 // fields. A name with equal text that did not come from that table would never
                 // match, and the child would fall through to UnknownNode.
-                if ((object)name == (object)this.z0avk)
+                if (name == (object)this.z0avk)
                 {
                     // XmlConvert.ToInt32 allows surrounding white space and a sign: " 7 " gives 7
                     // and "-2" gives -2. "3.0" throws FormatException, and "2147483648" throws
@@ -39,7 +39,7 @@ namespace zzz
                     o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);
                 }
                 else
-                    if ((object)name == (object)this.z0mej)
+                    if (name == (object)this.z0mej)
                     {
                         o.z0edk(System.Xml.XmlConvert.ToInt32(r.Value));
                     }
@@ -76,7 +76,7 @@ namespace zzz
                 if (r.NodeType == System.Xml.XmlNodeType.Element)
                 {
                     string name = r.LocalName;
-                    if ((object)name == (object)this.z0moj)
+                    if (name == (object)this.z0moj)
                     {
                         // A self-closing list element creates no list. Attributes keeps whatever
                         // the new object already held.
@@ -101,7 +101,7 @@ namespace zzz
                                 {
                                     // Only items named z0ljh are added. Any other element inside
                                     // the list is reported through UnknownNode and not added.
-                                    if ((object)r.LocalName == (object)this.z0ljh)
+                                    if (r.LocalName == (object)this.z0ljh)
                                     {
                                         if ((null == attributes)) r.Skip(); else attributes.Add(this.z0hqk(true, true));
                                     }
@@ -128,7 +128,7 @@ namespace zzz
                         }
                     }
                     else
-                        if ((object)name == (object)this.z0yck)
+                        if (name == (object)this.z0yck)
                         {
                             // Value-typed children check for a self-closing element because
                             // ReadElementString returns an empty string for it, and
@@ -147,7 +147,7 @@ namespace zzz
                             }
                         }
                         else
-                            if ((object)name == (object)this.z0hfj)
+                            if (name == (object)this.z0hfj)
                             {
                                 // String-valued children have no empty check. ReadElementString
                                 // returns an empty string for a self-closing element, and that is
@@ -156,12 +156,12 @@ namespace zzz
                                 o.z0hdk(this.z0pdk(r.ReadElementString()));
                             }
                             else
-                                if ((object)name == (object)this.z0rxj)
+                                if (name == (object)this.z0rxj)
                                 {
                                     o.Name = this.z0pdk(r.ReadElementString());
                                 }
                                 else
-                                    if ((object)name == (object)this.z0ank)
+                                    if (name == (object)this.z0ank)
                                     {
                                         if (r.IsEmptyElement)
                                         {
@@ -176,12 +176,12 @@ namespace zzz
                                         }
                                     }
                                     else
-                                        if ((object)name == (object)this.z0lwj)
+                                        if (name == (object)this.z0lwj)
                                         {
                                             o.EmitDataFieldName = this.z0pdk(r.ReadElementString());
                                         }
                                         else
-                                            if ((object)name == (object)this.z0zhj)
+                                            if (name == (object)this.z0zhj)
                                             {
                                                 // No self-closing check here. The nested element,
                                                 // empty or not, is left to z0zwk to read and
@@ -189,7 +189,7 @@ namespace zzz
                                                 o.EmitDataSource = this.z0zwk(false, true);
                                             }
                                             else
-                                                if ((object)name == (object)this.z0huj)
+                                                if (name == (object)this.z0huj)
                                                 {
                                                     if (r.IsEmptyElement)
                                                     {
@@ -203,12 +203,12 @@ namespace zzz
                                                     }
                                                 }
                                                 else
-                                                    if ((object)name == (object)this.z0yhj)
+                                                    if (name == (object)this.z0yhj)
                                                     {
                                                         o.LimitedInputChars = this.z0pdk(r.ReadElementString());
                                                     }
                                                     else
-                                                        if ((object)name == (object)this.z0ikj)
+                                                        if (name == (object)this.z0ikj)
                                                         {
                                                             if (r.IsEmptyElement)
                                                             {
@@ -223,14 +223,14 @@ namespace zzz
                                                             }
                                                         }
                                                         else
-                                                            if ((object)name == (object)this.z0oik)
+                                                            if (name == (object)this.z0oik)
                                                             {
                                                                 // Read by z0jek, which also handles a self-closing
                                                                 // element since no check is made here.
                                                                 o.DataFeedback = this.z0jek(false, true);
                                                             }
                                                             else
-                                                                if ((object)name == (object)this.z0ldj)
+                                                                if (name == (object)this.z0ldj)
                                                                 {
                                                                     if (r.IsEmptyElement)
                                                                     {
@@ -245,12 +245,12 @@ namespace zzz
                                                                     }
                                                                 }
                                                                 else
-                                                                    if ((object)name == (object)this.z0kwj)
+                                                                    if (name == (object)this.z0kwj)
                                                                     {
                                                                         o.DataName = this.z0pdk(r.ReadElementString());
                                                                     }
                                                                     else
-                                                                        if ((object)name == (object)this.z0drk)
+                                                                        if (name == (object)this.z0drk)
                                                                         {
                                                                             if (r.IsEmptyElement)
                                                                             {
@@ -264,7 +264,7 @@ namespace zzz
                                                                             }
                                                                         }
                                                                         else
-                                                                            if ((object)name == (object)this.z0zmj)
+                                                                            if (name == (object)this.z0zmj)
                                                                             {
                                                                                 if (r.IsEmptyElement)
                                                                                 {
@@ -276,17 +276,17 @@ namespace zzz
                                                                                 }
                                                                             }
                                                                             else
-                                                                                if ((object)name == (object)this.z0ipk)
+                                                                                if (name == (object)this.z0ipk)
                                                                                 {
                                                                                     o.ReferencedDataName = this.z0pdk(r.ReadElementString());
                                                                                 }
                                                                                 else
-                                                                                    if ((object)name == (object)this.z0suj)
+                                                                                    if (name == (object)this.z0suj)
                                                                                     {
                                                                                         o.ToolTip = this.z0pdk(r.ReadElementString());
                                                                                     }
                                                                                     else
-                                                                                        if ((object)name == (object)this.z0bcj)
+                                                                                        if (name == (object)this.z0bcj)
                                                                                         {
                                                                                             if (r.IsEmptyElement)
                                                                                             {
@@ -298,17 +298,17 @@ namespace zzz
                                                                                             }
                                                                                         }
                                                                                         else
-                                                                                            if ((object)name == (object)this.z0llh)
+                                                                                            if (name == (object)this.z0llh)
                                                                                             {
                                                                                                 o.JavaScriptForClick = this.z0pdk(r.ReadElementString());
                                                                                             }
                                                                                             else
-                                                                                                if ((object)name == (object)this.z0ctk)
+                                                                                                if (name == (object)this.z0ctk)
                                                                                                 {
                                                                                                     o.JavaScriptForDoubleClick = this.z0pdk(r.ReadElementString());
                                                                                                 }
                                                                                                 else
-                                                                                                    if ((object)name == (object)this.z0dpk)
+                                                                                                    if (name == (object)this.z0dpk)
                                                                                                     {
                                                                                                         if (r.IsEmptyElement)
                                                                                                         {
@@ -332,7 +332,7 @@ namespace zzz
                                                                                                                     // The same item name z0hjj is also used for script
                                                                                                                     // items. The enclosing list element decides whether
                                                                                                                     // z0fqk or z0iek reads it.
-                                                                                                                    if ((object)r.LocalName == (object)this.z0hjj)
+                                                                                                                    if (r.LocalName == (object)this.z0hjj)
                                                                                                                     {
                                                                                                                         // Each item is read by z0fqk. It is appended in
                                                                                                                         // document order, with no check for duplicates.
@@ -356,7 +356,7 @@ namespace zzz
                                                                                                         }
                                                                                                     }
                                                                                                     else
-                                                                                                        if ((object)name == (object)this.z0cwj)
+                                                                                                        if (name == (object)this.z0cwj)
                                                                                                         {
                                                                                                             if (r.IsEmptyElement)
                                                                                                             {
@@ -368,14 +368,14 @@ namespace zzz
                                                                                                             }
                                                                                                         }
                                                                                                         else
-                                                                                                            if ((object)name == (object)this.z0hpk)
+                                                                                                            if (name == (object)this.z0hpk)
                                                                                                             {
                                                                                                                 // Read by z0twk. A self-closing element is left to
                                                                                                                 // z0twk since no check is made here.
                                                                                                                 o.ValidateStyle = this.z0twk(false, true);
                                                                                                             }
                                                                                                             else
-                                                                                                                if ((object)name == (object)this.z0okj)
+                                                                                                                if (name == (object)this.z0okj)
                                                                                                                 {
                                                                                                                     if (r.IsEmptyElement)
                                                                                                                     {
@@ -391,7 +391,7 @@ namespace zzz
                                                                                                                     }
                                                                                                                 }
                                                                                                                 else
-                                                                                                                    if ((object)name == (object)this.z0sjh)
+                                                                                                                    if (name == (object)this.z0sjh)
                                                                                                                     {
                                                                                                                         // The nested binding element is read whole by z0nwk.
                                                                                                                         // Its default value comes from a separate child,
@@ -399,37 +399,37 @@ namespace zzz
                                                                                                                         o.ValueBinding = this.z0nwk(false, true);
                                                                                                                     }
                                                                                                                     else
-                                                                                                                        if ((object)name == (object)this.z0vxj)
+                                                                                                                        if (name == (object)this.z0vxj)
                                                                                                                         {
                                                                                                                             o.DefaultValueForValueBinding = this.z0pdk(r.ReadElementString());
                                                                                                                         }
                                                                                                                         else
-                                                                                                                            if ((object)name == (object)this.z0llj)
+                                                                                                                            if (name == (object)this.z0llj)
                                                                                                                             {
                                                                                                                                 o.ElementIDForEditableDependent = this.z0pdk(r.ReadElementString());
                                                                                                                             }
                                                                                                                             else
-                                                                                                                                if ((object)name == (object)this.z0sfj)
+                                                                                                                                if (name == (object)this.z0sfj)
                                                                                                                                 {
                                                                                                                                     o.ContentReadonlyExpression = this.z0pdk(r.ReadElementString());
                                                                                                                                 }
                                                                                                                                 else
-                                                                                                                                    if ((object)name == (object)this.z0epk)
+                                                                                                                                    if (name == (object)this.z0epk)
                                                                                                                                     {
                                                                                                                                         o.VisibleExpression = this.z0pdk(r.ReadElementString());
                                                                                                                                     }
                                                                                                                                     else
-                                                                                                                                        if ((object)name == (object)this.z0ghj)
+                                                                                                                                        if (name == (object)this.z0ghj)
                                                                                                                                         {
                                                                                                                                             o.PrintVisibilityExpression = this.z0pdk(r.ReadElementString());
                                                                                                                                         }
                                                                                                                                         else
-                                                                                                                                            if ((object)name == (object)this.z0jfj)
+                                                                                                                                            if (name == (object)this.z0jfj)
                                                                                                                                             {
                                                                                                                                                 o.ValueExpression = this.z0pdk(r.ReadElementString());
                                                                                                                                             }
                                                                                                                                             else
-                                                                                                                                                if ((object)name == (object)this.z0tdj)
+                                                                                                                                                if (name == (object)this.z0tdj)
                                                                                                                                                 {
                                                                                                                                                     if (r.IsEmptyElement)
                                                                                                                                                     {
@@ -444,7 +444,7 @@ namespace zzz
                                                                                                                                                     }
                                                                                                                                                 }
                                                                                                                                                 else
-                                                                                                                                                    if ((object)name == (object)this.z0ajj)
+                                                                                                                                                    if (name == (object)this.z0ajj)
                                                                                                                                                     {
                                                                                                                                                         if (r.IsEmptyElement)
                                                                                                                                                         {
@@ -458,7 +458,7 @@ namespace zzz
                                                                                                                                                         }
                                                                                                                                                     }
                                                                                                                                                     else
-                                                                                                                                                        if ((object)name == (object)this.z0ykh)
+                                                                                                                                                        if (name == (object)this.z0ykh)
                                                                                                                                                         {
                                                                                                                                                             // This child and z0vpk both feed overloads of z0ddk.
                                                                                                                                                             // When both appear, the later one in the document is
@@ -466,7 +466,7 @@ namespace zzz
                                                                                                                                                             o.z0ddk(this.z0lak_jiejie20250110151206(false, true));
                                                                                                                                                         }
                                                                                                                                                         else
-                                                                                                                                                            if ((object)name == (object)this.z0vpk)
+                                                                                                                                                            if (name == (object)this.z0vpk)
                                                                                                                                                             {
                                                                                                                                                                 if (r.IsEmptyElement)
                                                                                                                                                                 {
@@ -481,7 +481,7 @@ namespace zzz
                                                                                                                                                                 }
                                                                                                                                                             }
                                                                                                                                                             else
-                                                                                                                                                                if ((object)name == (object)this.z0tpk)
+                                                                                                                                                                if (name == (object)this.z0tpk)
                                                                                                                                                                 {
                                                                                                                                                                     if (r.IsEmptyElement)
                                                                                                                                                                     {
@@ -504,7 +504,7 @@ namespace zzz
                                                                                                                                                                                 // Only items named z0rfj are read, each by z0qqk.
                                                                                                                                                                                 // Other elements in the list are reported and
                                                                                                                                                                                 // dropped.
-                                                                                                                                                                                if ((object)r.LocalName == (object)this.z0rfj)
+                                                                                                                                                                                if (r.LocalName == (object)this.z0rfj)
                                                                                                                                                                                 {
                                                                                                                                                                                     if ((null == expressions)) r.Skip(); else expressions.Add(this.z0qqk(true, true));
                                                                                                                                                                                 }
@@ -526,7 +526,7 @@ namespace zzz
                                                                                                                                                                     }
                                                                                                                                                                 }
                                                                                                                                                                 else
-                                                                                                                                                                    if ((object)name == (object)this.z0qtk)
+                                                                                                                                                                    if (name == (object)this.z0qtk)
                                                                                                                                                                     {
                                                                                                                                                                         if (r.IsEmptyElement)
                                                                                                                                                                         {
@@ -551,7 +551,7 @@ namespace zzz
                                                                                                                                                                                     // Same item name as the property-expression items.
                                                                                                                                                                                     // Inside this list it is read by z0iek and added to
                                                                                                                                                                                     // ScriptItems.
-                                                                                                                                                                                    if ((object)r.LocalName == (object)this.z0hjj)
+                                                                                                                                                                                    if (r.LocalName == (object)this.z0hjj)
                                                                                                                                                                                     {
                                                                                                                                                                                         if ((null == scriptItems)) r.Skip(); else scriptItems.Add(this.z0iek(true, true));
                                                                                                                                                                                     }
@@ -573,19 +573,19 @@ namespace zzz
                                                                                                                                                                         }
                                                                                                                                                                     }
                                                                                                                                                                     else
-                                                                                                                                                                        if ((object)name == (object)this.z0wik)
+                                                                                                                                                                        if (name == (object)this.z0wik)
                                                                                                                                                                         {
                                                                                                                                                                             // Read whole by z0hek, including a self-closing
                                                                                                                                                                             // element, since no check is made here.
                                                                                                                                                                             o.CopySource = this.z0hek(false, true);
                                                                                                                                                                         }
                                                                                                                                                                         else
-                                                                                                                                                                            if ((object)name == (object)this.z0kxj)
+                                                                                                                                                                            if (name == (object)this.z0kxj)
                                                                                                                                                                             {
                                                                                                                                                                                 o.z0idk(this.z0pdk(r.ReadElementString()));
                                                                                                                                                                             }
                                                                                                                                                                             else
-                                                                                                                                                                                if ((object)name == (object)this.z0btj_jiejie20250110151206)
+                                                                                                                                                                                if (name == (object)this.z0btj_jiejie20250110151206)
                                                                                                                                                                                 {
                                                                                                                                                                                     if (r.IsEmptyElement)
                                                                                                                                                                                     {
@@ -609,7 +609,7 @@ namespace zzz
                                                                                                                                                                                             {
                                                                                                                                                                                                 // Only items named z0qlj are accepted. Each is read
                                                                                                                                                                                                 // by z0nak and added without a duplicate check.
-                                                                                                                                                                                                if ((object)r.LocalName == (object)this.z0qlj)
+                                                                                                                                                                                                if (r.LocalName == (object)this.z0qlj)
                                                                                                                                                                                                 {
                                                                                                                                                                                                     if ((null == elements)) r.Skip(); else elements.Add(this.z0nak(true, true));
                                                                                                                                                                                                 }
@@ -631,7 +631,7 @@ namespace zzz
                                                                                                                                                                                     }
                                                                                                                                                                                 }
                                                                                                                                                                                 else
-                                                                                                                                                                                    if ((object)name == (object)this.z0guk)
+                                                                                                                                                                                    if (name == (object)this.z0guk)
                                                                                                                                                                                     {
                                                                                                                                                                                         if (r.IsEmptyElement)
                                                                                                                                                                                         {
@@ -645,7 +645,7 @@ namespace zzz
                                                                                                                                                                                         }
                                                                                                                                                                                     }
                                                                                                                                                                                     else
-                                                                                                                                                                                        if ((object)name == (object)this.z0rrk)
+                                                                                                                                                                                        if (name == (object)this.z0rrk)
                                                                                                                                                                                         {
                                                                                                                                                                                             if (r.IsEmptyElement)
                                                                                                                                                                                             {
@@ -660,7 +660,7 @@ namespace zzz
                                                                                                                                                                                             }
                                                                                                                                                                                         }
                                                                                                                                                                                         else
-                                                                                                                                                                                            if ((object)name == (object)this.z0mek)
+                                                                                                                                                                                            if (name == (object)this.z0mek)
                                                                                                                                                                                             {
                                                                                                                                                                                                 if (r.IsEmptyElement)
                                                                                                                                                                                                 {
@@ -674,7 +674,7 @@ namespace zzz
                                                                                                                                                                                                 }
                                                                                                                                                                                             }
                                                                                                                                                                                             else
-                                                                                                                                                                                                if ((object)name == (object)this.z0bpk)
+                                                                                                                                                                                                if (name == (object)this.z0bpk)
                                                                                                                                                                                                 {
                                                                                                                                                                                                     if (r.IsEmptyElement)
                                                                                                                                                                                                     {
@@ -686,14 +686,14 @@ namespace zzz
                                                                                                                                                                                                     }
                                                                                                                                                                                                 }
                                                                                                                                                                                                 else
-                                                                                                                                                                                                    if ((object)name == (object)this.z0axk)
+                                                                                                                                                                                                    if (name == (object)this.z0axk)
                                                                                                                                                                                                     {
                                                                                                                                                                                                         // Read whole by z0iwk. A self-closing element is
                                                                                                                                                                                                         // left to z0iwk since no check is made here.
                                                                                                                                                                                                         o.GridLine = this.z0iwk(false, true);
                                                                                                                                                                                                     }
                                                                                                                                                                                                     else
-                                                                                                                                                                                                        if ((object)name == (object)this.z0xkh)
+                                                                                                                                                                                                        if (name == (object)this.z0xkh)
                                                                                                                                                                                                         {
                                                                                                                                                                                                             if (r.IsEmptyElement)
                                                                                                                                                                                                             {

@@ -24,7 +24,7 @@ namespace zzz {
                 // name field to the reader's NameTable, so LocalName comes back as that same
                 // string instance. A name string built any other way would never match here, even
                 // if its text were equal.
-                if ((object)attr_name == (object)z0avk) {
+                if (attr_name == (object)z0avk) {
                     // An attribute value that is not an integer throws FormatException, and one
                     // outside the Int32 range throws OverflowException. Either aborts the whole
                     // read.
@@ -59,53 +59,53 @@ namespace zzz {
                     // matter. If a name is repeated, each occurrence is applied again, and for
                     // plain property setters the last one wins.
                     string objName = r.LocalName;
-                    if ((object)objName == (object)z0xnj) {
+                    if (objName == (object)z0xnj) {
                         o.z0zfk(z0csk(false, true));
                     }
-                    else if ((object)objName == (object)z0mek) {
+                    else if (objName == (object)z0mek) {
                         // An empty element is skipped so the value keeps its default.
                         // XmlConvert.ToBoolean on an empty string would throw FormatException.
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
-                            ((RenraNia.ShapeEditor.Dom.ShapeElement)o).z0kdk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
+                            o.z0kdk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                         }
                     }
-                    else if ((object)objName == (object)z0hfj) {
+                    else if (objName == (object)z0hfj) {
                         ((RenraNia.ShapeEditor.Dom.ShapeElement)o).z0zfk(z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)objName == (object)z0zbj) {
+                    else if (objName == (object)z0zbj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.z0ldk(z0ZzZzknk.z0kdk(r.ReadElementString()));
                         }
                     }
-                    else if ((object)objName == (object)z0zkh) {
+                    else if (objName == (object)z0zkh) {
                         // The cast binds the call to ShapeRectangleElement's z0zfk rather than a
                         // same-named member reachable through the page type. Removing it could
                         // send this value to a different member.
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
-                            ((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)o).z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));
+                            o.z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));
                         }
                     }
-                    else if ((object)objName == (object)z0kkh) {
+                    else if (objName == (object)z0kkh) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.z0kdk(z0ZzZzknk.z0kdk(r.ReadElementString()));
                         }
                     }
-                    else if ((object)objName == (object)z0tvj) {
+                    else if (objName == (object)z0tvj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.z0jdk(z0ZzZzknk.z0kdk(r.ReadElementString()));
                         }
                     }
-                    else if ((object)objName == (object)z0xtj) {
+                    else if (objName == (object)z0xtj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -115,14 +115,14 @@ namespace zzz {
                             o.Resizeable = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0csj) {
+                    else if (objName == (object)z0csj) {
                         // z0zfk is called here with a string and above with the result of z0csk,
                         // so overload resolution decides which member receives each element.
                         // Changing the return type of a parse helper can silently reroute the
                         // value.
                         o.z0zfk(z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)objName == (object)z0mbj) {
+                    else if (objName == (object)z0mbj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -140,7 +140,7 @@ namespace zzz {
                             lastNodeType0 = r.NodeType;
                             while (lastNodeType0 != System.Xml.XmlNodeType.EndElement && (uint)(int)lastNodeType0 != 0u) {
                                 if (lastNodeType0 == System.Xml.XmlNodeType.Element) {
-                                    if ((object)r.LocalName == (object)z0xpk) {
+                                    if (r.LocalName == (object)z0xpk) {
                                         // If the collection is still null, each item is skipped as
                                         // a whole instead of failing on Add.
                                         if (listObj0 == null) r.Skip(); else listObj0.Add(z0tdk(true, true));
@@ -162,12 +162,12 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)objName == (object)z0uok) {
+                    else if (objName == (object)z0uok) {
                         // The nested reader consumes the whole child element, including its end
                         // tag. No Skip or ReadElementString follows it.
                         o.Image = z0ask(false, true);
                     }
-                    else if ((object)objName == (object)z0fck) {
+                    else if (objName == (object)z0fck) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -220,30 +220,30 @@ namespace zzz {
             while (lastNodeType0 != System.Xml.XmlNodeType.EndElement && (uint)(int)lastNodeType0 != 0u) {
                 if (lastNodeType0 == System.Xml.XmlNodeType.Element) {
                     string objName = r.LocalName;
-                    if ((object)objName == (object)z0mek) {
+                    if (objName == (object)z0mek) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.Visible = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0cck) {
+                    else if (objName == (object)z0cck) {
                         // The font is read by a nested reader that consumes its own element. An
                         // empty font element is handled inside that reader, not here.
                         o.Font = z0gqk(false, true);
                     }
-                    else if ((object)objName == (object)z0joj) {
+                    else if (objName == (object)z0joj) {
                         // The three color elements share one helper and differ only in which
                         // property receives the result.
                         o.Color = z0zfk(true);
                     }
-                    else if ((object)objName == (object)z0hqj) {
+                    else if (objName == (object)z0hqj) {
                         o.BackColor = z0zfk(true);
                     }
-                    else if ((object)objName == (object)z0gnj) {
+                    else if (objName == (object)z0gnj) {
                         o.BorderColor = z0zfk(true);
                     }
-                    else if ((object)objName == (object)z0xoj) {
+                    else if (objName == (object)z0xoj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -252,14 +252,14 @@ namespace zzz {
                             o.DownleadLength = System.Xml.XmlConvert.ToInt32(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0ynk) {
+                    else if (objName == (object)z0ynk) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.DownleadWidth = System.Xml.XmlConvert.ToInt32(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0ylh) {
+                    else if (objName == (object)z0ylh) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -298,7 +298,7 @@ namespace zzz {
                 string attr_name = r.LocalName;
                 // Same rule as on image pages: only the z0avk attribute is read, by reference
                 // comparison against the atomized name.
-                if ((object)attr_name == (object)z0avk) {
+                if (attr_name == (object)z0avk) {
                     o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);
                 }
             }
@@ -318,7 +318,7 @@ namespace zzz {
             while (lastNodeType != System.Xml.XmlNodeType.EndElement && (uint)(int)lastNodeType != 0u) {
                 if (lastNodeType == System.Xml.XmlNodeType.Element) {
                     string objName = r.LocalName;
-                    if ((object)objName == (object)z0moj) {
+                    if (objName == (object)z0moj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -336,7 +336,7 @@ namespace zzz {
                             lastNodeType0 = r.NodeType;
                             while (lastNodeType0 != System.Xml.XmlNodeType.EndElement && (uint)(int)lastNodeType0 != 0u) {
                                 if (lastNodeType0 == System.Xml.XmlNodeType.Element) {
-                                    if ((object)r.LocalName == (object)z0ljh) {
+                                    if (r.LocalName == (object)z0ljh) {
                                         // Items are read with z0hqk(bool, bool), a different
                                         // overload from the single-string z0hqk used elsewhere for
                                         // ContentReadonly.
@@ -354,14 +354,14 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)objName == (object)z0yck) {
+                    else if (objName == (object)z0yck) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
                         }
                     }
-                    else if ((object)objName == (object)z0hfj) {
+                    else if (objName == (object)z0hfj) {
                         // A line break has no typed fields of its own beyond these. Everything
                         // else goes to the unknown-node handling on the element.
                         o.z0hdk(z0pdk(r.ReadElementString()));
@@ -421,7 +421,7 @@ namespace zzz {
             while (r.MoveToNextAttribute()) {
                 // Get the attribute name
                 string attr_name = r.LocalName;
-                if ((object)attr_name == (object)z0avk) {
+                if (attr_name == (object)z0avk) {
                     // Invalid or out-of-range text throws here as well and aborts the read.
                     o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);
                 }
@@ -442,7 +442,7 @@ namespace zzz {
             while (lastNodeType != System.Xml.XmlNodeType.EndElement && (uint)(int)lastNodeType != 0u) {
                 if (lastNodeType == System.Xml.XmlNodeType.Element) {
                     string objName = r.LocalName;
-                    if ((object)objName == (object)z0moj) {
+                    if (objName == (object)z0moj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -458,7 +458,7 @@ namespace zzz {
                             lastNodeType0 = r.NodeType;
                             while (lastNodeType0 != System.Xml.XmlNodeType.EndElement && (uint)(int)lastNodeType0 != 0u) {
                                 if (lastNodeType0 == System.Xml.XmlNodeType.Element) {
-                                    if ((object)r.LocalName == (object)z0ljh) {
+                                    if (r.LocalName == (object)z0ljh) {
                                         if (listObj0 == null) r.Skip(); else listObj0.Add(z0hqk(true, true));
                                     } else {
                                         UnknownNode(null, r.LocalName);
@@ -473,32 +473,32 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)objName == (object)z0yck) {
+                    else if (objName == (object)z0yck) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
-                            ((RenraNia.Writer.Dom.XTextElement)o).z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
+                            o.z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
                         }
                     }
-                    else if ((object)objName == (object)z0hfj) {
+                    else if (objName == (object)z0hfj) {
                         ((RenraNia.Writer.Dom.XTextElement)o).z0hdk(z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)objName == (object)z0rxj) {
+                    else if (objName == (object)z0rxj) {
                         // z0hdk, z0jdk and z0gdk each take a string parsed by z0pdk. The element
                         // name alone decides which member receives the text.
                         o.z0hdk(z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)objName == (object)z0suj) {
+                    else if (objName == (object)z0suj) {
                         o.z0jdk(z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)objName == (object)z0lwj) {
+                    else if (objName == (object)z0lwj) {
                         o.z0gdk(z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)objName == (object)z0zhj) {
+                    else if (objName == (object)z0zhj) {
                         // The nested reader consumes the whole child element.
                         o.z0zfk(z0zwk(false, true));
                     }
-                    else if ((object)objName == (object)z0jlh) {
+                    else if (objName == (object)z0jlh) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -509,27 +509,27 @@ namespace zzz {
                             o.z0ldk(z0ZzZzknk.z0kdk(r.ReadElementString()));
                         }
                     }
-                    else if ((object)objName == (object)z0hmk) {
+                    else if (objName == (object)z0hmk) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0fbj) {
+                    else if (objName == (object)z0fbj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle = z0vdk(r.ReadElementString());
+                            o.ZOrderStyle = z0vdk(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0llh) {
+                    else if (objName == (object)z0llh) {
                         o.z0fdk(z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)objName == (object)z0ctk) {
+                    else if (objName == (object)z0ctk) {
                         o.z0ldk(z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)objName == (object)z0dpk) {
+                    else if (objName == (object)z0dpk) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -548,7 +548,7 @@ namespace zzz {
                             lastNodeType0 = r.NodeType;
                             while (lastNodeType0 != System.Xml.XmlNodeType.EndElement && (uint)(int)lastNodeType0 != 0u) {
                                 if (lastNodeType0 == System.Xml.XmlNodeType.Element) {
-                                    if ((object)r.LocalName == (object)z0hjj) {
+                                    if (r.LocalName == (object)z0hjj) {
                                         // An item element is read here by z0fqk, while the same
                                         // item name in the script list is read by z0iek. The
                                         // reader used depends on the enclosing list, not on the
@@ -567,17 +567,17 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)objName == (object)z0jfj) {
+                    else if (objName == (object)z0jfj) {
                         o.ValueExpression = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)objName == (object)z0mek) {
+                    else if (objName == (object)z0mek) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.Visible = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0rrk) {
+                    else if (objName == (object)z0rrk) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -586,7 +586,7 @@ namespace zzz {
                             o.PrintVisibility = z0qsk(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0qtk) {
+                    else if (objName == (object)z0qtk) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -605,7 +605,7 @@ namespace zzz {
                             lastNodeType0 = r.NodeType;
                             while (lastNodeType0 != System.Xml.XmlNodeType.EndElement && (uint)(int)lastNodeType0 != 0u) {
                                 if (lastNodeType0 == System.Xml.XmlNodeType.Element) {
-                                    if ((object)r.LocalName == (object)z0hjj) {
+                                    if (r.LocalName == (object)z0hjj) {
                                         if (listObj0 == null) r.Skip(); else listObj0.Add(z0iek(true, true));
                                     } else {
                                         UnknownNode(null, r.LocalName);
@@ -620,11 +620,11 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)objName == (object)z0wpj) {
+                    else if (objName == (object)z0wpj) {
                         // The nested reader consumes the whole LinkInfo element.
                         o.LinkInfo = z0sak(false, true);
                     }
-                    else if ((object)objName == (object)z0vpk) {
+                    else if (objName == (object)z0vpk) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -633,37 +633,37 @@ namespace zzz {
                             o.ContentReadonly = z0hqk(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0bpk) {
+                    else if (objName == (object)z0bpk) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)o).z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
+                            o.z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                         }
                     }
-                    else if ((object)objName == (object)z0tdj) {
+                    else if (objName == (object)z0tdj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             ((RenraNia.Writer.Dom.XTextObjectElement)o).z0zfk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
                         }
                     }
-                    else if ((object)objName == (object)z0kxj) {
+                    else if (objName == (object)z0kxj) {
                         o.z0zfk(z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)objName == (object)z0oyj) {
+                    else if (objName == (object)z0oyj) {
                         o.Name = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)objName == (object)z0mik) {
+                    else if (objName == (object)z0mik) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                         }
                     }
-                    else if ((object)objName == (object)z0xaj_jiejie20250110151206) {
+                    else if (objName == (object)z0xaj_jiejie20250110151206) {
                         o.z0kdk(z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)objName == (object)z0lck) {
+                    else if (objName == (object)z0lck) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -672,7 +672,7 @@ namespace zzz {
                             o.LineLengthInCM = z0ZzZzknk.z0kdk(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0ibj) {
+                    else if (objName == (object)z0ibj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -680,14 +680,14 @@ namespace zzz {
                             o.LineStyle = z0kqk(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0shj) {
+                    else if (objName == (object)z0shj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));
                         }
                     }
-                    else if ((object)objName == (object)z0tvj) {
+                    else if (objName == (object)z0tvj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -734,24 +734,24 @@ namespace zzz {
             while (lastNodeType0 != System.Xml.XmlNodeType.EndElement && (uint)(int)lastNodeType0 != 0u) {
                 if (lastNodeType0 == System.Xml.XmlNodeType.Element) {
                     string objName = r.LocalName;
-                    if ((object)objName == (object)z0mek) {
+                    if (objName == (object)z0mek) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.Visible = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0eok) {
+                    else if (objName == (object)z0eok) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.LeftSide = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0oyj) {
+                    else if (objName == (object)z0oyj) {
                         o.Name = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)objName == (object)z0vsj) {
+                    else if (objName == (object)z0vsj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -761,45 +761,45 @@ namespace zzz {
                             o.MaxValue = z0ZzZzknk.z0ldk(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0duj) {
+                    else if (objName == (object)z0duj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.MinValue = z0ZzZzknk.z0ldk(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0ovk) {
+                    else if (objName == (object)z0ovk) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.MaxMinValueStyle = z0yqk(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0eik) {
+                    else if (objName == (object)z0eik) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.GridStep = z0ZzZzknk.z0ldk(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0xsj) {
+                    else if (objName == (object)z0xsj) {
                         // Tick text is stored as one string as read. No splitting happens here.
                         o.TickTextList = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)objName == (object)z0csj) {
+                    else if (objName == (object)z0csj) {
                         o.Text = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)objName == (object)z0tvj) {
+                    else if (objName == (object)z0tvj) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
                             o.Height = z0ZzZzknk.z0kdk(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0cck) {
+                    else if (objName == (object)z0cck) {
                         o.Font = z0gqk(false, true);
                     }
-                    else if ((object)objName == (object)z0jbk) {
+                    else if (objName == (object)z0jbk) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
@@ -807,7 +807,7 @@ namespace zzz {
                             o.Alignment = z0jsk(r.ReadElementString());
                         }
                     }
-                    else if ((object)objName == (object)z0joj) {
+                    else if (objName == (object)z0joj) {
                         // Here the color element fills ColorString as plain text, whereas the same
                         // element name on pie label styles goes through a color helper. The
                         // meaning of a name depends on the owning type.
@@ -855,20 +855,20 @@ namespace zzz {
                     string objName = r.LocalName;
                     // Text and TextInMiddlePage are independent fields. Supplying one never fills
                     // the other.
-                    if ((object)objName == (object)z0csj) {
+                    if (objName == (object)z0csj) {
                         o.Text = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)objName == (object)z0cij) {
+                    else if (objName == (object)z0cij) {
                         o.TextInMiddlePage = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)objName == (object)z0cck) {
+                    else if (objName == (object)z0cck) {
                         o.Font = z0gqk(false, true);
                     }
-                    else if ((object)objName == (object)z0abj) {
+                    else if (objName == (object)z0abj) {
                         // ColorValue is kept as text, and no color parsing happens here.
                         o.ColorValue = z0pdk(r.ReadElementString());
                     }
-                    else if ((object)objName == (object)z0qzk) {
+                    else if (objName == (object)z0qzk) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {

@@ -59,15 +59,15 @@ namespace zzz {
             // next test. Attributes not listed here are ignored, with no UnknownNode call.
             while (r.MoveToNextAttribute()) {
                 string state = r.LocalName;
-                if ((object)((object)(state)) == (object)((object)(z0avk))) {
+                if ((object)(state) == (object)(z0avk)) {
                     o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);
                 }
                 else {
-                    if ((object)((object)(state)) == (object)((object)(z0vij))) {
+                    if ((object)(state) == (object)(z0vij)) {
                         o.EnabledTransprentEncrypt = System.Xml.XmlConvert.ToBoolean(r.Value);
                     }
                     else {
-                        if ((object)((object)(state)) == (object)((object)(z0qvj))) {
+                        if ((object)(state) == (object)(z0qvj)) {
                             o.z0zfk(System.Xml.XmlConvert.ToInt32(r.Value));
                         }
                     }
@@ -97,7 +97,7 @@ namespace zzz {
                         && (nodeType != System.Xml.XmlNodeType.None))) {
                 if ((nodeType == System.Xml.XmlNodeType.Element)) {
                     string state0 = r.LocalName;
-                    if ((object)((object)(state0)) == (object)((object)(z0moj))) {
+                    if ((object)(state0) == (object)(z0moj)) {
                         // An empty list element adds nothing and does not create the list, so the
                         // member keeps its previous state, possibly null.
                         if (r.IsEmptyElement) {
@@ -121,7 +121,7 @@ namespace zzz {
                                     // Item names are also compared by reference. Items with any
                                     // other name, and non-element nodes such as text, go to
                                     // UnknownNode with no owner object.
-                                    if ((object)((object)(r.LocalName)) == (object)((object)(z0ljh))) {
+                                    if ((object)(r.LocalName) == (object)(z0ljh)) {
                                         if ((list == null)) {
                                             r.Skip();
                                         }
@@ -147,7 +147,7 @@ namespace zzz {
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0yck))) {
+                    else if ((object)(state0) == (object)(z0yck)) {
                         // Numeric and boolean children are guarded against the empty form.
                         // ReadElementString returns an empty string there, and XmlConvert throws
                         // FormatException on it. Skipping leaves the property at its current
@@ -156,57 +156,57 @@ namespace zzz {
                             r.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextElement)(o)).z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
+                            o.z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0hfj))) {
+                    else if ((object)(state0) == (object)(z0hfj)) {
                         ((RenraNia.Writer.Dom.XTextElement)(o)).z0hdk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0rxj))) {
+                    else if ((object)(state0) == (object)(z0rxj)) {
                         // String children have no empty check. An empty element passes an empty
                         // string to z0pdk.
                         o.z0hdk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0suj))) {
+                    else if ((object)(state0) == (object)(z0suj)) {
                         o.z0jdk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0lwj))) {
+                    else if ((object)(state0) == (object)(z0lwj)) {
                         o.z0gdk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0zhj))) {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk(this.z0zwk(false, true));
+                    else if ((object)(state0) == (object)(z0zhj)) {
+                        o.z0zfk(this.z0zwk(false, true));
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0jlh))) {
+                    else if ((object)(state0) == (object)(z0jlh)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ldk(z0ZzZzknk.z0kdk(r.ReadElementString()));
+                            o.z0ldk(z0ZzZzknk.z0kdk(r.ReadElementString()));
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0hmk))) {
+                    else if ((object)(state0) == (object)(z0hmk)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)(o)).Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
+                            o.Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0fbj))) {
+                    else if ((object)(state0) == (object)(z0fbj)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle = this.z0vdk(r.ReadElementString());
+                            o.ZOrderStyle = this.z0vdk(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0llh))) {
+                    else if ((object)(state0) == (object)(z0llh)) {
                         o.JavaScriptForClick = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0ctk))) {
+                    else if ((object)(state0) == (object)(z0ctk)) {
                         o.z0ldk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0dpk))) {
+                    else if ((object)(state0) == (object)(z0dpk)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -214,7 +214,7 @@ namespace zzz {
                             // As with the attribute list, a list is created only when the getter
                             // returns null; otherwise items are appended to the existing one.
                             if ((((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0edk() == null)) {
-                                ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                                o.z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                             }
                             RenraNia.Writer.Dom.PropertyExpressionInfoList list = ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0edk();
                             r.ReadStartElement();
@@ -228,7 +228,7 @@ namespace zzz {
                                     // This item name is the same one the script list uses. Which
                                     // reader handles an item depends only on the enclosing list
                                     // element.
-                                    if ((object)((object)(r.LocalName)) == (object)((object)(z0hjj))) {
+                                    if ((object)(r.LocalName) == (object)(z0hjj)) {
                                         if ((list == null)) {
                                             r.Skip();
                                         }
@@ -250,10 +250,10 @@ namespace zzz {
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0jfj))) {
+                    else if ((object)(state0) == (object)(z0jfj)) {
                         o.ValueExpression = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0mek))) {
+                    else if ((object)(state0) == (object)(z0mek)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -261,7 +261,7 @@ namespace zzz {
                             o.Visible = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0rrk))) {
+                    else if ((object)(state0) == (object)(z0rrk)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -269,7 +269,7 @@ namespace zzz {
                             o.PrintVisibility = this.z0qsk(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0qtk))) {
+                    else if ((object)(state0) == (object)(z0qtk)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -277,7 +277,7 @@ namespace zzz {
                             // The list is created only when absent. Items go into whatever
                             // ScriptItems returns after that.
                             if ((o.ScriptItems == null)) {
-                                ((RenraNia.Writer.Dom.XTextObjectElement)(o)).ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
+                                o.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             }
                             RenraNia.Writer.Script.VBScriptItemList list = o.ScriptItems;
                             r.ReadStartElement();
@@ -288,7 +288,7 @@ namespace zzz {
                             while (((listNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (listNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((listNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)((object)(r.LocalName)) == (object)((object)(z0hjj))) {
+                                    if ((object)(r.LocalName) == (object)(z0hjj)) {
                                         if ((list == null)) {
                                             r.Skip();
                                         }
@@ -310,12 +310,12 @@ namespace zzz {
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0wpj))) {
+                    else if ((object)(state0) == (object)(z0wpj)) {
                         // No IsEmptyElement check is made here. The nested reader receives the
                         // element as it is and must consume it, empty or not.
                         o.LinkInfo = this.z0sak(false, true);
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0vpk))) {
+                    else if ((object)(state0) == (object)(z0vpk)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -323,7 +323,7 @@ namespace zzz {
                             o.ContentReadonly = this.z0hqk(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0bpk))) {
+                    else if ((object)(state0) == (object)(z0bpk)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -331,7 +331,7 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0tdj))) {
+                    else if ((object)(state0) == (object)(z0tdj)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -339,27 +339,27 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0kxj))) {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk(this.z0pdk(r.ReadElementString()));
+                    else if ((object)(state0) == (object)(z0kxj)) {
+                        o.z0zfk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0oyj))) {
+                    else if ((object)(state0) == (object)(z0oyj)) {
                         o.Name = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0mik))) {
+                    else if ((object)(state0) == (object)(z0mik)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
+                            o.z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0xaj_jiejie20250110151206))) {
+                    else if ((object)(state0) == (object)(z0xaj_jiejie20250110151206)) {
                         o.z0kdk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0sjh))) {
+                    else if ((object)(state0) == (object)(z0sjh)) {
                         o.ValueBinding = this.z0nwk(false, true);
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0ank))) {
+                    else if ((object)(state0) == (object)(z0ank)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -369,10 +369,10 @@ namespace zzz {
                             o.TransparentEncryptMode = this.z0tdk(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0vtj))) {
+                    else if ((object)(state0) == (object)(z0vtj)) {
                         o.TransparentColorValue = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0fpk))) {
+                    else if ((object)(state0) == (object)(z0fpk)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -380,7 +380,7 @@ namespace zzz {
                             o.EnableEditImageAdditionShape = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0mbk))) {
+                    else if ((object)(state0) == (object)(z0mbk)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -388,7 +388,7 @@ namespace zzz {
                             o.z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0ktj))) {
+                    else if ((object)(state0) == (object)(z0ktj)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -396,7 +396,7 @@ namespace zzz {
                             o.ValueIndexOfRepeatedImage = System.Xml.XmlConvert.ToInt32(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0fgj))) {
+                    else if ((object)(state0) == (object)(z0fgj)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -404,13 +404,13 @@ namespace zzz {
                             o.VAlign = this.z0wsk(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0fdj))) {
+                    else if ((object)(state0) == (object)(z0fdj)) {
                         o.Title = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0zok))) {
+                    else if ((object)(state0) == (object)(z0zok)) {
                         o.Alt = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0adj))) {
+                    else if ((object)(state0) == (object)(z0adj)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -418,10 +418,10 @@ namespace zzz {
                             o.KeepWidthHeightRate = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0alj))) {
+                    else if ((object)(state0) == (object)(z0alj)) {
                         o.Source = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0zek))) {
+                    else if ((object)(state0) == (object)(z0zek)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -429,16 +429,16 @@ namespace zzz {
                             o.SaveContentInFile = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0kkh))) {
+                    else if ((object)(state0) == (object)(z0kkh)) {
                         o.Width = z0ZzZzknk.z0kdk(r.ReadElementString());
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0tvj))) {
+                    else if ((object)(state0) == (object)(z0tvj)) {
                         o.Height = z0ZzZzknk.z0kdk(r.ReadElementString());
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0pbk))) {
+                    else if ((object)(state0) == (object)(z0pbk)) {
                         o.AdditionShape = this.z0dwk(false, true);
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0nwj))) {
+                    else if ((object)(state0) == (object)(z0nwj)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -446,7 +446,7 @@ namespace zzz {
                             o.AdditionShapeFixSize = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0pfj))) {
+                    else if ((object)(state0) == (object)(z0pfj)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -454,13 +454,13 @@ namespace zzz {
                             o.z0jdk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0uok))) {
+                    else if ((object)(state0) == (object)(z0uok)) {
                         // The same element name appears inside the page-image list below, where
                         // another reader turns it into list items. At this level it sets the
                         // single Image.
                         o.Image = this.z0ask(false, true);
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0ock))) {
+                    else if ((object)(state0) == (object)(z0ock)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -479,7 +479,7 @@ namespace zzz {
                             while (((listNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (listNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((listNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)((object)(r.LocalName)) == (object)((object)(z0uok))) {
+                                    if ((object)(r.LocalName) == (object)(z0uok)) {
                                         if ((list == null)) {
                                             r.Skip();
                                         }
@@ -501,7 +501,7 @@ namespace zzz {
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0spj))) {
+                    else if ((object)(state0) == (object)(z0spj)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -509,19 +509,19 @@ namespace zzz {
                             o.SmoothZoom = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((object)((object)(state0)) == (object)((object)(z0uwj))) {
+                    else if ((object)(state0) == (object)(z0uwj)) {
                         o.CustomAdditionShapeContent = this.z0pdk(r.ReadElementString());
                     }
                     else {
                         // Unknown children are reported with the image as owner. The base class
                         // consumes the node and raises the serializer's unknown-node events.
-                        this.UnknownNode(((object)(o)), state0);
+                        this.UnknownNode(o, state0);
                     }
                 }
                 else {
                     // Non-element content directly inside the element, such as text, is also
                     // reported as unknown.
-                    this.UnknownNode(((object)(o)), r.LocalName);
+                    this.UnknownNode(o, r.LocalName);
                 }
                 r.MoveToContent();
                 base.CheckReaderCount(ref whileIterations, ref readerCount);
@@ -543,7 +543,7 @@ namespace zzz {
                 RenraNia.TemperatureChart.DocumentData();
             while (r.MoveToNextAttribute()) {
                 string state = r.LocalName;
-                if ((object)((object)(state)) == (object)((object)(z0oyj))) {
+                if ((object)(state) == (object)(z0oyj)) {
                     // The attribute text is stored as is, with no conversion, so an empty
                     // attribute gives an empty string.
                     o.Name = r.Value;
@@ -563,7 +563,7 @@ namespace zzz {
                         && (nodeType != System.Xml.XmlNodeType.None))) {
                 if ((nodeType == System.Xml.XmlNodeType.Element)) {
                     string state0 = r.LocalName;
-                    if ((object)((object)(state0)) == (object)((object)(z0njj_jiejie20250110151206))) {
+                    if ((object)(state0) == (object)(z0njj_jiejie20250110151206)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -582,7 +582,7 @@ namespace zzz {
                             while (((listNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (listNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((listNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)((object)(r.LocalName)) == (object)((object)(z0tfj))) {
+                                    if ((object)(r.LocalName) == (object)(z0tfj)) {
                                         if ((list == null)) {
                                             r.Skip();
                                         }
@@ -607,11 +607,11 @@ namespace zzz {
                         }
                     }
                     else {
-                        this.UnknownNode(((object)(o)), state0);
+                        this.UnknownNode(o, state0);
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), r.LocalName);
+                    this.UnknownNode(o, r.LocalName);
                 }
                 r.MoveToContent();
                 base.CheckReaderCount(ref whileIterations, ref readerCount);
@@ -668,7 +668,7 @@ namespace zzz {
                 RenraNia.ShapeEditor.Dom.ShapeLineElement();
             while (r.MoveToNextAttribute()) {
                 string state = r.LocalName;
-                if ((object)((object)(state)) == (object)((object)(z0avk))) {
+                if ((object)(state) == (object)(z0avk)) {
                     o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);
                 }
             }
@@ -686,27 +686,27 @@ namespace zzz {
                         && (nodeType != System.Xml.XmlNodeType.None))) {
                 if ((nodeType == System.Xml.XmlNodeType.Element)) {
                     string state0 = r.LocalName;
-                    if ((object)((object)(state0)) == (object)((object)(z0xnj))) {
+                    if ((object)(state0) == (object)(z0xnj)) {
                         // The nested reader consumes this child, including its empty form.
                         o.z0zfk(this.z0csk(false, true));
                     }
                     else {
                         // This child name is also used for the image's Visible setting; each
                         // reader matches it only among its own children.
-                        if ((object)((object)(state0)) == (object)((object)(z0mek))) {
+                        if ((object)(state0) == (object)(z0mek)) {
                             if (r.IsEmptyElement) {
                                 r.Skip();
                             }
                             else {
-                                ((RenraNia.ShapeEditor.Dom.ShapeElement)(o)).z0kdk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
+                                o.z0kdk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                             }
                         }
                         else {
-                            if ((object)((object)(state0)) == (object)((object)(z0hfj))) {
+                            if ((object)(state0) == (object)(z0hfj)) {
                                 o.z0zfk(this.z0pdk(r.ReadElementString()));
                             }
                             else {
-                                if ((object)((object)(state0)) == (object)((object)(z0pij))) {
+                                if ((object)(state0) == (object)(z0pij)) {
                                     if (r.IsEmptyElement) {
                                         r.Skip();
                                     }
@@ -715,7 +715,7 @@ namespace zzz {
                                     }
                                 }
                                 else {
-                                    if ((object)((object)(state0)) == (object)((object)(z0dzk_jiejie20250110151206))) {
+                                    if ((object)(state0) == (object)(z0dzk_jiejie20250110151206)) {
                                         if (r.IsEmptyElement) {
                                             r.Skip();
                                         }
@@ -724,7 +724,7 @@ namespace zzz {
                                         }
                                     }
                                     else {
-                                        if ((object)((object)(state0)) == (object)((object)(z0wyj))) {
+                                        if ((object)(state0) == (object)(z0wyj)) {
                                             if (r.IsEmptyElement) {
                                                 r.Skip();
                                             }
@@ -733,7 +733,7 @@ namespace zzz {
                                             }
                                         }
                                         else {
-                                            if ((object)((object)(state0)) == (object)((object)(z0czj))) {
+                                            if ((object)(state0) == (object)(z0czj)) {
                                                 if (r.IsEmptyElement) {
                                                     r.Skip();
                                                 }
@@ -742,7 +742,7 @@ namespace zzz {
                                                 }
                                             }
                                             else {
-                                                this.UnknownNode(((object)(o)), state0);
+                                                this.UnknownNode(o, state0);
                                             }
                                         }
                                     }
@@ -752,7 +752,7 @@ namespace zzz {
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), r.LocalName);
+                    this.UnknownNode(o, r.LocalName);
                 }
                 r.MoveToContent();
                 base.CheckReaderCount(ref whileIterations, ref readerCount);
@@ -772,89 +772,89 @@ namespace zzz {
                 RenraNia.TemperatureChart.ValuePoint();
             while (r.MoveToNextAttribute()) {
                 string state = r.LocalName;
-                if ((object)((object)(state)) == (object)((object)(z0jrj))) {
+                if ((object)(state) == (object)(z0jrj)) {
                     o.VerifiedColorValue = r.Value;
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0ayj))) {
+                else if ((object)(state) == (object)(z0ayj)) {
                     o.VerifiedAlignment = this.z0isk(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0hck))) {
+                else if ((object)(state) == (object)(z0hck)) {
                     o.TagValue = r.Value;
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0hfj))) {
+                else if ((object)(state) == (object)(z0hfj)) {
                     // The ID is kept as raw attribute text, with no conversion or check for
                     // uniqueness.
                     o.ID = r.Value;
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0eoj))) {
+                else if ((object)(state) == (object)(z0eoj)) {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                     // surrounding whitespace allowed. "True" or "yes" throws FormatException,
                     // which ends the whole read.
                     o.Superscript = System.Xml.XmlConvert.ToBoolean(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0nvj))) {
+                else if ((object)(state) == (object)(z0nvj)) {
                     o.SpecifySymbolStyle = this.z0jdk(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0ymk))) {
+                else if ((object)(state) == (object)(z0ymk)) {
                     o.SymbolOffsetX = z0ZzZzknk.z0kdk(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0ckh))) {
+                else if ((object)(state) == (object)(z0ckh)) {
                     o.SymbolOffsetY = z0ZzZzknk.z0kdk(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0rdj))) {
+                else if ((object)(state) == (object)(z0rdj)) {
                     o.SpecifyLanternSymbolStyle = this.z0jdk(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0zmk))) {
+                else if ((object)(state) == (object)(z0zmk)) {
                     // A value outside the Int32 range, such as "2147483648", throws
                     // OverflowException. Non-numeric text throws FormatException.
                     o.IntLanternCharSymbol = System.Xml.XmlConvert.ToInt32(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0fvk))) {
+                else if ((object)(state) == (object)(z0fvk)) {
                     o.IntCharSymbol = System.Xml.XmlConvert.ToInt32(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0nnj))) {
+                else if ((object)(state) == (object)(z0nnj)) {
                     o.Link = r.Value;
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0htk))) {
+                else if ((object)(state) == (object)(z0htk)) {
                     o.LinkTarget = r.Value;
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0fdj))) {
+                else if ((object)(state) == (object)(z0fdj)) {
                     o.Title = r.Value;
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0jjj))) {
+                else if ((object)(state) == (object)(z0jjj)) {
                     o.VerticalLine = this.z0bsk(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0owj))) {
+                else if ((object)(state) == (object)(z0owj)) {
                     o.UseAdvVerticalStyle = System.Xml.XmlConvert.ToBoolean(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0xcj))) {
+                else if ((object)(state) == (object)(z0xcj)) {
                     o.UseAdvVerticalStyle2 = System.Xml.XmlConvert.ToBoolean(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0cxk))) {
+                else if ((object)(state) == (object)(z0cxk)) {
                     // XmlSerializationReader.ToDateTime parses the XML Schema dateTime form.
                     o.Date = System.Xml.Serialization.XmlSerializationReader.ToDateTime(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0zwj))) {
+                else if ((object)(state) == (object)(z0zwj)) {
                     o.EndTime = System.Xml.Serialization.XmlSerializationReader.ToDateTime(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0tfj))) {
+                else if ((object)(state) == (object)(z0tfj)) {
                     o.Value = z0ZzZzknk.z0kdk(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0obj))) {
+                else if ((object)(state) == (object)(z0obj)) {
                     o.LanternValue = z0ZzZzknk.z0kdk(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0csj))) {
+                else if ((object)(state) == (object)(z0csj)) {
                     o.Text = r.Value;
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0xfj))) {
+                else if ((object)(state) == (object)(z0xfj)) {
                     // TextAlign is converted by the same reader as VerifiedAlignment, so both
                     // accept the same set of names.
                     o.TextAlign = this.z0isk(r.Value);
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0abj))) {
+                else if ((object)(state) == (object)(z0abj)) {
                     o.ColorValue = r.Value;
                 }
-                else if ((object)((object)(state)) == (object)((object)(z0jkj))) {
+                else if ((object)(state) == (object)(z0jkj)) {
                     o.TextColorValue = r.Value;
                 }
             }
@@ -873,7 +873,7 @@ namespace zzz {
                         && (nodeType != System.Xml.XmlNodeType.None))) {
                 if ((nodeType == System.Xml.XmlNodeType.Element)) {
                     string state0 = r.LocalName;
-                    if ((object)((object)(state0)) == (object)((object)(z0crk))) {
+                    if ((object)(state0) == (object)(z0crk)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -882,13 +882,13 @@ namespace zzz {
                         }
                     }
                     else {
-                        if ((object)((object)(state0)) == (object)((object)(z0tgj))) {
+                        if ((object)(state0) == (object)(z0tgj)) {
                             // The color is read by a nested reader that is passed the element
                             // without an empty check.
                             o.VerifiedColor = this.z0zfk(true);
                         }
                         else {
-                            if ((object)((object)(state0)) == (object)((object)(z0bmj))) {
+                            if ((object)(state0) == (object)(z0bmj)) {
                                 if (r.IsEmptyElement) {
                                     r.Skip();
                                 }
@@ -897,23 +897,23 @@ namespace zzz {
                                 }
                             }
                             else {
-                                if ((object)((object)(state0)) == (object)((object)(z0cck))) {
+                                if ((object)(state0) == (object)(z0cck)) {
                                     o.Font = this.z0gqk(false, true);
                                 }
                                 else {
-                                    if ((object)((object)(state0)) == (object)((object)(z0uok))) {
+                                    if ((object)(state0) == (object)(z0uok)) {
                                         // Image and CustomImage use the same nested reader but
                                         // different element names, so each fills only its own
                                         // member.
                                         o.Image = this.z0ask(false, true);
                                     }
                                     else {
-                                        if ((object)((object)(state0)) == (object)((object)(z0nkh))) {
+                                        if ((object)(state0) == (object)(z0nkh)) {
                                             o.CustomImage = this.z0ask(false, true);
                                         }
                                         else {
-                                            if ((object)((object)(state0))
-                                                 == (object)((object)(z0dbk))) {
+                                            if ((object)(state0)
+                                                 == (object)(z0dbk)) {
                                                 if (r.IsEmptyElement) {
                                                     r.Skip();
                                                 }
@@ -924,7 +924,7 @@ namespace zzz {
                                                 }
                                             }
                                             else {
-                                                this.UnknownNode(((object)(o)), state0);
+                                                this.UnknownNode(o, state0);
                                             }
                                         }
                                     }
@@ -934,7 +934,7 @@ namespace zzz {
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), r.LocalName);
+                    this.UnknownNode(o, r.LocalName);
                 }
                 r.MoveToContent();
                 base.CheckReaderCount(ref whileIterations, ref readerCount);
@@ -976,11 +976,11 @@ namespace zzz {
             while (r.MoveToNextAttribute()) {
                 string state = r.LocalName;
                 // Attributes other than these two are ignored.
-                if ((object)((object)(state)) == (object)((object)(z0fsj))) {
+                if ((object)(state) == (object)(z0fsj)) {
                     o.BrushStyle = this.z0iqk(r.Value);
                 }
                 else {
-                    if ((object)((object)(state)) == (object)((object)(z0abj))) {
+                    if ((object)(state) == (object)(z0abj)) {
                         o.ColorValue = r.Value;
                     }
                 }
@@ -999,7 +999,7 @@ namespace zzz {
                         && (nodeType != System.Xml.XmlNodeType.None))) {
                 if ((nodeType == System.Xml.XmlNodeType.Element)) {
                     string state0 = r.LocalName;
-                    if ((object)((object)(state0)) == (object)((object)(z0vaj))) {
+                    if ((object)(state0) == (object)(z0vaj)) {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         }
@@ -1019,7 +1019,7 @@ namespace zzz {
                             while (((listNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (listNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((listNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)((object)(r.LocalName)) == (object)((object)(z0upk))) {
+                                    if ((object)(r.LocalName) == (object)(z0upk)) {
                                         if ((list == null)) {
                                             r.Skip();
                                         }
@@ -1044,32 +1044,32 @@ namespace zzz {
                         }
                     }
                     else {
-                        if ((object)((object)(state0)) == (object)((object)(z0csj))) {
+                        if ((object)(state0) == (object)(z0csj)) {
                             // Text goes through z0pdk with no empty check; an empty element passes
                             // an empty string.
                             o.Text = this.z0pdk(r.ReadElementString());
                         }
                         else {
-                            if ((object)((object)(state0)) == (object)((object)(z0tfj))) {
+                            if ((object)(state0) == (object)(z0tfj)) {
                                 o.Value = System.Xml.XmlConvert.ToInt32(r.ReadElementString());
                             }
                             else {
-                                if ((object)((object)(state0)) == (object)((object)(z0klh))) {
+                                if ((object)(state0) == (object)(z0klh)) {
                                     o.z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                                 }
                                 else {
-                                    if ((object)((object)(state0)) == (object)((object)(z0mzk))) {
+                                    if ((object)(state0) == (object)(z0mzk)) {
                                         o.IsCustomFill = 
                                                 System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                                     }
                                     else {
-                                        if ((object)((object)(state0)) == (object)((object)(z0vpj))) {
+                                        if ((object)(state0) == (object)(z0vpj)) {
                                             o.ImgBase64ForCustomFill = this.z0pdk(r.ReadElementString());
                                         }
                                         else {
                                             // Unknown children are reported with the partition as
                                             // owner and consumed by the base class.
-                                            this.UnknownNode(((object)(o)), state0);
+                                            this.UnknownNode(o, state0);
                                         }
                                     }
                                 }
@@ -1078,7 +1078,7 @@ namespace zzz {
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), r.LocalName);
+                    this.UnknownNode(o, r.LocalName);
                 }
                 r.MoveToContent();
                 base.CheckReaderCount(ref whileIterations, ref readerCount);

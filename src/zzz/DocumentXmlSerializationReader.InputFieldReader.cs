@@ -22,13 +22,13 @@ namespace zzz
 				// Names are compared by reference, not by value. LocalName comes from the reader's
 				// name table, so only the same string instance held in these fields can match. An
 				// equal string built elsewhere never matches, and the attribute would be ignored.
-				if ((object)(tmp00) == (object)(z0avk)) {
+				if (tmp00 == (object)(z0avk)) {
 					o.StyleIndex = System.Xml.XmlConvert.ToInt32(r.Value);
 				}
-				else if ((object)(tmp00) == (object)(z0mej)) {
+				else if (tmp00 == (object)(z0mej)) {
 					o.z0edk(System.Xml.XmlConvert.ToInt32(r.Value));
 				}
-				else if ((object)(tmp00) == (object)(z0vij)) {
+				else if (tmp00 == (object)(z0vij)) {
 					o.EnabledTransprentEncrypt = System.Xml.XmlConvert.ToBoolean(r.Value);
 				}
 			}
@@ -54,7 +54,7 @@ namespace zzz
 					// When a child element repeats, a scalar property takes the last value read,
 					// while list elements append on each occurrence.
 					string tmp01 = r.LocalName;
-					if ((object)(tmp01) == (object)(z0moj)) {
+					if (tmp01 == (object)(z0moj)) {
 						// An empty container has nothing to read, and the list property is left
 						// untouched, so it may stay null.
 						if (r.IsEmptyElement) {
@@ -71,7 +71,7 @@ namespace zzz
 							int readerCount2 = ReaderCount;
 							while (r.NodeType != System.Xml.XmlNodeType.EndElement && (uint)r.NodeType != 0) {
 								if (r.NodeType == System.Xml.XmlNodeType.Element) {
-									if ((object)(r.LocalName) == (object)(z0ljh)) {
+									if (r.LocalName == (object)(z0ljh)) {
 										// This is true only if the property reads back null after
 										// the assignment above. The item is then skipped instead
 										// of failing.
@@ -97,21 +97,21 @@ namespace zzz
 							ReadEndElement();
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0yck)) {
+					else if (tmp01 == (object)(z0yck)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
 						else {
-							((RenraNia.Writer.Dom.XTextElement)o).z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
+                            o.z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0hfj)) {
+					else if (tmp01 == (object)(z0hfj)) {
 						((RenraNia.Writer.Dom.XTextElement)o).z0hdk(z0pdk(r.ReadElementString()));
 					}
-					else if ((object)(tmp01) == (object)(z0rxj)) {
+					else if (tmp01 == (object)(z0rxj)) {
 						o.Name = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0ank)) {
+					else if (tmp01 == (object)(z0ank)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -119,18 +119,18 @@ namespace zzz
 							o.TransparentEncryptMode = z0tdk(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0lwj)) {
+					else if (tmp01 == (object)(z0lwj)) {
 						// String-valued elements have no empty guard. <x/> yields an empty string,
 						// which is passed on like any other text.
 						o.EmitDataFieldName = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0zhj)) {
+					else if (tmp01 == (object)(z0zhj)) {
 						// This nested object is read in place of the property's current value, so
 						// a repeated element replaces the earlier object rather than merging into
 						// it.
 						o.EmitDataSource = z0zwk(false, true);
 					}
-					else if ((object)(tmp01) == (object)(z0huj)) {
+					else if (tmp01 == (object)(z0huj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -138,10 +138,10 @@ namespace zzz
 							o.AutoFixTextMode = z0mak(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0yhj)) {
+					else if (tmp01 == (object)(z0yhj)) {
 						o.LimitedInputChars = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0ikj)) {
+					else if (tmp01 == (object)(z0ikj)) {
 						// ReadElementString on <x/> returns an empty string, which
 						// XmlConvert.ToBoolean and ToInt32 reject with FormatException. This guard
 						// makes an empty tag keep the default instead. Boolean text must be
@@ -153,10 +153,10 @@ namespace zzz
 							o.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0oik)) {
+					else if (tmp01 == (object)(z0oik)) {
 						o.DataFeedback = z0jek(false, true);
 					}
-					else if ((object)(tmp01) == (object)(z0ldj)) {
+					else if (tmp01 == (object)(z0ldj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -166,10 +166,10 @@ namespace zzz
 							o.MaxInputLength = System.Xml.XmlConvert.ToInt32(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0kwj)) {
+					else if (tmp01 == (object)(z0kwj)) {
 						o.DataName = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0drk)) {
+					else if (tmp01 == (object)(z0drk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -177,7 +177,7 @@ namespace zzz
 							o.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0zmj)) {
+					else if (tmp01 == (object)(z0zmj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -185,13 +185,13 @@ namespace zzz
 							o.BringoutToSave = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0ipk)) {
+					else if (tmp01 == (object)(z0ipk)) {
 						o.ReferencedDataName = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0suj)) {
+					else if (tmp01 == (object)(z0suj)) {
 						o.ToolTip = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0bcj)) {
+					else if (tmp01 == (object)(z0bcj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -199,13 +199,13 @@ namespace zzz
 							o.AcceptTab = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0llh)) {
+					else if (tmp01 == (object)(z0llh)) {
 						o.JavaScriptForClick = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0ctk)) {
+					else if (tmp01 == (object)(z0ctk)) {
 						o.JavaScriptForDoubleClick = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0dpk)) {
+					else if (tmp01 == (object)(z0dpk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -221,7 +221,7 @@ namespace zzz
 									// This item element name is shared with ScriptItems and
 									// LastSelectedListItems. The enclosing container decides which
 									// reader builds the item.
-									if ((object)(r.LocalName) == (object)(z0hjj)) {
+									if (r.LocalName == (object)(z0hjj)) {
 										if (a57_PropertyExpressions == null) {
 											r.Skip();
 										}
@@ -242,7 +242,7 @@ namespace zzz
 							ReadEndElement();
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0cwj)) {
+					else if (tmp01 == (object)(z0cwj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -250,10 +250,10 @@ namespace zzz
 							o.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0hpk)) {
+					else if (tmp01 == (object)(z0hpk)) {
 						o.ValidateStyle = z0twk(false, true);
 					}
-					else if ((object)(tmp01) == (object)(z0okj)) {
+					else if (tmp01 == (object)(z0okj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -261,28 +261,28 @@ namespace zzz
 							o.AutoHideMode = z0ldk(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0sjh)) {
+					else if (tmp01 == (object)(z0sjh)) {
 						o.ValueBinding = z0nwk(false, true);
 					}
-					else if ((object)(tmp01) == (object)(z0vxj)) {
+					else if (tmp01 == (object)(z0vxj)) {
 						o.DefaultValueForValueBinding = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0llj)) {
+					else if (tmp01 == (object)(z0llj)) {
 						o.ElementIDForEditableDependent = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0sfj)) {
+					else if (tmp01 == (object)(z0sfj)) {
 						o.ContentReadonlyExpression = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0epk)) {
+					else if (tmp01 == (object)(z0epk)) {
 						o.VisibleExpression = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0ghj)) {
+					else if (tmp01 == (object)(z0ghj)) {
 						o.PrintVisibilityExpression = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0jfj)) {
+					else if (tmp01 == (object)(z0jfj)) {
 						o.ValueExpression = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0tdj)) {
+					else if (tmp01 == (object)(z0tdj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -290,7 +290,7 @@ namespace zzz
 							o.UserFlags = System.Xml.XmlConvert.ToInt32(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0ajj)) {
+					else if (tmp01 == (object)(z0ajj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -298,13 +298,13 @@ namespace zzz
 							o.EnablePermission = z0aqk(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0ykh)) {
+					else if (tmp01 == (object)(z0ykh)) {
 						// z0ddk is overloaded, and the argument type picks the receiving member: a
 						// nested object here, an int at 270, and a list at 312. Changing a
 						// reader's return type changes which member is called.
 						o.z0ddk(z0lak_jiejie20250110151206(false, true));
 					}
-					else if ((object)(tmp01) == (object)(z0vpk)) {
+					else if (tmp01 == (object)(z0vpk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -313,7 +313,7 @@ namespace zzz
 							o.z0ddk((int)z0hqk(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0tpk)) {
+					else if (tmp01 == (object)(z0tpk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -328,7 +328,7 @@ namespace zzz
 								if (r.NodeType == System.Xml.XmlNodeType.Element) {
 									// Expressions and EventExpressions share this item name but
 									// build items with different readers.
-									if ((object)(r.LocalName) == (object)(z0rfj)) {
+									if (r.LocalName == (object)(z0rfj)) {
 										if (a103_Expressions == null) {
 											r.Skip();
 										}
@@ -349,7 +349,7 @@ namespace zzz
 							ReadEndElement();
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0qtk)) {
+					else if (tmp01 == (object)(z0qtk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -364,7 +364,7 @@ namespace zzz
 							int readerCount5 = ReaderCount;
 							while (r.NodeType != System.Xml.XmlNodeType.EndElement && (uint)r.NodeType != 0) {
 								if (r.NodeType == System.Xml.XmlNodeType.Element) {
-									if ((object)(r.LocalName) == (object)(z0hjj)) {
+									if (r.LocalName == (object)(z0hjj)) {
 										if (a124_ScriptItems == null) {
 											r.Skip();
 										}
@@ -385,13 +385,13 @@ namespace zzz
 							ReadEndElement();
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0wik)) {
+					else if (tmp01 == (object)(z0wik)) {
 						o.CopySource = z0hek(false, true);
 					}
-					else if ((object)(tmp01) == (object)(z0kxj)) {
+					else if (tmp01 == (object)(z0kxj)) {
 						o.z0idk(z0pdk(r.ReadElementString()));
 					}
-					else if ((object)(tmp01) == (object)(z0btj_jiejie20250110151206)) {
+					else if (tmp01 == (object)(z0btj_jiejie20250110151206)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -404,7 +404,7 @@ namespace zzz
 							int readerCount6 = ReaderCount;
 							while (r.NodeType != System.Xml.XmlNodeType.EndElement && (uint)r.NodeType != 0) {
 								if (r.NodeType == System.Xml.XmlNodeType.Element) {
-									if ((object)(r.LocalName) == (object)(z0qlj)) {
+									if (r.LocalName == (object)(z0qlj)) {
 										if (a178_ElementsForSerialize == null) {
 											r.Skip();
 										}
@@ -425,7 +425,7 @@ namespace zzz
 							ReadEndElement();
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0guk)) {
+					else if (tmp01 == (object)(z0guk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -433,7 +433,7 @@ namespace zzz
 							o.AcceptChildElementTypes2 = z0hsk(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0rrk)) {
+					else if (tmp01 == (object)(z0rrk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -441,7 +441,7 @@ namespace zzz
 							o.PrintVisibility = z0qsk(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0mek)) {
+					else if (tmp01 == (object)(z0mek)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -449,7 +449,7 @@ namespace zzz
 							o.Visible = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0bpk)) {
+					else if (tmp01 == (object)(z0bpk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -457,7 +457,7 @@ namespace zzz
 							o.Deleteable = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0ark)) {
+					else if (tmp01 == (object)(z0ark)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -465,22 +465,22 @@ namespace zzz
 							((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0sok_jiejie20250110151206)) {
-						((RenraNia.Writer.Dom.XTextFieldElementBase)o).SetStartText(z0pdk(r.ReadElementString()));
+					else if (tmp01 == (object)(z0sok_jiejie20250110151206)) {
+                        o.SetStartText(z0pdk(r.ReadElementString()));
 					}
-					else if ((object)(tmp01) == (object)(z0baj)) {
-						((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk(z0pdk(r.ReadElementString()));
+					else if (tmp01 == (object)(z0baj)) {
+                        o.z0zfk(z0pdk(r.ReadElementString()));
 					}
-					else if ((object)(tmp01) == (object)(z0clh)) {
-						((RenraNia.Writer.Dom.XTextFieldElementBase)o).BorderColor = z0zfk(true);
+					else if (tmp01 == (object)(z0clh)) {
+                        o.BorderColor = z0zfk(true);
 					}
-					else if ((object)(tmp01) == (object)(z0vlj)) {
+					else if (tmp01 == (object)(z0vlj)) {
 						o.BorderElementColorValue = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0wmj)) {
+					else if (tmp01 == (object)(z0wmj)) {
 						o.TextColorString = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0jpk)) {
+					else if (tmp01 == (object)(z0jpk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -488,7 +488,7 @@ namespace zzz
 							((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0ldk((int)z0ysk(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0egj)) {
+					else if (tmp01 == (object)(z0egj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -496,10 +496,10 @@ namespace zzz
 							((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk((int)z0ysk(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0gqj)) {
+					else if (tmp01 == (object)(z0gqj)) {
 						o.BackgroundTextColorString = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0mwj)) {
+					else if (tmp01 == (object)(z0mwj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -507,7 +507,7 @@ namespace zzz
 							o.BorderTextPosition = z0yak(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0eaj)) {
+					else if (tmp01 == (object)(z0eaj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -515,7 +515,7 @@ namespace zzz
 							o.z0gdk((int)z0rsk(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0jxj)) {
+					else if (tmp01 == (object)(z0jxj)) {
 						// The branch below calls through the base type, which fixes binding to the
 						// member visible there. Without the cast, overload resolution would also
 						// consider members of the derived type.
@@ -523,10 +523,10 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
+                            o.z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0lyk)) {
+					else if (tmp01 == (object)(z0lyk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -534,7 +534,7 @@ namespace zzz
 							o.MoveFocusHotKey = z0fsk(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0hxj)) {
+					else if (tmp01 == (object)(z0hxj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -542,23 +542,23 @@ namespace zzz
 							o.z0fdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0lej)) {
+					else if (tmp01 == (object)(z0lej)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
 						else {
-							((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));
+                            o.z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0jbk)) {
+					else if (tmp01 == (object)(z0jbk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
 						else {
-							((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).Alignment = z0isk(r.ReadElementString());
+                            o.Alignment = z0isk(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0tik)) {
+					else if (tmp01 == (object)(z0tik)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -566,10 +566,10 @@ namespace zzz
 							o.z0jdk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0foj)) {
+					else if (tmp01 == (object)(z0foj)) {
 						o.z0fdk(z0pdk(r.ReadElementString()));
 					}
-					else if ((object)(tmp01) == (object)(z0pxj)) {
+					else if (tmp01 == (object)(z0pxj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -584,7 +584,7 @@ namespace zzz
 							int readerCount7 = ReaderCount;
 							while (r.NodeType != System.Xml.XmlNodeType.EndElement && (uint)r.NodeType != 0) {
 								if (r.NodeType == System.Xml.XmlNodeType.Element) {
-									if ((object)(r.LocalName) == (object)(z0rfj)) {
+									if (r.LocalName == (object)(z0rfj)) {
 										if (a210_EventExpressions == null) {
 											r.Skip();
 										}
@@ -605,13 +605,13 @@ namespace zzz
 							ReadEndElement();
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0lsj)) {
+					else if (tmp01 == (object)(z0lsj)) {
 						o.z0hdk(z0pdk(r.ReadElementString()));
 					}
-					else if ((object)(tmp01) == (object)(z0zpk)) {
+					else if (tmp01 == (object)(z0zpk)) {
 						o.PostValue = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0hok)) {
+					else if (tmp01 == (object)(z0hok)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -619,19 +619,19 @@ namespace zzz
 							o.CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0oyj)) {
+					else if (tmp01 == (object)(z0oyj)) {
 						o.z0gdk(z0pdk(r.ReadElementString()));
 					}
-					else if ((object)(tmp01) == (object)(z0mvj)) {
+					else if (tmp01 == (object)(z0mvj)) {
 						o.DisplayFormat = z0zsk(false, true);
 					}
-					else if ((object)(tmp01) == (object)(z0twj)) {
+					else if (tmp01 == (object)(z0twj)) {
 						o.ValueListItems = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0npk)) {
+					else if (tmp01 == (object)(z0npk)) {
 						o.InnerValue = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0zuj)) {
+					else if (tmp01 == (object)(z0zuj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -639,10 +639,10 @@ namespace zzz
 							o.z0ldk((int)z0aqk(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0rtj)) {
+					else if (tmp01 == (object)(z0rtj)) {
 						o.BackgroundText = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0ibk)) {
+					else if (tmp01 == (object)(z0ibk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -650,15 +650,15 @@ namespace zzz
 							o.ViewEncryptType = z0hak(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0xbk)) {
+					else if (tmp01 == (object)(z0xbk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
 						else {
-							((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0zfk((int)z0idk(r.ReadElementString()));
+                            o.z0zfk((int)z0idk(r.ReadElementString()));
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0huk)) {
+					else if (tmp01 == (object)(z0huk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -666,7 +666,7 @@ namespace zzz
 							o.EnableHighlight = z0kak(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0gik)) {
+					else if (tmp01 == (object)(z0gik)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -674,7 +674,7 @@ namespace zzz
 							o.EnableUserEditInnerValue = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0uej)) {
+					else if (tmp01 == (object)(z0uej)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -682,7 +682,7 @@ namespace zzz
 							o.ShowInputFieldStateTag = z0aqk(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0nij)) {
+					else if (tmp01 == (object)(z0nij)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -690,7 +690,7 @@ namespace zzz
 							o.AutoSetSpellCodeInDropdownList = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0blj)) {
+					else if (tmp01 == (object)(z0blj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -698,7 +698,7 @@ namespace zzz
 							o.DefaultValueType = z0adk(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0ncj)) {
+					else if (tmp01 == (object)(z0ncj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -706,16 +706,16 @@ namespace zzz
 							o.AdornTextType = z0zqk(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0cok)) {
+					else if (tmp01 == (object)(z0cok)) {
 						o.CustomAdornText = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0fok)) {
+					else if (tmp01 == (object)(z0fok)) {
 						o.EditorControlTypeName = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0kyk)) {
+					else if (tmp01 == (object)(z0kyk)) {
 						o.LinkListBinding = z0kqk(false, true);
 					}
-					else if ((object)(tmp01) == (object)(z0qmj)) {
+					else if (tmp01 == (object)(z0qmj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -723,7 +723,7 @@ namespace zzz
 							o.EnableFieldTextColor = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0wmk)) {
+					else if (tmp01 == (object)(z0wmk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -731,7 +731,7 @@ namespace zzz
 							o.EditorActiveMode = z0lsk(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0zvk)) {
+					else if (tmp01 == (object)(z0zvk)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -739,10 +739,10 @@ namespace zzz
 							o.SelectedIndex = System.Xml.XmlConvert.ToInt32(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0lfj)) {
+					else if (tmp01 == (object)(z0lfj)) {
 						o.DefaultSelectedIndexs = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0cek)) {
+					else if (tmp01 == (object)(z0cek)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -750,7 +750,7 @@ namespace zzz
 							o.EnableLastSelectedListItems = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0inj)) {
+					else if (tmp01 == (object)(z0inj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -763,7 +763,7 @@ namespace zzz
 							int readerCount8 = ReaderCount;
 							while (r.NodeType != System.Xml.XmlNodeType.EndElement && (uint)r.NodeType != 0) {
 								if (r.NodeType == System.Xml.XmlNodeType.Element) {
-									if ((object)(r.LocalName) == (object)(z0hjj)) {
+									if (r.LocalName == (object)(z0hjj)) {
 										if (a325_LastSelectedListItems == null) {
 											r.Skip();
 										}
@@ -784,13 +784,13 @@ namespace zzz
 							ReadEndElement();
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0ook)) {
+					else if (tmp01 == (object)(z0ook)) {
 						o.FieldSettings = z0uak(false, true);
 					}
-					else if ((object)(tmp01) == (object)(z0dok)) {
+					else if (tmp01 == (object)(z0dok)) {
 						o.CustomValueEditorTypeName = z0pdk(r.ReadElementString());
 					}
-					else if ((object)(tmp01) == (object)(z0oqj)) {
+					else if (tmp01 == (object)(z0oqj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -798,7 +798,7 @@ namespace zzz
 							o.EnableValueEditor = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0esj_jiejie20250110151206)) {
+					else if (tmp01 == (object)(z0esj_jiejie20250110151206)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -806,7 +806,7 @@ namespace zzz
 							o.ShowFormButton = z0aqk(r.ReadElementString());
 						}
 					}
-					else if ((object)(tmp01) == (object)(z0ztj)) {
+					else if (tmp01 == (object)(z0ztj)) {
 						if (r.IsEmptyElement) {
 							r.Skip();
 						}
@@ -818,13 +818,13 @@ namespace zzz
 						// Unknown child elements go to UnknownNode with the owning object. It
 						// reports them and moves the reader past them, so the loop keeps
 						// advancing.
-						UnknownNode((object)o, tmp01);
+						UnknownNode(o, tmp01);
 					}
 				}
 				else {
 					// Text, comments and other non-element nodes in the body are also handed to
 					// UnknownNode.
-					UnknownNode((object)o, r.LocalName);
+					UnknownNode(o, r.LocalName);
 				}
 				r.MoveToContent();
 				// CheckReaderCount compares the reader position across iterations, so a branch

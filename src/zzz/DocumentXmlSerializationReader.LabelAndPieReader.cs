@@ -99,9 +99,9 @@ namespace zzz
                                         if (attributes == null) reader.Skip();
                                         else attributes.Add(z0hqk(true, true));
                                     }
-                                    else UnknownNode((object)null, reader.LocalName);
+                                    else UnknownNode(null, reader.LocalName);
                                 }
-                                else UnknownNode((object)null, reader.LocalName);
+                                else UnknownNode(null, reader.LocalName);
                                 // Runs after every child, known or not, so whitespace between
                                 // items never reaches the type checks above.
                                 reader.MoveToContent();
@@ -124,7 +124,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(XmlConvert.ToInt32(reader.ReadElementString()));
+                            element.z0kdk(XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
                     else if ((object)elementName == z0hfj)
@@ -171,7 +171,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
+                            element.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if ((object)elementName == z0fbj)
@@ -222,9 +222,9 @@ namespace zzz
                                         if (expressions == null) reader.Skip();
                                         else expressions.Add(z0fqk(true, true));
                                     }
-                                    else UnknownNode((object)null, reader.LocalName);
+                                    else UnknownNode(null, reader.LocalName);
                                 }
-                                else UnknownNode((object)null, reader.LocalName);
+                                else UnknownNode(null, reader.LocalName);
                                 reader.MoveToContent();
                                 CheckReaderCount(ref innerIterations, ref innerReaderCount);
                                 innerNodeType = reader.NodeType;
@@ -289,9 +289,9 @@ namespace zzz
                                         if (scriptItems == null) reader.Skip();
                                         else scriptItems.Add(z0iek(true, true));
                                     }
-                                    else UnknownNode((object)null, reader.LocalName);
+                                    else UnknownNode(null, reader.LocalName);
                                 }
-                                else UnknownNode((object)null, reader.LocalName);
+                                else UnknownNode(null, reader.LocalName);
                                 reader.MoveToContent();
                                 CheckReaderCount(ref innerIterations, ref innerReaderCount);
                                 innerNodeType = reader.NodeType;
@@ -411,9 +411,9 @@ namespace zzz
                                         if (pageTexts == null) reader.Skip();
                                         else pageTexts.Add(z0edk(true, true));
                                     }
-                                    else UnknownNode((object)null, reader.LocalName);
+                                    else UnknownNode(null, reader.LocalName);
                                 }
-                                else UnknownNode((object)null, reader.LocalName);
+                                else UnknownNode(null, reader.LocalName);
                                 reader.MoveToContent();
                                 CheckReaderCount(ref innerIterations, ref innerReaderCount);
                                 innerNodeType = reader.NodeType;
@@ -429,7 +429,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextLabelElementBase)element).z0zfk(XmlConvert.ToBoolean(reader.ReadElementString()));
+                            element.z0zfk(XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
                     else if ((object)elementName == z0uik)
@@ -513,10 +513,10 @@ namespace zzz
                     {
                         // Any other child name goes to UnknownNode with the element as target.
                         // UnknownNode consumes the node, so the loop moves on.
-                        UnknownNode((object)element, elementName);
+                        UnknownNode(element, elementName);
                     }
                 }
-                else UnknownNode((object)element, reader.LocalName);
+                else UnknownNode(element, reader.LocalName);
                 // The shared tail of each pass runs after every branch, including those that only
                 // called Skip.
                 reader.MoveToContent();
@@ -620,10 +620,10 @@ namespace zzz
                     {
                         // Unknown children of the brush are consumed by UnknownNode with the brush
                         // as target.
-                        UnknownNode((object)brush, elementName);
+                        UnknownNode(brush, elementName);
                     }
                 }
-                else UnknownNode((object)brush, reader.LocalName);
+                else UnknownNode(brush, reader.LocalName);
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);
                 nodeType = reader.NodeType;
@@ -741,9 +741,9 @@ namespace zzz
                                         if (attributes == null) reader.Skip();
                                         else attributes.Add(z0hqk(true, true));
                                     }
-                                    else UnknownNode((object)null, reader.LocalName);
+                                    else UnknownNode(null, reader.LocalName);
                                 }
-                                else UnknownNode((object)null, reader.LocalName);
+                                else UnknownNode(null, reader.LocalName);
                                 reader.MoveToContent();
                                 CheckReaderCount(ref innerIterations, ref innerReaderCount);
                                 innerNodeType = reader.NodeType;
@@ -759,7 +759,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(XmlConvert.ToInt32(reader.ReadElementString()));
+                            element.z0kdk(XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
                     else if ((object)elementName == z0hfj)
@@ -849,9 +849,9 @@ namespace zzz
                                         if (expressions == null) reader.Skip();
                                         else expressions.Add(z0fqk(true, true));
                                     }
-                                    else UnknownNode((object)null, reader.LocalName);
+                                    else UnknownNode(null, reader.LocalName);
                                 }
-                                else UnknownNode((object)null, reader.LocalName);
+                                else UnknownNode(null, reader.LocalName);
                                 reader.MoveToContent();
                                 CheckReaderCount(ref innerIterations, ref innerReaderCount);
                                 innerNodeType = reader.NodeType;
@@ -909,9 +909,9 @@ namespace zzz
                                         if (scriptItems == null) reader.Skip();
                                         else scriptItems.Add(z0iek(true, true));
                                     }
-                                    else UnknownNode((object)null, reader.LocalName);
+                                    else UnknownNode(null, reader.LocalName);
                                 }
-                                else UnknownNode((object)null, reader.LocalName);
+                                else UnknownNode(null, reader.LocalName);
                                 reader.MoveToContent();
                                 CheckReaderCount(ref innerIterations, ref innerReaderCount);
                                 innerNodeType = reader.NodeType;
@@ -1050,9 +1050,9 @@ namespace zzz
                                         if (dataItems == null) reader.Skip();
                                         else dataItems.Add(z0wsk(true, true));
                                     }
-                                    else UnknownNode((object)null, reader.LocalName);
+                                    else UnknownNode(null, reader.LocalName);
                                 }
-                                else UnknownNode((object)null, reader.LocalName);
+                                else UnknownNode(null, reader.LocalName);
                                 reader.MoveToContent();
                                 CheckReaderCount(ref innerIterations, ref innerReaderCount);
                                 innerNodeType = reader.NodeType;
@@ -1067,10 +1067,10 @@ namespace zzz
                     }
                     else
                     {
-                        UnknownNode((object)element, elementName);
+                        UnknownNode(element, elementName);
                     }
                 }
-                else UnknownNode((object)element, reader.LocalName);
+                else UnknownNode(element, reader.LocalName);
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);
                 nodeType = reader.NodeType;

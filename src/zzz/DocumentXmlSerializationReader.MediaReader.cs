@@ -27,7 +27,7 @@ namespace zzz {
                 // the reader's name table and these fields hold the same atomized string
                 // instances. A name string built any other way, even with equal text, would never
                 // match and would fall through to UnknownNode.
-                if ((((object)(localName)) == ((object)(this.z0avk)))) {
+                if ((localName == ((object)(this.z0avk)))) {
                     // XmlConvert.ToInt32 throws on text that is not an integer or is outside the
                     // Int32 range. So "12" is accepted, while "12.0" or "3000000000" aborts the
                     // whole read.
@@ -57,7 +57,7 @@ namespace zzz {
                         && (nodeType != System.Xml.XmlNodeType.None))) {
                 if ((nodeType == System.Xml.XmlNodeType.Element)) {
                     string localName = r.LocalName;
-                    if ((((object)(localName)) == ((object)(this.z0moj)))) {
+                    if ((localName == ((object)(this.z0moj)))) {
                         // The empty check has to come before ReadStartElement. A self-closing tag
                         // has no end tag, so the ReadEndElement below would otherwise consume the
                         // parent's end tag. An empty list element leaves Attributes exactly as it
@@ -81,7 +81,7 @@ namespace zzz {
                             while (((attributeNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (attributeNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((attributeNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((((object)(r.LocalName)) == ((object)(this.z0ljh)))) {
+                                    if ((r.LocalName == ((object)(this.z0ljh)))) {
                                         if ((attributes == null)) {
                                             r.Skip();
                                         }
@@ -114,34 +114,34 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0yck)))) {
+                    else if ((localName == ((object)(this.z0yck)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextElement)(element)).z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
+                            element.z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0hfj)))) {
+                    else if ((localName == ((object)(this.z0hfj)))) {
                         ((RenraNia.Writer.Dom.XTextElement)(element)).z0hdk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0rxj)))) {
+                    else if ((localName == ((object)(this.z0rxj)))) {
                         // This branch calls z0hdk on the element's own type, while the branch
                         // above calls it through an XTextElement cast. The casts decide which
                         // member the call binds to when a derived type declares one of the same
                         // name. Removing or adding a cast can route a value to a different member.
                         element.z0hdk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0suj)))) {
+                    else if ((localName == ((object)(this.z0suj)))) {
                         element.z0jdk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0lwj)))) {
+                    else if ((localName == ((object)(this.z0lwj)))) {
                         element.z0gdk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0zhj)))) {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)(element)).z0zfk(this.z0zwk(false, true));
+                    else if ((localName == ((object)(this.z0zhj)))) {
+                        element.z0zfk(this.z0zwk(false, true));
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0jlh)))) {
+                    else if ((localName == ((object)(this.z0jlh)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -151,15 +151,15 @@ namespace zzz {
                             element.z0ldk(z0ZzZzknk.z0kdk(r.ReadElementString()));
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0hmk)))) {
+                    else if ((localName == ((object)(this.z0hmk)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)(element)).Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
+                            element.Angle = z0ZzZzknk.z0kdk(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0fbj)))) {
+                    else if ((localName == ((object)(this.z0fbj)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -169,13 +169,13 @@ namespace zzz {
                             element.ZOrderStyle = this.z0vdk(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0llh)))) {
+                    else if ((localName == ((object)(this.z0llh)))) {
                         element.z0fdk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0ctk)))) {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)(element)).z0ldk(this.z0pdk(r.ReadElementString()));
+                    else if ((localName == ((object)(this.z0ctk)))) {
+                        element.z0ldk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0dpk)))) {
+                    else if ((localName == ((object)(this.z0dpk)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -184,7 +184,7 @@ namespace zzz {
                             // through z0edk. Items are added to whatever instance the element
                             // holds after that call.
                             if ((((RenraNia.Writer.Dom.XTextObjectElement)(element)).z0edk() == null)) {
-                                ((RenraNia.Writer.Dom.XTextObjectElement)(element)).z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
+                                element.z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                             }
                             RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = ((RenraNia.Writer.Dom.XTextObjectElement)(element)).z0edk();
                             r.ReadStartElement();
@@ -198,7 +198,7 @@ namespace zzz {
                                     // The same item name z0hjj is used in the expression, script
                                     // and view-state containers. The enclosing container alone
                                     // decides whether z0fqk, z0iek or z0xdk reads the item.
-                                    if ((((object)(r.LocalName)) == ((object)(this.z0hjj)))) {
+                                    if ((r.LocalName == ((object)(this.z0hjj)))) {
                                         if ((expressions == null)) {
                                             r.Skip();
                                         }
@@ -220,10 +220,10 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0jfj)))) {
+                    else if ((localName == ((object)(this.z0jfj)))) {
                         element.ValueExpression = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0mek)))) {
+                    else if ((localName == ((object)(this.z0mek)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -235,7 +235,7 @@ namespace zzz {
                             element.Visible = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0rrk)))) {
+                    else if ((localName == ((object)(this.z0rrk)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -243,13 +243,13 @@ namespace zzz {
                             element.PrintVisibility = this.z0qsk(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0qtk)))) {
+                    else if ((localName == ((object)(this.z0qtk)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
                         else {
                             if ((element.ScriptItems == null)) {
-                                ((RenraNia.Writer.Dom.XTextObjectElement)(element)).ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
+                                element.ScriptItems = new RenraNia.Writer.Script.VBScriptItemList();
                             }
                             RenraNia.Writer.Script.VBScriptItemList scriptItems = element.ScriptItems;
                             r.ReadStartElement();
@@ -260,7 +260,7 @@ namespace zzz {
                             while (((scriptNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (scriptNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((scriptNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((((object)(r.LocalName)) == ((object)(this.z0hjj)))) {
+                                    if ((r.LocalName == ((object)(this.z0hjj)))) {
                                         if ((scriptItems == null)) {
                                             r.Skip();
                                         }
@@ -282,12 +282,12 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0wpj)))) {
+                    else if ((localName == ((object)(this.z0wpj)))) {
                         // z0sak(false, true) reads a nested element into LinkInfo. The
                         // one-argument z0sak used for ControlType converts text instead.
                         element.LinkInfo = this.z0sak(false, true);
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0vpk)))) {
+                    else if ((localName == ((object)(this.z0vpk)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -297,7 +297,7 @@ namespace zzz {
                             element.ContentReadonly = this.z0hqk(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0bpk)))) {
+                    else if ((localName == ((object)(this.z0bpk)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -305,24 +305,24 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextObjectElement)(element)).z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0tdj)))) {
+                    else if ((localName == ((object)(this.z0tdj)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)(element)).z0zfk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
+                            element.z0zfk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0kxj)))) {
+                    else if ((localName == ((object)(this.z0kxj)))) {
                         ((RenraNia.Writer.Dom.XTextObjectElement)(element)).z0zfk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0oyj)))) {
+                    else if ((localName == ((object)(this.z0oyj)))) {
                         // String-valued children are not checked for emptiness. A self-closing tag
                         // makes ReadElementString return an empty string, which is still passed
                         // through z0pdk and assigned.
                         element.Name = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0mik)))) {
+                    else if ((localName == ((object)(this.z0mik)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -330,10 +330,10 @@ namespace zzz {
                             element.z0ldk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0xaj_jiejie20250110151206)))) {
+                    else if ((localName == ((object)(this.z0xaj_jiejie20250110151206)))) {
                         element.z0kdk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0thj)))) {
+                    else if ((localName == ((object)(this.z0thj)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -341,7 +341,7 @@ namespace zzz {
                             element.DelayLoadControl = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0fgj)))) {
+                    else if ((localName == ((object)(this.z0fgj)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -349,7 +349,7 @@ namespace zzz {
                             element.VAlign = this.z0wsk(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0mck)))) {
+                    else if ((localName == ((object)(this.z0mck)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -360,13 +360,13 @@ namespace zzz {
                             element.ControlType = this.z0sak(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0qxk)))) {
+                    else if ((localName == ((object)(this.z0qxk)))) {
                         element.TypeFullName = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0ybk)))) {
+                    else if ((localName == ((object)(this.z0ybk)))) {
                         element.ValuePropertyName = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0kjj)))) {
+                    else if ((localName == ((object)(this.z0kjj)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -374,7 +374,7 @@ namespace zzz {
                             element.HostMode = this.z0jak(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0tlh)))) {
+                    else if ((localName == ((object)(this.z0tlh)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -382,7 +382,7 @@ namespace zzz {
                             element.EnableViewState = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0kok)))) {
+                    else if ((localName == ((object)(this.z0kok)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -402,7 +402,7 @@ namespace zzz {
                             while (((viewStateNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (viewStateNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((viewStateNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((((object)(r.LocalName)) == ((object)(this.z0hjj)))) {
+                                    if ((r.LocalName == ((object)(this.z0hjj)))) {
                                         if ((viewState == null)) {
                                             r.Skip();
                                         }
@@ -424,7 +424,7 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0iyk)))) {
+                    else if ((localName == ((object)(this.z0iyk)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -432,7 +432,7 @@ namespace zzz {
                             element.AllowUserResize = this.z0ndk(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0qyj)))) {
+                    else if ((localName == ((object)(this.z0qyj)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -451,7 +451,7 @@ namespace zzz {
                             while (((parameterNodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (parameterNodeType != System.Xml.XmlNodeType.None))) {
                                 if ((parameterNodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((((object)(r.LocalName)) == ((object)(this.z0hcj)))) {
+                                    if ((r.LocalName == ((object)(this.z0hcj)))) {
                                         if ((parameters == null)) {
                                             r.Skip();
                                         }
@@ -473,7 +473,7 @@ namespace zzz {
                             this.ReadEndElement();
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0onk)))) {
+                    else if ((localName == ((object)(this.z0onk)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -481,26 +481,26 @@ namespace zzz {
                             element.SavePreviewImage = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0zoj)))) {
+                    else if ((localName == ((object)(this.z0zoj)))) {
                         // ToByteArrayBase64(false) decodes the element's text content as base64
                         // and consumes the element itself. Malformed base64 makes the read throw.
                         element.z0zfk(this.ToByteArrayBase64(false));
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0kkh)))) {
+                    else if ((localName == ((object)(this.z0kkh)))) {
                         // Width and Height pass the text to the converter without an empty check,
                         // unlike the other z0kdk branches. An empty tag hands it an empty string.
                         element.Width = z0ZzZzknk.z0kdk(r.ReadElementString());
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0tvj)))) {
+                    else if ((localName == ((object)(this.z0tvj)))) {
                         element.Height = z0ZzZzknk.z0kdk(r.ReadElementString());
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0ahj)))) {
+                    else if ((localName == ((object)(this.z0ahj)))) {
                         element.OptionsPropertyName = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0csj)))) {
+                    else if ((localName == ((object)(this.z0csj)))) {
                         element.Text = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0prj)))) {
+                    else if ((localName == ((object)(this.z0prj)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -512,7 +512,7 @@ namespace zzz {
                             element.z0zfk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0psj_jiejie20250110151206)))) {
+                    else if ((localName == ((object)(this.z0psj_jiejie20250110151206)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -520,7 +520,7 @@ namespace zzz {
                             element.LoopPlay = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0coj)))) {
+                    else if ((localName == ((object)(this.z0coj)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -528,13 +528,13 @@ namespace zzz {
                             element.EnableMediaContextMenu = System.Xml.XmlConvert.ToBoolean(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0wgj)))) {
+                    else if ((localName == ((object)(this.z0wgj)))) {
                         element.FileName = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0fxk)))) {
+                    else if ((localName == ((object)(this.z0fxk)))) {
                         element.FileSystemName = this.z0pdk(r.ReadElementString());
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0ynj)))) {
+                    else if ((localName == ((object)(this.z0ynj)))) {
                         if ((r.IsEmptyElement == true)) {
                             r.Skip();
                         }
@@ -542,10 +542,10 @@ namespace zzz {
                             element.PlayerUIMode = this.z0rqk(r.ReadElementString());
                         }
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0hkj)))) {
+                    else if ((localName == ((object)(this.z0hkj)))) {
                         element.z0zfk(this.z0pdk(r.ReadElementString()));
                     }
-                    else if ((((object)(localName)) == ((object)(this.z0zij)))) {
+                    else if ((localName == ((object)(this.z0zij)))) {
                         element.z0zfk(this.z0kek(false, true));
                     }
                     else {

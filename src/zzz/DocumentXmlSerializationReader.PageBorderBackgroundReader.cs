@@ -23,7 +23,7 @@ namespace zzz
                 // The cast to object makes this a reference comparison, so a name only matches
                 // when it is the very string instance held in the field; text that is equal but a
                 // different instance falls through.
-                if ((object) attributeName == (object) z0yxk)
+                if (attributeName == (object) z0yxk)
                 {
                     // Throws FormatException for non-integer text and OverflowException for values
                     // outside Int32.
@@ -59,87 +59,87 @@ namespace zzz
                     // The colour-string branches have no such check, so an empty element passes ""
                     // to z0pdk. XmlConvert.ToBoolean accepts only true, false, 1 or 0 and throws
                     // FormatException otherwise. A repeated element calls its setter again.
-                    if ((object) elementName == (object) z0icj) { style.BackgroundColorString = this.z0pdk(reader.ReadElementString()); }
-                    else if ((object) elementName == (object) z0amj) { style.BackgroundColor2String = this.z0pdk(reader.ReadElementString()); }
-                    else if ((object) elementName == (object) z0dzj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0iqk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0puj) { style.z0zfk(this.z0ask(false, true)); }
-                    else if ((object) elementName == (object) z0sbj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0vqk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0exk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0jsk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0vrj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0adk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0dfj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0mdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0qxj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0fdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0joj) { style.ColorString = this.z0pdk(reader.ReadElementString()); }
-                    else if ((object) elementName == (object) z0lkj) { style.z0jdk(this.z0pdk(reader.ReadElementString())); }
-                    else if ((object) elementName == (object) z0xmk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0qaj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0gvk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0odk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0ffj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0tdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0lmj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0idk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0lpk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0odk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0kqj) { style.z0zfk(this.z0pdk(reader.ReadElementString())); }
-                    else if ((object) elementName == (object) z0svj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ydk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0eoj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0hdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0vbj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0adk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0gtk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0rdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0utk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0xdk_jiejie20250110151206(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0hbk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0edk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0rlj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0qnj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(this.z0tsk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0pkh) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0gdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0hxk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ydk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0tzj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0jdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0wsj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0oak(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0mcj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(this.z0wsk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0ftk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0pdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0lrj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0fdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0fuk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ddk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0ybj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0dbj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0gdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0nzk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(this.z0lwk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0wij_jiejie20250110151206) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0rdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0gxk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0bdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0qik) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(this.z0tak(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0cmk) { style.BorderLeftColorString = this.z0pdk(reader.ReadElementString()); }
-                    else if ((object) elementName == (object) z0dmj) { style.BorderTopColorString = this.z0pdk(reader.ReadElementString()); }
-                    else if ((object) elementName == (object) z0bkh) { style.BorderRightColorString = this.z0pdk(reader.ReadElementString()); }
-                    else if ((object) elementName == (object) z0cgj) { style.BorderBottomColorString = this.z0pdk(reader.ReadElementString()); }
-                    else if ((object) elementName == (object) z0nej) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(this.z0kqk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0fcj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0evk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0wdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0jdj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0kdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0vnk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0udk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0iwj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ndk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0vbk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0idk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0wtj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0cdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0frk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ndk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0ikh) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0qdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0rvj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0udk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0hdj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ddk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0qbj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0wdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0ytj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0odk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0mtk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0hdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0oxj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0sdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0zbj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0vdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0zkh) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0kkh) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0tdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0tvj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0lsk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0mek) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0mdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0wok) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0edk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0ptj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0sdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0gyj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0uuj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0enj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0qdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0rkh) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0lak_jiejie20250110151206(reader.ReadElementString())); } }
-                    else if ((object) elementName == (object) z0sdj) { style.z0ldk(this.z0pdk(reader.ReadElementString())); }
-                    else if ((object) elementName == (object) z0ebj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.BorderRange = this.z0nqk(reader.ReadElementString()); } }
-                    else { this.UnknownNode((object) style, elementName); }
+                    if (elementName == (object) z0icj) { style.BackgroundColorString = this.z0pdk(reader.ReadElementString()); }
+                    else if (elementName == (object) z0amj) { style.BackgroundColor2String = this.z0pdk(reader.ReadElementString()); }
+                    else if (elementName == (object) z0dzj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0iqk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0puj) { style.z0zfk(this.z0ask(false, true)); }
+                    else if (elementName == (object) z0sbj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0vqk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0exk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0jsk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0vrj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0adk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0dfj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0mdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0qxj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0fdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0joj) { style.ColorString = this.z0pdk(reader.ReadElementString()); }
+                    else if (elementName == (object) z0lkj) { style.z0jdk(this.z0pdk(reader.ReadElementString())); }
+                    else if (elementName == (object) z0xmk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0qaj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0gvk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0odk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0ffj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0tdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0lmj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0idk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0lpk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0odk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0kqj) { style.z0zfk(this.z0pdk(reader.ReadElementString())); }
+                    else if (elementName == (object) z0svj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ydk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0eoj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0hdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0vbj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0adk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0gtk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0rdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0utk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0xdk_jiejie20250110151206(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0hbk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0edk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0rlj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0qnj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(this.z0tsk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0pkh) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0gdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0hxk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ydk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0tzj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0jdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0wsj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0oak(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0mcj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(this.z0wsk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0ftk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0pdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0lrj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0fdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0fuk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ddk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0ybj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0dbj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0gdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0nzk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(this.z0lwk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0wij_jiejie20250110151206) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0rdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0gxk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0bdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0qik) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(this.z0tak(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0cmk) { style.BorderLeftColorString = this.z0pdk(reader.ReadElementString()); }
+                    else if (elementName == (object) z0dmj) { style.BorderTopColorString = this.z0pdk(reader.ReadElementString()); }
+                    else if (elementName == (object) z0bkh) { style.BorderRightColorString = this.z0pdk(reader.ReadElementString()); }
+                    else if (elementName == (object) z0cgj) { style.BorderBottomColorString = this.z0pdk(reader.ReadElementString()); }
+                    else if (elementName == (object) z0nej) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(this.z0kqk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0fcj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0evk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0wdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0jdj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0kdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0vnk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0udk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0iwj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ndk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0vbk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0idk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0wtj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0cdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0frk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ndk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0ikh) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0qdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0rvj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0udk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0hdj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0ddk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0qbj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0wdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0ytj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0odk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0mtk) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0hdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0oxj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0sdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0zbj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0vdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0zkh) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0kkh) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0tdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0tvj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0lsk(z0ZzZzknk.z0kdk(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0mek) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0mdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0wok) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0edk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0ptj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0sdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0gyj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0uuj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0enj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0qdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0rkh) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.z0zfk(z0lak_jiejie20250110151206(reader.ReadElementString())); } }
+                    else if (elementName == (object) z0sdj) { style.z0ldk(this.z0pdk(reader.ReadElementString())); }
+                    else if (elementName == (object) z0ebj) { if ((reader.IsEmptyElement)) { reader.Skip(); } else { style.BorderRange = this.z0nqk(reader.ReadElementString()); } }
+                    else { this.UnknownNode(style, elementName); }
                 }
                 else
                 {
                     // Text, CDATA and other non-element nodes between children go to the
                     // unknown-node handling, which also has to move the reader past them so the
                     // loop advances.
-                    this.UnknownNode((object) style, reader.LocalName);
+                    this.UnknownNode(style, reader.LocalName);
                 }
                 // Moves over whitespace and comments between children so nodeType reflects the
                 // next element or the closing tag.
@@ -208,11 +208,11 @@ namespace zzz
                 string attributeName = reader.LocalName;
                 // Same reference comparison as above: only the exact name instances in z0skj and
                 // z0vmk match.
-                if ((object) attributeName == (object) z0skj)
+                if (attributeName == (object) z0skj)
                 {
                     info.RawPageIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
-                else if ((object) attributeName == (object) z0vmk)
+                else if (attributeName == (object) z0vmk)
                 {
                     info.SpecifyPageIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
@@ -234,11 +234,11 @@ namespace zzz
             {
                 if ((nodeType == System.Xml.XmlNodeType.Element))
                 {
-                    this.UnknownNode((object) info, reader.LocalName);
+                    this.UnknownNode(info, reader.LocalName);
                 }
                 else
                 {
-                    this.UnknownNode((object) info, reader.LocalName);
+                    this.UnknownNode(info, reader.LocalName);
                 }
                 reader.MoveToContent();
                 this.CheckReaderCount(ref whileIterations, ref readerCount);

@@ -30,7 +30,7 @@ namespace zzz {
                 // same string instance the reader returns for this name, such as one added to the
                 // reader's NameTable. An equal string held as a separate instance would never
                 // match.
-                if ((object)(localName1) == (object)(this.z0oyj)) {
+                if (localName1 == (object)(this.z0oyj)) {
                     o.Name = reader.Value;
                     continue;
                 }
@@ -57,7 +57,7 @@ namespace zzz {
                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
                     // Child elements are not part of this type. UnknownNode reports them, and the
                     // loop carries on.
-                    base.UnknownNode(((object)(o)), reader.LocalName);
+                    base.UnknownNode(o, reader.LocalName);
                 }
                 else if ((!((reader.NodeType != System.Xml.XmlNodeType.Text) 
                                 && ((reader.NodeType != System.Xml.XmlNodeType.CDATA) 
@@ -69,7 +69,7 @@ namespace zzz {
                     o.Value = s;
                 }
                 else {
-                    base.UnknownNode(((object)(o)), reader.LocalName);
+                    base.UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 // This guards against a loop in which the reader stops moving forward. Every
@@ -203,80 +203,80 @@ namespace zzz {
 				else localName = qualifiedName1.Name;
                 // A missing type name and the name in z0qok both give null rather than an object.
                 if (((localName == null) 
-                            || ((object)(localName) == (object)(this.z0qok)))) {
+                            || (localName == (object)(this.z0qok)))) {
                     return null;
                 }
                 // The first reference match wins. Each name field must be a distinct instance for
                 // the branches to stay separate.
-                if ((object)(localName) == (object)(this.z0rbk_jiejie20250110151206)) {
+                if (localName == (object)(this.z0rbk_jiejie20250110151206)) {
                     // The type is already resolved, so the concrete reader is called with
                     // checkType false to skip a second xsi:type check.
                     return this.z0tqk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0tpj)) {
+                if (localName == (object)(this.z0tpj)) {
                     return this.z0dqk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0ruj)) {
+                if (localName == (object)(this.z0ruj)) {
                     return this.z0ydk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0rrj)) {
+                if (localName == (object)(this.z0rrj)) {
                     return this.z0pdk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0eij)) {
+                if (localName == (object)(this.z0eij)) {
                     return this.z0qsk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0jxk)) {
+                if (localName == (object)(this.z0jxk)) {
                     return this.z0bak(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0kik)) {
+                if (localName == (object)(this.z0kik)) {
                     return this.z0nsk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0xlj)) {
+                if (localName == (object)(this.z0xlj)) {
                     return this.z0wdk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0xqj)) {
+                if (localName == (object)(this.z0xqj)) {
                     return this.z0zfk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0auk)) {
+                if (localName == (object)(this.z0auk)) {
                     return this.z0vsk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0epj)) {
+                if (localName == (object)(this.z0epj)) {
                     return this.z0rdk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0gmk)) {
+                if (localName == (object)(this.z0gmk)) {
                     return this.z0yak(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0lkh)) {
+                if (localName == (object)(this.z0lkh)) {
                     return this.z0cdk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0lok)) {
+                if (localName == (object)(this.z0lok)) {
                     return this.z0ndk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0dij)) {
+                if (localName == (object)(this.z0dij)) {
                     return this.z0uwk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0awj)) {
+                if (localName == (object)(this.z0awj)) {
                     return this.z0kdk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0kgj)) {
+                if (localName == (object)(this.z0kgj)) {
                     return this.z0tek(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0gcj_jiejie20250110151206)) {
+                if (localName == (object)(this.z0gcj_jiejie20250110151206)) {
                     return this.z0zqk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0ofj)) {
+                if (localName == (object)(this.z0ofj)) {
                     return this.z0ldk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0cqj)) {
+                if (localName == (object)(this.z0cqj)) {
                     return this.z0idk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0ayk)) {
+                if (localName == (object)(this.z0ayk)) {
                     return this.z0oqk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0uvj)) {
+                if (localName == (object)(this.z0uvj)) {
                     return this.z0sqk(isNullable, false);
                 }
-                if ((object)(localName) == (object)(this.z0swj)) {
+                if (localName == (object)(this.z0swj)) {
                     return this.z0gdk(isNullable, false);
                 }
                 // An unrecognised type name returns null without consuming the element. The caller
@@ -296,7 +296,7 @@ namespace zzz {
             global::RenraNia.Writer.Dom.XTextPageInfoElement o = new global::RenraNia.Writer.Dom.XTextPageInfoElement();
             for (;reader.MoveToNextAttribute();) {
                 string localName1 = reader.LocalName;
-                if ((object)(localName1) == (object)(this.z0avk)) {
+                if (localName1 == (object)(this.z0avk)) {
                     // XmlConvert.ToInt32 throws FormatException on non-numeric text and
                     // OverflowException outside the Int32 range. Both abort the read.
                     o.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
@@ -321,7 +321,7 @@ namespace zzz {
                         && (System.Xml.XmlNodeType.None != nodeType1));) {
                 if ((nodeType1 == System.Xml.XmlNodeType.Element)) {
                     string localName2 = reader.LocalName;
-                    if ((object)(localName2) == (object)(this.z0moj)) {
+                    if (localName2 == (object)(this.z0moj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -342,7 +342,7 @@ namespace zzz {
                                 if ((nodeType2 == System.Xml.XmlNodeType.Element)) {
                                     // Only children with this name become attributes. Any other
                                     // child is reported as unknown and not added.
-                                    if ((object)(reader.LocalName) == (object)(this.z0ljh)) {
+                                    if (reader.LocalName == (object)(this.z0ljh)) {
                                         if ((o1 == null)) {
                                             reader.Skip();
                                         }
@@ -354,11 +354,11 @@ namespace zzz {
                                         }
                                     }
                                     else {
-                                        base.UnknownNode(((object)(null)), reader.LocalName);
+                                        base.UnknownNode(null, reader.LocalName);
                                     }
                                 }
                                 else {
-                                    base.UnknownNode(((object)(null)), reader.LocalName);
+                                    base.UnknownNode(null, reader.LocalName);
                                 }
                                 reader.MoveToContent();
                                 base.CheckReaderCount(ref readerCount3, ref num2);
@@ -367,7 +367,7 @@ namespace zzz {
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0yck)) {
+                    else if (localName2 == (object)(this.z0yck)) {
                         // For value-typed settings, a self-closing element is skipped and the
                         // property keeps its current value instead of failing to parse an empty
                         // string.
@@ -375,59 +375,59 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((global::RenraNia.Writer.Dom.XTextElement)(o)).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            o.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0hfj)) {
+                    else if (localName2 == (object)(this.z0hfj)) {
                         ((global::RenraNia.Writer.Dom.XTextElement)(o)).z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(localName2) == (object)(this.z0rxj)) {
+                    else if (localName2 == (object)(this.z0rxj)) {
                         // String settings are not guarded for self-closing elements.
                         // ReadElementString yields an empty string, which z0pdk returns unchanged.
                         o.z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(localName2) == (object)(this.z0suj)) {
+                    else if (localName2 == (object)(this.z0suj)) {
                         o.z0jdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(localName2) == (object)(this.z0lwj)) {
+                    else if (localName2 == (object)(this.z0lwj)) {
                         o.z0gdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(localName2) == (object)(this.z0zhj)) {
+                    else if (localName2 == (object)(this.z0zhj)) {
                         o.z0zfk(this.z0zwk(false, true));
                     }
-                    else if ((object)(localName2) == (object)(this.z0jlh)) {
+                    else if (localName2 == (object)(this.z0jlh)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ldk(global::zzz.z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            o.z0ldk(global::zzz.z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0hmk)) {
+                    else if (localName2 == (object)(this.z0hmk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).Angle = global::zzz.z0ZzZzknk.z0kdk(reader.ReadElementString());
+                            o.Angle = global::zzz.z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0fbj)) {
+                    else if (localName2 == (object)(this.z0fbj)) {
                         // The layering order text goes through z0vdk and is stored as the enum's
                         // integer value. Unknown text stores the value of Normal.
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle = this.z0vdk(reader.ReadElementString());
+                            o.ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0llh)) {
+                    else if (localName2 == (object)(this.z0llh)) {
                         o.z0fdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(localName2) == (object)(this.z0ctk)) {
+                    else if (localName2 == (object)(this.z0ctk)) {
                         o.z0ldk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(localName2) == (object)(this.z0dpk)) {
+                    else if (localName2 == (object)(this.z0dpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -450,7 +450,7 @@ namespace zzz {
                                     // Expression items and script items use the same child element
                                     // name. The enclosing element decides which list an item
                                     // joins.
-                                    if ((object)(reader.LocalName) == (object)(this.z0hjj)) {
+                                    if (reader.LocalName == (object)(this.z0hjj)) {
                                         if ((o2 == null)) {
                                             reader.Skip();
                                         }
@@ -459,11 +459,11 @@ namespace zzz {
                                         }
                                     }
                                     else {
-                                        base.UnknownNode(((object)(null)), reader.LocalName);
+                                        base.UnknownNode(null, reader.LocalName);
                                     }
                                 }
                                 else {
-                                    base.UnknownNode(((object)(null)), reader.LocalName);
+                                    base.UnknownNode(null, reader.LocalName);
                                 }
                                 reader.MoveToContent();
                                 base.CheckReaderCount(ref readerCount4, ref num3);
@@ -472,10 +472,10 @@ namespace zzz {
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0jfj)) {
+                    else if (localName2 == (object)(this.z0jfj)) {
                         o.ValueExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(localName2) == (object)(this.z0mek)) {
+                    else if (localName2 == (object)(this.z0mek)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -485,7 +485,7 @@ namespace zzz {
                             o.Visible = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0rrk)) {
+                    else if (localName2 == (object)(this.z0rrk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -493,7 +493,7 @@ namespace zzz {
                             o.PrintVisibility = this.z0qsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0qtk)) {
+                    else if (localName2 == (object)(this.z0qtk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -513,7 +513,7 @@ namespace zzz {
                             for (;((nodeType4 != System.Xml.XmlNodeType.EndElement) 
                                         && (System.Xml.XmlNodeType.None != nodeType4));) {
                                 if ((nodeType4 == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0hjj)) {
+                                    if (reader.LocalName == (object)(this.z0hjj)) {
                                         if ((o3 == null)) {
                                             reader.Skip();
                                         }
@@ -522,11 +522,11 @@ namespace zzz {
                                         }
                                     }
                                     else {
-                                        base.UnknownNode(((object)(null)), reader.LocalName);
+                                        base.UnknownNode(null, reader.LocalName);
                                     }
                                 }
                                 else {
-                                    base.UnknownNode(((object)(null)), reader.LocalName);
+                                    base.UnknownNode(null, reader.LocalName);
                                 }
                                 reader.MoveToContent();
                                 base.CheckReaderCount(ref readerCount5, ref num4);
@@ -535,11 +535,11 @@ namespace zzz {
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0wpj)) {
+                    else if (localName2 == (object)(this.z0wpj)) {
                         // LinkInfo is read as not nullable, with its xsi:type checked.
                         o.LinkInfo = this.z0sak(false, true);
                     }
-                    else if ((object)(localName2) == (object)(this.z0vpk)) {
+                    else if (localName2 == (object)(this.z0vpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -547,40 +547,40 @@ namespace zzz {
                             o.ContentReadonly = this.z0hqk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0bpk)) {
+                    else if (localName2 == (object)(this.z0bpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            o.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0tdj)) {
+                    else if (localName2 == (object)(this.z0tdj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            o.z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0kxj)) {
+                    else if (localName2 == (object)(this.z0kxj)) {
                         o.z0zfk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(localName2) == (object)(this.z0oyj)) {
+                    else if (localName2 == (object)(this.z0oyj)) {
                         o.Name = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(localName2) == (object)(this.z0mik)) {
+                    else if (localName2 == (object)(this.z0mik)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            o.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0xaj_jiejie20250110151206)) {
+                    else if (localName2 == (object)(this.z0xaj_jiejie20250110151206)) {
                         o.z0kdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(localName2) == (object)(this.z0lcj)) {
+                    else if (localName2 == (object)(this.z0lcj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -599,7 +599,7 @@ namespace zzz {
                             for (;((nodeType5 != System.Xml.XmlNodeType.EndElement) 
                                         && (System.Xml.XmlNodeType.None != nodeType5));) {
                                 if ((nodeType5 == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0yxk)) {
+                                    if (reader.LocalName == (object)(this.z0yxk)) {
                                         if ((o4 == null)) {
                                             reader.Skip();
                                         }
@@ -608,11 +608,11 @@ namespace zzz {
                                         }
                                     }
                                     else {
-                                        base.UnknownNode(((object)(null)), reader.LocalName);
+                                        base.UnknownNode(null, reader.LocalName);
                                     }
                                 }
                                 else {
-                                    base.UnknownNode(((object)(null)), reader.LocalName);
+                                    base.UnknownNode(null, reader.LocalName);
                                 }
                                 reader.MoveToContent();
                                 base.CheckReaderCount(ref readerCount6, ref num5);
@@ -621,12 +621,12 @@ namespace zzz {
                             base.ReadEndElement();
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0kkh)) {
+                    else if (localName2 == (object)(this.z0kkh)) {
                         // Width and Height have no self-closing guard. An empty element reaches
                         // the converter as an empty string.
                         o.Width = global::zzz.z0ZzZzknk.z0kdk(reader.ReadElementString());
                     }
-                    else if ((object)(localName2) == (object)(this.z0ruk)) {
+                    else if (localName2 == (object)(this.z0ruk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -634,10 +634,10 @@ namespace zzz {
                             o.AutoHeight = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0tvj)) {
+                    else if (localName2 == (object)(this.z0tvj)) {
                         o.Height = global::zzz.z0ZzZzknk.z0kdk(reader.ReadElementString());
                     }
-                    else if ((object)(localName2) == (object)(this.z0gpj)) {
+                    else if (localName2 == (object)(this.z0gpj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -647,7 +647,7 @@ namespace zzz {
                             o.PageIndexFix = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0cpk)) {
+                    else if (localName2 == (object)(this.z0cpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -655,7 +655,7 @@ namespace zzz {
                             o.ChangePageIndexMidway = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0brk)) {
+                    else if (localName2 == (object)(this.z0brk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -663,7 +663,7 @@ namespace zzz {
                             o.ValueType = this.z0cqk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0mvj)) {
+                    else if (localName2 == (object)(this.z0mvj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -671,20 +671,20 @@ namespace zzz {
                             o.DisplayFormat = this.z0lak_jiejie20250110151206(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(localName2) == (object)(this.z0tlj_jiejie20250110151206)) {
+                    else if (localName2 == (object)(this.z0tlj_jiejie20250110151206)) {
                         o.FormatString = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(localName2) == (object)(this.z0afj)) {
+                    else if (localName2 == (object)(this.z0afj)) {
                         o.SpecifyPageIndexTextList = this.z0pdk(reader.ReadElementString());
                     }
                     else {
                         // Unknown children are reported against the object being built and then
                         // passed over, so documents with extra elements still load.
-                        base.UnknownNode(((object)(o)), localName2);
+                        base.UnknownNode(o, localName2);
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), reader.LocalName);
+                    base.UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 base.CheckReaderCount(ref readerCount2, ref num1);
@@ -744,7 +744,7 @@ namespace zzz {
                         && (System.Xml.XmlNodeType.None != nodeType1));) {
                 if ((nodeType1 == System.Xml.XmlNodeType.Element)) {
                     string localName1 = reader.LocalName;
-                    if ((object)(localName1) == (object)(this.z0waj)) {
+                    if (localName1 == (object)(this.z0waj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -754,7 +754,7 @@ namespace zzz {
                             o.HorizontalResolution = global::zzz.z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(localName1) == (object)(this.z0xvj)) {
+                    else if (localName1 == (object)(this.z0xvj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -762,17 +762,17 @@ namespace zzz {
                             o.VerticalResolution = global::zzz.z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(localName1) == (object)(this.z0bek)) {
+                    else if (localName1 == (object)(this.z0bek)) {
                         // Reading the image content is delegated, and that reader must consume
                         // this whole child element for the loop to advance.
                         global::zzz.z0ZzZzcmk.z0zfk(reader, o);
                     }
                     else {
-                        base.UnknownNode(((object)(o)), localName1);
+                        base.UnknownNode(o, localName1);
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), reader.LocalName);
+                    base.UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 base.CheckReaderCount(ref readerCount1, ref num0);

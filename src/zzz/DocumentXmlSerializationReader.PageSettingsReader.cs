@@ -201,7 +201,7 @@ namespace zzz {
                                 r.Skip();
                             }
                             else {
-                                ((RenraNia.ShapeEditor.Dom.ShapeElement)(o)).z0kdk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
+                                o.z0kdk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));
                             }
                         }
                         else {

@@ -191,19 +191,19 @@ namespace zzz
                     // the field holds the very string instance that the reader's name table
                     // returned for this local name. An equal string held in a separate instance
                     // never matches, and that element goes to UnknownNode instead.
-                    if ((object)name == (object)z0euj)
+                    if (name == (object)z0euj)
                     {
                         result.SourceID = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)name == (object)z0gbj)
+                    else if (name == (object)z0gbj)
                     {
                         result.SourcePropertyName = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)name == (object)z0etj)
+                    else if (name == (object)z0etj)
                     {
                         result.DescPropertyName = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)name == (object)z0ydj)
+                    else if (name == (object)z0ydj)
                     {
                         // An empty element has no text to convert, so it is skipped and
                         // IgnoreChildElements keeps its constructor default.
@@ -296,54 +296,54 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string attributeName = reader.LocalName;
-                if ((object)attributeName == (object)z0csj)
+                if (attributeName == (object)z0csj)
                 {
                     result.Text = reader.Value;
                 }
-                else if ((object)attributeName == (object)z0hij)
+                else if (attributeName == (object)z0hij)
                 {
                     result.ParameterName = reader.Value;
                 }
-                else if ((object)attributeName == (object)z0vvj)
+                else if (attributeName == (object)z0vvj)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Anything else throws FormatException and
                     // ends the whole read.
                     result.MultiLine = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0abj)
+                else if (attributeName == (object)z0abj)
                 {
                     result.ColorValue = reader.Value;
                 }
-                else if ((object)attributeName == (object)z0ptk_jiejie20250110151206)
+                else if (attributeName == (object)z0ptk_jiejie20250110151206)
                 {
                     result.BackColorValue = reader.Value;
                 }
-                else if ((object)attributeName == (object)z0jbk)
+                else if (attributeName == (object)z0jbk)
                 {
                     result.Alignment = z0isk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0whj)
+                else if (attributeName == (object)z0whj)
                 {
                     result.LineAlignment = z0isk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0zbj)
+                else if (attributeName == (object)z0zbj)
                 {
                     result.Left = z0ZzZzknk.z0kdk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0zkh)
+                else if (attributeName == (object)z0zkh)
                 {
                     result.Top = z0ZzZzknk.z0kdk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0kkh)
+                else if (attributeName == (object)z0kkh)
                 {
                     result.Width = z0ZzZzknk.z0kdk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0tvj)
+                else if (attributeName == (object)z0tvj)
                 {
                     result.Height = z0ZzZzknk.z0kdk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0szk)
+                else if (attributeName == (object)z0szk)
                 {
                     result.PositionFixModeForAutoHeightLine = z0vak(reader.Value);
                 }
@@ -368,11 +368,11 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string name = reader.LocalName;
-                    if ((object)name == (object)z0uok)
+                    if (name == (object)z0uok)
                     {
                         result.Image = z0ask(false, true);
                     }
-                    else if ((object)name == (object)z0uzj)
+                    else if (name == (object)z0uzj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -383,7 +383,7 @@ namespace zzz
                             result.ShowBorder = XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)name == (object)z0cck)
+                    else if (name == (object)z0cck)
                     {
                         result.Font = z0gqk(false, true);
                     }
@@ -427,7 +427,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string name = reader.LocalName;
-                    if ((object)name == (object)z0tuk)
+                    if (name == (object)z0tuk)
                     {
                         // An empty element is skipped and the setting keeps its constructor
                         // default. Otherwise the text must be a valid XML boolean.
@@ -505,19 +505,19 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string name = reader.LocalName;
-                    if ((object)name == (object)z0jbj)
+                    if (name == (object)z0jbj)
                     {
                         result.z0zfk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)name == (object)z0vxk)
+                    else if (name == (object)z0vxk)
                     {
                         result.DisplayPath = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)name == (object)z0ttk)
+                    else if (name == (object)z0ttk)
                     {
                         result.ValuePath = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)name == (object)z0bgj)
+                    else if (name == (object)z0bgj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -532,7 +532,7 @@ namespace zzz
                             ReadListItems(reader, result);
                         }
                     }
-                    else if ((object)name == (object)z0mrk)
+                    else if (name == (object)z0mrk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -581,7 +581,7 @@ namespace zzz
             {
                 if (nodeType == XmlNodeType.Element)
                 {
-                    if ((object)reader.LocalName == (object)z0hjj)
+                    if (reader.LocalName == (object)z0hjj)
                     {
                         // Items is read back after z0zfk. If it is still null, each item element
                         // is skipped rather than read.

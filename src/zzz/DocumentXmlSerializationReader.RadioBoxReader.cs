@@ -130,7 +130,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextElement)target).z0kdk(XmlConvert.ToInt32(reader.ReadElementString()));
+                            target.z0kdk(XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
                     else if (localName == this.z0hfj)
@@ -173,7 +173,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)target).z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            target.z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
                     else if (localName == this.z0hmk)
@@ -184,7 +184,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)target).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
+                            target.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if (localName == this.z0fbj)
@@ -195,7 +195,7 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)target).ZOrderStyle = this.z0vdk(reader.ReadElementString());
+                            target.ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
                     }
                     else if (localName == this.z0llh)
@@ -217,11 +217,11 @@ namespace zzz
                             // The list is read through z0edk and set through the list overload of
                             // z0zfk. Reading it back through z0edk after setting makes the loop
                             // append to the list the element actually holds.
-                            if (((RenraNia.Writer.Dom.XTextObjectElement)target).z0edk() == null)
+                            if (target.z0edk() == null)
                             {
                                 target.z0zfk(new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                             }
-                            RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = ((RenraNia.Writer.Dom.XTextObjectElement)target).z0edk();
+                            RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = target.z0edk();
                             reader.ReadStartElement();
                             reader.MoveToContent();
                             int num5 = 0;
@@ -398,7 +398,7 @@ namespace zzz
                     }
                     else if (localName == this.z0xaj_jiejie20250110151206)
                     {
-                        ((RenraNia.Writer.Dom.XTextObjectElement)target).z0kdk(this.z0pdk(reader.ReadElementString()));
+                        target.z0kdk(this.z0pdk(reader.ReadElementString()));
                     }
                     else if (localName == this.z0cyj)
                     {

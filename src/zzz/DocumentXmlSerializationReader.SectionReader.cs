@@ -24,13 +24,13 @@ namespace zzz {
                 // the very string instance the reader's NameTable returns as LocalName. An equal
                 // but separately built string never matches, and the attribute would then be
                 // ignored without notice.
-                if ((object)(id2_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0avk)) {
+                if (id2_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0avk)) {
                     o.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
-                else if ((object)(id2_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0mej)) {
+                else if (id2_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0mej)) {
                     o.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
-                else if ((object)(id2_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0vij)) {
+                else if (id2_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0vij)) {
                     o.EnabledTransprentEncrypt = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
             }
@@ -55,7 +55,7 @@ namespace zzz {
                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
                     string id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement;
                     id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement = reader.LocalName;
-                    if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0moj)) {
+                    if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0moj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -74,7 +74,7 @@ namespace zzz {
                             while (((reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (reader.NodeType != System.Xml.XmlNodeType.None))) {
                                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0ljh)) {
+                                    if (reader.LocalName == (object)(this.z0ljh)) {
                                         if ((a2 == null)) {
                                             reader.Skip();
                                         }
@@ -97,7 +97,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0yck)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0yck)) {
                         // An empty numeric element is skipped and the value stays as it was,
                         // because XmlConvert.ToInt32 throws FormatException on an empty string.
                         // The cast in the branch below binds the call to the z0kdk that
@@ -109,15 +109,15 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextElement)o).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0hfj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0hfj)) {
                         // String-valued children have no empty check: an empty element still
                         // reaches z0pdk, since ReadElementString returns an empty string for it.
                         o.z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0rxj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0rxj)) {
                         o.Name = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ank)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ank)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -125,15 +125,15 @@ namespace zzz {
                             o.TransparentEncryptMode = this.z0tdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0lwj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0lwj)) {
                         o.EmitDataFieldName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0zhj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0zhj)) {
                         // Object-valued children are read by their own reader and assigned
                         // outright, replacing any earlier value rather than merging into it.
                         o.EmitDataSource = this.z0zwk(false, true);
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0huj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0huj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -141,10 +141,10 @@ namespace zzz {
                             o.AutoFixTextMode = this.z0mak(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0yhj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0yhj)) {
                         o.LimitedInputChars = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ikj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ikj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -154,10 +154,10 @@ namespace zzz {
                             o.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0oik)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0oik)) {
                         o.DataFeedback = this.z0jek(false, true);
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ldj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ldj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -168,10 +168,10 @@ namespace zzz {
                             o.MaxInputLength = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0kwj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0kwj)) {
                         o.DataName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0drk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0drk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -179,7 +179,7 @@ namespace zzz {
                             o.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0zmj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0zmj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -187,13 +187,13 @@ namespace zzz {
                             o.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ipk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ipk)) {
                         o.ReferencedDataName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0suj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0suj)) {
                         o.ToolTip = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0bcj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0bcj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -201,13 +201,13 @@ namespace zzz {
                             o.AcceptTab = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0llh)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0llh)) {
                         o.JavaScriptForClick = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ctk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ctk)) {
                         o.JavaScriptForDoubleClick = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0dpk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0dpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -223,7 +223,7 @@ namespace zzz {
                             while (((reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (reader.NodeType != System.Xml.XmlNodeType.None))) {
                                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0hjj)) {
+                                    if (reader.LocalName == (object)(this.z0hjj)) {
                                         if ((a3 == null)) {
                                             reader.Skip();
                                         }
@@ -244,7 +244,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0cwj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0cwj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -252,10 +252,10 @@ namespace zzz {
                             o.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0hpk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0hpk)) {
                         o.ValidateStyle = this.z0twk(false, true);
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0okj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0okj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -263,28 +263,28 @@ namespace zzz {
                             o.AutoHideMode = this.z0ldk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0sjh)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0sjh)) {
                         o.ValueBinding = this.z0nwk(false, true);
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0vxj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0vxj)) {
                         o.DefaultValueForValueBinding = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0llj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0llj)) {
                         o.ElementIDForEditableDependent = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0sfj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0sfj)) {
                         o.ContentReadonlyExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0epk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0epk)) {
                         o.VisibleExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ghj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ghj)) {
                         o.PrintVisibilityExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0jfj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0jfj)) {
                         o.ValueExpression = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0tdj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0tdj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -292,7 +292,7 @@ namespace zzz {
                             o.UserFlags = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ajj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ajj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -300,12 +300,12 @@ namespace zzz {
                             o.EnablePermission = this.z0aqk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ykh)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ykh)) {
                         // This child and the next both feed z0ddk, so when both appear, the one
                         // later in the document is applied last.
                         o.z0ddk(this.z0lak_jiejie20250110151206(false, true));
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0vpk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0vpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -315,7 +315,7 @@ namespace zzz {
                             o.z0ddk(((int)(this.z0hqk(reader.ReadElementString()))));
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0tpk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0tpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -331,7 +331,7 @@ namespace zzz {
                             while (((reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (reader.NodeType != System.Xml.XmlNodeType.None))) {
                                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0rfj)) {
+                                    if (reader.LocalName == (object)(this.z0rfj)) {
                                         if ((a4 == null)) {
                                             reader.Skip();
                                         }
@@ -352,7 +352,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0qtk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0qtk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -374,7 +374,7 @@ namespace zzz {
                                     // Script items share their element name with the property
                                     // expression items above. The wrapper they sit in decides
                                     // which reader handles them.
-                                    if ((object)(reader.LocalName) == (object)(this.z0hjj)) {
+                                    if (reader.LocalName == (object)(this.z0hjj)) {
                                         if ((a5 == null)) {
                                             reader.Skip();
                                         }
@@ -395,13 +395,13 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0wik)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0wik)) {
                         o.CopySource = this.z0hek(false, true);
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0kxj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0kxj)) {
                         o.z0idk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0btj_jiejie20250110151206)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0btj_jiejie20250110151206)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -417,7 +417,7 @@ namespace zzz {
                             while (((reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (reader.NodeType != System.Xml.XmlNodeType.None))) {
                                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0qlj)) {
+                                    if (reader.LocalName == (object)(this.z0qlj)) {
                                         if ((a6 == null)) {
                                             reader.Skip();
                                         }
@@ -438,7 +438,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0guk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0guk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -446,7 +446,7 @@ namespace zzz {
                             o.AcceptChildElementTypes2 = this.z0hsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0rrk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0rrk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -454,7 +454,7 @@ namespace zzz {
                             o.PrintVisibility = this.z0qsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0mek)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0mek)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -462,7 +462,7 @@ namespace zzz {
                             o.Visible = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0bpk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0bpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -470,10 +470,10 @@ namespace zzz {
                             o.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0axk)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0axk)) {
                         o.GridLine = this.z0iwk(false, true);
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0xkh)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0xkh)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -484,7 +484,7 @@ namespace zzz {
                             o.z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0izj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0izj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -492,7 +492,7 @@ namespace zzz {
                             o.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ycj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ycj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -500,7 +500,7 @@ namespace zzz {
                             o.InsertEmptyPageForNewPage = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0hnj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0hnj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -508,10 +508,10 @@ namespace zzz {
                             o.ExpendForDataBinding = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0dpj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0dpj)) {
                         o.ForeColorValueForCollapsed = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0nlh)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0nlh)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -519,7 +519,7 @@ namespace zzz {
                             o.EnableCollapse = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0jkh)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0jkh)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -527,10 +527,10 @@ namespace zzz {
                             o.IsCollapsed = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0fdj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0fdj)) {
                         o.z0zfk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0uxj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0uxj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -538,7 +538,7 @@ namespace zzz {
                             o.CompressOwnerLineSpacing = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ypj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ypj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -547,19 +547,19 @@ namespace zzz {
                             o.SpecifyHeight = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0oyj)) {
+                    else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0oyj)) {
                         o.Name = this.z0pdk(reader.ReadElementString());
                     }
                     else {
                         // An unrecognised child is reported with the section as target and
                         // consumed, so the rest of the section still loads.
-                        this.UnknownNode(((object)(o)), id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement);
+                        this.UnknownNode(o, id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement);
                     }
                 }
                 else {
                     // Text or CDATA placed directly inside the section is not a property; it is
                     // reported and consumed the same way.
-                    this.UnknownNode(((object)(o)), reader.LocalName);
+                    this.UnknownNode(o, reader.LocalName);
                 }
                 // Skips whitespace, comments and processing instructions between children, so the
                 // loop condition sees only elements, text or the end tag.
@@ -618,10 +618,10 @@ namespace zzz {
                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
                     string id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement;
                     id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement = reader.LocalName;
-                    if ((object)(id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0abk)) {
+                    if (id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0abk)) {
                         o.PaperSizeName = this.z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ilh)) {
+                    else if (id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ilh)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -629,7 +629,7 @@ namespace zzz {
                             o.PaperWidth = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ijj)) {
+                    else if (id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ijj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -637,7 +637,7 @@ namespace zzz {
                             o.PaperHeight = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0rmj)) {
+                    else if (id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0rmj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -645,7 +645,7 @@ namespace zzz {
                             o.LeftMargin = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0guj)) {
+                    else if (id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0guj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -653,7 +653,7 @@ namespace zzz {
                             o.TopMargin = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0xyj)) {
+                    else if (id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0xyj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -661,7 +661,7 @@ namespace zzz {
                             o.RightMargin = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0orj)) {
+                    else if (id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0orj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -669,7 +669,7 @@ namespace zzz {
                             o.BottomMargin = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0xwj)) {
+                    else if (id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0xwj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -677,7 +677,7 @@ namespace zzz {
                             o.Landscape = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0anj)) {
+                    else if (id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0anj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -686,11 +686,11 @@ namespace zzz {
                         }
                     }
                     else {
-                        this.UnknownNode(((object)(o)), id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement);
+                        this.UnknownNode(o, id10_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement);
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), reader.LocalName);
+                    this.UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations8, ref readerCount8);
@@ -711,7 +711,7 @@ namespace zzz {
             while (reader.MoveToNextAttribute()) {
                 string id11_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement;
                 id11_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement = reader.LocalName;
-                if ((object)(id11_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0avk)) {
+                if (id11_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0avk)) {
                     o.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
             }
@@ -729,7 +729,7 @@ namespace zzz {
                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
                     string id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement;
                     id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement = reader.LocalName;
-                    if ((object)(id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0moj)) {
+                    if (id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0moj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -745,7 +745,7 @@ namespace zzz {
                             while (((reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (reader.NodeType != System.Xml.XmlNodeType.None))) {
                                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0ljh)) {
+                                    if (reader.LocalName == (object)(this.z0ljh)) {
                                         if ((a7 == null)) {
                                             reader.Skip();
                                         }
@@ -766,18 +766,18 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0yck)) {
+                    else if (id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0yck)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextElement)o).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            o.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0hfj)) {
+                    else if (id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0hfj)) {
                         o.z0hdk(this.z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0wtk)) {
+                    else if (id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0wtk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -788,7 +788,7 @@ namespace zzz {
                             o.OutlineLevel = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0ojj)) {
+                    else if (id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ojj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -796,7 +796,7 @@ namespace zzz {
                             o.ResetListIndexFlag = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0vkh)) {
+                    else if (id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0vkh)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -805,11 +805,11 @@ namespace zzz {
                         }
                     }
                     else {
-                        this.UnknownNode(((object)(o)), id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement);
+                        this.UnknownNode(o, id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement);
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), reader.LocalName);
+                    this.UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations10, ref readerCount10);
@@ -832,34 +832,34 @@ namespace zzz {
                 // A missing type name and this one name take the empty branch and reach the null
                 // return below. That branch does not instantiate anything.
                 if ((((object)type == null) 
-                            || ((object)type == (object)this.z0lkh))) {
+                            || (type == (object)this.z0lkh))) {
                 }
-                else if ((object)type == (object)this.z0lok) {
+                else if (type == (object)this.z0lok) {
                     // Each matched type passes p0 through unchanged and passes false as p1.
                     return this.z0ndk(p0, false);
                 }
-                else if ((object)type == (object)this.z0dij) {
+                else if (type == (object)this.z0dij) {
                     return this.z0uwk(p0, false);
                 }
-                else if ((object)type == (object)this.z0awj) {
+                else if (type == (object)this.z0awj) {
                     return this.z0kdk(p0, false);
                 }
-                else if ((object)type == (object)this.z0kgj) {
+                else if (type == (object)this.z0kgj) {
                     return this.z0tek(p0, false);
                 }
-                else if ((object)type == (object)this.z0gcj_jiejie20250110151206) {
+                else if (type == (object)this.z0gcj_jiejie20250110151206) {
                     return this.z0zqk(p0, false);
                 }
-                else if ((object)type == (object)this.z0ofj) {
+                else if (type == (object)this.z0ofj) {
                     return this.z0ldk(p0, false);
                 }
-                else if ((object)type == (object)this.z0cqj) {
+                else if (type == (object)this.z0cqj) {
                     return this.z0idk(p0, false);
                 }
-                else if ((object)type == (object)this.z0ayk) {
+                else if (type == (object)this.z0ayk) {
                     return this.z0oqk(p0, false);
                 }
-                else if ((object)type == (object)this.z0uvj) {
+                else if (type == (object)this.z0uvj) {
                     return this.z0sqk(p0, false);
                 }
                 return null;
@@ -879,10 +879,10 @@ namespace zzz {
             while (reader.MoveToNextAttribute()) {
                 string id14_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement;
                 id14_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement = reader.LocalName;
-                if ((object)(id14_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0oyj)) {
+                if (id14_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0oyj)) {
                     o.Name = reader.Value;
                 }
-                else if ((object)(id14_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0kck)) {
+                else if (id14_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0kck)) {
                     o.TypeName = reader.Value;
                 }
             }
@@ -900,18 +900,18 @@ namespace zzz {
                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
                     string id15_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement;
                     id15_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement = reader.LocalName;
-                    if ((object)(id15_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0qqj)) {
+                    if (id15_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0qqj)) {
                         // ReadSerializable hands the reader to the new package's ReadXml, which
                         // must leave the reader past its element. A ReadXml that does not advance
                         // at all is caught by CheckReaderCount below.
-                        o.XMLValue = ((RenraNia.Writer.DCXmlSerializablePackage)(this.ReadSerializable(((System.Xml.Serialization.IXmlSerializable)(new RenraNia.Writer.DCXmlSerializablePackage())))));
+                        o.XMLValue = ((RenraNia.Writer.DCXmlSerializablePackage)(this.ReadSerializable(new RenraNia.Writer.DCXmlSerializablePackage())));
                     }
                     else {
-                        this.UnknownNode(((object)(o)), id15_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement);
+                        this.UnknownNode(o, id15_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement);
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), reader.LocalName);
+                    this.UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations13, ref readerCount13);
@@ -942,12 +942,12 @@ namespace zzz {
                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
                     string id16_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement;
                     id16_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement = reader.LocalName;
-                    if ((object)(id16_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0yuk)) {
+                    if (id16_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0yuk)) {
                         // The nested object is read by its own reader and passed to z0zfk,
                         // replacing rather than merging any earlier one.
                         o.z0zfk(this.z0cak(false, true));
                     }
-                    else if ((object)(id16_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0qyj)) {
+                    else if (id16_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0qyj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -966,7 +966,7 @@ namespace zzz {
                             while (((reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (reader.NodeType != System.Xml.XmlNodeType.None))) {
                                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0hcj)) {
+                                    if (reader.LocalName == (object)(this.z0hcj)) {
                                         if ((a8 == null)) {
                                             reader.Skip();
                                         }
@@ -987,7 +987,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(id16_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement) == (object)(this.z0poj)) {
+                    else if (id16_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0poj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -1006,7 +1006,7 @@ namespace zzz {
                             while (((reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                                         && (reader.NodeType != System.Xml.XmlNodeType.None))) {
                                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0kxk)) {
+                                    if (reader.LocalName == (object)(this.z0kxk)) {
                                         if ((a9 == null)) {
                                             reader.Skip();
                                         }
@@ -1028,11 +1028,11 @@ namespace zzz {
                         }
                     }
                     else {
-                        this.UnknownNode(((object)(o)), id16_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement);
+                        this.UnknownNode(o, id16_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement);
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), reader.LocalName);
+                    this.UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations14, ref readerCount14);

@@ -103,12 +103,12 @@ namespace zzz
                         // UnknownNode consumes the unrecognised node and reports it through the
                         // serializer's unknown-node events. The object is passed so that handlers
                         // can see what was being filled.
-                        UnknownNode((object)o, n);
+                        UnknownNode(o, n);
                     }
                 }
                 else
                 {
-                    UnknownNode((object)o, reader.LocalName);
+                    UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);
@@ -230,12 +230,12 @@ namespace zzz
                     }
                     else
                     {
-                        UnknownNode((object)o, h);
+                        UnknownNode(o, h);
                     }
                 }
                 else
                 {
-                    UnknownNode((object)o, reader.LocalName);
+                    UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);
@@ -289,11 +289,11 @@ namespace zzz
                     // element.
                     if (object.ReferenceEquals(l, z0xnj))
                     {
-                        ((ShapeElement)o).z0zfk(z0csk(false, true));
+                        o.z0zfk(z0csk(false, true));
                     }
                     else if (object.ReferenceEquals(l, z0mek))
                     {
-                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { ((ShapeElement)o).z0kdk(XmlConvert.ToBoolean(reader.ReadElementString())); })();
+                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { o.z0kdk(XmlConvert.ToBoolean(reader.ReadElementString())); })();
                     }
                     else if (object.ReferenceEquals(l, z0hfj))
                     {
@@ -305,7 +305,7 @@ namespace zzz
                     }
                     else if (object.ReferenceEquals(l, z0zkh))
                     {
-                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { ((ShapeRectangleElement)o).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString())); })();
+                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { o.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString())); })();
                     }
                     else if (object.ReferenceEquals(l, z0kkh))
                     {
@@ -321,7 +321,7 @@ namespace zzz
                     }
                     else if (object.ReferenceEquals(l, z0csj))
                     {
-                        ((ShapeRectangleElement)o).z0zfk(z0pdk(reader.ReadElementString()));
+                        o.z0zfk(z0pdk(reader.ReadElementString()));
                     }
                     else if (object.ReferenceEquals(l, z0wxk))
                     {
@@ -332,12 +332,12 @@ namespace zzz
                     }
                     else
                     {
-                        UnknownNode((object)o, l);
+                        UnknownNode(o, l);
                     }
                 }
                 else
                 {
-                    UnknownNode((object)o, reader.LocalName);
+                    UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);
@@ -400,12 +400,12 @@ namespace zzz
                     }
                     else
                     {
-                        UnknownNode((object)o, n);
+                        UnknownNode(o, n);
                     }
                 }
                 else
                 {
-                    UnknownNode((object)o, reader.LocalName);
+                    UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);
@@ -522,12 +522,12 @@ namespace zzz
                     }
                     else
                     {
-                        UnknownNode((object)o, h);
+                        UnknownNode(o, h);
                     }
                 }
                 else
                 {
-                    UnknownNode((object)o, reader.LocalName);
+                    UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);
@@ -608,11 +608,11 @@ namespace zzz
                     name = reader.LocalName;
                     if (object.ReferenceEquals(name, z0xnj))
                     {
-                        ((ShapeElement)o).z0zfk(z0csk(false, true));
+                        o.z0zfk(z0csk(false, true));
                     }
                     else if (object.ReferenceEquals(name, z0mek))
                     {
-                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { ((ShapeElement)o).z0kdk(XmlConvert.ToBoolean(reader.ReadElementString())); })();
+                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { o.z0kdk(XmlConvert.ToBoolean(reader.ReadElementString())); })();
                     }
                     else if (object.ReferenceEquals(name, z0hfj))
                     {
@@ -620,15 +620,15 @@ namespace zzz
                     }
                     else if (object.ReferenceEquals(name, z0zbj))
                     {
-                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { ((ShapeRectangleElement)o).z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString())); })();
+                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { o.z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString())); })();
                     }
                     else if (object.ReferenceEquals(name, z0zkh))
                     {
-                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { ((ShapeRectangleElement)o).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString())); })();
+                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { o.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString())); })();
                     }
                     else if (object.ReferenceEquals(name, z0kkh))
                     {
-                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { ((ShapeRectangleElement)o).z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); })();
+                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { o.z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString())); })();
                     }
                     else if (object.ReferenceEquals(name, z0tvj))
                     {
@@ -640,7 +640,7 @@ namespace zzz
                     }
                     else if (object.ReferenceEquals(name, z0csj))
                     {
-                        ((ShapeRectangleElement)o).z0zfk(z0pdk(reader.ReadElementString()));
+                        o.z0zfk(z0pdk(reader.ReadElementString()));
                     }
                     else if (object.ReferenceEquals(name, z0mbj))
                     {
@@ -718,12 +718,12 @@ namespace zzz
                     }
                     else
                     {
-                        UnknownNode((object)o, name);
+                        UnknownNode(o, name);
                     }
                 }
                 else
                 {
-                    UnknownNode((object)o, reader.LocalName);
+                    UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);
@@ -775,7 +775,7 @@ namespace zzz
                     }
                     else if (object.ReferenceEquals(name, z0mek))
                     {
-                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { ((ShapeElement)o).z0kdk(XmlConvert.ToBoolean(reader.ReadElementString())); })();
+                        ((reader.IsEmptyElement) ? new System.Action(reader.Skip) : delegate { o.z0kdk(XmlConvert.ToBoolean(reader.ReadElementString())); })();
                     }
                     else if (object.ReferenceEquals(name, z0hfj))
                     {
@@ -807,12 +807,12 @@ namespace zzz
                     }
                     else
                     {
-                        UnknownNode((object)o, name);
+                        UnknownNode(o, name);
                     }
                 }
                 else
                 {
-                    UnknownNode((object)o, reader.LocalName);
+                    UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);
@@ -975,12 +975,12 @@ namespace zzz
                     }
                     else
                     {
-                        UnknownNode((object)o, n);
+                        UnknownNode(o, n);
                     }
                 }
                 else
                 {
-                    UnknownNode((object)o, reader.LocalName);
+                    UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 CheckReaderCount(ref whileIterations, ref readerCount);

@@ -18,12 +18,12 @@ namespace zzz {
                 // Type names are compared by reference, not by text, so a match needs the very
                 // string instance held in the field. A null type name or the base name falls
                 // through and reads this element type itself.
-                if ((object)(typeName) == null || (object)(typeName) == (object)(this.z0eij)) {
+                if ((object)(typeName) == null || typeName == (object)(this.z0eij)) {
                 }
-                else if ((object)(typeName) == (object)(this.z0jxk)) { return z0bak(isNullable, false); }
-                else if ((object)(typeName) == (object)(this.z0kik)) { return z0nsk(isNullable, false); }
-                else if ((object)(typeName) == (object)(this.z0xlj)) { return z0wdk(isNullable, false); }
-                else { throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType); }
+                else if (typeName == (object)(this.z0jxk)) { return z0bak(isNullable, false); }
+                else if (typeName == (object)(this.z0kik)) { return z0nsk(isNullable, false); }
+                else if (typeName == (object)(this.z0xlj)) { return z0wdk(isNullable, false); }
+                else { throw CreateUnknownTypeException(xsiType); }
             }
             RenraNia.Writer.Dom.XTextShapeInputFieldElement element;
             {try { element = (RenraNia.Writer.Dom.XTextShapeInputFieldElement)System.Activator.CreateInstance(typeof(RenraNia.Writer.Dom.XTextShapeInputFieldElement), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.CreateInstance, null, new object[0] { }, null); }
@@ -33,13 +33,13 @@ namespace zzz {
                 string attributeName = reader.LocalName;
                 // Attribute names use the same reference comparison. An unmatched attribute is
                 // ignored silently, while unmatched child elements go to UnknownNode.
-                if ((object)(attributeName) == (object)(this.z0avk)) {
+                if (attributeName == (object)(this.z0avk)) {
                     // XmlConvert.ToInt32 throws FormatException for non-integer text and
                     // OverflowException outside Int32, for example "2147483648". Either one aborts
                     // the whole read.
                     element.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
-                else if ((object)(attributeName) == (object)(this.z0mej)) {
+                else if (attributeName == (object)(this.z0mej)) {
                     element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
             }
@@ -63,7 +63,7 @@ namespace zzz {
             while (reader.NodeType != System.Xml.XmlNodeType.EndElement && reader.NodeType != System.Xml.XmlNodeType.None) {
                 if (reader.NodeType == System.Xml.XmlNodeType.Element) {
                     string elementName = reader.LocalName;
-                    if ((object)(elementName) == (object)(this.z0moj)) {
+                    if (elementName == (object)(this.z0moj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -79,7 +79,7 @@ namespace zzz {
                             int listReaderCount = base.ReaderCount;
                             while (reader.NodeType != System.Xml.XmlNodeType.EndElement && reader.NodeType != System.Xml.XmlNodeType.None) {
                                 if (reader.NodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0ljh)) {
+                                    if (reader.LocalName == (object)(this.z0ljh)) {
                                         // If the getter still returns null after that, each item
                                         // element is skipped rather than read.
                                         if (attributes == null) { reader.Skip(); } else
@@ -103,7 +103,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0yck)) {
+                    else if (elementName == (object)(this.z0yck)) {
                         // Value-type fields test for an empty element first. ReadElementString
                         // returns "" for it and XmlConvert.ToInt32("") throws, so an empty element
                         // leaves the default value in place.
@@ -111,18 +111,18 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            element.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0hfj)) {
+                    else if (elementName == (object)(this.z0hfj)) {
                         ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(this.z0rxj)) {
+                    else if (elementName == (object)(this.z0rxj)) {
                         // String fields have no empty-element test. An empty element passes an
                         // empty string to z0pdk.
                         element.Name = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0ank)) {
+                    else if (elementName == (object)(this.z0ank)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -130,16 +130,16 @@ namespace zzz {
                             element.TransparentEncryptMode = z0tdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0lwj)) {
+                    else if (elementName == (object)(this.z0lwj)) {
                         element.EmitDataFieldName = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0zhj)) {
+                    else if (elementName == (object)(this.z0zhj)) {
                         // Complex values are read with checkType true, so an xsi:type on the child
                         // element can select a derived reader.
                         element.EmitDataSource = z0zwk(false, true
                             );
                     }
-                    else if ((object)(elementName) == (object)(this.z0huj)) {
+                    else if (elementName == (object)(this.z0huj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -147,10 +147,10 @@ namespace zzz {
                             element.AutoFixTextMode = z0mak(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0yhj)) {
+                    else if (elementName == (object)(this.z0yhj)) {
                         element.LimitedInputChars = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0ikj)) {
+                    else if (elementName == (object)(this.z0ikj)) {
                         // Boolean text goes through XmlConvert.ToBoolean, which accepts "true",
                         // "false", "1" and "0" and throws FormatException for other text such as
                         // "yes".
@@ -161,11 +161,11 @@ namespace zzz {
                             element.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0oik)) {
+                    else if (elementName == (object)(this.z0oik)) {
                         element.DataFeedback = z0jek(false, true
                             );
                     }
-                    else if ((object)(elementName) == (object)(this.z0ldj)) {
+                    else if (elementName == (object)(this.z0ldj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -173,10 +173,10 @@ namespace zzz {
                             element.MaxInputLength = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0kwj)) {
+                    else if (elementName == (object)(this.z0kwj)) {
                         element.DataName = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0drk)) {
+                    else if (elementName == (object)(this.z0drk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -184,7 +184,7 @@ namespace zzz {
                             element.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0zmj)) {
+                    else if (elementName == (object)(this.z0zmj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -192,13 +192,13 @@ namespace zzz {
                             element.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0ipk)) {
+                    else if (elementName == (object)(this.z0ipk)) {
                         element.ReferencedDataName = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0suj)) {
+                    else if (elementName == (object)(this.z0suj)) {
                         element.ToolTip = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0bcj)) {
+                    else if (elementName == (object)(this.z0bcj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -206,13 +206,13 @@ namespace zzz {
                             element.AcceptTab = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0llh)) {
+                    else if (elementName == (object)(this.z0llh)) {
                         element.JavaScriptForClick = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0ctk)) {
+                    else if (elementName == (object)(this.z0ctk)) {
                         element.JavaScriptForDoubleClick = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0dpk)) {
+                    else if (elementName == (object)(this.z0dpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -227,7 +227,7 @@ namespace zzz {
                             int listReaderCount = base.ReaderCount;
                             while (reader.NodeType != System.Xml.XmlNodeType.EndElement && reader.NodeType != System.Xml.XmlNodeType.None) {
                                 if (reader.NodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0hjj)) {
+                                    if (reader.LocalName == (object)(this.z0hjj)) {
                                         if (propertyExpressions == null) { reader.Skip(); } else
                                         propertyExpressions.Add(z0fqk(true, true)
                                             );
@@ -245,7 +245,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0cwj)) {
+                    else if (elementName == (object)(this.z0cwj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -253,11 +253,11 @@ namespace zzz {
                             element.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0hpk)) {
+                    else if (elementName == (object)(this.z0hpk)) {
                         element.ValidateStyle = z0twk(false, true
                             );
                     }
-                    else if ((object)(elementName) == (object)(this.z0okj)) {
+                    else if (elementName == (object)(this.z0okj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -265,29 +265,29 @@ namespace zzz {
                             element.AutoHideMode = z0ldk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0sjh)) {
+                    else if (elementName == (object)(this.z0sjh)) {
                         element.ValueBinding = z0nwk(false, true
                             );
                     }
-                    else if ((object)(elementName) == (object)(this.z0vxj)) {
+                    else if (elementName == (object)(this.z0vxj)) {
                         element.DefaultValueForValueBinding = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0llj)) {
+                    else if (elementName == (object)(this.z0llj)) {
                         element.ElementIDForEditableDependent = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0sfj)) {
+                    else if (elementName == (object)(this.z0sfj)) {
                         element.ContentReadonlyExpression = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0epk)) {
+                    else if (elementName == (object)(this.z0epk)) {
                         element.VisibleExpression = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0ghj)) {
+                    else if (elementName == (object)(this.z0ghj)) {
                         element.PrintVisibilityExpression = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0jfj)) {
+                    else if (elementName == (object)(this.z0jfj)) {
                         element.ValueExpression = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0tdj)) {
+                    else if (elementName == (object)(this.z0tdj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -295,7 +295,7 @@ namespace zzz {
                             element.UserFlags = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0ajj)) {
+                    else if (elementName == (object)(this.z0ajj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -303,10 +303,10 @@ namespace zzz {
                             element.EnablePermission = z0aqk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0ykh)) {
+                    else if (elementName == (object)(this.z0ykh)) {
                         element.z0ddk(z0lak_jiejie20250110151206(false, true));
                     }
-                    else if ((object)(elementName) == (object)(this.z0vpk)) {
+                    else if (elementName == (object)(this.z0vpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -316,7 +316,7 @@ namespace zzz {
                             );
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0tpk)) {
+                    else if (elementName == (object)(this.z0tpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -331,7 +331,7 @@ namespace zzz {
                             int listReaderCount = base.ReaderCount;
                             while (reader.NodeType != System.Xml.XmlNodeType.EndElement && reader.NodeType != System.Xml.XmlNodeType.None) {
                                 if (reader.NodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0rfj)) {
+                                    if (reader.LocalName == (object)(this.z0rfj)) {
                                         if (expressions == null) { reader.Skip(); } else
                                         expressions.Add(z0qqk(true, true)
                                             );
@@ -349,7 +349,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0qtk)) {
+                    else if (elementName == (object)(this.z0qtk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -365,7 +365,7 @@ namespace zzz {
                             int listReaderCount = base.ReaderCount;
                             while (reader.NodeType != System.Xml.XmlNodeType.EndElement && reader.NodeType != System.Xml.XmlNodeType.None) {
                                 if (reader.NodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0hjj)) {
+                                    if (reader.LocalName == (object)(this.z0hjj)) {
                                         if (scriptItems == null) { reader.Skip(); } else
                                         scriptItems.Add(z0iek(true, true)
                                             );
@@ -383,14 +383,14 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0wik)) {
+                    else if (elementName == (object)(this.z0wik)) {
                         element.CopySource = z0hek(false, true
                             );
                     }
-                    else if ((object)(elementName) == (object)(this.z0kxj)) {
+                    else if (elementName == (object)(this.z0kxj)) {
                         element.z0idk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(this.z0btj_jiejie20250110151206)) {
+                    else if (elementName == (object)(this.z0btj_jiejie20250110151206)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -406,7 +406,7 @@ namespace zzz {
                             int listReaderCount = base.ReaderCount;
                             while (reader.NodeType != System.Xml.XmlNodeType.EndElement && reader.NodeType != System.Xml.XmlNodeType.None) {
                                 if (reader.NodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0qlj)) {
+                                    if (reader.LocalName == (object)(this.z0qlj)) {
                                         if (childElements == null) { reader.Skip(); } else
                                         childElements.Add(z0nak(true, true)
                                             );
@@ -424,7 +424,7 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0guk)) {
+                    else if (elementName == (object)(this.z0guk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -432,7 +432,7 @@ namespace zzz {
                             element.AcceptChildElementTypes2 = z0hsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0rrk)) {
+                    else if (elementName == (object)(this.z0rrk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -440,7 +440,7 @@ namespace zzz {
                             element.PrintVisibility = z0qsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0mek)) {
+                    else if (elementName == (object)(this.z0mek)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -448,7 +448,7 @@ namespace zzz {
                             element.Visible = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0bpk)) {
+                    else if (elementName == (object)(this.z0bpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -456,7 +456,7 @@ namespace zzz {
                             element.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0ark)) {
+                    else if (elementName == (object)(this.z0ark)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -464,23 +464,23 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0sok_jiejie20250110151206)) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)element).SetStartText(z0pdk(reader.ReadElementString()));
+                    else if (elementName == (object)(this.z0sok_jiejie20250110151206)) {
+                        element.SetStartText(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(this.z0baj)) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(z0pdk(reader.ReadElementString()));
+                    else if (elementName == (object)(this.z0baj)) {
+                        element.z0zfk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(this.z0clh)) {
-                        ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor = z0zfk(true
+                    else if (elementName == (object)(this.z0clh)) {
+                        element.BorderColor = z0zfk(true
                             );
                     }
-                    else if ((object)(elementName) == (object)(this.z0vlj)) {
+                    else if (elementName == (object)(this.z0vlj)) {
                         element.BorderElementColorValue = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0wmj)) {
+                    else if (elementName == (object)(this.z0wmj)) {
                         element.TextColorString = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0jpk)) {
+                    else if (elementName == (object)(this.z0jpk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -490,7 +490,7 @@ namespace zzz {
                             );
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0egj)) {
+                    else if (elementName == (object)(this.z0egj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -500,10 +500,10 @@ namespace zzz {
                             );
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0gqj)) {
+                    else if (elementName == (object)(this.z0gqj)) {
                         element.BackgroundTextColorString = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0mwj)) {
+                    else if (elementName == (object)(this.z0mwj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -511,7 +511,7 @@ namespace zzz {
                             element.BorderTextPosition = z0yak(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0eaj)) {
+                    else if (elementName == (object)(this.z0eaj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -521,7 +521,7 @@ namespace zzz {
                             );
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0jxj)) {
+                    else if (elementName == (object)(this.z0jxj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -529,7 +529,7 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0lyk)) {
+                    else if (elementName == (object)(this.z0lyk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -537,7 +537,7 @@ namespace zzz {
                             element.MoveFocusHotKey = z0fsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0hxj)) {
+                    else if (elementName == (object)(this.z0hxj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -545,24 +545,24 @@ namespace zzz {
                             element.z0fdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0lej)) {
+                    else if (elementName == (object)(this.z0lej)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()
+                            element.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()
                                 ));
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0jbk)) {
+                    else if (elementName == (object)(this.z0jbk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).Alignment = z0isk(reader.ReadElementString());
+                            element.Alignment = z0isk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0tik)) {
+                    else if (elementName == (object)(this.z0tik)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -570,10 +570,10 @@ namespace zzz {
                             element.AutoFixFontSize = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0foj)) {
+                    else if (elementName == (object)(this.z0foj)) {
                         element.z0fdk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(this.z0pxj)) {
+                    else if (elementName == (object)(this.z0pxj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -589,7 +589,7 @@ namespace zzz {
                             int listReaderCount = base.ReaderCount;
                             while (reader.NodeType != System.Xml.XmlNodeType.EndElement && reader.NodeType != System.Xml.XmlNodeType.None) {
                                 if (reader.NodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)(reader.LocalName) == (object)(this.z0rfj)) {
+                                    if (reader.LocalName == (object)(this.z0rfj)) {
                                         if (eventExpressions == null) { reader.Skip(); } else
                                         eventExpressions.Add(z0gwk(true, true)
                                             );
@@ -607,47 +607,47 @@ namespace zzz {
                             ReadEndElement();
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0lsj)) {
+                    else if (elementName == (object)(this.z0lsj)) {
                         element.z0hdk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(this.z0zpk)) {
+                    else if (elementName == (object)(this.z0zpk)) {
                         element.PostValue = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0hok)) {
+                    else if (elementName == (object)(this.z0hok)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
+                            element.CanBeViewEncryedText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0oyj)) {
+                    else if (elementName == (object)(this.z0oyj)) {
                         element.z0gdk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)(elementName) == (object)(this.z0mvj)) {
+                    else if (elementName == (object)(this.z0mvj)) {
                         element.DisplayFormat = z0zsk(false, true
                             );
                     }
-                    else if ((object)(elementName) == (object)(this.z0twj)) {
+                    else if (elementName == (object)(this.z0twj)) {
                         element.ValueListItems = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0npk)) {
+                    else if (elementName == (object)(this.z0npk)) {
                         element.InnerValue = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0zuj)) {
+                    else if (elementName == (object)(this.z0zuj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ldk(
+                            element.z0ldk(
                                 (int)z0aqk(reader.ReadElementString())
                             );
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0rtj)) {
+                    else if (elementName == (object)(this.z0rtj)) {
                         element.BackgroundText = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)(elementName) == (object)(this.z0ibk)) {
+                    else if (elementName == (object)(this.z0ibk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -657,15 +657,15 @@ namespace zzz {
                             );
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0xbk)) {
+                    else if (elementName == (object)(this.z0xbk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
                         else {
-                            ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk((int)z0idk(reader.ReadElementString()));
+                            element.z0zfk((int)z0idk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0huk)) {
+                    else if (elementName == (object)(this.z0huk)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -673,7 +673,7 @@ namespace zzz {
                             element.EnableHighlight = z0kak(reader.ReadElementString());
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0ejj)) {
+                    else if (elementName == (object)(this.z0ejj)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -681,7 +681,7 @@ namespace zzz {
                             element.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)(elementName) == (object)(this.z0mik)) {
+                    else if (elementName == (object)(this.z0mik)) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -692,13 +692,13 @@ namespace zzz {
                     else {
                         // Unknown child elements of the field are reported with the element as
                         // owner.
-                        UnknownNode((object)element, elementName);
+                        UnknownNode(element, elementName);
                     }
                 }
                 else {
                     // Text and other non-element nodes directly under the field are reported the
                     // same way.
-                    UnknownNode((object)element, reader.LocalName);
+                    UnknownNode(element, reader.LocalName);
                 }
                 reader.MoveToContent();
                 // Each pass must move the reader. A branch that leaves it in place is caught here
@@ -721,19 +721,19 @@ namespace zzz {
                 string attributeName = reader.LocalName;
                 // Text, tip, link and colour attributes keep their raw text. Only Value goes
                 // through a converter, and absent attributes leave the constructor's values.
-                if ((object)(attributeName) == (object)(this.z0csj)) {
+                if (attributeName == (object)(this.z0csj)) {
                     item.Text = reader.Value;
                 }
-                else if ((object)(attributeName) == (object)(this.z0taj)) {
+                else if (attributeName == (object)(this.z0taj)) {
                     item.TipText = reader.Value;
                 }
-                else if ((object)(attributeName) == (object)(this.z0nnj)) {
+                else if (attributeName == (object)(this.z0nnj)) {
                     item.Link = reader.Value;
                 }
-                else if ((object)(attributeName) == (object)(this.z0abj)) {
+                else if (attributeName == (object)(this.z0abj)) {
                     item.ColorValue = reader.Value;
                 }
-                else if ((object)(attributeName) == (object)(this.z0tfj)) {
+                else if (attributeName == (object)(this.z0tfj)) {
                     item.Value = z0ZzZzknk.z0ldk(reader.Value);
                 }
             }
@@ -751,10 +751,10 @@ namespace zzz {
             // the item as owner.
             while (reader.NodeType != System.Xml.XmlNodeType.EndElement && reader.NodeType != System.Xml.XmlNodeType.None) {
                 if (reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    UnknownNode((object)item, reader.LocalName);
+                    UnknownNode(item, reader.LocalName);
                 }
                 else {
-                    UnknownNode((object)item, reader.LocalName);
+                    UnknownNode(item, reader.LocalName);
                 }
                 reader.MoveToContent();
                 // Guards this loop against a pass that does not advance the reader.

@@ -26,7 +26,7 @@ namespace zzz
                 // Names are compared by reference, not by content, so this field must hold the
                 // very string instance the reader's name table returns. An equal but separate
                 // string never matches.
-                if ((object)localName == (object)this.z0avk)
+                if (localName == (object)this.z0avk)
                 {
                     element2.StyleIndex = XmlConvert.ToInt32(target.Value);
                     continue;
@@ -58,11 +58,11 @@ namespace zzz
                     string str2 = target.LocalName;
                     // Both z0xnj and z0hfj feed z0zfk: one with a nested element read by z0csk,
                     // the other with the element text passed through z0pdk.
-                    if ((object)str2 == (object)this.z0xnj)
+                    if (str2 == (object)this.z0xnj)
                     {
-                        ((RenraNia.ShapeEditor.Dom.ShapeElement)element2).z0zfk(this.z0csk(false, true));
+                        element2.z0zfk(this.z0csk(false, true));
                     }
-                    else if ((object)str2 == (object)this.z0mek)
+                    else if (str2 == (object)this.z0mek)
                     {
                         // An empty element would give an empty string, which XmlConvert.ToBoolean
                         // rejects. It is skipped instead, so the default stays.
@@ -77,11 +77,11 @@ namespace zzz
                             element2.z0kdk(XmlConvert.ToBoolean(target.ReadElementString()));
                         }
                     }
-                    else if ((object)str2 == (object)this.z0hfj)
+                    else if (str2 == (object)this.z0hfj)
                     {
-                        ((RenraNia.ShapeEditor.Dom.ShapeElement)element2).z0zfk(this.z0pdk(target.ReadElementString()));
+                        element2.z0zfk(this.z0pdk(target.ReadElementString()));
                     }
-                    else if ((object)str2 == (object)this.z0wxk)
+                    else if (str2 == (object)this.z0wxk)
                     {
                         element2.PointsString = this.z0pdk(target.ReadElementString());
                     }
@@ -208,7 +208,7 @@ namespace zzz
             while (target.MoveToNextAttribute())
             {
                 string localName = target.LocalName;
-                if ((object)localName == (object)this.z0avk)
+                if (localName == (object)this.z0avk)
                 {
                     element2.StyleIndex = XmlConvert.ToInt32(target.Value);
                     continue;
@@ -229,11 +229,11 @@ namespace zzz
                 if (target.NodeType == XmlNodeType.Element)
                 {
                     string str2 = target.LocalName;
-                    if ((object)str2 == (object)this.z0xnj)
+                    if (str2 == (object)this.z0xnj)
                     {
                         element2.z0zfk(this.z0csk(false, true));
                     }
-                    else if ((object)str2 == (object)this.z0mek)
+                    else if (str2 == (object)this.z0mek)
                     {
                         if (target.IsEmptyElement)
                         {
@@ -241,14 +241,14 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.ShapeEditor.Dom.ShapeElement)element2).z0kdk(XmlConvert.ToBoolean(target.ReadElementString()));
+                            element2.z0kdk(XmlConvert.ToBoolean(target.ReadElementString()));
                         }
                     }
-                    else if ((object)str2 == (object)this.z0hfj)
+                    else if (str2 == (object)this.z0hfj)
                     {
                         element2.z0zfk(this.z0pdk(target.ReadElementString()));
                     }
-                    else if ((object)str2 == (object)this.z0pij)
+                    else if (str2 == (object)this.z0pij)
                     {
                         // These four children go through z0ZzZzknk.z0kdk. An empty element is
                         // skipped, so the property keeps its default.
@@ -261,7 +261,7 @@ namespace zzz
                             element2.z0kdk(z0ZzZzknk.z0kdk(target.ReadElementString()));
                         }
                     }
-                    else if ((object)str2 == (object)this.z0dzk_jiejie20250110151206)
+                    else if (str2 == (object)this.z0dzk_jiejie20250110151206)
                     {
                         if (target.IsEmptyElement)
                         {
@@ -272,7 +272,7 @@ namespace zzz
                             element2.z0ldk(z0ZzZzknk.z0kdk(target.ReadElementString()));
                         }
                     }
-                    else if ((object)str2 == (object)this.z0wyj)
+                    else if (str2 == (object)this.z0wyj)
                     {
                         if (target.IsEmptyElement)
                         {
@@ -283,7 +283,7 @@ namespace zzz
                             element2.z0jdk(z0ZzZzknk.z0kdk(target.ReadElementString()));
                         }
                     }
-                    else if ((object)str2 == (object)this.z0czj)
+                    else if (str2 == (object)this.z0czj)
                     {
                         if (target.IsEmptyElement)
                         {
@@ -294,7 +294,7 @@ namespace zzz
                             element2.z0zfk(z0ZzZzknk.z0kdk(target.ReadElementString()));
                         }
                     }
-                    else if ((object)str2 == (object)this.z0yzk)
+                    else if (str2 == (object)this.z0yzk)
                     {
                         if (target.IsEmptyElement)
                         {
@@ -305,7 +305,7 @@ namespace zzz
                             element2.LabelAtLeft = XmlConvert.ToBoolean(target.ReadElementString());
                         }
                     }
-                    else if ((object)str2 == (object)this.z0vhj)
+                    else if (str2 == (object)this.z0vhj)
                     {
                         if (target.IsEmptyElement)
                         {
@@ -316,7 +316,7 @@ namespace zzz
                             element2.LabelAtUp = XmlConvert.ToBoolean(target.ReadElementString());
                         }
                     }
-                    else if ((object)str2 == (object)this.z0csj)
+                    else if (str2 == (object)this.z0csj)
                     {
                         // Text is read even when the element is empty, unlike the typed children
                         // above.
@@ -402,15 +402,15 @@ namespace zzz
                 if (target.NodeType == XmlNodeType.Element)
                 {
                     string str2 = target.LocalName;
-                    if ((object)str2 == (object)this.z0oyj)
+                    if (str2 == (object)this.z0oyj)
                     {
                         element2.Name = this.z0pdk(target.ReadElementString());
                     }
-                    else if ((object)str2 == (object)this.z0gjj)
+                    else if (str2 == (object)this.z0gjj)
                     {
                         element2.ScriptText = this.z0pdk(target.ReadElementString());
                     }
-                    else if ((object)str2 == (object)this.z0fjj)
+                    else if (str2 == (object)this.z0fjj)
                     {
                         element2.ScriptMethodName = this.z0pdk(target.ReadElementString());
                     }

@@ -165,7 +165,7 @@ namespace zzz
                                                                             // Unrecognised children go to UnknownNode instead of
                                                                             // failing the read, so input carrying extra members
                                                                             // still loads.
-                                                                            base.UnknownNode(((object)(o)), elementName);
+                                                                            base.UnknownNode(o, elementName);
                                                                         }
                                                                     }
                                                                 }
@@ -185,7 +185,7 @@ namespace zzz
                 {
                     // Text, CDATA and any other non-element content between members is also passed
                     // to UnknownNode.
-                    base.UnknownNode(((object)(o)), reader.LocalName);
+                    base.UnknownNode(o, reader.LocalName);
                 }
                 // Skips whitespace, comments and processing instructions so the loop condition
                 // sees the next significant node.
@@ -212,12 +212,12 @@ namespace zzz
                 global::System.Collections.Generic.Dictionary<string, long> table = new System.Collections.Generic.Dictionary<string, long>();
                 // The same z0ZzZzoxg.z0tsk string maps to 0 here and to the None member in z0pqk,
                 // z0mqk and z0nqk.
-                table.Add(global::zzz.z0ZzZzoxg.z0tsk, ((long)(0)));
-                table.Add(global::zzz.z0ZzZzfgf.z0cdk, ((long)(1)));
-                table.Add(global::zzz.z0ZzZzbxg.z0jdk, ((long)(2)));
+                table.Add(global::zzz.z0ZzZzoxg.z0tsk, 0);
+                table.Add(global::zzz.z0ZzZzfgf.z0cdk, 1);
+                table.Add(global::zzz.z0ZzZzbxg.z0jdk, 2);
                 // The table skips 3 and jumps to 4, so that 3 can only arise as the combination of
                 // 1 and 2.
-                table.Add(global::zzz.z0ZzZzolf.z0vsk, ((long)(4)));
+                table.Add(global::zzz.z0ZzZzolf.z0vsk, 4);
                 zzz.DocumentXmlSerializationReader.z0osj = table;
             }
             return zzz.DocumentXmlSerializationReader.z0osj;
@@ -382,7 +382,7 @@ namespace zzz
                             }
                             else
                             {
-                                ((global::RenraNia.ShapeEditor.Dom.ShapeElement)(o)).z0kdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                                o.z0kdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                             }
                         }
                         else
@@ -420,7 +420,7 @@ namespace zzz
                                         }
                                         else
                                         {
-                                            ((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)(o)).z0zfk(zzz.z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                                            o.z0zfk(zzz.z0ZzZzknk.z0kdk(reader.ReadElementString()));
                                         }
                                     }
                                     else
@@ -546,7 +546,7 @@ namespace zzz
                                                         }
                                                         else
                                                         {
-                                                            base.UnknownNode(((object)(o)), elementName);
+                                                            base.UnknownNode(o, elementName);
                                                         }
                                                     }
                                                 }
@@ -560,7 +560,7 @@ namespace zzz
                 }
                 else
                 {
-                    base.UnknownNode(((object)(o)), reader.LocalName);
+                    base.UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 base.CheckReaderCount(ref whileIterations1, ref readerCount1);
@@ -740,7 +740,7 @@ namespace zzz
                             }
                             else
                             {
-                                ((global::RenraNia.ShapeEditor.Dom.ShapeElement)(o)).z0kdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                                o.z0kdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                             }
                         }
                         else
@@ -772,7 +772,7 @@ namespace zzz
                                         }
                                         else
                                         {
-                                            ((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)(o)).z0zfk(zzz.z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                                            o.z0zfk(zzz.z0ZzZzknk.z0kdk(reader.ReadElementString()));
                                         }
                                     }
                                     else
@@ -876,7 +876,7 @@ namespace zzz
                                                         }
                                                         else
                                                         {
-                                                            base.UnknownNode(((object)(o)), elementName);
+                                                            base.UnknownNode(o, elementName);
                                                         }
                                                     }
                                                 }
@@ -890,7 +890,7 @@ namespace zzz
                 }
                 else
                 {
-                    base.UnknownNode(((object)(o)), reader.LocalName);
+                    base.UnknownNode(o, reader.LocalName);
                 }
                 reader.MoveToContent();
                 base.CheckReaderCount(ref whileIterations3, ref readerCount3);

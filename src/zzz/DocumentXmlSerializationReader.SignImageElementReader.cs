@@ -47,11 +47,11 @@ namespace zzz {
                     // fields to hold the same string instances that the reader's name table
                     // returns for LocalName. A name that is equal but not from that table never
                     // matches, so the element falls through to UnknownNode.
-                    if ((object)element == (object)this.z0csj) {
+                    if (element == (object)this.z0csj) {
                         item.Text = this.z0pdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0tfj) {
+                    } else if (element == (object)this.z0tfj) {
                         item.Value = this.z0pdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0hbj) {
+                    } else if (element == (object)this.z0hbj) {
                         item.Tag = this.z0pdk(reader.ReadElementString());
                     } else {
                         // UnknownNode consumes the node it is handed and reports it through the
@@ -95,13 +95,13 @@ namespace zzz {
             while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None) {
                 if (nodeType == System.Xml.XmlNodeType.Element) {
                     string element = reader.LocalName;
-                    if ((object)element == (object)this.z0rxk) {
+                    if (element == (object)this.z0rxk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             settings.SubDocumentSpacing = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0jlj) {
+                    } else if (element == (object)this.z0jlj) {
                         // An empty element such as a self-closed tag would hand an empty string to
                         // XmlConvert.ToBoolean, which rejects it. Skipping it keeps the value the
                         // new object already has. The string-valued children need no such check
@@ -111,35 +111,35 @@ namespace zzz {
                         } else {
                             settings.AllowSave = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0oyk) {
+                    } else if (element == (object)this.z0oyk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             settings.Readonly = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0qej) {
+                    } else if (element == (object)this.z0qej) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             settings.Locked = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0ajj) {
+                    } else if (element == (object)this.z0ajj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             settings.EnablePermission = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0izj) {
+                    } else if (element == (object)this.z0izj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             settings.NewPage = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0kmj) {
+                    } else if (element == (object)this.z0kmj) {
                         // The colour values are strings, so an empty element is read as empty text
                         // rather than skipped.
                         settings.BorderColorValue = this.z0pdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0ptk_jiejie20250110151206) {
+                    } else if (element == (object)this.z0ptk_jiejie20250110151206) {
                         settings.BackColorValue = this.z0pdk(reader.ReadElementString());
                     } else {
                         this.UnknownNode(settings, element);
@@ -214,11 +214,11 @@ namespace zzz {
             while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None) {
                 if (nodeType == System.Xml.XmlNodeType.Element) {
                     string element = reader.LocalName;
-                    if ((object)element == (object)this.z0qkh) {
+                    if (element == (object)this.z0qkh) {
                         link.Reference = this.z0pdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0hej) {
+                    } else if (element == (object)this.z0hej) {
                         link.Target = this.z0pdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0fdj) {
+                    } else if (element == (object)this.z0fdj) {
                         link.Title = this.z0pdk(reader.ReadElementString());
                     } else {
                         this.UnknownNode(link, element);
@@ -261,29 +261,29 @@ namespace zzz {
             // attributes are ignored without calling UnknownNode, unlike unmatched child elements.
             while (reader.MoveToNextAttribute()) {
                 string attribute = reader.LocalName;
-                if ((object)attribute == (object)this.z0avk) {
+                if (attribute == (object)this.z0avk) {
                     // XmlConvert.ToInt32 expects invariant XML number syntax. It throws on empty
                     // or non-numeric text, which ends the whole read.
                     sign.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
-                } else if ((object)attribute == (object)this.z0ltk) {
+                } else if (attribute == (object)this.z0ltk) {
                     sign.SignUserName = reader.Value;
-                } else if ((object)attribute == (object)this.z0ubk) {
+                } else if (attribute == (object)this.z0ubk) {
                     sign.SignClientName = reader.Value;
-                } else if ((object)attribute == (object)this.z0fjh) {
+                } else if (attribute == (object)this.z0fjh) {
                     sign.SignMessage = reader.Value;
-                } else if ((object)attribute == (object)this.z0upj) {
+                } else if (attribute == (object)this.z0upj) {
                     sign.SignErrorMessage = reader.Value;
-                } else if ((object)attribute == (object)this.z0clj) {
+                } else if (attribute == (object)this.z0clj) {
                     sign.DefaultSignMode = this.z0uak(reader.Value);
-                } else if ((object)attribute == (object)this.z0faj) {
+                } else if (attribute == (object)this.z0faj) {
                     sign.SignProviderName = reader.Value;
-                } else if ((object)attribute == (object)this.z0xvk) {
+                } else if (attribute == (object)this.z0xvk) {
                     // SignTime is parsed with the serializer's XML date-time rules, not with the
                     // current culture.
                     sign.SignTime = System.Xml.Serialization.XmlSerializationReader.ToDateTime(reader.Value);
-                } else if ((object)attribute == (object)this.z0pjj) {
+                } else if (attribute == (object)this.z0pjj) {
                     sign.UseInnerSignProvider = System.Xml.XmlConvert.ToBoolean(reader.Value);
-                } else if ((object)attribute == (object)this.z0mij) {
+                } else if (attribute == (object)this.z0mij) {
                     sign.SignRange = this.z0qqk(reader.Value);
                 }
             }
@@ -302,7 +302,7 @@ namespace zzz {
             while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None) {
                 if (nodeType == System.Xml.XmlNodeType.Element) {
                     string element = reader.LocalName;
-                    if ((object)element == (object)this.z0moj) {
+                    if (element == (object)this.z0moj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
@@ -318,7 +318,7 @@ namespace zzz {
                             System.Xml.XmlNodeType listNodeType = reader.NodeType;
                             while (listNodeType != System.Xml.XmlNodeType.EndElement && listNodeType != System.Xml.XmlNodeType.None) {
                                 if (listNodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)reader.LocalName == (object)this.z0ljh) {
+                                    if (reader.LocalName == (object)this.z0ljh) {
                                         // Each recognised item is read by a nested reader that
                                         // consumes the whole item element. Anything else inside
                                         // the list goes to UnknownNode with no owner object.
@@ -335,45 +335,45 @@ namespace zzz {
                             }
                             this.ReadEndElement();
                         }
-                    } else if ((object)element == (object)this.z0yck) {
+                    } else if (element == (object)this.z0yck) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             ((RenraNia.Writer.Dom.XTextElement)sign).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
-                    } else if ((object)element == (object)this.z0hfj) {
+                    } else if (element == (object)this.z0hfj) {
                         ((RenraNia.Writer.Dom.XTextElement)sign).z0hdk(this.z0pdk(reader.ReadElementString()));
-                    } else if ((object)element == (object)this.z0rxj) {
+                    } else if (element == (object)this.z0rxj) {
                         sign.z0hdk(this.z0pdk(reader.ReadElementString()));
-                    } else if ((object)element == (object)this.z0suj) {
+                    } else if (element == (object)this.z0suj) {
                         sign.z0jdk(this.z0pdk(reader.ReadElementString()));
-                    } else if ((object)element == (object)this.z0lwj) {
+                    } else if (element == (object)this.z0lwj) {
                         sign.z0gdk(this.z0pdk(reader.ReadElementString()));
-                    } else if ((object)element == (object)this.z0zhj) {
+                    } else if (element == (object)this.z0zhj) {
                         sign.z0zfk(this.z0zwk(false, true));
-                    } else if ((object)element == (object)this.z0jlh) {
+                    } else if (element == (object)this.z0jlh) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)sign).z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            sign.z0ldk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
-                    } else if ((object)element == (object)this.z0hmk) {
+                    } else if (element == (object)this.z0hmk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)sign).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
+                            sign.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0fbj) {
+                    } else if (element == (object)this.z0fbj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)sign).ZOrderStyle = this.z0vdk(reader.ReadElementString());
+                            sign.ZOrderStyle = this.z0vdk(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0llh) {
+                    } else if (element == (object)this.z0llh) {
                         sign.z0fdk(this.z0pdk(reader.ReadElementString()));
-                    } else if ((object)element == (object)this.z0ctk) {
+                    } else if (element == (object)this.z0ctk) {
                         sign.z0ldk(this.z0pdk(reader.ReadElementString()));
-                    } else if ((object)element == (object)this.z0dpk) {
+                    } else if (element == (object)this.z0dpk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
@@ -388,7 +388,7 @@ namespace zzz {
                             System.Xml.XmlNodeType listNodeType = reader.NodeType;
                             while (listNodeType != System.Xml.XmlNodeType.EndElement && listNodeType != System.Xml.XmlNodeType.None) {
                                 if (listNodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)reader.LocalName == (object)this.z0hjj) {
+                                    if (reader.LocalName == (object)this.z0hjj) {
                                         if (expressions == null) reader.Skip(); else expressions.Add(this.z0fqk(true, true));
                                     } else {
                                         this.UnknownNode(null, reader.LocalName);
@@ -402,21 +402,21 @@ namespace zzz {
                             }
                             this.ReadEndElement();
                         }
-                    } else if ((object)element == (object)this.z0jfj) {
+                    } else if (element == (object)this.z0jfj) {
                         sign.ValueExpression = this.z0pdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0mek) {
+                    } else if (element == (object)this.z0mek) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             sign.Visible = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0rrk) {
+                    } else if (element == (object)this.z0rrk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             sign.PrintVisibility = this.z0qsk(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0qtk) {
+                    } else if (element == (object)this.z0qtk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
@@ -432,7 +432,7 @@ namespace zzz {
                             System.Xml.XmlNodeType listNodeType = reader.NodeType;
                             while (listNodeType != System.Xml.XmlNodeType.EndElement && listNodeType != System.Xml.XmlNodeType.None) {
                                 if (listNodeType == System.Xml.XmlNodeType.Element) {
-                                    if ((object)reader.LocalName == (object)this.z0hjj) {
+                                    if (reader.LocalName == (object)this.z0hjj) {
                                         if (scriptItems == null) reader.Skip(); else scriptItems.Add(this.z0iek(true, true));
                                     } else {
                                         this.UnknownNode(null, reader.LocalName);
@@ -446,55 +446,55 @@ namespace zzz {
                             }
                             this.ReadEndElement();
                         }
-                    } else if ((object)element == (object)this.z0wpj) {
+                    } else if (element == (object)this.z0wpj) {
                         // The hyperlink is read as a nested object and replaces any previous one,
                         // so a repeated element keeps its last occurrence.
                         sign.LinkInfo = this.z0sak(false, true);
-                    } else if ((object)element == (object)this.z0vpk) {
+                    } else if (element == (object)this.z0vpk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             sign.ContentReadonly = this.z0hqk(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0bpk) {
+                    } else if (element == (object)this.z0bpk) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             ((RenraNia.Writer.Dom.XTextObjectElement)sign).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
-                    } else if ((object)element == (object)this.z0tdj) {
+                    } else if (element == (object)this.z0tdj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             ((RenraNia.Writer.Dom.XTextObjectElement)sign).z0zfk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
-                    } else if ((object)element == (object)this.z0kxj) {
+                    } else if (element == (object)this.z0kxj) {
                         ((RenraNia.Writer.Dom.XTextObjectElement)sign).z0zfk(this.z0pdk(reader.ReadElementString()));
-                    } else if ((object)element == (object)this.z0oyj) {
+                    } else if (element == (object)this.z0oyj) {
                         sign.Name = this.z0pdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0mik) {
+                    } else if (element == (object)this.z0mik) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)sign).z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            sign.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
-                    } else if ((object)element == (object)this.z0xaj_jiejie20250110151206) {
+                    } else if (element == (object)this.z0xaj_jiejie20250110151206) {
                         sign.z0kdk(this.z0pdk(reader.ReadElementString()));
-                    } else if ((object)element == (object)this.z0kkh) {
+                    } else if (element == (object)this.z0kkh) {
                         sign.Width = z0ZzZzknk.z0kdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0tvj) {
+                    } else if (element == (object)this.z0tvj) {
                         sign.Height = z0ZzZzknk.z0kdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0zlh) {
+                    } else if (element == (object)this.z0zlh) {
                         sign.SignUserID = this.z0pdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0olj) {
+                    } else if (element == (object)this.z0olj) {
                         // The three binary fields are read from base64 element content. A repeated
                         // element replaces the earlier bytes.
                         sign.LastVerifyResult = this.ToByteArrayBase64(false);
-                    } else if ((object)element == (object)this.z0hlh) {
+                    } else if (element == (object)this.z0hlh) {
                         sign.DataForSelfCheck = this.ToByteArrayBase64(false);
-                    } else if ((object)element == (object)this.z0nok) {
+                    } else if (element == (object)this.z0nok) {
                         sign.ImageData = this.ToByteArrayBase64(false);
-                    } else if ((object)element == (object)this.z0fdj) {
+                    } else if (element == (object)this.z0fdj) {
                         sign.Title = this.z0pdk(reader.ReadElementString());
                     } else {
                         this.UnknownNode(sign, element);
@@ -530,13 +530,13 @@ namespace zzz {
             while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None) {
                 if (nodeType == System.Xml.XmlNodeType.Element) {
                     string element = reader.LocalName;
-                    if ((object)element == (object)this.z0rzj) {
+                    if (element == (object)this.z0rzj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             info.PageIndex = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0uok) {
+                    } else if (element == (object)this.z0uok) {
                         info.Image = this.z0ask(false, true);
                     } else {
                         this.UnknownNode(info, element);
@@ -561,11 +561,11 @@ namespace zzz {
             RenraNia.TemperatureChart.DCTimeLineImage image = new RenraNia.TemperatureChart.DCTimeLineImage();
             while (reader.MoveToNextAttribute()) {
                 string attribute = reader.LocalName;
-                if ((object)attribute == (object)this.z0oyj) {
+                if (attribute == (object)this.z0oyj) {
                     image.Name = reader.Value;
-                } else if ((object)attribute == (object)this.z0zbj) {
+                } else if (attribute == (object)this.z0zbj) {
                     image.Left = z0ZzZzknk.z0kdk(reader.Value);
-                } else if ((object)attribute == (object)this.z0zkh) {
+                } else if (attribute == (object)this.z0zkh) {
                     image.Top = z0ZzZzknk.z0kdk(reader.Value);
                 }
             }
@@ -582,7 +582,7 @@ namespace zzz {
             while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None) {
                 if (nodeType == System.Xml.XmlNodeType.Element) {
                     string element = reader.LocalName;
-                    if ((object)element == (object)this.z0uok) {
+                    if (element == (object)this.z0uok) {
                         image.Image = this.z0ask(false, true);
                     } else {
                         this.UnknownNode(image, element);
@@ -682,25 +682,25 @@ namespace zzz {
             while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None) {
                 if (nodeType == System.Xml.XmlNodeType.Element) {
                     string element = reader.LocalName;
-                    if ((object)element == (object)this.z0wgj) {
+                    if (element == (object)this.z0wgj) {
                         info.FileName = this.z0pdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0fxk) {
+                    } else if (element == (object)this.z0fxk) {
                         info.FileSystemName = this.z0pdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0yvj) {
+                    } else if (element == (object)this.z0yvj) {
                         info.Format = this.z0pdk(reader.ReadElementString());
-                    } else if ((object)element == (object)this.z0ecj) {
+                    } else if (element == (object)this.z0ecj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             info.ImportPageSettings = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0xuj) {
+                    } else if (element == (object)this.z0xuj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {
                             info.ImportHeader = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
-                    } else if ((object)element == (object)this.z0uqj) {
+                    } else if (element == (object)this.z0uqj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         } else {

@@ -76,18 +76,18 @@ namespace zzz {
                 // field holds the very string instance the reader's name table returns as
                 // LocalName. These fields must therefore come from that same name table. An equal
                 // but separate string never matches, and the attribute is then silently ignored.
-                if (((object)(attributeName) == (object)(z0avk))) {
+                if ((attributeName == (object)(z0avk))) {
                     // XmlConvert.ToInt32 allows surrounding whitespace and a leading sign, so " 3
                     // " gives 3 and "-1" gives -1. An empty value throws, and so do "3.0" and
                     // "2147483648". The exception ends the whole read.
                     element.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
                 else {
-                    if (((object)(attributeName) == (object)(z0mej))) {
+                    if ((attributeName == (object)(z0mej))) {
                         element.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                     }
                     else {
-                        if (((object)(attributeName) == (object)(z0vij))) {
+                        if ((attributeName == (object)(z0vij))) {
                             // XmlConvert.ToBoolean trims whitespace, then accepts only "true",
                             // "false", "1" and "0". "True" or "yes" throws FormatException.
                             element.EnabledTransprentEncrypt = System.Xml.XmlConvert.ToBoolean(reader.Value);
@@ -124,7 +124,7 @@ namespace zzz {
                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
                     string elementName;
                     elementName = reader.LocalName;
-                    if (((object)(elementName) == (object)(z0moj))) {
+                    if ((elementName == (object)(z0moj))) {
                         // A self-closing Attributes wrapper leaves element.Attributes as it was,
                         // which may be null. Only a wrapper with content creates the list.
                         if (reader.IsEmptyElement) {
@@ -152,7 +152,7 @@ namespace zzz {
                                     // UnknownNode. UnknownNode moves past them and raises the
                                     // serializer's unknown-node events, so they are dropped
                                     // without stopping the read.
-                                    if (((object)(reader.LocalName) == (object)(z0ljh))) {
+                                    if ((reader.LocalName == (object)(z0ljh))) {
                                         // If the Attributes getter yields null, each item is
                                         // skipped rather than causing a NullReferenceException on
                                         // Add.
@@ -190,7 +190,7 @@ namespace zzz {
                         }
                     }
                     else {
-                        if (((object)(elementName) == (object)(z0yck))) {
+                        if ((elementName == (object)(z0yck))) {
                             // As with every value-typed child below, a self-closing element is
                             // skipped and the property keeps its current value. XmlConvert would
                             // throw on the empty text such an element yields.
@@ -202,7 +202,7 @@ namespace zzz {
                             }
                         }
                         else {
-                            if (((object)(elementName) == (object)(z0hfj))) {
+                            if ((elementName == (object)(z0hfj))) {
                                 // String-valued children have no self-closing check.
                                 // ReadElementString returns an empty string for such an element,
                                 // and z0pdk receives it like any other text. An empty child
@@ -212,14 +212,14 @@ namespace zzz {
                                 element.z0hdk(this.z0pdk(reader.ReadElementString()));
                             }
                             else {
-                                if (((object)(elementName) == (object)(z0rxj))) {
+                                if ((elementName == (object)(z0rxj))) {
                                     // Name takes the converted text here, just as z0hdk does for
                                     // the z0hfj child above. The two children are separate and may
                                     // both appear.
                                     element.Name = this.z0pdk(reader.ReadElementString());
                                 }
                                 else {
-                                    if (((object)(elementName) == (object)(z0ank))) {
+                                    if ((elementName == (object)(z0ank))) {
                                         if (reader.IsEmptyElement) {
                                             reader.Skip();
                                         }
@@ -232,18 +232,18 @@ namespace zzz {
                                         }
                                     }
                                     else {
-                                        if (((object)(elementName) == (object)(z0lwj))) {
+                                        if ((elementName == (object)(z0lwj))) {
                                             element.EmitDataFieldName = this.z0pdk(reader.ReadElementString());
                                         }
                                         else {
-                                            if (((object)(elementName) == (object)(z0zhj))) {
+                                            if ((elementName == (object)(z0zhj))) {
                                                 // The nested reader gets isNullable false and starts
                                                 // at this child element. EmitDataSource takes
                                                 // whatever object z0zwk returns.
                                                 element.EmitDataSource = this.z0zwk(false, true);
                                             }
                                             else {
-                                                if (((object)(elementName) == (object)(z0huj))) {
+                                                if ((elementName == (object)(z0huj))) {
                                                     if (reader.IsEmptyElement) {
                                                         reader.Skip();
                                                     }
@@ -252,11 +252,11 @@ namespace zzz {
                                                     }
                                                 }
                                                 else {
-                                                    if (((object)(elementName) == (object)(z0yhj))) {
+                                                    if ((elementName == (object)(z0yhj))) {
                                                         element.LimitedInputChars = this.z0pdk(reader.ReadElementString());
                                                     }
                                                     else {
-                                                        if (((object)(elementName) == (object)(z0ikj))) {
+                                                        if ((elementName == (object)(z0ikj))) {
                                                             if (reader.IsEmptyElement) {
                                                                 reader.Skip();
                                                             }
@@ -265,14 +265,14 @@ namespace zzz {
                                                             }
                                                         }
                                                         else {
-                                                            if (((object)(elementName) == (object)(z0oik))) {
+                                                            if ((elementName == (object)(z0oik))) {
                                                                 // DataFeedback is read by z0jek and assigned as
                                                                 // returned. A repeated child replaces the object
                                                                 // read earlier.
                                                                 element.DataFeedback = this.z0jek(false, true);
                                                             }
                                                             else {
-                                                                if (((object)(elementName) == (object)(z0ldj))) {
+                                                                if ((elementName == (object)(z0ldj))) {
                                                                     if (reader.IsEmptyElement) {
                                                                         reader.Skip();
                                                                     }
@@ -284,11 +284,11 @@ namespace zzz {
                                                                     }
                                                                 }
                                                                 else {
-                                                                    if (((object)(elementName) == (object)(z0kwj))) {
+                                                                    if ((elementName == (object)(z0kwj))) {
                                                                         element.DataName = this.z0pdk(reader.ReadElementString());
                                                                     }
                                                                     else {
-                                                                        if (((object)(elementName) == (object)(z0drk))) {
+                                                                        if ((elementName == (object)(z0drk))) {
                                                                             if (reader.IsEmptyElement) {
                                                                                 reader.Skip();
                                                                             }
@@ -297,7 +297,7 @@ namespace zzz {
                                                                             }
                                                                         }
                                                                         else {
-                                                                            if (((object)(elementName) == (object)(z0zmj))) {
+                                                                            if ((elementName == (object)(z0zmj))) {
                                                                                 if (reader.IsEmptyElement) {
                                                                                     reader.Skip();
                                                                                 }
@@ -308,15 +308,15 @@ namespace zzz {
                                                                                 }
                                                                             }
                                                                             else {
-                                                                                if (((object)(elementName) == (object)(z0ipk))) {
+                                                                                if ((elementName == (object)(z0ipk))) {
                                                                                     element.ReferencedDataName = this.z0pdk(reader.ReadElementString());
                                                                                 }
                                                                                 else {
-                                                                                    if (((object)(elementName) == (object)(z0suj))) {
+                                                                                    if ((elementName == (object)(z0suj))) {
                                                                                         element.ToolTip = this.z0pdk(reader.ReadElementString());
                                                                                     }
                                                                                     else {
-                                                                                        if (((object)(elementName) == (object)(z0bcj))) {
+                                                                                        if ((elementName == (object)(z0bcj))) {
                                                                                             if (reader.IsEmptyElement) {
                                                                                                 reader.Skip();
                                                                                             }
@@ -325,7 +325,7 @@ namespace zzz {
                                                                                             }
                                                                                         }
                                                                                         else {
-                                                                                            if (((object)(elementName) == (object)(z0llh))) {
+                                                                                            if ((elementName == (object)(z0llh))) {
                                                                                                 // Script text is stored as read. ReadElementString
                                                                                                 // joins the element's text and CDATA sections into
                                                                                                 // one string, so a script split across several CDATA
@@ -333,13 +333,13 @@ namespace zzz {
                                                                                                 element.JavaScriptForClick = this.z0pdk(reader.ReadElementString());
                                                                                             }
                                                                                             else {
-                                                                                                if (((object)(elementName) == (object)(z0ctk))) {
+                                                                                                if ((elementName == (object)(z0ctk))) {
                                                                                                     // Same handling as the click script: an empty child
                                                                                                     // stores whatever z0pdk makes of an empty string.
                                                                                                     element.JavaScriptForDoubleClick = this.z0pdk(reader.ReadElementString());
                                                                                                 }
                                                                                                 else {
-                                                                                                    if (((object)(elementName) == (object)(z0dpk))) {
+                                                                                                    if ((elementName == (object)(z0dpk))) {
                                                                                                         if (reader.IsEmptyElement) {
                                                                                                             reader.Skip();
                                                                                                         }
@@ -363,7 +363,7 @@ namespace zzz {
                                                                                                                     // script-item list below uses the same name field
                                                                                                                     // for its items, so the wrapper alone decides which
                                                                                                                     // list an item joins.
-                                                                                                                    if (((object)(reader.LocalName) == (object)(z0hjj))) {
+                                                                                                                    if ((reader.LocalName == (object)(z0hjj))) {
                                                                                                                         if ((propertyExpressions == null)) {
                                                                                                                             reader.Skip();
                                                                                                                         }
@@ -393,7 +393,7 @@ namespace zzz {
                                                                                                         }
                                                                                                     }
                                                                                                     else {
-                                                                                                        if (((object)(elementName) == (object)(z0cwj))) {
+                                                                                                        if ((elementName == (object)(z0cwj))) {
                                                                                                             if (reader.IsEmptyElement) {
                                                                                                                 reader.Skip();
                                                                                                             }
@@ -402,13 +402,13 @@ namespace zzz {
                                                                                                             }
                                                                                                         }
                                                                                                         else {
-                                                                                                            if (((object)(elementName) == (object)(z0hpk))) {
+                                                                                                            if ((elementName == (object)(z0hpk))) {
                                                                                                                 // ValidateStyle is read by the nested reader z0twk
                                                                                                                 // and assigned as returned.
                                                                                                                 element.ValidateStyle = this.z0twk(false, true);
                                                                                                             }
                                                                                                             else {
-                                                                                                                if (((object)(elementName) == (object)(z0okj))) {
+                                                                                                                if ((elementName == (object)(z0okj))) {
                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                         reader.Skip();
                                                                                                                     }
@@ -417,40 +417,40 @@ namespace zzz {
                                                                                                                     }
                                                                                                                 }
                                                                                                                 else {
-                                                                                                                    if (((object)(elementName) == (object)(z0sjh))) {
+                                                                                                                    if ((elementName == (object)(z0sjh))) {
                                                                                                                         // ValueBinding is read by the nested reader z0nwk
                                                                                                                         // and assigned as returned.
                                                                                                                         element.ValueBinding = this.z0nwk(false, true);
                                                                                                                     }
                                                                                                                     else {
-                                                                                                                        if (((object)(elementName) == (object)(z0vxj))) {
+                                                                                                                        if ((elementName == (object)(z0vxj))) {
                                                                                                                             element.DefaultValueForValueBinding = this.z0pdk(reader.ReadElementString());
                                                                                                                         }
                                                                                                                         else {
-                                                                                                                            if (((object)(elementName) == (object)(z0llj))) {
+                                                                                                                            if ((elementName == (object)(z0llj))) {
                                                                                                                                 element.ElementIDForEditableDependent = this.z0pdk(reader.ReadElementString());
                                                                                                                             }
                                                                                                                             else {
-                                                                                                                                if (((object)(elementName) == (object)(z0sfj))) {
+                                                                                                                                if ((elementName == (object)(z0sfj))) {
                                                                                                                                     // Expression texts are stored as they appear in the
                                                                                                                                     // markup. This reader does not check or evaluate
                                                                                                                                     // them.
                                                                                                                                     element.ContentReadonlyExpression = this.z0pdk(reader.ReadElementString());
                                                                                                                                 }
                                                                                                                                 else {
-                                                                                                                                    if (((object)(elementName) == (object)(z0epk))) {
+                                                                                                                                    if ((elementName == (object)(z0epk))) {
                                                                                                                                         element.VisibleExpression = this.z0pdk(reader.ReadElementString());
                                                                                                                                     }
                                                                                                                                     else {
-                                                                                                                                        if (((object)(elementName) == (object)(z0ghj))) {
+                                                                                                                                        if ((elementName == (object)(z0ghj))) {
                                                                                                                                             element.PrintVisibilityExpression = this.z0pdk(reader.ReadElementString());
                                                                                                                                         }
                                                                                                                                         else {
-                                                                                                                                            if (((object)(elementName) == (object)(z0jfj))) {
+                                                                                                                                            if ((elementName == (object)(z0jfj))) {
                                                                                                                                                 element.ValueExpression = this.z0pdk(reader.ReadElementString());
                                                                                                                                             }
                                                                                                                                             else {
-                                                                                                                                                if (((object)(elementName) == (object)(z0tdj))) {
+                                                                                                                                                if ((elementName == (object)(z0tdj))) {
                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                         reader.Skip();
                                                                                                                                                     }
@@ -461,7 +461,7 @@ namespace zzz {
                                                                                                                                                     }
                                                                                                                                                 }
                                                                                                                                                 else {
-                                                                                                                                                    if (((object)(elementName) == (object)(z0ajj))) {
+                                                                                                                                                    if ((elementName == (object)(z0ajj))) {
                                                                                                                                                         if (reader.IsEmptyElement) {
                                                                                                                                                             reader.Skip();
                                                                                                                                                         }
@@ -472,11 +472,11 @@ namespace zzz {
                                                                                                                                                         }
                                                                                                                                                     }
                                                                                                                                                     else {
-                                                                                                                                                        if (((object)(elementName) == (object)(z0ykh))) {
+                                                                                                                                                        if ((elementName == (object)(z0ykh))) {
                                                                                                                                                             element.z0ddk(this.z0lak_jiejie20250110151206(false, true));
                                                                                                                                                         }
                                                                                                                                                         else {
-                                                                                                                                                            if (((object)(elementName) == (object)(z0vpk))) {
+                                                                                                                                                            if ((elementName == (object)(z0vpk))) {
                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                     reader.Skip();
                                                                                                                                                                 }
@@ -491,7 +491,7 @@ namespace zzz {
                                                                                                                                                                 }
                                                                                                                                                             }
                                                                                                                                                             else {
-                                                                                                                                                                if (((object)(elementName) == (object)(z0tpk))) {
+                                                                                                                                                                if ((elementName == (object)(z0tpk))) {
                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                         reader.Skip();
                                                                                                                                                                     }
@@ -511,7 +511,7 @@ namespace zzz {
                                                                                                                                                                         while (((reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                                                                                                                                                                                     && (reader.NodeType != System.Xml.XmlNodeType.None))) {
                                                                                                                                                                             if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                                                                                                                                                                                if (((object)(reader.LocalName) == (object)(z0rfj))) {
+                                                                                                                                                                                if ((reader.LocalName == (object)(z0rfj))) {
                                                                                                                                                                                     if ((expressions == null)) {
                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                     }
@@ -535,7 +535,7 @@ namespace zzz {
                                                                                                                                                                     }
                                                                                                                                                                 }
                                                                                                                                                                 else {
-                                                                                                                                                                    if (((object)(elementName) == (object)(z0qtk))) {
+                                                                                                                                                                    if ((elementName == (object)(z0qtk))) {
                                                                                                                                                                         if (reader.IsEmptyElement) {
                                                                                                                                                                             reader.Skip();
                                                                                                                                                                         }
@@ -555,7 +555,7 @@ namespace zzz {
                                                                                                                                                                             while (((reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                                                                                                                                                                                         && (reader.NodeType != System.Xml.XmlNodeType.None))) {
                                                                                                                                                                                 if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                                                                                                                                                                                    if (((object)(reader.LocalName) == (object)(z0hjj))) {
+                                                                                                                                                                                    if ((reader.LocalName == (object)(z0hjj))) {
                                                                                                                                                                                         // When ScriptItems is still null, each item is
                                                                                                                                                                                         // skipped rather than added, so script items can be
                                                                                                                                                                                         // lost without any error.
@@ -585,17 +585,17 @@ namespace zzz {
                                                                                                                                                                         }
                                                                                                                                                                     }
                                                                                                                                                                     else {
-                                                                                                                                                                        if (((object)(elementName) == (object)(z0wik))) {
+                                                                                                                                                                        if ((elementName == (object)(z0wik))) {
                                                                                                                                                                             // CopySource takes the object z0hek returns. A
                                                                                                                                                                             // repeated child replaces the earlier one.
                                                                                                                                                                             element.CopySource = this.z0hek(false, true);
                                                                                                                                                                         }
                                                                                                                                                                         else {
-                                                                                                                                                                            if (((object)(elementName) == (object)(z0kxj))) {
+                                                                                                                                                                            if ((elementName == (object)(z0kxj))) {
                                                                                                                                                                                 element.z0idk(this.z0pdk(reader.ReadElementString()));
                                                                                                                                                                             }
                                                                                                                                                                             else {
-                                                                                                                                                                                if (((object)(elementName) == (object)(z0btj_jiejie20250110151206))) {
+                                                                                                                                                                                if ((elementName == (object)(z0btj_jiejie20250110151206))) {
                                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                     }
@@ -618,7 +618,7 @@ namespace zzz {
                                                                                                                                                                                                 // Only children named by z0qlj are read, each
                                                                                                                                                                                                 // through z0nak. Anything else inside the wrapper
                                                                                                                                                                                                 // goes to UnknownNode and is dropped.
-                                                                                                                                                                                                if (((object)(reader.LocalName) == (object)(z0qlj))) {
+                                                                                                                                                                                                if ((reader.LocalName == (object)(z0qlj))) {
                                                                                                                                                                                                     if ((childElements == null)) {
                                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                                     }
@@ -642,7 +642,7 @@ namespace zzz {
                                                                                                                                                                                     }
                                                                                                                                                                                 }
                                                                                                                                                                                 else {
-                                                                                                                                                                                    if (((object)(elementName) == (object)(z0guk))) {
+                                                                                                                                                                                    if ((elementName == (object)(z0guk))) {
                                                                                                                                                                                         if (reader.IsEmptyElement) {
                                                                                                                                                                                             reader.Skip();
                                                                                                                                                                                         }
@@ -653,7 +653,7 @@ namespace zzz {
                                                                                                                                                                                         }
                                                                                                                                                                                     }
                                                                                                                                                                                     else {
-                                                                                                                                                                                        if (((object)(elementName) == (object)(z0rrk))) {
+                                                                                                                                                                                        if ((elementName == (object)(z0rrk))) {
                                                                                                                                                                                             if (reader.IsEmptyElement) {
                                                                                                                                                                                                 reader.Skip();
                                                                                                                                                                                             }
@@ -664,7 +664,7 @@ namespace zzz {
                                                                                                                                                                                             }
                                                                                                                                                                                         }
                                                                                                                                                                                         else {
-                                                                                                                                                                                            if (((object)(elementName) == (object)(z0mek))) {
+                                                                                                                                                                                            if ((elementName == (object)(z0mek))) {
                                                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                                                     reader.Skip();
                                                                                                                                                                                                 }
@@ -675,7 +675,7 @@ namespace zzz {
                                                                                                                                                                                                 }
                                                                                                                                                                                             }
                                                                                                                                                                                             else {
-                                                                                                                                                                                                if (((object)(elementName) == (object)(z0bpk))) {
+                                                                                                                                                                                                if ((elementName == (object)(z0bpk))) {
                                                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                                     }
@@ -684,7 +684,7 @@ namespace zzz {
                                                                                                                                                                                                     }
                                                                                                                                                                                                 }
                                                                                                                                                                                                 else {
-                                                                                                                                                                                                    if (((object)(elementName) == (object)(z0axk))) {
+                                                                                                                                                                                                    if ((elementName == (object)(z0axk))) {
                                                                                                                                                                                                         // z0iwk handles a self-closing grid-line element
                                                                                                                                                                                                         // itself by returning a default DCGridLineInfo, so
                                                                                                                                                                                                         // no check is needed here. When this child is
@@ -693,7 +693,7 @@ namespace zzz {
                                                                                                                                                                                                         element.GridLine = this.z0iwk(false, true);
                                                                                                                                                                                                     }
                                                                                                                                                                                                     else {
-                                                                                                                                                                                                        if (((object)(elementName) == (object)(z0xkh))) {
+                                                                                                                                                                                                        if ((elementName == (object)(z0xkh))) {
                                                                                                                                                                                                             if (reader.IsEmptyElement) {
                                                                                                                                                                                                                 reader.Skip();
                                                                                                                                                                                                             }
@@ -706,7 +706,7 @@ namespace zzz {
                                                                                                                                                                                                             }
                                                                                                                                                                                                         }
                                                                                                                                                                                                         else {
-                                                                                                                                                                                                            if (((object)(elementName) == (object)(z0izj))) {
+                                                                                                                                                                                                            if ((elementName == (object)(z0izj))) {
                                                                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                                                                     reader.Skip();
                                                                                                                                                                                                                 }
@@ -716,7 +716,7 @@ namespace zzz {
                                                                                                                                                                                                                 }
                                                                                                                                                                                                             }
                                                                                                                                                                                                             else {
-                                                                                                                                                                                                                if (((object)(elementName) == (object)(z0ycj))) {
+                                                                                                                                                                                                                if ((elementName == (object)(z0ycj))) {
                                                                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                                                     }
@@ -725,7 +725,7 @@ namespace zzz {
                                                                                                                                                                                                                     }
                                                                                                                                                                                                                 }
                                                                                                                                                                                                                 else {
-                                                                                                                                                                                                                    if (((object)(elementName) == (object)(z0hnj))) {
+                                                                                                                                                                                                                    if ((elementName == (object)(z0hnj))) {
                                                                                                                                                                                                                         if (reader.IsEmptyElement) {
                                                                                                                                                                                                                             reader.Skip();
                                                                                                                                                                                                                         }
@@ -734,11 +734,11 @@ namespace zzz {
                                                                                                                                                                                                                         }
                                                                                                                                                                                                                     }
                                                                                                                                                                                                                     else {
-                                                                                                                                                                                                                        if (((object)(elementName) == (object)(z0dpj))) {
+                                                                                                                                                                                                                        if ((elementName == (object)(z0dpj))) {
                                                                                                                                                                                                                             element.ForeColorValueForCollapsed = this.z0pdk(reader.ReadElementString());
                                                                                                                                                                                                                         }
                                                                                                                                                                                                                         else {
-                                                                                                                                                                                                                            if (((object)(elementName) == (object)(z0nlh))) {
+                                                                                                                                                                                                                            if ((elementName == (object)(z0nlh))) {
                                                                                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                     reader.Skip();
                                                                                                                                                                                                                                 }
@@ -747,7 +747,7 @@ namespace zzz {
                                                                                                                                                                                                                                 }
                                                                                                                                                                                                                             }
                                                                                                                                                                                                                             else {
-                                                                                                                                                                                                                                if (((object)(elementName) == (object)(z0jkh))) {
+                                                                                                                                                                                                                                if ((elementName == (object)(z0jkh))) {
                                                                                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                                                                     }
@@ -760,13 +760,13 @@ namespace zzz {
                                                                                                                                                                                                                                     }
                                                                                                                                                                                                                                 }
                                                                                                                                                                                                                                 else {
-                                                                                                                                                                                                                                    if (((object)(elementName) == (object)(z0fdj))) {
+                                                                                                                                                                                                                                    if ((elementName == (object)(z0fdj))) {
                                                                                                                                                                                                                                         // The string overload of z0zfk: an empty child
                                                                                                                                                                                                                                         // passes whatever z0pdk makes of an empty string.
                                                                                                                                                                                                                                         element.z0zfk(this.z0pdk(reader.ReadElementString()));
                                                                                                                                                                                                                                     }
                                                                                                                                                                                                                                     else {
-                                                                                                                                                                                                                                        if (((object)(elementName) == (object)(z0uxj))) {
+                                                                                                                                                                                                                                        if ((elementName == (object)(z0uxj))) {
                                                                                                                                                                                                                                             if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                 reader.Skip();
                                                                                                                                                                                                                                             }
@@ -775,7 +775,7 @@ namespace zzz {
                                                                                                                                                                                                                                             }
                                                                                                                                                                                                                                         }
                                                                                                                                                                                                                                         else {
-                                                                                                                                                                                                                                            if (((object)(elementName) == (object)(z0ypj))) {
+                                                                                                                                                                                                                                            if ((elementName == (object)(z0ypj))) {
                                                                                                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                     reader.Skip();
                                                                                                                                                                                                                                                 }
@@ -786,17 +786,17 @@ namespace zzz {
                                                                                                                                                                                                                                                 }
                                                                                                                                                                                                                                             }
                                                                                                                                                                                                                                             else {
-                                                                                                                                                                                                                                                if (((object)(elementName) == (object)(z0oyj))) {
+                                                                                                                                                                                                                                                if ((elementName == (object)(z0oyj))) {
                                                                                                                                                                                                                                                     element.Name = this.z0pdk(reader.ReadElementString());
                                                                                                                                                                                                                                                 }
                                                                                                                                                                                                                                                 else {
-                                                                                                                                                                                                                                                    if (((object)(elementName) == (object)(z0kkj))) {
+                                                                                                                                                                                                                                                    if ((elementName == (object)(z0kkj))) {
                                                                                                                                                                                                                                                         // DocumentID is stored as text. An empty child
                                                                                                                                                                                                                                                         // replaces any current value.
                                                                                                                                                                                                                                                         element.DocumentID = this.z0pdk(reader.ReadElementString());
                                                                                                                                                                                                                                                     }
                                                                                                                                                                                                                                                     else {
-                                                                                                                                                                                                                                                        if (((object)(elementName) == (object)(z0dck))) {
+                                                                                                                                                                                                                                                        if ((elementName == (object)(z0dck))) {
                                                                                                                                                                                                                                                             if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                                 reader.Skip();
                                                                                                                                                                                                                                                             }
@@ -805,7 +805,7 @@ namespace zzz {
                                                                                                                                                                                                                                                             }
                                                                                                                                                                                                                                                         }
                                                                                                                                                                                                                                                         else {
-                                                                                                                                                                                                                                                            if (((object)(elementName) == (object)(z0vkj))) {
+                                                                                                                                                                                                                                                            if ((elementName == (object)(z0vkj))) {
                                                                                                                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                                     reader.Skip();
                                                                                                                                                                                                                                                                 }
@@ -817,7 +817,7 @@ namespace zzz {
                                                                                                                                                                                                                                                                 }
                                                                                                                                                                                                                                                             }
                                                                                                                                                                                                                                                             else {
-                                                                                                                                                                                                                                                                if (((object)(elementName) == (object)(z0sij))) {
+                                                                                                                                                                                                                                                                if ((elementName == (object)(z0sij))) {
                                                                                                                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                                                                                                     }
@@ -828,7 +828,7 @@ namespace zzz {
                                                                                                                                                                                                                                                                     }
                                                                                                                                                                                                                                                                 }
                                                                                                                                                                                                                                                                 else {
-                                                                                                                                                                                                                                                                    if (((object)(elementName) == (object)(z0qej))) {
+                                                                                                                                                                                                                                                                    if ((elementName == (object)(z0qej))) {
                                                                                                                                                                                                                                                                         if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                                             reader.Skip();
                                                                                                                                                                                                                                                                         }
@@ -837,23 +837,23 @@ namespace zzz {
                                                                                                                                                                                                                                                                         }
                                                                                                                                                                                                                                                                     }
                                                                                                                                                                                                                                                                     else {
-                                                                                                                                                                                                                                                                        if (((object)(elementName) == (object)(z0spk))) {
+                                                                                                                                                                                                                                                                        if ((elementName == (object)(z0spk))) {
                                                                                                                                                                                                                                                                             // DocumentInfo is read by z0vwk and assigned as
                                                                                                                                                                                                                                                                             // returned.
                                                                                                                                                                                                                                                                             element.DocumentInfo = this.z0vwk(false, true);
                                                                                                                                                                                                                                                                         }
                                                                                                                                                                                                                                                                         else {
-                                                                                                                                                                                                                                                                            if (((object)(elementName) == (object)(z0wgj))) {
+                                                                                                                                                                                                                                                                            if ((elementName == (object)(z0wgj))) {
                                                                                                                                                                                                                                                                                 element.FileName = this.z0pdk(reader.ReadElementString());
                                                                                                                                                                                                                                                                             }
                                                                                                                                                                                                                                                                             else {
-                                                                                                                                                                                                                                                                                if (((object)(elementName) == (object)(z0srk))) {
+                                                                                                                                                                                                                                                                                if ((elementName == (object)(z0srk))) {
                                                                                                                                                                                                                                                                                     // FileFormat is stored as text. No check against
                                                                                                                                                                                                                                                                                     // FileName is made here.
                                                                                                                                                                                                                                                                                     element.FileFormat = this.z0pdk(reader.ReadElementString());
                                                                                                                                                                                                                                                                                 }
                                                                                                                                                                                                                                                                                 else {
-                                                                                                                                                                                                                                                                                    if (((object)(elementName) == (object)(z0ixk))) {
+                                                                                                                                                                                                                                                                                    if ((elementName == (object)(z0ixk))) {
                                                                                                                                                                                                                                                                                         if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                                                             reader.Skip();
                                                                                                                                                                                                                                                                                         }
@@ -862,7 +862,7 @@ namespace zzz {
                                                                                                                                                                                                                                                                                         }
                                                                                                                                                                                                                                                                                     }
                                                                                                                                                                                                                                                                                     else {
-                                                                                                                                                                                                                                                                                        if (((object)(elementName) == (object)(z0noj))) {
+                                                                                                                                                                                                                                                                                        if ((elementName == (object)(z0noj))) {
                                                                                                                                                                                                                                                                                             if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                                                                 reader.Skip();
                                                                                                                                                                                                                                                                                             }
@@ -871,7 +871,7 @@ namespace zzz {
                                                                                                                                                                                                                                                                                             }
                                                                                                                                                                                                                                                                                         }
                                                                                                                                                                                                                                                                                         else {
-                                                                                                                                                                                                                                                                                            if (((object)(elementName) == (object)(z0jaj))) {
+                                                                                                                                                                                                                                                                                            if ((elementName == (object)(z0jaj))) {
                                                                                                                                                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                                                                     reader.Skip();
                                                                                                                                                                                                                                                                                                 }
@@ -887,7 +887,7 @@ namespace zzz {
                                                                                                                                                                                                                                                                                                 // handlers can see which object was being filled.
                                                                                                                                                                                                                                                                                                 // UnknownNode moves past the node, so reading goes
                                                                                                                                                                                                                                                                                                 // on with the next child.
-                                                                                                                                                                                                                                                                                                this.UnknownNode(((object)(element)), elementName);
+                                                                                                                                                                                                                                                                                                this.UnknownNode(element, elementName);
                                                                                                                                                                                                                                                                                             }
                                                                                                                                                                                                                                                                                         }
                                                                                                                                                                                                                                                                                     }
@@ -960,7 +960,7 @@ namespace zzz {
                     // Non-element content directly inside the sub-document, such as text or CDATA,
                     // is also handed to UnknownNode. MoveToContent has already passed over
                     // whitespace, comments and processing instructions.
-                    this.UnknownNode(((object)(element)), reader.LocalName);
+                    this.UnknownNode(element, reader.LocalName);
                 }
                 reader.MoveToContent();
                 // This is the outer loop's own check, using the counter pair set up before the
@@ -1024,7 +1024,7 @@ namespace zzz {
                     elementName = reader.LocalName;
                     // As in the sub-document reader, names are compared by reference against the
                     // reader's name table. z0mek here feeds z0zfk, not a Visible property.
-                    if (((object)(elementName) == (object)(z0mek))) {
+                    if ((elementName == (object)(z0mek))) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -1033,7 +1033,7 @@ namespace zzz {
                         }
                     }
                     else {
-                        if (((object)(elementName) == (object)(z0gmj))) {
+                        if ((elementName == (object)(z0gmj))) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -1042,13 +1042,13 @@ namespace zzz {
                             }
                         }
                         else {
-                            if (((object)(elementName) == (object)(z0abj))) {
+                            if ((elementName == (object)(z0abj))) {
                                 // ColorValue is stored as text with no self-closing check. An
                                 // empty child passes whatever z0pdk makes of an empty string.
                                 gridLine.ColorValue = this.z0pdk(reader.ReadElementString());
                             }
                             else {
-                                if (((object)(elementName) == (object)(z0erj))) {
+                                if ((elementName == (object)(z0erj))) {
                                     if (reader.IsEmptyElement) {
                                         reader.Skip();
                                     }
@@ -1059,7 +1059,7 @@ namespace zzz {
                                     }
                                 }
                                 else {
-                                    if (((object)(elementName) == (object)(z0edj))) {
+                                    if ((elementName == (object)(z0edj))) {
                                         if (reader.IsEmptyElement) {
                                             reader.Skip();
                                         }
@@ -1072,7 +1072,7 @@ namespace zzz {
                                         }
                                     }
                                     else {
-                                        if (((object)(elementName) == (object)(z0ixj))) {
+                                        if ((elementName == (object)(z0ixj))) {
                                             if (reader.IsEmptyElement) {
                                                 reader.Skip();
                                             }
@@ -1081,7 +1081,7 @@ namespace zzz {
                                             }
                                         }
                                         else {
-                                            if (((object)(elementName) == (object)(z0ibj))) {
+                                            if ((elementName == (object)(z0ibj))) {
                                                 if (reader.IsEmptyElement) {
                                                     reader.Skip();
                                                 }
@@ -1093,7 +1093,7 @@ namespace zzz {
                                                 }
                                             }
                                             else {
-                                                if (((object)(elementName) == (object)(z0rbj))) {
+                                                if ((elementName == (object)(z0rbj))) {
                                                     if (reader.IsEmptyElement) {
                                                         reader.Skip();
                                                     }
@@ -1105,7 +1105,7 @@ namespace zzz {
                                                     // Unknown children are reported with the grid-line
                                                     // object as target and moved past, so reading
                                                     // continues.
-                                                    this.UnknownNode(((object)(gridLine)), elementName);
+                                                    this.UnknownNode(gridLine, elementName);
                                                 }
                                             }
                                         }
@@ -1116,7 +1116,7 @@ namespace zzz {
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(gridLine)), reader.LocalName);
+                    this.UnknownNode(gridLine, reader.LocalName);
                 }
                 reader.MoveToContent();
                 this.CheckReaderCount(ref whileIterations, ref readerCount);

@@ -119,7 +119,7 @@ namespace zzz
                             }
                             else
                             {
-                                ((XTextElement)element).z0kdk(XmlConvert.ToInt32(reader.ReadElementString()));
+                                element.z0kdk(XmlConvert.ToInt32(reader.ReadElementString()));
                             }
                         }
                         else if (elementName == this.z0hfj)
@@ -144,7 +144,7 @@ namespace zzz
                         }
                         else if (elementName == this.z0zhj)
                         {
-                            ((XTextObjectElement)element).z0zfk(this.z0zwk(false, true));
+                            element.z0zfk(this.z0zwk(false, true));
                         }
                         else if (elementName == this.z0jlh)
                         {
@@ -165,7 +165,7 @@ namespace zzz
                             }
                             else
                             {
-                                ((XTextObjectElement)element).Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
+                                element.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
                             }
                         }
                         else if (elementName == this.z0fbj)
@@ -176,7 +176,7 @@ namespace zzz
                             }
                             else
                             {
-                                ((RenraNia.Writer.Dom.XTextObjectElement)element).ZOrderStyle = this.z0vdk(reader.ReadElementString());
+                                element.ZOrderStyle = this.z0vdk(reader.ReadElementString());
                             }
                         }
                         else if (elementName == this.z0llh)
@@ -200,7 +200,7 @@ namespace zzz
                                 // list the getter returns.
                                 if (element.z0edk() == null)
                                 {
-                                    ((XTextObjectElement)element).z0zfk(new PropertyExpressionInfoList());
+                                    element.z0zfk(new PropertyExpressionInfoList());
                                 }
                                 PropertyExpressionInfoList expressionList = element.z0edk();
                                 reader.ReadStartElement();
@@ -278,7 +278,7 @@ namespace zzz
                                 // script list elements append to one VBScriptItemList.
                                 if (element.ScriptItems == null)
                                 {
-                                    ((XTextObjectElement)element).ScriptItems = new VBScriptItemList();
+                                    element.ScriptItems = new VBScriptItemList();
                                 }
                                 VBScriptItemList scriptItems = element.ScriptItems;
                                 reader.ReadStartElement();
@@ -354,12 +354,12 @@ namespace zzz
                             }
                             else
                             {
-                                ((XTextObjectElement)element).z0zfk(XmlConvert.ToInt32(reader.ReadElementString()));
+                                element.z0zfk(XmlConvert.ToInt32(reader.ReadElementString()));
                             }
                         }
                         else if (elementName == this.z0kxj)
                         {
-                            ((XTextObjectElement)element).z0zfk(this.z0pdk(reader.ReadElementString()));
+                            element.z0zfk(this.z0pdk(reader.ReadElementString()));
                         }
                         else if (elementName == this.z0oyj)
                         {
@@ -382,7 +382,7 @@ namespace zzz
                         }
                         else if (elementName == this.z0sjh)
                         {
-                            ((XTextLabelElementBase)element).z0zfk(this.z0nwk(false, true));
+                            element.z0zfk(this.z0nwk(false, true));
                         }
                         else if (elementName == this.z0kkh)
                         {
@@ -409,7 +409,7 @@ namespace zzz
                                 // and appended to afterwards.
                                 if (((XTextLabelElementBase)element).z0zfk() == null)
                                 {
-                                    ((XTextLabelElementBase)element).z0zfk(new PageLabelTextList());
+                                    element.z0zfk(new PageLabelTextList());
                                 }
                                 PageLabelTextList labelList = ((XTextLabelElementBase)element).z0zfk();
                                 reader.ReadStartElement();
@@ -457,7 +457,7 @@ namespace zzz
                             }
                             else
                             {
-                                ((XTextLabelElementBase)element).z0zfk(XmlConvert.ToBoolean(reader.ReadElementString()));
+                                element.z0zfk(XmlConvert.ToBoolean(reader.ReadElementString()));
                             }
                         }
                         else if (elementName == this.z0fgj)
@@ -681,7 +681,7 @@ namespace zzz
                             // cast selects its XImageValue overload. The helper must leave the
                             // reader past this element, because the loop below only calls
                             // MoveToContent and CheckReaderCount.
-                            z0ZzZzcmk.z0zfk(reader, (XImageValue)repeatedImage);
+                            z0ZzZzcmk.z0zfk(reader, repeatedImage);
                         }
                         else
                         {

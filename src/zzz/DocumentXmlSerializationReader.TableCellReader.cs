@@ -23,7 +23,7 @@ namespace zzz {
                     // field holds the very string instance that the reader's name table returns
                     // for LocalName. A field holding equal text from some other source would never
                     // match, and the attribute would be ignored without any report.
-                    if ((object)attributeName == (object)this.z0avk) {
+                    if (attributeName == (object)this.z0avk) {
                         // XmlConvert.ToInt32 allows surrounding white space and a leading sign,
                         // nothing else. For example, " 3 " gives 3 and "-1" gives -1, while "3.0",
                         // "1,000" and "2147483648" throw. No range check follows, so any int is
@@ -31,11 +31,11 @@ namespace zzz {
                         cell.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                     }
                     else {
-                        if ((object)attributeName == (object)this.z0mej) {
+                        if (attributeName == (object)this.z0mej) {
                             cell.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                         }
                         else {
-                            if ((object)attributeName == (object)this.z0vij) {
+                            if (attributeName == (object)this.z0vij) {
                                 // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0",
                                 // after trimming white space. For example, "1" gives true, while
                                 // "True" or "yes" throws.
@@ -73,7 +73,7 @@ namespace zzz {
              // Stops on the cell's own end tag. It also stops on None when the input runs out, so
              // truncated input ends the loop instead of repeating the same position.
              while ((((nodeType != System.Xml.XmlNodeType.EndElement) 
-                        && ((System.Xml.XmlNodeType)(nodeType) != System.Xml.XmlNodeType.None))) == true) {
+                        && (nodeType != System.Xml.XmlNodeType.None))) == true) {
                 // Only elements are matched against known names. Text, CDATA and other content
                 // directly inside the cell is not part of the format. Such nodes go to UnknownNode
                 // at the bottom, with the cell as target.
@@ -82,7 +82,7 @@ namespace zzz {
                     // This child is a container whose own children are attribute entries. An empty
                     // container is skipped and does not create the list, so Attributes stays null
                     // unless it was already set.
-                    if ((object)elementName == (object)this.z0moj) {
+                    if (elementName == (object)this.z0moj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -107,12 +107,12 @@ namespace zzz {
                              // Ends on the container's end tag or at end of input, just like the
                              // outer loop.
                              while ((((attributeNodeType != System.Xml.XmlNodeType.EndElement) 
-                                        && ((System.Xml.XmlNodeType)(attributeNodeType) != System.Xml.XmlNodeType.None))) == true) {
+                                        && (attributeNodeType != System.Xml.XmlNodeType.None))) == true) {
                                 if ((attributeNodeType == System.Xml.XmlNodeType.Element)) {
                                     // Only children named by z0ljh become entries. Each one is
                                     // read by z0hqk, which is responsible for consuming the whole
                                     // child element.
-                                    if ((object)reader.LocalName == (object)this.z0ljh) {
+                                    if (reader.LocalName == (object)this.z0ljh) {
                                         if ((attributes == null)) {
                                             reader.Skip();
                                         }
@@ -150,7 +150,7 @@ namespace zzz {
                         // cast binds the call to the z0kdk declared on that base type. Without it,
                         // the name would first be looked up among the members
                         // XTextTableCellElement declares itself.
-                        if ((object)elementName == (object)this.z0yck) {
+                        if (elementName == (object)this.z0yck) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -164,18 +164,18 @@ namespace zzz {
                             // same holds for every branch that passes ReadElementString straight
                             // to z0pdk, unlike the int, bool and enum branches, which skip empty
                             // elements.
-                            if ((object)elementName == (object)this.z0hfj) {
+                            if (elementName == (object)this.z0hfj) {
                                 cell.z0hdk(this.z0pdk(reader.ReadElementString()));
                             }
                             else {
-                                if ((object)elementName == (object)this.z0rxj) {
+                                if (elementName == (object)this.z0rxj) {
                                     cell.Name = this.z0pdk(reader.ReadElementString());
                                 }
                                 else {
                                     // Non-string values are guarded so an empty element leaves the
                                     // current value untouched. Converting empty text would
                                     // otherwise throw.
-                                    if ((object)elementName == (object)this.z0ank) {
+                                    if (elementName == (object)this.z0ank) {
                                         if (reader.IsEmptyElement) {
                                             reader.Skip();
                                         }
@@ -186,7 +186,7 @@ namespace zzz {
                                         }
                                     }
                                     else {
-                                        if ((object)elementName == (object)this.z0lwj) {
+                                        if (elementName == (object)this.z0lwj) {
                                             // Stored as the text z0pdk returns. It is not checked
                                             // against any data source at this point.
                                             cell.EmitDataFieldName = this.z0pdk(reader.ReadElementString());
@@ -195,11 +195,11 @@ namespace zzz {
                                             // Object-valued children are read by a dedicated
                                             // method that must consume the whole element. That is
                                             // why this branch does not test IsEmptyElement itself.
-                                            if ((object)elementName == (object)this.z0zhj) {
+                                            if (elementName == (object)this.z0zhj) {
                                                 cell.EmitDataSource = this.z0zwk(false, true);
                                             }
                                             else {
-                                                if ((object)elementName == (object)this.z0huj) {
+                                                if (elementName == (object)this.z0huj) {
                                                     if (reader.IsEmptyElement) {
                                                         reader.Skip();
                                                     }
@@ -210,13 +210,13 @@ namespace zzz {
                                                     }
                                                 }
                                                 else {
-                                                    if ((object)elementName == (object)this.z0yhj) {
+                                                    if (elementName == (object)this.z0yhj) {
                                                         // The string is stored without checking which
                                                         // characters it lists.
                                                         cell.LimitedInputChars = this.z0pdk(reader.ReadElementString());
                                                     }
                                                     else {
-                                                        if ((object)elementName == (object)this.z0ikj) {
+                                                        if (elementName == (object)this.z0ikj) {
                                                             if (reader.IsEmptyElement) {
                                                                 reader.Skip();
                                                             }
@@ -228,13 +228,13 @@ namespace zzz {
                                                             }
                                                         }
                                                         else {
-                                                            if ((object)elementName == (object)this.z0oik) {
+                                                            if (elementName == (object)this.z0oik) {
                                                                 // Read by z0jek, which consumes the child element.
                                                                 // The result replaces any earlier DataFeedback.
                                                                 cell.DataFeedback = this.z0jek(false, true);
                                                             }
                                                             else {
-                                                                if ((object)elementName == (object)this.z0ldj) {
+                                                                if (elementName == (object)this.z0ldj) {
                                                                     if (reader.IsEmptyElement) {
                                                                         reader.Skip();
                                                                     }
@@ -245,13 +245,13 @@ namespace zzz {
                                                                     }
                                                                 }
                                                                 else {
-                                                                    if ((object)elementName == (object)this.z0kwj) {
+                                                                    if (elementName == (object)this.z0kwj) {
                                                                         // An empty element still passes an empty string
                                                                         // through z0pdk.
                                                                         cell.DataName = this.z0pdk(reader.ReadElementString());
                                                                     }
                                                                     else {
-                                                                        if ((object)elementName == (object)this.z0drk) {
+                                                                        if (elementName == (object)this.z0drk) {
                                                                             if (reader.IsEmptyElement) {
                                                                                 reader.Skip();
                                                                             }
@@ -262,7 +262,7 @@ namespace zzz {
                                                                             }
                                                                         }
                                                                         else {
-                                                                            if ((object)elementName == (object)this.z0zmj) {
+                                                                            if (elementName == (object)this.z0zmj) {
                                                                                 if (reader.IsEmptyElement) {
                                                                                     reader.Skip();
                                                                                 }
@@ -272,19 +272,19 @@ namespace zzz {
                                                                                 }
                                                                             }
                                                                             else {
-                                                                                if ((object)elementName == (object)this.z0ipk) {
+                                                                                if (elementName == (object)this.z0ipk) {
                                                                                     // Stored as text. It is not resolved against other
                                                                                     // elements' data names while reading.
                                                                                     cell.ReferencedDataName = this.z0pdk(reader.ReadElementString());
                                                                                 }
                                                                                 else {
-                                                                                    if ((object)elementName == (object)this.z0suj) {
+                                                                                    if (elementName == (object)this.z0suj) {
                                                                                         // ToolTip text goes through z0pdk like the other
                                                                                         // string properties.
                                                                                         cell.ToolTip = this.z0pdk(reader.ReadElementString());
                                                                                     }
                                                                                     else {
-                                                                                        if ((object)elementName == (object)this.z0bcj) {
+                                                                                        if (elementName == (object)this.z0bcj) {
                                                                                             if (reader.IsEmptyElement) {
                                                                                                 reader.Skip();
                                                                                             }
@@ -294,13 +294,13 @@ namespace zzz {
                                                                                             }
                                                                                         }
                                                                                         else {
-                                                                                            if ((object)elementName == (object)this.z0llh) {
+                                                                                            if (elementName == (object)this.z0llh) {
                                                                                                 // Script text is stored as read and is not run or
                                                                                                 // checked during reading.
                                                                                                 cell.JavaScriptForClick = this.z0pdk(reader.ReadElementString());
                                                                                             }
                                                                                             else {
-                                                                                                if ((object)elementName == (object)this.z0ctk) {
+                                                                                                if (elementName == (object)this.z0ctk) {
                                                                                                     // Stored as text, in the same way as the click
                                                                                                     // script above.
                                                                                                     cell.JavaScriptForDoubleClick = this.z0pdk(reader.ReadElementString());
@@ -308,7 +308,7 @@ namespace zzz {
                                                                                                 else {
                                                                                                     // A container of property-expression entries. An
                                                                                                     // empty container does not create the list.
-                                                                                                    if ((object)elementName == (object)this.z0dpk) {
+                                                                                                    if (elementName == (object)this.z0dpk) {
                                                                                                         if (reader.IsEmptyElement) {
                                                                                                             reader.Skip();
                                                                                                         }
@@ -329,7 +329,7 @@ namespace zzz {
                                                                                                             int propertyReaderCount = this.ReaderCount;
                                                                                                             System.Xml.XmlNodeType propertyNodeType = reader.NodeType;
                                                                                                              while ((((propertyNodeType != System.Xml.XmlNodeType.EndElement) 
-                                                                                                                        && ((System.Xml.XmlNodeType)(propertyNodeType) != System.Xml.XmlNodeType.None))) == true) {
+                                                                                                                        && (propertyNodeType != System.Xml.XmlNodeType.None))) == true) {
                                                                                                                 if ((propertyNodeType == System.Xml.XmlNodeType.Element)) {
                                                                                                                     // z0hjj also names the items of the script list
                                                                                                                     // further down. Here those children are read by
@@ -337,7 +337,7 @@ namespace zzz {
                                                                                                                     // into ScriptItems. Only the enclosing container
                                                                                                                     // decides which reader runs and which list receives
                                                                                                                     // the item.
-                                                                                                                    if ((object)reader.LocalName == (object)this.z0hjj) {
+                                                                                                                    if (reader.LocalName == (object)this.z0hjj) {
                                                                                                                         if ((propertyExpressions == null)) {
                                                                                                                             reader.Skip();
                                                                                                                         }
@@ -366,7 +366,7 @@ namespace zzz {
                                                                                                         }
                                                                                                     }
                                                                                                     else {
-                                                                                                        if ((object)elementName == (object)this.z0cwj) {
+                                                                                                        if (elementName == (object)this.z0cwj) {
                                                                                                             if (reader.IsEmptyElement) {
                                                                                                                 reader.Skip();
                                                                                                             }
@@ -377,13 +377,13 @@ namespace zzz {
                                                                                                             }
                                                                                                         }
                                                                                                         else {
-                                                                                                            if ((object)elementName == (object)this.z0hpk) {
+                                                                                                            if (elementName == (object)this.z0hpk) {
                                                                                                                 // Read by z0twk as a nested object. A repeated child
                                                                                                                 // replaces the earlier style.
                                                                                                                 cell.ValidateStyle = this.z0twk(false, true);
                                                                                                             }
                                                                                                             else {
-                                                                                                                if ((object)elementName == (object)this.z0okj) {
+                                                                                                                if (elementName == (object)this.z0okj) {
                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                         reader.Skip();
                                                                                                                     }
@@ -394,49 +394,49 @@ namespace zzz {
                                                                                                                     }
                                                                                                                 }
                                                                                                                 else {
-                                                                                                                    if ((object)elementName == (object)this.z0sjh) {
+                                                                                                                    if (elementName == (object)this.z0sjh) {
                                                                                                                         // Read by z0nwk. The column reader uses the same
                                                                                                                         // method and name for its binding.
                                                                                                                         cell.ValueBinding = this.z0nwk(false, true);
                                                                                                                     }
                                                                                                                     else {
-                                                                                                                        if ((object)elementName == (object)this.z0vxj) {
+                                                                                                                        if (elementName == (object)this.z0vxj) {
                                                                                                                             // An empty element still yields a call with an empty
                                                                                                                             // string, so this default is overwritten by whatever
                                                                                                                             // z0pdk returns.
                                                                                                                             cell.DefaultValueForValueBinding = this.z0pdk(reader.ReadElementString());
                                                                                                                         }
                                                                                                                         else {
-                                                                                                                            if ((object)elementName == (object)this.z0llj) {
+                                                                                                                            if (elementName == (object)this.z0llj) {
                                                                                                                                 // Stored as an id string. It is not resolved against
                                                                                                                                 // any element during reading.
                                                                                                                                 cell.ElementIDForEditableDependent = this.z0pdk(reader.ReadElementString());
                                                                                                                             }
                                                                                                                             else {
-                                                                                                                                if ((object)elementName == (object)this.z0sfj) {
+                                                                                                                                if (elementName == (object)this.z0sfj) {
                                                                                                                                     // Expression text is stored, not evaluated.
                                                                                                                                     cell.ContentReadonlyExpression = this.z0pdk(reader.ReadElementString());
                                                                                                                                 }
                                                                                                                                 else {
-                                                                                                                                    if ((object)elementName == (object)this.z0epk) {
+                                                                                                                                    if (elementName == (object)this.z0epk) {
                                                                                                                                         // Stored as text. The cell's Visible flag is set by
                                                                                                                                         // a separate child.
                                                                                                                                         cell.VisibleExpression = this.z0pdk(reader.ReadElementString());
                                                                                                                                     }
                                                                                                                                     else {
-                                                                                                                                        if ((object)elementName == (object)this.z0ghj) {
+                                                                                                                                        if (elementName == (object)this.z0ghj) {
                                                                                                                                             // Stored as text. PrintVisibility, set from another
                                                                                                                                             // child, is held apart from this.
                                                                                                                                             cell.PrintVisibilityExpression = this.z0pdk(reader.ReadElementString());
                                                                                                                                         }
                                                                                                                                         else {
-                                                                                                                                            if ((object)elementName == (object)this.z0jfj) {
+                                                                                                                                            if (elementName == (object)this.z0jfj) {
                                                                                                                                                 // Stored as text. This is distinct from the single
                                                                                                                                                 // Expression string and from the Expressions list.
                                                                                                                                                 cell.ValueExpression = this.z0pdk(reader.ReadElementString());
                                                                                                                                             }
                                                                                                                                             else {
-                                                                                                                                                if ((object)elementName == (object)this.z0tdj) {
+                                                                                                                                                if (elementName == (object)this.z0tdj) {
                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                         reader.Skip();
                                                                                                                                                     }
@@ -447,7 +447,7 @@ namespace zzz {
                                                                                                                                                     }
                                                                                                                                                 }
                                                                                                                                                 else {
-                                                                                                                                                    if ((object)elementName == (object)this.z0ajj) {
+                                                                                                                                                    if (elementName == (object)this.z0ajj) {
                                                                                                                                                         if (reader.IsEmptyElement) {
                                                                                                                                                             reader.Skip();
                                                                                                                                                         }
@@ -458,14 +458,14 @@ namespace zzz {
                                                                                                                                                         }
                                                                                                                                                     }
                                                                                                                                                     else {
-                                                                                                                                                        if ((object)elementName == (object)this.z0ykh) {
+                                                                                                                                                        if (elementName == (object)this.z0ykh) {
                                                                                                                                                             // The nested object read by
                                                                                                                                                             // z0lak_caldavel20250110151206 is handed to z0ddk
                                                                                                                                                             // rather than assigned to a property.
                                                                                                                                                             cell.z0ddk(this.z0lak_jiejie20250110151206(false, true));
                                                                                                                                                         }
                                                                                                                                                         else {
-                                                                                                                                                            if ((object)elementName == (object)this.z0vpk) {
+                                                                                                                                                            if (elementName == (object)this.z0vpk) {
                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                     reader.Skip();
                                                                                                                                                                 }
@@ -482,7 +482,7 @@ namespace zzz {
                                                                                                                                                             else {
                                                                                                                                                                 // A container of expression entries. An empty one is
                                                                                                                                                                 // skipped without creating the list.
-                                                                                                                                                                if ((object)elementName == (object)this.z0tpk) {
+                                                                                                                                                                if (elementName == (object)this.z0tpk) {
                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                         reader.Skip();
                                                                                                                                                                     }
@@ -501,12 +501,12 @@ namespace zzz {
                                                                                                                                                                         int expressionReaderCount = this.ReaderCount;
                                                                                                                                                                         System.Xml.XmlNodeType expressionNodeType = reader.NodeType;
                                                                                                                                                                          while ((((expressionNodeType != System.Xml.XmlNodeType.EndElement) 
-                                                                                                                                                                                    && ((System.Xml.XmlNodeType)(expressionNodeType) != System.Xml.XmlNodeType.None))) == true) {
+                                                                                                                                                                                    && (expressionNodeType != System.Xml.XmlNodeType.None))) == true) {
                                                                                                                                                                             if ((expressionNodeType == System.Xml.XmlNodeType.Element)) {
                                                                                                                                                                                 // Inside this container z0rfj names a list entry.
                                                                                                                                                                                 // The same name directly under the cell is the
                                                                                                                                                                                 // single Expression string.
-                                                                                                                                                                                if ((object)reader.LocalName == (object)this.z0rfj) {
+                                                                                                                                                                                if (reader.LocalName == (object)this.z0rfj) {
                                                                                                                                                                                     if ((expressions == null)) {
                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                     }
@@ -536,7 +536,7 @@ namespace zzz {
                                                                                                                                                                 else {
                                                                                                                                                                     // A container of script items. An empty container
                                                                                                                                                                     // does not create the list.
-                                                                                                                                                                    if ((object)elementName == (object)this.z0qtk) {
+                                                                                                                                                                    if (elementName == (object)this.z0qtk) {
                                                                                                                                                                         if (reader.IsEmptyElement) {
                                                                                                                                                                             reader.Skip();
                                                                                                                                                                         }
@@ -560,12 +560,12 @@ namespace zzz {
                                                                                                                                                                             int scriptReaderCount = this.ReaderCount;
                                                                                                                                                                             System.Xml.XmlNodeType scriptNodeType = reader.NodeType;
                                                                                                                                                                              while ((((scriptNodeType != System.Xml.XmlNodeType.EndElement) 
-                                                                                                                                                                                        && ((System.Xml.XmlNodeType)(scriptNodeType) != System.Xml.XmlNodeType.None))) == true) {
+                                                                                                                                                                                        && (scriptNodeType != System.Xml.XmlNodeType.None))) == true) {
                                                                                                                                                                                 if ((scriptNodeType == System.Xml.XmlNodeType.Element)) {
                                                                                                                                                                                     // Same item name as in the property-expression list.
                                                                                                                                                                                     // Because the container already selected this loop,
                                                                                                                                                                                     // the child is read by z0iek rather than z0fqk.
-                                                                                                                                                                                    if ((object)reader.LocalName == (object)this.z0hjj) {
+                                                                                                                                                                                    if (reader.LocalName == (object)this.z0hjj) {
                                                                                                                                                                                         if ((scriptItems == null)) {
                                                                                                                                                                                             reader.Skip();
                                                                                                                                                                                         }
@@ -593,20 +593,20 @@ namespace zzz {
                                                                                                                                                                         }
                                                                                                                                                                     }
                                                                                                                                                                     else {
-                                                                                                                                                                        if ((object)elementName == (object)this.z0wik) {
+                                                                                                                                                                        if (elementName == (object)this.z0wik) {
                                                                                                                                                                             // Read by z0hek. A repeated child replaces the
                                                                                                                                                                             // earlier source.
                                                                                                                                                                             cell.CopySource = this.z0hek(false, true);
                                                                                                                                                                         }
                                                                                                                                                                         else {
-                                                                                                                                                                            if ((object)elementName == (object)this.z0kxj) {
+                                                                                                                                                                            if (elementName == (object)this.z0kxj) {
                                                                                                                                                                                 cell.z0idk(this.z0pdk(reader.ReadElementString()));
                                                                                                                                                                             }
                                                                                                                                                                             else {
                                                                                                                                                                                 // The cell's content elements. An empty container
                                                                                                                                                                                 // leaves ElementsForSerialize as it was, so a cell
                                                                                                                                                                                 // written as self-closing here has no content read.
-                                                                                                                                                                                if ((object)elementName == (object)this.z0btj_jiejie20250110151206) {
+                                                                                                                                                                                if (elementName == (object)this.z0btj_jiejie20250110151206) {
                                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                     }
@@ -626,13 +626,13 @@ namespace zzz {
                                                                                                                                                                                         int childReaderCount = this.ReaderCount;
                                                                                                                                                                                         System.Xml.XmlNodeType childNodeType = reader.NodeType;
                                                                                                                                                                                          while ((((childNodeType != System.Xml.XmlNodeType.EndElement) 
-                                                                                                                                                                                                    && ((System.Xml.XmlNodeType)(childNodeType) != System.Xml.XmlNodeType.None))) == true) {
+                                                                                                                                                                                                    && (childNodeType != System.Xml.XmlNodeType.None))) == true) {
                                                                                                                                                                                             if ((childNodeType == System.Xml.XmlNodeType.Element)) {
                                                                                                                                                                                                 // Only children named by z0qlj are content. Each is
                                                                                                                                                                                                 // read by the two-flag z0nak overload, which
                                                                                                                                                                                                 // consumes the element. A different z0nak overload,
                                                                                                                                                                                                 // taking text, is used for AutoFixFontSizeMode.
-                                                                                                                                                                                                if ((object)reader.LocalName == (object)this.z0qlj) {
+                                                                                                                                                                                                if (reader.LocalName == (object)this.z0qlj) {
                                                                                                                                                                                                     if ((childElements == null)) {
                                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                                     }
@@ -662,7 +662,7 @@ namespace zzz {
                                                                                                                                                                                     }
                                                                                                                                                                                 }
                                                                                                                                                                                 else {
-                                                                                                                                                                                    if ((object)elementName == (object)this.z0guk) {
+                                                                                                                                                                                    if (elementName == (object)this.z0guk) {
                                                                                                                                                                                         if (reader.IsEmptyElement) {
                                                                                                                                                                                             reader.Skip();
                                                                                                                                                                                         }
@@ -673,7 +673,7 @@ namespace zzz {
                                                                                                                                                                                         }
                                                                                                                                                                                     }
                                                                                                                                                                                     else {
-                                                                                                                                                                                        if ((object)elementName == (object)this.z0rrk) {
+                                                                                                                                                                                        if (elementName == (object)this.z0rrk) {
                                                                                                                                                                                             if (reader.IsEmptyElement) {
                                                                                                                                                                                                 reader.Skip();
                                                                                                                                                                                             }
@@ -684,7 +684,7 @@ namespace zzz {
                                                                                                                                                                                             }
                                                                                                                                                                                         }
                                                                                                                                                                                         else {
-                                                                                                                                                                                            if ((object)elementName == (object)this.z0mek) {
+                                                                                                                                                                                            if (elementName == (object)this.z0mek) {
                                                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                                                     reader.Skip();
                                                                                                                                                                                                 }
@@ -696,7 +696,7 @@ namespace zzz {
                                                                                                                                                                                                 }
                                                                                                                                                                                             }
                                                                                                                                                                                             else {
-                                                                                                                                                                                                if ((object)elementName == (object)this.z0bpk) {
+                                                                                                                                                                                                if (elementName == (object)this.z0bpk) {
                                                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                                     }
@@ -706,7 +706,7 @@ namespace zzz {
                                                                                                                                                                                                     }
                                                                                                                                                                                                 }
                                                                                                                                                                                                 else {
-                                                                                                                                                                                                    if ((object)elementName == (object)this.z0axk) {
+                                                                                                                                                                                                    if (elementName == (object)this.z0axk) {
                                                                                                                                                                                                         // Read by z0iwk as a nested object.
                                                                                                                                                                                                         cell.GridLine = this.z0iwk(false, true);
                                                                                                                                                                                                     }
@@ -718,16 +718,16 @@ namespace zzz {
                                                                                                                                                                                                         // XTextElement cast does for the z0yck branch. The
                                                                                                                                                                                                         // two branches reach different members despite the
                                                                                                                                                                                                         // shared name.
-                                                                                                                                                                                                        if ((object)elementName == (object)this.z0xkh) {
+                                                                                                                                                                                                        if (elementName == (object)this.z0xkh) {
                                                                                                                                                                                                             if (reader.IsEmptyElement) {
                                                                                                                                                                                                                 reader.Skip();
                                                                                                                                                                                                             }
                                                                                                                                                                                                             else {
-                                                                                                                                                                                                                ((RenraNia.Writer.Dom.XTextContentElement)(cell)).z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                                                                                                                                                                                                                cell.z0kdk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                                                                                                                                                                                                             }
                                                                                                                                                                                                         }
                                                                                                                                                                                                         else {
-                                                                                                                                                                                                            if ((object)elementName == (object)this.z0jxj) {
+                                                                                                                                                                                                            if (elementName == (object)this.z0jxj) {
                                                                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                                                                     reader.Skip();
                                                                                                                                                                                                                 }
@@ -737,7 +737,7 @@ namespace zzz {
                                                                                                                                                                                                                 }
                                                                                                                                                                                                             }
                                                                                                                                                                                                             else {
-                                                                                                                                                                                                                if ((object)elementName == (object)this.z0zaj) {
+                                                                                                                                                                                                                if (elementName == (object)this.z0zaj) {
                                                                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                                                     }
@@ -748,7 +748,7 @@ namespace zzz {
                                                                                                                                                                                                                     }
                                                                                                                                                                                                                 }
                                                                                                                                                                                                                 else {
-                                                                                                                                                                                                                    if ((object)elementName == (object)this.z0fzj) {
+                                                                                                                                                                                                                    if (elementName == (object)this.z0fzj) {
                                                                                                                                                                                                                         if (reader.IsEmptyElement) {
                                                                                                                                                                                                                             reader.Skip();
                                                                                                                                                                                                                         }
@@ -758,7 +758,7 @@ namespace zzz {
                                                                                                                                                                                                                         }
                                                                                                                                                                                                                     }
                                                                                                                                                                                                                     else {
-                                                                                                                                                                                                                        if ((object)elementName == (object)this.z0mjj) {
+                                                                                                                                                                                                                        if (elementName == (object)this.z0mjj) {
                                                                                                                                                                                                                             if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                 reader.Skip();
                                                                                                                                                                                                                             }
@@ -769,7 +769,7 @@ namespace zzz {
                                                                                                                                                                                                                             }
                                                                                                                                                                                                                         }
                                                                                                                                                                                                                         else {
-                                                                                                                                                                                                                            if ((object)elementName == (object)this.z0tik) {
+                                                                                                                                                                                                                            if (elementName == (object)this.z0tik) {
                                                                                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                     reader.Skip();
                                                                                                                                                                                                                                 }
@@ -781,7 +781,7 @@ namespace zzz {
                                                                                                                                                                                                                                 }
                                                                                                                                                                                                                             }
                                                                                                                                                                                                                             else {
-                                                                                                                                                                                                                                if ((object)elementName == (object)this.z0lyk) {
+                                                                                                                                                                                                                                if (elementName == (object)this.z0lyk) {
                                                                                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                                                                     }
@@ -792,7 +792,7 @@ namespace zzz {
                                                                                                                                                                                                                                     }
                                                                                                                                                                                                                                 }
                                                                                                                                                                                                                                 else {
-                                                                                                                                                                                                                                    if ((object)elementName == (object)this.z0fxj) {
+                                                                                                                                                                                                                                    if (elementName == (object)this.z0fxj) {
                                                                                                                                                                                                                                         if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                             reader.Skip();
                                                                                                                                                                                                                                         }
@@ -803,7 +803,7 @@ namespace zzz {
                                                                                                                                                                                                                                         }
                                                                                                                                                                                                                                     }
                                                                                                                                                                                                                                     else {
-                                                                                                                                                                                                                                        if ((object)elementName == (object)this.z0tij) {
+                                                                                                                                                                                                                                        if (elementName == (object)this.z0tij) {
                                                                                                                                                                                                                                             if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                 reader.Skip();
                                                                                                                                                                                                                                             }
@@ -814,7 +814,7 @@ namespace zzz {
                                                                                                                                                                                                                                             }
                                                                                                                                                                                                                                         }
                                                                                                                                                                                                                                         else {
-                                                                                                                                                                                                                                            if ((object)elementName == (object)this.z0wqj) {
+                                                                                                                                                                                                                                            if (elementName == (object)this.z0wqj) {
                                                                                                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                     reader.Skip();
                                                                                                                                                                                                                                                 }
@@ -824,7 +824,7 @@ namespace zzz {
                                                                                                                                                                                                                                                 }
                                                                                                                                                                                                                                             }
                                                                                                                                                                                                                                             else {
-                                                                                                                                                                                                                                                if ((object)elementName == (object)this.z0zzk) {
+                                                                                                                                                                                                                                                if (elementName == (object)this.z0zzk) {
                                                                                                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                                                                                     }
@@ -835,7 +835,7 @@ namespace zzz {
                                                                                                                                                                                                                                                     }
                                                                                                                                                                                                                                                 }
                                                                                                                                                                                                                                                 else {
-                                                                                                                                                                                                                                                    if ((object)elementName == (object)this.z0fij) {
+                                                                                                                                                                                                                                                    if (elementName == (object)this.z0fij) {
                                                                                                                                                                                                                                                         if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                             reader.Skip();
                                                                                                                                                                                                                                                         }
@@ -853,11 +853,11 @@ namespace zzz {
                                                                                                                                                                                                                                                         // list container it becomes a list entry read by
                                                                                                                                                                                                                                                         // z0qqk. Changing either branch must keep that
                                                                                                                                                                                                                                                         // split.
-                                                                                                                                                                                                                                                        if ((object)elementName == (object)this.z0rfj) {
+                                                                                                                                                                                                                                                        if (elementName == (object)this.z0rfj) {
                                                                                                                                                                                                                                                             cell.Expression = this.z0pdk(reader.ReadElementString());
                                                                                                                                                                                                                                                         }
                                                                                                                                                                                                                                                         else {
-                                                                                                                                                                                                                                                            if ((object)elementName == (object)this.z0wzj) {
+                                                                                                                                                                                                                                                            if (elementName == (object)this.z0wzj) {
                                                                                                                                                                                                                                                                 if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                                     reader.Skip();
                                                                                                                                                                                                                                                                 }
@@ -867,7 +867,7 @@ namespace zzz {
                                                                                                                                                                                                                                                                 }
                                                                                                                                                                                                                                                             }
                                                                                                                                                                                                                                                             else {
-                                                                                                                                                                                                                                                                if ((object)elementName == (object)this.z0buj) {
+                                                                                                                                                                                                                                                                if (elementName == (object)this.z0buj) {
                                                                                                                                                                                                                                                                     if (reader.IsEmptyElement) {
                                                                                                                                                                                                                                                                         reader.Skip();
                                                                                                                                                                                                                                                                     }
@@ -987,12 +987,12 @@ namespace zzz {
             int readerCount = this.ReaderCount;
             System.Xml.XmlNodeType nodeType = reader.NodeType;
              while ((((nodeType != System.Xml.XmlNodeType.EndElement) 
-                        && ((System.Xml.XmlNodeType)(nodeType) != System.Xml.XmlNodeType.None))) == true) {
+                        && (nodeType != System.Xml.XmlNodeType.None))) == true) {
                 if ((nodeType == System.Xml.XmlNodeType.Element)) {
                     string elementName = reader.LocalName;
                     // Name tests compare string references, so a field matches only the reader's
                     // own name-table instance.
-                    if ((object)elementName == (object)this.z0wbj) {
+                    if (elementName == (object)this.z0wbj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -1003,7 +1003,7 @@ namespace zzz {
                         }
                     }
                     else {
-                        if ((object)elementName == (object)this.z0zik) {
+                        if (elementName == (object)this.z0zik) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -1014,7 +1014,7 @@ namespace zzz {
                             }
                         }
                         else {
-                            if ((object)elementName == (object)this.z0mzj) {
+                            if (elementName == (object)this.z0mzj) {
                                 if (reader.IsEmptyElement) {
                                     reader.Skip();
                                 }
@@ -1025,7 +1025,7 @@ namespace zzz {
                                 }
                             }
                             else {
-                                if ((object)elementName == (object)this.z0ytk) {
+                                if (elementName == (object)this.z0ytk) {
                                     if (reader.IsEmptyElement) {
                                         reader.Skip();
                                     }
@@ -1037,7 +1037,7 @@ namespace zzz {
                                     }
                                 }
                                 else {
-                                    if ((object)elementName == (object)this.z0jpj) {
+                                    if (elementName == (object)this.z0jpj) {
                                         if (reader.IsEmptyElement) {
                                             reader.Skip();
                                         }
@@ -1087,7 +1087,7 @@ namespace zzz {
                     string attributeName = reader.LocalName;
                     // The same name field as the cell's StyleIndex attribute, compared by
                     // reference.
-                    if ((object)attributeName == (object)this.z0avk) {
+                    if (attributeName == (object)this.z0avk) {
                         column.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                     }
                 }
@@ -1111,12 +1111,12 @@ namespace zzz {
             int readerCount = this.ReaderCount;
             System.Xml.XmlNodeType nodeType = reader.NodeType;
              while ((((nodeType != System.Xml.XmlNodeType.EndElement) 
-                        && ((System.Xml.XmlNodeType)(nodeType) != System.Xml.XmlNodeType.None))) == true) {
+                        && (nodeType != System.Xml.XmlNodeType.None))) == true) {
                 if ((nodeType == System.Xml.XmlNodeType.Element)) {
                     string elementName = reader.LocalName;
                     // The attribute-entry container, handled as for the cell. An empty container
                     // does not create the list.
-                    if ((object)elementName == (object)this.z0moj) {
+                    if (elementName == (object)this.z0moj) {
                         if (reader.IsEmptyElement) {
                             reader.Skip();
                         }
@@ -1135,11 +1135,11 @@ namespace zzz {
                             int attributeReaderCount = this.ReaderCount;
                             System.Xml.XmlNodeType attributeNodeType = reader.NodeType;
                              while ((((attributeNodeType != System.Xml.XmlNodeType.EndElement) 
-                                        && ((System.Xml.XmlNodeType)(attributeNodeType) != System.Xml.XmlNodeType.None))) == true) {
+                                        && (attributeNodeType != System.Xml.XmlNodeType.None))) == true) {
                                 if ((attributeNodeType == System.Xml.XmlNodeType.Element)) {
                                     // Each child named by z0ljh is read by z0hqk and appended in
                                     // document order.
-                                    if ((object)reader.LocalName == (object)this.z0ljh) {
+                                    if (reader.LocalName == (object)this.z0ljh) {
                                         if ((attributes == null)) {
                                             reader.Skip();
                                         }
@@ -1166,7 +1166,7 @@ namespace zzz {
                         }
                     }
                     else {
-                        if ((object)elementName == (object)this.z0yck) {
+                        if (elementName == (object)this.z0yck) {
                             if (reader.IsEmptyElement) {
                                 reader.Skip();
                             }
@@ -1177,12 +1177,12 @@ namespace zzz {
                             }
                         }
                         else {
-                            if ((object)elementName == (object)this.z0hfj) {
+                            if (elementName == (object)this.z0hfj) {
                                 // An empty element still reaches z0pdk as an empty string.
                                 column.z0hdk(this.z0pdk(reader.ReadElementString()));
                             }
                             else {
-                                if ((object)elementName == (object)this.z0mek) {
+                                if (elementName == (object)this.z0mek) {
                                     if (reader.IsEmptyElement) {
                                         reader.Skip();
                                     }
@@ -1193,7 +1193,7 @@ namespace zzz {
                                     }
                                 }
                                 else {
-                                    if ((object)elementName == (object)this.z0sjh) {
+                                    if (elementName == (object)this.z0sjh) {
                                         // Read by z0nwk, the same reader the cell uses for its
                                         // binding.
                                         column.ValueBinding = this.z0nwk(false, true);
@@ -1203,7 +1203,7 @@ namespace zzz {
                                         // widths. A self-closing element passes empty text to
                                         // z0ZzZzknk.z0kdk, and whatever that helper does with it
                                         // decides the width.
-                                        if ((object)elementName == (object)this.z0kkh) {
+                                        if (elementName == (object)this.z0kkh) {
                                             column.Width = z0ZzZzknk.z0kdk(reader.ReadElementString());
                                         }
                                         else {

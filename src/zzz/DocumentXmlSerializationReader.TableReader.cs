@@ -480,7 +480,7 @@ namespace zzz {
                                                                                                                                                                     r.Skip();
                                                                                                                                                                 }
                                                                                                                                                                 else {
-                                                                                                                                                                    ((RenraNia.Writer.Dom.XTextContainerElement)o).z0ddk((int)this.z0hqk(r.ReadElementString()));
+                                                                                                                                                                    o.z0ddk((int)this.z0hqk(r.ReadElementString()));
                                                                                                                                                                 }
                                                                                                                                                             }
                                                                                                                                                             else {

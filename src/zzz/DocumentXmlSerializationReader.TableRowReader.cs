@@ -29,14 +29,14 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string attributeName = reader.LocalName;
-                if ((object)attributeName == (object)z0avk)
+                if (attributeName == (object)z0avk)
                 {
                     // XmlConvert.ToInt32 allows surrounding white space and a sign, so " 12 "
                     // gives 12. "12.0" throws FormatException and "3000000000" throws
                     // OverflowException, and either one ends the whole read.
                     row.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0mej)
+                else if (attributeName == (object)z0mej)
                 {
                     row.z0edk(System.Xml.XmlConvert.ToInt32(reader.Value));
                 }
@@ -67,7 +67,7 @@ namespace zzz
                 if (nodeType == System.Xml.XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0moj)
+                    if (elementName == (object)z0moj)
                     {
                         // An empty list element leaves Attributes as it was, so a null list stays
                         // null rather than becoming an empty one.
@@ -90,7 +90,7 @@ namespace zzz
                             {
                                 if (attributeNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)z0ljh)
+                                    if (reader.LocalName == (object)z0ljh)
                                     {
                                         if (attributes == null)
                                             reader.Skip();
@@ -120,7 +120,7 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0yck)
+                    else if (elementName == (object)z0yck)
                     {
                         // Value-type settings skip an empty element and keep their current value.
                         // XmlConvert would throw FormatException on the empty string that
@@ -136,17 +136,17 @@ namespace zzz
                             row.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0hfj)
+                    else if (elementName == (object)z0hfj)
                     {
                         // String settings need no empty check, because an empty element yields an
                         // empty string.
                         row.z0hdk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)z0rxj)
+                    else if (elementName == (object)z0rxj)
                     {
                         row.Name = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0ank)
+                    else if (elementName == (object)z0ank)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -159,17 +159,17 @@ namespace zzz
                             row.TransparentEncryptMode = z0tdk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0lwj)
+                    else if (elementName == (object)z0lwj)
                     {
                         row.EmitDataFieldName = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0zhj)
+                    else if (elementName == (object)z0zhj)
                     {
                         // Child objects are read by their own readers, which consume the whole
                         // element, empty or not, so no empty check is made here.
                         row.EmitDataSource = z0zwk(false, true);
                     }
-                    else if ((object)elementName == (object)z0huj)
+                    else if (elementName == (object)z0huj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -180,11 +180,11 @@ namespace zzz
                             row.AutoFixTextMode = z0mak(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0yhj)
+                    else if (elementName == (object)z0yhj)
                     {
                         row.LimitedInputChars = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0ikj)
+                    else if (elementName == (object)z0ikj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -198,11 +198,11 @@ namespace zzz
                             row.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0oik)
+                    else if (elementName == (object)z0oik)
                     {
                         row.DataFeedback = z0jek(false, true);
                     }
-                    else if ((object)elementName == (object)z0ldj)
+                    else if (elementName == (object)z0ldj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -213,11 +213,11 @@ namespace zzz
                             row.MaxInputLength = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0kwj)
+                    else if (elementName == (object)z0kwj)
                     {
                         row.DataName = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0drk)
+                    else if (elementName == (object)z0drk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -228,7 +228,7 @@ namespace zzz
                             row.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0zmj)
+                    else if (elementName == (object)z0zmj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -239,15 +239,15 @@ namespace zzz
                             row.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0ipk)
+                    else if (elementName == (object)z0ipk)
                     {
                         row.ReferencedDataName = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0suj)
+                    else if (elementName == (object)z0suj)
                     {
                         row.ToolTip = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0bcj)
+                    else if (elementName == (object)z0bcj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -258,15 +258,15 @@ namespace zzz
                             row.AcceptTab = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0llh)
+                    else if (elementName == (object)z0llh)
                     {
                         row.JavaScriptForClick = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0ctk)
+                    else if (elementName == (object)z0ctk)
                     {
                         row.JavaScriptForDoubleClick = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0dpk)
+                    else if (elementName == (object)z0dpk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -290,7 +290,7 @@ namespace zzz
                                     // z0hjj is also the item name inside the script list below.
                                     // The two lists are told apart only by their enclosing
                                     // element.
-                                    if ((object)reader.LocalName == (object)z0hjj)
+                                    if (reader.LocalName == (object)z0hjj)
                                     {
                                         if (propertyExpressions == null)
                                             reader.Skip();
@@ -313,7 +313,7 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0cwj)
+                    else if (elementName == (object)z0cwj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -324,11 +324,11 @@ namespace zzz
                             row.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0hpk)
+                    else if (elementName == (object)z0hpk)
                     {
                         row.ValidateStyle = z0twk(false, true);
                     }
-                    else if ((object)elementName == (object)z0okj)
+                    else if (elementName == (object)z0okj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -339,35 +339,35 @@ namespace zzz
                             row.AutoHideMode = z0ldk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0sjh)
+                    else if (elementName == (object)z0sjh)
                     {
                         row.ValueBinding = z0nwk(false, true);
                     }
-                    else if ((object)elementName == (object)z0vxj)
+                    else if (elementName == (object)z0vxj)
                     {
                         row.DefaultValueForValueBinding = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0llj)
+                    else if (elementName == (object)z0llj)
                     {
                         row.ElementIDForEditableDependent = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0sfj)
+                    else if (elementName == (object)z0sfj)
                     {
                         row.ContentReadonlyExpression = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0epk)
+                    else if (elementName == (object)z0epk)
                     {
                         row.VisibleExpression = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0ghj)
+                    else if (elementName == (object)z0ghj)
                     {
                         row.PrintVisibilityExpression = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0jfj)
+                    else if (elementName == (object)z0jfj)
                     {
                         row.ValueExpression = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0tdj)
+                    else if (elementName == (object)z0tdj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -378,7 +378,7 @@ namespace zzz
                             row.UserFlags = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0ajj)
+                    else if (elementName == (object)z0ajj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -389,14 +389,14 @@ namespace zzz
                             row.EnablePermission = z0aqk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0ykh)
+                    else if (elementName == (object)z0ykh)
                     {
                         // z0ddk is called with several argument types in this method: the object
                         // read by a child reader here, an int on the next element, and a new list
                         // for the script items.
                         row.z0ddk(z0lak_jiejie20250110151206(false, true));
                     }
-                    else if ((object)elementName == (object)z0vpk)
+                    else if (elementName == (object)z0vpk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -409,7 +409,7 @@ namespace zzz
                             row.z0ddk((int)z0hqk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0tpk)
+                    else if (elementName == (object)z0tpk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -428,7 +428,7 @@ namespace zzz
                             {
                                 if (expressionNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)z0rfj)
+                                    if (reader.LocalName == (object)z0rfj)
                                     {
                                         if (expressions == null)
                                             reader.Skip();
@@ -451,7 +451,7 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0qtk)
+                    else if (elementName == (object)z0qtk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -473,7 +473,7 @@ namespace zzz
                             {
                                 if (scriptNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)z0hjj)
+                                    if (reader.LocalName == (object)z0hjj)
                                     {
                                         if (scriptItems == null)
                                             reader.Skip();
@@ -496,15 +496,15 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0wik)
+                    else if (elementName == (object)z0wik)
                     {
                         row.CopySource = z0hek(false, true);
                     }
-                    else if ((object)elementName == (object)z0kxj)
+                    else if (elementName == (object)z0kxj)
                     {
                         row.z0idk(z0pdk(reader.ReadElementString()));
                     }
-                    else if ((object)elementName == (object)z0btj_jiejie20250110151206)
+                    else if (elementName == (object)z0btj_jiejie20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -525,7 +525,7 @@ namespace zzz
                             {
                                 if (elementNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)z0qlj)
+                                    if (reader.LocalName == (object)z0qlj)
                                     {
                                         if (elements == null)
                                             reader.Skip();
@@ -548,7 +548,7 @@ namespace zzz
                             ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0guk)
+                    else if (elementName == (object)z0guk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -559,7 +559,7 @@ namespace zzz
                             row.AcceptChildElementTypes2 = z0hsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0rrk)
+                    else if (elementName == (object)z0rrk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -570,7 +570,7 @@ namespace zzz
                             row.PrintVisibility = z0qsk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0mek)
+                    else if (elementName == (object)z0mek)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -581,7 +581,7 @@ namespace zzz
                             row.Visible = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0bpk)
+                    else if (elementName == (object)z0bpk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -592,11 +592,11 @@ namespace zzz
                             row.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0vlh)
+                    else if (elementName == (object)z0vlh)
                     {
                         row.GroupName = z0pdk(reader.ReadElementString());
                     }
-                    else if ((object)elementName == (object)z0tyk)
+                    else if (elementName == (object)z0tyk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -609,7 +609,7 @@ namespace zzz
                             row.DataSourceRowSpan = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0mkh)
+                    else if (elementName == (object)z0mkh)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -620,7 +620,7 @@ namespace zzz
                             row.CloneMultipleBaseForBindingDataSource = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0kuk)
+                    else if (elementName == (object)z0kuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -631,7 +631,7 @@ namespace zzz
                             row.HeaderStyle = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0izj)
+                    else if (elementName == (object)z0izj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -642,7 +642,7 @@ namespace zzz
                             row.NewPage = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0rgj)
+                    else if (elementName == (object)z0rgj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -653,7 +653,7 @@ namespace zzz
                             row.PrintCellBorder = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0zrj)
+                    else if (elementName == (object)z0zrj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -664,7 +664,7 @@ namespace zzz
                             row.PrintCellBackground = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0ggj)
+                    else if (elementName == (object)z0ggj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -675,7 +675,7 @@ namespace zzz
                             row.AllowInsertRowDownUseHotKey = z0ksk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0gkh)
+                    else if (elementName == (object)z0gkh)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -686,7 +686,7 @@ namespace zzz
                             row.AllowUserPressTabKeyToInsertRowDown = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0tok)
+                    else if (elementName == (object)z0tok)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -697,7 +697,7 @@ namespace zzz
                             row.AllowUserToResizeHeight = z0aqk(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0kbk)
+                    else if (elementName == (object)z0kbk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -708,7 +708,7 @@ namespace zzz
                             row.CanSplitByPageLine = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0hnj)
+                    else if (elementName == (object)z0hnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -719,7 +719,7 @@ namespace zzz
                             row.ExpendForDataBinding = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
-                    else if ((object)elementName == (object)z0ypj)
+                    else if (elementName == (object)z0ypj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -733,7 +733,7 @@ namespace zzz
                             row.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0bxk)
+                    else if (elementName == (object)z0bxk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -744,7 +744,7 @@ namespace zzz
                             row.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0buj)
+                    else if (elementName == (object)z0buj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -922,30 +922,30 @@ namespace zzz
             if (checkType)
             {
                 string typeName = xsiType == null ? null : xsiType.Name;
-                if (typeName == null || (object)typeName == (object)z0xpk)
+                if (typeName == null || typeName == (object)z0xpk)
                 {
                 }
-                else if ((object)typeName == (object)z0ozj)
+                else if (typeName == (object)z0ozj)
                     return z0yek(isNullable, false);
-                else if ((object)typeName == (object)z0lzj)
+                else if (typeName == (object)z0lzj)
                     return z0jsk(isNullable, false);
-                else if ((object)typeName == (object)z0qbk)
+                else if (typeName == (object)z0qbk)
                     return z0uek_jiejie20250110151206(isNullable, false);
-                else if ((object)typeName == (object)z0gpk)
+                else if (typeName == (object)z0gpk)
                     return z0ddk(isNullable, false);
-                else if ((object)typeName == (object)z0atk)
+                else if (typeName == (object)z0atk)
                     return z0cwk(isNullable, false);
-                else if ((object)typeName == (object)z0jhj)
+                else if (typeName == (object)z0jhj)
                     return z0hwk(isNullable, false);
-                else if ((object)typeName == (object)z0tvk)
+                else if (typeName == (object)z0tvk)
                     return z0swk(isNullable, false);
-                else if ((object)typeName == (object)z0etk)
+                else if (typeName == (object)z0etk)
                     return z0rek(isNullable, false);
-                else if ((object)typeName == (object)z0zck)
+                else if (typeName == (object)z0zck)
                     return z0eek(isNullable, false);
-                else if ((object)typeName == (object)z0irk)
+                else if (typeName == (object)z0irk)
                     return z0esk(isNullable, false);
-                else if ((object)typeName == (object)z0pmj)
+                else if (typeName == (object)z0pmj)
                     return z0dwk(isNullable, false);
                 else
                     return null;
@@ -956,7 +956,7 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string attributeName = reader.LocalName;
-                if ((object)attributeName == (object)z0avk)
+                if (attributeName == (object)z0avk)
                 {
                     shape.StyleIndex = System.Xml.XmlConvert.ToInt32(reader.Value);
                 }
@@ -978,13 +978,13 @@ namespace zzz
                 if (nodeType == System.Xml.XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0xnj)
+                    if (elementName == (object)z0xnj)
                     {
                         // z0csk with two flags is the child-object reader. The row's CloneType
                         // uses the one-string converter of the same name.
                         shape.z0zfk(z0csk(false, true));
                     }
-                    else if ((object)elementName == (object)z0mek)
+                    else if (elementName == (object)z0mek)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -997,7 +997,7 @@ namespace zzz
                             shape.z0kdk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0hfj)
+                    else if (elementName == (object)z0hfj)
                     {
                         // This z0zfk call takes a string; the first child element passes an object
                         // to another overload.

@@ -71,7 +71,7 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((XTextElement)p2).z0kdk()));
                 }
-                this.z0zfk(z0ZzZzngf.z0gdk, ((XTextElement)p2).z0mdk());
+                this.z0zfk(z0ZzZzngf.z0gdk, p2.z0mdk());
                 this.z0zfk(z0ZzZzexg.z0hak, p2.z0ddk());
                 this.z0zfk(z0ZzZzxkf.z0mqk, ((XTextObjectElement)p2).z0ldk());
                 this.z0zfk(z0ZzZzrgf.z0kdk, ((XTextObjectElement)p2).z0kdk());
@@ -88,7 +88,7 @@ namespace zzz
                 }
                 if (p2.ZOrderStyle != 0)
                 {
-                    writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk((ElementZOrderStyle)p2.ZOrderStyle));
+                    writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(p2.ZOrderStyle));
                 }
                 this.z0zfk(z0ZzZzdjf.z0rdk, p2.z0sdk());
                 this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.z0fdk());
@@ -142,9 +142,9 @@ namespace zzz
                 }
                 this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
                 this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-                if (!((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk())
+                if (!p2.z0ydk())
                 {
-                    this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
+                    this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0ydk()));
                 }
                 this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
                 // ValueBinding is written without xsi:type. Its overload then accepts only its
@@ -232,7 +232,7 @@ namespace zzz
                 {
                     this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((XTextElement)p2).z0kdk()));
                 }
-                this.z0zfk(z0ZzZzngf.z0gdk, ((XTextElement)p2).z0mdk());
+                this.z0zfk(z0ZzZzngf.z0gdk, p2.z0mdk());
                 this.z0zfk(z0ZzZzexg.z0hak, p2.z0ddk());
                 this.z0zfk(z0ZzZzxkf.z0mqk, ((XTextObjectElement)p2).z0ldk());
                 this.z0zfk(z0ZzZzrgf.z0kdk, ((XTextObjectElement)p2).z0kdk());
@@ -247,7 +247,7 @@ namespace zzz
                 }
                 if (p2.ZOrderStyle != 0)
                 {
-                    writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk((ElementZOrderStyle)p2.ZOrderStyle));
+                    writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(p2.ZOrderStyle));
                 }
                 this.z0zfk(z0ZzZzdjf.z0rdk, p2.z0sdk());
                 this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.z0fdk());
@@ -297,9 +297,9 @@ namespace zzz
                 }
                 this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
                 this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-                if (!((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk())
+                if (!p2.z0ydk())
                 {
-                    this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
+                    this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0ydk()));
                 }
                 this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
                 this.z0zfk(z0ZzZzwjf.z0cdk, string.Empty, p2.ValueBinding, false, false);
@@ -317,15 +317,15 @@ namespace zzz
                     }
                     writer.WriteEndElement();
                 }
-                if (((XTextLabelElementBase)p2).z0ldk())
+                if (p2.z0ldk())
                 {
-                    this.z0ldk(z0ZzZzpjf.z0adk, System.Xml.XmlConvert.ToString(((XTextLabelElementBase)p2).z0ldk()));
+                    this.z0ldk(z0ZzZzpjf.z0adk, System.Xml.XmlConvert.ToString(p2.z0ldk()));
                 }
                 // In this overload z0ldk() is read as a VerticalAlignStyle. Center is the value
                 // left out.
-                if ((VerticalAlignStyle)p2.VAlign != VerticalAlignStyle.Center)
+                if (p2.VAlign != VerticalAlignStyle.Center)
                 {
-                    writer.WriteElementString(z0ZzZzakf.z0odk, null, this.z0zfk((VerticalAlignStyle)p2.VAlign));
+                    writer.WriteElementString(z0ZzZzakf.z0odk, null, this.z0zfk(p2.VAlign));
                 }
                 // QR, the property's default symbology, is omitted, so it is the one implied when
                 // the element is absent.
@@ -379,7 +379,7 @@ namespace zzz
                 // SerializeValue goes through an explicit cast, so a non-null value that does not
                 // implement IXmlSerializable throws InvalidCastException here. This call must stay
                 // last because it writes child content, and no attribute can follow it.
-                this.WriteSerializable((IXmlSerializable)p2.SerializeValue, z0ZzZzjlf.z0vsk, string.Empty, false, true);
+                this.WriteSerializable(p2.SerializeValue, z0ZzZzjlf.z0vsk, string.Empty, false, true);
                 this.WriteEndElement(p2);
             }
         }

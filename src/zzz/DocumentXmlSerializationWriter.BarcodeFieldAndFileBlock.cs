@@ -22,12 +22,12 @@ namespace zzz
                 System.Type type = p2.GetType();
                 if (type != typeof(RenraNia.TemperatureChart.DocumentPageSettings))
                 {
-                    throw this.CreateUnknownTypeException(((object)(p2)));
+                    throw this.CreateUnknownTypeException(p2);
                 }
 
             }
 
-            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            this.WriteStartElement(p0, p1, p2, false, null);
             // xsi:type is an attribute, so it goes out while the start tag is still open, before
             // any child element.
             if (p4) this.WriteXsiType(z0ZzZzblf.z0edk, string.Empty);
@@ -96,7 +96,7 @@ namespace zzz
 
             // This closes the element opened above. The null return and the type check both exit
             // before the open, so no path leaves it unclosed.
-            this.WriteEndElement(((object)(p2)));
+            this.WriteEndElement(p2);
         }
 
         /// <summary>
@@ -144,12 +144,12 @@ namespace zzz
                 System.Type type = p2.GetType();
                 if (type != typeof(RenraNia.Writer.Dom.RepeatedImageValue))
                 {
-                    throw this.CreateUnknownTypeException(((object)(p2)));
+                    throw this.CreateUnknownTypeException(p2);
                 }
 
             }
 
-            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            this.WriteStartElement(p0, p1, p2, false, null);
             if (p4) this.WriteXsiType(z0ZzZzcgf.z0jsk, string.Empty);
             // These two members are written as attributes, not elements, so they must precede
             // every child element written below. Once a child is started, the start tag is closed
@@ -170,10 +170,10 @@ namespace zzz
 
             // The cast selects the float member declared on XImageValue. Negative zero equals 0f
             // and is left out. NaN never equals 0f, so it is written as "NaN".
-            if (!(((RenraNia.Drawing.XImageValue)(p2)).z0zfk() == 0f))
+            if (!(p2.z0zfk() == 0f))
             {
                 this.z0ldk(z0ZzZzpff.z0fsk,
-                System.Xml.XmlConvert.ToString(((RenraNia.Drawing.XImageValue)(p2)).z0zfk()));
+                System.Xml.XmlConvert.ToString(p2.z0zfk()));
             }
 
             if (!(p2.z0wdk() == 0f))
@@ -183,7 +183,7 @@ namespace zzz
             }
 
             this.z0zfk(z0ZzZzrhf.z0osk, p2.ImageDataBase64String);
-            this.WriteEndElement(((object)(p2)));
+            this.WriteEndElement(p2);
         }
 
         /// <summary>
@@ -201,12 +201,12 @@ namespace zzz
                 System.Type type = p2.GetType();
                 if (type != typeof(RenraNia.Writer.Dom.XTextFileBlockElement))
                 {
-                    throw this.CreateUnknownTypeException(((object)(p2)));
+                    throw this.CreateUnknownTypeException(p2);
                 }
 
             }
 
-            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            this.WriteStartElement(p0, p1, p2, false, null);
             if (p4) this.WriteXsiType(z0ZzZzuxg.z0mdk, string.Empty);
             // StyleIndex -1 is the default and writes nothing. The attribute has to come before
             // the first child element, for the same start-tag reason.
@@ -245,7 +245,7 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk()));
             }
 
-            this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(p2)).z0mdk());
+            this.z0zfk(z0ZzZzngf.z0gdk, p2.z0mdk());
             this.z0zfk(z0ZzZzexg.z0hak, p2.z0ddk());
             this.z0zfk(z0ZzZzxkf.z0mqk, p2.z0ldk());
             this.z0zfk(z0ZzZzrgf.z0kdk, p2.z0kdk());
@@ -270,7 +270,7 @@ namespace zzz
             {
                 writer.WriteElementString(
                 z0ZzZzwff.z0sak, null,
-                this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(p2.ZOrderStyle))));
+                this.z0zfk(p2.ZOrderStyle));
             }
 
             this.z0zfk(z0ZzZzdjf.z0rdk, p2.z0sdk());
@@ -348,16 +348,16 @@ namespace zzz
 
             this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
             this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk())
+            if (!p2.z0ydk())
             {
                 this.z0ldk(z0ZzZzzlf.z0ndk,
-                System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
+                System.Xml.XmlConvert.ToString(p2.z0ydk()));
             }
 
             this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
             this.z0zfk(z0ZzZzthf.z0zsk, p2.Text);
             this.z0zfk(z0ZzZzzzg.z0bsk, string.Empty, p2.ContentSource, false, false);
-            this.WriteEndElement(((object)(p2)));
+            this.WriteEndElement(p2);
         }
 
         /// <summary>
@@ -375,12 +375,12 @@ namespace zzz
                 System.Type type = p2.GetType();
                 if (type != typeof(RenraNia.Writer.Dom.XTextBarcodeFieldElement))
                 {
-                    throw this.CreateUnknownTypeException(((object)(p2)));
+                    throw this.CreateUnknownTypeException(p2);
                 }
 
             }
 
-            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            this.WriteStartElement(p0, p1, p2, false, null);
             if (p4) this.WriteXsiType(z0ZzZzulf.z0vsk, string.Empty);
             // Both attributes must stay ahead of the Attributes wrapper below. XmlWriter accepts
             // attributes only while the start tag is still open, and it throws if one follows a
@@ -423,7 +423,7 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk()));
             }
 
-            this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(p2)).z0mdk());
+            this.z0zfk(z0ZzZzngf.z0gdk, p2.z0mdk());
             this.z0zfk(z0ZzZzexg.z0hak, p2.Name);
             if (!(p2.TransparentEncryptMode == RenraNia.Writer.Dom.DCEncryptMode.None))
             {
@@ -540,7 +540,7 @@ namespace zzz
 
             this.z0zfk(
             z0ZzZzghf.z0jdk, string.Empty,
-            ((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0ksk(), false, false);
+            p2.z0ksk(), false, false);
             // Compared as a plain number, 2 is the default and is omitted. Any other number is
             // cast to ContentReadonlyState to pick its name, and the cast accepts numbers that are
             // not members.
@@ -609,7 +609,7 @@ namespace zzz
             {
                 this.WriteElementString(
                 z0ZzZzjdf.z0pdk, string.Empty,
-                this.z0zfk(((RenraNia.Writer.Dom.ElementType)(p2.AcceptChildElementTypes2))));
+                this.z0zfk(p2.AcceptChildElementTypes2));
             }
 
             if (!(p2.PrintVisibility == RenraNia.Writer.ElementVisibility.Visible))
@@ -631,10 +631,10 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.Deleteable));
             }
 
-            if (((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0edk())
+            if (p2.z0edk())
             {
                 this.z0ldk(z0ZzZzrxg.z0psk,
-                System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0edk()));
+                System.Xml.XmlConvert.ToString(p2.z0edk()));
             }
 
             this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0jdk());
@@ -645,7 +645,7 @@ namespace zzz
             this.z0zfk(z0ZzZzkhf.z0qdk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0zfk());
             this.z0zfk(
             z0ZzZzhjf.z0vsk, string.Empty,
-            ((RenraNia.Writer.Dom.XTextFieldElementBase)p2).BorderColor, false);
+            p2.BorderColor, false);
             this.z0zfk(z0ZzZzclf.z0zdk, p2.BorderElementColorValue);
             this.z0zfk(z0ZzZzwgf.z0fqk, p2.TextColorString);
             if (!(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0udk() == 2))
@@ -656,30 +656,30 @@ namespace zzz
                 ((RenraNia.Writer.DCBooleanValueHasDefault)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0udk()))));
             }
 
-            if (!(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0idk() == 2))
+            if (!(p2.z0idk() == 2))
             {
                 writer.WriteElementString(
                 z0ZzZznzg.z0ask, null,
                 this.z0zfk(
-                ((RenraNia.Writer.DCBooleanValueHasDefault)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0idk()))));
+                ((RenraNia.Writer.DCBooleanValueHasDefault)(p2.z0idk()))));
             }
 
             this.z0zfk(z0ZzZzjjf.z0bak, p2.BackgroundTextColorString);
             // Top, the property's default, is left out, as the DefaultValue of the two checks
             // below. The cast to the enum type serves only to choose the text name.
-            if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition == RenraNia.Writer.Dom.DCBorderTextPosition.Top))
+            if (!(p2.BorderTextPosition == RenraNia.Writer.Dom.DCBorderTextPosition.Top))
             {
                 writer.WriteElementString(
                 z0ZzZzxff.z0hsk, null,
                 this.z0zfk(
-                ((RenraNia.Writer.Dom.DCBorderTextPosition)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition))));
+                p2.BorderTextPosition));
             }
 
             if (!(p2.z0dsk() == RenraNia.Writer.DCFastInputMode.Default))
             {
                 writer.WriteElementString(
                 z0ZzZzrhf.z0sak, null,
-                this.z0zfk(((RenraNia.Writer.DCFastInputMode)(p2.z0dsk()))));
+                this.z0zfk(p2.z0dsk()));
             }
 
             if (!p2.z0hsk())
@@ -692,7 +692,7 @@ namespace zzz
             {
                 this.WriteElementString(
                 z0ZzZzkjf.z0fsk, string.Empty,
-                this.z0zfk(((RenraNia.Writer.MoveFocusHotKeys)(p2.z0udk()))));
+                this.z0zfk(p2.z0udk()));
             }
 
             if (p2.z0bdk() != 0)
@@ -709,11 +709,11 @@ namespace zzz
 
             // Near, the field alignment's default, is omitted; the reader reads the other
             // StringAlignment texts back into Alignment.
-            if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment == System.Drawing.StringAlignment.Near))
+            if (!(p2.Alignment == System.Drawing.StringAlignment.Near))
             {
                 writer.WriteElementString(
                 z0ZzZzmxg.z0eak, null,
-                this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment));
+                this.z0zfk(p2.Alignment));
             }
 
             if (p2.z0tdk())
@@ -769,7 +769,7 @@ namespace zzz
             {
                 writer.WriteElementString(
                 z0ZzZzvgf.z0yak_jiejie20250110151206, null,
-                this.z0zfk(((RenraNia.Writer.ContentViewEncryptType)(p2.z0qsk()))));
+                this.z0zfk(p2.z0qsk()));
             }
 
             // Default, the property's DefaultValue, is left out. Other numbers are cast to DCVisibleState and
@@ -790,10 +790,10 @@ namespace zzz
 
             // The cast reaches the member declared on XTextShapeInputFieldElement, not a barcode
             // member of the same name.
-            if (!((RenraNia.Writer.Dom.XTextShapeInputFieldElement)(p2)).z0kdk())
+            if (!p2.z0kdk())
             {
                 this.z0ldk(z0ZzZzzgf.z0gak,
-                System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextShapeInputFieldElement)(p2)).z0kdk()));
+                System.Xml.XmlConvert.ToString(p2.z0kdk()));
             }
 
             if (!p2.z0hdk())
@@ -815,7 +815,7 @@ namespace zzz
             {
                 writer.WriteElementString(
                 z0ZzZzfhf.z0jak, null,
-                this.z0zfk(((RenraNia.Barcode.BarcodeStyle)(p2.z0zfk()))));
+                this.z0zfk(p2.z0zfk()));
             }
 
             // Center is the default alignment and writes nothing.
@@ -839,7 +839,7 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.MinBarWidth));
             }
 
-            this.WriteEndElement(((object)(p2)));
+            this.WriteEndElement(p2);
         }
 
         /// <summary>
@@ -995,12 +995,12 @@ namespace zzz
                 System.Type type = p2.GetType();
                 if (type != typeof(RenraNia.Writer.Dom.DocumentContentStyleContainer))
                 {
-                    throw this.CreateUnknownTypeException(((object)(p2)));
+                    throw this.CreateUnknownTypeException(p2);
                 }
 
             }
 
-            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            this.WriteStartElement(p0, p1, p2, false, null);
             if (p4) this.WriteXsiType(z0ZzZzqhf.z0psk, string.Empty);
             this.z0zfk(
             z0ZzZzfgf.z0cdk, string.Empty,
@@ -1024,7 +1024,7 @@ namespace zzz
                 writer.WriteEndElement();
             }
 
-            this.WriteEndElement(((object)(p2)));
+            this.WriteEndElement(p2);
         }
 
     }

@@ -56,7 +56,7 @@ namespace zzz
 					{
 						// The enum value is widened through int to long before the exception is
 						// built, so the raw number of an unknown member can be reported.
-						throw global::zzz.z0ZzZzknk.z0ldk((long)(int)v, typeof(RenraNia.Printing.DCDuplexType));
+						throw global::zzz.z0ZzZzknk.z0ldk((int)v, typeof(RenraNia.Printing.DCDuplexType));
 					}
 
 			}
@@ -79,17 +79,17 @@ namespace zzz
 			global::System.Xml.XmlWriter writer = Writer;
 			// A null object writes nothing, not even an empty or nil element. isNullable is not
 			// consulted here.
-			if (((object)o) == ((object)null))
+			if (o == null)
 			{
 				return;
 			}
 			System.Type type;
 			// Without xsi:type output, the runtime type must be exactly InputFieldSettings. A
 			// subclass instance throws instead of being written under the base element name.
-			if (((bool)needType) == false)
+			if (needType == false)
 			{
 				type = o.GetType();
-				if ((object)(type) == (object)(typeof(RenraNia.Writer.Dom.InputFieldSettings)))
+				if (type == (object)(typeof(RenraNia.Writer.Dom.InputFieldSettings)))
 				{
 				}
 				else
@@ -100,35 +100,35 @@ namespace zzz
 			// The start element comes first. Any xsi:type attribute must be written before the
 			// first child element.
 			WriteStartElement(name, ns, o, false, null);
-			if (((bool)needType))
+			if (needType)
 				WriteXsiType(global::zzz.z0ZzZzrjf.z0zsk, string.Empty);
 			// Booleans are written only when true, so their XML text is always "true". A reader
 			// must treat an absent element as false.
-			if (((bool)o.z0hdk()) != false)
+			if (o.z0hdk() != false)
 			{
-				z0ldk(global::zzz.z0ZzZzsjf.z0isk, global::System.Xml.XmlConvert.ToString(((bool)o.z0hdk())));
+				z0ldk(global::zzz.z0ZzZzsjf.z0isk, global::System.Xml.XmlConvert.ToString(o.z0hdk()));
 			}
 			// The raw value 0 is the default and is omitted. Any other value goes through the
 			// InputFieldEditStyle enum mapper, which throws on unnamed values.
-			if (((int)o.z0ddk()) != 0)
+			if (o.z0ddk() != 0)
 			{
 				writer.WriteElementString(global::zzz.z0ZzZzuhf.z0fsk, null, z0zfk((RenraNia.Writer.Dom.InputFieldEditStyle)o.z0ddk()));
 			}
-			if (((bool)o.MultiColumn) != false)
+			if (o.MultiColumn != false)
 			{
-				z0ldk(global::zzz.z0ZzZzgzg.z0zsk, global::System.Xml.XmlConvert.ToString(((bool)o.MultiColumn)));
+				z0ldk(global::zzz.z0ZzZzgzg.z0zsk, global::System.Xml.XmlConvert.ToString(o.MultiColumn));
 			}
-			if (((bool)o.z0adk()) != false)
+			if (o.z0adk() != false)
 			{
-				z0ldk(global::zzz.z0ZzZzdjf.z0dqk, global::System.Xml.XmlConvert.ToString(((bool)o.z0adk())));
+				z0ldk(global::zzz.z0ZzZzdjf.z0dqk, global::System.Xml.XmlConvert.ToString(o.z0adk()));
 			}
 			if (o.MultiSelect != false)
 			{
 				z0ldk(global::zzz.z0ZzZzhjf.z0fqk, global::System.Xml.XmlConvert.ToString(o.MultiSelect));
 			}
-			if (((bool)o.z0wdk()) != false)
+			if (o.z0wdk() != false)
 			{
-				z0ldk(global::zzz.z0ZzZzrff.z0vak, global::System.Xml.XmlConvert.ToString(((bool)o.z0wdk())));
+				z0ldk(global::zzz.z0ZzZzrff.z0vak, global::System.Xml.XmlConvert.ToString(o.z0wdk()));
 			}
 			// Object-valued members pass isNullable false. A null member produces no element at
 			// all.
@@ -143,7 +143,7 @@ namespace zzz
 			global::RenraNia.Writer.Dom.InputFieldListItemList listItems = o.ListItems;
 			// The wrapper element appears only for a non-empty list. A null list and an empty list
 			// both produce no output, so a reader cannot tell them apart.
-			if (((object)listItems) != ((object)null) && listItems.Count > 0)
+			if (listItems != null && listItems.Count > 0)
 			{
 				// Count is read once before the loop. The list must not change while it is being
 				// written.
@@ -209,7 +209,7 @@ namespace zzz
 
 				default:
 					{
-						throw global::zzz.z0ZzZzknk.z0ldk((long)(int)v, typeof(RenraNia.Writer.Dom.DCAutoFixTextMode));
+						throw global::zzz.z0ZzZzknk.z0ldk((int)v, typeof(RenraNia.Writer.Dom.DCAutoFixTextMode));
 					}
 
 			}
@@ -247,7 +247,7 @@ namespace zzz
 
 				default:
 					{
-						throw global::zzz.z0ZzZzknk.z0ldk((long)(int)v, typeof(RenraNia.Writer.Dom.ObjectHostMode));
+						throw global::zzz.z0ZzZzknk.z0ldk((int)v, typeof(RenraNia.Writer.Dom.ObjectHostMode));
 					}
 
 			}
@@ -268,16 +268,16 @@ namespace zzz
 			// serializer.
 			z0kdk = Writer;
 			global::System.Xml.XmlWriter writer = Writer;
-			if (((object)o) == ((object)null))
+			if (o == null)
 			{
 				return;
 			}
 			// An exact type match is required unless needType is true. Subclasses of
 			// XTextBeanFieldElement are rejected here.
-			if (((bool)needType) == false)
+			if (needType == false)
 			{
 				System.Type type = o.GetType();
-				if ((object)(type) == (object)(typeof(RenraNia.Writer.Dom.XTextBeanFieldElement)))
+				if (type == (object)(typeof(RenraNia.Writer.Dom.XTextBeanFieldElement)))
 				{
 				}
 				else
@@ -286,7 +286,7 @@ namespace zzz
 				}
 			}
 			WriteStartElement(name, ns, o, false, null);
-			if (((bool)needType))
+			if (needType)
 				WriteXsiType(global::zzz.z0ZzZzezg.z0rak, string.Empty);
 			// Attributes must be written before any child element. XmlWriter rejects an attribute
 			// once element content has started, so these two writes stay directly after the start
@@ -302,7 +302,7 @@ namespace zzz
 				writer.WriteAttributeString(global::zzz.z0ZzZzixg.z0jdk, null, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextContainerElement)o).z0edk()));
 			}
 			global::RenraNia.Writer.Dom.XAttributeList attributes = o.Attributes;
-			if (((object)attributes) != ((object)null) && attributes.z0isk() > 0)
+			if (attributes != null && attributes.z0isk() > 0)
 			{
 				int attributeCount = attributes.z0isk();
 				writer.WriteStartElement(null, global::zzz.z0ZzZzskf.z0ndk, null);
@@ -313,28 +313,28 @@ namespace zzz
 				writer.WriteEndElement();
 			}
 			// Numeric members are omitted at 0, so a reader must default them to 0 to round-trip.
-			if (((global::RenraNia.Writer.Dom.XTextElement)o).z0kdk() != 0)
+			if (o.z0kdk() != 0)
 			{
-				z0ldk(global::zzz.z0ZzZzjzg.z0hak, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)o).z0kdk()));
+				z0ldk(global::zzz.z0ZzZzjzg.z0hak, global::System.Xml.XmlConvert.ToString(o.z0kdk()));
 			}
-			z0zfk(global::zzz.z0ZzZzngf.z0gdk, ((global::RenraNia.Writer.Dom.XTextElement)o).z0mdk());
+			z0zfk(global::zzz.z0ZzZzngf.z0gdk, o.z0mdk());
 			z0zfk(global::zzz.z0ZzZzexg.z0hak, o.Name);
 			// Enum-valued members are skipped at raw value 0. Other values go through their enum
 			// mapper, which throws on unnamed values.
-			if (((int)o.TransparentEncryptMode) != 0)
+			if (o.TransparentEncryptMode != 0)
 			{
 				writer.WriteElementString(global::zzz.z0ZzZzrff.z0zak, null, z0zfk(o.TransparentEncryptMode));
 			}
 			z0zfk(global::zzz.z0ZzZzrgf.z0kdk, o.EmitDataFieldName);
 			z0zfk(global::zzz.z0ZzZzqzg.z0osk, string.Empty, o.EmitDataSource, false, false);
-			if (((int)o.AutoFixTextMode) != 0)
+			if (o.AutoFixTextMode != 0)
 			{
 				writer.WriteElementString(global::zzz.z0ZzZzuzg.z0rqk, null, z0zfk(o.AutoFixTextMode));
 			}
 			z0zfk(global::zzz.z0ZzZznjf.z0pak, o.LimitedInputChars);
-			if (((bool)o.HiddenPrintWhenEmpty) != false)
+			if (o.HiddenPrintWhenEmpty != false)
 			{
-				z0ldk(global::zzz.z0ZzZzrxg.z0gdk, global::System.Xml.XmlConvert.ToString(((bool)o.HiddenPrintWhenEmpty)));
+				z0ldk(global::zzz.z0ZzZzrxg.z0gdk, global::System.Xml.XmlConvert.ToString(o.HiddenPrintWhenEmpty));
 			}
 			z0zfk(global::zzz.z0ZzZzojf.z0qsk, string.Empty, o.DataFeedback, false, false);
 			if (o.MaxInputLength != 0)
@@ -342,26 +342,26 @@ namespace zzz
 				z0ldk(global::zzz.z0ZzZzwkf.z0mdk, global::System.Xml.XmlConvert.ToString(o.MaxInputLength));
 			}
 			z0zfk(global::zzz.z0ZzZzelf.z0ndk, o.DataName);
-			if (((bool)o.CanBeReferenced) != false)
+			if (o.CanBeReferenced != false)
 			{
-				z0ldk(global::zzz.z0ZzZzeff.z0aak, global::System.Xml.XmlConvert.ToString(((bool)o.CanBeReferenced)));
+				z0ldk(global::zzz.z0ZzZzeff.z0aak, global::System.Xml.XmlConvert.ToString(o.CanBeReferenced));
 			}
-			if (((bool)o.BringoutToSave) != false)
+			if (o.BringoutToSave != false)
 			{
-				z0ldk(global::zzz.z0ZzZzldf.z0tsk, global::System.Xml.XmlConvert.ToString(((bool)o.BringoutToSave)));
+				z0ldk(global::zzz.z0ZzZzldf.z0tsk, global::System.Xml.XmlConvert.ToString(o.BringoutToSave));
 			}
 			z0zfk(global::zzz.z0ZzZzpjf.z0sak, o.ReferencedDataName);
 			z0zfk(global::zzz.z0ZzZzxkf.z0mqk, o.ToolTip);
-			if (((bool)o.AcceptTab) != false)
+			if (o.AcceptTab != false)
 			{
-				z0ldk(global::zzz.z0ZzZzmzg.z0fdk, global::System.Xml.XmlConvert.ToString(((bool)o.AcceptTab)));
+				z0ldk(global::zzz.z0ZzZzmzg.z0fdk, global::System.Xml.XmlConvert.ToString(o.AcceptTab));
 			}
 			z0zfk(global::zzz.z0ZzZzdjf.z0rdk, o.JavaScriptForClick);
 			z0zfk(global::zzz.z0ZzZzdlf.z0tdk_jiejie20250110151206, o.JavaScriptForDoubleClick);
 			// The same wrapper-and-items pattern as the other lists: nothing is written for null
 			// or empty, and Count is read once.
 			global::RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = o.PropertyExpressions;
-			if (((object)propertyExpressions) != ((object)null) && propertyExpressions.Count > 0)
+			if (propertyExpressions != null && propertyExpressions.Count > 0)
 			{
 				int propertyExpressionCount = propertyExpressions.Count;
 				writer.WriteStartElement(null, global::zzz.z0ZzZznff.z0edk, null);
@@ -371,12 +371,12 @@ namespace zzz
 				}
 				writer.WriteEndElement();
 			}
-			if (((bool)o.EnableValueValidate) != false)
+			if (o.EnableValueValidate != false)
 			{
-				z0ldk(global::zzz.z0ZzZzrhf.z0qqk, global::System.Xml.XmlConvert.ToString(((bool)o.EnableValueValidate)));
+				z0ldk(global::zzz.z0ZzZzrhf.z0qqk, global::System.Xml.XmlConvert.ToString(o.EnableValueValidate));
 			}
 			z0zfk(global::zzz.z0ZzZzyhf.z0sak, string.Empty, o.ValidateStyle, false, false);
-			if (((int)o.AutoHideMode) != 0)
+			if (o.AutoHideMode != 0)
 			{
 				writer.WriteElementString(global::zzz.z0ZzZzqzg.z0ssk, null, z0zfk(o.AutoHideMode));
 			}
@@ -399,12 +399,12 @@ namespace zzz
 			z0zfk(global::zzz.z0ZzZzghf.z0jdk, string.Empty, o.z0ksk(), false, false);
 			// The raw value 2 is the omitted default for this member. The value is cast to
 			// ContentReadonlyState only for the text mapping.
-			if (((int)((global::RenraNia.Writer.Dom.XTextContainerElement)o).z0tdk()) != 2)
+			if (o.z0tdk() != 2)
 			{
-				writer.WriteElementString(global::zzz.z0ZzZzbzg.z0qsk, null, z0zfk((RenraNia.Writer.ContentReadonlyState)((global::RenraNia.Writer.Dom.XTextContainerElement)o).z0tdk()));
+				writer.WriteElementString(global::zzz.z0ZzZzbzg.z0qsk, null, z0zfk((RenraNia.Writer.ContentReadonlyState)o.z0tdk()));
 			}
 			global::RenraNia.Writer.Script.DomExpressionList expressions = o.Expressions;
-			if (((object)expressions) != ((object)null) && expressions.Count > 0)
+			if (expressions != null && expressions.Count > 0)
 			{
 				int expressionCount = expressions.Count;
 				writer.WriteStartElement(null, global::zzz.z0ZzZzvkf.z0xsk, null);
@@ -415,7 +415,7 @@ namespace zzz
 				writer.WriteEndElement();
 			}
 			RenraNia.Writer.Script.VBScriptItemList scriptItems = o.ScriptItems;
-			if (((object)scriptItems) != ((object)null) && scriptItems.Count > 0)
+			if (scriptItems != null && scriptItems.Count > 0)
 			{
 				int scriptItemCount = scriptItems.Count;
 				writer.WriteStartElement(null, global::zzz.z0ZzZzjgf.z0uak, null);
@@ -428,7 +428,7 @@ namespace zzz
 			z0zfk(global::zzz.z0ZzZzczg.z0xdk, string.Empty, o.CopySource, false, false);
 			z0zfk(global::zzz.z0ZzZzphf.z0sak, ((global::RenraNia.Writer.Dom.XTextContainerElement)o).z0idk());
 			RenraNia.Writer.Dom.XTextElementList elements = o.ElementsForSerialize;
-			if (((object)elements) != ((object)null) && elements.z0isk() > 0)
+			if (elements != null && elements.z0isk() > 0)
 			{
 				int elementCount = elements.z0isk();
 				writer.WriteStartElement(null, global::zzz.z0ZzZzkjf.z0vsk, null);
@@ -444,35 +444,35 @@ namespace zzz
 			{
 				WriteElementString(global::zzz.z0ZzZzjdf.z0pdk, string.Empty, z0zfk(o.AcceptChildElementTypes2));
 			}
-			if (((int)o.PrintVisibility) != 0)
+			if (o.PrintVisibility != 0)
 			{
 				writer.WriteElementString(global::zzz.z0ZzZzpxg.z0adk, null, z0zfk(o.PrintVisibility));
 			}
 			// Visible and Deleteable are inverted: they are written only when false, so their text
 			// is always "false". A reader must default them to true.
-			if (((bool)o.Visible) == false)
+			if (o.Visible == false)
 			{
-				z0ldk(global::zzz.z0ZzZzwxg.z0ksk, global::System.Xml.XmlConvert.ToString(((bool)o.Visible)));
+				z0ldk(global::zzz.z0ZzZzwxg.z0ksk, global::System.Xml.XmlConvert.ToString(o.Visible));
 			}
-			if (((bool)o.Deleteable) == false)
+			if (o.Deleteable == false)
 			{
-				z0ldk(global::zzz.z0ZzZzcxg.z0xdk, global::System.Xml.XmlConvert.ToString(((bool)o.Deleteable)));
+				z0ldk(global::zzz.z0ZzZzcxg.z0xdk, global::System.Xml.XmlConvert.ToString(o.Deleteable));
 			}
-			if (((bool)o.z0edk()) != false)
+			if (o.z0edk() != false)
 			{
-				z0ldk(global::zzz.z0ZzZzrxg.z0psk, global::System.Xml.XmlConvert.ToString(((bool)o.z0edk())));
+				z0ldk(global::zzz.z0ZzZzrxg.z0psk, global::System.Xml.XmlConvert.ToString(o.z0edk()));
 			}
 			z0zfk(global::zzz.z0ZzZzwxg.z0ldk, o.z0jdk());
 			z0zfk(global::zzz.z0ZzZzkhf.z0qdk, o.z0zfk());
-			z0zfk(global::zzz.z0ZzZzhjf.z0vsk, string.Empty, ((RenraNia.Writer.Dom.XTextFieldElementBase)o).BorderColor, false);
+			z0zfk(global::zzz.z0ZzZzhjf.z0vsk, string.Empty, o.BorderColor, false);
 			z0zfk(global::zzz.z0ZzZzclf.z0zdk, o.BorderElementColorValue);
 			z0zfk(global::zzz.z0ZzZzwgf.z0fqk, o.TextColorString);
 			// The raw value 2 is the omitted default for both DCBooleanValueHasDefault members.
-			if (((int)o.z0udk()) != 2)
+			if (o.z0udk() != 2)
 			{
 				writer.WriteElementString(global::zzz.z0ZzZzkhf.z0fsk, null, z0zfk((RenraNia.Writer.DCBooleanValueHasDefault)o.z0udk()));
 			}
-			if (((int)o.z0idk()) != 2)
+			if (o.z0idk() != 2)
 			{
 				writer.WriteElementString(global::zzz.z0ZzZznzg.z0ask, null, z0zfk((RenraNia.Writer.DCBooleanValueHasDefault)o.z0idk()));
 			}
@@ -493,15 +493,15 @@ namespace zzz
 			// Set before the child writes, because the helpers read the writer from z0kdk.
 			z0kdk = Writer;
 			global::System.Xml.XmlWriter writer = Writer;
-			if (((object)o) == ((object)null))
+			if (o == null)
 			{
 				return;
 			}
 			// Only an exact VBScriptItem passes when needType is false.
-			if (((bool)needType) == false)
+			if (needType == false)
 			{
 				System.Type type = o.GetType();
-				if ((object)(type) == (object)(typeof(RenraNia.Writer.Script.VBScriptItem)))
+				if (type == (object)(typeof(RenraNia.Writer.Script.VBScriptItem)))
 				{
 				}
 				else
@@ -510,7 +510,7 @@ namespace zzz
 				}
 			}
 			WriteStartElement(name, ns, o, false, null);
-			if (((bool)needType))
+			if (needType)
 				WriteXsiType(global::zzz.z0ZzZzrjf.z0jak, string.Empty);
 			z0zfk(global::zzz.z0ZzZzwjf.z0cak, o.z0ldk());
 			z0zfk(global::zzz.z0ZzZzklf.z0adk, o.z0kdk());
@@ -527,7 +527,7 @@ namespace zzz
 			// Uses the writer cached in z0kdk, so every caller must assign it first. A stale or
 			// null field would send output elsewhere or fail.
 			global::System.Xml.XmlWriter writer = z0kdk;
-			if (((object)value) != ((object)null) && value.Length > 0)
+			if (value != ((object)null) && value.Length > 0)
 			{
 				writer.WriteStartElement(localName, null);
 				// WriteRaw performs no escaping. Every caller shown passes XmlConvert output for
@@ -569,7 +569,7 @@ namespace zzz
 
 				default:
 					{
-						throw global::zzz.z0ZzZzknk.z0ldk((long)(int)v, typeof(RenraNia.Drawing.CharacterCircleStyles));
+						throw global::zzz.z0ZzZzknk.z0ldk((int)v, typeof(RenraNia.Drawing.CharacterCircleStyles));
 					}
 
 			}
@@ -589,15 +589,15 @@ namespace zzz
 			// Set before any helper call, because z0ldk writes through z0kdk.
 			z0kdk = Writer;
 			global::System.Xml.XmlWriter writer = Writer;
-			if (((object)o) == ((object)null))
+			if (o == null)
 			{
 				return;
 			}
 			// An exact XTextRadioBoxElement type is required unless needType is true.
-			if (((bool)needType) == false)
+			if (needType == false)
 			{
 				System.Type type = o.GetType();
-				if ((object)(type) == (object)(typeof(RenraNia.Writer.Dom.XTextRadioBoxElement)))
+				if (type == (object)(typeof(RenraNia.Writer.Dom.XTextRadioBoxElement)))
 				{
 				}
 				else
@@ -606,7 +606,7 @@ namespace zzz
 				}
 			}
 			WriteStartElement(name, ns, o, false, null);
-			if (((bool)needType))
+			if (needType)
 				WriteXsiType(global::zzz.z0ZzZzrhf.z0cdk, string.Empty);
 			// The same attribute-before-content rule as the bean field applies. StyleIndex -1 is
 			// omitted.
@@ -615,7 +615,7 @@ namespace zzz
 				writer.WriteAttributeString(global::zzz.z0ZzZzjhf.z0kdk, null, global::System.Xml.XmlConvert.ToString(o.StyleIndex));
 			}
 			global::RenraNia.Writer.Dom.XAttributeList attributes = o.Attributes;
-			if (((object)attributes) != ((object)null) && attributes.z0isk() > 0)
+			if (attributes != null && attributes.z0isk() > 0)
 			{
 				int attributeCount = attributes.z0isk();
 				writer.WriteStartElement(null, global::zzz.z0ZzZzskf.z0ndk, null);
@@ -629,29 +629,29 @@ namespace zzz
 			{
 				z0ldk(global::zzz.z0ZzZzjzg.z0hak, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)o).z0kdk()));
 			}
-			z0zfk(global::zzz.z0ZzZzngf.z0gdk, ((global::RenraNia.Writer.Dom.XTextElement)o).z0mdk());
+			z0zfk(global::zzz.z0ZzZzngf.z0gdk, o.z0mdk());
 			z0zfk(global::zzz.z0ZzZzexg.z0hak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0ddk());
-			z0zfk(global::zzz.z0ZzZzxkf.z0mqk, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0ldk());
+			z0zfk(global::zzz.z0ZzZzxkf.z0mqk, o.z0ldk());
 			z0zfk(global::zzz.z0ZzZzrgf.z0kdk, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0kdk());
 			z0zfk(global::zzz.z0ZzZzqzg.z0osk, string.Empty, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0wdk(), false, false);
 			// Float members are omitted only when equal to 0. -0.0F compares equal and is also
 			// omitted. NaN is unequal to 0, so it is written as the text "NaN".
-			if (((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0zfk() != 0.0F)
+			if (o.z0zfk() != 0.0F)
 			{
-				z0ldk(global::zzz.z0ZzZzxxg.z0ssk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0zfk()));
+				z0ldk(global::zzz.z0ZzZzxxg.z0ssk, global::System.Xml.XmlConvert.ToString(o.z0zfk()));
 			}
-			if (((global::RenraNia.Writer.Dom.XTextObjectElement)o).Angle != 0.0F)
+			if (o.Angle != 0.0F)
 			{
-				z0ldk(global::zzz.z0ZzZzklf.z0ssk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextObjectElement)o).Angle));
+				z0ldk(global::zzz.z0ZzZzklf.z0ssk, global::System.Xml.XmlConvert.ToString(o.Angle));
 			}
-			if (((int)((global::RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle) != 0)
+			if (o.ZOrderStyle != 0)
 			{
-				writer.WriteElementString(global::zzz.z0ZzZzwff.z0sak, null, z0zfk((RenraNia.Writer.Dom.ElementZOrderStyle)((global::RenraNia.Writer.Dom.XTextObjectElement)o).ZOrderStyle));
+				writer.WriteElementString(global::zzz.z0ZzZzwff.z0sak, null, z0zfk(o.ZOrderStyle));
 			}
 			z0zfk(global::zzz.z0ZzZzdjf.z0rdk, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0sdk());
 			z0zfk(global::zzz.z0ZzZzdlf.z0tdk_jiejie20250110151206, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0fdk());
-			global::RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0edk();
-			if (((object)propertyExpressions) != ((object)null) && propertyExpressions.Count > 0)
+			global::RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = o.z0edk();
+			if (propertyExpressions != null && propertyExpressions.Count > 0)
 			{
 				int propertyExpressionCount = propertyExpressions.Count;
 				writer.WriteStartElement(null, global::zzz.z0ZzZznff.z0edk, null);
@@ -663,16 +663,16 @@ namespace zzz
 			}
 			z0zfk(global::zzz.z0ZzZzyhf.z0wsk, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0udk());
 			// Written only when false, so a reader must default Visible to true.
-			if (((bool)o.Visible) == false)
+			if (o.Visible == false)
 			{
-				z0ldk(global::zzz.z0ZzZzwxg.z0ksk, global::System.Xml.XmlConvert.ToString(((bool)o.Visible)));
+				z0ldk(global::zzz.z0ZzZzwxg.z0ksk, global::System.Xml.XmlConvert.ToString(o.Visible));
 			}
-			if (((int)o.PrintVisibility) != 0)
+			if (o.PrintVisibility != 0)
 			{
 				writer.WriteElementString(global::zzz.z0ZzZzpxg.z0adk, null, z0zfk(o.PrintVisibility));
 			}
 			RenraNia.Writer.Script.VBScriptItemList scriptItems = o.ScriptItems;
-			if (((object)scriptItems) != ((object)null) && scriptItems.Count > 0)
+			if (scriptItems != null && scriptItems.Count > 0)
 			{
 				int scriptItemCount = scriptItems.Count;
 				writer.WriteStartElement(null, global::zzz.z0ZzZzjgf.z0uak, null);
@@ -689,9 +689,9 @@ namespace zzz
 				writer.WriteElementString(global::zzz.z0ZzZzbzg.z0qsk, null, z0zfk(o.ContentReadonly));
 			}
 			// This flag, like Visible, defaults to true and is written only as "false".
-			if (((bool)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0gdk()) == false)
+			if (o.z0gdk() == false)
 			{
-				z0ldk(global::zzz.z0ZzZzcxg.z0xdk, global::System.Xml.XmlConvert.ToString(((bool)((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0gdk())));
+				z0ldk(global::zzz.z0ZzZzcxg.z0xdk, global::System.Xml.XmlConvert.ToString(o.z0gdk()));
 			}
 			if (((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0rdk() != 0)
 			{
@@ -703,9 +703,9 @@ namespace zzz
 			{
 				z0ldk(global::zzz.z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk()));
 			}
-			z0zfk(global::zzz.z0ZzZzgzg.z0sak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0qdk());
+			z0zfk(global::zzz.z0ZzZzgzg.z0sak, o.z0qdk());
 			global::RenraNia.Writer.Security.UserHistoryInfoList histories = o.UserTrace;
-			if (((object)histories) != ((object)null) && histories.Count > 0)
+			if (histories != null && histories.Count > 0)
 			{
 				int historyCount = histories.Count;
 				writer.WriteStartElement(null, global::zzz.z0ZzZzilf.z0fak, null);
@@ -716,34 +716,34 @@ namespace zzz
 				writer.WriteEndElement();
 			}
 			z0zfk(global::zzz.z0ZzZzojf.z0qsk, string.Empty, o.z0ksk(), false, false);
-			if (((bool)o.z0idk()) != false)
+			if (o.z0idk() != false)
 			{
-				z0ldk(global::zzz.z0ZzZzzkf.z0sak, global::System.Xml.XmlConvert.ToString(((bool)o.z0idk())));
+				z0ldk(global::zzz.z0ZzZzzkf.z0sak, global::System.Xml.XmlConvert.ToString(o.z0idk()));
 			}
 			z0zfk(global::zzz.z0ZzZzelf.z0ndk, o.DataName);
-			if (((bool)o.z0ssk()) != false)
+			if (o.z0ssk() != false)
 			{
-				z0ldk(global::zzz.z0ZzZzeff.z0aak, global::System.Xml.XmlConvert.ToString(((bool)o.z0ssk())));
+				z0ldk(global::zzz.z0ZzZzeff.z0aak, global::System.Xml.XmlConvert.ToString(o.z0ssk()));
 			}
-			if (((bool)o.z0dsk()) != false)
+			if (o.z0dsk() != false)
 			{
-				z0ldk(global::zzz.z0ZzZzldf.z0tsk, global::System.Xml.XmlConvert.ToString(((bool)o.z0dsk())));
+				z0ldk(global::zzz.z0ZzZzldf.z0tsk, global::System.Xml.XmlConvert.ToString(o.z0dsk()));
 			}
 			z0zfk(global::zzz.z0ZzZzpjf.z0sak, o.z0odk());
 			// The raw value 7 is the omitted default for this RenderVisibility member.
 			if (((int)o.z0udk()) != 7)
 			{
-				WriteElementString(global::zzz.z0ZzZzyhf.z0cdk, string.Empty, z0zfk((RenraNia.Drawing.RenderVisibility)o.z0udk()));
+				WriteElementString(global::zzz.z0ZzZzyhf.z0cdk, string.Empty, z0zfk(o.z0udk()));
 			}
-			if (((int)o.z0tdk()) != 0)
+			if (o.z0tdk() != 0)
 			{
-				writer.WriteElementString(global::zzz.z0ZzZzllf.z0hdk, null, z0zfk((RenraNia.Writer.Dom.PrintVisibilityModeWhenUnchecked)o.z0tdk()));
+				writer.WriteElementString(global::zzz.z0ZzZzllf.z0hdk, null, z0zfk(o.z0tdk()));
 			}
 			z0zfk(global::zzz.z0ZzZzpzg.z0gdk, o.z0ydk());
 			z0zfk(global::zzz.z0ZzZztxg.z0isk, o.z0rdk());
-			if (((bool)o.z0cdk()) == false)
+			if (o.z0cdk() == false)
 			{
-				z0ldk(global::zzz.z0ZzZzbhf.z0dak, global::System.Xml.XmlConvert.ToString(((bool)o.z0cdk())));
+				z0ldk(global::zzz.z0ZzZzbhf.z0dak, global::System.Xml.XmlConvert.ToString(o.z0cdk()));
 			}
 			z0zfk(global::zzz.z0ZzZzikf.z0usk, o.Caption);
 			if (o.Multiline != false)
@@ -756,9 +756,9 @@ namespace zzz
 				writer.WriteElementString(global::zzz.z0ZzZzhkf.z0rak, null, z0zfk(o.z0hsk()));
 			}
 			z0zfk(global::zzz.z0ZzZzwjf.z0cdk, string.Empty, o.ValueBinding, false, false);
-			if (((bool)o.z0adk()) != false)
+			if (o.z0adk() != false)
 			{
-				z0ldk(global::zzz.z0ZzZzflf.z0mdk, global::System.Xml.XmlConvert.ToString(((bool)o.z0adk())));
+				z0ldk(global::zzz.z0ZzZzflf.z0mdk, global::System.Xml.XmlConvert.ToString(o.z0adk()));
 			}
 			// Width and Height are always written. XmlConvert.ToString never returns an empty
 			// string for a number, so z0ldk cannot skip them, and a width of 0 still produces the
@@ -766,22 +766,22 @@ namespace zzz
 			z0ldk(global::zzz.z0ZzZzrlf.z0edk, global::System.Xml.XmlConvert.ToString(o.Width));
 			z0ldk(global::zzz.z0ZzZzfhf.z0odk, global::System.Xml.XmlConvert.ToString(o.Height));
 			z0zfk(global::zzz.z0ZzZznkf.z0dsk, o.GroupName);
-			if (((int)o.ControlStyle) != 0)
+			if (o.ControlStyle != 0)
 			{
 				writer.WriteElementString(global::zzz.z0ZzZzzff.z0wdk, null, z0zfk(o.ControlStyle));
 			}
-			if (((bool)o.z0hdk()) != false)
+			if (o.z0hdk() != false)
 			{
-				z0ldk(global::zzz.z0ZzZzulf.z0bsk, global::System.Xml.XmlConvert.ToString(((bool)o.z0hdk())));
+				z0ldk(global::zzz.z0ZzZzulf.z0bsk, global::System.Xml.XmlConvert.ToString(o.z0hdk()));
 			}
-			if (((bool)o.z0sdk()) != false)
+			if (o.z0sdk() != false)
 			{
-				z0ldk(global::zzz.z0ZzZzulf.z0esk, global::System.Xml.XmlConvert.ToString(((bool)o.z0sdk())));
+				z0ldk(global::zzz.z0ZzZzulf.z0esk, global::System.Xml.XmlConvert.ToString(o.z0sdk()));
 			}
 			z0zfk(global::zzz.z0ZzZzdkf.z0pdk, o.z0kdk());
-			if (((bool)o.z0bdk_caldavel20250110151206()) != false)
+			if (o.z0bdk_caldavel20250110151206() != false)
 			{
-				z0ldk(global::zzz.z0ZzZzoxg.z0rdk, global::System.Xml.XmlConvert.ToString(((bool)o.z0bdk_caldavel20250110151206())));
+				z0ldk(global::zzz.z0ZzZzoxg.z0rdk, global::System.Xml.XmlConvert.ToString(o.z0bdk_caldavel20250110151206()));
 			}
 			// EnableState.Enabled is the omitted default. Any other state is written.
 			if (o.EnableHighlight != RenraNia.Writer.EnableState.Enabled)
@@ -789,7 +789,7 @@ namespace zzz
 				writer.WriteElementString(global::zzz.z0ZzZznkf.z0zsk, null, z0zfk(o.EnableHighlight));
 			}
 			RenraNia.Writer.Expression.EventExpressionInfoList eventExpressions = o.EventExpressions;
-			if (((object)eventExpressions) != ((object)null) && eventExpressions.Count > 0)
+			if (eventExpressions != null && eventExpressions.Count > 0)
 			{
 				int eventExpressionCount = eventExpressions.Count;
 				writer.WriteStartElement(null, global::zzz.z0ZzZzzxg.z0cdk, null);
@@ -800,19 +800,19 @@ namespace zzz
 				writer.WriteEndElement();
 			}
 			// Written only when false, so the reader must default this flag to true.
-			if (((bool)o.z0ddk()) == false)
+			if (o.z0ddk() == false)
 			{
-				z0ldk(global::zzz.z0ZzZzmzg.z0vsk, global::System.Xml.XmlConvert.ToString(((bool)o.z0ddk())));
+				z0ldk(global::zzz.z0ZzZzmzg.z0vsk, global::System.Xml.XmlConvert.ToString(o.z0ddk()));
 			}
 			// The raw value 0 is the omitted default. Other values are mapped as
 			// CheckBoxVisualStyle.
-			if (((int)o.z0ask()) != 0)
+			if (o.z0ask() != 0)
 			{
 				writer.WriteElementString(global::zzz.z0ZzZzzhf.z0zak, null, z0zfk((RenraNia.Writer.Dom.CheckBoxVisualStyle)o.z0ask()));
 			}
-			if (((bool)o.z0jdk()) != false)
+			if (o.z0jdk() != false)
 			{
-				z0ldk(global::zzz.z0ZzZzojf.z0ndk, global::System.Xml.XmlConvert.ToString(((bool)o.z0jdk())));
+				z0ldk(global::zzz.z0ZzZzojf.z0ndk, global::System.Xml.XmlConvert.ToString(o.z0jdk()));
 			}
 			WriteEndElement(o);
 		}

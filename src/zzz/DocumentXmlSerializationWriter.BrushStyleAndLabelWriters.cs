@@ -10,7 +10,7 @@ namespace zzz {
             // that read it see the same writer.
             this.z0kdk = this.Writer;
             global::System.Xml.XmlWriter writer = this.Writer;
-            if ((((object)(o) == null))) {
+            if (((o == null))) {
             }
             else {
                 if ((needType == false)) {
@@ -19,10 +19,10 @@ namespace zzz {
                     // instance throws here instead of being written as its base type.
                     if ((((t == typeof(global::RenraNia.TemperatureChart.DCTimeLineLabel)) 
                                 == false))) {
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
-                this.WriteStartElement(n, ns, ((object)(o)), false, null);
+                this.WriteStartElement(n, ns, o, false, null);
                 if ((needType == true)) {
                     this.WriteXsiType(z0ZzZzggf.z0isk, string.Empty);
                 }
@@ -34,36 +34,36 @@ namespace zzz {
                 // Only written when true, so its absence means false. XmlConvert gives the
                 // lowercase form "true".
                 if (o.MultiLine) {
-                    writer.WriteAttributeString(z0ZzZzcgf.z0jak, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.MultiLine));
+                    writer.WriteAttributeString(z0ZzZzcgf.z0jak, null, global::System.Xml.XmlConvert.ToString(o.MultiLine));
                 }
                 this.WriteAttribute(z0ZzZzskf.z0bak, string.Empty, o.ColorValue);
                 this.WriteAttribute(z0ZzZzldf.z0cdk, string.Empty, o.BackColorValue);
                 // Center is the implied default and is omitted. Any other alignment is turned into
                 // its name by the StringAlignment overload.
                 if ((o.Alignment != global::System.Drawing.StringAlignment.Center)) {
-                    writer.WriteAttributeString(z0ZzZzmxg.z0eak, ((string)(null)), this.z0zfk(o.Alignment));
+                    writer.WriteAttributeString(z0ZzZzmxg.z0eak, null, this.z0zfk(o.Alignment));
                 }
                 if ((o.LineAlignment != global::System.Drawing.StringAlignment.Center)) {
-                    writer.WriteAttributeString(z0ZzZzdlf.z0ydk, ((string)(null)), this.z0zfk(o.LineAlignment));
+                    writer.WriteAttributeString(z0ZzZzdlf.z0ydk, null, this.z0zfk(o.LineAlignment));
                 }
                 if ((o.Left != 0f)) {
-                    writer.WriteAttributeString(z0ZzZzsff.z0xsk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.Left));
+                    writer.WriteAttributeString(z0ZzZzsff.z0xsk, null, global::System.Xml.XmlConvert.ToString(o.Left));
                 }
                 // Exact float comparisons: 0.0001f is written, but only 0f is omitted. The same
                 // holds for the 100f checks below, so 99.9f is written.
                 if ((0f != o.Top)) {
-                    writer.WriteAttributeString(z0ZzZzkkf.z0adk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.Top));
+                    writer.WriteAttributeString(z0ZzZzkkf.z0adk, null, global::System.Xml.XmlConvert.ToString(o.Top));
                 }
                 if ((100f != o.Width)) {
-                    writer.WriteAttributeString(z0ZzZzrlf.z0edk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.Width));
+                    writer.WriteAttributeString(z0ZzZzrlf.z0edk, null, global::System.Xml.XmlConvert.ToString(o.Width));
                 }
                 if ((100f != o.Height)) {
-                    writer.WriteAttributeString(z0ZzZzfhf.z0odk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.Height));
+                    writer.WriteAttributeString(z0ZzZzfhf.z0odk, null, global::System.Xml.XmlConvert.ToString(o.Height));
                 }
                 if ((o.PositionFixModeForAutoHeightLine != global::RenraNia.TemperatureChart.LabelPositionFixMode.None)) {
                     // The cast to LabelPositionFixMode only chooses the name overload. None, the
                     // property's default, is never written.
-                    writer.WriteAttributeString(z0ZzZzjff.z0ksk, ((string)(null)), this.z0zfk(((global::RenraNia.TemperatureChart.LabelPositionFixMode)(o.PositionFixModeForAutoHeightLine))));
+                    writer.WriteAttributeString(z0ZzZzjff.z0ksk, null, this.z0zfk(o.PositionFixModeForAutoHeightLine));
                 }
                 // Child elements start here. Moving any attribute write below this point would
                 // break the element.
@@ -86,7 +86,7 @@ namespace zzz {
         protected internal void z0zfk(string n, string ns, global::RenraNia.Drawing.XImageValue o, bool isNullable, bool needType) {
             this.z0kdk = this.Writer;
             global::System.Xml.XmlWriter writer = this.Writer;
-            if ((((object)(o) == null))) {
+            if (((o == null))) {
             }
             else {
                 if ((needType == false)) {
@@ -97,10 +97,10 @@ namespace zzz {
                             this.z0zfk(n, ns, ((global::RenraNia.Writer.Dom.RepeatedImageValue)(o)), isNullable, true);
                             return;
                         }
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
-                this.WriteStartElement(n, ns, ((object)(o)), false, null);
+                this.WriteStartElement(n, ns, o, false, null);
                 if ((needType == true)) {
                     this.WriteXsiType(z0ZzZzklf.z0mdk, string.Empty);
                 }
@@ -126,24 +126,24 @@ namespace zzz {
         protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.XTextParagraphFlagElement o, bool isNullable, bool needType) {
             this.z0kdk = this.Writer;
             global::System.Xml.XmlWriter writer = this.Writer;
-            if ((((object)(o) == null))) {
+            if (((o == null))) {
             }
             else {
                 if ((needType == false)) {
                     global::System.Type t = o.GetType();
                     if ((((t == typeof(global::RenraNia.Writer.Dom.XTextParagraphFlagElement)) 
                                 == false))) {
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
-                this.WriteStartElement(n, ns, ((object)(o)), false, null);
+                this.WriteStartElement(n, ns, o, false, null);
                 if ((needType == true)) {
                     this.WriteXsiType(z0ZzZzwxg.z0lsk, string.Empty);
                 }
                 // -1 is the only StyleIndex left out. Every other value, 0 included, is written as
                 // an attribute.
                 if ((o.StyleIndex != -1)) {
-                    writer.WriteAttributeString(z0ZzZzjhf.z0kdk, ((string)(null)), global::System.Xml.XmlConvert.ToString(o.StyleIndex));
+                    writer.WriteAttributeString(z0ZzZzjhf.z0kdk, null, global::System.Xml.XmlConvert.ToString(o.StyleIndex));
                 }
                 global::RenraNia.Writer.Dom.XAttributeList attributes = o.Attributes;
                 // The wrapper element is written only for a non-null list with at least one entry.
@@ -155,19 +155,19 @@ namespace zzz {
                     // entries. Each entry is cast to XAttribute, and an entry of another type
                     // makes the cast throw part-way through the wrapper.
                     int count = attributes.z0isk();
-                    writer.WriteStartElement(((string)(null)), z0ZzZzskf.z0ndk, ((string)(null)));
+                    writer.WriteStartElement(null, z0ZzZzskf.z0ndk, null);
                     for (int index = 0; (index < count); index = (index + 1)) {
                         // Entries are passed with isNullable set to true and needType set to
                         // false.
-                        this.z0zfk(z0ZzZzzff.z0qsk, string.Empty, ((global::RenraNia.Writer.Dom.XAttribute)(attributes[index])), true, false);
+                        this.z0zfk(z0ZzZzzff.z0qsk, string.Empty, attributes[index], true, false);
                     }
                     writer.WriteEndElement();
                 }
                 // The cast binds the call to the member declared on XTextElement rather than to
                 // any member with the same name on the derived type. The value is written only
                 // when it is non-zero.
-                if ((0 != ((global::RenraNia.Writer.Dom.XTextElement)(o)).z0kdk())) {
-                    this.z0ldk(z0ZzZzjzg.z0hak, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).z0kdk()));
+                if ((0 != o.z0kdk())) {
+                    this.z0ldk(z0ZzZzjzg.z0hak, global::System.Xml.XmlConvert.ToString(o.z0kdk()));
                 }
                 // Written without a default check, between the two conditional values. The order
                 // here is the element order in the output.
@@ -278,17 +278,17 @@ namespace zzz {
         protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Expression.EventExpressionInfo o, bool isNullable, bool needType) {
             this.z0kdk = this.Writer;
             global::System.Xml.XmlWriter writer = this.Writer;
-            if ((((object)(o) == null))) {
+            if (((o == null))) {
             }
             else {
                 if ((needType == false)) {
                     global::System.Type t = o.GetType();
                     if ((((t == typeof(global::RenraNia.Writer.Expression.EventExpressionInfo)) 
                                 == false))) {
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
-                this.WriteStartElement(n, ns, ((object)(o)), false, null);
+                this.WriteStartElement(n, ns, o, false, null);
                 if ((needType == true)) {
                     this.WriteXsiType(z0ZzZzexg.z0qsk, string.Empty);
                 }
@@ -302,7 +302,7 @@ namespace zzz {
                 if ((o.z0hdk() != 0)) {
                     // A target of 0 is omitted. Other values are turned into their name and
                     // written as a plain element with no namespace.
-                    writer.WriteElementString(z0ZzZznzg.z0fqk, ((string)(null)), this.z0zfk(((global::RenraNia.Writer.Expression.EventExpressionTarget)(o.z0hdk()))));
+                    writer.WriteElementString(z0ZzZznzg.z0fqk, null, this.z0zfk(((global::RenraNia.Writer.Expression.EventExpressionTarget)(o.z0hdk()))));
                 }
                 this.z0zfk(z0ZzZzekf.z0zsk, o.z0kdk());
                 // Same default rule as EventName: a property name equal to the constant is left
@@ -322,17 +322,17 @@ namespace zzz {
         protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.DCContentLockInfo o, bool isNullable, bool needType) {
             this.z0kdk = this.Writer;
             global::System.Xml.XmlWriter writer = this.Writer;
-            if ((((object)(o) == null))) {
+            if (((o == null))) {
             }
             else {
                 if ((needType == false)) {
                     global::System.Type t = o.GetType();
                     if ((((t == typeof(global::RenraNia.Writer.Dom.DCContentLockInfo)) 
                                 == false))) {
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
-                this.WriteStartElement(n, ns, ((object)(o)), false, null);
+                this.WriteStartElement(n, ns, o, false, null);
                 if ((needType == true)) {
                     this.WriteXsiType(z0ZzZzzlf.z0dsk, string.Empty);
                 }

@@ -65,7 +65,7 @@ namespace zzz {
             }
             // The cast selects the XTextElement member. value.z0mdk() is a separate float on the
             // chart type and is written further down.
-            z0zfk(@z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(value)).z0mdk());
+            z0zfk(@z0ZzZzngf.z0gdk, value.z0mdk());
             z0zfk(@z0ZzZzexg.z0hak, value.z0ddk());
             // These casts select the XTextObjectElement members. The chart's own z0ldk() is a
             // different member that is written as the last child.
@@ -83,7 +83,7 @@ namespace zzz {
             if ((value.ZOrderStyle != 0)) {
                 // Enum children with numeric value 0 are left out. All other values are turned
                 // into text by the matching enum overload.
-                writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(value.ZOrderStyle))));
+                writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(value.ZOrderStyle));
             }
             z0zfk(@z0ZzZzdjf.z0rdk, value.z0sdk());
             z0zfk(@z0ZzZzdlf.z0tdk_jiejie20250110151206, value.z0fdk());
@@ -126,7 +126,7 @@ namespace zzz {
             z0zfk(@z0ZzZzzzg.z0qsk, "", value.LinkInfo, false, false);
             // Inherit is the default state and is left out.
             if ((value.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)) {
-                writer.WriteElementString(@z0ZzZzbzg.z0qsk, null, z0zfk(((RenraNia.Writer.ContentReadonlyState)(value.ContentReadonly))));
+                writer.WriteElementString(@z0ZzZzbzg.z0qsk, null, z0zfk(value.ContentReadonly));
             }
             if ((value.z0gdk() != true)) {
                 z0ldk(@z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(value.z0gdk()));
@@ -136,8 +136,8 @@ namespace zzz {
             }
             z0zfk(@z0ZzZzphf.z0sak, value.z0odk());
             z0zfk(@z0ZzZzwjf.z0cak, value.z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk() != true)) {
-                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
+            if ((value.z0ydk() != true)) {
+                z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(value.z0ydk()));
             }
             z0zfk(@z0ZzZzgzg.z0sak, value.z0qdk());
             // Width and Height are written unconditionally with no default check, so zero still
@@ -358,7 +358,7 @@ namespace zzz {
             // A theme with numeric value 0 is left out. Any other value is turned into text by the
             // theme mapping above, which throws for unnamed values.
             if ((value.ColorTheme != 0)) {
-                writer.WriteElementString(@z0ZzZzmhf.z0fak, null, z0zfk(((RenraNia.Chart.ColorThemeType)(value.ColorTheme))));
+                writer.WriteElementString(@z0ZzZzmhf.z0fak, null, z0zfk(value.ColorTheme));
             }
             z0zfk(@z0ZzZzozg.z0hsk, "", value.CustomColorTheme, false, false);
             // DrawingStyle is passed without a cast because its overload takes its own type
@@ -461,24 +461,24 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextElement)(value)).z0kdk() != 0)) {
                 z0ldk(@z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(value)).z0kdk()));
             }
-            z0zfk(@z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(value)).z0mdk());
+            z0zfk(@z0ZzZzngf.z0gdk, value.z0mdk());
             z0zfk(@z0ZzZzexg.z0hak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ddk());
-            z0zfk(@z0ZzZzxkf.z0mqk, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ldk());
+            z0zfk(@z0ZzZzxkf.z0mqk, value.z0ldk());
             z0zfk(@z0ZzZzrgf.z0kdk, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0kdk());
             z0zfk(@z0ZzZzqzg.z0osk, "", ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0wdk(), false, false);
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0zfk() != 0f)) {
-                z0ldk(@z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0zfk()));
+            if ((value.z0zfk() != 0f)) {
+                z0ldk(@z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(value.z0zfk()));
             }
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).Angle != 0f)) {
-                z0ldk(@z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).Angle));
+            if ((value.Angle != 0f)) {
+                z0ldk(@z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(value.Angle));
             }
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).ZOrderStyle != 0)) {
-                writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)(value)).ZOrderStyle))));
+            if ((value.ZOrderStyle != 0)) {
+                writer.WriteElementString(@z0ZzZzwff.z0sak, null, z0zfk(value.ZOrderStyle));
             }
             z0zfk(@z0ZzZzdjf.z0rdk, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0sdk());
             z0zfk(@z0ZzZzdlf.z0tdk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList expressions;
-            expressions = ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0edk();
+            expressions = value.z0edk();
             int expressionCount;
             int expressionIndex;
             if (((expressions != null) 
@@ -514,10 +514,10 @@ namespace zzz {
             }
             z0zfk(@z0ZzZzzzg.z0qsk, "", value.LinkInfo, false, false);
             if ((value.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)) {
-                writer.WriteElementString(@z0ZzZzbzg.z0qsk, null, z0zfk(((RenraNia.Writer.ContentReadonlyState)(value.ContentReadonly))));
+                writer.WriteElementString(@z0ZzZzbzg.z0qsk, null, z0zfk(value.ContentReadonly));
             }
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0gdk() != true)) {
-                z0ldk(@z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0gdk()));
+            if ((value.z0gdk() != true)) {
+                z0ldk(@z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(value.z0gdk()));
             }
             if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0rdk() != 0)) {
                 z0ldk(@z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0rdk()));
@@ -527,7 +527,7 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk() != true)) {
                 z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
             }
-            z0zfk(@z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0qdk());
+            z0zfk(@z0ZzZzgzg.z0sak, value.z0qdk());
             // value.z0fdk() here is the checkbox's own member and returns the history list. The
             // base z0fdk() was already written above through the cast.
             RenraNia.Writer.Security.UserHistoryInfoList histories;
@@ -563,10 +563,10 @@ namespace zzz {
             // Unlike the other enum children, this one goes through the base WriteElementString
             // with an empty namespace.
             if (((int)value.z0udk() != 7)) {
-                WriteElementString(@z0ZzZzyhf.z0cdk, "", z0zfk(((RenraNia.Drawing.RenderVisibility)(value.z0udk()))));
+                WriteElementString(@z0ZzZzyhf.z0cdk, "", z0zfk(value.z0udk()));
             }
             if ((value.z0tdk() != 0)) {
-                writer.WriteElementString(@z0ZzZzllf.z0hdk, null, z0zfk(((RenraNia.Writer.Dom.PrintVisibilityModeWhenUnchecked)(value.z0tdk()))));
+                writer.WriteElementString(@z0ZzZzllf.z0hdk, null, z0zfk(value.z0tdk()));
             }
             z0zfk(@z0ZzZzpzg.z0gdk, value.z0ydk());
             z0zfk(@z0ZzZztxg.z0isk, value.z0rdk());
@@ -606,7 +606,7 @@ namespace zzz {
             }
             // Enabled is the default state, so Disabled and the other states are written.
             if ((value.EnableHighlight != RenraNia.Writer.EnableState.Enabled)) {
-                writer.WriteElementString(@z0ZzZznkf.z0zsk, null, z0zfk(((RenraNia.Writer.EnableState)(value.EnableHighlight))));
+                writer.WriteElementString(@z0ZzZznkf.z0zsk, null, z0zfk(value.EnableHighlight));
             }
             RenraNia.Writer.Expression.EventExpressionInfoList eventExpressions;
             eventExpressions = value.EventExpressions;

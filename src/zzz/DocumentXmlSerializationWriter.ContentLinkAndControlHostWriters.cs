@@ -75,10 +75,10 @@ namespace zzz {
                 a.WriteEndElement();
             }
             // UserFlags2 is written only when nonzero. A missing element stands for 0.
-            if ((((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk() != 0)) {
-                z0ldk(@"UserFlags2", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk()));
+            if ((p2.z0kdk() != 0)) {
+                z0ldk(@"UserFlags2", System.Xml.XmlConvert.ToString(p2.z0kdk()));
             }
-            z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(p2)).z0mdk());
+            z0zfk(z0ZzZzngf.z0gdk, p2.z0mdk());
             z0zfk(@"Name", p2.Name);
             // None is left out. Any other mode is written by name through the EncryptMode writer.
             if ((p2.TransparentEncryptMode != RenraNia.Writer.Dom.DCEncryptMode.None)) {
@@ -149,8 +149,8 @@ namespace zzz {
                 a.WriteElementString(z0ZzZzgff.z0nak, null, this.z0zfk(p2.EnablePermission));
             }
             z0zfk(z0ZzZzghf.z0jdk, @"", p2.z0ksk(), false, false);
-            if ((((RenraNia.Writer.Dom.XTextContainerElement)(p2)).ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)) {
-                a.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(((RenraNia.Writer.Dom.XTextContainerElement)(p2)).ContentReadonly));
+            if ((p2.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)) {
+                a.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(p2.ContentReadonly));
             }
             RenraNia.Writer.Script.DomExpressionList ac = p2.Expressions;
             if (((ac != null) 
@@ -210,8 +210,8 @@ namespace zzz {
                 z0ldk(@"IsStart", System.Xml.XmlConvert.ToString(p2.z0edk()));
             }
             z0zfk(@"ElementTypeName", p2.z0jdk());
-            z0zfk(z0ZzZzkhf.z0qdk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0zfk());
-            z0zfk(z0ZzZzhjf.z0vsk, @"", ((RenraNia.Writer.Dom.XTextFieldElementBase)p2).BorderColor, false);
+            z0zfk(z0ZzZzkhf.z0qdk, p2.z0zfk());
+            z0zfk(z0ZzZzhjf.z0vsk, @"", p2.BorderColor, false);
             z0zfk(z0ZzZzclf.z0zdk, p2.BorderElementColorValue);
             z0zfk(z0ZzZzwgf.z0fqk, p2.TextColorString);
             if (((RenraNia.Writer.DCBooleanValueHasDefault)p2.z0udk() != RenraNia.Writer.DCBooleanValueHasDefault.Default)) {
@@ -406,16 +406,16 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk() != 0)) {
                 z0ldk(@"UserFlags2", System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk()));
             }
-            z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(p2)).z0mdk());
+            z0zfk(z0ZzZzngf.z0gdk, p2.z0mdk());
             z0zfk(@"Name", ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ddk());
-            z0zfk(z0ZzZzxkf.z0mqk, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ldk());
-            z0zfk(z0ZzZzrgf.z0kdk, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0kdk());
-            z0zfk(z0ZzZzqzg.z0osk, @"", ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0wdk(), false, false);
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0zfk() != 0f)) {
+            z0zfk(z0ZzZzxkf.z0mqk, p2.z0ldk());
+            z0zfk(z0ZzZzrgf.z0kdk, p2.z0kdk());
+            z0zfk(z0ZzZzqzg.z0osk, @"", p2.z0wdk(), false, false);
+            if ((p2.z0zfk() != 0f)) {
                 // XmlConvert.ToString formats with the invariant culture, so a zoom of 1.5 is
                 // written as "1.5" on every machine, never "1,5". The element is left out only
                 // when the value is exactly 0. NaN is not equal to 0, so it is written as "NaN".
-                z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0zfk()));
+                z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(p2.z0zfk()));
             }
             if ((p2.Angle != 0f)) {
                 // The angle is skipped only at exactly 0. Any other value, including negative
@@ -423,11 +423,11 @@ namespace zzz {
                 z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.Angle));
             }
             // Normal, the default z-order style, is the one that is left out.
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).ZOrderStyle != RenraNia.Writer.Dom.ElementZOrderStyle.Normal)) {
-                a.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).ZOrderStyle));
+            if ((p2.ZOrderStyle != RenraNia.Writer.Dom.ElementZOrderStyle.Normal)) {
+                a.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(p2.ZOrderStyle));
             }
             z0zfk(z0ZzZzdjf.z0rdk, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0sdk());
-            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0fdk());
+            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList t = ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0edk();
             if (((t != null) 
                         && (t.Count > 0))) {
@@ -438,7 +438,7 @@ namespace zzz {
                 }
                 a.WriteEndElement();
             }
-            z0zfk(z0ZzZzyhf.z0wsk, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0udk());
+            z0zfk(z0ZzZzyhf.z0wsk, p2.z0udk());
             if ((p2.Visible == false)) {
                 z0ldk(@"Visible", System.Xml.XmlConvert.ToString(p2.Visible));
             }
@@ -460,19 +460,19 @@ namespace zzz {
             if ((p2.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)) {
                 a.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(p2.ContentReadonly));
             }
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0gdk() == false)) {
-                z0ldk(z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0gdk()));
+            if ((p2.z0gdk() == false)) {
+                z0ldk(z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(p2.z0gdk()));
             }
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0rdk() != 0)) {
-                z0ldk(z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0rdk()));
+            if ((p2.z0rdk() != 0)) {
+                z0ldk(z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(p2.z0rdk()));
             }
             z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
             z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
             // Resizeable is written only when false. Absence means true.
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk() == false)) {
-                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
+            if ((p2.z0ydk() == false)) {
+                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0ydk()));
             }
-            z0zfk(z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0qdk());
+            z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
             if ((p2.DelayLoadControl == true)) {
                 z0ldk(z0ZzZzylf.z0ksk, System.Xml.XmlConvert.ToString(p2.DelayLoadControl));
             }

@@ -49,7 +49,7 @@ namespace zzz
 						z0zfk(elementName, ns, (RenraNia.Writer.Dom.XTextLabelElement)(object)value, isNullable, true);
 						return;
 					}
-					throw CreateUnknownTypeException((object)value);
+					throw CreateUnknownTypeException(value);
 				}
 			}
 		}
@@ -85,12 +85,12 @@ namespace zzz
 							z0zfk(elementName, ns, (RenraNia.Writer.Dom.DocumentContentStyle)(object)value, isNullable, true);
 							return;
 						}
-						throw CreateUnknownTypeException((object)value);
+						throw CreateUnknownTypeException(value);
 					}
 				}
 				// The element is opened only after the type check, so an unknown type throws
 				// before any partial output.
-				WriteStartElement(elementName, ns, (object)value, false, (System.Xml.Serialization.XmlSerializerNamespaces)null);
+				WriteStartElement(elementName, ns, value, false, null);
 				if (needType)
 					WriteXsiType(z0ZzZzczg.z0qqk, string.Empty);
 				// This attribute must be written before any child element, because XmlWriter
@@ -98,7 +98,7 @@ namespace zzz
 				// left out.
 				if (!(value.z0gak() == -1))
 				{
-					writer.WriteAttributeString(z0ZzZzfjf.z0psk, (string)null, System.Xml.XmlConvert.ToString(value.z0gak()));
+					writer.WriteAttributeString(z0ZzZzfjf.z0psk, null, System.Xml.XmlConvert.ToString(value.z0gak()));
 				}
 				// From here on every value equal to its default is omitted, so a reader must
 				// assume that default when the element is missing. Changing a default here without
@@ -107,7 +107,7 @@ namespace zzz
 				z0zfk(z0ZzZzejf.z0msk, value.BackgroundColor2String);
 				if (!(value.z0msk() == RenraNia.Drawing.XBrushStyleConst.Solid))
 				{
-					writer.WriteElementString(z0ZzZzgdf.z0psk, (string)null, z0zfk(value.z0msk()));
+					writer.WriteElementString(z0ZzZzgdf.z0psk, null, z0zfk(value.z0msk()));
 				}
 				z0zfk(z0ZzZzahf.z0hsk, string.Empty, value.z0fsk(), false, false);
 				if (!(value.z0kqk() == RenraNia.Drawing.RenderVisibility.All))
@@ -116,7 +116,7 @@ namespace zzz
 				}
 				if (!(value.z0kdk() == System.Drawing.ContentAlignment.TopLeft))
 				{
-					writer.WriteElementString(z0ZzZzmlf.z0sdk, (string)null, z0zfk(value.z0kdk()));
+					writer.WriteElementString(z0ZzZzmlf.z0sdk, null, z0zfk(value.z0kdk()));
 				}
 				// The check is an exact float comparison: -0f equals 0f and is omitted, while NaN
 				// never equals 0f and is written as "NaN".
@@ -156,7 +156,7 @@ namespace zzz
 				}
 				if (!(value.z0vsk() == RenraNia.Drawing.TextUnderlineStyle.Single))
 				{
-					writer.WriteElementString(z0ZzZzfkf.z0ydk, (string)null, z0zfk(value.z0vsk()));
+					writer.WriteElementString(z0ZzZzfkf.z0ydk, null, z0zfk(value.z0vsk()));
 				}
 				z0zfk(z0ZzZzxzg.z0mak, value.z0zsk());
 				if (value.z0nak())
@@ -191,7 +191,7 @@ namespace zzz
 				// has value 0 is the default and is never written.
 				if ((uint)(int)value.z0idk() != 0u)
 				{
-					writer.WriteElementString(z0ZzZzzxg.z0iak, (string)null, z0zfk(value.z0idk()));
+					writer.WriteElementString(z0ZzZzzxg.z0iak, null, z0zfk(value.z0idk()));
 				}
 				if (!(value.z0csk() == 0f))
 				{
@@ -207,11 +207,11 @@ namespace zzz
 				}
 				if ((uint)(int)value.z0lqk() != 0u)
 				{
-					writer.WriteElementString(z0ZzZzfgf.z0xdk, (string)null, z0zfk(value.z0lqk()));
+					writer.WriteElementString(z0ZzZzfgf.z0xdk, null, z0zfk(value.z0lqk()));
 				}
 				if ((uint)(int)value.z0hak() != 0u)
 				{
-					writer.WriteElementString(z0ZzZznzg.z0dsk, (string)null, z0zfk(value.z0hak()));
+					writer.WriteElementString(z0ZzZznzg.z0dsk, null, z0zfk(value.z0hak()));
 				}
 				if (!(value.z0tdk() == 0f))
 				{
@@ -235,7 +235,7 @@ namespace zzz
 				}
 				if ((uint)(int)value.z0wak() != 0u)
 				{
-					writer.WriteElementString(z0ZzZzflf.z0sak, (string)null, z0zfk(value.z0wak()));
+					writer.WriteElementString(z0ZzZzflf.z0sak, null, z0zfk(value.z0wak()));
 				}
 				if (!(value.z0rsk() == 0f))
 				{
@@ -247,7 +247,7 @@ namespace zzz
 				}
 				if ((uint)(int)value.z0wdk() != 0u)
 				{
-					writer.WriteElementString(z0ZzZztzg.z0vak, (string)null, z0zfk(value.z0wdk()));
+					writer.WriteElementString(z0ZzZztzg.z0vak, null, z0zfk(value.z0wdk()));
 				}
 				z0zfk(z0ZzZzgff.z0tsk, value.BorderLeftColorString);
 				z0zfk(z0ZzZzaxg.z0usk, value.BorderTopColorString);
@@ -255,7 +255,7 @@ namespace zzz
 				z0zfk(z0ZzZzxhf.z0ndk_jiejie20250110151206, value.BorderBottomColorString);
 				if ((uint)(int)value.z0eak() != 0u)
 				{
-					writer.WriteElementString(z0ZzZzvlf.z0odk, (string)null, z0zfk(value.z0eak()));
+					writer.WriteElementString(z0ZzZzvlf.z0odk, null, z0zfk(value.z0eak()));
 				}
 				if (!(value.z0gsk() == 0f))
 				{
@@ -364,10 +364,10 @@ namespace zzz
 				}
 				if ((uint)(int)value.z0zdk() != 0u)
 				{
-					writer.WriteElementString(z0ZzZzuzg.z0tdk, (string)null, z0zfk(value.z0zdk()));
+					writer.WriteElementString(z0ZzZzuzg.z0tdk, null, z0zfk(value.z0zdk()));
 				}
 				z0zfk(z0ZzZznxg.z0adk, value.z0fqk());
-				WriteEndElement((object)value);
+				WriteEndElement(value);
 			}
 		}
 
@@ -393,17 +393,17 @@ namespace zzz
 					}
 					else
 					{
-						throw CreateUnknownTypeException((object)value);
+						throw CreateUnknownTypeException(value);
 					}
 				}
-				WriteStartElement(elementName, ns, (object)value, false, (System.Xml.Serialization.XmlSerializerNamespaces)null);
+				WriteStartElement(elementName, ns, value, false, null);
 				if (needType)
 					WriteXsiType(z0ZzZztkf.z0rdk, string.Empty);
 				// StyleIndex must precede the child elements for the same attribute-ordering
 				// reason; -1 means no style and is omitted.
 				if (!(value.StyleIndex == -1))
 				{
-					writer.WriteAttributeString(z0ZzZzjhf.z0kdk, (string)null, System.Xml.XmlConvert.ToString(value.StyleIndex));
+					writer.WriteAttributeString(z0ZzZzjhf.z0kdk, null, System.Xml.XmlConvert.ToString(value.StyleIndex));
 				}
 				RenraNia.Writer.Dom.XAttributeList attributes = value.Attributes;
 				// A null list and an empty list both produce no wrapper element, so the reader
@@ -412,7 +412,7 @@ namespace zzz
 				if (attributes != null && attributes.z0isk() > 0)
 				{
 					int count = attributes.z0isk();
-					writer.WriteStartElement((string)null, z0ZzZzskf.z0ndk, (string)null);
+					writer.WriteStartElement(null, z0ZzZzskf.z0ndk, null);
 					for (int index = 0; index < count; index++)
 					{
 						// Items are written with isNullable true and needType false, leaving type
@@ -426,7 +426,7 @@ namespace zzz
 					z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(value.z0kdk()));
 				}
 				z0zfk(z0ZzZzngf.z0gdk, value.z0mdk());
-				WriteEndElement((object)value);
+				WriteEndElement(value);
 			}
 		}
 
@@ -461,7 +461,7 @@ namespace zzz
 					result = z0ZzZzzkf.z0iak;
 					break;
 				default:
-					throw z0ZzZzknk.z0ldk((long)(int)value, typeof(RenraNia.TemperatureChart.DCTimeUnit));
+					throw z0ZzZzknk.z0ldk((int)value, typeof(RenraNia.TemperatureChart.DCTimeUnit));
 			}
 			return result;
 		}
@@ -504,7 +504,7 @@ namespace zzz
 					result = z0ZzZztzg.z0xdk;
 					break;
 				default:
-					throw z0ZzZzknk.z0ldk((long)(int)value, typeof(System.Drawing.ContentAlignment));
+					throw z0ZzZzknk.z0ldk((int)value, typeof(System.Drawing.ContentAlignment));
 			}
 			return result;
 		}
@@ -530,10 +530,10 @@ namespace zzz
 					}
 					else
 					{
-						throw CreateUnknownTypeException((object)value);
+						throw CreateUnknownTypeException(value);
 					}
 				}
-				WriteStartElement(elementName, ns, (object)value, false, (System.Xml.Serialization.XmlSerializerNamespaces)null);
+				WriteStartElement(elementName, ns, value, false, null);
 				if (needType)
 					WriteXsiType(z0ZzZzixg.z0xak, string.Empty);
 				z0zfk(z0ZzZzbkf.z0nsk, value.z0ldk());
@@ -546,7 +546,7 @@ namespace zzz
 				// EventExpressionTarget to pick their XML text.
 				if (value.z0zfk() != 0)
 				{
-					writer.WriteElementString(z0ZzZzuzg.z0xak, (string)null, z0zfk((RenraNia.Writer.Expression.EventExpressionTarget)value.z0zfk()));
+					writer.WriteElementString(z0ZzZzuzg.z0xak, null, z0zfk((RenraNia.Writer.Expression.EventExpressionTarget)value.z0zfk()));
 				}
 				z0zfk(z0ZzZzfkf.z0yak, value.NextTargetID);
 				// AutoUpdateTargetElement defaults to true and appears only when false, while
@@ -559,7 +559,7 @@ namespace zzz
 				{
 					z0ldk(z0ZzZzxhf.z0gsk, System.Xml.XmlConvert.ToString(value.AutoSetFirstItems));
 				}
-				WriteEndElement((object)value);
+				WriteEndElement(value);
 			}
 		}
 	}

@@ -50,7 +50,7 @@ namespace zzz
 			if ((((global::RenraNia.Writer.Dom.XTextElement)(item)).z0kdk() != 0)) {
 				this.z0ldk(z0ZzZzjzg.z0hak, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(item)).z0kdk()));
 			}
-			this.z0zfk(z0ZzZzngf.z0gdk, ((global::RenraNia.Writer.Dom.XTextElement)(item)).z0mdk());
+			this.z0zfk(z0ZzZzngf.z0gdk, item.z0mdk());
 			this.z0zfk(z0ZzZzexg.z0hak, item.z0ddk());
 			this.z0zfk(z0ZzZzxkf.z0mqk, item.z0ldk());
 			this.z0zfk(z0ZzZzrgf.z0kdk, item.z0kdk());
@@ -64,7 +64,7 @@ namespace zzz
 			if ((item.ZOrderStyle != 0)) {
 				// Zero is left out. Any other value is cast to ElementZOrderStyle and written as
 				// text, and the enum text mapper throws on an undefined value.
-				writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((global::RenraNia.Writer.Dom.ElementZOrderStyle)(item.ZOrderStyle))));
+				writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(item.ZOrderStyle));
 			}
 			this.z0zfk(z0ZzZzdjf.z0rdk, item.z0sdk());
 			this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, item.z0fdk());
@@ -112,8 +112,8 @@ namespace zzz
 			}
 			this.z0zfk(z0ZzZzphf.z0sak, item.z0odk());
 			this.z0zfk(z0ZzZzwjf.z0cak, item.z0pdk());
-			if ((((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0ydk() == false)) {
-				this.z0ldk(z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(item)).z0ydk()));
+			if ((item.z0ydk() == false)) {
+				this.z0ldk(z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(item.z0ydk()));
 			}
 			this.z0zfk(z0ZzZzgzg.z0sak, item.z0qdk());
 			// Width and Height are always written, even when zero, unlike most members here.

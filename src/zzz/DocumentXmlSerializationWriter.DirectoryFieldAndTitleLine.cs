@@ -78,7 +78,7 @@ namespace zzz
             {
                 this.z0ldk("AcceptChildElementTypes", XmlConvert.ToString(((XTextElement)element).z0kdk()));
             }
-            this.z0zfk(z0ZzZzngf.z0gdk, ((XTextElement)element).z0mdk());
+            this.z0zfk(z0ZzZzngf.z0gdk, element.z0mdk());
             this.z0zfk("CanSplit", element.Name);
             if (element.TransparentEncryptMode != DCEncryptMode.None)
             {
@@ -159,10 +159,10 @@ namespace zzz
             {
                 writer.WriteElementString(z0ZzZzgff.z0nak, null, this.z0zfk(element.EnablePermission));
             }
-            this.z0zfk(z0ZzZzghf.z0jdk, string.Empty, ((XTextContainerElement)element).z0ksk(), false, false);
-            if (((XTextContainerElement)element).ContentReadonly != ContentReadonlyState.Inherit)
+            this.z0zfk(z0ZzZzghf.z0jdk, string.Empty, element.z0ksk(), false, false);
+            if (element.ContentReadonly != ContentReadonlyState.Inherit)
             {
-                writer.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(((XTextContainerElement)element).ContentReadonly));
+                writer.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(element.ContentReadonly));
             }
             DomExpressionList expressions = element.Expressions;
             if ((expressions != null) && (expressions.Count > 0))
@@ -217,29 +217,29 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzcxg.z0xdk, XmlConvert.ToString(element.Deleteable));
             }
-            if (((XTextFieldElementBase)element).z0edk())
+            if (element.z0edk())
             {
-                this.z0ldk("Enabled", XmlConvert.ToString(((XTextFieldElementBase)element).z0edk()));
+                this.z0ldk("Enabled", XmlConvert.ToString(element.z0edk()));
             }
             this.z0zfk("Name", ((XTextFieldElementBase)element).z0jdk());
-            this.z0zfk(z0ZzZzkhf.z0qdk, ((XTextFieldElementBase)element).z0zfk());
-            this.z0zfk(z0ZzZzhjf.z0vsk, string.Empty, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor, false);
+            this.z0zfk(z0ZzZzkhf.z0qdk, element.z0zfk());
+            this.z0zfk(z0ZzZzhjf.z0vsk, string.Empty, element.BorderColor, false);
             this.z0zfk(z0ZzZzclf.z0zdk, element.BorderElementColorValue);
             this.z0zfk(z0ZzZzwgf.z0fqk, element.TextColorString);
             if ((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0udk() != DCBooleanValueHasDefault.Default)
             {
                 writer.WriteElementString(z0ZzZzkhf.z0fsk, null, this.z0zfk((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0udk()));
             }
-            if ((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0idk() != DCBooleanValueHasDefault.Default)
+            if ((DCBooleanValueHasDefault)element.z0idk() != DCBooleanValueHasDefault.Default)
             {
-                writer.WriteElementString(z0ZzZznzg.z0ask, null, this.z0zfk((DCBooleanValueHasDefault)((XTextFieldElementBase)element).z0idk()));
+                writer.WriteElementString(z0ZzZznzg.z0ask, null, this.z0zfk((DCBooleanValueHasDefault)element.z0idk()));
             }
             this.z0zfk("BackgroundText", element.BackgroundTextColorString);
             // Top, the property's default border text position, is omitted from the
             // output.
-            if (((XTextInputFieldElementBase)element).BorderTextPosition != DCBorderTextPosition.Top)
+            if (element.BorderTextPosition != DCBorderTextPosition.Top)
             {
-                writer.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(((XTextInputFieldElementBase)element).BorderTextPosition));
+                writer.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(element.BorderTextPosition));
             }
             if (element.z0dsk() != DCFastInputMode.Default)
             {

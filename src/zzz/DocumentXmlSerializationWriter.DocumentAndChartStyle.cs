@@ -34,7 +34,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
         System.Xml.XmlWriter writer = Writer;
         // A null document writes nothing at all, not even an xsi:nil element, whatever isNullable
         // says.
-        if (((object)(document) == null)) {
+        if ((document == null)) {
             return;
         }
         System.Type type;
@@ -45,13 +45,13 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
             if ((type == typeof(RenraNia.Writer.Dom.XTextDocument))) {
             }
             else {
-                throw CreateUnknownTypeException(((object)(document)));
+                throw CreateUnknownTypeException(document);
             }
         }
         // Everything written as an attribute must come before the first child element. XmlWriter
         // rejects attribute writes once element content has started, so the attribute block below
         // cannot be moved past the first collection write.
-        WriteStartElement(name, ns, ((object)(document)), false, null);
+        WriteStartElement(name, ns, document, false, null);
         if ((needType == true)) WriteXsiType(z0ZzZzmlf.z0hdk, string.Empty);
         // -1 marks the unset value and is left out. Every other number, including 0, is written.
         if ((document.StyleIndex != (-1))) {
@@ -163,8 +163,8 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
         // document.z0tdk() at the later call is a different member whose result is written as a
         // child element. Only values other than 2 are written, after being cast to
         // ContentReadonlyState and mapped to a name.
-        if ((((RenraNia.Writer.Dom.XTextContainerElement)(document)).z0tdk() != 2)) {
-            writer.WriteElementString(z0ZzZzbzg.z0qsk, null, z0zfk(((RenraNia.Writer.ContentReadonlyState)(((RenraNia.Writer.Dom.XTextContainerElement)(document)).z0tdk()))));
+        if ((document.z0tdk() != 2)) {
+            writer.WriteElementString(z0ZzZzbzg.z0qsk, null, z0zfk(((RenraNia.Writer.ContentReadonlyState)(document.z0tdk()))));
         }
         RenraNia.Writer.Script.DomExpressionList expressions = document.Expressions;
         int expressionCount;
@@ -366,7 +366,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
         z0zfk(z0ZzZzrlf.z0fqk, string.Empty, document.PageSettings, false, false);
         // Closes the element opened above. The only return comes before WriteStartElement, so no
         // normal path leaves it open.
-        WriteEndElement(((object)(document)));
+        WriteEndElement(document);
     }
 
     /// <summary>
@@ -376,7 +376,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
     protected internal void z0zfk(string name, string ns, RenraNia.Drawing.DocumentTerminalTextInfo info, bool isNullable, bool needType) {
         z0kdk = Writer;
         System.Xml.XmlWriter writer = Writer;
-        if (((object)(info) == null)) {
+        if ((info == null)) {
             return;
         }
         if ((needType == false)) {
@@ -384,10 +384,10 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
             if ((type == typeof(RenraNia.Drawing.DocumentTerminalTextInfo))) {
             }
             else {
-                throw CreateUnknownTypeException(((object)(info)));
+                throw CreateUnknownTypeException(info);
             }
         }
-        WriteStartElement(name, ns, ((object)(info)), false, null);
+        WriteStartElement(name, ns, info, false, null);
         if ((needType == true)) WriteXsiType(z0ZzZzqlf.z0ysk, string.Empty);
         z0zfk(z0ZzZzthf.z0zsk, info.z0adk());
         z0zfk(z0ZzZzvhf.z0nsk, info.z0jdk());
@@ -397,7 +397,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
         if ((info.z0fdk() != 2)) {
             z0ldk(z0ZzZzujf.z0ydk, System.Xml.XmlConvert.ToString(info.z0fdk()));
         }
-        WriteEndElement(((object)(info)));
+        WriteEndElement(info);
     }
 
     /// <summary>
@@ -409,7 +409,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
     protected internal void z0zfk(string name, string ns, RenraNia.Chart.ChartDocumentStyle style, bool isNullable, bool needType) {
         z0kdk = Writer;
         System.Xml.XmlWriter writer = Writer;
-        if (((object)(style) == null)) {
+        if ((style == null)) {
             return;
         }
         System.Type type;
@@ -418,10 +418,10 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
             if ((type == typeof(RenraNia.Chart.ChartDocumentStyle))) {
             }
             else {
-                throw CreateUnknownTypeException(((object)(style)));
+                throw CreateUnknownTypeException(style);
             }
         }
-        WriteStartElement(name, ns, ((object)(style)), false, null);
+        WriteStartElement(name, ns, style, false, null);
         if ((needType == true)) WriteXsiType(z0ZzZzjkf.z0bdk, string.Empty);
         // This attribute must be written before the first child element below, or the writer
         // rejects it.
@@ -452,7 +452,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
         }
         if ((style.z0fdk() != 0)) {
             // 0 is left out. Other values are cast to ChartViewStyle and written by name.
-            writer.WriteElementString(z0ZzZzljf.z0sqk, null, z0zfk(((RenraNia.Chart.ChartViewStyle)(style.z0fdk()))));
+            writer.WriteElementString(z0ZzZzljf.z0sqk, null, z0zfk(style.z0fdk()));
         }
         if ((style.z0mdk() != 10)) {
             z0ldk(z0ZzZzalf.z0zsk, System.Xml.XmlConvert.ToString(style.z0mdk()));
@@ -523,7 +523,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
             writer.WriteElementString(z0ZzZzmhf.z0fak, null, z0zfk(((RenraNia.Chart.ColorThemeType)(style.z0edk()))));
         }
         z0zfk(z0ZzZzozg.z0hsk, string.Empty, style.z0lsk_caldavel20250110151206(), false, false);
-        WriteEndElement(((object)(style)));
+        WriteEndElement(style);
     }
 
     /// <summary>
@@ -533,7 +533,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
     protected internal void z0zfk(string name, string ns, RenraNia.Writer.Data.DCEmitDataSource source, bool isNullable, bool needType) {
         z0kdk = Writer;
         System.Xml.XmlWriter writer = Writer;
-        if (((object)(source) == null)) {
+        if ((source == null)) {
             return;
         }
         System.Type type;
@@ -542,10 +542,10 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
             if ((type == typeof(RenraNia.Writer.Data.DCEmitDataSource))) {
             }
             else {
-                throw CreateUnknownTypeException(((object)(source)));
+                throw CreateUnknownTypeException(source);
             }
         }
-        WriteStartElement(name, ns, ((object)(source)), false, null);
+        WriteStartElement(name, ns, source, false, null);
         if ((needType == true)) WriteXsiType(z0ZzZznxg.z0esk, string.Empty);
         // z0ldk() defaults to true, so its attribute appears only when false. AutoClean is the
         // opposite and appears only when true. Both are attributes and must stay ahead of the
@@ -574,7 +574,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
             writer.WriteEndElement();
         }
         z0zfk(z0ZzZzehf.z0yqk, source.DisplayFormat);
-        WriteEndElement(((object)(source)));
+        WriteEndElement(source);
     }
     
     /// <summary>

@@ -47,10 +47,10 @@ namespace zzz
                 System.Type type = item.GetType();
                 if (type != typeof(RenraNia.TemperatureChart.TickInfo))
                 {
-                    throw this.CreateUnknownTypeException((object)item);
+                    throw this.CreateUnknownTypeException(item);
                 }
             }
-            this.WriteStartElement(name, ns, (object)item, false, (System.Xml.Serialization.XmlSerializerNamespaces)null);
+            this.WriteStartElement(name, ns, item, false, null);
             // xsi:type is itself an attribute, so it has to follow the start tag directly, before
             // any other attribute or content.
             if (needType) this.WriteXsiType(z0ZzZzblf.z0fak, string.Empty);
@@ -58,11 +58,11 @@ namespace zzz
             // left out too. NaN never equals 0, so it is written as "NaN".
             if (!(item.z0ldk() == 0f))
             {
-                writer.WriteAttributeString(z0ZzZzvjf.z0gak, (string)null, System.Xml.XmlConvert.ToString(item.z0ldk()));
+                writer.WriteAttributeString(z0ZzZzvjf.z0gak, null, System.Xml.XmlConvert.ToString(item.z0ldk()));
             }
             this.WriteAttribute(z0ZzZzthf.z0zsk, string.Empty, item.Text);
             this.WriteAttribute(z0ZzZzskf.z0bak, string.Empty, item.ColorValue);
-            this.WriteEndElement((object)item);
+            this.WriteEndElement(item);
         }
 
         /// <summary>
@@ -82,10 +82,10 @@ namespace zzz
                 System.Type type = item.GetType();
                 if (type != typeof(RenraNia.Writer.Data.DataFeedbackInfo))
                 {
-                    throw this.CreateUnknownTypeException((object)item);
+                    throw this.CreateUnknownTypeException(item);
                 }
             }
-            this.WriteStartElement(name, ns, (object)item, false, (System.Xml.Serialization.XmlSerializerNamespaces)null);
+            this.WriteStartElement(name, ns, item, false, null);
             if (needType) this.WriteXsiType(z0ZzZzrhf.z0zak, string.Empty);
             // Every attribute is written before WriteValue. Once text content has started,
             // XmlWriter no longer accepts attributes on the element, so moving FieldValue above
@@ -100,7 +100,7 @@ namespace zzz
             {
                 this.WriteValue(item.FieldValue);
             }
-            this.WriteEndElement((object)item);
+            this.WriteEndElement(item);
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace zzz
                         this.z0zfk(name, ns, (RenraNia.Writer.Dom.XTextParagraphFlagElement)((object)item), isNullable, true);
                         return;
                     }
-                    throw this.CreateUnknownTypeException((object)item);
+                    throw this.CreateUnknownTypeException(item);
                 }
             }
         }
@@ -152,17 +152,17 @@ namespace zzz
                 System.Type type = item.GetType();
                 if (type != typeof(RenraNia.TemperatureChart.DCTimeLineParameter))
                 {
-                    throw this.CreateUnknownTypeException((object)item);
+                    throw this.CreateUnknownTypeException(item);
                 }
             }
-            this.WriteStartElement(name, ns, (object)item, false, (System.Xml.Serialization.XmlSerializerNamespaces)null);
+            this.WriteStartElement(name, ns, item, false, null);
             if (needType) this.WriteXsiType(z0ZzZzyxg.z0hdk, string.Empty);
             this.WriteAttribute(z0ZzZzwjf.z0cak, string.Empty, item.Name);
             if (((object)item.Value != null))
             {
                 this.WriteValue(item.Value);
             }
-            this.WriteEndElement((object)item);
+            this.WriteEndElement(item);
         }
 
         /// <summary>
@@ -186,24 +186,24 @@ namespace zzz
                 }
                 else
                 {
-                    throw this.CreateUnknownTypeException((object)item);
+                    throw this.CreateUnknownTypeException(item);
                 }
             }
-            this.WriteStartElement(name, ns, (object)item, false, (System.Xml.Serialization.XmlSerializerNamespaces)null);
+            this.WriteStartElement(name, ns, item, false, null);
             if (needType) this.WriteXsiType(z0ZzZzmhf.z0fak, string.Empty);
             // The enum member whose underlying value is 0 is never written. Any other ThemeType
             // goes out as its mapped name.
             if ((uint)(int)item.ThemeType != 0u)
             {
-                writer.WriteElementString(z0ZzZzuxg.z0esk, (string)null, this.z0zfk(item.ThemeType));
+                writer.WriteElementString(z0ZzZzuxg.z0esk, null, this.z0zfk(item.ThemeType));
             }
             System.Collections.Generic.List<RenraNia.Drawing.XColorValue> colors = item.Colors;
             // A null list and an empty list both leave out the wrapper element, so the XML cannot
             // tell them apart.
-            if (((object)colors != null) && (colors.Count > 0))
+            if ((colors != null) && (colors.Count > 0))
             {
                 int colorCount = colors.Count;
-                writer.WriteStartElement((string)null, z0ZzZzajf.z0wsk, (string)null);
+                writer.WriteStartElement(null, z0ZzZzajf.z0wsk, null);
                 for (int colorIndex = 0; colorIndex < colorCount; colorIndex++)
                 {
                     // Each color is written with needType false, so any entry whose type is not
@@ -224,7 +224,7 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzpjf.z0iqk, System.Xml.XmlConvert.ToString(item.z0kdk()));
             }
-            this.WriteEndElement((object)item);
+            this.WriteEndElement(item);
             return;
         }
 
@@ -250,27 +250,27 @@ namespace zzz
                 }
                 else
                 {
-                    throw this.CreateUnknownTypeException((object)item);
+                    throw this.CreateUnknownTypeException(item);
                 }
             }
-            this.WriteStartElement(name, ns, (object)item, false, (System.Xml.Serialization.XmlSerializerNamespaces)null);
+            this.WriteStartElement(name, ns, item, false, null);
             if (needType) this.WriteXsiType(z0ZzZzslf.z0esk, string.Empty);
             // StyleIndex -1 is left out, so an absent attribute means -1. It must be written
             // before the first child element, because XmlWriter does not accept attributes once
             // child content has been written.
             if (!(item.StyleIndex == -1))
             {
-                writer.WriteAttributeString(z0ZzZzjhf.z0kdk, (string)null, System.Xml.XmlConvert.ToString(item.StyleIndex));
+                writer.WriteAttributeString(z0ZzZzjhf.z0kdk, null, System.Xml.XmlConvert.ToString(item.StyleIndex));
             }
             RenraNia.Writer.Dom.XAttributeList attributes = item.Attributes;
             int attributeCount;
             int attributeIndex;
             // The list's count comes from z0isk(). A null or empty list leaves out the wrapper
             // element.
-            if (((object)attributes != null) && (attributes.z0isk() > 0))
+            if ((attributes != null) && (attributes.z0isk() > 0))
             {
                 attributeCount = attributes.z0isk();
-                writer.WriteStartElement((string)null, z0ZzZzskf.z0ndk, (string)null);
+                writer.WriteStartElement(null, z0ZzZzskf.z0ndk, null);
                 attributeIndex = 0;
                 for (; attributeIndex < attributeCount; attributeIndex++)
                 {
@@ -285,7 +285,7 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)item).z0kdk()));
             }
-            this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)item).z0mdk());
+            this.z0zfk(z0ZzZzngf.z0gdk, item.z0mdk());
             this.z0zfk(z0ZzZzexg.z0hak, item.z0ddk());
             this.z0zfk(z0ZzZzxkf.z0mqk, item.z0ldk());
             this.z0zfk(z0ZzZzrgf.z0kdk, item.z0kdk());
@@ -304,17 +304,17 @@ namespace zzz
             // mapping overload handles it.
             if (item.ZOrderStyle != 0)
             {
-                writer.WriteElementString(z0ZzZzwff.z0sak, (string)null, this.z0zfk((RenraNia.Writer.Dom.ElementZOrderStyle)item.ZOrderStyle));
+                writer.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(item.ZOrderStyle));
             }
             this.z0zfk(z0ZzZzdjf.z0rdk, item.z0sdk());
             this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, item.z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = item.PropertyExpressions;
             int expressionCount;
             int expressionIndex;
-            if (((object)expressions != null) && (expressions.Count > 0))
+            if ((expressions != null) && (expressions.Count > 0))
             {
                 expressionCount = expressions.Count;
-                writer.WriteStartElement((string)null, z0ZzZznff.z0edk, (string)null);
+                writer.WriteStartElement(null, z0ZzZznff.z0edk, null);
                 expressionIndex = 0;
                 for (; expressionIndex < expressionCount; expressionIndex++)
                 {
@@ -334,15 +334,15 @@ namespace zzz
             // written through its enum mapping.
             if ((uint)(int)item.PrintVisibility != 0u)
             {
-                writer.WriteElementString(z0ZzZzpxg.z0adk, (string)null, this.z0zfk(item.PrintVisibility));
+                writer.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(item.PrintVisibility));
             }
             RenraNia.Writer.Script.VBScriptItemList scriptItems = item.ScriptItems;
             int scriptCount;
             int scriptIndex;
-            if (((object)scriptItems != null) && (scriptItems.Count > 0))
+            if ((scriptItems != null) && (scriptItems.Count > 0))
             {
                 scriptCount = scriptItems.Count;
-                writer.WriteStartElement((string)null, z0ZzZzjgf.z0uak, (string)null);
+                writer.WriteStartElement(null, z0ZzZzjgf.z0uak, null);
                 scriptIndex = 0;
                 for (; scriptIndex < scriptCount; scriptIndex++)
                 {
@@ -357,7 +357,7 @@ namespace zzz
             // Inherit is left out, so an absent element means Inherit.
             if (!(item.ContentReadonly == RenraNia.Writer.ContentReadonlyState.Inherit))
             {
-                writer.WriteElementString(z0ZzZzbzg.z0qsk, (string)null, this.z0zfk(item.ContentReadonly));
+                writer.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(item.ContentReadonly));
             }
             if (!item.z0gdk())
             {
@@ -386,10 +386,10 @@ namespace zzz
             RenraNia.Writer.Dom.XImagePartitionList partitions = item.PartitionList;
             // Partitions go inside a wrapper element only when at least one exists. Each one is
             // handed on with needType false, so its exact type is checked.
-            if (((object)partitions != null) && (partitions.Count > 0))
+            if ((partitions != null) && (partitions.Count > 0))
             {
                 int partitionCount = partitions.Count;
-                writer.WriteStartElement((string)null, z0ZzZzsff.z0rsk, (string)null);
+                writer.WriteStartElement(null, z0ZzZzsff.z0rsk, null);
                 for (int partitionIndex = 0; partitionIndex < partitionCount; partitionIndex++)
                 {
                     this.z0zfk(z0ZzZzuzg.z0jqk_jiejie20250110151206, string.Empty, partitions[partitionIndex], true, false);
@@ -402,7 +402,7 @@ namespace zzz
             this.z0ldk(z0ZzZzfhf.z0odk, System.Xml.XmlConvert.ToString(item.Height));
             this.z0zfk(z0ZzZzkdf.z0tdk, string.Empty, item.XImage, false, false);
             this.z0zfk(z0ZzZzsjf.z0ddk, item.Url);
-            this.WriteEndElement((object)item);
+            this.WriteEndElement(item);
             return;
         }
 
@@ -707,7 +707,7 @@ namespace zzz
                 this.z0zfk(name, ns, (RenraNia.Writer.Dom.XTextDocument)((object)item), isNullable, true);
                 return;
             }
-            throw this.CreateUnknownTypeException((object)item);
+            throw this.CreateUnknownTypeException(item);
         }
 
         /// <summary>
@@ -751,10 +751,10 @@ namespace zzz
                 System.Type type = item.GetType();
                 if (type != typeof(RenraNia.Chart.PieLabelStyle))
                 {
-                    throw this.CreateUnknownTypeException((object)item);
+                    throw this.CreateUnknownTypeException(item);
                 }
             }
-            this.WriteStartElement(name, ns, (object)item, false, (System.Xml.Serialization.XmlSerializerNamespaces)null);
+            this.WriteStartElement(name, ns, item, false, null);
             if (needType) this.WriteXsiType(z0ZzZzkgf.z0lak, string.Empty);
             // Written only when false. Absence means true.
             if (!item.z0hdk())
@@ -779,9 +779,9 @@ namespace zzz
             // text.
             if (!(item.z0ldk() == 1))
             {
-                writer.WriteElementString(z0ZzZzvjf.z0mak, (string)null, this.z0zfk((RenraNia.Chart.PieLabelType)item.z0ldk()));
+                writer.WriteElementString(z0ZzZzvjf.z0mak, null, this.z0zfk((RenraNia.Chart.PieLabelType)item.z0ldk()));
             }
-            this.WriteEndElement((object)item);
+            this.WriteEndElement(item);
         }
 
         /// <summary>
@@ -806,10 +806,10 @@ namespace zzz
                 }
                 else
                 {
-                    throw this.CreateUnknownTypeException((object)item);
+                    throw this.CreateUnknownTypeException(item);
                 }
             }
-            this.WriteStartElement(name, ns, (object)item, false, (System.Xml.Serialization.XmlSerializerNamespaces)null);
+            this.WriteStartElement(name, ns, item, false, null);
             if (needType) this.WriteXsiType(z0ZzZzqlf.z0wqk, string.Empty);
             // Written only as "false". Absence means true.
             if (!item.z0kdk())
@@ -825,7 +825,7 @@ namespace zzz
             // enum's text.
             if (item.z0ddk() != 0)
             {
-                writer.WriteElementString(z0ZzZzhlf.z0tak, (string)null, this.z0zfk((RenraNia.Writer.DCProcessStates)item.z0ddk()));
+                writer.WriteElementString(z0ZzZzhlf.z0tak, null, this.z0zfk((RenraNia.Writer.DCProcessStates)item.z0ddk()));
             }
             // Written only when true, as "true".
             if (item.z0jdk())
@@ -837,7 +837,7 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzoxg.z0rdk, System.Xml.XmlConvert.ToString(item.z0zfk()));
             }
-            this.WriteEndElement((object)item);
+            this.WriteEndElement(item);
             return;
         }
     }

@@ -193,25 +193,25 @@ namespace zzz
                 // Each float is written only when it is not exactly 0, so a missing element means
                 // 0. The comparison is exact, so -0 counts as 0. NaN is not equal to 0, so it is
                 // written out as "NaN".
-                if (!(p2.z0hdk() == ((float)(0)))) {
+                if (!(p2.z0hdk() == 0)) {
                     this.z0ldk(
     z0ZzZzjhf.z0fdk,
     System.Xml.XmlConvert.ToString(
     p2.z0hdk()));
                 }
-                if (!(p2.z0zfk() == ((float)(0)))) {
+                if (!(p2.z0zfk() == 0)) {
                     this.z0ldk(
     z0ZzZzwgf.z0dqk,
     System.Xml.XmlConvert.ToString(
     p2.z0zfk()));
                 }
-                if (!(p2.z0kdk() == ((float)(0)))) {
+                if (!(p2.z0kdk() == 0)) {
                     this.z0ldk(
     z0ZzZzixg.z0dqk,
     System.Xml.XmlConvert.ToString(
     p2.z0kdk()));
                 }
-                if (!(p2.z0ldk() == ((float)(0)))) {
+                if (!(p2.z0ldk() == 0)) {
                     this.z0ldk(
     z0ZzZzvhf.z0eak,
     System.Xml.XmlConvert.ToString(
@@ -370,17 +370,17 @@ namespace zzz
                         this.z0zfk(
     z0ZzZzzff.z0qsk,
     string.Empty,
-    ((RenraNia.Writer.Dom.XAttribute)(attributes[attributeIndex])),
+    attributes[attributeIndex],
     true,
     false);
                     }
                     xmlWriter.WriteEndElement();
                 }
-                if (((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk() != 0) {
+                if (p2.z0kdk() != 0) {
                     this.z0ldk(
     z0ZzZzjzg.z0hak,
     System.Xml.XmlConvert.ToString(
-    ((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk()));
+    p2.z0kdk()));
                 }
                 this.z0zfk(
     z0ZzZzngf.z0gdk,
@@ -519,7 +519,7 @@ namespace zzz
                         this.z0zfk(
     z0ZzZzzff.z0qsk,
     string.Empty,
-    ((RenraNia.Writer.Dom.XAttribute)(attributes[attributeIndex])),
+    attributes[attributeIndex],
     true,
     false);
                     }
@@ -633,7 +633,7 @@ namespace zzz
                         this.z0zfk(
     z0ZzZzszg.z0xsk,
     string.Empty,
-    ((RenraNia.Writer.Dom.PropertyExpressionInfo)(propertyExpressions[propertyExpressionIndex])),
+    propertyExpressions[propertyExpressionIndex],
     true,
     false);
                     }
@@ -726,7 +726,7 @@ namespace zzz
                         this.z0zfk(
     z0ZzZzzjf.z0dsk,
     string.Empty,
-    ((RenraNia.Writer.Script.DomExpression)(expressions[expressionIndex])),
+    expressions[expressionIndex],
     true,
     false);
                     }
@@ -746,7 +746,7 @@ namespace zzz
                         this.z0zfk(
     z0ZzZzszg.z0xsk,
     string.Empty,
-    ((RenraNia.Writer.Script.VBScriptItem)(scriptItems[scriptItemIndex])),
+    scriptItems[scriptItemIndex],
     true,
     false);
                     }
@@ -778,7 +778,7 @@ namespace zzz
                         this.z0zfk(
     z0ZzZzjdf.z0rak,
     string.Empty,
-    ((RenraNia.Writer.Dom.XTextElement)(elements[elementIndex])),
+    elements[elementIndex],
     true,
     false);
                     }
@@ -819,11 +819,11 @@ namespace zzz
     false,
     false);
                 // Written only when the value is not exactly 0.
-                if (!(((RenraNia.Writer.Dom.XTextContentElement)(p2)).z0kdk() == ((float)(0)))) {
+                if (!(p2.z0kdk() == 0)) {
                     this.z0ldk(
     z0ZzZzrhf.z0vak,
     System.Xml.XmlConvert.ToString(
-    ((RenraNia.Writer.Dom.XTextContentElement)(p2)).z0kdk()));
+    p2.z0kdk()));
                 }
                 this.WriteEndElement(
     p2);
@@ -898,7 +898,7 @@ namespace zzz
                         this.z0zfk(
     z0ZzZzzff.z0qsk,
     string.Empty,
-    ((RenraNia.Writer.Dom.XAttribute)(attributes[attributeIndex])),
+    attributes[attributeIndex],
     true,
     false);
                     }
@@ -1012,7 +1012,7 @@ namespace zzz
                         this.z0zfk(
     z0ZzZzszg.z0xsk,
     string.Empty,
-    ((RenraNia.Writer.Dom.PropertyExpressionInfo)(propertyExpressions[propertyExpressionIndex])),
+    propertyExpressions[propertyExpressionIndex],
     true,
     false);
                     }
@@ -1105,7 +1105,7 @@ namespace zzz
                         this.z0zfk(
     z0ZzZzzjf.z0dsk,
     string.Empty,
-    ((RenraNia.Writer.Script.DomExpression)(expressions[expressionIndex])),
+    expressions[expressionIndex],
     true,
     false);
                     }
@@ -1125,7 +1125,7 @@ namespace zzz
                         this.z0zfk(
     z0ZzZzszg.z0xsk,
     string.Empty,
-    ((RenraNia.Writer.Script.VBScriptItem)(scriptItems[scriptItemIndex])),
+    scriptItems[scriptItemIndex],
     true,
     false);
                     }
@@ -1157,7 +1157,7 @@ namespace zzz
                         this.z0zfk(
     z0ZzZzjdf.z0rak,
     string.Empty,
-    ((RenraNia.Writer.Dom.XTextElement)(elements[elementIndex])),
+    elements[elementIndex],
     true,
     false);
                     }
@@ -1198,11 +1198,11 @@ namespace zzz
     false,
     false);
                 // Written only when the value is not exactly 0.
-                if (!(((RenraNia.Writer.Dom.XTextContentElement)(p2)).z0kdk() == ((float)(0)))) {
+                if (!(p2.z0kdk() == 0)) {
                     this.z0ldk(
     z0ZzZzrhf.z0vak,
     System.Xml.XmlConvert.ToString(
-    ((RenraNia.Writer.Dom.XTextContentElement)(p2)).z0kdk()));
+    p2.z0kdk()));
                 }
                 this.WriteEndElement(
     p2);
@@ -1345,13 +1345,13 @@ namespace zzz
                 this.z0zfk(
     z0ZzZzngf.z0gdk,
     ((RenraNia.ShapeEditor.Dom.ShapeElement)(p2)).z0zfk());
-                if (!(p2.z0ddk() == ((float)(0)))) {
+                if (!(p2.z0ddk() == 0)) {
                     this.z0ldk(
     z0ZzZzsff.z0xsk,
     System.Xml.XmlConvert.ToString(
     p2.z0ddk()));
                 }
-                if (!(p2.z0fdk() == ((float)(0)))) {
+                if (!(p2.z0fdk() == 0)) {
                     this.z0ldk(
     z0ZzZzkkf.z0adk,
     System.Xml.XmlConvert.ToString(
@@ -1359,13 +1359,13 @@ namespace zzz
                 }
                 // Width-like and height-like values default to 100 and are left out at that value.
                 // A reader must treat a missing element as 100 to read back the same shape.
-                if (!(p2.z0sdk() == ((float)(100)))) {
+                if (!(p2.z0sdk() == 100)) {
                     this.z0ldk(
     z0ZzZzrlf.z0edk,
     System.Xml.XmlConvert.ToString(
     p2.z0sdk()));
                 }
-                if (!(p2.z0gdk() == ((float)(100)))) {
+                if (!(p2.z0gdk() == 100)) {
                     this.z0ldk(
     z0ZzZzfhf.z0odk,
     System.Xml.XmlConvert.ToString(
@@ -1383,7 +1383,7 @@ namespace zzz
     z0ZzZzthf.z0zsk,
     p2.z0hdk());
                 // This value defaults to 2 and is left out at exactly 2.
-                if (!(p2.z0zfk() == ((float)(2)))) {
+                if (!(p2.z0zfk() == 2)) {
                     this.z0ldk(
     z0ZzZzfzg.z0usk,
     System.Xml.XmlConvert.ToString(

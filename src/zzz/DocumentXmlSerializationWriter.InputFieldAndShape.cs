@@ -66,11 +66,11 @@ namespace zzz
 				}
 				xmlWriter.WriteEndElement();
 			}
-			if (((RenraNia.Writer.Dom.XTextElement)o).z0kdk() != 0)
+			if (o.z0kdk() != 0)
 			{
-				this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)o).z0kdk()));
+				this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(o.z0kdk()));
 			}
-			this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)o).z0mdk());
+			this.z0zfk(z0ZzZzngf.z0gdk, o.z0mdk());
 			this.z0zfk(z0ZzZzexg.z0hak, o.Name);
 			// An enum that is 0 is left out, so a missing element reads back as 0. The same holds
 			// for each `(uint)... != 0u` test below.
@@ -147,7 +147,7 @@ namespace zzz
 			{
 				xmlWriter.WriteElementString(z0ZzZzgff.z0nak, null, this.z0zfk(o.EnablePermission));
 			}
-			this.z0zfk(z0ZzZzghf.z0jdk, string.Empty, ((RenraNia.Writer.Dom.XTextContainerElement)o).z0ksk(), false, false);
+			this.z0zfk(z0ZzZzghf.z0jdk, string.Empty, o.z0ksk(), false, false);
 			// The raw value is cast to ContentReadonlyState for its XML name. It is left out when
 			// it equals 2, so a missing element must read back as 2.
 			if (((RenraNia.Writer.Dom.XTextContainerElement)o).z0tdk() != 2)
@@ -212,13 +212,13 @@ namespace zzz
 			{
 				this.z0ldk(z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(o.Deleteable));
 			}
-			if (((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0edk())
+			if (o.z0edk())
 			{
-				this.z0ldk(z0ZzZzrxg.z0psk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0edk()));
+				this.z0ldk(z0ZzZzrxg.z0psk, System.Xml.XmlConvert.ToString(o.z0edk()));
 			}
 			this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0jdk());
 			this.z0zfk(z0ZzZzkhf.z0qdk, ((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk());
-			this.z0zfk(z0ZzZzhjf.z0vsk, string.Empty, ((RenraNia.Writer.Dom.XTextFieldElementBase)o).BorderColor, false);
+			this.z0zfk(z0ZzZzhjf.z0vsk, string.Empty, o.BorderColor, false);
 			this.z0zfk(z0ZzZzclf.z0zdk, o.BorderElementColorValue);
 			this.z0zfk(z0ZzZzwgf.z0fqk, o.TextColorString);
 			// These values are cast to DCBooleanValueHasDefault and left out at 2. The same
@@ -227,20 +227,20 @@ namespace zzz
 			{
 				xmlWriter.WriteElementString(z0ZzZzkhf.z0fsk, null, this.z0zfk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0udk()));
 			}
-			if (((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0idk() != 2)
+			if (o.z0idk() != 2)
 			{
-				xmlWriter.WriteElementString(z0ZzZznzg.z0ask, null, this.z0zfk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0idk()));
+				xmlWriter.WriteElementString(z0ZzZznzg.z0ask, null, this.z0zfk((RenraNia.Writer.DCBooleanValueHasDefault)o.z0idk()));
 			}
 			this.z0zfk(z0ZzZzjjf.z0bak, o.BackgroundTextColorString);
 			// For DCBorderTextPosition, DCFastInputMode, MoveFocusHotKeys and FormButtonStyle, the
 			// value left out is 1, not 0 or 2.
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).BorderTextPosition != RenraNia.Writer.Dom.DCBorderTextPosition.Top)
+			if (o.BorderTextPosition != RenraNia.Writer.Dom.DCBorderTextPosition.Top)
 			{
-				xmlWriter.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).BorderTextPosition));
+				xmlWriter.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(o.BorderTextPosition));
 			}
 			if (o.z0dsk() != RenraNia.Writer.DCFastInputMode.Default)
 			{
-				xmlWriter.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk((RenraNia.Writer.DCFastInputMode)o.z0dsk()));
+				xmlWriter.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(o.z0dsk()));
 			}
 			// The flag defaults to true and is written only when TabStop is False; the reader
 			// turns it back into TabStop through XTextInputFieldElementBase.z0zfk(bool).
@@ -248,9 +248,9 @@ namespace zzz
 			{
 				this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(false));
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).MoveFocusHotKey != RenraNia.Writer.MoveFocusHotKeys.Default)
+			if (o.MoveFocusHotKey != RenraNia.Writer.MoveFocusHotKeys.Default)
 			{
-				this.WriteElementString(z0ZzZzkjf.z0fsk, string.Empty, this.z0zfk((RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0udk()));
+				this.WriteElementString(z0ZzZzkjf.z0fsk, string.Empty, this.z0zfk(o.z0udk()));
 			}
 			if ((o).z0bdk() != 0)
 			{
@@ -262,9 +262,9 @@ namespace zzz
 			{
 				this.z0ldk(z0ZzZzskf.z0vdk, System.Xml.XmlConvert.ToString((o).z0vdk()));
 			}
-			if ((uint)((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).Alignment != 0u)
+			if ((uint)o.Alignment != 0u)
 			{
-				xmlWriter.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).Alignment));
+				xmlWriter.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(o.Alignment));
 			}
 			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0tdk())
 			{
@@ -285,22 +285,22 @@ namespace zzz
 			}
 			this.z0zfk(z0ZzZzeff.z0vsk, o.z0ask());
 			this.z0zfk(z0ZzZzzzg.z0cak, o.PostValue);
-			if (!((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).CanBeViewEncryedText)
+			if (!o.CanBeViewEncryedText)
 			{
-				this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).CanBeViewEncryedText));
+				this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(o.CanBeViewEncryedText));
 			}
 			this.z0zfk(z0ZzZzwjf.z0cak, o.z0fsk());
 			this.z0zfk(z0ZzZzehf.z0yqk, string.Empty, o.DisplayFormat, false, false);
-			this.z0zfk(z0ZzZzmlf.z0uak, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).ValueListItems);
-			this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0hdk());
+			this.z0zfk(z0ZzZzmlf.z0uak, o.ValueListItems);
+			this.z0zfk(z0ZzZzrzg.z0ask, o.z0hdk());
 			if ((o).z0ndk() != 2)
 			{
 				xmlWriter.WriteElementString(z0ZzZzkdf.z0dsk, null, this.z0zfk((RenraNia.Writer.DCBooleanValue)(o).z0ndk()));
 			}
-			this.z0zfk(z0ZzZzqkf.z0fqk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0jdk());
+			this.z0zfk(z0ZzZzqkf.z0fqk, o.z0jdk());
 			if ((o).z0qsk() != 0)
 			{
-				xmlWriter.WriteElementString(z0ZzZzvgf.z0yak_jiejie20250110151206, null, this.z0zfk((RenraNia.Writer.ContentViewEncryptType)(o).z0qsk()));
+				xmlWriter.WriteElementString(z0ZzZzvgf.z0yak_jiejie20250110151206, null, this.z0zfk((o).z0qsk()));
 			}
 			if ((o).z0xdk() != (int)RenraNia.Writer.DCVisibleState.Default)
 			{
@@ -317,7 +317,7 @@ namespace zzz
 			}
 			if (((int)(o).ShowInputFieldStateTag) != 2)
 			{
-				xmlWriter.WriteElementString(z0ZzZzexg.z0xsk_jiejie20250110151206, null, this.z0zfk((RenraNia.Writer.DCBooleanValue)(o).z0gdk()));
+				xmlWriter.WriteElementString(z0ZzZzexg.z0xsk_jiejie20250110151206, null, this.z0zfk((o).z0gdk()));
 			}
 			if ((o).z0fdk())
 			{
@@ -325,11 +325,11 @@ namespace zzz
 			}
 			if ((o).z0rdk() != 0)
 			{
-				xmlWriter.WriteElementString(z0ZzZzxjf.z0fak, null, this.z0zfk((RenraNia.Writer.DCDefaultValueType)(o).z0rdk()));
+				xmlWriter.WriteElementString(z0ZzZzxjf.z0fak, null, this.z0zfk((o).z0rdk()));
 			}
 			if ((o).z0qdk() != 0)
 			{
-				xmlWriter.WriteElementString(z0ZzZzqjf.z0ydk, null, this.z0zfk((RenraNia.Writer.Dom.InputFieldAdornTextType)(o).z0qdk()));
+				xmlWriter.WriteElementString(z0ZzZzqjf.z0ydk, null, this.z0zfk((o).z0qdk()));
 			}
 			this.z0zfk(z0ZzZzugf.z0mak, o.CustomAdornText);
 			this.z0zfk(z0ZzZzhzg.z0jdk, o.EditorControlTypeName);
@@ -373,11 +373,11 @@ namespace zzz
 			}
 			if (((int)(o).ShowFormButton) != 2)
 			{
-				xmlWriter.WriteElementString(z0ZzZzszg.z0hdk, null, this.z0zfk((RenraNia.Writer.DCBooleanValue)(o).z0ddk()));
+				xmlWriter.WriteElementString(z0ZzZzszg.z0hdk, null, this.z0zfk((o).z0ddk()));
 			}
 			if (((int)(o).FormButtonStyle) != 1)
 			{
-				xmlWriter.WriteElementString(z0ZzZztzg.z0tsk, null, this.z0zfk((RenraNia.Drawing.FormButtonStyle)(o).z0ydk()));
+				xmlWriter.WriteElementString(z0ZzZztzg.z0tsk, null, this.z0zfk((o).z0ydk()));
 			}
 			// Closes the element opened by WriteStartElement above. Every early return happens
 			// before that call, so no path leaves an element unclosed.
@@ -446,21 +446,21 @@ namespace zzz
 			}
 			this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.ShapeEditor.Dom.ShapeElement)o).z0zfk());
 			// These four floats come from the ShapeLineElement base and are each left out at 0f.
-			if ((((RenraNia.ShapeEditor.Dom.ShapeLineElement)o)).z0hdk() != 0f)
+			if (o.z0hdk() != 0f)
 			{
-				this.z0ldk(z0ZzZzjhf.z0fdk, System.Xml.XmlConvert.ToString((((RenraNia.ShapeEditor.Dom.ShapeLineElement)o)).z0hdk()));
+				this.z0ldk(z0ZzZzjhf.z0fdk, System.Xml.XmlConvert.ToString(o.z0hdk()));
 			}
-			if ((((RenraNia.ShapeEditor.Dom.ShapeLineElement)o)).z0zfk() != 0f)
+			if (o.z0zfk() != 0f)
 			{
-				this.z0ldk(z0ZzZzwgf.z0dqk, System.Xml.XmlConvert.ToString((((RenraNia.ShapeEditor.Dom.ShapeLineElement)o)).z0zfk()));
+				this.z0ldk(z0ZzZzwgf.z0dqk, System.Xml.XmlConvert.ToString(o.z0zfk()));
 			}
-			if ((((RenraNia.ShapeEditor.Dom.ShapeLineElement)o)).z0kdk() != 0f)
+			if (o.z0kdk() != 0f)
 			{
-				this.z0ldk(z0ZzZzixg.z0dqk, System.Xml.XmlConvert.ToString((((RenraNia.ShapeEditor.Dom.ShapeLineElement)o)).z0kdk()));
+				this.z0ldk(z0ZzZzixg.z0dqk, System.Xml.XmlConvert.ToString(o.z0kdk()));
 			}
-			if ((((RenraNia.ShapeEditor.Dom.ShapeLineElement)o)).z0ldk() != 0f)
+			if (o.z0ldk() != 0f)
 			{
-				this.z0ldk(z0ZzZzvhf.z0eak, System.Xml.XmlConvert.ToString((((RenraNia.ShapeEditor.Dom.ShapeLineElement)o)).z0ldk()));
+				this.z0ldk(z0ZzZzvhf.z0eak, System.Xml.XmlConvert.ToString(o.z0ldk()));
 			}
 			if (o.LabelAtLeft)
 			{

@@ -91,7 +91,7 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
                 z0ldk(z0ZzZzjzg.z0hak, XmlConvert.ToString(((XTextElement)value).z0kdk()));
             }
 
-            z0zfk(z0ZzZzngf.z0gdk, ((XTextElement)value).z0mdk());
+            z0zfk(z0ZzZzngf.z0gdk, value.z0mdk());
             z0zfk(z0ZzZzexg.z0hak, ((XTextObjectElement)value).z0ddk());
             z0zfk(z0ZzZzxkf.z0mqk, ((XTextObjectElement)value).z0ldk());
             z0zfk(z0ZzZzrgf.z0kdk, ((XTextObjectElement)value).z0kdk());
@@ -110,7 +110,7 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
             if (((XTextObjectElement)value).ZOrderStyle != 0)
             {
                 writer.WriteElementString(z0ZzZzwff.z0sak, null,
-                    z0zfk((ElementZOrderStyle)((XTextObjectElement)value).ZOrderStyle));
+                    z0zfk(((XTextObjectElement)value).ZOrderStyle));
             }
 
             z0zfk(z0ZzZzdjf.z0rdk, ((XTextObjectElement)value).z0sdk());
@@ -171,9 +171,9 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
             }
 
             // Written only when false, so absence means true.
-            if (!((XTextObjectElement)value).z0gdk())
+            if (!value.z0gdk())
             {
-                z0ldk(z0ZzZzcxg.z0xdk, XmlConvert.ToString(((XTextObjectElement)value).z0gdk()));
+                z0ldk(z0ZzZzcxg.z0xdk, XmlConvert.ToString(value.z0gdk()));
             }
 
             if (value.z0rdk() != 0)
@@ -183,9 +183,9 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
 
             z0zfk(z0ZzZzphf.z0sak, value.z0odk());
             z0zfk(z0ZzZzwjf.z0cak, value.z0pdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk())
+            if (!value.z0ydk())
             {
-                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
+                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(value.z0ydk()));
             }
 
             z0zfk(z0ZzZzgzg.z0sak, value.z0qdk());
@@ -236,7 +236,7 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
             if (value.z0fdk() != 0)
             {
                 writer.WriteElementString(z0ZzZzxgf.z0udk, null,
-                    z0zfk((LabelTextContactActionMode)value.z0fdk()));
+                    z0zfk(value.z0fdk()));
             }
 
             z0zfk(z0ZzZzxhf.z0qak, value.z0hdk());
@@ -245,7 +245,7 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
             if (value.Alignment != DCContentAlignment.MiddleCenter)
             {
                 writer.WriteElementString(z0ZzZzmxg.z0eak, null,
-                    z0zfk((DCContentAlignment)value.Alignment));
+                    z0zfk(value.Alignment));
             }
 
             // Both of these flags are written only when false.
@@ -410,7 +410,7 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
             if (value.z0jdk() != 0)
             {
                 writer.WriteElementString(z0ZzZzizg.z0vdk, null,
-                    z0zfk((KBEntryStyle)value.z0jdk()));
+                    z0zfk(value.z0jdk()));
             }
 
             z0zfk(z0ZzZzzgf.z0qdk, value.ListItemsSource);
@@ -443,7 +443,7 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
             if (value.z0qdk() != 0)
             {
                 writer.WriteElementString(z0ZzZzhlf.z0wsk, null,
-                    z0zfk((EntryOwnerLevel)value.z0qdk()));
+                    z0zfk(value.z0qdk()));
             }
 
             z0zfk(z0ZzZzqxg.z0mdk, value.OwnerID);
@@ -531,16 +531,16 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
 
             z0zfk(z0ZzZzngf.z0gdk, ((ShapeElement)value).z0zfk());
             // Left and top are written only when non-zero.
-            if (((ShapeRectangleElement)value).z0ddk() != 0f)
+            if (value.z0ddk() != 0f)
             {
                 z0ldk(z0ZzZzsff.z0xsk,
-                    XmlConvert.ToString(((ShapeRectangleElement)value).z0ddk()));
+                    XmlConvert.ToString(value.z0ddk()));
             }
 
-            if (((ShapeRectangleElement)value).z0fdk() != 0f)
+            if (value.z0fdk() != 0f)
             {
                 z0ldk(z0ZzZzkkf.z0adk,
-                    XmlConvert.ToString(((ShapeRectangleElement)value).z0fdk()));
+                    XmlConvert.ToString(value.z0fdk()));
             }
 
             // Width and height default to 100, so 100 is left out and a reader must assume it when
@@ -551,10 +551,10 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
                     XmlConvert.ToString(((ShapeRectangleElement)value).z0sdk()));
             }
 
-            if (((ShapeRectangleElement)value).z0gdk() != 100f)
+            if (value.z0gdk() != 100f)
             {
                 z0ldk(z0ZzZzfhf.z0odk,
-                    XmlConvert.ToString(((ShapeRectangleElement)value).z0gdk()));
+                    XmlConvert.ToString(value.z0gdk()));
             }
 
             // Written only when false, so absence means true.
@@ -655,7 +655,7 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
                 z0ldk(z0ZzZzwxg.z0ksk, XmlConvert.ToString(value.z0ddk()));
             }
 
-            z0zfk(z0ZzZzngf.z0gdk, ((ShapeElement)value).z0zfk());
+            z0zfk(z0ZzZzngf.z0gdk, value.z0zfk());
             z0zfk(z0ZzZzkdf.z0psk, value.PointsString);
             WriteEndElement(value);
         }

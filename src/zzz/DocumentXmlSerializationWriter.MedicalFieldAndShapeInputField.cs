@@ -17,7 +17,7 @@ namespace zzz
 	        RenraNia.Writer.Dom.XTextShapeInputFieldElement p2 = medical;
 	        this.z0kdk = this.Writer;
 	        System.Xml.XmlWriter a = this.Writer;
-	        if ((((RenraNia.Writer.Dom.XTextShapeInputFieldElement)p2) == null)) {
+	        if ((p2 == null)) {
 	        } else {
 	            System.Type e;
 	            if ((p4 == false)) {
@@ -26,7 +26,7 @@ namespace zzz
                     throw this.CreateUnknownTypeException(p2);
 	                }
 	            }
-	            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+	            this.WriteStartElement(p0, p1, p2, false, null);
 	            if ((p4 == true)) this.WriteXsiType(z0ZzZzdff.z0qdk, "");
 	            // Attributes must come before the first child element, because XmlWriter refuses
 	            // an attribute once child content has started. StyleIndex and the next value
@@ -62,17 +62,17 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)p2).z0kdk()));
 	            }
-	            this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)p2).z0mdk());
+	            this.z0zfk(z0ZzZzngf.z0gdk, p2.z0mdk());
 	            this.z0zfk(z0ZzZzexg.z0hak, p2.Name);
 	            // Enums are cast to int to compare with the default. The value 0 is left out, and
 	            // any other value is written as the string the mapping helper returns.
-	            if ((((int)(p2.TransparentEncryptMode)) == 0)) {
+	            if ((p2.TransparentEncryptMode == 0)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzrff.z0zak, null, this.z0zfk(p2.TransparentEncryptMode));
 	            }
 	            this.z0zfk(z0ZzZzrgf.z0kdk, p2.EmitDataFieldName);
 	            this.z0zfk(z0ZzZzqzg.z0osk, "", p2.EmitDataSource, false, false);
-	            if ((((int)(p2.AutoFixTextMode)) == 0)) {
+	            if ((p2.AutoFixTextMode == 0)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzuzg.z0rqk, null, this.z0zfk(p2.AutoFixTextMode));
 	            }
@@ -119,7 +119,7 @@ namespace zzz
 	                this.z0ldk(z0ZzZzrhf.z0qqk, System.Xml.XmlConvert.ToString(p2.EnableValueValidate));
 	            }
 	            this.z0zfk(z0ZzZzyhf.z0sak, "", p2.ValidateStyle, false, false);
-	            if ((((int)(p2.AutoHideMode)) == 0)) {
+	            if ((p2.AutoHideMode == 0)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzqzg.z0ssk, null, this.z0zfk(p2.AutoHideMode));
 	            }
@@ -135,17 +135,17 @@ namespace zzz
 	                this.z0ldk(z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(p2.UserFlags));
 	            }
 	            // Inherit is the default for EnablePermission and produces no element.
-	            if ((((RenraNia.Writer.DCBooleanValue)(p2.EnablePermission)) 
-	                        == RenraNia.Writer.DCBooleanValue.Inherit)) {
+	            if ((p2.EnablePermission
+                            == RenraNia.Writer.DCBooleanValue.Inherit)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzgff.z0nak, null, this.z0zfk(p2.EnablePermission));
 	            }
-	            this.z0zfk(z0ZzZzghf.z0jdk, "", ((RenraNia.Writer.Dom.XTextContainerElement)p2).z0ksk(), false, false);
+	            this.z0zfk(z0ZzZzghf.z0jdk, "", p2.z0ksk(), false, false);
 	            // Here the numeric value 2 counts as the default and is omitted, and the same
 	            // holds for the later checks against 2. The checks against 1 further down treat 1
 	            // as the default instead.
-	            if ((((int)(((RenraNia.Writer.Dom.XTextContainerElement)p2).z0tdk())) 
-	                        == 2)) {
+	            if ((((RenraNia.Writer.Dom.XTextContainerElement)p2).z0tdk()
+                            == 2)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(((RenraNia.Writer.ContentReadonlyState)(((RenraNia.Writer.Dom.XTextContainerElement)p2).z0tdk()))));
 	            }
@@ -200,7 +200,7 @@ namespace zzz
 	            } else {
 	                this.WriteElementString(z0ZzZzjdf.z0pdk, "", this.z0zfk(p2.AcceptChildElementTypes2));
 	            }
-	            if ((((int)(p2.PrintVisibility)) == 0)) {
+	            if ((p2.PrintVisibility == 0)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(p2.PrintVisibility));
 	            }
@@ -211,35 +211,35 @@ namespace zzz
 	            if ((p2.Deleteable == false)) {
 	                this.z0ldk(z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(p2.Deleteable));
 	            }
-	            if ((((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0edk() == false)) {
+	            if ((p2.z0edk() == false)) {
 	            } else {
-	                this.z0ldk(z0ZzZzrxg.z0psk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0edk()));
+	                this.z0ldk(z0ZzZzrxg.z0psk, System.Xml.XmlConvert.ToString(p2.z0edk()));
 	            }
 	            this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0jdk());
-	            this.z0zfk(z0ZzZzkhf.z0qdk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0zfk());
-	            this.z0zfk(z0ZzZzhjf.z0vsk, "", ((RenraNia.Writer.Dom.XTextFieldElementBase)p2).BorderColor, false);
+	            this.z0zfk(z0ZzZzkhf.z0qdk, p2.z0zfk());
+	            this.z0zfk(z0ZzZzhjf.z0vsk, "", p2.BorderColor, false);
 	            this.z0zfk(z0ZzZzclf.z0zdk, p2.BorderElementColorValue);
 	            this.z0zfk(z0ZzZzwgf.z0fqk, p2.TextColorString);
-	            if ((((int)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0udk())) 
-	                        == 2)) {
+	            if ((((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0udk()
+                            == 2)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzkhf.z0fsk, null, this.z0zfk(((RenraNia.Writer.DCBooleanValueHasDefault)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0udk()))));
 	            }
-	            if ((((int)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0idk())) 
-	                        == 2)) {
+	            if ((p2.z0idk()
+                            == 2)) {
 	            } else {
-	                a.WriteElementString(z0ZzZznzg.z0ask, null, this.z0zfk(((RenraNia.Writer.DCBooleanValueHasDefault)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0idk()))));
+	                a.WriteElementString(z0ZzZznzg.z0ask, null, this.z0zfk(((RenraNia.Writer.DCBooleanValueHasDefault)(p2.z0idk()))));
 	            }
 	            this.z0zfk(z0ZzZzjjf.z0bak, p2.BackgroundTextColorString);
-	            if ((((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition 
+	            if ((p2.BorderTextPosition 
 	                        == RenraNia.Writer.Dom.DCBorderTextPosition.Top)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(((RenraNia.Writer.Dom.DCBorderTextPosition)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition))));
+	                a.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(p2.BorderTextPosition));
 	            }
 	            if (((p2.z0dsk()) 
 	                        == RenraNia.Writer.DCFastInputMode.Default)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(((RenraNia.Writer.DCFastInputMode)(p2.z0dsk()))));
+	                a.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(p2.z0dsk()));
 	            }
 	            // The check is reversed here: this flag defaults to true and is written only when
 	            // false.
@@ -250,7 +250,7 @@ namespace zzz
 	            if ((((int)(p2.z0udk())) 
 	                        == 1)) {
 	            } else {
-	                this.WriteElementString(z0ZzZzkjf.z0fsk, "", this.z0zfk(((RenraNia.Writer.MoveFocusHotKeys)(p2.z0udk()))));
+	                this.WriteElementString(z0ZzZzkjf.z0fsk, "", this.z0zfk(p2.z0udk()));
 	            }
 	            if ((p2.z0bdk() == 0)) {
 	            } else {
@@ -262,10 +262,10 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzskf.z0vdk, System.Xml.XmlConvert.ToString(p2.z0vdk()));
 	            }
-	            if ((((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment 
+	            if ((p2.Alignment 
 	                        == System.Drawing.StringAlignment.Near)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment));
+	                a.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(p2.Alignment));
 	            }
 	            if ((p2.z0tdk() == false)) {
 	            } else {
@@ -294,19 +294,19 @@ namespace zzz
 	            this.z0zfk(z0ZzZzehf.z0yqk, "", p2.DisplayFormat, false, false);
 	            this.z0zfk(z0ZzZzmlf.z0uak, p2.ValueListItems);
 	            this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0hdk());
-	            if ((((int)(p2.z0ndk())) 
-	                        == 2)) {
+	            if ((p2.z0ndk()
+                            == 2)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzkdf.z0dsk, null, this.z0zfk(((RenraNia.Writer.DCBooleanValue)(p2.z0ndk()))));
 	            }
 	            this.z0zfk(z0ZzZzqkf.z0fqk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0jdk());
-	            if ((((int)(p2.z0qsk())) 
-	                        == 0)) {
+	            if ((p2.z0qsk()
+                            == 0)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzvgf.z0yak_jiejie20250110151206, null, this.z0zfk(((RenraNia.Writer.ContentViewEncryptType)(p2.z0qsk()))));
+	                a.WriteElementString(z0ZzZzvgf.z0yak_jiejie20250110151206, null, this.z0zfk(p2.z0qsk()));
 	            }
-	            if ((((int)(p2.z0xdk())) 
-	                        == (int)RenraNia.Writer.DCVisibleState.Default)) {
+	            if ((p2.z0xdk()
+                            == (int)RenraNia.Writer.DCVisibleState.Default)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzwhf.z0sak, null, this.z0zfk(((RenraNia.Writer.DCVisibleState)(p2.z0xdk()))));
 	            }
@@ -338,7 +338,7 @@ namespace zzz
 	            }
 	            // Closes the element opened by WriteStartElement for the same object. Every child
 	            // written above must be complete before this point.
-	            this.WriteEndElement(((object)(p2)));
+	            this.WriteEndElement(p2);
 	        }
 	    }
 
@@ -346,7 +346,7 @@ namespace zzz
 	    protected internal void z0zfk(string p0, string p1, RenraNia.Writer.Dom.XTextShapeInputFieldElement p2, bool p3, bool p4) {
 	        this.z0kdk = this.Writer;
 	        System.Xml.XmlWriter a = this.Writer;
-	        if ((((RenraNia.Writer.Dom.XTextShapeInputFieldElement)p2) == null)) {
+	        if ((p2 == null)) {
 	        } else {
 	            System.Type e;
 	            if ((p4 == false)) {
@@ -373,7 +373,7 @@ namespace zzz
 	                    throw this.CreateUnknownTypeException(p2);
 	                }
 	            }
-	            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+	            this.WriteStartElement(p0, p1, p2, false, null);
 	            if ((p4 == true)) this.WriteXsiType(z0ZzZzxxg.z0dqk, "");
 	            // Attributes must come before the first child element, because XmlWriter refuses
 	            // an attribute once child content has started. StyleIndex and the next value
@@ -409,17 +409,17 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)p2).z0kdk()));
 	            }
-	            this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)p2).z0mdk());
+	            this.z0zfk(z0ZzZzngf.z0gdk, p2.z0mdk());
 	            this.z0zfk(z0ZzZzexg.z0hak, p2.Name);
 	            // Enums are cast to int to compare with the default. The value 0 is left out, and
 	            // any other value is written as the string the mapping helper returns.
-	            if ((((int)(p2.TransparentEncryptMode)) == 0)) {
+	            if ((p2.TransparentEncryptMode == 0)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzrff.z0zak, null, this.z0zfk(p2.TransparentEncryptMode));
 	            }
 	            this.z0zfk(z0ZzZzrgf.z0kdk, p2.EmitDataFieldName);
 	            this.z0zfk(z0ZzZzqzg.z0osk, "", p2.EmitDataSource, false, false);
-	            if ((((int)(p2.AutoFixTextMode)) == 0)) {
+	            if ((p2.AutoFixTextMode == 0)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzuzg.z0rqk, null, this.z0zfk(p2.AutoFixTextMode));
 	            }
@@ -466,7 +466,7 @@ namespace zzz
 	                this.z0ldk(z0ZzZzrhf.z0qqk, System.Xml.XmlConvert.ToString(p2.EnableValueValidate));
 	            }
 	            this.z0zfk(z0ZzZzyhf.z0sak, "", p2.ValidateStyle, false, false);
-	            if ((((int)(p2.AutoHideMode)) == 0)) {
+	            if ((p2.AutoHideMode == 0)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzqzg.z0ssk, null, this.z0zfk(p2.AutoHideMode));
 	            }
@@ -482,17 +482,17 @@ namespace zzz
 	                this.z0ldk(z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(p2.UserFlags));
 	            }
 	            // Inherit is the default for EnablePermission and produces no element.
-	            if ((((RenraNia.Writer.DCBooleanValue)(p2.EnablePermission)) 
-	                        == RenraNia.Writer.DCBooleanValue.Inherit)) {
+	            if ((p2.EnablePermission
+                            == RenraNia.Writer.DCBooleanValue.Inherit)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzgff.z0nak, null, this.z0zfk(p2.EnablePermission));
 	            }
-	            this.z0zfk(z0ZzZzghf.z0jdk, "", ((RenraNia.Writer.Dom.XTextContainerElement)p2).z0ksk(), false, false);
+	            this.z0zfk(z0ZzZzghf.z0jdk, "", p2.z0ksk(), false, false);
 	            // Here the numeric value 2 counts as the default and is omitted, and the same
 	            // holds for the later checks against 2. The checks against 1 further down treat 1
 	            // as the default instead.
-	            if ((((int)(((RenraNia.Writer.Dom.XTextContainerElement)p2).z0tdk())) 
-	                        == 2)) {
+	            if ((((RenraNia.Writer.Dom.XTextContainerElement)p2).z0tdk()
+                            == 2)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(((RenraNia.Writer.ContentReadonlyState)(((RenraNia.Writer.Dom.XTextContainerElement)p2).z0tdk()))));
 	            }
@@ -547,7 +547,7 @@ namespace zzz
 	            } else {
 	                this.WriteElementString(z0ZzZzjdf.z0pdk, "", this.z0zfk(p2.AcceptChildElementTypes2));
 	            }
-	            if ((((int)(p2.PrintVisibility)) == 0)) {
+	            if ((p2.PrintVisibility == 0)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(p2.PrintVisibility));
 	            }
@@ -558,35 +558,35 @@ namespace zzz
 	            if ((p2.Deleteable == false)) {
 	                this.z0ldk(z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(p2.Deleteable));
 	            }
-	            if ((((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0edk() == false)) {
+	            if ((p2.z0edk() == false)) {
 	            } else {
-	                this.z0ldk(z0ZzZzrxg.z0psk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0edk()));
+	                this.z0ldk(z0ZzZzrxg.z0psk, System.Xml.XmlConvert.ToString(p2.z0edk()));
 	            }
 	            this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0jdk());
-	            this.z0zfk(z0ZzZzkhf.z0qdk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0zfk());
-	            this.z0zfk(z0ZzZzhjf.z0vsk, "", ((RenraNia.Writer.Dom.XTextFieldElementBase)p2).BorderColor, false);
+	            this.z0zfk(z0ZzZzkhf.z0qdk, p2.z0zfk());
+	            this.z0zfk(z0ZzZzhjf.z0vsk, "", p2.BorderColor, false);
 	            this.z0zfk(z0ZzZzclf.z0zdk, p2.BorderElementColorValue);
 	            this.z0zfk(z0ZzZzwgf.z0fqk, p2.TextColorString);
-	            if ((((int)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0udk())) 
-	                        == 2)) {
+	            if ((((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0udk()
+                            == 2)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzkhf.z0fsk, null, this.z0zfk(((RenraNia.Writer.DCBooleanValueHasDefault)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0udk()))));
 	            }
-	            if ((((int)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0idk())) 
-	                        == 2)) {
+	            if ((p2.z0idk()
+                            == 2)) {
 	            } else {
-	                a.WriteElementString(z0ZzZznzg.z0ask, null, this.z0zfk(((RenraNia.Writer.DCBooleanValueHasDefault)(((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0idk()))));
+	                a.WriteElementString(z0ZzZznzg.z0ask, null, this.z0zfk(((RenraNia.Writer.DCBooleanValueHasDefault)(p2.z0idk()))));
 	            }
 	            this.z0zfk(z0ZzZzjjf.z0bak, p2.BackgroundTextColorString);
-	            if ((((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition 
+	            if ((p2.BorderTextPosition 
 	                        == RenraNia.Writer.Dom.DCBorderTextPosition.Top)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(((RenraNia.Writer.Dom.DCBorderTextPosition)(((RenraNia.Writer.Dom.XTextInputFieldElementBase)p2).BorderTextPosition))));
+	                a.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(p2.BorderTextPosition));
 	            }
 	            if (((p2.z0dsk()) 
 	                        == RenraNia.Writer.DCFastInputMode.Default)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(((RenraNia.Writer.DCFastInputMode)(p2.z0dsk()))));
+	                a.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(p2.z0dsk()));
 	            }
 	            // The check is reversed here: this flag defaults to true and is written only when
 	            // false.
@@ -597,7 +597,7 @@ namespace zzz
 	            if ((((int)(p2.z0udk())) 
 	                        == 1)) {
 	            } else {
-	                this.WriteElementString(z0ZzZzkjf.z0fsk, "", this.z0zfk(((RenraNia.Writer.MoveFocusHotKeys)(p2.z0udk()))));
+	                this.WriteElementString(z0ZzZzkjf.z0fsk, "", this.z0zfk(p2.z0udk()));
 	            }
 	            if ((p2.z0bdk() == 0)) {
 	            } else {
@@ -609,10 +609,10 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzskf.z0vdk, System.Xml.XmlConvert.ToString(p2.z0vdk()));
 	            }
-	            if ((((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment 
+	            if ((p2.Alignment 
 	                        == System.Drawing.StringAlignment.Near)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).Alignment));
+	                a.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(p2.Alignment));
 	            }
 	            if ((p2.z0tdk() == false)) {
 	            } else {
@@ -641,19 +641,19 @@ namespace zzz
 	            this.z0zfk(z0ZzZzehf.z0yqk, "", p2.DisplayFormat, false, false);
 	            this.z0zfk(z0ZzZzmlf.z0uak, p2.ValueListItems);
 	            this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0hdk());
-	            if ((((int)(p2.z0ndk())) 
-	                        == 2)) {
+	            if ((p2.z0ndk()
+                            == 2)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzkdf.z0dsk, null, this.z0zfk(((RenraNia.Writer.DCBooleanValue)(p2.z0ndk()))));
 	            }
 	            this.z0zfk(z0ZzZzqkf.z0fqk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0jdk());
-	            if ((((int)(p2.z0qsk())) 
-	                        == 0)) {
+	            if ((p2.z0qsk()
+                            == 0)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzvgf.z0yak_jiejie20250110151206, null, this.z0zfk(((RenraNia.Writer.ContentViewEncryptType)(p2.z0qsk()))));
+	                a.WriteElementString(z0ZzZzvgf.z0yak_jiejie20250110151206, null, this.z0zfk(p2.z0qsk()));
 	            }
-	            if ((((int)(p2.z0xdk())) 
-	                        == (int)RenraNia.Writer.DCVisibleState.Default)) {
+	            if ((p2.z0xdk()
+                            == (int)RenraNia.Writer.DCVisibleState.Default)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzwhf.z0sak, null, this.z0zfk(((RenraNia.Writer.DCVisibleState)(p2.z0xdk()))));
 	            }
@@ -672,7 +672,7 @@ namespace zzz
 	            }
 	            // Closes the element opened by WriteStartElement for the same object. Every child
 	            // written above must be complete before this point.
-	            this.WriteEndElement(((object)(p2)));
+	            this.WriteEndElement(p2);
 	        }
 	    }
 
@@ -684,7 +684,7 @@ namespace zzz
 	    protected internal void z0zfk(string p0, string p1, RenraNia.Writer.Dom.XTextTemperatureChartElement p2, bool p3, bool p4) {
 	        this.z0kdk = this.Writer;
 	        System.Xml.XmlWriter a = this.Writer;
-	        if ((((RenraNia.Writer.Dom.XTextTemperatureChartElement)p2) == null)) {
+	        if ((p2 == null)) {
 	        } else {
 	            System.Type e;
 	            if ((p4 == false)) {
@@ -694,7 +694,7 @@ namespace zzz
 	                    throw this.CreateUnknownTypeException(p2);
 	                }
 	            }
-	            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+	            this.WriteStartElement(p0, p1, p2, false, null);
 	            if ((p4 == true)) this.WriteXsiType(z0ZzZzixg.z0fdk, "");
 	            // StyleIndex is the only attribute and must precede the Attributes child element.
 	            // -1 is its default and is omitted.
@@ -720,24 +720,24 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(p2)).z0kdk()));
 	            }
-	            this.z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(p2)).z0mdk());
+	            this.z0zfk(z0ZzZzngf.z0gdk, p2.z0mdk());
 	            this.z0zfk(z0ZzZzexg.z0hak, p2.z0ddk());
 	            this.z0zfk(z0ZzZzxkf.z0mqk, p2.z0ldk());
 	            this.z0zfk(z0ZzZzrgf.z0kdk, p2.z0kdk());
 	            this.z0zfk(z0ZzZzqzg.z0osk, "", p2.z0wdk(), false, false);
 	            // Float sizes of exactly 0 are omitted. Any other value, including NaN, is written
 	            // through XmlConvert.
-	            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0zfk() == 0f)) {
+	            if ((p2.z0zfk() == 0f)) {
 	            } else {
-	                this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0zfk()));
+	                this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(p2.z0zfk()));
 	            }
 	            if ((p2.Angle == 0f)) {
 	            } else {
 	                this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.Angle));
 	            }
-	            if ((((int)(p2.ZOrderStyle)) == 0)) {
+	            if ((p2.ZOrderStyle == 0)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(p2.ZOrderStyle))));
+	                a.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(p2.ZOrderStyle));
 	            }
 	            this.z0zfk(z0ZzZzdjf.z0rdk, p2.z0sdk());
 	            this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.z0fdk());
@@ -760,7 +760,7 @@ namespace zzz
 	            if ((p2.Visible == false)) {
 	                this.z0ldk(z0ZzZzwxg.z0ksk, System.Xml.XmlConvert.ToString(p2.Visible));
 	            }
-	            if ((((int)(p2.PrintVisibility)) == 0)) {
+	            if ((p2.PrintVisibility == 0)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(p2.PrintVisibility));
 	            }
@@ -793,9 +793,9 @@ namespace zzz
 	            }
 	            this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
 	            this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
-	            if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk() == true)) {
+	            if ((p2.z0ydk() == true)) {
 	            } else {
-	                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
+	                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0ydk()));
 	            }
 	            this.z0zfk(z0ZzZzgzg.z0sak, p2.z0qdk());
 	            // Width and Height have no default check and are always written, even when 0.
@@ -807,7 +807,7 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzizg.z0adk, System.Xml.XmlConvert.ToString(p2.ChartPageIndex));
 	            }
-	            this.WriteEndElement(((object)(p2)));
+	            this.WriteEndElement(p2);
 	        }
 	    }
 
@@ -866,7 +866,7 @@ namespace zzz
 	    protected internal void z0zfk(string p0, string p1, RenraNia.Writer.Data.DCEmitDataSourceFieldInfo p2, bool p3, bool p4) {
 	        this.z0kdk = this.Writer;
 	        System.Xml.XmlWriter a = this.Writer;
-	        if ((((RenraNia.Writer.Data.DCEmitDataSourceFieldInfo)p2) == null)) {
+	        if ((p2 == null)) {
 	        } else {
 	            if ((p4 == false)) {
 	                System.Type e = p2.GetType();
@@ -875,7 +875,7 @@ namespace zzz
 	                    throw this.CreateUnknownTypeException(p2);
 	                }
 	            }
-	            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+	            this.WriteStartElement(p0, p1, p2, false, null);
 	            if ((p4 == true)) this.WriteXsiType(z0ZzZzkkf.z0vdk, "");
 	            // Both values are attributes, so the element never has child content.
 	            this.WriteAttribute(z0ZzZzwjf.z0cak, "", p2.Name);
@@ -884,7 +884,7 @@ namespace zzz
 	            } else {
 	                a.WriteAttributeString(z0ZzZzejf.z0tsk, null, this.z0zfk(p2.ValueType));
 	            }
-	            this.WriteEndElement(((object)(p2)));
+	            this.WriteEndElement(p2);
 	        }
 	    }
 	}

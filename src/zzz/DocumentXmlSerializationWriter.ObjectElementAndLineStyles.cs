@@ -35,7 +35,7 @@ namespace zzz
             // Passing the element here and to WriteEndElement lets the base writer mark it as open
             // and throw on a cycle, such as a footer that appears among its own serialized
             // children. The pair must stay balanced, so no early return may sit between them.
-            WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            WriteStartElement(p0, p1, p2, false, null);
             // When xsi:type is requested, the exact type check above is skipped and the type name
             // goes out as the first attribute.
             if ((p4 == true)) {
@@ -73,12 +73,12 @@ namespace zzz
             z0zfk(z0ZzZzexg.z0hak, p2.Name);
             // The enum member with underlying value 0 is the default and is left out; any other
             // value is written by name.
-            if (((System.Int32)(p2.TransparentEncryptMode) != 0)) {
+            if ((p2.TransparentEncryptMode != 0)) {
                 a.WriteElementString(z0ZzZzrff.z0zak, null, z0zfk(p2.TransparentEncryptMode));
             }
             z0zfk(z0ZzZzrgf.z0kdk, p2.EmitDataFieldName);
             z0zfk(z0ZzZzqzg.z0osk, "", p2.EmitDataSource, false, false);
-            if (((System.Int32)(p2.AutoFixTextMode) != 0)) {
+            if ((p2.AutoFixTextMode != 0)) {
                 a.WriteElementString(z0ZzZzuzg.z0rqk, null, z0zfk(p2.AutoFixTextMode));
             }
             z0zfk(z0ZzZznjf.z0pak, p2.LimitedInputChars);
@@ -120,7 +120,7 @@ namespace zzz
                 z0ldk(z0ZzZzrhf.z0qqk, System.Xml.XmlConvert.ToString(p2.EnableValueValidate));
             }
             z0zfk(z0ZzZzyhf.z0sak, "", p2.ValidateStyle, false, false);
-            if (((System.Int32)(p2.AutoHideMode) != 0)) {
+            if ((p2.AutoHideMode != 0)) {
                 a.WriteElementString(z0ZzZzqzg.z0ssk, null, z0zfk(p2.AutoHideMode));
             }
             z0zfk(z0ZzZzwjf.z0cdk, "", p2.ValueBinding, false, false);
@@ -189,7 +189,7 @@ namespace zzz
             if ((p2.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)) {
                 WriteElementString(z0ZzZzjdf.z0pdk, "", z0zfk(p2.AcceptChildElementTypes2));
             }
-            if (((System.Int32)(p2.PrintVisibility) != 0)) {
+            if ((p2.PrintVisibility != 0)) {
                 a.WriteElementString(z0ZzZzpxg.z0adk, null, z0zfk(p2.PrintVisibility));
             }
             // Visible and Deleteable default to true, so only false is written.
@@ -202,8 +202,8 @@ namespace zzz
             z0zfk(z0ZzZzexg.z0ddk, "", p2.GridLine, false, false);
             // Float defaults are compared exactly, so 0.0001F differs from 0F and is written.
             // XmlConvert writes it in round-trip form with invariant culture.
-            if ((((RenraNia.Writer.Dom.XTextContentElement)p2).z0kdk() != 0F)) {
-                z0ldk(z0ZzZzrhf.z0vak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContentElement)p2).z0kdk()));
+            if ((p2.z0kdk() != 0F)) {
+                z0ldk(z0ZzZzrhf.z0vak, System.Xml.XmlConvert.ToString(p2.z0kdk()));
             }
             // Closes the element and clears the open mark set by WriteStartElement.
             WriteEndElement(p2);
@@ -248,7 +248,7 @@ namespace zzz
                     throw CreateUnknownTypeException(p2);
                 }
             }
-            WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            WriteStartElement(p0, p1, p2, false, null);
             if ((p4 == true)) {
                 WriteXsiType(z0ZzZzgkf.z0lak, "");
             }
@@ -262,13 +262,13 @@ namespace zzz
             WriteAttribute(z0ZzZzskf.z0bak, "", p2.ColorValue);
             // Attributes only, so the order among them is free, but all must precede any child
             // content.
-            if (((System.Int32)(p2.ChartStyle) != 0)) {
+            if ((p2.ChartStyle != 0)) {
                 a.WriteAttributeString(z0ZzZzixg.z0tdk, null, z0zfk(p2.ChartStyle));
             }
             // 13 is the default for this value and is omitted. Anything else is cast to ShapeTypes
             // and written by name.
             if ((((int)p2.SymbolType) != 13)) {
-                a.WriteAttributeString(z0ZzZzygf.z0msk, null, z0zfk(((RenraNia.Drawing.ShapeTypes)(p2.z0ldk()))));
+                a.WriteAttributeString(z0ZzZzygf.z0msk, null, z0zfk(p2.z0ldk()));
             }
             // SymbolSize defaults to 10. A SymbolSize of 12 is written as "12".
             if ((p2.SymbolSize != 10)) {
@@ -297,7 +297,7 @@ namespace zzz
                     throw CreateUnknownTypeException(p2);
                 }
             }
-            WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            WriteStartElement(p0, p1, p2, false, null);
             if ((p4 == true)) {
                 WriteXsiType(z0ZzZzexg.z0tsk, "");
             }
@@ -412,7 +412,7 @@ namespace zzz
                     throw CreateUnknownTypeException(p2);
                 }
             }
-            WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            WriteStartElement(p0, p1, p2, false, null);
             if ((p4 == true)) {
                 WriteXsiType(z0ZzZziff.z0bdk, "");
             }
@@ -503,7 +503,7 @@ namespace zzz
                     throw CreateUnknownTypeException(p2);
                 }
             }
-            WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            WriteStartElement(p0, p1, p2, false, null);
             if ((p4 == true)) {
                 WriteXsiType(z0ZzZzkdf.z0tdk, "");
             }
@@ -534,27 +534,27 @@ namespace zzz
             if ((((RenraNia.Writer.Dom.XTextElement)p2).z0kdk() != 0)) {
                 z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)p2).z0kdk()));
             }
-            z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)p2).z0mdk());
+            z0zfk(z0ZzZzngf.z0gdk, p2.z0mdk());
             // Casting to XTextObjectElement selects that class's member, not any same-named member
             // declared on XTextImageElement.
-            z0zfk(z0ZzZzexg.z0hak, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0ddk());
-            z0zfk(z0ZzZzxkf.z0mqk, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0ldk());
+            z0zfk(z0ZzZzexg.z0hak, p2.z0ddk());
+            z0zfk(z0ZzZzxkf.z0mqk, p2.z0ldk());
             z0zfk(z0ZzZzrgf.z0kdk, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0kdk());
-            z0zfk(z0ZzZzqzg.z0osk, "", ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0wdk(), false, false);
+            z0zfk(z0ZzZzqzg.z0osk, "", p2.z0wdk(), false, false);
             // Both float values default to 0F and are compared exactly.
             if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).z0zfk() != 0F)) {
                 z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).z0zfk()));
             }
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).Angle != 0F)) {
-                z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).Angle));
+            if ((p2.Angle != 0F)) {
+                z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(p2.Angle));
             }
             // Zero is the default and is not written. Other values are cast to ElementZOrderStyle
             // and written by name.
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).ZOrderStyle != 0)) {
-                a.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(((RenraNia.Writer.Dom.XTextObjectElement)p2).ZOrderStyle))));
+            if ((p2.ZOrderStyle != 0)) {
+                a.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(p2.ZOrderStyle));
             }
             z0zfk(z0ZzZzdjf.z0rdk, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0sdk());
-            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0fdk());
+            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList bs; bs = ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0edk();
             if (((bs != null) 
                         && (bs.Count > 0))) {
@@ -568,12 +568,12 @@ namespace zzz
                 }
                 a.WriteEndElement();
             }
-            z0zfk(z0ZzZzyhf.z0wsk, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0udk());
+            z0zfk(z0ZzZzyhf.z0wsk, p2.z0udk());
             // Visible defaults to true. Only false is written.
             if ((p2.Visible != true)) {
                 z0ldk(z0ZzZzwxg.z0ksk, System.Xml.XmlConvert.ToString(p2.Visible));
             }
-            if (((System.Int32)(p2.PrintVisibility) != 0)) {
+            if ((p2.PrintVisibility != 0)) {
                 a.WriteElementString(z0ZzZzpxg.z0adk, null, z0zfk(p2.PrintVisibility));
             }
             RenraNia.Writer.Script.VBScriptItemList @do; @do = p2.ScriptItems;
@@ -596,20 +596,20 @@ namespace zzz
                 a.WriteElementString(z0ZzZzbzg.z0qsk, null, z0zfk(p2.ContentReadonly));
             }
             // These flags default to true and appear in the output only when false.
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).z0gdk() != true)) {
-                z0ldk(z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).z0gdk()));
+            if ((p2.z0gdk() != true)) {
+                z0ldk(z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(p2.z0gdk()));
             }
             if ((((RenraNia.Writer.Dom.XTextObjectElement)p2).z0rdk() != 0)) {
                 z0ldk(z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).z0rdk()));
             }
-            z0zfk(z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0odk());
-            z0zfk(z0ZzZzwjf.z0cak, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0pdk());
+            z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
+            z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
             if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk() != true)) {
                 z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
             }
             z0zfk(z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)p2).z0qdk());
             z0zfk(z0ZzZzwjf.z0cdk, "", p2.ValueBinding, false, false);
-            if (((System.Int32)(p2.TransparentEncryptMode) != 0)) {
+            if ((p2.TransparentEncryptMode != 0)) {
                 a.WriteElementString(z0ZzZzrff.z0zak, null, z0zfk(p2.TransparentEncryptMode));
             }
             z0zfk(z0ZzZzdlf.z0ysk, p2.TransparentColorValue);
@@ -625,7 +625,7 @@ namespace zzz
             }
             // 2 is the default. Other values are cast to VerticalAlignStyle and written by name.
             if ((((int)p2.VAlign) != 2)) {
-                a.WriteElementString(z0ZzZzakf.z0odk, null, z0zfk(((RenraNia.Drawing.VerticalAlignStyle)(p2.VAlign))));
+                a.WriteElementString(z0ZzZzakf.z0odk, null, z0zfk(p2.VAlign));
             }
             z0zfk(z0ZzZzjgf.z0udk, p2.Title);
             z0zfk(z0ZzZzoxg.z0lsk, p2.z0sdk());

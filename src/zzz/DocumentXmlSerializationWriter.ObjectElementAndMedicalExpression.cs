@@ -25,7 +25,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.TemperatureC
                 throw this.CreateUnknownTypeException(o);
             }
         }
-        base.WriteStartElement(n, ns, ((object)(o)), false, null);
+        base.WriteStartElement(n, ns, o, false, null);
         if ((needType == true)) {
             // xsi:type is emitted only when a caller dispatched here for a derived runtime type,
             // so a reader can pick the right class.
@@ -47,7 +47,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.TemperatureC
         // FromChar writes the character's numeric code rather than the character itself, so a
         // reader must parse a number. This attribute is always written.
         xmlWriter.WriteAttributeString(z0ZzZzrgf.z0fdk, null, System.Xml.Serialization.XmlSerializationWriter.FromChar(o.z0sdk()));
-        base.WriteEndElement(((object)(o)));
+        base.WriteEndElement(o);
     }
     /// <summary>
     /// Maps an owner level to its XML text. Any value outside the three named members throws the
@@ -129,7 +129,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.ShapeEditor.
                 throw this.CreateUnknownTypeException(o);
             }
         }
-        base.WriteStartElement(n, ns, ((object)(o)), false, null);
+        base.WriteStartElement(n, ns, o, false, null);
         if ((needType == true)) {
             base.WriteXsiType(z0ZzZzvlf.z0kak, "");
         }
@@ -177,7 +177,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.ShapeEditor.
             }
             xmlWriter.WriteEndElement();
         }
-        base.WriteEndElement(((object)(o)));
+        base.WriteEndElement(o);
     }
 /// <summary>
 /// Writes a value formatter. Its style, its format text and its none text are written as child
@@ -197,7 +197,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Data.ValueFo
                 throw this.CreateUnknownTypeException(o);
             }
         }
-        base.WriteStartElement(n, ns, ((object)(o)), false, null);
+        base.WriteStartElement(n, ns, o, false, null);
         if ((needType == true)) {
             base.WriteXsiType(z0ZzZzmff.z0tqk, "");
         }
@@ -208,7 +208,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Data.ValueFo
         }
         this.z0zfk(z0ZzZzqff.z0wak, o.z0ldk());
         this.z0zfk(z0ZzZzdjf.z0rak, o.NoneText);
-        base.WriteEndElement(((object)(o)));
+        base.WriteEndElement(o);
     }
     /// <summary>
     /// Maps a list style to its XML text. Unknown values throw, so every member added to the enum
@@ -305,7 +305,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.TemperatureC
                 throw this.CreateUnknownTypeException(o);
             }
         }
-        base.WriteStartElement(n, ns, ((object)(o)), false, null);
+        base.WriteStartElement(n, ns, o, false, null);
         if ((needType == true)) {
             base.WriteXsiType(z0ZzZzjlf.z0ksk, "");
         }
@@ -322,7 +322,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.TemperatureC
             }
             xmlWriter.WriteEndElement();
         }
-        base.WriteEndElement(((object)(o)));
+        base.WriteEndElement(o);
     }
 /// <summary>
 /// Dispatches an embedded object element to the writer for its exact runtime type. Each branch
@@ -520,7 +520,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.X
                 throw this.CreateUnknownTypeException(o);
             }
         }
-        base.WriteStartElement(n, ns, ((object)(o)), false, null);
+        base.WriteStartElement(n, ns, o, false, null);
         if ((needType == true)) {
             base.WriteXsiType(z0ZzZzeff.z0qdk, "");
         }
@@ -543,20 +543,20 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.X
         if ((((global::RenraNia.Writer.Dom.XTextElement)(o)).z0kdk() != 0)) {
             this.z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).z0kdk()));
         }
-        this.z0zfk(z0ZzZzngf.z0gdk, ((global::RenraNia.Writer.Dom.XTextElement)(o)).z0mdk());
+        this.z0zfk(z0ZzZzngf.z0gdk, o.z0mdk());
         this.z0zfk(z0ZzZzexg.z0hak, o.z0ddk());
-        this.z0zfk(z0ZzZzxkf.z0mqk, ((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ldk());
+        this.z0zfk(z0ZzZzxkf.z0mqk, o.z0ldk());
         this.z0zfk(z0ZzZzrgf.z0kdk, ((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).z0kdk());
         this.z0zfk(z0ZzZzqzg.z0osk, "", o.z0wdk(), false, false);
-        if ((((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk() != (0F))) {
-            this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextObjectElement)(o)).z0zfk()));
+        if ((o.z0zfk() != (0F))) {
+            this.z0ldk(z0ZzZzxxg.z0ssk, System.Xml.XmlConvert.ToString(o.z0zfk()));
         }
         if ((o.Angle != (0F))) {
             this.z0ldk(z0ZzZzklf.z0ssk, System.Xml.XmlConvert.ToString(o.Angle));
         }
         // Zero is left out; other values are cast to ElementZOrderStyle before mapping.
         if ((o.ZOrderStyle != 0)) {
-            xmlWriter.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(((global::RenraNia.Writer.Dom.ElementZOrderStyle)(o.ZOrderStyle))));
+            xmlWriter.WriteElementString(z0ZzZzwff.z0sak, null, this.z0zfk(o.ZOrderStyle));
         }
         this.z0zfk(z0ZzZzdjf.z0rdk, o.z0sdk());
         this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, o.z0fdk());
@@ -604,8 +604,8 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.X
         }
         this.z0zfk(z0ZzZzphf.z0sak, o.z0odk());
         this.z0zfk(z0ZzZzwjf.z0cak, o.z0pdk());
-        if ((((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk() != true)) {
-            this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk()));
+        if ((o.z0ydk() != true)) {
+            this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(o.z0ydk()));
         }
         this.z0zfk(z0ZzZzgzg.z0sak, o.z0qdk());
         this.z0zfk(z0ZzZzthf.z0zsk, o.Text);
@@ -642,7 +642,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.X
         if ((o.SmartChartMode != false)) {
             this.z0ldk(z0ZzZznlf.z0jqk, System.Xml.XmlConvert.ToString(o.SmartChartMode));
         }
-        base.WriteEndElement(((object)(o)));
+        base.WriteEndElement(o);
     }
     /// <summary>
     /// Maps a Y axis info style to its XML text. Value reuses the constant that names the Value
@@ -689,7 +689,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.TemperatureC
                 throw this.CreateUnknownTypeException(o);
             }
         }
-        base.WriteStartElement(n, ns, ((object)(o)), false, null);
+        base.WriteStartElement(n, ns, o, false, null);
         if ((needType == true)) {
             base.WriteXsiType(z0ZzZzkff.z0ysk, "");
         }
@@ -719,7 +719,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.TemperatureC
                 xmlWriter.WriteEndElement();
             }
         }
-        base.WriteEndElement(((object)(o)));
+        base.WriteEndElement(o);
     }
     /// <summary>
     /// Maps a content layout alignment to its XML text. Only the two named members are accepted;

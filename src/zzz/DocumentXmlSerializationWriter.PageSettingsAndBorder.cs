@@ -176,7 +176,7 @@ namespace zzz
                         return result;
                     }
                 default:
-                    throw z0ZzZzknk.z0ldk((long)((int)value), typeof(RenraNia.Writer.Dom.DCTDBarcodeType));
+                    throw z0ZzZzknk.z0ldk((int)value, typeof(RenraNia.Writer.Dom.DCTDBarcodeType));
             }
         }
 
@@ -287,7 +287,7 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzhzg.z0ksk, System.Xml.XmlConvert.ToString(o.z0osk()));
             }
-            if ((int)o.z0idk() != 0)
+            if (o.z0idk() != 0)
             {
                 xmlWriter.WriteElementString(z0ZzZzzxg.z0iak, null, this.z0zfk(o.z0idk()));
             }
@@ -303,11 +303,11 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzmff.z0pak, System.Xml.XmlConvert.ToString(o.z0edk()));
             }
-            if ((int)o.z0lqk() != 0)
+            if (o.z0lqk() != 0)
             {
                 xmlWriter.WriteElementString(z0ZzZzfgf.z0xdk, null, this.z0zfk(o.z0lqk()));
             }
-            if ((int)o.z0hak() != 0)
+            if (o.z0hak() != 0)
             {
                 xmlWriter.WriteElementString(z0ZzZznzg.z0dsk, null, this.z0zfk(o.z0hak()));
             }
@@ -331,7 +331,7 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzojf.z0ndk, System.Xml.XmlConvert.ToString(o.z0esk()));
             }
-            if ((int)o.z0wak() != 0)
+            if (o.z0wak() != 0)
             {
                 xmlWriter.WriteElementString(z0ZzZzflf.z0sak, null, this.z0zfk(o.z0wak()));
             }
@@ -343,7 +343,7 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzeff.z0rak, System.Xml.XmlConvert.ToString(o.z0sdk()));
             }
-            if ((int)o.z0wdk() != 0)
+            if (o.z0wdk() != 0)
             {
                 xmlWriter.WriteElementString(z0ZzZztzg.z0vak, null, this.z0zfk(o.z0wdk()));
             }
@@ -351,7 +351,7 @@ namespace zzz
             this.z0zfk(z0ZzZzaxg.z0usk, o.BorderTopColorString);
             this.z0zfk(z0ZzZzbhf.z0nsk, o.BorderRightColorString);
             this.z0zfk(z0ZzZzxhf.z0ndk_jiejie20250110151206, o.BorderBottomColorString);
-            if ((int)o.z0eak() != 0)
+            if (o.z0eak() != 0)
             {
                 xmlWriter.WriteElementString(z0ZzZzvlf.z0odk, null, this.z0zfk(o.z0eak()));
             }
@@ -455,7 +455,7 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzmxg.z0ydk, System.Xml.XmlConvert.ToString(o.z0vdk()));
             }
-            if ((int)o.z0zdk() != 0)
+            if (o.z0zdk() != 0)
             {
                 xmlWriter.WriteElementString(z0ZzZzuzg.z0tdk, null, this.z0zfk(o.z0zdk()));
             }
@@ -537,11 +537,11 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzrlf.z0edk, System.Xml.XmlConvert.ToString(o.z0sdk()));
             }
-            if ((int)o.DashStyle != 0)
+            if (o.DashStyle != 0)
             {
                 writer.WriteElementString(z0ZzZzigf.z0xsk, null, this.z0zfk(o.DashStyle));
             }
-            if ((int)o.DashCap != 0)
+            if (o.DashCap != 0)
             {
                 writer.WriteElementString(z0ZzZztzg.z0qdk, null, this.z0zfk(o.DashCap));
             }
@@ -549,11 +549,11 @@ namespace zzz
             {
                 writer.WriteElementString(z0ZzZznff.z0ssk, null, this.z0zfk(o.LineJoin));
             }
-            if ((int)o.StartCap != 0)
+            if (o.StartCap != 0)
             {
                 writer.WriteElementString(z0ZzZzkjf.z0zsk, null, this.z0zfk(o.StartCap));
             }
-            if ((int)o.EndCap != 0)
+            if (o.EndCap != 0)
             {
                 writer.WriteElementString(z0ZzZzxhf.z0mak, null, this.z0zfk(o.EndCap));
             }
@@ -561,7 +561,7 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzjlf.z0gsk, System.Xml.XmlConvert.ToString(o.MiterLimit));
             }
-            if ((int)o.z0gdk() != 0)
+            if (o.z0gdk() != 0)
             {
                 writer.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(o.z0gdk()));
             }
@@ -590,7 +590,7 @@ namespace zzz
                     }
                 default:
                     {
-                        throw z0ZzZzknk.z0ldk((long)((int)value), typeof(RenraNia.Writer.Script.DomExpressionType));
+                        throw z0ZzZzknk.z0ldk((int)value, typeof(RenraNia.Writer.Script.DomExpressionType));
                     }
             }
             return result;

@@ -367,7 +367,7 @@ namespace zzz {
                 default:
                     // The value is narrowed to int and then widened to long to match the error
                     // helper's parameter, so the number it reports is the raw enum value.
-                    throw z0ZzZzknk.z0ldk ((long) (int) value, typeof ( System.Drawing.Printing.PaperKind));
+                    throw z0ZzZzknk.z0ldk ((int)value, typeof ( System.Drawing.Printing.PaperKind));
             }
             return text;
         }
@@ -388,7 +388,7 @@ namespace zzz {
                     text = z0ZzZzihf.z0adk;
                 break;
                 default:
-                    throw z0ZzZzknk.z0ldk ( (long) (int) value, typeof ( RenraNia.Common.ValueValidateLevel));
+                    throw z0ZzZzknk.z0ldk ((int)value, typeof ( RenraNia.Common.ValueValidateLevel));
             }
             return text;
         }
@@ -413,10 +413,10 @@ namespace zzz {
                     if ( type == typeof (  RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage)) {
                     }
                     else {
-                        throw CreateUnknownTypeException((object) page);
+                        throw CreateUnknownTypeException(page);
                     }
                 }
-                WriteStartElement(name, ns, (object) page, false, null); if (needType) WriteXsiType(z0ZzZzdgf.z0hak, string.Empty);
+                WriteStartElement(name, ns, page, false, null); if (needType) WriteXsiType(z0ZzZzdgf.z0hak, string.Empty);
                 // StyleIndex is written as an attribute only when it is not -1. It has to stay
                 // directly after the start tag, because XmlWriter accepts attributes only while
                 // the start tag is still open.
@@ -478,7 +478,7 @@ namespace zzz {
                 }
                 // This closes the element opened for the page. All attributes and child elements
                 // above must be written before this point.
-                WriteEndElement((object) page);
+                WriteEndElement(page);
             }
         }
         /// <summary>
@@ -498,7 +498,7 @@ namespace zzz {
                     text = z0ZzZzjgf.z0tdk;
                 break;
                 default:
-                    throw z0ZzZzknk.z0ldk ( (long) (int) value, typeof ( RenraNia.Chart.DrawingStyle));
+                    throw z0ZzZzknk.z0ldk ((int)value, typeof ( RenraNia.Chart.DrawingStyle));
             }
             return text;
         }
@@ -518,10 +518,10 @@ namespace zzz {
                     if ( type == typeof (RenraNia.Common.DCNameValueItem)) {
                     }
                     else {
-                        throw CreateUnknownTypeException((object) item);
+                        throw CreateUnknownTypeException(item);
                     }
                 }
-                WriteStartElement(name, ns, (object) item, false, null); if (needType) WriteXsiType ( z0ZzZzqkf.z0gqk, string.Empty);
+                WriteStartElement(name, ns, item, false, null); if (needType) WriteXsiType ( z0ZzZzqkf.z0gqk, string.Empty);
                 // The attribute is written before the text value, because no attribute can be
                 // added once element content has started.
                 WriteAttribute ( z0ZzZzwjf.z0cak, string.Empty, item.Name);
@@ -530,7 +530,7 @@ namespace zzz {
                 if ( (object) item.Value != null) {
                     WriteValue ( item.Value);
                 }
-                WriteEndElement((object) item);
+                WriteEndElement(item);
             }
         }
         /// <summary>
@@ -565,7 +565,7 @@ namespace zzz {
                     text = z0ZzZzcxg.z0pdk;
                 break;
                 default:
-                    throw z0ZzZzknk.z0ldk ( (long) (int) value, typeof ( RenraNia.Writer.Dom.DCEncryptMode));
+                    throw z0ZzZzknk.z0ldk ((int)value, typeof ( RenraNia.Writer.Dom.DCEncryptMode));
             }
             return text;
         }
@@ -596,7 +596,7 @@ namespace zzz {
                     // FromEnum. It joins, with spaces, the names whose ids in the paired arrays
                     // match bits of the value, and it throws if bits remain unmatched. The names
                     // and ids arrays must stay in step with each other and with the cases above.
-                    text = System.Xml.Serialization.XmlSerializationWriter.FromEnum ( (long) (int) value, z0ZzZzknk.z0fdk, z0ZzZzknk.z0hdk, z0ZzZzalf.z0ddk);
+                    text = System.Xml.Serialization.XmlSerializationWriter.FromEnum ((int)value, z0ZzZzknk.z0fdk, z0ZzZzknk.z0hdk, z0ZzZzalf.z0ddk);
                 break;
             }
             return text;

@@ -56,18 +56,18 @@ namespace zzz
             {
                 z0ldk(z0ZzZzjzg.z0hak, XmlConvert.ToString(((XTextElement)o).z0kdk()));
             }
-            z0zfk(z0ZzZzngf.z0gdk, ((XTextElement)o).z0mdk());
+            z0zfk(z0ZzZzngf.z0gdk, o.z0mdk());
             z0zfk(z0ZzZzexg.z0hak, o.z0ddk());
 
             z0zfk(z0ZzZzxkf.z0mqk, (((XTextObjectElement)o).z0ldk()));
 
-            z0zfk(z0ZzZzrgf.z0kdk, ((XTextObjectElement)o).z0kdk());
+            z0zfk(z0ZzZzrgf.z0kdk, o.z0kdk());
 
             z0zfk(z0ZzZzqzg.z0osk, string.Empty, o.z0wdk(), false, false);
 
-            if (((XTextObjectElement)o).z0zfk() != 0f)
+            if (o.z0zfk() != 0f)
             {
-                z0ldk(z0ZzZzxxg.z0ssk, XmlConvert.ToString(((XTextObjectElement)o).z0zfk()));
+                z0ldk(z0ZzZzxxg.z0ssk, XmlConvert.ToString(o.z0zfk()));
             }
             if (((o)).Angle != 0f)
             {
@@ -75,7 +75,7 @@ namespace zzz
             }
             if (((o)).ZOrderStyle != 0)
             {
-                writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((ElementZOrderStyle)((o)).ZOrderStyle)));
+                writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((o)).ZOrderStyle));
             }
             z0zfk(z0ZzZzdjf.z0rdk, ((o)).z0sdk());
 
@@ -127,9 +127,9 @@ namespace zzz
             }
             z0zfk(z0ZzZzphf.z0sak, ((o)).z0odk());
             z0zfk(z0ZzZzwjf.z0cak, ((o)).z0pdk());
-            if (((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk() != true)
+            if (o.z0ydk() != true)
             {
-                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk()));
+                z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(o.z0ydk()));
             }
 
             z0zfk(z0ZzZzgzg.z0sak, ((o)).z0qdk());
@@ -210,18 +210,18 @@ namespace zzz
                 writer.WriteElementString(z0ZzZzgdf.z0psk, null, z0zfk(((o)).z0msk()));
             }
 
-            z0zfk(z0ZzZzahf.z0hsk, string.Empty, ((ContentStyle)o).z0fsk(), false, false);
+            z0zfk(z0ZzZzahf.z0hsk, string.Empty, o.z0fsk(), false, false);
             if (((o)).z0kqk() != RenderVisibility.All)
             {
                 WriteElementString(z0ZzZznlf.z0idk, string.Empty, z0zfk(((o)).z0kqk()));
             }
-            if (((ContentStyle)((o))).z0kdk() != ContentAlignment.TopLeft)
+            if ((o).z0kdk() != ContentAlignment.TopLeft)
             {
-                writer.WriteElementString(z0ZzZzmlf.z0sdk, null, z0zfk(((ContentStyle)((o))).z0kdk()));
+                writer.WriteElementString(z0ZzZzmlf.z0sdk, null, z0zfk((o).z0kdk()));
             }
-            if (((ContentStyle)((o))).z0dsk() != 0f)
+            if ((o).z0dsk() != 0f)
             {
-                z0ldk(z0ZzZzggf.z0wak, XmlConvert.ToString(((ContentStyle)((o))).z0dsk()));
+                z0ldk(z0ZzZzggf.z0wak, XmlConvert.ToString((o).z0dsk()));
             }
             if (((o)).z0fak() != 0f)
             {
@@ -233,17 +233,17 @@ namespace zzz
             }
             z0zfk(z0ZzZzrff.z0sdk, ((o)).ColorString);
             z0zfk(z0ZzZzglf.z0zak, ((o)).z0nsk());
-            if (((ContentStyle)((o))).z0qdk() != 0f)
+            if ((o).z0qdk() != 0f)
             {
-                z0ldk(z0ZzZzvjf.z0qdk, XmlConvert.ToString(((ContentStyle)((o))).z0qdk()));
+                z0ldk(z0ZzZzvjf.z0qdk, XmlConvert.ToString((o).z0qdk()));
             }
             if (((o)).z0aqk() != false)
             {
                 z0ldk(z0ZzZzpjf.z0jak, XmlConvert.ToString(((o)).z0aqk()));
             }
-            if (((ContentStyle)((o))).z0hdk() != false)
+            if ((o).z0hdk() != false)
             {
-                z0ldk(z0ZzZzwkf.z0rdk, XmlConvert.ToString(((ContentStyle)((o))).z0hdk()));
+                z0ldk(z0ZzZzwkf.z0rdk, XmlConvert.ToString((o).z0hdk()));
             }
             if (((o)).z0dqk_jiejie20250110151206() != false)
             {
@@ -262,9 +262,9 @@ namespace zzz
             {
                 z0ldk(z0ZzZzhkf.z0nsk, XmlConvert.ToString(((o)).z0nak()));
             }
-            if (((ContentStyle)((o))).z0pdk() != false)
+            if ((o).z0pdk() != false)
             {
-                z0ldk(z0ZzZzqkf.z0xsk, XmlConvert.ToString(((ContentStyle)((o))).z0pdk()));
+                z0ldk(z0ZzZzqkf.z0xsk, XmlConvert.ToString((o).z0pdk()));
             }
             if (((o)).z0hqk() != false)
             {
@@ -278,29 +278,29 @@ namespace zzz
             {
                 z0ldk(z0ZzZzxff.z0edk, XmlConvert.ToString(((o)).z0tsk()));
             }
-            if (((ContentStyle)((o))).z0rdk() != 0f)
+            if ((o).z0rdk() != 0f)
             {
-                z0ldk(z0ZzZzvgf.z0hqk, XmlConvert.ToString(((ContentStyle)((o))).z0rdk()));
+                z0ldk(z0ZzZzvgf.z0hqk, XmlConvert.ToString((o).z0rdk()));
             }
             if (((o)).z0osk() != 0f)
             {
                 z0ldk(z0ZzZzhzg.z0ksk, XmlConvert.ToString(((o)).z0osk()));
             }
-            if ((uint)(int)((ContentStyle)((o))).z0idk() != 0u)
+            if ((uint)(int)(o).z0idk() != 0u)
             {
-                writer.WriteElementString(z0ZzZzzxg.z0iak, null, z0zfk(((ContentStyle)((o))).z0idk()));
+                writer.WriteElementString(z0ZzZzzxg.z0iak, null, z0zfk((o).z0idk()));
             }
             if (((o)).z0csk() != 0f)
             {
                 z0ldk(z0ZzZzrzg.z0ssk, XmlConvert.ToString(((o)).z0csk()));
             }
-            if (((ContentStyle)((o))).z0ddk() != 0f)
+            if ((o).z0ddk() != 0f)
             {
-                z0ldk(z0ZzZzdhf.z0ddk, XmlConvert.ToString(((ContentStyle)((o))).z0ddk()));
+                z0ldk(z0ZzZzdhf.z0ddk, XmlConvert.ToString((o).z0ddk()));
             }
-            if (((ContentStyle)((o))).z0edk() != 0f)
+            if ((o).z0edk() != 0f)
             {
-                z0ldk(z0ZzZzmff.z0pak, XmlConvert.ToString(((ContentStyle)((o))).z0edk()));
+                z0ldk(z0ZzZzmff.z0pak, XmlConvert.ToString((o).z0edk()));
             }
             if ((uint)(int)((o)).z0lqk() != 0u)
             {
@@ -310,9 +310,9 @@ namespace zzz
             {
                 writer.WriteElementString(z0ZzZznzg.z0dsk, null, z0zfk(((o)).z0hak()));
             }
-            if (((ContentStyle)((o))).z0tdk() != 0f)
+            if ((o).z0tdk() != 0f)
             {
-                z0ldk(z0ZzZzhlf.z0fak, XmlConvert.ToString(((ContentStyle)((o))).z0tdk()));
+                z0ldk(z0ZzZzhlf.z0fak, XmlConvert.ToString((o).z0tdk()));
             }
             if (((ContentStyle)((o))).z0lsk() != 0f)
             {
@@ -322,9 +322,9 @@ namespace zzz
             {
                 z0ldk(z0ZzZzgjf.z0rdk, XmlConvert.ToString(((o)).z0wsk()));
             }
-            if (((ContentStyle)((o))).z0adk() != false)
+            if ((o).z0adk() != false)
             {
-                z0ldk(z0ZzZzuff.z0xdk, XmlConvert.ToString(((ContentStyle)((o))).z0adk()));
+                z0ldk(z0ZzZzuff.z0xdk, XmlConvert.ToString((o).z0adk()));
             }
             if (((o)).z0esk() != false)
             {
@@ -338,13 +338,13 @@ namespace zzz
             {
                 z0ldk(z0ZzZzoff.z0tsk, XmlConvert.ToString(((o)).z0rsk()));
             }
-            if (((ContentStyle)((o))).z0sdk() != 0f)
+            if ((o).z0sdk() != 0f)
             {
-                z0ldk(z0ZzZzeff.z0rak, XmlConvert.ToString(((ContentStyle)((o))).z0sdk()));
+                z0ldk(z0ZzZzeff.z0rak, XmlConvert.ToString((o).z0sdk()));
             }
-            if ((uint)(int)((ContentStyle)((o))).z0wdk() != 0u)
+            if ((uint)(int)(o).z0wdk() != 0u)
             {
-                writer.WriteElementString(z0ZzZztzg.z0vak, null, z0zfk(((ContentStyle)((o))).z0wdk()));
+                writer.WriteElementString(z0ZzZztzg.z0vak, null, z0zfk((o).z0wdk()));
             }
             z0zfk(z0ZzZzgff.z0tsk, ((o)).BorderLeftColorString);
             z0zfk(z0ZzZzaxg.z0usk, ((o)).BorderTopColorString);
@@ -354,13 +354,13 @@ namespace zzz
             {
                 writer.WriteElementString(z0ZzZzvlf.z0odk, null, z0zfk(((o)).z0eak()));
             }
-            if (((ContentStyle)((o))).z0gsk() != 0f)
+            if ((o).z0gsk() != 0f)
             {
-                z0ldk(z0ZzZzuhf.z0mqk, XmlConvert.ToString(((ContentStyle)((o))).z0gsk()));
+                z0ldk(z0ZzZzuhf.z0mqk, XmlConvert.ToString((o).z0gsk()));
             }
-            if (((ContentStyle)((o))).z0hsk() != false)
+            if ((o).z0hsk() != false)
             {
-                z0ldk(z0ZzZzkdf.z0udk, XmlConvert.ToString(((ContentStyle)((o))).z0hsk()));
+                z0ldk(z0ZzZzkdf.z0udk, XmlConvert.ToString((o).z0hsk()));
             }
             if (((o)).z0sqk_jiejie20250110151206() != false)
             {
@@ -374,9 +374,9 @@ namespace zzz
             {
                 z0ldk(z0ZzZzxxg.z0edk, XmlConvert.ToString(((o)).z0bsk()));
             }
-            if (((ContentStyle)((o))).z0ydk() != 0f)
+            if ((o).z0ydk() != 0f)
             {
-                z0ldk(z0ZzZzsgf.z0jsk, XmlConvert.ToString(((ContentStyle)((o))).z0ydk()));
+                z0ldk(z0ZzZzsgf.z0jsk, XmlConvert.ToString((o).z0ydk()));
             }
             if (((o)).z0rak() != 0f)
             {
@@ -402,17 +402,17 @@ namespace zzz
             {
                 z0ldk(z0ZzZzxzg.z0bdk, XmlConvert.ToString(((o)).z0gqk()));
             }
-            if (((ContentStyle)((o))).z0cdk() != 0f)
+            if ((o).z0cdk() != 0f)
             {
-                z0ldk(z0ZzZzvjf.z0edk, XmlConvert.ToString(((ContentStyle)((o))).z0cdk()));
+                z0ldk(z0ZzZzvjf.z0edk, XmlConvert.ToString((o).z0cdk()));
             }
             if (((o)).z0dak() != 0f)
             {
                 z0ldk(z0ZzZztzg.z0kak, XmlConvert.ToString(((o)).z0dak()));
             }
-            if (((ContentStyle)((o))).z0fdk() != 1f)
+            if ((o).z0fdk() != 1f)
             {
-                z0ldk(z0ZzZzwlf.z0dsk, XmlConvert.ToString(((ContentStyle)((o))).z0fdk()));
+                z0ldk(z0ZzZzwlf.z0dsk, XmlConvert.ToString((o).z0fdk()));
             }
             if (((ContentStyle)((o))).z0mdk() != 0f)
             {
@@ -455,9 +455,9 @@ namespace zzz
             {
                 z0ldk(z0ZzZzmxg.z0ydk, XmlConvert.ToString(((ContentStyle)((o))).z0vdk()));
             }
-            if ((uint)(int)((ContentStyle)((o))).z0zdk() != 0u)
+            if ((uint)(int)(o).z0zdk() != 0u)
             {
-                writer.WriteElementString(z0ZzZzuzg.z0tdk, null, z0zfk(((ContentStyle)((o))).z0zdk()));
+                writer.WriteElementString(z0ZzZzuzg.z0tdk, null, z0zfk((o).z0zdk()));
             }
 
             z0zfk(z0ZzZznxg.z0adk, ((o)).z0fqk());

@@ -37,7 +37,7 @@ namespace zzz {
             }
             // XML attributes can only be written while the start tag is still open. The StyleIndex
             // and flag attributes below must therefore stay ahead of the first child element.
-            this.WriteStartElement(name, ns, ((object)(element)), false, null);
+            this.WriteStartElement(name, ns, element, false, null);
             if ((needType == true)) {
                 this.WriteXsiType(z0ZzZzpff.z0osk, string.Empty);
             }

@@ -26,10 +26,10 @@ namespace zzz {
                     if ((type == typeof(RenraNia.Writer.Dom.XTextSubDocumentElement))) {
                     }
                     else {
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
-                this.WriteStartElement(name, ns, ((object)(o)), false, null);
+                this.WriteStartElement(name, ns, o, false, null);
                 // The xsi:type value is how a reader tells this element apart when it
                 // stands in for a base-typed member.
                 if ((needType == true)) this.WriteXsiType(z0ZzZzthf.z0wsk, "");
@@ -213,8 +213,8 @@ namespace zzz {
                 if ((o.z0rdk() != false)) {
                     this.z0ldk(z0ZzZzczg.z0sdk, System.Xml.XmlConvert.ToString(o.z0rdk()));
                 }
-                if ((((RenraNia.Writer.Dom.XTextSectionElement)(o)).z0kdk() != false)) {
-                    this.z0ldk(z0ZzZzrkf.z0kqk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextSectionElement)(o)).z0kdk()));
+                if ((o.z0kdk() != false)) {
+                    this.z0ldk(z0ZzZzrkf.z0kqk, System.Xml.XmlConvert.ToString(o.z0kdk()));
                 }
                 // UserCanEdit defaults to true, so it is written only when false.
                 if ((o.z0ddk() != true)) {
@@ -236,7 +236,7 @@ namespace zzz {
                 if ((o.z0sdk() != 0F)) {
                     this.z0ldk(z0ZzZzrkf.z0jqk, System.Xml.XmlConvert.ToString(o.z0sdk()));
                 }
-                this.z0zfk("ToolTipForFirstLine", ((RenraNia.Writer.Dom.XTextSectionElement)(o)).z0zfk());
+                this.z0zfk("ToolTipForFirstLine", o.z0zfk());
                 this.z0zfk(z0ZzZzhdf.z0isk, o.DocumentID);
                 if ((o.Printed != false)) {
                     this.z0ldk(z0ZzZzmgf.z0cak, System.Xml.XmlConvert.ToString(o.Printed));
@@ -266,7 +266,7 @@ namespace zzz {
                 }
                 // The end-element call must pair with the WriteStartElement above. Every early
                 // exit happens before that start tag is written.
-                this.WriteEndElement(((object)(o)));
+                this.WriteEndElement(o);
             }
         }
         
@@ -346,7 +346,7 @@ namespace zzz {
                             this.z0zfk(name, ns, ((RenraNia.Writer.Dom.XTextInputFieldElement)(o)), isNullable, true);
                             return;
                         }
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
             }
@@ -367,17 +367,17 @@ namespace zzz {
                     if ((type == typeof(RenraNia.Writer.Data.XMLViewStateBagItem))) {
                     }
                     else {
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
-                this.WriteStartElement(name, ns, ((object)(o)), false, null);
+                this.WriteStartElement(name, ns, o, false, null);
                 if ((needType == true)) this.WriteXsiType("ViewStateBagItem", "");
                 this.WriteAttribute(z0ZzZzwjf.z0cak, "", o.Name);
                 this.WriteAttribute(z0ZzZzdkf.z0hqk, "", o.TypeName);
                 // XMLValue is cast to IXmlSerializable. A value that does not implement the
                 // interface throws InvalidCastException here.
-                this.WriteSerializable(((System.Xml.Serialization.IXmlSerializable)(o.XMLValue)), z0ZzZzohf.z0rak, "", false, true);
-                this.WriteEndElement(((object)(o)));
+                this.WriteSerializable(o.XMLValue, z0ZzZzohf.z0rak, "", false, true);
+                this.WriteEndElement(o);
             }
         }
         
@@ -490,10 +490,10 @@ namespace zzz {
                     if ((type == typeof(RenraNia.TemperatureChart.ValuePointDataSourceInfo))) {
                     }
                     else {
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
-                this.WriteStartElement(name, ns, ((object)(o)), false, null);
+                this.WriteStartElement(name, ns, o, false, null);
                 if ((needType == true)) this.WriteXsiType(@"PointDS", "");
                 this.WriteAttribute(@"FieldNameForID", "", o.FieldNameForID);
                 this.WriteAttribute(z0ZzZzmzg.z0rsk, "", o.FieldNameForLink);
@@ -503,7 +503,7 @@ namespace zzz {
                 this.WriteAttribute(z0ZzZzpzg.z0zsk, "", o.FieldNameForLanternValue);
                 this.WriteAttribute(z0ZzZzbff.z0pdk, "", o.FieldNameForText);
                 this.z0zfk(z0ZzZzuhf.z0tdk_jiejie20250110151206, o.SQLText);
-                this.WriteEndElement(((object)(o)));
+                this.WriteEndElement(o);
             }
         }
         
@@ -588,7 +588,7 @@ namespace zzz {
                             this.z0zfk(name, ns, ((RenraNia.Writer.Dom.XTextDocumentBodyElement)(o)), isNullable, true);
                             return;
                         }
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
             }
@@ -609,10 +609,10 @@ namespace zzz {
                     if ((type == typeof(RenraNia.Writer.Dom.CopySourceInfo))) {
                     }
                     else {
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
-                this.WriteStartElement(name, ns, ((object)(o)), false, null);
+                this.WriteStartElement(name, ns, o, false, null);
                 if ((needType == true)) this.WriteXsiType(@"cs", "");
                 this.z0zfk(z0ZzZzbxg.z0gak, o.z0zfk());
                 this.z0zfk(z0ZzZzfzg.z0osk, o.SourcePropertyName);
@@ -620,7 +620,7 @@ namespace zzz {
                 if ((o.IgnoreChildElements != true)) {
                     this.z0ldk(z0ZzZzrlf.z0cak, System.Xml.XmlConvert.ToString(o.IgnoreChildElements));
                 }
-                this.WriteEndElement(((object)(o)));
+                this.WriteEndElement(o);
             }
         }
         
@@ -639,10 +639,10 @@ namespace zzz {
                     if ((type == typeof(RenraNia.Writer.Dom.DocumentComment))) {
                     }
                     else {
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
-                this.WriteStartElement(name, ns, ((object)(o)), false, null);
+                this.WriteStartElement(name, ns, o, false, null);
                 if ((needType == true)) this.WriteXsiType("Comment", "");
                 writer.WriteAttributeString(z0ZzZzfjf.z0psk, null, System.Xml.XmlConvert.ToString(o.z0gdk()));
                 this.z0zfk(z0ZzZzngf.z0gdk, o.z0pdk());
@@ -682,7 +682,7 @@ namespace zzz {
                 this.z0zfk(z0ZzZzdkf.z0zdk, o.BackColorValue);
                 this.z0zfk(z0ZzZzezg.z0fdk, o.ForeColorValue);
                 this.z0zfk(z0ZzZzigf.z0kqk, o.BorderColorValue);
-                this.WriteEndElement(((object)(o)));
+                this.WriteEndElement(o);
             }
         }
         
@@ -701,10 +701,10 @@ namespace zzz {
                     if ((type == typeof(RenraNia.Writer.Dom.SpecifyPageIndexInfo))) {
                     }
                     else {
-                        throw this.CreateUnknownTypeException(((object)(o)));
+                        throw this.CreateUnknownTypeException(o);
                     }
                 }
-                this.WriteStartElement(name, ns, ((object)(o)), false, null);
+                this.WriteStartElement(name, ns, o, false, null);
                 if ((needType == true)) this.WriteXsiType(@"specifyPageIndexInfo", "");
                 // PreprocessPass defaults to 1, so any other value, including 0, is written.
                 if ((o.RawPageIndex != 1)) {
@@ -714,7 +714,7 @@ namespace zzz {
                 if ((o.SpecifyPageIndex != -1)) {
                     writer.WriteAttributeString(z0ZzZzdhf.z0udk, null, System.Xml.XmlConvert.ToString(o.SpecifyPageIndex));
                 }
-                this.WriteEndElement(((object)(o)));
+                this.WriteEndElement(o);
             }
         }
     }

@@ -13,7 +13,7 @@ namespace zzz {
 			global::System.Xml.XmlWriter xmlWriter = this.Writer;
 			// A null object produces no element at all, and no xsi:nil marker either, so a reader
 			// cannot tell it apart from an absent value.
-			if( ((object)o) == null) {
+			if(o == null) {
 				return;
 			}
 			global::System.Type type;
@@ -25,29 +25,29 @@ namespace zzz {
 				if (type == typeof(global::RenraNia.Writer.Dom.XTextTableElement)){
 				} else {
 					
-					throw this.CreateUnknownTypeException(((object)o));
+					throw this.CreateUnknownTypeException(o);
 				}
 
 			}
 			// The start tag opened here is closed by WriteEndElement at the end of the method.
 			// Every write in between becomes content of this element.
-			this.WriteStartElement(elementName, ns, ((object)o), false, null);
+			this.WriteStartElement(elementName, ns, o, false, null);
 			// Because xsi:type is an attribute, it has to be written before any child element of
 			// this element.
-			if ((bool)(needType)) this.WriteXsiType(z0ZzZzmgf.z0zsk, string.Empty);
+			if (needType) this.WriteXsiType(z0ZzZzmgf.z0zsk, string.Empty);
 			// Every attribute of the start tag must be written before the first child element.
 			// Once XmlWriter has moved into element content, WriteAttributeString throws
 			// InvalidOperationException, so new attributes belong above the first child element.
-			if ((global::System.Boolean)(!(o.StyleIndex == -1))) {
+			if (!(o.StyleIndex == -1)) {
 				xmlWriter.WriteAttributeString(z0ZzZzjhf.z0kdk, null, global::System.Xml.XmlConvert.ToString((o.StyleIndex)));
 			}
-			if ((global::System.Boolean)(!(((global::RenraNia.Writer.Dom.XTextContainerElement)o).z0edk() == 0))) {
+			if (!(((global::RenraNia.Writer.Dom.XTextContainerElement)o).z0edk() == 0)) {
 				xmlWriter.WriteAttributeString(z0ZzZzixg.z0jdk, null, global::System.Xml.XmlConvert.ToString((((global::RenraNia.Writer.Dom.XTextContainerElement)o).z0edk())));
 			}
-			if ((global::System.Boolean)(!(o.NumOfRows == 0))) {
+			if (!(o.NumOfRows == 0)) {
 				xmlWriter.WriteAttributeString(z0ZzZzbgf.z0ddk, null, global::System.Xml.XmlConvert.ToString((o.NumOfRows)));
 			}
-			if ((global::System.Boolean)(!(o.NumOfColumns == 0))) {
+			if (!(o.NumOfColumns == 0)) {
 				xmlWriter.WriteAttributeString(z0ZzZzxxg.z0gak, null, global::System.Xml.XmlConvert.ToString((o.NumOfColumns)));
 			}
 			global::RenraNia.Writer.Dom.XAttributeList attributes = o.Attributes;
@@ -55,7 +55,7 @@ namespace zzz {
 			int attributeIndex;
 			// A null list and an empty list are both skipped, and neither gets a wrapper element.
 			// The wrapper appears only when it holds at least one item.
-			if ((global::System.Boolean)(((attributes != null) && (attributes.z0isk() > 0)))) {
+			if (((attributes != null) && (attributes.z0isk() > 0))) {
 				attributeCount = attributes.z0isk();
 				xmlWriter.WriteStartElement(null, z0ZzZzskf.z0ndk, null);
 				attributeIndex = 0;
@@ -75,48 +75,48 @@ namespace zzz {
 
 			this.z0zfk(z0ZzZzngf.z0gdk, ((global::RenraNia.Writer.Dom.XTextElement)o).z0mdk());
 			this.z0zfk(z0ZzZzexg.z0hak, o.Name);
-			if (((global::RenraNia.Writer.Dom.XTextElement)(o)).TransparentEncryptMode != 0) {
-				xmlWriter.WriteElementString(z0ZzZzrff.z0zak, null, this.z0zfk(((global::RenraNia.Writer.Dom.XTextElement)(o)).TransparentEncryptMode));
+			if (o.TransparentEncryptMode != 0) {
+				xmlWriter.WriteElementString(z0ZzZzrff.z0zak, null, this.z0zfk(o.TransparentEncryptMode));
 			}
 
-			this.z0zfk(z0ZzZzrgf.z0kdk, ((global::RenraNia.Writer.Dom.XTextElement)(o)).EmitDataFieldName);
-			this.z0zfk(z0ZzZzqzg.z0osk, string.Empty, ((global::RenraNia.Writer.Dom.XTextElement)(o)).EmitDataSource, false, false);
-			if (((global::RenraNia.Writer.Dom.XTextElement)(o)).AutoFixTextMode != 0) {
-				xmlWriter.WriteElementString(z0ZzZzuzg.z0rqk, null, this.z0zfk(((global::RenraNia.Writer.Dom.XTextElement)(o)).AutoFixTextMode));
+			this.z0zfk(z0ZzZzrgf.z0kdk, o.EmitDataFieldName);
+			this.z0zfk(z0ZzZzqzg.z0osk, string.Empty, o.EmitDataSource, false, false);
+			if (o.AutoFixTextMode != 0) {
+				xmlWriter.WriteElementString(z0ZzZzuzg.z0rqk, null, this.z0zfk(o.AutoFixTextMode));
 			}
 
-			this.z0zfk(z0ZzZznjf.z0pak, ((global::RenraNia.Writer.Dom.XTextElement)(o)).LimitedInputChars);
-			if ((global::System.Boolean)(((global::RenraNia.Writer.Dom.XTextElement)(o)).HiddenPrintWhenEmpty)) {
-				this.z0ldk(z0ZzZzrxg.z0gdk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).HiddenPrintWhenEmpty));
+			this.z0zfk(z0ZzZznjf.z0pak, o.LimitedInputChars);
+			if (o.HiddenPrintWhenEmpty) {
+				this.z0ldk(z0ZzZzrxg.z0gdk, global::System.Xml.XmlConvert.ToString(o.HiddenPrintWhenEmpty));
 			}
 
-			this.z0zfk(z0ZzZzojf.z0qsk, string.Empty, ((global::RenraNia.Writer.Dom.XTextElement)(o)).DataFeedback, false, false);
+			this.z0zfk(z0ZzZzojf.z0qsk, string.Empty, o.DataFeedback, false, false);
 			// The cast to uint means any nonzero value is written, whatever its sign.
-			if ((uint)((global::RenraNia.Writer.Dom.XTextElement)(o)).MaxInputLength  != 0U) {
-				this.z0ldk(z0ZzZzwkf.z0mdk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).MaxInputLength));
+			if ((uint)o.MaxInputLength  != 0U) {
+				this.z0ldk(z0ZzZzwkf.z0mdk, global::System.Xml.XmlConvert.ToString(o.MaxInputLength));
 			}
 
-			this.z0zfk(z0ZzZzelf.z0ndk, ((global::RenraNia.Writer.Dom.XTextElement)(o)).DataName);
-			if ((bool)(((global::RenraNia.Writer.Dom.XTextElement)(o)).CanBeReferenced)) {
-				this.z0ldk(z0ZzZzeff.z0aak, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).CanBeReferenced));
+			this.z0zfk(z0ZzZzelf.z0ndk, o.DataName);
+			if (o.CanBeReferenced) {
+				this.z0ldk(z0ZzZzeff.z0aak, global::System.Xml.XmlConvert.ToString(o.CanBeReferenced));
 			}
 
-			if ((bool)(((global::RenraNia.Writer.Dom.XTextElement)(o)).BringoutToSave)) {
-				this.z0ldk(z0ZzZzldf.z0tsk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).BringoutToSave));
+			if (o.BringoutToSave) {
+				this.z0ldk(z0ZzZzldf.z0tsk, global::System.Xml.XmlConvert.ToString(o.BringoutToSave));
 			}
 
-			this.z0zfk(z0ZzZzpjf.z0sak, ((global::RenraNia.Writer.Dom.XTextElement)(o)).ReferencedDataName);
-			this.z0zfk(z0ZzZzxkf.z0mqk, ((global::RenraNia.Writer.Dom.XTextElement)(o)).ToolTip);
-			if ((bool)(((global::RenraNia.Writer.Dom.XTextElement)(o)).AcceptTab)) {
-				this.z0ldk(z0ZzZzmzg.z0fdk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).AcceptTab));
+			this.z0zfk(z0ZzZzpjf.z0sak, o.ReferencedDataName);
+			this.z0zfk(z0ZzZzxkf.z0mqk, o.ToolTip);
+			if (o.AcceptTab) {
+				this.z0ldk(z0ZzZzmzg.z0fdk, global::System.Xml.XmlConvert.ToString(o.AcceptTab));
 			}
 
-			this.z0zfk(z0ZzZzdjf.z0rdk, ((global::RenraNia.Writer.Dom.XTextElement)(o)).JavaScriptForClick);
-			this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, ((global::RenraNia.Writer.Dom.XTextElement)(o)).JavaScriptForDoubleClick);
-			global::RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = ((global::RenraNia.Writer.Dom.XTextElement)(o)).PropertyExpressions;
+			this.z0zfk(z0ZzZzdjf.z0rdk, o.JavaScriptForClick);
+			this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, o.JavaScriptForDoubleClick);
+			global::RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = o.PropertyExpressions;
 			int expressionCount;
 			int expressionIndex;
-			if ((global::System.Boolean)(((propertyExpressions != null) && (propertyExpressions.Count > 0)))) {
+			if (((propertyExpressions != null) && (propertyExpressions.Count > 0))) {
 				expressionCount = propertyExpressions.Count;
 				xmlWriter.WriteStartElement(null, z0ZzZznff.z0edk, null);
 				expressionIndex = 0;
@@ -129,45 +129,45 @@ namespace zzz {
 				xmlWriter.WriteEndElement();
 				
 			}
-			if ((bool)(((global::RenraNia.Writer.Dom.XTextElement)(o)).EnableValueValidate)) {
-				this.z0ldk(z0ZzZzrhf.z0qqk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).EnableValueValidate));
+			if (o.EnableValueValidate) {
+				this.z0ldk(z0ZzZzrhf.z0qqk, global::System.Xml.XmlConvert.ToString(o.EnableValueValidate));
 			}
 
-			this.z0zfk(z0ZzZzyhf.z0sak, string.Empty, ((global::RenraNia.Writer.Dom.XTextElement)(o)).ValidateStyle, false, false);
-			if (((global::RenraNia.Writer.Dom.XTextElement)(o)).AutoHideMode != 0) {
-				xmlWriter.WriteElementString(z0ZzZzqzg.z0ssk, null, this.z0zfk(((global::RenraNia.Writer.Dom.XTextElement)(o)).AutoHideMode));
+			this.z0zfk(z0ZzZzyhf.z0sak, string.Empty, o.ValidateStyle, false, false);
+			if (o.AutoHideMode != 0) {
+				xmlWriter.WriteElementString(z0ZzZzqzg.z0ssk, null, this.z0zfk(o.AutoHideMode));
 			}
 
-			this.z0zfk(z0ZzZzwjf.z0cdk, string.Empty, ((global::RenraNia.Writer.Dom.XTextElement)(o)).ValueBinding, false, false);
-			this.z0zfk(z0ZzZzejf.z0mdk, ((global::RenraNia.Writer.Dom.XTextElement)(o)).DefaultValueForValueBinding);
-			this.z0zfk(z0ZzZzskf.z0xak, ((global::RenraNia.Writer.Dom.XTextElement)(o)).ElementIDForEditableDependent);
-			this.z0zfk(z0ZzZzczg.z0yak, ((global::RenraNia.Writer.Dom.XTextElement)(o)).ContentReadonlyExpression);
-			this.z0zfk(z0ZzZzylf.z0zsk, ((global::RenraNia.Writer.Dom.XTextElement)(o)).VisibleExpression);
-			this.z0zfk(z0ZzZzigf.z0kdk, ((global::RenraNia.Writer.Dom.XTextElement)(o)).PrintVisibilityExpression);
-			this.z0zfk(z0ZzZzyhf.z0wsk, ((global::RenraNia.Writer.Dom.XTextElement)(o)).ValueExpression);
+			this.z0zfk(z0ZzZzwjf.z0cdk, string.Empty, o.ValueBinding, false, false);
+			this.z0zfk(z0ZzZzejf.z0mdk, o.DefaultValueForValueBinding);
+			this.z0zfk(z0ZzZzskf.z0xak, o.ElementIDForEditableDependent);
+			this.z0zfk(z0ZzZzczg.z0yak, o.ContentReadonlyExpression);
+			this.z0zfk(z0ZzZzylf.z0zsk, o.VisibleExpression);
+			this.z0zfk(z0ZzZzigf.z0kdk, o.PrintVisibilityExpression);
+			this.z0zfk(z0ZzZzyhf.z0wsk, o.ValueExpression);
 			// Any nonzero bit pattern of the flags is written. Zero means no flags and is left
 			// out.
-			if ((uint)((global::RenraNia.Writer.Dom.XTextElement)(o)).UserFlags  != 0U) {
-				this.z0ldk(z0ZzZzdjf.z0wqk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).UserFlags));
+			if ((uint)o.UserFlags  != 0U) {
+				this.z0ldk(z0ZzZzdjf.z0wqk, global::System.Xml.XmlConvert.ToString(o.UserFlags));
 			}
 
 			// Inherit is the default here, so only an explicit setting is stored.
-			if ((global::System.Boolean)(!(((global::RenraNia.Writer.Dom.XTextElement)(o)).EnablePermission == global::RenraNia.Writer.DCBooleanValue.Inherit))) {
-				xmlWriter.WriteElementString(z0ZzZzgff.z0nak, null, this.z0zfk(((global::RenraNia.Writer.Dom.XTextElement)(o)).EnablePermission));
+			if (!(o.EnablePermission == global::RenraNia.Writer.DCBooleanValue.Inherit)) {
+				xmlWriter.WriteElementString(z0ZzZzgff.z0nak, null, this.z0zfk(o.EnablePermission));
 			}
 
-			this.z0zfk(z0ZzZzghf.z0jdk, string.Empty, ((global::RenraNia.Writer.Dom.XTextContainerElement)o).z0ksk(), false, false);
+			this.z0zfk(z0ZzZzghf.z0jdk, string.Empty, o.z0ksk(), false, false);
 			// A value of 2 is the default and is left out. Any other value is cast to
 			// ContentReadonlyState and must be a named member, or the enum writer throws partway
 			// through the element.
-			if ((global::System.Boolean)(!(((global::RenraNia.Writer.Dom.XTextContainerElement)o).z0tdk() == 2))) {
+			if (!(((global::RenraNia.Writer.Dom.XTextContainerElement)o).z0tdk() == 2)) {
 				xmlWriter.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk((global::RenraNia.Writer.ContentReadonlyState)((global::RenraNia.Writer.Dom.XTextContainerElement)(o)).z0tdk()));
 			}
 
 			global::RenraNia.Writer.Script.DomExpressionList expressions = o.Expressions;
 			int domExpressionCount;
 			int domExpressionIndex;
-			if ((global::System.Boolean)(((expressions != null) && (expressions.Count > 0)))) {
+			if (((expressions != null) && (expressions.Count > 0))) {
 				domExpressionCount = expressions.Count;
 				xmlWriter.WriteStartElement(null, z0ZzZzvkf.z0xsk, null);
 				domExpressionIndex = 0;
@@ -181,7 +181,7 @@ namespace zzz {
 			global::RenraNia.Writer.Script.VBScriptItemList scriptItems = o.ScriptItems;
 			int scriptItemCount;
 			int scriptItemIndex;
-			if ((global::System.Boolean)(((scriptItems != null) && (scriptItems.Count > 0)))) {
+			if (((scriptItems != null) && (scriptItems.Count > 0))) {
 				scriptItemCount = scriptItems.Count;
 				xmlWriter.WriteStartElement(null, z0ZzZzjgf.z0uak, null);
 				scriptItemIndex = 0;
@@ -192,12 +192,12 @@ namespace zzz {
 				xmlWriter.WriteEndElement();
 				
 			}
-			this.z0zfk(z0ZzZzczg.z0xdk, string.Empty, ((global::RenraNia.Writer.Dom.XTextElement)o).CopySource, false, false);
+			this.z0zfk(z0ZzZzczg.z0xdk, string.Empty, o.CopySource, false, false);
 			this.z0zfk(z0ZzZzphf.z0sak, ((global::RenraNia.Writer.Dom.XTextContainerElement)o).z0idk());
 			global::RenraNia.Writer.Dom.XTextElementList elements = o.ElementsForSerialize;
 			int elementCount;
 			int elementIndex;
-			if ((global::System.Boolean)(((elements != null) && (elements.z0isk() > 0)))) {
+			if (((elements != null) && (elements.z0isk() > 0))) {
 				elementCount = elements.z0isk();
 				xmlWriter.WriteStartElement(null, z0ZzZzkjf.z0vsk, null);
 				elementIndex = 0;
@@ -210,21 +210,21 @@ namespace zzz {
 			}
 			// Every value except All is written. Unlike its neighbours, this element goes through
 			// the base-class helper with an empty namespace.
-			if ((global::System.Boolean)(!(((global::RenraNia.Writer.Dom.XTextElement)o).AcceptChildElementTypes2 == global::RenraNia.Writer.Dom.ElementType.All))) {
-				this.WriteElementString(z0ZzZzjdf.z0pdk, string.Empty, this.z0zfk(((global::RenraNia.Writer.Dom.XTextElement)(o)).AcceptChildElementTypes2));
+			if (!(o.AcceptChildElementTypes2 == global::RenraNia.Writer.Dom.ElementType.All)) {
+				this.WriteElementString(z0ZzZzjdf.z0pdk, string.Empty, this.z0zfk(o.AcceptChildElementTypes2));
 			}
 
-			if (((global::RenraNia.Writer.Dom.XTextElement)(o)).PrintVisibility != 0) {
-				xmlWriter.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(((global::RenraNia.Writer.Dom.XTextElement)(o)).PrintVisibility));
+			if (o.PrintVisibility != 0) {
+				xmlWriter.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(o.PrintVisibility));
 			}
 
 			// Visible is written only when it is false. Deleteable below follows the same rule.
-			if ((global::System.Boolean)(!(((global::RenraNia.Writer.Dom.XTextElement)(o)).Visible))) {
-				this.z0ldk(z0ZzZzwxg.z0ksk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).Visible));
+			if (!(o.Visible)) {
+				this.z0ldk(z0ZzZzwxg.z0ksk, global::System.Xml.XmlConvert.ToString(o.Visible));
 			}
 
-			if ((global::System.Boolean)(!(((global::RenraNia.Writer.Dom.XTextElement)(o)).Deleteable))) {
-				this.z0ldk(z0ZzZzcxg.z0xdk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).Deleteable));
+			if (!(o.Deleteable)) {
+				this.z0ldk(z0ZzZzcxg.z0xdk, global::System.Xml.XmlConvert.ToString(o.Deleteable));
 			}
 
 			if ((((o).z0edk()))) {
@@ -245,19 +245,19 @@ namespace zzz {
 			// These flags are written only when false, while the flags above are written only when
 			// true. The direction of each test marks which value counts as the default for that
 			// field.
-			if ((((bool)(!((o).z0mdk()))))) {
+			if (!((o).z0mdk())) {
 				this.z0ldk(z0ZzZzkhf.z0csk, global::System.Xml.XmlConvert.ToString(((o).z0mdk())));
 			}
 
-			if ((global::System.Boolean)(((global::RenraNia.Writer.Dom.XTextElement)o).PrintBothBorderWhenJumpPrint)) {
-				this.z0ldk(z0ZzZzsjf.z0idk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).PrintBothBorderWhenJumpPrint));
+			if (o.PrintBothBorderWhenJumpPrint) {
+				this.z0ldk(z0ZzZzsjf.z0idk, global::System.Xml.XmlConvert.ToString(o.PrintBothBorderWhenJumpPrint));
 			}
 
-			if ((((bool)(!((o).z0ddk()))))) {
+			if (!((o).z0ddk())) {
 				this.z0ldk(z0ZzZzbhf.z0wak, global::System.Xml.XmlConvert.ToString(((o).z0ddk())));
 			}
 
-			if ((((bool)(!((o).z0tdk()))))) {
+			if (!((o).z0tdk())) {
 				this.z0ldk(z0ZzZzkhf.z0esk, global::System.Xml.XmlConvert.ToString(((o).z0tdk())));
 			}
 
@@ -265,28 +265,28 @@ namespace zzz {
 				this.z0ldk(z0ZzZzpjf.z0rqk, global::System.Xml.XmlConvert.ToString(((o).z0qdk())));
 			}
 
-			if ((((bool)(!((o).z0idk()))))) {
+			if (!((o).z0idk())) {
 				this.z0ldk(z0ZzZzmhf.z0hdk, global::System.Xml.XmlConvert.ToString(((o).z0idk())));
 			}
 
-			if ((((bool)(!((o).z0hsk()))))) {
+			if (!((o).z0hsk())) {
 				this.z0ldk(z0ZzZzixg.z0tsk, global::System.Xml.XmlConvert.ToString(((o).z0hsk())));
 			}
 
 			// A value of 2 is left out. Any other value is cast to DCBooleanValue and must be a
 			// named member of it.
-			if ((global::System.Boolean)(!(((int)o.ShowCellNoneBorder) == 2))) {
-				xmlWriter.WriteElementString(z0ZzZzijf.z0hdk, null, this.z0zfk((global::RenraNia.Writer.DCBooleanValue)o.z0gsk()));
+			if (!(((int)o.ShowCellNoneBorder) == 2)) {
+				xmlWriter.WriteElementString(z0ZzZzijf.z0hdk, null, this.z0zfk(o.z0gsk()));
 			}
 
 			// This is an exact float comparison. Only 0 and -0 are skipped; a tiny nonzero value
 			// or NaN is written.
-			if ((global::System.Boolean)(!(((global::RenraNia.Writer.Dom.XTextElement)o).LeftIndent == 0f))) {
-				this.z0ldk(z0ZzZzeff.z0jdk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextElement)(o)).LeftIndent));
+			if (!(o.LeftIndent == 0f)) {
+				this.z0ldk(z0ZzZzeff.z0jdk, global::System.Xml.XmlConvert.ToString(o.LeftIndent));
 			}
 
 			global::RenraNia.Writer.Dom.XTextElementList columns = o.z0wdk();
-			if ((global::System.Boolean)(((columns != null) && (columns.z0isk() > 0)))) {
+			if (((columns != null) && (columns.z0isk() > 0))) {
 				int columnCount = columns.z0isk();
 				xmlWriter.WriteStartElement(null, z0ZzZznlf.z0bak, null);
 
@@ -303,15 +303,15 @@ namespace zzz {
 			// Zero is left out. Any other value is cast to TableSubfieldMode before it is
 			// converted to text.
 			if ((((o).z0ask()) != 0)) {
-				xmlWriter.WriteElementString(z0ZzZzxlf.z0cdk_jiejie20250110151206, null, this.z0zfk((((global::RenraNia.Writer.Dom.TableSubfieldMode)((o).z0ask())))));
+				xmlWriter.WriteElementString(z0ZzZzxlf.z0cdk_jiejie20250110151206, null, this.z0zfk((o).z0ask()));
 			}
 
 			// The default is 1. Zero and every other value are written.
-			if ((global::System.Boolean)(!(o.z0lsk() == 1))) {
+			if (!(o.z0lsk() == 1)) {
 				this.z0ldk(z0ZzZzuzg.z0esk, global::System.Xml.XmlConvert.ToString(o.z0lsk()));
 			}
 
-			this.WriteEndElement(((object)o));
+			this.WriteEndElement(o);
 		}
 
 		///<summary>
@@ -321,7 +321,7 @@ namespace zzz {
 		protected internal void z0zfk(string elementName, string ns, global::RenraNia.Writer.Dom.XTextBookmark o, bool isNullable, bool needType) {
 			this.z0kdk = this.Writer;
 			global::System.Xml.XmlWriter xmlWriter = this.Writer;
-			if( ((object)o) == null) {
+			if(o == null) {
 				return;
 			}
 			global::System.Type type;
@@ -330,20 +330,20 @@ namespace zzz {
 				if (type == typeof(global::RenraNia.Writer.Dom.XTextBookmark)){
 				} else {
 					
-					throw this.CreateUnknownTypeException(((object)o));
+					throw this.CreateUnknownTypeException(o);
 				}
 
 			}
-			this.WriteStartElement(elementName, ns, ((object)o), false, null);
-			if ((bool)(needType)) this.WriteXsiType(z0ZzZzrxg.z0cdk, string.Empty);
+			this.WriteStartElement(elementName, ns, o, false, null);
+			if (needType) this.WriteXsiType(z0ZzZzrxg.z0cdk, string.Empty);
 			// A StyleIndex of -1 marks no style, and no attribute is written for it.
-			if ((global::System.Boolean)(!(o.StyleIndex == -1))) {
+			if (!(o.StyleIndex == -1)) {
 				xmlWriter.WriteAttributeString(z0ZzZzjhf.z0kdk, null, global::System.Xml.XmlConvert.ToString((o.StyleIndex)));
 			}
 			global::RenraNia.Writer.Dom.XAttributeList attributes = o.Attributes;
 			int attributeCount;
 			int attributeIndex;
-			if ((global::System.Boolean)(((attributes != null) && (attributes.z0isk() > 0)))) {
+			if (((attributes != null) && (attributes.z0isk() > 0))) {
 				attributeCount = attributes.z0isk();
 				xmlWriter.WriteStartElement(null, z0ZzZzskf.z0ndk, null);
 				attributeIndex = 0;
@@ -361,7 +361,7 @@ namespace zzz {
 			this.z0zfk(z0ZzZzngf.z0gdk, o.z0mdk());
 			// The name is written last, after the shared element fields.
 			this.z0zfk(z0ZzZzwjf.z0cak, o.Name);
-			this.WriteEndElement(((object)o));
+			this.WriteEndElement(o);
 		}
 
 		///<summary>
@@ -371,7 +371,7 @@ namespace zzz {
 		protected internal void z0zfk(string elementName, string ns, global::RenraNia.Printing.DCGridLineInfo o, bool isNullable, bool needType) {
 			this.z0kdk = this.Writer;
 			global::System.Xml.XmlWriter xmlWriter = this.Writer;
-			if( ((object)o) == null) {
+			if(o == null) {
 				return;
 			}
 			if (!needType) {
@@ -379,23 +379,23 @@ namespace zzz {
 				if (type == typeof(global::RenraNia.Printing.DCGridLineInfo)){
 				} else {
 					
-					throw this.CreateUnknownTypeException(((object)o));
+					throw this.CreateUnknownTypeException(o);
 				}
 
 			}
-			this.WriteStartElement(elementName, ns, ((object)o), false, null);
-			if ((bool)(needType)) this.WriteXsiType(z0ZzZztlf.z0ysk, string.Empty);
-			if ((((bool)(o).z0hdk()))) {
+			this.WriteStartElement(elementName, ns, o, false, null);
+			if (needType) this.WriteXsiType(z0ZzZztlf.z0ysk, string.Empty);
+			if ((o).z0hdk()) {
 				this.z0ldk(z0ZzZzwxg.z0ksk, global::System.Xml.XmlConvert.ToString(((o).z0hdk())));
 			}
 
-			if ((((bool)(!((o).z0zfk()))))) {
+			if (!((o).z0zfk())) {
 				this.z0ldk(z0ZzZzszg.z0tak, global::System.Xml.XmlConvert.ToString(((o).z0zfk())));
 			}
 
 			this.z0zfk(z0ZzZzskf.z0bak, o.ColorValue);
 			// The default here is 1, not 0. Only a value other than exactly 1 is written.
-			if ((global::System.Boolean)(!(o.z0edk() == 1f))) {
+			if (!(o.z0edk() == 1f)) {
 				this.z0ldk(z0ZzZzzzg.z0pdk, global::System.Xml.XmlConvert.ToString(o.z0edk()));
 			}
 
@@ -403,7 +403,7 @@ namespace zzz {
 				this.z0ldk(z0ZzZzyxg.z0jqk, global::System.Xml.XmlConvert.ToString(((o).z0rdk())));
 			}
 
-			if ((global::System.Boolean)(!(o.z0ddk() == 0f))) {
+			if (!(o.z0ddk() == 0f)) {
 				this.z0ldk(z0ZzZzfgf.z0wqk, global::System.Xml.XmlConvert.ToString(o.z0ddk()));
 			}
 
@@ -412,11 +412,11 @@ namespace zzz {
 				xmlWriter.WriteElementString(z0ZzZztgf.z0gsk, null, this.z0zfk(((o).z0fdk())));
 			}
 
-			if ((((bool)(!((o).z0ldk()))))) {
+			if (!((o).z0ldk())) {
 				this.z0ldk(z0ZzZzrjf.z0osk, global::System.Xml.XmlConvert.ToString(((o).z0ldk())));
 			}
 
-			this.WriteEndElement(((object)o));
+			this.WriteEndElement(o);
 		}
 		private string z0zfk(global::RenraNia.Writer.Extension.Medical.MedicalExpressionStyle value) {
 			string result = null;
@@ -490,7 +490,7 @@ namespace zzz {
 		protected internal void z0zfk(string elementName, string ns, global::RenraNia.Writer.Dom.XTextTextElement o, bool isNullable, bool needType) {
 			this.z0kdk = this.Writer;
 			global::System.Xml.XmlWriter xmlWriter = this.Writer;
-			if( ((object)o) == null) {
+			if(o == null) {
 				return;
 			}
 			global::System.Type type;
@@ -499,25 +499,25 @@ namespace zzz {
 				if (type == typeof(global::RenraNia.Writer.Dom.XTextTextElement)){
 				} else {
 					
-					throw this.CreateUnknownTypeException(((object)o));
+					throw this.CreateUnknownTypeException(o);
 				}
 
 			}
-			this.WriteStartElement(elementName, ns, ((object)o), false, null);
-			if ((bool)(needType)) this.WriteXsiType(z0ZzZzvxg.z0lak, string.Empty);
+			this.WriteStartElement(elementName, ns, o, false, null);
+			if (needType) this.WriteXsiType(z0ZzZzvxg.z0lak, string.Empty);
 			// Attributes come first for the same reason as in the table writer: a child element
 			// written earlier would make these attribute writes throw.
-			if ((global::System.Boolean)(!(o.StyleIndex == -1))) {
+			if (!(o.StyleIndex == -1)) {
 				xmlWriter.WriteAttributeString(z0ZzZzjhf.z0kdk, null, global::System.Xml.XmlConvert.ToString((o.StyleIndex)));
 			}
-			if ((global::System.Boolean)(!(o.WhitespaceCount == 0))) {
+			if (!(o.WhitespaceCount == 0)) {
 				xmlWriter.WriteAttributeString(z0ZzZzkjf.z0tsk, null, global::System.Xml.XmlConvert.ToString((o.WhitespaceCount)));
 			}
-			if ((global::System.Boolean)(!(o.WhiteSpaceLength == 0))) {
+			if (!(o.WhiteSpaceLength == 0)) {
 				xmlWriter.WriteAttributeString(z0ZzZzpgf.z0xsk, null, global::System.Xml.XmlConvert.ToString((o.WhiteSpaceLength)));
 			}
 			global::RenraNia.Writer.Dom.XAttributeList attributes = o.Attributes;
-			if ((global::System.Boolean)(((attributes != null) && (attributes.z0isk() > 0)))) {
+			if (((attributes != null) && (attributes.z0isk() > 0))) {
 				int attributeCount = attributes.z0isk();
 				xmlWriter.WriteStartElement(null, z0ZzZzskf.z0ndk, null);
 				int attributeIndex = 0;
@@ -536,7 +536,7 @@ namespace zzz {
 			// The text is written after the attribute list and the shared fields, as the last
 			// child of the element.
 			this.z0zfk(z0ZzZzthf.z0zsk, o.TextValue);
-			this.WriteEndElement(((object)o));
+			this.WriteEndElement(o);
 		}
 
 		///<summary>
@@ -546,7 +546,7 @@ namespace zzz {
 		protected internal void z0zfk(string elementName, string ns, global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement o, bool isNullable, bool needType) {
 			this.z0kdk = this.Writer;
 			global::System.Xml.XmlWriter xmlWriter = this.Writer;
-			if( ((object)o) == null) {
+			if(o == null) {
 				return;
 			}
 			if (!needType) {
@@ -559,84 +559,84 @@ namespace zzz {
 					// overload skips its own exact-type check and writes an xsi:type marker naming
 					// the concrete type.
 					if (object.ReferenceEquals(type, typeof(global::RenraNia.ShapeEditor.Dom.ShapeZoomInElement))) {
-						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapeZoomInElement)((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)(o))), isNullable, true);
+						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapeZoomInElement)o), isNullable, true);
 						return;
 					}
 
 					if (object.ReferenceEquals(type, typeof(global::RenraNia.ShapeEditor.Dom.ShapePolygonElement))) {
-						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapePolygonElement)((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)(o))), isNullable, true);
+						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapePolygonElement)o), isNullable, true);
 						return;
 					}
 
 					if (object.ReferenceEquals(type, typeof(global::RenraNia.ShapeEditor.Dom.ShapeEllipseElement))) {
-						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapeEllipseElement)((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)(o))), isNullable, true);
+						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapeEllipseElement)o), isNullable, true);
 						return;
 					}
 
 					if (object.ReferenceEquals(type, typeof(global::RenraNia.ShapeEditor.Dom.ShapeContainerElement))) {
-						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapeContainerElement)((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)(o))), isNullable, true);
+						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapeContainerElement)o), isNullable, true);
 						return;
 					}
 
 					if (object.ReferenceEquals(type, typeof(global::RenraNia.ShapeEditor.Dom.ShapeDocumentPage))) {
-						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapeDocumentPage)((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)(o))), isNullable, true);
+						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapeDocumentPage)o), isNullable, true);
 						return;
 					}
 
 					if (object.ReferenceEquals(type, typeof(global::RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage))) {
-						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage)((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)(o))), isNullable, true);
+						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage)o), isNullable, true);
 						return;
 					}
 
 					if (object.ReferenceEquals(type, typeof(global::RenraNia.ShapeEditor.Dom.ShapeDocument))) {
-						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapeDocument)((global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement)(o))), isNullable, true);
+						this.z0zfk(elementName, ns, ((global::RenraNia.ShapeEditor.Dom.ShapeDocument)o), isNullable, true);
 						return;
 					}
 
-					throw this.CreateUnknownTypeException(((object)o));
+					throw this.CreateUnknownTypeException(o);
 				}
 
 			}
 			// A derived object reaches this point only when the caller already passed needType as
 			// true. In that case only the fields of this class are written, under this class's
 			// xsi:type.
-			this.WriteStartElement(elementName, ns, ((object)o), false, null);
-			if ((bool)(needType)) this.WriteXsiType(z0ZzZzelf.z0vdk, string.Empty);
-			if ((global::System.Boolean)(!(o.StyleIndex == -1))) {
+			this.WriteStartElement(elementName, ns, o, false, null);
+			if (needType) this.WriteXsiType(z0ZzZzelf.z0vdk, string.Empty);
+			if (!(o.StyleIndex == -1)) {
 				xmlWriter.WriteAttributeString(z0ZzZzjhf.z0kdk, null, global::System.Xml.XmlConvert.ToString((o.StyleIndex)));
 			}
 			// The cast to ShapeElement reaches the base-class members. The z0ddk further down is
 			// this class's own member, and it has a different default test.
 			this.z0zfk(z0ZzZzljf.z0fak, string.Empty, ((global::RenraNia.ShapeEditor.Dom.ShapeElement)o).z0fdk(), false, false);
-			if ((((bool)(!(((global::RenraNia.ShapeEditor.Dom.ShapeElement)o).z0ddk()))))) {
+			if (!(((global::RenraNia.ShapeEditor.Dom.ShapeElement)o).z0ddk())) {
 				this.z0ldk(z0ZzZzwxg.z0ksk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.ShapeEditor.Dom.ShapeElement)o).z0ddk()));
 			}
 
 			this.z0zfk(z0ZzZzngf.z0gdk, ((global::RenraNia.ShapeEditor.Dom.ShapeElement)o).z0zfk());
-			if ((global::System.Boolean)(!(o.z0ddk() == 0f))) {
+			if (!(o.z0ddk() == 0f)) {
 				this.z0ldk(z0ZzZzsff.z0xsk, global::System.Xml.XmlConvert.ToString(o.z0ddk()));
 			}
 
-			if ((global::System.Boolean)(!(o.z0fdk() == 0f))) {
+			if (!(o.z0fdk() == 0f)) {
 				this.z0ldk(z0ZzZzkkf.z0adk, global::System.Xml.XmlConvert.ToString(o.z0fdk()));
 			}
 
 			// The default for this value and the next one is 100, not 0, so a 0 is written when it
 			// is set.
-			if ((global::System.Boolean)(!(o.z0sdk() == 100f))) {
+			if (!(o.z0sdk() == 100f)) {
 				this.z0ldk(z0ZzZzrlf.z0edk, global::System.Xml.XmlConvert.ToString(o.z0sdk()));
 			}
 
-			if ((global::System.Boolean)(!(o.z0gdk() == 100f))) {
+			if (!(o.z0gdk() == 100f)) {
 				this.z0ldk(z0ZzZzfhf.z0odk, global::System.Xml.XmlConvert.ToString(o.z0gdk()));
 			}
 
-			if ((global::System.Boolean)(!(o.Resizeable))) {
+			if (!(o.Resizeable)) {
 				this.z0ldk(z0ZzZzhgf.z0eak, global::System.Xml.XmlConvert.ToString(o.Resizeable));
 			}
 
 			this.z0zfk(z0ZzZzthf.z0zsk, o.z0hdk());
-			this.WriteEndElement(((object)o));
+			this.WriteEndElement(o);
 		}
 		private string z0zfk(global::RenraNia.Common.DCCASignMode value) {
 			string result = null;
@@ -664,7 +664,7 @@ namespace zzz {
 		protected internal void z0zfk(string elementName, string ns, global::RenraNia.Common.ValueValidateStyle o, bool isNullable, bool needType) {
 			this.z0kdk = this.Writer;
 			global::System.Xml.XmlWriter xmlWriter = this.Writer;
-			if( ((object)o) == null) {
+			if(o == null) {
 				return;
 			}
 			if (!needType) {
@@ -672,12 +672,12 @@ namespace zzz {
 				if (type == typeof(global::RenraNia.Common.ValueValidateStyle)){
 				} else {
 					
-					throw this.CreateUnknownTypeException(((object)o));
+					throw this.CreateUnknownTypeException(o);
 				}
 
 			}
-			this.WriteStartElement(elementName, ns, ((object)o), false, null);
-			if ((bool)(needType)) this.WriteXsiType(z0ZzZzlkf.z0eak, string.Empty);
+			this.WriteStartElement(elementName, ns, o, false, null);
+			if (needType) this.WriteXsiType(z0ZzZzlkf.z0eak, string.Empty);
 			if ((((o).z0rdk()) != 0)) {
 				// Zero is left out. Any other number is cast to ValueValidateLevel and must be a
 				// named member.
@@ -692,7 +692,7 @@ namespace zzz {
 			// Zero is left out. Any other number is cast to ValueTypeStyle and must be a named
 			// member.
 			if ((((o).z0tdk()) != 0)) {
-				xmlWriter.WriteElementString(z0ZzZzejf.z0tsk, null, this.z0zfk((global::RenraNia.Common.ValueTypeStyle)(((o).z0tdk()))));
+				xmlWriter.WriteElementString(z0ZzZzejf.z0tsk, null, this.z0zfk(((o).z0tdk())));
 			}
 
 			if ((((o).z0udk()))) {
@@ -716,11 +716,11 @@ namespace zzz {
 			}
 
 			// This is an exact double comparison, so only 0 and -0 are skipped.
-			if ((global::System.Boolean)(!(o.z0zfk() == 0d))) {
+			if (!(o.z0zfk() == 0d)) {
 				this.z0ldk(z0ZzZzxgf.z0ask, global::System.Xml.XmlConvert.ToString(o.z0zfk()));
 			}
 
-			if ((global::System.Boolean)(!(o.z0hdk() == 0d))) {
+			if (!(o.z0hdk() == 0d)) {
 				this.z0ldk(z0ZzZzaxg.z0ldk, global::System.Xml.XmlConvert.ToString(o.z0hdk()));
 			}
 
@@ -736,13 +736,13 @@ namespace zzz {
 			// acts as the default for this field. Any other instant, DateTime.MinValue included,
 			// is written through FromDateTime. Only ticks are compared, so two values that differ
 			// only in Kind are treated the same.
-			if ((global::System.Boolean)(!(o.z0sdk().Ticks == 624511296000000000L))) {
+			if (!(o.z0sdk().Ticks == 624511296000000000L)) {
 				this.z0ldk(z0ZzZzagf.z0xsk, global::System.Xml.Serialization.XmlSerializationWriter.FromDateTime(o.z0sdk()));
 			}
 
 			// Same default test as the field above: an exact tick match skips the element, and
 			// every other value is written.
-			if ((global::System.Boolean)(!(o.z0qdk().Ticks == 624511296000000000L))) {
+			if (!(o.z0qdk().Ticks == 624511296000000000L)) {
 				this.z0ldk(z0ZzZzuhf.z0mdk, global::System.Xml.Serialization.XmlSerializationWriter.FromDateTime(o.z0qdk()));
 			}
 
@@ -755,7 +755,7 @@ namespace zzz {
 				this.z0ldk(z0ZzZzhgf.z0tak, global::System.Xml.XmlConvert.ToString(((o).z0ydk())));
 			}
 
-			this.WriteEndElement(((object)o));
+			this.WriteEndElement(o);
 		}
 
 	}

@@ -28,21 +28,21 @@ namespace zzz
             // The start element has to be open before any attribute is written. All attributes
             // must also come before any child content, because the underlying XmlWriter rejects
             // attributes once content has been written.
-            this.WriteStartElement(elementName, namespaceUri, ((object)(item)), false, null);
+            this.WriteStartElement(elementName, namespaceUri, item, false, null);
             if ((needType == true)) this.WriteXsiType(z0ZzZzgkf.z0osk, @"");
             // A null string writes no attribute here, so a null Text and a missing attribute both
             // reload as the same value.
-            this.WriteAttribute(z0ZzZzthf.z0zsk, @"", ((string)(item.Text)));
-            this.WriteAttribute(z0ZzZzphf.z0adk, @"", ((string)(item.TipText)));
-            this.WriteAttribute(z0ZzZzplf.z0psk, @"", ((string)(item.Link)));
-            this.WriteAttribute(z0ZzZzskf.z0bak, @"", ((string)(item.ColorValue)));
+            this.WriteAttribute(z0ZzZzthf.z0zsk, @"", item.Text);
+            this.WriteAttribute(z0ZzZzphf.z0adk, @"", item.TipText);
+            this.WriteAttribute(z0ZzZzplf.z0psk, @"", item.Link);
+            this.WriteAttribute(z0ZzZzskf.z0bak, @"", item.ColorValue);
             // Zero is omitted because it is taken to be the reload default. Changing the default
             // on the item without changing this check would silently drop saved zeros or write
             // redundant ones.
             if ((item.z0zfk() != 0)) {
                 z0kdk.WriteAttributeString(z0ZzZzvjf.z0gak, null, System.Xml.XmlConvert.ToString(item.z0zfk()));
             }
-            this.WriteEndElement(((object)(item)));
+            this.WriteEndElement(item);
         }
         
         /// <summary>
@@ -63,7 +63,7 @@ namespace zzz
                     throw this.CreateUnknownTypeException(item);
                 }
             }
-            this.WriteStartElement(elementName, namespaceUri, ((object)(item)), false, null);
+            this.WriteStartElement(elementName, namespaceUri, item, false, null);
             if ((needType == true)) this.WriteXsiType(z0ZzZzikf.z0nsk, @"");
             // -1 is the "no style" default, so index 0 is still written.
             if ((item.StyleIndex != -1)) {
@@ -106,12 +106,12 @@ namespace zzz
             this.z0zfk(z0ZzZzexg.z0hak, item.Name);
             // Enum values are compared as int against 0, which is treated as the default member,
             // and only non-default values are written.
-            if (((int)(item.TransparentEncryptMode) != 0)) {
+            if ((item.TransparentEncryptMode != 0)) {
                 z0kdk.WriteElementString(z0ZzZzrff.z0zak, null, this.z0zfk(item.TransparentEncryptMode));
             }
             this.z0zfk(z0ZzZzrgf.z0kdk, item.EmitDataFieldName);
             this.z0zfk(z0ZzZzqzg.z0osk, @"", item.EmitDataSource, false, false);
-            if (((int)(item.AutoFixTextMode) != 0)) {
+            if ((item.AutoFixTextMode != 0)) {
                 z0kdk.WriteElementString(z0ZzZzuzg.z0rqk, null, this.z0zfk(item.AutoFixTextMode));
             }
             this.z0zfk(z0ZzZznjf.z0pak, item.LimitedInputChars);
@@ -153,7 +153,7 @@ namespace zzz
                 this.z0ldk(z0ZzZzrhf.z0qqk, System.Xml.XmlConvert.ToString(item.EnableValueValidate));
             }
             this.z0zfk(z0ZzZzyhf.z0sak, @"", item.ValidateStyle, false, false);
-            if (((int)(item.AutoHideMode) != 0)) {
+            if ((item.AutoHideMode != 0)) {
                 z0kdk.WriteElementString(z0ZzZzqzg.z0ssk, null, this.z0zfk(item.AutoHideMode));
             }
             this.z0zfk(z0ZzZzwjf.z0cdk, @"", item.ValueBinding, false, false);
@@ -219,7 +219,7 @@ namespace zzz
             if ((item.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)) {
                 this.WriteElementString(z0ZzZzjdf.z0pdk, @"", this.z0zfk(item.AcceptChildElementTypes2));
             }
-            if (((int)(item.PrintVisibility) != 0)) {
+            if ((item.PrintVisibility != 0)) {
                 z0kdk.WriteElementString(z0ZzZzpxg.z0adk, null, this.z0zfk(item.PrintVisibility));
             }
             if ((item.Visible == false)) {
@@ -244,7 +244,7 @@ namespace zzz
                 this.z0ldk(z0ZzZzskf.z0sqk, System.Xml.XmlConvert.ToString(item.z0mdk()));
             }
             if ((item.z0idk() != 0)) {
-                z0kdk.WriteElementString(z0ZzZzwgf.z0esk, null, this.z0zfk(((RenraNia.Writer.Dom.ContentAutoFixFontSizeMode)(item.z0idk()))));
+                z0kdk.WriteElementString(z0ZzZzwgf.z0esk, null, this.z0zfk(item.z0idk()));
             }
             if ((item.AutoFixFontSize == true)) {
                 this.z0ldk(z0ZzZzeff.z0pdk, System.Xml.XmlConvert.ToString(item.AutoFixFontSize));
@@ -255,7 +255,7 @@ namespace zzz
                 this.WriteElementString(z0ZzZzkjf.z0fsk, @"", this.z0zfk(item.MoveFocusHotKey));
             }
             if ((item.z0qdk() != 0)) {
-                z0kdk.WriteElementString(z0ZzZznff.z0cdk, null, this.z0zfk(((RenraNia.Drawing.RectangleSlantSplitStyle)(item.z0qdk()))));
+                z0kdk.WriteElementString(z0ZzZznff.z0cdk, null, this.z0zfk(item.z0qdk()));
             }
             // The default here is 1, not 0, for both this value and the next.
             if ((item.z0udk() != 1)) {
@@ -277,9 +277,9 @@ namespace zzz
                 this.z0ldk(z0ZzZzyff.z0sak, System.Xml.XmlConvert.ToString(item.z0sdk()));
             }
             if ((item.z0ldk() != 0)) {
-                z0kdk.WriteElementString(z0ZzZzegf.z0psk, null, this.z0zfk(((RenraNia.Writer.Dom.TableRowCloneType)(item.CloneType))));
+                z0kdk.WriteElementString(z0ZzZzegf.z0psk, null, this.z0zfk(item.CloneType));
             }
-            this.WriteEndElement(((object)(item)));
+            this.WriteEndElement(item);
         }
         
         /// <summary>
@@ -374,7 +374,7 @@ namespace zzz
                     throw this.CreateUnknownTypeException(item);
                 }
             }
-            this.WriteStartElement(elementName, namespaceUri, ((object)(item)), false, null);
+            this.WriteStartElement(elementName, namespaceUri, item, false, null);
             if ((needType == true)) this.WriteXsiType(z0ZzZzezg.z0csk, @"");
             // Written only when true. The next value works the other way and is written only when
             // false.
@@ -410,7 +410,7 @@ namespace zzz
                 z0kdk.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(item.Alignment));
             }
             this.z0zfk(z0ZzZzrff.z0sdk, item.ColorString);
-            this.WriteEndElement(((object)(item)));
+            this.WriteEndElement(item);
         }
         
         /// <summary>
@@ -449,7 +449,7 @@ namespace zzz
                     throw this.CreateUnknownTypeException(item);
                 }
             }
-            this.WriteStartElement(elementName, namespaceUri, ((object)(item)), false, null);
+            this.WriteStartElement(elementName, namespaceUri, item, false, null);
             if ((needType == true)) this.WriteXsiType(z0ZzZzszg.z0hsk, @"");
             this.z0zfk(z0ZzZzfgf.z0cdk, @"", item.Default, false, false);
             RenraNia.Drawing.ContentStyleList styles = item.Styles;
@@ -462,7 +462,7 @@ namespace zzz
                 }
                 z0kdk.WriteEndElement();
             }
-            this.WriteEndElement(((object)(item)));
+            this.WriteEndElement(item);
         }
         
         /// <summary>
@@ -532,13 +532,13 @@ namespace zzz
                     throw this.CreateUnknownTypeException(item);
                 }
             }
-            this.WriteStartElement(elementName, namespaceUri, ((object)(item)), false, null);
+            this.WriteStartElement(elementName, namespaceUri, item, false, null);
             if ((needType == true)) this.WriteXsiType(z0ZzZzlzg.z0ddk, @"");
-            this.WriteAttribute(z0ZzZzwjf.z0cak, @"", ((string)(item.Name)));
+            this.WriteAttribute(z0ZzZzwjf.z0cak, @"", item.Name);
             if ((((object)(item.Value)) != null)) {
                 this.WriteValue(item.Value);
             }
-            this.WriteEndElement(((object)(item)));
+            this.WriteEndElement(item);
         }
         
         /// <summary>
@@ -556,9 +556,9 @@ namespace zzz
                     throw this.CreateUnknownTypeException(item);
                 }
             }
-            this.WriteStartElement(elementName, namespaceUri, ((object)(item)), false, null);
+            this.WriteStartElement(elementName, namespaceUri, item, false, null);
             if ((needType == true)) this.WriteXsiType(z0ZzZzpff.z0tsk, @"");
-            this.WriteAttribute(z0ZzZzwjf.z0cak, @"", ((string)(item.Name)));
+            this.WriteAttribute(z0ZzZzwjf.z0cak, @"", item.Name);
             // Both dates are left out when their ticks equal this fixed sentinel. Any other value
             // is written, including DateTime.MinValue, whose ticks are 0.
             if ((item.z0wdk().Ticks != 599266080000000000L)) {
@@ -573,12 +573,12 @@ namespace zzz
             }
             // The grid line style is written as an attribute, not a child element, so it must stay
             // ahead of the Ticks list.
-            if (((int)(item.GridLineStyle) != 0)) {
+            if ((item.GridLineStyle != 0)) {
                 z0kdk.WriteAttributeString(z0ZzZzakf.z0jsk, null, this.z0zfk(item.GridLineStyle));
             }
             // Color strings go through WriteAttribute, so a null color writes no attribute.
-            this.WriteAttribute(z0ZzZzokf.z0tdk, @"", ((string)(item.GridLineColorValue)));
-            this.WriteAttribute(z0ZzZzldf.z0cdk, @"", ((string)(item.BackColorValue)));
+            this.WriteAttribute(z0ZzZzokf.z0tdk, @"", item.GridLineColorValue);
+            this.WriteAttribute(z0ZzZzldf.z0cdk, @"", item.BackColorValue);
             // 0F is the default, and so is 0 for the next value. Neither is written.
             if ((item.z0rdk_jiejie20250110151206() != 0F)) {
                 z0kdk.WriteAttributeString(z0ZzZzoxg.z0bak, null, System.Xml.XmlConvert.ToString(item.z0rdk_jiejie20250110151206()));
@@ -586,7 +586,7 @@ namespace zzz
             if ((item.z0tdk() != 0)) {
                 z0kdk.WriteAttributeString(z0ZzZzkzg.z0wsk, null, System.Xml.XmlConvert.ToString(item.z0tdk()));
             }
-            this.WriteAttribute(z0ZzZzvhf.z0ldk, @"", ((string)(item.AutoTickFormatString)));
+            this.WriteAttribute(z0ZzZzvhf.z0ldk, @"", item.AutoTickFormatString);
             RenraNia.TemperatureChart.TickInfoList ticks = item.Ticks;
             // A zone without ticks writes no wrapper element. Reloading therefore cannot tell a
             // null list from an empty one.
@@ -599,7 +599,7 @@ namespace zzz
                 }
                 z0kdk.WriteEndElement();
             }
-            this.WriteEndElement(((object)(item)));
+            this.WriteEndElement(item);
         }
         
         private string z0zfk(RenraNia.Writer.Dom.InputFieldAdornTextType value) {
@@ -673,7 +673,7 @@ namespace zzz
                     throw this.CreateUnknownTypeException(row);
                 }
             }
-            this.WriteStartElement(name, ns, ((object)(row)), false, null);
+            this.WriteStartElement(name, ns, row, false, null);
             if ((needType == true)) {
                 this.WriteXsiType(z0ZzZzmjf.z0bdk, string.Empty);
             }
@@ -753,8 +753,8 @@ namespace zzz
             if ((row.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit)) {
                 writer.WriteElementString(z0ZzZzgff.z0nak, null, this.z0zfk(row.EnablePermission));
             }
-            if ((((RenraNia.Writer.Dom.XTextContainerElement)(row)).z0tdk() != 2)) {
-                writer.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(((RenraNia.Writer.ContentReadonlyState)(((RenraNia.Writer.Dom.XTextContainerElement)(row)).z0tdk()))));
+            if ((row.z0tdk() != 2)) {
+                writer.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(((RenraNia.Writer.ContentReadonlyState)(row.z0tdk()))));
             }
             RenraNia.Writer.Script.DomExpressionList expressions = row.Expressions;
             if (((expressions != null) && (expressions.Count > 0))) {

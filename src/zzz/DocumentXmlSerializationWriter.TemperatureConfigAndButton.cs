@@ -32,10 +32,10 @@ namespace zzz {
                 if ((type == typeof(RenraNia.Writer.Dom.SubDocumentSettings))) {
                 }
                 else {
-                    throw CreateUnknownTypeException(((object)(o)));
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            WriteStartElement(name, ns, ((object)(o)), false, null);
+            WriteStartElement(name, ns, o, false, null);
             // With needType, an xsi:type is written so a reader can tell which type the element
             // holds.
             if ((needType == true)) {
@@ -63,7 +63,7 @@ namespace zzz {
             // The two colour values are passed on without any default check in this method.
             z0zfk(z0ZzZzmlf.z0wsk, o.BorderColorValue);
             z0zfk(z0ZzZzldf.z0cdk, o.BackColorValue);
-            WriteEndElement(((object)(o)));
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -80,10 +80,10 @@ namespace zzz {
                 if ((type == typeof(RenraNia.Writer.Data.ListItem))) {
                 }
                 else {
-                    throw CreateUnknownTypeException(((object)(o)));
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            WriteStartElement(name, ns, ((object)(o)), false, null);
+            WriteStartElement(name, ns, o, false, null);
             if ((needType == true)) {
                 WriteXsiType(z0ZzZzczg.z0vak, string.Empty);
             }
@@ -113,7 +113,7 @@ namespace zzz {
             if ((o.z0sdk() != 0)) {
                 z0ldk(z0ZzZzfjf.z0vdk, System.Xml.XmlConvert.ToString(o.z0sdk()));
             }
-            WriteEndElement(((object)(o)));
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -131,10 +131,10 @@ namespace zzz {
                 if ((type == typeof(RenraNia.Writer.Dom.XTextButtonElement))) {
                 }
                 else {
-                    throw CreateUnknownTypeException(((object)(o)));
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            WriteStartElement(name, ns, ((object)(o)), false, null);
+            WriteStartElement(name, ns, o, false, null);
             if ((needType == true)) {
                 WriteXsiType(z0ZzZzjlf.z0jsk_jiejie20250110151206, string.Empty);
             }
@@ -165,7 +165,7 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextElement)(o)).z0kdk() != 0)) {
                 z0ldk(z0ZzZzjzg.z0hak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)(o)).z0kdk()));
             }
-            z0zfk(z0ZzZzngf.z0gdk, ((RenraNia.Writer.Dom.XTextElement)(o)).z0mdk());
+            z0zfk(z0ZzZzngf.z0gdk, o.z0mdk());
             z0zfk(z0ZzZzexg.z0hak, o.z0ddk());
             z0zfk(z0ZzZzxkf.z0mqk, ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ldk());
             z0zfk(z0ZzZzrgf.z0kdk, ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0kdk());
@@ -179,10 +179,10 @@ namespace zzz {
             if ((o.ZOrderStyle != 0)) {
                 // The stored value is compared with 0 as a number. It is then cast to
                 // ElementZOrderStyle so that the name of the value is written, not the number.
-                writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(((RenraNia.Writer.Dom.ElementZOrderStyle)(o.ZOrderStyle))));
+                writer.WriteElementString(z0ZzZzwff.z0sak, null, z0zfk(o.ZOrderStyle));
             }
             z0zfk(z0ZzZzdjf.z0rdk, o.z0sdk());
-            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, ((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0fdk());
+            z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, o.z0fdk());
             RenraNia.Writer.Dom.PropertyExpressionInfoList expressions = o.z0edk();
             if (((expressions != null) 
                         && (expressions.Count > 0))) {
@@ -226,8 +226,8 @@ namespace zzz {
             }
             z0zfk(z0ZzZzphf.z0sak, o.z0odk());
             z0zfk(z0ZzZzwjf.z0cak, o.z0pdk());
-            if ((((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk() != true)) {
-                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk()));
+            if ((o.z0ydk() != true)) {
+                z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(o.z0ydk()));
             }
             z0zfk(z0ZzZzgzg.z0sak, o.z0qdk());
             // PrintAsText is written only when it is true. False is its default.
@@ -249,7 +249,7 @@ namespace zzz {
             z0zfk(z0ZzZzthf.z0zsk, o.Text);
             z0zfk(z0ZzZzrzg.z0xdk, o.ScriptTextForClick);
             z0zfk(z0ZzZzlzg.z0wsk, o.z0zfk());
-            WriteEndElement(((object)(o)));
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -267,10 +267,10 @@ namespace zzz {
                 if ((type == typeof(RenraNia.TemperatureChart.TemperatureDocumentConfig))) {
                 }
                 else {
-                    throw CreateUnknownTypeException(((object)(o)));
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            WriteStartElement(name, ns, ((object)(o)), false, null);
+            WriteStartElement(name, ns, o, false, null);
             if ((needType == true)) {
                 WriteXsiType(z0ZzZzkjf.z0hdk, string.Empty);
             }
@@ -512,7 +512,7 @@ namespace zzz {
                 }
                 writer.WriteEndElement();
             }
-            WriteEndElement(((object)(o)));
+            WriteEndElement(o);
         }
         
         /// <summary>

@@ -10,14 +10,14 @@ namespace zzz
         {
             this.z0kdk = this.Writer;
             System.Xml.XmlWriter writer = this.Writer;
-            if (((object)p2) == null)
+            if (p2 == null)
             {
                 return;
             }
             if (!p4)
             {
                 System.Type type = p2.GetType();
-                if ((object)(type) == (object)(typeof(RenraNia.TemperatureChart.YAxisInfo)))
+                if (type == (object)(typeof(RenraNia.TemperatureChart.YAxisInfo)))
                 {
                 }
                 else
@@ -25,7 +25,7 @@ namespace zzz
                     throw base.CreateUnknownTypeException(p2);
                 }
             }
-            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            this.WriteStartElement(p0, p1, p2, false, null);
             if (p4)
                 base.WriteXsiType(z0ZzZzukf.z0tsk, string.Empty);
             if (p2.z0hsk())
@@ -59,11 +59,11 @@ namespace zzz
             {
                 writer.WriteAttributeString(z0ZzZztff.z0xdk, null, this.z0zfk(p2.z0osk()));
             }
-            if (!(p2.z0hdk() == ((float)(20))))
+            if (!(p2.z0hdk() == 20))
             {
                 writer.WriteAttributeString(z0ZzZzzkf.z0yak, null, System.Xml.XmlConvert.ToString(p2.z0hdk()));
             }
-            if (!(p2.z0bdk() == ((float)(0))))
+            if (!(p2.z0bdk() == 0))
             {
                 writer.WriteAttributeString(z0ZzZzskf.z0tak, null, System.Xml.XmlConvert.ToString(p2.z0bdk()));
             }
@@ -104,26 +104,26 @@ namespace zzz
                 writer.WriteAttributeString(z0ZzZzblf.z0tsk, null, System.Xml.XmlConvert.ToString(p2.z0ssk()));
             }
             this.WriteAttribute(z0ZzZzjgf.z0udk, string.Empty, p2.z0ask());
-            if (!(p2.z0jsk() == ((byte)(8))))
+            if (!(p2.z0jsk() == 8))
             {
                 writer.WriteAttributeString(z0ZzZzrlf.z0qdk, null, System.Xml.XmlConvert.ToString(p2.z0jsk()));
             }
             this.WriteAttribute(z0ZzZzegf.z0wdk, string.Empty, p2.ValueFormatString);
             this.WriteAttribute(z0ZzZzrff.z0iqk, string.Empty, p2.AlertLineColorValue);
-            if (!(p2.z0jak() == ((float)(-10000))))
+            if (!(p2.z0jak() == -10000))
             {
                 writer.WriteAttributeString(z0ZzZzmxg.z0bdk, null, System.Xml.XmlConvert.ToString(p2.z0jak()));
             }
-            if (!(p2.RedLineWidth == ((float)(1))))
+            if (!(p2.RedLineWidth == 1))
             {
                 writer.WriteAttributeString(z0ZzZzdhf.z0ydk, null, System.Xml.XmlConvert.ToString(p2.RedLineWidth));
             }
             this.WriteAttribute(z0ZzZzvxg.z0kqk, string.Empty, p2.ValueTextBackColorValue);
-            if (!(p2.z0ydk() == ((float)(100))))
+            if (!(p2.z0ydk() == 100))
             {
                 writer.WriteAttributeString(z0ZzZzxgf.z0ask, null, System.Xml.XmlConvert.ToString(p2.z0ydk()));
             }
-            if (!(p2.z0vdk() == ((float)(0))))
+            if (!(p2.z0vdk() == 0))
             {
                 writer.WriteAttributeString(z0ZzZzaxg.z0ldk, null, System.Xml.XmlConvert.ToString(p2.z0vdk()));
             }
@@ -142,11 +142,11 @@ namespace zzz
             {
                 writer.WriteAttributeString(z0ZzZzkkf.z0gak, null, this.z0zfk(((RenraNia.TemperatureChart.ValuePointSymbolStyle)(p2.z0dsk()))));
             }
-            if (!(p2.SymbolOffsetX == ((float)(0))))
+            if (!(p2.SymbolOffsetX == 0))
             {
                 writer.WriteAttributeString(z0ZzZzdgf.z0ssk, null, System.Xml.XmlConvert.ToString(p2.SymbolOffsetX));
             }
-            if (!(p2.SymbolOffsetY == ((float)(0))))
+            if (!(p2.SymbolOffsetY == 0))
             {
                 writer.WriteAttributeString(z0ZzZzwhf.z0vsk, null, System.Xml.XmlConvert.ToString(p2.SymbolOffsetY));
             }
@@ -174,15 +174,15 @@ namespace zzz
                 writer.WriteAttributeString(z0ZzZzulf.z0lqk, null, System.Xml.XmlConvert.ToString(p2.z0rsk()));
             }
             this.WriteAttribute(z0ZzZzmkf.z0sak, string.Empty, p2.TimeFieldName);
-            if (!(p2.z0bsk() == ((float)(0))))
+            if (!(p2.z0bsk() == 0))
             {
                 this.z0ldk(z0ZzZzaxg.z0gak, System.Xml.XmlConvert.ToString(p2.z0bsk()));
             }
-            if (!(p2.z0jdk() == ((float)(-10000))))
+            if (!(p2.z0jdk() == -10000))
             {
                 this.z0ldk(z0ZzZzfhf.z0dsk, System.Xml.XmlConvert.ToString(p2.z0jdk()));
             }
-            if (!(p2.z0ldk() == ((float)(-10000))))
+            if (!(p2.z0ldk() == -10000))
             {
                 this.z0ldk(z0ZzZzwlf.z0idk, System.Xml.XmlConvert.ToString(p2.z0ldk()));
             }
@@ -203,7 +203,7 @@ namespace zzz
             }
             this.z0zfk(z0ZzZzxkf.z0nak, string.Empty, p2.z0ndk(), false, false);
             RenraNia.TemperatureChart.YAxisScaleInfoList scales = p2.z0ksk_jiejie20250110151206();
-            if (((object)(scales)) != null)
+            if (scales != null)
             {
                 if (scales.Count > 0)
                 {
@@ -254,14 +254,14 @@ namespace zzz
         {
             this.z0kdk = this.Writer;
             System.Xml.XmlWriter writer = this.Writer;
-            if (((object)p2) == null)
+            if (p2 == null)
             {
                 return;
             }
             if (!p4)
             {
                 System.Type type = p2.GetType();
-                if ((object)(type) == (object)(typeof(RenraNia.TemperatureChart.YAxisScaleInfo)))
+                if (type == (object)(typeof(RenraNia.TemperatureChart.YAxisScaleInfo)))
                 {
                 }
                 else
@@ -269,15 +269,15 @@ namespace zzz
                     throw base.CreateUnknownTypeException(p2);
                 }
             }
-            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            this.WriteStartElement(p0, p1, p2, false, null);
             if (p4)
                 base.WriteXsiType(z0ZzZzmxg.z0lsk, string.Empty);
             this.WriteAttribute(z0ZzZzthf.z0zsk, string.Empty, p2.z0kdk());
-            if (!(p2.z0ldk() == ((float)(0))))
+            if (!(p2.z0ldk() == 0))
             {
                 writer.WriteAttributeString(z0ZzZzvjf.z0gak, null, System.Xml.XmlConvert.ToString(p2.z0ldk()));
             }
-            if (!(p2.z0zfk() == ((float)(0))))
+            if (!(p2.z0zfk() == 0))
             {
                 writer.WriteAttributeString(z0ZzZzmgf.z0yak, null, System.Xml.XmlConvert.ToString(p2.z0zfk()));
             }
@@ -289,14 +289,14 @@ namespace zzz
         {
             this.z0kdk = this.Writer;
             System.Xml.XmlWriter writer = this.Writer;
-            if (((object)p2) == null)
+            if (p2 == null)
             {
                 return;
             }
             if (!p4)
             {
                 System.Type type = p2.GetType();
-                if ((object)(type) == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentBodyElement)))
+                if (type == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentBodyElement)))
                 {
                 }
                 else
@@ -304,7 +304,7 @@ namespace zzz
                     throw base.CreateUnknownTypeException(p2);
                 }
             }
-            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            this.WriteStartElement(p0, p1, p2, false, null);
             if (p4)
                 base.WriteXsiType(z0ZzZzllf.z0tdk, string.Empty);
             if (!(p2.StyleIndex == -1))
@@ -316,7 +316,7 @@ namespace zzz
                 writer.WriteAttributeString(z0ZzZzixg.z0jdk, null, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0edk()));
             }
             RenraNia.Writer.Dom.XAttributeList attributes = p2.Attributes;
-            if (((object)(attributes)) != null)
+            if (attributes != null)
             {
                 if (attributes.z0isk() > 0)
                 {
@@ -373,7 +373,7 @@ namespace zzz
             this.z0zfk(z0ZzZzdjf.z0rdk, p2.JavaScriptForClick);
             this.z0zfk(z0ZzZzdlf.z0tdk_jiejie20250110151206, p2.JavaScriptForDoubleClick);
             RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = p2.PropertyExpressions;
-            if (((object)(propertyExpressions)) != null)
+            if (propertyExpressions != null)
             {
                 if (propertyExpressions.Count > 0)
                 {
@@ -416,7 +416,7 @@ namespace zzz
                 writer.WriteElementString(z0ZzZzbzg.z0qsk, null, this.z0zfk(((RenraNia.Writer.ContentReadonlyState)(((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0tdk()))));
             }
             RenraNia.Writer.Script.DomExpressionList expressions = p2.Expressions;
-            if (((object)(expressions)) != null)
+            if (expressions != null)
             {
                 if (expressions.Count > 0)
                 {
@@ -430,7 +430,7 @@ namespace zzz
                 }
             }
             RenraNia.Writer.Script.VBScriptItemList scriptItems = p2.ScriptItems;
-            if (((object)(scriptItems)) != null)
+            if (scriptItems != null)
             {
                 if (scriptItems.Count > 0)
                 {
@@ -446,7 +446,7 @@ namespace zzz
             this.z0zfk(z0ZzZzczg.z0xdk, string.Empty, p2.CopySource, false, false);
             this.z0zfk(z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextContainerElement)(p2)).z0idk());
             RenraNia.Writer.Dom.XTextElementList elements = p2.ElementsForSerialize;
-            if (((object)(elements)) != null)
+            if (elements != null)
             {
                 if (elements.z0isk() > 0)
                 {
@@ -476,9 +476,9 @@ namespace zzz
                 this.z0ldk(z0ZzZzcxg.z0xdk, System.Xml.XmlConvert.ToString(p2.Deleteable));
             }
             this.z0zfk(z0ZzZzexg.z0ddk, string.Empty, p2.GridLine, false, false);
-            if (!(((RenraNia.Writer.Dom.XTextContentElement)(p2)).z0kdk() == ((float)(0))))
+            if (!(p2.z0kdk() == 0))
             {
-                this.z0ldk(z0ZzZzrhf.z0vak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContentElement)(p2)).z0kdk()));
+                this.z0ldk(z0ZzZzrhf.z0vak, System.Xml.XmlConvert.ToString(p2.z0kdk()));
             }
             this.WriteEndElement(p2);
         }
@@ -487,14 +487,14 @@ namespace zzz
         {
             this.z0kdk = this.Writer;
             System.Xml.XmlWriter writer = this.Writer;
-            if (((object)p2) == null)
+            if (p2 == null)
             {
                 return;
             }
             if (!p4)
             {
                 System.Type type = p2.GetType();
-                if ((object)(type) == (object)(typeof(RenraNia.Writer.Dom.FileContentSource)))
+                if (type == (object)(typeof(RenraNia.Writer.Dom.FileContentSource)))
                 {
                 }
                 else
@@ -502,7 +502,7 @@ namespace zzz
                     throw base.CreateUnknownTypeException(p2);
                 }
             }
-            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            this.WriteStartElement(p0, p1, p2, false, null);
             if (p4)
                 base.WriteXsiType(z0ZzZzxgf.z0bdk, string.Empty);
             this.z0zfk(z0ZzZzzxg.z0adk, p2.FileSystemName);
@@ -516,37 +516,37 @@ namespace zzz
         {
             this.z0kdk = this.Writer;
             System.Xml.XmlWriter writer = this.Writer;
-            if (((object)p2) == null)
+            if (p2 == null)
             {
                 return;
             }
             if (!p4)
             {
                 System.Type type = p2.GetType();
-                if ((object)(type) == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentContentElement)))
+                if (type == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentContentElement)))
                 {
                 }
-                else if ((object)(type) == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement)))
+                else if (type == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement)))
                 {
                     this.z0zfk(p0, p1, ((RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement)(object)(p2)), p3, true);
                     return;
                 }
-                else if ((object)(type) == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentHeaderForFirstPageElement)))
+                else if (type == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentHeaderForFirstPageElement)))
                 {
                     this.z0zfk(p0, p1, ((RenraNia.Writer.Dom.XTextDocumentHeaderForFirstPageElement)(object)(p2)), p3, true);
                     return;
                 }
-                else if ((object)(type) == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentFooterElement)))
+                else if (type == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentFooterElement)))
                 {
                     this.z0zfk(p0, p1, ((RenraNia.Writer.Dom.XTextDocumentFooterElement)(object)(p2)), p3, true);
                     return;
                 }
-                else if ((object)(type) == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentHeaderElement)))
+                else if (type == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentHeaderElement)))
                 {
                     this.z0zfk(p0, p1, ((RenraNia.Writer.Dom.XTextDocumentHeaderElement)(object)(p2)), p3, true);
                     return;
                 }
-                else if ((object)(type) == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentBodyElement)))
+                else if (type == (object)(typeof(RenraNia.Writer.Dom.XTextDocumentBodyElement)))
                 {
                     this.z0zfk(p0, p1, ((RenraNia.Writer.Dom.XTextDocumentBodyElement)(object)(p2)), p3, true);
                     return;
@@ -595,21 +595,21 @@ namespace zzz
             System.Xml.XmlWriter writer = this.Writer;
             if (!p3)
             {
-                System.Type type = ((object)(p2)).GetType();
-                if ((object)(type) == (object)(typeof(System.Drawing.PointF)))
+                System.Type type = p2.GetType();
+                if (type == (object)(typeof(System.Drawing.PointF)))
                 {
                 }
                 else
                 {
-                    throw base.CreateUnknownTypeException(((object)(p2)));
+                    throw base.CreateUnknownTypeException(p2);
                 }
             }
-            this.WriteStartElement(p0, p1, ((object)(p2)), false, null);
+            this.WriteStartElement(p0, p1, p2, false, null);
             if (p3)
                 base.WriteXsiType(z0ZzZzljf.z0cdk, string.Empty);
             this.z0ldk(z0ZzZzyhf.z0lqk, System.Xml.XmlConvert.ToString(p2.X));
             this.z0ldk(z0ZzZzfkf.z0jsk, System.Xml.XmlConvert.ToString(p2.Y));
-            this.WriteEndElement(((object)(p2)));
+            this.WriteEndElement(p2);
         }
 
         private string z0zfk(RenraNia.TemperatureChart.DocumentLinkVisualStyle p0)

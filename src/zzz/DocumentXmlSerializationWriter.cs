@@ -85,12 +85,12 @@ namespace zzz {
                     System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextElement)element).z0kdk()));
             }
             z0zfk(z0ZzZzngf.z0gdk,
-                ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
+                element.z0mdk());
             z0zfk(z0ZzZzexg.z0hak,
                 element.Name);
             // For enum properties compared through an int cast, the member with numeric value 0 is
             // the omitted default, whatever its name.
-            if ((int)element.TransparentEncryptMode != 0) {
+            if (element.TransparentEncryptMode != 0) {
                 xmlWriter.WriteElementString(z0ZzZzrff.z0zak,
                     null,
                     z0zfk(element.TransparentEncryptMode));
@@ -102,7 +102,7 @@ namespace zzz {
                 element.EmitDataSource,
                 false,
                 false);
-            if ((int)element.AutoFixTextMode != 0) {
+            if (element.AutoFixTextMode != 0) {
                 xmlWriter.WriteElementString(z0ZzZzuzg.z0rqk,
                     null,
                     z0zfk(element.AutoFixTextMode));
@@ -168,7 +168,7 @@ namespace zzz {
                 element.ValidateStyle,
                 false,
                 false);
-            if ((int)element.AutoHideMode != 0) {
+            if (element.AutoHideMode != 0) {
                 xmlWriter.WriteElementString(z0ZzZzqzg.z0ssk,
                     null,
                     z0zfk(element.AutoHideMode));
@@ -203,7 +203,7 @@ namespace zzz {
             }
             z0zfk(z0ZzZzghf.z0jdk,
                 string.Empty,
-                ((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk(),
+                element.z0ksk(),
                 false,
                 false);
             // The value arrives as an int and is cast to ContentReadonlyState only to produce its
@@ -272,7 +272,7 @@ namespace zzz {
                     string.Empty,
                     z0zfk(element.AcceptChildElementTypes2));
             }
-            if ((int)element.PrintVisibility != 0) {
+            if (element.PrintVisibility != 0) {
                 xmlWriter.WriteElementString(z0ZzZzpxg.z0adk,
                     null,
                     z0zfk(element.PrintVisibility));
@@ -288,17 +288,17 @@ namespace zzz {
                 z0ldk(z0ZzZzcxg.z0xdk,
                     System.Xml.XmlConvert.ToString(element.Deleteable));
             }
-            if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk()) {
+            if (element.z0edk()) {
                 z0ldk(z0ZzZzrxg.z0psk,
-                    System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk()));
+                    System.Xml.XmlConvert.ToString(element.z0edk()));
             }
             z0zfk(z0ZzZzwxg.z0ldk,
                 ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
             z0zfk(z0ZzZzkhf.z0qdk,
-                ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk());
+                element.z0zfk());
             z0zfk(z0ZzZzhjf.z0vsk,
                 string.Empty,
-                ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor,
+                element.BorderColor,
                 false);
             z0zfk(z0ZzZzclf.z0zdk,
                 element.BorderElementColorValue);
@@ -311,23 +311,23 @@ namespace zzz {
                     null,
                     z0zfk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()));
             }
-            if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0idk() != 2) {
+            if (element.z0idk() != 2) {
                 xmlWriter.WriteElementString(z0ZzZznzg.z0ask,
                     null,
-                    z0zfk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0idk()));
+                    z0zfk((RenraNia.Writer.DCBooleanValueHasDefault)element.z0idk()));
             }
             z0zfk(z0ZzZzjjf.z0bak,
                 element.BackgroundTextColorString);
             // For this value, and for z0dsk and z0udk below, the omitted default is the property's DefaultValue.
-            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BorderTextPosition != RenraNia.Writer.Dom.DCBorderTextPosition.Top) {
+            if (element.BorderTextPosition != RenraNia.Writer.Dom.DCBorderTextPosition.Top) {
                 xmlWriter.WriteElementString(z0ZzZzxff.z0hsk,
                     null,
-                    z0zfk((RenraNia.Writer.Dom.DCBorderTextPosition)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BorderTextPosition));
+                    z0zfk(element.BorderTextPosition));
             }
             if (element.z0dsk() != RenraNia.Writer.DCFastInputMode.Default) {
                 xmlWriter.WriteElementString(z0ZzZzrhf.z0sak,
                     null,
-                    z0zfk((RenraNia.Writer.DCFastInputMode)element.z0dsk()));
+                    z0zfk(element.z0dsk()));
             }
             if (!element.TabStop) {
                 z0ldk(z0ZzZzrjf.z0isk,
@@ -336,7 +336,7 @@ namespace zzz {
             if (element.MoveFocusHotKey != RenraNia.Writer.MoveFocusHotKeys.Default) {
                 WriteElementString(z0ZzZzkjf.z0fsk,
                     string.Empty,
-                    z0zfk((RenraNia.Writer.MoveFocusHotKeys)element.z0udk()));
+                    z0zfk(element.z0udk()));
             }
             if (element.z0bdk() != 0) {
                 z0ldk(z0ZzZzvjf.z0tdk,
@@ -349,10 +349,10 @@ namespace zzz {
                 z0ldk(z0ZzZzskf.z0vdk,
                     System.Xml.XmlConvert.ToString(element.z0vdk()));
             }
-            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).Alignment != 0) {
+            if (element.Alignment != 0) {
                 xmlWriter.WriteElementString(z0ZzZzmxg.z0eak,
                     null,
-                    z0zfk(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).Alignment));
+                    z0zfk(element.Alignment));
             }
             if (element.z0tdk()) {
                 z0ldk(z0ZzZzeff.z0pdk,
@@ -404,7 +404,7 @@ namespace zzz {
             if (element.z0qsk() != 0) {
                 xmlWriter.WriteElementString(z0ZzZzvgf.z0yak_jiejie20250110151206,
                     null,
-                    z0zfk((RenraNia.Writer.ContentViewEncryptType)element.z0qsk()));
+                    z0zfk(element.z0qsk()));
             }
             if (element.z0xdk() != (int)RenraNia.Writer.DCVisibleState.Default) {
                 xmlWriter.WriteElementString(z0ZzZzwhf.z0sak,
@@ -442,7 +442,7 @@ namespace zzz {
                 z0ldk(z0ZzZzqzg.z0uqk,
                     System.Xml.XmlConvert.ToString(element.PrintGrid));
             }
-            if ((int)element.UnitMode != 0) {
+            if (element.UnitMode != 0) {
                 xmlWriter.WriteElementString(z0ZzZzqjf.z0kak,
                     null,
                     z0zfk(element.UnitMode));
@@ -483,7 +483,7 @@ namespace zzz {
                     result = z0ZzZzilf.z0tdk;
                     break;
                 default:
-                    throw z0ZzZzknk.z0ldk((long)((int)value),
+                    throw z0ZzZzknk.z0ldk((int)value,
                         typeof(System.Drawing.Drawing2D.LineJoin));
             }
             return result;
@@ -509,7 +509,7 @@ namespace zzz {
                     result = z0ZzZzpjf.z0kqk;
                     break;
                 default:
-                    throw z0ZzZzknk.z0ldk((long)((int)value),
+                    throw z0ZzZzknk.z0ldk((int)value,
                         typeof(RenraNia.Writer.Dom.ContainerAutoHideMode));
             }
             return result;
@@ -654,7 +654,7 @@ namespace zzz {
                 ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
             z0zfk(z0ZzZzexg.z0hak,
                 element.Name);
-            if ((int)element.TransparentEncryptMode != 0) {
+            if (element.TransparentEncryptMode != 0) {
                 xmlWriter.WriteElementString(z0ZzZzrff.z0zak,
                     null,
                     z0zfk(element.TransparentEncryptMode));
@@ -666,7 +666,7 @@ namespace zzz {
                 element.EmitDataSource,
                 false,
                 false);
-            if ((int)element.AutoFixTextMode != 0) {
+            if (element.AutoFixTextMode != 0) {
                 xmlWriter.WriteElementString(z0ZzZzuzg.z0rqk,
                     null,
                     z0zfk(element.AutoFixTextMode));
@@ -732,7 +732,7 @@ namespace zzz {
                 element.ValidateStyle,
                 false,
                 false);
-            if ((int)element.AutoHideMode != 0) {
+            if (element.AutoHideMode != 0) {
                 xmlWriter.WriteElementString(z0ZzZzqzg.z0ssk,
                     null,
                     z0zfk(element.AutoHideMode));
@@ -830,7 +830,7 @@ namespace zzz {
                     string.Empty,
                     z0zfk(element.AcceptChildElementTypes2));
             }
-            if ((int)element.PrintVisibility != 0) {
+            if (element.PrintVisibility != 0) {
                 xmlWriter.WriteElementString(z0ZzZzpxg.z0adk,
                     null,
                     z0zfk(element.PrintVisibility));
@@ -849,9 +849,9 @@ namespace zzz {
                 false,
                 false);
             // 0 is the omitted default. Like the other floats, it is compared exactly.
-            if (((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk() != 0f) {
+            if (element.z0kdk() != 0f) {
                 z0ldk(z0ZzZzrhf.z0vak,
-                    System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk()));
+                    System.Xml.XmlConvert.ToString(element.z0kdk()));
             }
             WriteEndElement(element);
         }
@@ -875,7 +875,7 @@ namespace zzz {
                     result = z0ZzZzuff.z0jsk;
                     break;
                 default:
-                    throw z0ZzZzknk.z0ldk((long)((int)value),
+                    throw z0ZzZzknk.z0ldk((int)value,
                         typeof(RenraNia.TemperatureChart.ValuePointUpAndDown));
             }
             return result;
@@ -897,7 +897,7 @@ namespace zzz {
                     result = z0ZzZzjgf.z0pdk;
                     break;
                 default:
-                    throw z0ZzZzknk.z0ldk((long)((int)value),
+                    throw z0ZzZzknk.z0ldk((int)value,
                         typeof(RenraNia.Writer.ScriptLanguageType));
             }
             return result;

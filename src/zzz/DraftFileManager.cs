@@ -179,7 +179,7 @@ namespace zzz
 			byte[] result;
 			// Each output byte uses two digits, so length/2 + 1 slots always suffice. For example,
 			// "4a6F" gives 3 slots and the result { 0x4A, 0x6F }.
-			byte[] array = new byte[1 + (int)System.Math.Floor((double)((float)text.Length / 2f))];
+			byte[] array = new byte[1 + (int)System.Math.Floor((double)(text.Length / 2f))];
 			bool flag = true;
 			int num = 0;
 			int num3 = 0;
@@ -195,11 +195,11 @@ namespace zzz
 				}
 				else if (c >= 'A' && c <= 'F')
 				{
-					num5 = (int)(c - 'A') + 10;
+					num5 = c - 'A' + 10;
 				}
 				else if (c >= 'a' && c <= 'f')
 				{
-					num5 = (int)(c - 'a') + 10;
+					num5 = c - 'a' + 10;
 				}
 				// Non-hex characters are skipped, so "4A-6F" decodes the same as "4A6F".
 				if (num5 >= 0)
@@ -274,9 +274,9 @@ namespace zzz
 				{
 					byte b = bytes[i];
 					// High nibble first: 0x4A appends HexChars[4], then HexChars[10].
-					int num2 = (int)((b & 240) >> 4 & 15);
+					int num2 = (b & 240) >> 4 & 15;
 					stringBuilder.Append(DraftFileManager.HexChars[num2]);
-					num2 = (int)(b & 15);
+					num2 = b & 15;
 					stringBuilder.Append(DraftFileManager.HexChars[num2]);
 				}
 				result = stringBuilder.ToString();

@@ -167,7 +167,7 @@ namespace zzz
                         {
                             result.Append(z0ZzZzcjf.z0vdk);
                         }
-                        result.Append(((XTextElement)container).z0mdk());
+                        result.Append(container.z0mdk());
                     }
                 }
             }
@@ -248,7 +248,7 @@ namespace zzz
                         // the same checkbox value return 0.
                         if (container.z0tdk() != (int)state)
                         {
-                            string message = string.Format(z0ZzZzemk.z0fqk(), id, ((XTextElement)container).z0mdk(), state);
+                            string message = string.Format(z0ZzZzemk.z0fqk(), id, container.z0mdk(), state);
                             z0ZzZzbij.z0wdk().z0ldk(message);
                             container.z0ddk((int)state);
                             count++;

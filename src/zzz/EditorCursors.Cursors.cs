@@ -80,7 +80,7 @@ namespace zzz
         {
             Cursor result = null;
             Dictionary<string, Cursor> obj = _resourceCursors;
-            z0ZzZzpvg.z0zfk((object)obj);
+            z0ZzZzpvg.z0zfk(obj);
             try
             {
                 if (_resourceCursors.TryGetValue(name, out result))

@@ -199,7 +199,7 @@ namespace zzz
                 int num4 = i + num3 << 1;
                 // The high byte comes first. Once the key passes 65535, the cast to char keeps
                 // only the low 16 bits.
-                array[i] = (char)((int)((ushort)((int)data[num4] << 8 | (int)data[num4 + 1])) ^ num);
+                array[i] = (char)((ushort)(data[num4] << 8 | data[num4 + 1]) ^ num);
                 // The key rises by one per char, so the same char at neighbouring positions gives
                 // different byte pairs.
                 num++;

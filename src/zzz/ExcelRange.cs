@@ -335,7 +335,7 @@ namespace zzz
                 for (p = 0; p < text.Length; p++)
                 {
                     ch = text[p];
-                    charCode = (int)ch;
+                    charCode = ch;
                     // Accepts ASCII letters in either case, at most three, and only before any
                     // digit.
                     if ((charCode >= 65 && charCode <= 90) || (charCode >= 97 && charCode <= 122))
@@ -500,7 +500,7 @@ namespace zzz
                     ch = text[i];
                     if (char.IsNumber(ch))
                     {
-                        value =value  * 10 + (int)ch - 48;
+                        value =value  * 10 + ch - 48;
                     }
                 }
                 return value;
@@ -534,7 +534,7 @@ namespace zzz
                     ch = text[i];
                     if (char.IsLetter(ch))
                     {
-                        value = value * 26 + (int)ch - 65 + 1;
+                        value = value * 26 + ch - 65 + 1;
                     }
                 }
                 return value;

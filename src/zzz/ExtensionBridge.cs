@@ -19,7 +19,7 @@ namespace zzz
 
         public static void Invoke16(bool value)
         {
-            handler.Invoke(16, (object)value);
+            handler.Invoke(16, value);
         }
         [System.Diagnostics.DebuggerHidden]
         public static int GetDefaultValue()
@@ -31,12 +31,12 @@ namespace zzz
         internal static bool Invoke15(int index)
         {
             // Unboxing to bool throws if the handler returns null or a non-bool value.
-            return (bool)handler.Invoke(15, (object)index);
+            return (bool)handler.Invoke(15, index);
         }
 
         public static string Invoke1(bool value = true)
         {
-            return (string)handler.Invoke(1, (object)value);
+            return (string)handler.Invoke(1, value);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace zzz
         {
             if (handler == null)
                 return true;
-            else return (bool)handler.Invoke(8, (object)index);
+            else return (bool)handler.Invoke(8, index);
         }
         [System.Diagnostics.DebuggerHidden]
         public static void Invoke2(Control container , int width )

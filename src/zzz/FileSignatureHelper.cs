@@ -197,7 +197,7 @@ namespace zzz
             if (p0[0] == 239 && p0[1] == 187 && p0[2] == 191)
             {
                 byte[] array = new byte[p0.Length - 3];
-                System.Array.Copy((Array)p0, 3, (Array)array, 0, p0.Length - 3);
+                System.Array.Copy(p0, 3, array, 0, p0.Length - 3);
                 return array;
             }
             return p0;

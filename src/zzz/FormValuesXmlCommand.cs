@@ -195,7 +195,7 @@ namespace zzz
 			string rest = string.Empty;
 			bool ok = false;
 			string message = string.Empty;
-			XTextDocumentList list = RenraNia.Writer.Controls.WebWriterControlEngine.z0zfk(context.z0jdk(), (string)null, false, null);
+			XTextDocumentList list = RenraNia.Writer.Controls.WebWriterControlEngine.z0zfk(context.z0jdk(), null, false, null);
 			bool hasDocuments = (list != null) && (list.Count > 0);
 			if (hasDocuments)
 			{

@@ -294,12 +294,12 @@ namespace zzz
 		/// </summary>
 		private static int GetCharCode(char c)
 		{
-			int index = Array.BinarySearch<ushort>(keys, (ushort)c);
+			int index = Array.BinarySearch<ushort>(keys, c);
 			if (index >= 0)
 			{
 				return table[index];
 			}
-			index = FindRange(validKeys, (ushort)c);
+			index = FindRange(validKeys, c);
 			if (index >= 0)
 			{
 				return c - offsets[index];

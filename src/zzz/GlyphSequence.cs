@@ -47,7 +47,7 @@ namespace zzz
             }
             finally
             {
-                if (enumerator != null) z0ZzZzpvg.z0zfk((System.IDisposable)enumerator);
+                if (enumerator != null) z0ZzZzpvg.z0zfk(enumerator);
             }
         }
 

@@ -63,7 +63,7 @@ namespace zzz
             {
                 alphaShading = null;
             }
-            return RenraNia.Writer.Pdf.PatternBuilder.Create(((z0ZzZzfjh)this.brush).z0ldk(), this.transform, bounds, (z0ZzZznhh)colorShading, (z0ZzZznhh)alphaShading, document, new z0ZzZztfh());
+            return RenraNia.Writer.Pdf.PatternBuilder.Create(((z0ZzZzfjh)this.brush).z0ldk(), this.transform, bounds, colorShading, alphaShading, document, new z0ZzZztfh());
         }
 
         protected z0ZzZztfh Transform()

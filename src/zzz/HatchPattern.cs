@@ -211,15 +211,15 @@ namespace zzz
 			// lines.
 			writer.z0kdk(z0ZzZzddf.z0eek(this.backColor));
             z0ZzZzffh backState = new z0ZzZzffh();
-            backState.z0zfk(new double?((double)((float)this.backColor.A / 255f)));
+            backState.z0zfk(new double?((double)(backColor.A / 255f)));
             writer.z0ldk(backState);
 			writer.z0hdk(new z0ZzZzrfh(new z0ZzZzqfh(0.0, 0.0), new z0ZzZzqfh(this.Size, this.Size)));
 			writer.z0kdk(z0ZzZzddf.z0eek(this.foreColor));
-			writer.z0ldk(new z0ZzZzojh((float)this.foreColor.R / 255f, (float)this.foreColor.G / 255f, (float)this.foreColor.B / 255f));
+			writer.z0ldk(new z0ZzZzojh(foreColor.R / 255f, foreColor.G / 255f, foreColor.B / 255f));
 			// Both alpha values of this state get the fore alpha: A = 128 gives about 0.502.
 			z0ZzZzffh foreState = new z0ZzZzffh();
-			foreState.z0zfk(new double?((double)this.foreColor.A / 255.0));
-			foreState.z0ldk(new double?((double)this.foreColor.A / 255.0));
+			foreState.z0zfk(new double?(foreColor.A / 255.0));
+			foreState.z0ldk(new double?(foreColor.A / 255.0));
 			writer.z0ldk(foreState);
 			// These read the virtual members, so a dark subclass strokes at 1.4 and a dashed one
 			// uses butt ends.

@@ -363,7 +363,7 @@ namespace zzz
         static FourColumnDotHatchPattern()
         {
             int[] values = new int[4];
-            z0ZzZzpvg.z0zfk((Array)values, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0wfj), z0ZzZzmvg.z0vwj);
+            z0ZzZzpvg.z0zfk(values, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0wfj), z0ZzZzmvg.z0vwj);
             FourColumnDotHatchPattern.counts = values;
             FourColumnDotHatchPattern.offsets = new int[]
             {
@@ -387,7 +387,7 @@ namespace zzz
         static FourColumnOffsetDotHatchPattern()
         {
             int[] values = new int[4];
-            z0ZzZzpvg.z0zfk((Array)values, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0muk), z0ZzZzmvg.z0vwj);
+            z0ZzZzpvg.z0zfk(values, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0muk), z0ZzZzmvg.z0vwj);
             FourColumnOffsetDotHatchPattern.counts = values;
             FourColumnOffsetDotHatchPattern.offsets = new int[]
             {
@@ -411,10 +411,10 @@ namespace zzz
         static EightColumnDotHatchPattern()
         {
             int[] countValues = new int[8];
-            z0ZzZzpvg.z0zfk((Array)countValues, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0xfj), z0ZzZzmvg.z0vwj);
+            z0ZzZzpvg.z0zfk(countValues, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0xfj), z0ZzZzmvg.z0vwj);
             EightColumnDotHatchPattern.counts = countValues;
             int[] offsetValues = new int[8];
-            z0ZzZzpvg.z0zfk((Array)offsetValues, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0dhj), z0ZzZzmvg.z0vwj);
+            z0ZzZzpvg.z0zfk(offsetValues, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0dhj), z0ZzZzmvg.z0vwj);
             EightColumnDotHatchPattern.offsets = offsetValues;
         }
 
@@ -435,10 +435,10 @@ namespace zzz
         static EightColumnDotWithBarsHatchPattern()
         {
             int[] countValues = new int[8];
-            z0ZzZzpvg.z0zfk((Array)countValues, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0xkj), z0ZzZzmvg.z0vwj);
+            z0ZzZzpvg.z0zfk(countValues, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0xkj), z0ZzZzmvg.z0vwj);
             EightColumnDotWithBarsHatchPattern.counts = countValues;
             int[] offsetValues = new int[8];
-            z0ZzZzpvg.z0zfk((Array)offsetValues, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0ppk), z0ZzZzmvg.z0vwj);
+            z0ZzZzpvg.z0zfk(offsetValues, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0ppk), z0ZzZzmvg.z0vwj);
             EightColumnDotWithBarsHatchPattern.offsets = offsetValues;
         }
 
@@ -469,10 +469,10 @@ namespace zzz
         static EightColumnAlternateDotHatchPattern()
         {
             int[] countValues = new int[8];
-            z0ZzZzpvg.z0zfk((Array)countValues, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0ekj), z0ZzZzmvg.z0vwj);
+            z0ZzZzpvg.z0zfk(countValues, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0ekj), z0ZzZzmvg.z0vwj);
             EightColumnAlternateDotHatchPattern.counts = countValues;
             int[] offsetValues = new int[8];
-            z0ZzZzpvg.z0zfk((Array)offsetValues, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0dik), z0ZzZzmvg.z0vwj);
+            z0ZzZzpvg.z0zfk(offsetValues, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0dik), z0ZzZzmvg.z0vwj);
             EightColumnAlternateDotHatchPattern.offsets = offsetValues;
         }
 

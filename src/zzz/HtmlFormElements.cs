@@ -16,7 +16,7 @@ namespace zzz
         [SpecialName]
         public override string z0vx()
         {
-            return (string)this.z0sdk(z0ZzZzoxg.z0dsk);
+            return this.z0sdk(z0ZzZzoxg.z0dsk);
         }
 
         [SpecialName]
@@ -137,7 +137,7 @@ namespace zzz
         [SpecialName]
         public override string z0vx()
         {
-            return (string)this.z0sdk(z0ZzZzoxg.z0dsk);
+            return this.z0sdk(z0ZzZzoxg.z0dsk);
         }
 
         [SpecialName]
@@ -343,7 +343,7 @@ namespace zzz
         [SpecialName]
         public string z0zfk()
         {
-            return (string)this.z0sdk(z0ZzZzhdf.z0dqk);
+            return this.z0sdk(z0ZzZzhdf.z0dqk);
         }
 
         [SpecialName]
@@ -472,13 +472,13 @@ namespace zzz
         [SpecialName]
         public string z0ldk()
         {
-            return (string)this.z0sdk(z0ZzZzxxg.z0jqk);
+            return this.z0sdk(z0ZzZzxxg.z0jqk);
         }
 
         [SpecialName]
         public string z0kdk()
         {
-            return (string)this.z0sdk(z0ZzZzklf.z0jak);
+            return this.z0sdk(z0ZzZzklf.z0jak);
         }
 
         [SpecialName]
@@ -508,7 +508,7 @@ namespace zzz
         [SpecialName]
         public string z0hdk()
         {
-            return (string)this.z0sdk(z0ZzZzrjf.z0msk);
+            return this.z0sdk(z0ZzZzrjf.z0msk);
         }
 
         [SpecialName]

@@ -98,7 +98,7 @@ namespace zzz
                                 base.z0qdk();
                                 this.z0gdk_jiejie20250110151206( z0ZzZznlf.z0lak, z0ZzZzdjf.z0cdk );
                                 this.z0pb();
-                                this.z0jdk( (XTextContainerElement)cell );
+                                this.z0jdk(cell);
                                 ( (z0ZzZzxnk)this ).z0mdk();
                             }
                         }
@@ -127,7 +127,7 @@ namespace zzz
                                 continue;
                             }
                             XTextElementList sameNameFields = field.OwnerDocument.GetElementsByName( field.z0fsk() );
-                            ( (DCList<XTextElement>)handledFields ).AddRange( sameNameFields );
+                            handledFields.AddRange( sameNameFields );
                             string fieldName = null;
                             // Uses the first non-empty name in the group; the group is still
                             // written with an empty name if none has one.
@@ -153,7 +153,7 @@ namespace zzz
                                 if ( item != null )
                                 {
                                     this.z0ddk( this.z0kdk( (XTextElement)item ) );
-                                    this.z0gdk( (XTextElement)item );
+                                    this.z0gdk(item);
                                     ( (z0ZzZzxnk)this ).z0mdk();
                                 }
                             }
@@ -163,7 +163,7 @@ namespace zzz
                         {
                             string fieldText = this.z0kdk( (XTextElement)field );
                             this.z0hdk_jiejie20250110151206( fieldText );
-                            this.z0gdk( (XTextElement)field );
+                            this.z0gdk(field);
                             ( (z0ZzZzxnk)this ).z0mdk();
                             // The field's own content has just been written, so its children are
                             // not walked again.

@@ -25,7 +25,7 @@ namespace zzz
                 page = document.z0rrk_caldavel20250110151206().z0kdk();
             }
             RenraNia.Drawing.DocumentTerminalTextInfo info = document.PageSettings.z0lsk();
-            if ((object)page != (object)document.z0rrk_caldavel20250110151206().z0kdk()
+            if (page != document.z0rrk_caldavel20250110151206().z0kdk()
                 || info == null
                 || (object)info.z0adk() == null
                 || info.z0adk().Length <= 0)
@@ -81,7 +81,7 @@ namespace zzz
                     // This is the diagonal of the free area. For a width of 600 and a height of
                     // 800 it is 1000.
                     int square = clientWidth * clientWidth + remainHeight * remainHeight;
-                    int diagonal = (int)System.Math.Sqrt((double)square);
+                    int diagonal = (int)System.Math.Sqrt(square);
                     int offset = 0;
                     // The offset centres the diagonal text. With a page of 900 and a left margin
                     // of 150, a diagonal of 1000 gives (1000 - 900) / 2 + 150 = 200.
@@ -96,7 +96,7 @@ namespace zzz
                     }
                     // The angle is truncated to whole degrees, so 800/600 gives 53.13°, written as
                     // 53. Only z0ZzZzcjf.z0zsk gets the z0ZzZzchf.z0jak prefix before the degrees.
-                    double angle = System.Math.Atan((double)remainHeight / (double)clientWidth);
+                    double angle = System.Math.Atan(remainHeight / (double)clientWidth);
                     int degree = (int)(angle * 180d / System.Math.PI);
                     string degreeText = degree.ToString();
                     string rotateText = info.z0adk() == z0ZzZzcjf.z0zsk ? z0ZzZzchf.z0jak + degreeText : degreeText;
@@ -209,11 +209,11 @@ namespace zzz
                 }
                 if (element.RuntimeVisible)
                 {
-                    this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, 1);
+                    this.z0kdk(element, 1);
                 }
                 this.z0hdk(z0ZzZzjzg.z0hak, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk().ToString());
             }
-            string valueText = z0ZzZztmk.z0kdk((RenraNia.Writer.Dom.XTextObjectElement)element, false);
+            string valueText = z0ZzZztmk.z0kdk(element, false);
             // The value text goes before the element when z0cdk() is false and after it when true
             // (see the matching test below), never both.
             if (!element.z0cdk() && !checkedRadio)
@@ -237,9 +237,9 @@ namespace zzz
             }
             if (!string.IsNullOrEmpty(((RenraNia.Writer.Dom.XTextObjectElement)element).z0pdk()))
             {
-                this.z0hdk(z0ZzZzklf.z0jak, z0ZzZztmk.z0kdk((RenraNia.Writer.Dom.XTextObjectElement)element, true));
+                this.z0hdk(z0ZzZzklf.z0jak, z0ZzZztmk.z0kdk(element, true));
             }
-            base.z0jdk(z0ZzZzbzg.z0ydk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk());
+            base.z0jdk(z0ZzZzbzg.z0ydk, element.z0ldk());
             if (!checkedRadio && element.Style.CommentIndex >= 0)
             {
                 RenraNia.Writer.Dom.DocumentComment comment = element.OwnerDocument.z0utk().z0zfk(element.Style.CommentIndex);
@@ -319,7 +319,7 @@ namespace zzz
             bool writeIndex = Options.IsMobileLayout || Options.z0bsk();
             if (writeIndex)
             {
-                this.z0hdk(z0ZzZzwxg.z0oak, ((RenraNia.Writer.Dom.XTextElement)element).z0gsk().ToString());
+                this.z0hdk(z0ZzZzwxg.z0oak, element.z0gsk().ToString());
                 if (checkedRadio)
                 {
                     z0adk(z0ZzZzqlf.z0tdk);
@@ -328,7 +328,7 @@ namespace zzz
             this.z0hdk(z0ZzZzoxg.z0dsk, element.z0kdk());
             this.z0kdk((object)element);
             z0hdk_jiejie20250110151206((RenraNia.Writer.Dom.XTextElement)element);
-            z0edk((RenraNia.Writer.Dom.XTextElement)element);
+            z0edk(element);
             this.z0hdk(z0ZzZztjf.z0pdk, z0ZzZzvff.z0hsk);
             // This is the inverse of the test that adds the z0ZzZzpgf.z0fak attribute, so exactly
             // one of the two is written.
@@ -339,8 +339,8 @@ namespace zzz
                 base.z0jdk(z0ZzZzhlf.z0sdk, sourceText);
             }
             base.z0qdk();
-            this.z0jdk(runtimeStyle.Font, (string)null, false);
-            this.z0kdk(runtimeStyle, (RenraNia.Writer.Dom.XTextElement)element, false, false);
+            this.z0jdk(runtimeStyle.Font, null, false);
+            this.z0kdk(runtimeStyle, element, false, false);
             if (!checkedRadio)
             {
                 z0gdk_jiejie20250110151206(z0ZzZzplf.z0nsk, z0ZzZzelf.z0bsk);

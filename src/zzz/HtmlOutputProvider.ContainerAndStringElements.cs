@@ -72,7 +72,7 @@ namespace zzz {
             attributes[z0ZzZzcxg.z0ask] = element.z0mdk();
             attributes[z0ZzZzklf.z0jak] = element.z0fsk();
             attributes[z0ZzZzsgf.z0csk] = element.Text;
-            RenraNia.Barcode.BarcodeStyle barcodeStyle = (RenraNia.Barcode.BarcodeStyle)element.z0zfk();
+            RenraNia.Barcode.BarcodeStyle barcodeStyle = element.z0zfk();
             // Enum.GetName returns null for a value that is not a defined member.
             attributes[z0ZzZzlhf.z0gdk] = Enum.GetName(barcodeStyle.GetType(), barcodeStyle);
             attributes[z0ZzZzgff.z0ksk] = Enum.GetName(element.z0ldk().GetType(), element.z0ldk());
@@ -118,21 +118,21 @@ namespace zzz {
         }
 
         private void z0kdk(RenraNia.Writer.Dom.XTextCustomShapeElement element) {
-            this.z0qdk((RenraNia.Writer.Dom.XTextElement)element);
+            this.z0qdk(element);
         }
 
         /// <summary>
         /// A hosted control is written like any other object element: one image tag of its content.
         /// </summary>
         private void z0kdk(RenraNia.Writer.Dom.XTextControlHostElement element) {
-            this.z0qdk((RenraNia.Writer.Dom.XTextElement)element);
+            this.z0qdk(element);
         }
 
         /// <summary>
         /// A media element is written like any other object element: one image tag of its content.
         /// </summary>
         private void z0kdk(RenraNia.Writer.Dom.XTextMediaElement element) {
-            this.z0qdk((RenraNia.Writer.Dom.XTextElement)element);
+            this.z0qdk(element);
         }
 
         static HtmlOutputProvider() {
@@ -240,7 +240,7 @@ namespace zzz {
             System.Boolean styleChanged = false;
             if( element.Parent is RenraNia.Writer.Dom.XTextInputFieldElement ) {
                 RenraNia.Writer.Dom.XTextInputFieldElement field = (RenraNia.Writer.Dom.XTextInputFieldElement)element.Parent;
-                System.Drawing.Color fieldColor = field.GetTextColor(color, style, true, (RenraNia.Writer.DocumentViewOptions)null);
+                System.Drawing.Color fieldColor = field.GetTextColor(color, style, true, null);
                 // A differing field colour counts as a style change only when it actually differs
                 // from the run's own colour.
                 if( fieldColor != style.Color ) {
@@ -281,7 +281,7 @@ namespace zzz {
                 // is the inverse of styleChanged.
                 style = new RenraNia.Writer.Dom.RuntimeDocumentContentStyle(style, fontName, fontSize, color);
             }
-            this.z0kdk(text, style, (RenraNia.Writer.Dom.XTextElement)element, spaceWidth, false, !styleChanged, false, false);
+            this.z0kdk(text, style, element, spaceWidth, false, !styleChanged, false, false);
         }
 
         private void z0jdk(RenraNia.Writer.Dom.XTextContainerElement container) {

@@ -186,7 +186,7 @@ namespace zzz
                         && cellContent.z0sdk().z0isk() == 1
                         && cellContent.z0sdk().LastElement.z0ndk() != null
                         && cell.z0kdk().z0edk() == 0f
-                        && ((ContentStyle)cellContent.z0sdk().LastElement.z0ndk().Style).z0idk() == LineSpacingStyle.SpaceSpecify;
+                        && cellContent.z0sdk().LastElement.z0ndk().Style.z0idk() == LineSpacingStyle.SpaceSpecify;
                     if (clearVerticalPadding)
                     {
                         top = bottom = 0;
@@ -224,7 +224,7 @@ namespace zzz
             bool hasBackgroundImage = style.BackgroundImage != null && style.BackgroundImage.HasContent;
             if (hasBackgroundImage)
             {
-                z0ZzZzjbk imageInfo = this.z0jdk(style.BackgroundImage.Value, (string)null);
+                z0ZzZzjbk imageInfo = this.z0jdk(style.BackgroundImage.Value, null);
                 this.z0jdk(imageInfo.z0kdk(), Options.z0fak());
             }
             if (style.HasBackgroundPositionProperty)

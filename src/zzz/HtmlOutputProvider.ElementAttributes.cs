@@ -114,7 +114,7 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
   }
   else if ( p0 is XTextPieElement )
   {
-   z0qdk ( (XTextElement)p0 ); 
+   z0qdk (p0); 
   }
   else if ( p0 is XTextLabelElement )
   {
@@ -202,7 +202,7 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
   p0.z0ldk ( false ); 
   // This element stays open for the whole loop and is closed only by the last z0mdk after it.
   z0rdk ( z0ZzZzigf.z0jqk ); 
-  z0fdk ( (XTextElement)p0 ); 
+  z0fdk (p0); 
   z0kdk ( p0.GetType ( ) ); 
   z0kdk ( (System.Object)p0 ); 
   this.WriteBooleanState ( false ); 
@@ -319,18 +319,18 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
   {
    p0.z0hdk ( z0ZzZzqlf.z0gqk , WebHtmlDocumentReader.z0gdk(p1.z0wdk()) ); 
   }
-  if ( ((XTextObjectElement)p1).z0ydk() == false )
+  if (p1.z0ydk() == false )
   {
-   p0.z0hdk ( z0ZzZzlzg.z0bdk , ((XTextObjectElement)p1).z0ydk() ); 
+   p0.z0hdk ( z0ZzZzlzg.z0bdk , p1.z0ydk() ); 
   }
   // This is an exact float comparison, so a height of 125.0001 is still written.
   if ( p1.Height != 125f )
   {
    p0.z0jdk ( z0ZzZzdkf.z0vak , p1.Height ) ;
   }
-  if ( ((RenraNia.Writer.Dom.XTextElement)p1) .z0mdk() != null && ((RenraNia.Writer.Dom.XTextElement)p1) .z0mdk().Length > 0 )
+  if (p1.z0mdk() != null && p1.z0mdk().Length > 0 )
   {
-   p0.z0hdk ( z0ZzZzcxg.z0ask , ((RenraNia.Writer.Dom.XTextElement)p1).z0mdk() ); 
+   p0.z0hdk ( z0ZzZzcxg.z0ask , p1.z0mdk() ); 
   }
   if ( p1.z0sdk () != null && p1.z0sdk().Length > 0 )
   {

@@ -16,7 +16,7 @@ namespace zzz
         /// </summary>
         private void z0kdk(z0ZzZzsbk element)
         {
-            this.z0jdk((RenraNia.Writer.Dom.XTextContainerElement)element);
+            this.z0jdk(element);
         }
     }
 }

@@ -122,7 +122,7 @@ namespace zzz
                     // 左侧标签是否应该显示
                     if (widthNumber > 6
                         || (leftText != null && leftText.Length > 0)
-                        || (((XTextInputFieldElementBase)field).StartBorderText != null && ((XTextInputFieldElementBase)field).StartBorderText.Length > 0))
+                        || (field.StartBorderText != null && field.StartBorderText.Length > 0))
                     {
                         leftLabel = string.Empty;
                         readonlyAsLeft = string.Empty;
@@ -130,9 +130,9 @@ namespace zzz
                         {
                             leftLabel = leftText;
                         }
-                        if (((XTextInputFieldElementBase)field).StartBorderText != null && ((XTextInputFieldElementBase)field).StartBorderText.Length > 0)
+                        if (field.StartBorderText != null && field.StartBorderText.Length > 0)
                         {
-                            readonlyAsLeft = ((XTextInputFieldElementBase)field).StartBorderText;
+                            readonlyAsLeft = field.StartBorderText;
                             // The read-only text is dropped when Options.z0wdk() is null or when
                             // its z0fdk().z0tdk() is true.
                             if (Options.z0wdk() == null || Options.z0wdk().z0fdk().z0tdk())
@@ -161,7 +161,7 @@ namespace zzz
                     // 判断右侧标签是否应该显示
                     if (widthNumber > 6
                         || (rightText != null && rightText.Length > 0)
-                        || (((XTextInputFieldElementBase)field).EndBorderText != null && ((XTextInputFieldElementBase)field).EndBorderText.Length > 0))
+                        || (field.EndBorderText != null && field.EndBorderText.Length > 0))
                     {
                         rightLabel = string.Empty;
                         readonlyAsRight = string.Empty;
@@ -169,9 +169,9 @@ namespace zzz
                         {
                             rightLabel = rightText;
                         }
-                        if (((XTextInputFieldElementBase)field).EndBorderText != null && ((XTextInputFieldElementBase)field).EndBorderText.Length > 0)
+                        if (field.EndBorderText != null && field.EndBorderText.Length > 0)
                         {
-                            readonlyAsRight = ((XTextInputFieldElementBase)field).EndBorderText;
+                            readonlyAsRight = field.EndBorderText;
                             if (Options.z0wdk() == null || Options.z0wdk().z0fdk().z0tdk())
                             {
                                 readonlyAsRight = string.Empty;
@@ -212,7 +212,7 @@ namespace zzz
                     // 左侧标签是否应该显示
                     if (labelWidth > 6
                         || leftText.Length > 0
-                        || (((XTextInputFieldElementBase)field).StartBorderText != null && ((XTextInputFieldElementBase)field).StartBorderText.Length > 0))
+                        || (field.StartBorderText != null && field.StartBorderText.Length > 0))
                     {
                         leftLabel = string.Empty;
                         readonlyAsLeft = string.Empty;
@@ -220,9 +220,9 @@ namespace zzz
                         {
                             leftLabel = leftText;
                         }
-                        if (((XTextInputFieldElementBase)field).StartBorderText != null && ((XTextInputFieldElementBase)field).StartBorderText.Length > 0)
+                        if (field.StartBorderText != null && field.StartBorderText.Length > 0)
                         {
-                            readonlyAsLeft = ((XTextInputFieldElementBase)field).StartBorderText;
+                            readonlyAsLeft = field.StartBorderText;
                             if (Options.z0wdk() == null || Options.z0wdk().z0fdk().z0tdk())
                             {
                                 readonlyAsLeft = string.Empty;
@@ -247,7 +247,7 @@ namespace zzz
                     // 判断右侧标签是否应该显示
                     if (labelWidth > 6
                         || rightText.Length > 0
-                        || (((XTextInputFieldElementBase)field).EndBorderText != null && ((XTextInputFieldElementBase)field).EndBorderText.Length > 0))
+                        || (field.EndBorderText != null && field.EndBorderText.Length > 0))
                     {
                         rightLabel = string.Empty;
                         readonlyAsRight = string.Empty;
@@ -255,9 +255,9 @@ namespace zzz
                         {
                             rightLabel = rightText;
                         }
-                        if (((XTextInputFieldElementBase)field).EndBorderText != null && ((XTextInputFieldElementBase)field).EndBorderText.Length > 0)
+                        if (field.EndBorderText != null && field.EndBorderText.Length > 0)
                         {
-                            readonlyAsRight = ((XTextInputFieldElementBase)field).EndBorderText;
+                            readonlyAsRight = field.EndBorderText;
                             if (Options.z0wdk() == null || Options.z0wdk().z0fdk().z0tdk())
                             {
                                 readonlyAsRight = string.Empty;
@@ -327,7 +327,7 @@ namespace zzz
 
             if (entity.Font != null)
             {
-                z0jdk(entity.Font, (string)null, false);
+                z0jdk(entity.Font, null, false);
             }
 
             // The styles above are written before z0pb() and the content after it, with z0cdk()

@@ -80,7 +80,7 @@ namespace zzz
 				bool writeInitScript = (this.Options.z0bdk() && (!this.Options.z0zdk()));
 				if (writeInitScript)
 				{
-					this.z0kdk((z0ZzZzlrk)rootElement);
+					this.z0kdk(rootElement);
 					resultImageData = this.z0mdk();
 					// Post-increment gives each emitted script its own index, and the same index
 					// is reused in every line of that script.
@@ -360,7 +360,7 @@ namespace zzz
 			}
 			securityOptions = p0.z0si();
 			levelIsZero = securityOptions.z0kdk() == 0;
-			if (((int)p0.SignState == 0) && (!levelIsZero))
+			if ((p0.SignState == 0) && (!levelIsZero))
 			{
 				return false;
 			}
@@ -371,7 +371,7 @@ namespace zzz
 			// Reached only when the mark is not a software-only one hidden by
 			// ShowFlagForOnlySoftwareSign. The method returns true only when z0udk() is neither 0
 			// nor 1 and the security level is nonzero.
-			hideFlag = (((int)p0.SignState == 1) || ((int)p0.SignState == 0)) | levelIsZero;
+			hideFlag = (((int)p0.SignState == 1) || (p0.SignState == 0)) | levelIsZero;
 			return !hideFlag;
 		}
 		private void z0hdk_jiejie20250110151206(string p0)
@@ -448,7 +448,7 @@ namespace zzz
 			{
 				this.z0hdk(z0ZzZzfgf.z0ksk, p0.Visible);
 			}
-			this.z0hdk(z0ZzZzgdf.z0isk, ((RenraNia.Drawing.ParagraphListStyle)p0.z0jdk()).ToString());
+			this.z0hdk(z0ZzZzgdf.z0isk, p0.z0jdk().ToString());
 			base.z0qdk();
 			hidden = !p0.Visible;
 			if (hidden)

@@ -60,7 +60,7 @@ namespace zzz
             // Transparent means no colour, so nothing is written for it.
             if( ele.z0zfk() != System.Drawing.Color.Transparent )
 			{
-                codeBuilder.z0hdk( z0ZzZzhzg.z0jak , ((z0ZzZzxnk)codeBuilder).z0jdk( ele.z0zfk() ));
+                codeBuilder.z0hdk( z0ZzZzhzg.z0jak , codeBuilder.z0jdk( ele.z0zfk() ));
 			}
             if (((RenraNia.Writer.Dom.XTextObjectElement)ele).z0rdk() != 0)
             {
@@ -95,16 +95,16 @@ namespace zzz
             ((z0ZzZzxnk)codeBuilder).z0jdk(
                 z0ZzZzrhf.z0bak_jiejie20250110151206,
                 ele.CustomAdditionShapeContent);
-			if( ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0gdk() == false )
+			if(ele.z0gdk() == false )
 			{
-                codeBuilder.z0hdk( z0ZzZznjf.z0iak , ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0gdk() );
+                codeBuilder.z0hdk( z0ZzZznjf.z0iak , ele.z0gdk() );
 			}
             ((z0ZzZzxnk)codeBuilder).z0jdk(z0ZzZzqxg.z0yak, 
 				((RenraNia.Writer.Dom.XTextObjectElement)ele).z0kdk());
-            if (((RenraNia.Writer.Dom.XTextObjectElement)ele).z0wdk() != null)
+            if (ele.z0wdk() != null)
             {
                 codeBuilder.z0hdk( z0ZzZzqlf.z0gqk, 
-                    WebHtmlDocumentReader.z0gdk(((RenraNia.Writer.Dom.XTextObjectElement)ele).z0wdk()));
+                    WebHtmlDocumentReader.z0gdk(ele.z0wdk()));
             }
 			if( ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0ydk() == false )
 			{
@@ -126,7 +126,7 @@ namespace zzz
 			}
             ((z0ZzZzxnk)codeBuilder).z0jdk(z0ZzZzrhf.z0msk_jiejie20250110151206, ele.InnerNativeImageSource );
             ((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzghf.z0fdk,  ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0sdk() );
-            ((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzkzg.z0kdk, ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0fdk() );
+            ((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzkzg.z0kdk, ele.z0fdk() );
 			if(ele.LinkInfo != null )
 			{
 				codeBuilder.z0hdk(
@@ -135,7 +135,7 @@ namespace zzz
 					ele.LinkInfo , 
 					true ) );
 			}
-            ((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzgjf.z0hsk , ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0pdk() );
+            ((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzgjf.z0hsk , ele.z0pdk() );
             // Only a non-empty list is serialized.
             if ( ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0edk() != null 
 				&& ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0edk().Count > 0 )
@@ -152,7 +152,7 @@ namespace zzz
                 codeBuilder.z0hdk( z0ZzZzexg.z0csk , ele.z0jdk());
             }
             ((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzylf.z0idk, ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0qdk() );
-            ((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzgdf.z0nsk,  ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0udk() );
+            ((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzgdf.z0nsk, ele.z0udk() );
 			if( ele.WebClientSelected )
 			{
                 codeBuilder.z0hdk(z0ZzZzrhf. z0wqk_jiejie20250110151206, ele.WebClientSelected );

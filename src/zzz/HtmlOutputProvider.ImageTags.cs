@@ -158,7 +158,7 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
 			if (contentImage != null && contentImage.Value != null)
 			{
 				// The resource keeps the image object, so it is not disposed here.
-				z0ZzZzjbk resource = this.z0jdk(contentImage.Value, (string)null);
+				z0ZzZzjbk resource = this.z0jdk(contentImage.Value, null);
 				string source = resource.z0kdk();
 				if (source == null || source.Length == 0)
 				{
@@ -199,7 +199,7 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
 		attributes[z0ZzZzlzg.z0dsk] = signImage.SignMessage;
 		attributes[z0ZzZznjf.z0mak] = signImage.SignState.ToString();
 		// A ZOrderStyle value of 2 selects one value and every other value selects the other.
-		attributes[z0ZzZzigf.z0jdk] = (int)((RenraNia.Writer.Dom.XTextObjectElement)signImage).ZOrderStyle == 2 ? z0ZzZzlgf.z0xdk : z0ZzZzpzg.z0sak;
+		attributes[z0ZzZzigf.z0jdk] = (int)signImage.ZOrderStyle == 2 ? z0ZzZzlgf.z0xdk : z0ZzZzpzg.z0sak;
 		attributes[z0ZzZzhkf.z0ndk] = signImage.z0ldk().ToString();
 		// Null or empty data adds no attribute.
 		if (signImage.z0tdk() != null && signImage.z0tdk().Length != 0)

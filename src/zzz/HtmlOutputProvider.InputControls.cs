@@ -164,7 +164,7 @@ namespace zzz
             z0adk(z0ZzZzflf.z0qsk);
             // The object value is written only while attributes are written (z0usk false) and only
             // when it is non-empty.
-            string objectValue = ((XTextObjectElement)element).z0qdk();
+            string objectValue = element.z0qdk();
             if (!this.isWritingPage && objectValue != null && objectValue.Length > 0)
             {
                 this.z0hdk(z0ZzZzylf.z0idk, objectValue);
@@ -172,7 +172,7 @@ namespace zzz
             base.z0qdk();
             XFontValue boxFont = element.RuntimeStyle.Font.Clone();
             boxFont.Name = z0ZzZzahf.z0cdk;
-            this.z0jdk(boxFont, (string)null, false);
+            this.z0jdk(boxFont, null, false);
 
             Color c1 = element.RuntimeStyle.Color;
             // A color with alpha 0 writes no color property at all.
@@ -191,7 +191,7 @@ namespace zzz
                     z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(element.RuntimeStyle.Color));
                 }
             }
-            if (this.z0kdk((XTextElement)element, element.OwnerDocument) == false)
+            if (this.z0kdk(element, element.OwnerDocument) == false)
             {
                 // The red marker is written only when z0kdk returns false, z0fdk() holds at least
                 // one item and the security options enable it.
@@ -292,7 +292,7 @@ namespace zzz
             bool writeAttributes = !this.isWritingPage;
             if (writeAttributes)
             {
-                z0fdk((XTextElement)fobj);
+                z0fdk(fobj);
                 if (fobj.z0fsk() != null && fobj.z0fsk().Length > 0)
                 {
                     this.z0hdk(z0ZzZzklf.z0jak, fobj.z0fsk());
@@ -300,7 +300,7 @@ namespace zzz
                 this.z0kdk(fobj.Attributes);
             }
             base.z0qdk();
-            this.z0kdk((XTextElement)fobj, fobj.OwnerDocument);
+            this.z0kdk(fobj, fobj.OwnerDocument);
             // Width, the other style pairs and alignment are written only for a nonzero z0vdk().
             // The width uses its absolute value, e.g. -80 becomes 80. An alignment outside Near,
             // Center and Far writes nothing.
@@ -327,8 +327,8 @@ namespace zzz
             {
                 z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(fieldBase.TextColor));
             }
-            this.z0kdk(styleTag, (XTextElement)fobj, true, false);
-            this.z0jdk(styleTag.Font, (string)null, false);
+            this.z0kdk(styleTag, fobj, true, false);
+            this.z0jdk(styleTag.Font, null, false);
 
             DocumentViewOptions viewOptions = fobj.GetDocumentViewOptions();
             // A transparent left border is forced only when the view option is off, there is no

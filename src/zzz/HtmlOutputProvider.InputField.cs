@@ -29,7 +29,7 @@ namespace zzz
                 {
                     RenraNia.Writer.Dom.XTextElement child = enumer.Current;
                     if (child is RenraNia.Writer.Dom.XTextParagraphFlagElement
-                        && (int)((RenraNia.Writer.Dom.XTextParagraphFlagElement)child).RuntimeStyle.ParagraphListStyle != 0)
+                        && ((XTextParagraphFlagElement)child).RuntimeStyle.ParagraphListStyle != 0)
                     {
                         hasListParagraph = true;
                         break;
@@ -123,7 +123,7 @@ namespace zzz
                     }
                     else if (leftBorder != null
                         && rightBorder != null
-                        && (object)((RenraNia.Writer.Dom.XTextElement)leftBorder).z0jdk() != (object)((RenraNia.Writer.Dom.XTextElement)rightBorder).z0jdk())
+                        && leftBorder.z0jdk() != rightBorder.z0jdk())
                     {
                         outputMode = z0eyk.z0jdk;
                     }
@@ -227,7 +227,7 @@ namespace zzz
                         }
                         finally
                         {
-                            if (g != null) z0ZzZzpvg.z0zfk((System.IDisposable)g);
+                            if (g != null) z0ZzZzpvg.z0zfk(g);
                         }
                     }
                 }
@@ -240,7 +240,7 @@ namespace zzz
                     // it first holds a nested element with that border text in the left border
                     // color, followed by the text element.BeginText. Both are closed before the
                     // control tag is opened in the next block.
-                    if (!string.IsNullOrEmpty(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BeginText))
+                    if (!string.IsNullOrEmpty(element.BeginText))
                     {
                         z0rdk(z0ZzZzexg.z0wdk);
                         z0pdk();
@@ -250,14 +250,14 @@ namespace zzz
                         base.z0qdk();
                         this.z0jdk(style.Font, element.BeginText, false);
                         z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(style.Color));
-                        this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.OwnerDocument);
+                        this.z0kdk(element, element.OwnerDocument);
                         z0pb();
-                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText != null
-                            && ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText.Length > 0)
+                        if (element.StartBorderText != null
+                            && element.StartBorderText.Length > 0)
                         {
                             z0rdk(z0ZzZzqjf.z0lsk);
                             this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(leftBorder.GetColor()));
-                            z0gdk_jiejie20250110151206(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText);
+                            z0gdk_jiejie20250110151206(element.StartBorderText);
                             ((z0ZzZzxnk)this).z0mdk();
                         }
                         z0gdk_jiejie20250110151206(element.BeginText);
@@ -267,7 +267,7 @@ namespace zzz
                 if (outputMode == z0eyk.z0kdk)
                 {
                     z0rdk(z0ZzZzzhf.z0vsk);
-                    z0fdk((RenraNia.Writer.Dom.XTextElement)element);
+                    z0fdk(element);
                     string fieldStyle = z0ZzZzsgf.z0csk;
                     if (fs != null)
                     {
@@ -294,12 +294,12 @@ namespace zzz
                         }
                     }
                     this.z0hdk(z0ZzZzxhf.z0ddk, fieldStyle);
-                    base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
+                    base.z0jdk(z0ZzZzvhf.z0kdk, element.BackgroundText);
                 }
                 else if (outputMode == z0eyk.z0jdk)
                 {
                     z0rdk(z0ZzZzzkf.z0fdk);
-                    z0fdk((RenraNia.Writer.Dom.XTextElement)element);
+                    z0fdk(element);
                     if (b4 == true)
                     {
                         this.z0hdk(z0ZzZzqff.z0osk, z0ZzZzlgf.z0xdk);
@@ -308,7 +308,7 @@ namespace zzz
                 else if (outputMode == z0eyk.z0ldk)
                 {
                     z0rdk(z0ZzZzahf.z0idk);
-                    z0fdk((RenraNia.Writer.Dom.XTextElement)element);
+                    z0fdk(element);
                     // fs is non-null in this mode, because z0eyk.z0ldk is only chosen inside the
                     // fs != null test.
                     if (fs.z0fdk())
@@ -324,12 +324,12 @@ namespace zzz
                     if (hasListParagraph)
                     {
                         z0rdk(z0ZzZzigf.z0jqk);
-                        z0fdk((RenraNia.Writer.Dom.XTextElement)element);
+                        z0fdk(element);
                     }
                     else
                     {
                         z0rdk(z0ZzZzqjf.z0lsk);
-                        z0fdk((RenraNia.Writer.Dom.XTextElement)element);
+                        z0fdk(element);
                     }
 
                     if (element.Elements == null || element.Elements.z0isk() == 0)
@@ -338,21 +338,21 @@ namespace zzz
                     }
                 }
 
-                this.z0hdk(z0ZzZzdkf.z0mak, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor));
+                this.z0hdk(z0ZzZzdkf.z0mak, base.z0jdk(element.BackgroundTextColor));
                 if (z0edk() == false)
                 {
                     this.z0kdk(element.ValueBinding);
                     if (Options.IsMobileLayout)
                     {
-                        this.z0hdk(z0ZzZzwxg.z0oak, headerFormat.z0zfk(((RenraNia.Writer.Dom.XTextElement)element).z0gsk()));
+                        this.z0hdk(z0ZzZzwxg.z0oak, headerFormat.z0zfk(element.z0gsk()));
                     }
                     base.z0jdk(z0ZzZzklf.z0jak, element.z0fsk());
                     if ((this.Options.z0fak() == false))
                     {
-                        z0adk((RenraNia.Writer.Dom.XTextElement)element);
+                        z0adk(element);
                     }
                     base.z0jdk(z0ZzZzkff.z0pak, element.InnerText);
-                    base.z0jdk(z0ZzZznxg.z0wsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).InnerValue);
+                    base.z0jdk(z0ZzZznxg.z0wsk, element.InnerValue);
                     if (fs != null
                         && string.IsNullOrEmpty(fs.ListValueFormatString) == false)
                     {
@@ -381,7 +381,7 @@ namespace zzz
                     string replacableValue = z0ZzZzxkf.z0fak;
                     // The drop-down mode never reaches this call. Other modes get z0ZzZzvhf.z0usk
                     // only for read-only content with no z0ksk() on the field or on any ancestor.
-                    if (element.RuntimeContentReadonly && ((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk() == null && hasTable == false)
+                    if (element.RuntimeContentReadonly && element.z0ksk() == null && hasTable == false)
                     {
                         replacableValue = z0ZzZzvhf.z0usk;
                     }
@@ -401,15 +401,15 @@ namespace zzz
                         VVff1.z0hdk(z0ZzZzblf.z0gsk);
                     }
                 }
-                z0hdk_jiejie20250110151206((RenraNia.Writer.Dom.XTextElement)element);
-                z0edk((RenraNia.Writer.Dom.XTextElement)element);
+                z0hdk_jiejie20250110151206(element);
+                z0edk(element);
                 base.z0jdk(z0ZzZzbzg.z0ydk, element.ToolTip);
                 bool IsHiddenClickButton = false;
                 bool notRedButtonForClick = false;
                 // notRedButtonForClick is set when the field is not both z0rdk() and editable, or
                 // when Options.z0psk() is on. It later lets narrow fields drop their start and end
                 // tags.
-                if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).UserEditable && element.RuntimeContentReadonly == false)
+                if (!(element.UserEditable && element.RuntimeContentReadonly == false)
                     || this.Options.z0psk())
                 {
                     notRedButtonForClick = true;
@@ -417,9 +417,9 @@ namespace zzz
                 // The else branch requires z0rdk() and Options.z0psk() off. It also requires one
                 // of: editable content, z0ksk() on the field or an ancestor, or z0tdk() equal to
                 // 2.
-                if (!(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).UserEditable
+                if (!(element.UserEditable
                     && (element.RuntimeContentReadonly == false
-                    || ((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk() != null
+                    || element.z0ksk() != null
                     || hasTable
                     || ((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() == 2))
                     || this.Options.z0psk())
@@ -566,13 +566,13 @@ namespace zzz
                         || this.Options.z0psk()
                         ))
                     {
-                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText == null
-                           || ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText.Length == 0)
+                        if (element.StartBorderText == null
+                           || element.StartBorderText.Length == 0)
                         {
                             outputStartTag = false;
                         }
-                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText == null
-                            || ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText.Length == 0)
+                        if (element.EndBorderText == null
+                            || element.EndBorderText.Length == 0)
                         {
                             outputEndTag = false;
                         }
@@ -608,28 +608,28 @@ namespace zzz
                         {
                             this.z0hdk(z0ZzZzwkf.z0vdk, element.AcceptTab);
                         }
-                        this.z0kdk<RenraNia.Writer.Dom.InputFieldAdornTextType>(z0ZzZzwxg.z0jak, (RenraNia.Writer.Dom.InputFieldAdornTextType)element.z0qdk(), RenraNia.Writer.Dom.InputFieldAdornTextType.Default);
+                        this.z0kdk<RenraNia.Writer.Dom.InputFieldAdornTextType>(z0ZzZzwxg.z0jak, element.z0qdk(), RenraNia.Writer.Dom.InputFieldAdornTextType.Default);
                         this.z0kdk<System.Drawing.StringAlignment>(z0ZzZzcff.z0jak, element.TextAlignment, System.Drawing.StringAlignment.Near);
                         this.z0kdk<RenraNia.Writer.Dom.DCAutoFixTextMode>(z0ZzZzqjf.z0udk_jiejie20250110151206, element.AutoFixTextMode, RenraNia.Writer.Dom.DCAutoFixTextMode.None);
                         if (element.z0fdk())
                         {
                             this.z0hdk(z0ZzZzhjf.z0qqk, element.z0fdk());
                         }
-                        base.z0jdk(z0ZzZzblf.z0gsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor.A > 0)
+                        base.z0jdk(z0ZzZzblf.z0gsk, element.BackgroundText);
+                        if (element.BackgroundTextColor.A > 0)
                         {
-                            this.z0hdk(z0ZzZzmlf.z0edk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor));
+                            this.z0hdk(z0ZzZzmlf.z0edk, base.z0jdk(element.BackgroundTextColor));
                         }
                         this.z0kdk<RenraNia.Writer.DCBooleanValueHasDefault>(z0ZzZzzhf.z0fsk, (RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk(), RenraNia.Writer.DCBooleanValueHasDefault.Default);
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor.A > 0)
+                        if (element.BorderColor.A > 0)
                         {
-                            this.z0hdk(z0ZzZzzgf.z0udk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).BorderColor));
+                            this.z0hdk(z0ZzZzzgf.z0udk, base.z0jdk(element.BorderColor));
                         }
-                        if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BorderTextPosition != 1) this.z0hdk(z0ZzZzylf.z0xak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0uoj), (object)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BorderTextPosition));
-                        if (element.z0xdk() != 2) this.z0hdk(z0ZzZzbff.z0ask, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0eij), (object)(RenraNia.Writer.DCVisibleState)element.z0xdk()));
-                        if ((int)element.AutoHideMode != 0)
+                        if ((int)element.BorderTextPosition != 1) this.z0hdk(z0ZzZzylf.z0xak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0uoj), element.BorderTextPosition));
+                        if (element.z0xdk() != 2) this.z0hdk(z0ZzZzbff.z0ask, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0eij), (RenraNia.Writer.DCVisibleState)element.z0xdk()));
+                        if (element.AutoHideMode != 0)
                         {
-                            this.z0hdk(z0ZzZzslf.z0gdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0esh), (object)element.AutoHideMode));
+                            this.z0hdk(z0ZzZzslf.z0gdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0esh), element.AutoHideMode));
                         }
                         if (element.BringoutToSave)
                         {
@@ -639,13 +639,13 @@ namespace zzz
                         {
                             this.z0hdk(z0ZzZzzzg.z0usk, element.CanBeReferenced);
                         }
-                        if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk() != null)
+                        if (element.z0ksk() != null)
                         {
-                            this.z0hdk(z0ZzZzwff.z0nsk, ((RenraNia.Common.IVirtualObjectSerialize)((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk()).DCWriteString());
+                            this.z0hdk(z0ZzZzwff.z0nsk, ((RenraNia.Common.IVirtualObjectSerialize)element.z0ksk()).DCWriteString());
                         }
                         if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() != 2)
                         {
-                            this.z0hdk(z0ZzZzjlf.z0ysk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qlj), (object)(RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk()));
+                            this.z0hdk(z0ZzZzjlf.z0ysk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qlj), (RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk()));
                         }
                         base.z0jdk(z0ZzZzplf.z0bdk, element.ContentReadonlyExpression);
                         if (element.CopySource != null) { this.z0hdk(z0ZzZzagf.z0gdk, ((RenraNia.Common.IVirtualObjectSerialize)element.CopySource).DCWriteString()); }
@@ -654,27 +654,27 @@ namespace zzz
                         base.z0jdk(z0ZzZzqff.z0tak, element.z0zdk());
                         base.z0jdk(z0ZzZzbhf.z0ldk, element.DefaultValueForValueBinding);
                         if (element.z0rdk() != 0)
-                            this.z0hdk(z0ZzZziff.z0xdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0wgh), (object)(RenraNia.Writer.DCDefaultValueType)element.z0rdk()));
+                            this.z0hdk(z0ZzZziff.z0xdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0wgh), element.z0rdk()));
                         if (element.Deleteable != true) this.z0hdk(z0ZzZznjf.z0iak, element.Deleteable);
                         // The token z0ZzZzuzg.z0psk is removed from the display format. In the
                         // validate style below, the same token is replaced by z0ZzZztxg.z0bsk
                         // instead.
                         if (element.DisplayFormat != null) { string df4e = ((RenraNia.Common.IVirtualObjectSerialize)element.DisplayFormat).DCWriteString(); this.z0hdk(z0ZzZzgdf.z0isk, df4e.Replace(z0ZzZzuzg.z0psk, string.Empty)); }
-                        if (element.z0idk() != 22) this.z0hdk(z0ZzZzehf.z0rqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0hqj), (object)(RenraNia.Writer.ValueEditorActiveMode)element.z0idk()));
+                        if (element.z0idk() != 22) this.z0hdk(z0ZzZzehf.z0rqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0hqj), (RenraNia.Writer.ValueEditorActiveMode)element.z0idk()));
                         base.z0jdk(z0ZzZzmhf.z0gdk, element.EditorControlTypeName);
                         base.z0jdk(z0ZzZzvgf.z0oak, element.ElementIDForEditableDependent);
                         base.z0jdk(z0ZzZzqxg.z0yak, element.EmitDataFieldName);
-                        if (element.EmitDataSource != null) { this.z0hdk(z0ZzZzqlf.z0gqk, WebHtmlDocumentReader.z0gdk((object)element.EmitDataSource)); }
+                        if (element.EmitDataSource != null) { this.z0hdk(z0ZzZzqlf.z0gqk, WebHtmlDocumentReader.z0gdk(element.EmitDataSource)); }
                         if (element.z0tdk() != true) this.z0hdk(z0ZzZzojf.z0pdk, element.z0tdk());
-                        if (element.EnableHighlight != RenraNia.Writer.EnableState.Enabled) this.z0hdk(z0ZzZzrhf.z0ssk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), (object)element.EnableHighlight));
-                        if (element.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit) this.z0hdk(z0ZzZztgf.z0hdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)element.EnablePermission));
+                        if (element.EnableHighlight != RenraNia.Writer.EnableState.Enabled) this.z0hdk(z0ZzZzrhf.z0ssk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), element.EnableHighlight));
+                        if (element.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit) this.z0hdk(z0ZzZztgf.z0hdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), element.EnablePermission));
                         if (element.z0zfk() != true) this.z0hdk(z0ZzZzexg.z0cdk, element.z0zfk());
                         if (element.EnableValueEditor != true) this.z0hdk(z0ZzZzwjf.z0bak, element.EnableValueEditor);
                         if (element.EnableValueValidate) this.z0hdk(z0ZzZzehf.z0nak, element.EnableValueValidate);
-                        base.z0jdk(z0ZzZzdzg.z0osk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText);
-                        if ((int)element.z0dsk() != 1) this.z0hdk(z0ZzZzfzg.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fak), (object)(RenraNia.Writer.DCFastInputMode)element.z0dsk()));
-                        if ((int)element.z0ydk() != 1) this.z0hdk(z0ZzZzalf.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0zdh), (object)(RenraNia.Drawing.FormButtonStyle)element.z0ydk()));
-                        if (element.InnerEditStyle != RenraNia.Writer.Dom.InputFieldEditStyle.Text) this.z0hdk(z0ZzZzahf.z0osk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0oqk), (object)element.InnerEditStyle));
+                        base.z0jdk(z0ZzZzdzg.z0osk, element.EndBorderText);
+                        if ((int)element.z0dsk() != 1) this.z0hdk(z0ZzZzfzg.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fak), element.z0dsk()));
+                        if ((int)element.z0ydk() != 1) this.z0hdk(z0ZzZzalf.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0zdh), element.z0ydk()));
+                        if (element.InnerEditStyle != RenraNia.Writer.Dom.InputFieldEditStyle.Text) this.z0hdk(z0ZzZzahf.z0osk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0oqk), element.InnerEditStyle));
                         if (element.InnerItemSpliter != z0ZzZzcjf.z0vdk) this.z0hdk(z0ZzZzugf.z0sdk, element.InnerItemSpliter);
                         base.z0jdk(z0ZzZzykf.z0xsk, element.InnerListSourceName);
                         if (element.FieldSettings != null && element.FieldSettings.z0adk())
@@ -682,29 +682,29 @@ namespace zzz
                             this.z0hdk(z0ZzZzexg.z0ldk, element.FieldSettings.z0adk());
                         }
                         if (element.InnerMultiSelect == true) this.z0hdk(z0ZzZznzg.z0ssk, element.InnerMultiSelect);
-                        if (((RenraNia.Writer.Dom.XTextContainerElement)element).RuntimeContentReadonly && ((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() != 2) this.z0hdk(z0ZzZzkjf.z0ydk, ((RenraNia.Writer.Dom.XTextContainerElement)element).RuntimeContentReadonly);
+                        if (element.RuntimeContentReadonly && ((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() != 2) this.z0hdk(z0ZzZzkjf.z0ydk, element.RuntimeContentReadonly);
                         base.z0jdk(z0ZzZzghf.z0fdk, element.JavaScriptForClick);
                         base.z0jdk(z0ZzZzkzg.z0kdk, element.JavaScriptForDoubleClick);
                         base.z0jdk(z0ZzZzbff.z0adk, element.z0cdk());
                         base.z0jdk(z0ZzZzigf.z0zdk, element.LimitedInputChars);
                         if (element.LinkListBinding != null) { this.z0hdk(z0ZzZzfhf.z0rsk, ((RenraNia.Common.IVirtualObjectSerialize)element.LinkListBinding).DCWriteString()); }
                         if (element.MaxInputLength != 0) this.z0jdk(z0ZzZzmzg.z0zdk, element.MaxInputLength);
-                        if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk() != 1) this.z0hdk(z0ZzZztlf.z0lqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)(RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk()));
+                        if ((int)element.z0udk() != 1) this.z0hdk(z0ZzZztlf.z0lqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), element.z0udk()));
                         base.z0jdk(z0ZzZzgjf.z0hsk, element.z0fsk());
-                        if ((int)element.PrintBackgroundText != 2) this.z0hdk(z0ZzZzphf.z0pak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)element.PrintBackgroundText));
+                        if ((int)element.PrintBackgroundText != 2) this.z0hdk(z0ZzZzphf.z0pak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), element.PrintBackgroundText));
                         if (element.PropertyExpressions != null && element.PropertyExpressions.Count > 0) { this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)element.PropertyExpressions).DCWriteString()); }
                         base.z0jdk(z0ZzZzizg.z0edk, element.ReferencedDataName);
-                        this.z0hdk(z0ZzZzkjf.z0odk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), (object)element.z0ssk()));
-                        if ((int)element.RuntimeMoveFocusHotKey != 0) this.z0hdk(z0ZzZzqzg.z0rsk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), (object)element.RuntimeMoveFocusHotKey));
-                        if ((int)element.z0ddk() != 2) this.z0hdk(z0ZzZzqgf.z0tdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0ddk()));
-                        if ((int)element.z0gdk() != 2) this.z0hdk(z0ZzZzaff.z0adk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), (object)(RenraNia.Writer.DCBooleanValue)element.z0gdk()));
+                        this.z0hdk(z0ZzZzkjf.z0odk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), element.z0ssk()));
+                        if (element.RuntimeMoveFocusHotKey != 0) this.z0hdk(z0ZzZzqzg.z0rsk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), element.RuntimeMoveFocusHotKey));
+                        if ((int)element.z0ddk() != 2) this.z0hdk(z0ZzZzqgf.z0tdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), element.z0ddk()));
+                        if ((int)element.z0gdk() != 2) this.z0hdk(z0ZzZzaff.z0adk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), element.z0gdk()));
                         this.z0jdk(z0ZzZzzhf.z0usk, element.z0vdk(), 0f);
-                        base.z0jdk(z0ZzZzylf.z0ldk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText);
+                        base.z0jdk(z0ZzZzylf.z0ldk, element.StartBorderText);
                         this.z0jdk(z0ZzZzszg.z0rqk, element.z0bdk(), 0);
                         if (element.TabStop == RenraNia.Writer.DCBooleanValue.False) this.z0hdk(z0ZzZzggf.z0pdk, false);
-                        if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor != System.Drawing.Color.Transparent) this.z0hdk(z0ZzZzyhf.z0ddk, base.z0jdk(((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor));
+                        if (element.TextColor != System.Drawing.Color.Transparent) this.z0hdk(z0ZzZzyhf.z0ddk, base.z0jdk(element.TextColor));
                         base.z0jdk(z0ZzZzsff.z0xak, element.z0ask());
-                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).UserEditable != true) this.z0hdk(z0ZzZzmhf.z0nak, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).UserEditable);
+                        if (element.UserEditable != true) this.z0hdk(z0ZzZzmhf.z0nak, element.UserEditable);
                         if (element.UserFlags != 0) { this.z0jdk(z0ZzZzmzg.z0jdk, element.UserFlags); }
                         if (element.ValidateStyle != null && element.ValidateStyle.IsEmpty == false)
                         {
@@ -713,7 +713,7 @@ namespace zzz
                             this.z0hdk(z0ZzZzekf.z0osk, validateStyleText);
                         }
                         if (element.ValueBinding != null) { this.z0hdk(z0ZzZzmff.z0vak, ((RenraNia.Common.IVirtualObjectSerialize)element.ValueBinding).DCWriteString()); }
-                        if (element.z0qsk() != 0) this.z0hdk(z0ZzZzlhf.z0mdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0npj), (object)(RenraNia.Writer.ContentViewEncryptType)element.z0qsk()));
+                        if (element.z0qsk() != 0) this.z0hdk(z0ZzZzlhf.z0mdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0npj), element.z0qsk()));
                         if (element.Visible != true) this.z0hdk(z0ZzZzfgf.z0ksk, element.Visible);
                         base.z0jdk(z0ZzZzolf.z0dak, element.VisibleExpression);
                         if (element.WebClientSelected != false) this.z0hdk(z0ZzZzrhf.z0wqk_jiejie20250110151206, element.WebClientSelected);
@@ -723,7 +723,7 @@ namespace zzz
                 {
                     // Reached in the default mode only when z0edk() is true, since forView never
                     // leaves this mode in place.
-                    base.z0jdk(z0ZzZzblf.z0gsk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
+                    base.z0jdk(z0ZzZzblf.z0gsk, element.BackgroundText);
                 }
                 if ((outputMode == z0eyk.z0kdk || this.z0edk())
                     && this.bj is z0ZzZzxek)
@@ -733,7 +733,7 @@ namespace zzz
                 }
 
                 base.z0qdk();
-                this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.OwnerDocument);
+                this.z0kdk(element, element.OwnerDocument);
                 if (outputMode == z0eyk.z0jdk && forView)
                 {
                     z0gdk_jiejie20250110151206(z0ZzZzfjf.z0odk, z0ZzZzaff.z0jdk);
@@ -763,8 +763,8 @@ namespace zzz
                         z0gdk_jiejie20250110151206(z0ZzZzfkf.z0nsk, z0ZzZzsgf.z0sdk);
                     }
                 }
-                this.z0kdk(element.RuntimeStyle, (RenraNia.Writer.Dom.XTextElement)element, true, false);
-                this.z0jdk(element.RuntimeStyle.Font, (string)null, false);
+                this.z0kdk(element.RuntimeStyle, element, true, false);
+                this.z0jdk(element.RuntimeStyle.Font, null, false);
                 if (outputMode == z0eyk.z0kdk
                     || outputMode == z0eyk.z0ldk
                     || outputMode == z0eyk.z0jdk)
@@ -796,7 +796,7 @@ namespace zzz
                                 // from StartElement.
                                 if (!notOutputBorder
                                     && !forView
-                                    && string.IsNullOrEmpty(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BeginText)
+                                    && string.IsNullOrEmpty(element.BeginText)
                                     && this.Options.z0wdk() != null && this.Options.z0wdk().z0fdk().z0sdk())
                                 {
                                     z0gdk_jiejie20250110151206(z0ZzZzbjf.z0eak, this.z0kdk(element.StartElement.GetColor()));
@@ -828,11 +828,11 @@ namespace zzz
                                 }
                             }
                         }
-                        this.z0kdk(style, (RenraNia.Writer.Dom.XTextElement)element, true, false);
+                        this.z0kdk(style, element, true, false);
                     }
                     if (!this.Options.z0bsk())
                     {
-                        this.z0jdk(style.Font, (string)null, false);
+                        this.z0jdk(style.Font, null, false);
                     }
                 }
 
@@ -958,12 +958,12 @@ namespace zzz
                     }
                     if (listItems != null && listItems.z0isk() > 0)
                     {
-                        string listText = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).InnerValue;
+                        string listText = element.InnerValue;
                         if (listText == null || listText.Length == 0)
                         {
                             listText = element.Text;
                         }
-                        string[] items2 = z0ZzZzrmk.z0ldk((RenraNia.Writer.Controls.WriterControl)null, element, listItems, listText);
+                        string[] items2 = z0ZzZzrmk.z0ldk(null, element, listItems, listText);
                         bool selected = false;
                         using (RenraNia.Common.DCList<RenraNia.Writer.Data.ListItem>.z0rkj enumer9 = listItems.z0vsk())
                         {
@@ -1087,24 +1087,24 @@ namespace zzz
                     // the left border color.
                     if (element.z0jsk())
                     {
-                        string bottompart = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndText;
+                        string bottompart = element.EndText;
                         z0rdk(z0ZzZzexg.z0wdk);
                         z0pdk();
                         z0gdk(true);
                         this.WriteBooleanState(false);
                         this.z0hdk(z0ZzZzhgf.z0cdk, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                         base.z0qdk();
-                        this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.OwnerDocument);
+                        this.z0kdk(element, element.OwnerDocument);
                         this.z0jdk(style.Font, bottompart, false);
                         z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(style.Color));
                         z0pb();
                         z0gdk_jiejie20250110151206(bottompart);
-                        if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText != null
-                            && ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText.Length > 0)
+                        if (element.EndBorderText != null
+                            && element.EndBorderText.Length > 0)
                         {
                             z0rdk(z0ZzZzqjf.z0lsk);
                             this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzugf.z0bak + base.z0jdk(leftBorder.GetColor()));
-                            z0gdk_jiejie20250110151206(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).EndBorderText);
+                            z0gdk_jiejie20250110151206(element.EndBorderText);
                             ((z0ZzZzxnk)this).z0mdk();
                         }
                         ((z0ZzZzxnk)this).z0mdk();
@@ -1137,7 +1137,7 @@ namespace zzz
                     this.deferredElements.Add(element);
                     if (element.BeginText != null && element.BeginText.Length > 0)
                     {
-                        this.WriteTextSpan((RenraNia.Writer.Dom.XTextElement)element, element.BeginText, style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
+                        this.WriteTextSpan(element, element.BeginText, style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                     }
                     // Edit style code 1 gives a list in which at most the option whose position
                     // equals SelectedIndex is marked, so a negative or too large index marks none.
@@ -1146,10 +1146,10 @@ namespace zzz
                     if (fs != null && fs.z0ddk() == 1)
                     {
                         z0rdk(z0ZzZzahf.z0idk);
-                        z0fdk((RenraNia.Writer.Dom.XTextElement)element);
+                        z0fdk(element);
                         this.z0hdk(z0ZzZzklf.z0jak, element.z0fsk());
                         base.z0qdk();
-                        this.z0kdk(style, (RenraNia.Writer.Dom.XTextElement)element, true, false);
+                        this.z0kdk(style, element, true, false);
                         z0pb();
                         if (fs.ListSource != null
                             && fs.ListSource.Items != null)
@@ -1177,13 +1177,13 @@ namespace zzz
                         || fs.z0ddk() == 5))
                     {
                         z0rdk(z0ZzZzzhf.z0vsk);
-                        z0fdk((RenraNia.Writer.Dom.XTextElement)element);
+                        z0fdk(element);
                         this.z0hdk(z0ZzZzklf.z0jak, element.z0fsk());
                         this.z0hdk(z0ZzZzxhf.z0ddk, z0ZzZzzhf.z0vsk);
-                        base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
+                        base.z0jdk(z0ZzZzvhf.z0kdk, element.BackgroundText);
                         base.z0jdk(z0ZzZzbzg.z0ydk, element.ToolTip);
                         base.z0qdk();
-                        this.z0kdk(style, (RenraNia.Writer.Dom.XTextElement)element, true, false);
+                        this.z0kdk(style, element, true, false);
                         float fieldWidth = rightBorder.z0wdk() - leftBorder.z0wdk();
                         // Inside a table cell with two or fewer elements, the cell's client width
                         // replaces the border gap.
@@ -1213,7 +1213,7 @@ namespace zzz
                         // The field counts as multi-line only when the borders' z0jdk() are
                         // different objects and the field has children. An empty field always gets
                         // the single-line input.
-                        bool multiLine = (object)((RenraNia.Writer.Dom.XTextElement)leftBorder).z0jdk() != (object)((RenraNia.Writer.Dom.XTextElement)rightBorder).z0jdk()
+                        bool multiLine = leftBorder.z0jdk() != rightBorder.z0jdk()
                             && element.HasElements();
                         if (multiLine)
                         {
@@ -1223,21 +1223,21 @@ namespace zzz
                         {
                             z0rdk(z0ZzZzzhf.z0vsk);
                             this.z0hdk(z0ZzZzxhf.z0ddk, z0ZzZzzhf.z0vsk);
-                            base.z0jdk(z0ZzZzvhf.z0kdk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
+                            base.z0jdk(z0ZzZzvhf.z0kdk, element.BackgroundText);
                         }
                         base.z0jdk(z0ZzZzbzg.z0ydk, element.ToolTip);
 
-                        z0fdk((RenraNia.Writer.Dom.XTextElement)element);
+                        z0fdk(element);
                         this.z0hdk(z0ZzZzklf.z0jak, element.z0fsk());
                         base.z0qdk();
-                        this.z0kdk(style, (RenraNia.Writer.Dom.XTextElement)element, true, false);
+                        this.z0kdk(style, element, true, false);
                         if (multiLine)
                         {
                             float contentWidth = element.ContentElement.ClientWidth;
                             z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, z0gdk(contentWidth));
                             // Example: with the end border's z0jdk().z0osk() at 300 and the start
                             // border's z0jdk().AbsTop at 260, the height is 40.
-                            float contentHeight = ((RenraNia.Writer.Dom.XTextElement)rightBorder).z0jdk().z0osk() - ((RenraNia.Writer.Dom.XTextElement)leftBorder).z0jdk().AbsTop;
+                            float contentHeight = rightBorder.z0jdk().z0osk() - leftBorder.z0jdk().AbsTop;
                             z0gdk_jiejie20250110151206(z0ZzZznlf.z0lak, z0gdk(contentHeight));
                         }
                         else
@@ -1290,7 +1290,7 @@ namespace zzz
                     if (element.z0ask() != null
                         && element.z0ask().Length > 0)
                     {
-                        this.WriteTextSpan((RenraNia.Writer.Dom.XTextElement)element, element.z0ask(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
+                        this.WriteTextSpan(element, element.z0ask(), style, ((RenraNia.Writer.Dom.XTextElement)element).z0tdk());
                     }
                     return;
                 }

@@ -25,7 +25,7 @@ namespace zzz
 					text = p0.PageTitleTexts [ 0 ].z0zfk ( ) ;
 				}
 				z0rdk ( z0ZzZzqjf.z0lsk );
-				z0fdk ( ( XTextElement ) p0 );
+				z0fdk (p0);
 				WriteBooleanState ( false );
 				// Each attribute below is written only when its value differs from the one it is
 				// tested against, so default settings add nothing to the markup.
@@ -35,9 +35,9 @@ namespace zzz
 					{
 						z0hdk ( z0ZzZzjzg.z0cdk , z0ZzZzfpj.z0zfk ( typeof ( ElementVisibility ) , p0.PrintVisibility ) ) ;
 					}
-					if ( ( DCContentAlignment ) p0.z0ddk ( ) != DCContentAlignment.MiddleCenter )
+					if (p0.z0ddk() != DCContentAlignment.MiddleCenter )
 					{
-						z0hdk ( z0ZzZzcff.z0jak , z0ZzZzfpj.z0zfk ( typeof ( DCContentAlignment ) , ( DCContentAlignment ) p0.z0ddk ( ) ) ) ;
+						z0hdk ( z0ZzZzcff.z0jak , z0ZzZzfpj.z0zfk ( typeof ( DCContentAlignment ) , p0.z0ddk()) ) ;
 					}
 					if ( p0.z0zfk ( ) )
 					{
@@ -54,13 +54,13 @@ namespace zzz
 					}
 					if ( p0.z0fdk ( ) != 0 )
 					{
-						z0hdk ( z0ZzZzsff.z0nak , z0ZzZzfpj.z0zfk ( typeof ( LabelTextContactActionMode ) , ( LabelTextContactActionMode ) p0.z0fdk ( ) ) ) ;
+						z0hdk ( z0ZzZzsff.z0nak , z0ZzZzfpj.z0zfk ( typeof ( LabelTextContactActionMode ) , p0.z0fdk()) ) ;
 					}
 					if ( p0.ContentReadonly != ContentReadonlyState.Inherit)
 					{
 						z0hdk ( z0ZzZzjlf.z0ysk , z0ZzZzfpj.z0zfk ( typeof ( ContentReadonlyState ) , p0.ContentReadonly ) ) ;
 					}
-					XTextObjectElement objectElement = ( XTextObjectElement ) p0 ;
+					XTextObjectElement objectElement = p0;
 					if ( !objectElement.z0gdk ( ) )
 					{
 						z0hdk ( z0ZzZznjf.z0iak , objectElement.z0gdk ( ) ) ;
@@ -71,11 +71,11 @@ namespace zzz
 					}
 					if ( p0.z0wdk ( ) != null )
 					{
-						z0hdk ( z0ZzZzqlf.z0gqk , WebHtmlDocumentReader.z0gdk ( ( object ) p0.z0wdk ( ) ) ) ;
+						z0hdk ( z0ZzZzqlf.z0gqk , WebHtmlDocumentReader.z0gdk (p0.z0wdk()) ) ;
 					}
-					if ( !( ( XTextObjectElement ) p0 ).z0ydk ( ) )
+					if ( !p0.z0ydk ( ) )
 					{
-						z0hdk ( z0ZzZzlzg.z0bdk , ( ( XTextObjectElement ) p0 ).z0ydk ( ) ) ;
+						z0hdk ( z0ZzZzlzg.z0bdk , p0.z0ydk ( ) ) ;
 					}
 					// Height and Width are the only attributes written with no condition.
 					z0jdk ( z0ZzZzdkf.z0vak , p0.Height ) ;
@@ -101,9 +101,9 @@ namespace zzz
 					{
 						z0jdk ( z0ZzZzxhf.z0bak , p0.RuntimeStyle.TitleLevel ) ;
 					}
-					if ( ( ( XTextElement ) p0 ).z0mdk ( ) != null && ( ( XTextElement ) p0 ).z0mdk ( ).Length > 0 )
+					if (p0.z0mdk ( ) != null && p0.z0mdk ( ).Length > 0 )
 					{
-						z0hdk ( z0ZzZzcxg.z0ask , ( ( XTextElement ) p0 ).z0mdk ( ) ) ;
+						z0hdk ( z0ZzZzcxg.z0ask , p0.z0mdk ( ) ) ;
 					}
 					if ( objectElement.z0sdk ( ) != null && objectElement.z0sdk ( ).Length > 0 )
 					{
@@ -115,7 +115,7 @@ namespace zzz
 					}
 					if ( p0.LinkInfo != null )
 					{
-						z0hdk ( z0ZzZzhdf.z0zdk_jiejie20250110151206 , z0ZzZzibj.z0zfk ( ( object ) p0.LinkInfo , true ) ) ;
+						z0hdk ( z0ZzZzhdf.z0zdk_jiejie20250110151206 , z0ZzZzibj.z0zfk (p0.LinkInfo, true ) ) ;
 					}
 					if ( p0.z0kdk ( ) != null && p0.z0kdk ( ).Length > 0 )
 					{
@@ -165,10 +165,10 @@ namespace zzz
 				}
 				// These calls run even when the attribute block above was skipped.
 				this.z0kdk ( p0.GetType ( ) );
-				z0hdk_jiejie20250110151206 ( ( XTextElement ) p0 ) ;
+				z0hdk_jiejie20250110151206 (p0) ;
 				base.z0qdk ( ) ;
 				z0jdk ( p0.RuntimeStyle.Font , text , false ) ;
-				z0kdk ( p0.RuntimeStyle , ( XTextElement ) p0 , true , false ) ;
+				z0kdk ( p0.RuntimeStyle , p0, true , false ) ;
 				z0pb ( ) ;
 				z0gdk_jiejie20250110151206 ( text ) ;
 				( ( z0ZzZzxnk ) this ).z0mdk ( ) ;
@@ -178,7 +178,7 @@ namespace zzz
 				DocumentContentStyle style = p0.RuntimeStyle.z0fdk ( ) ;
 				// Only the horizontal part of the alignment is kept. A value outside these nine
 				// cases leaves the style's alignment unchanged.
-				switch ( ( DCContentAlignment ) p0.z0ddk ( ) )
+				switch (p0.z0ddk())
 				{
 					case DCContentAlignment.TopLeft :
 					case DCContentAlignment.MiddleLeft :
@@ -196,7 +196,7 @@ namespace zzz
 						style.z0zfk ( DocumentContentAlignment.Right ) ;
 						break ;
 				}
-				( ( ContentStyle ) style ).z0gdk ( p0.z0ldk ( ) ) ;
+                style.z0gdk ( p0.z0ldk ( ) ) ;
 				bool transparent = false ;
 				// Transparent drawing applies only when the label is hidden on print and the style
 				// colour tested is Color.Transparent.
@@ -204,7 +204,7 @@ namespace zzz
 				{
 					transparent = true ;
 				}
-				z0kdk ( displayText , style.z0odk ( ) , ( XTextElement ) p0 , p0.z0sdk ( ) ? 0f : p0.Width , false , false , transparent , false ) ;
+				z0kdk ( displayText , style.z0odk ( ) , p0, p0.z0sdk ( ) ? 0f : p0.Width , false , false , transparent , false ) ;
 				// The style is disposed once the text is drawn and is not used after this.
 				style.Dispose ( ) ;
 			}
@@ -221,7 +221,7 @@ namespace zzz
 			// it (below). It runs at most once either way.
 			if ( checkInfo.z0gdk && p0.z0cdk ( ) )
 			{
-				WriteCheckBoxElement ( p0 , ( ( XTextElement ) p0 ).z0mdk ( ) ) ;
+				WriteCheckBoxElement ( p0 , p0.z0mdk ( ) ) ;
 			}
 			if ( checkInfo.z0hdk != null && checkInfo.z0hdk.Length > 0 )
 			{
@@ -229,16 +229,16 @@ namespace zzz
 				{
 					// The caption starts at the width the square box (as high as the element) leaves over.
 					float left = p0.Width - p0.Height ;
-					z0kdk ( checkInfo.z0hdk , p0.RuntimeStyle , ( XTextElement ) p0 , left , false , false , false , false ) ;
+					z0kdk ( checkInfo.z0hdk , p0.RuntimeStyle , p0, left , false , false , false , false ) ;
 				}
 				else
 				{
-					z0kdk ( checkInfo.z0hdk , p0.RuntimeStyle , ( XTextElement ) p0 , 0f , false , false , false , false ) ;
+					z0kdk ( checkInfo.z0hdk , p0.RuntimeStyle , p0, 0f , false , false , false , false ) ;
 				}
 			}
 			if ( checkInfo.z0gdk && ! p0.z0cdk ( ) )
 			{
-				WriteCheckBoxElement ( p0 , ( ( XTextElement ) p0 ).z0mdk ( ) ) ;
+				WriteCheckBoxElement ( p0 , p0.z0mdk ( ) ) ;
 			}
 		}
 

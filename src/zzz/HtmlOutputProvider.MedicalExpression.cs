@@ -238,7 +238,7 @@ namespace zzz
 		private void WriteMedicalExpressionHeader(RenraNia.Writer.Dom.XTextNewMedicalExpressionElement element, string verticalAlign, bool sizeFirst, bool writeExtraStyle)
 		{
 			this.z0rdk(zzz.z0ZzZzqjf.z0lsk);
-			this.z0fdk((RenraNia.Writer.Dom.XTextElement)element);
+			this.z0fdk(element);
 			this.z0hdk(zzz.z0ZzZzbzg.z0sak, element.GetType().Name);
 			// Computed once, because it is written again as a second attribute when z0fak() is
 			// false.
@@ -279,7 +279,7 @@ namespace zzz
 			}
 			this.z0gdk_jiejie20250110151206(zzz.z0ZzZzmff.z0aqk, element.Style.z0nsk());
 			// The suffix is appended directly to the number, with no separator.
-			this.z0gdk_jiejie20250110151206(zzz.z0ZzZzzjf.z0esk, ((RenraNia.Drawing.ContentStyle)element.Style).z0qdk().ToString(System.Globalization.CultureInfo.InvariantCulture) + zzz.z0ZzZzyff.z0gsk);
+			this.z0gdk_jiejie20250110151206(zzz.z0ZzZzzjf.z0esk, element.Style.z0qdk().ToString(System.Globalization.CultureInfo.InvariantCulture) + zzz.z0ZzZzyff.z0gsk);
 			this.z0gdk_jiejie20250110151206(zzz.z0ZzZzklf.z0cdk, verticalAlign);
 			this.z0pb();
 		}

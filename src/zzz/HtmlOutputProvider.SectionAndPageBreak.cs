@@ -37,7 +37,7 @@ namespace zzz
 			}
 			if (Options.z0zdk())
 			{
-				this.z0kdk((XTextElement)p0, 0);
+				this.z0kdk(p0, 0);
 				string text = null;
 				// A sub-document's record is embedded when the global option is set or the
 				// element's own permission is explicitly True. Inherit does not count.
@@ -54,11 +54,11 @@ namespace zzz
 					{
 						// Any non-XAttributeList attribute object is replaced, so the record can
 						// be stored under its key.
-						if (!(((XTextContainerElement)p0).z0odk() is XAttributeList))
+						if (!(p0.z0odk() is XAttributeList))
 						{
 							p0.z0sdk(new XAttributeList());
 						}
-						XAttributeList xattributeList = ((XTextContainerElement)p0).z0odk() as XAttributeList;
+						XAttributeList xattributeList = p0.z0odk() as XAttributeList;
 						xattributeList.SetValue(z0ZzZzxgf.z0bsk, text);
 					}
 				}
@@ -72,9 +72,9 @@ namespace zzz
 					{
 						this.z0hdk(z0ZzZzpjf.z0usk, p0.z0gdk());
 					}
-					if (((XTextContainerElement)p0).z0odk() is XAttributeList)
+					if (p0.z0odk() is XAttributeList)
 					{
-						XAttributeList attributeList = ((XTextContainerElement)p0).z0odk() as XAttributeList;
+						XAttributeList attributeList = p0.z0odk() as XAttributeList;
 						this.z0hdk(z0ZzZzfjf.z0wdk, attributeList.DCWriteString());
 					}
 					if (p0.PrintVisibility != RenraNia.Writer.ElementVisibility.Visible)
@@ -114,7 +114,7 @@ namespace zzz
 					{
 						this.z0hdk(z0ZzZzwff.z0nsk, ((RenraNia.Common.IVirtualObjectSerialize)p0.z0ksk()).DCWriteString());
 					}
-					int contentReadonly = (int)((XTextContainerElement)p0).z0tdk();
+					int contentReadonly = ((XTextContainerElement)p0).z0tdk();
 					// Every readonly state except 2 is written by enum name.
 					if (contentReadonly != 2)
 					{
@@ -246,7 +246,7 @@ namespace zzz
 						this.z0hdk(z0ZzZzrhf.z0wqk_jiejie20250110151206, p0.WebClientSelected);
 					}
 				}
-				int readonlyState = (int)((XTextContainerElement)p0).z0tdk();
+				int readonlyState = ((XTextContainerElement)p0).z0tdk();
 				// Only states 0 and 1 set the readonly flag. Any other value leaves it as it is.
 				if (readonlyState == 0)
 				{
@@ -256,9 +256,9 @@ namespace zzz
 				{
 					this.WriteBooleanState(true);
 				}
-				if (((XTextContainerElement)p0).z0odk() != null)
+				if (p0.z0odk() != null)
 				{
-					string attributesText = ((XTextContainerElement)p0).z0odk().ToString();
+					string attributesText = p0.z0odk().ToString();
 					if (attributesText != null && attributesText.Length > 0)
 					{
 						this.z0hdk(z0ZzZzfjf.z0wdk, attributesText);
@@ -274,10 +274,10 @@ namespace zzz
 			}
 			p0.z0au();
 			base.z0qdk();
-			this.z0kdk(p0.RuntimeStyle, (XTextElement)p0, true, false);
+			this.z0kdk(p0.RuntimeStyle, p0, true, false);
 			if (((XTextElement)p0).z0ldk() && p0.OwnerDocument.z0si().z0adk())
 			{
-				this.z0kdk((XTextElement)p0, p0.OwnerDocument);
+				this.z0kdk(p0, p0.OwnerDocument);
 			}
 			// Invisible elements get a different marker depending on z0ob(). When z0ob() is false,
 			// one call is made before z0pb(). When it is true, an attribute is written after
@@ -293,7 +293,7 @@ namespace zzz
 				this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzrxg.z0sdk);
 			}
 			this.WriteToolTip(p0.z0au());
-			this.z0jdk((XTextContentElement)p0);
+			this.z0jdk(p0);
 			((z0ZzZzxnk)this).z0mdk();
 			// Recording the element here is what makes the first-write-only steps above skip it
 			// next time.
@@ -334,7 +334,7 @@ namespace zzz
             this.z0kdk(p0.GetType());
             this.WriteBooleanState(false);
             this.z0hdk(z0ZzZzjdf.z0qsk, z0ZzZzwff.z0vsk);
-            this.z0kdk((XTextElement)p0, p0.OwnerDocument);
+            this.z0kdk(p0, p0.OwnerDocument);
             this.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzpjf.z0xsk);
             this.z0hdk(z0ZzZzoxg.z0dsk, z0ZzZzemk.z0tdk());
             ((z0ZzZzxnk)this).z0cdk();

@@ -36,10 +36,10 @@ namespace zzz
             // Height is written on every call, even at its default, unlike every other setting
             // here.
             p0.z0jdk(z0ZzZzdkf.z0vak, p1.Height);
-            if (((RenraNia.Writer.Dom.XTextElement)p1).z0mdk() != null
-                && ((RenraNia.Writer.Dom.XTextElement)p1).z0mdk().Length > 0)
+            if (p1.z0mdk() != null
+                && p1.z0mdk().Length > 0)
             {
-                p0.z0hdk(z0ZzZzcxg.z0ask, ((RenraNia.Writer.Dom.XTextElement)p1).z0mdk());
+                p0.z0hdk(z0ZzZzcxg.z0ask, p1.z0mdk());
             }
             if (p1.z0sdk() != null
                 && p1.z0sdk().Length > 0)
@@ -102,23 +102,23 @@ namespace zzz
             }
             // The cast reaches the base class's flag; the element's own member of this name
             // returns the vertical alignment number checked above.
-            if (((RenraNia.Writer.Dom.XTextLabelElementBase)p1).z0ldk())
+            if (p1.z0ldk())
             {
-                p0.z0hdk(z0ZzZzjdf.z0bdk, ((RenraNia.Writer.Dom.XTextLabelElementBase)p1).z0ldk());
+                p0.z0hdk(z0ZzZzjdf.z0bdk, p1.z0ldk());
             }
-            if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk())
+            if (p1.z0ydk())
             {
-                p0.z0hdk(z0ZzZzlzg.z0bdk , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk());
+                p0.z0hdk(z0ZzZzlzg.z0bdk , p1.z0ydk());
             }
             // LevelM is the default error-correction level, so only other levels are written.
             if (p1.z0zfk() != RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType.M)
             {
-                p0.z0hdk(z0ZzZzqff.z0vak , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0tzj), (RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType)p1.z0zfk()));
+                p0.z0hdk(z0ZzZzqff.z0vak , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0tzj), p1.z0zfk()));
             }
             // Barcode kind 0 is the default and is skipped.
             if (p1.z0kdk() != 0)
             {
-                p0.z0hdk(z0ZzZzmkf.z0bdk , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fpk), (RenraNia.Writer.Dom.DCTDBarcodeType)p1.z0kdk()));
+                p0.z0hdk(z0ZzZzmkf.z0bdk , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fpk), p1.z0kdk()));
             }
         }
         /// <summary>

@@ -24,7 +24,7 @@ namespace zzz
         internal void z0kdk(XTextTableElement table)
         {
             this.z0rdk(z0ZzZzhdf.z0wsk);
-            this.z0fdk((XTextElement)table);
+            this.z0fdk(table);
             this.z0kdk(table.GetType());
             base.z0qdk();
             this.z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, this.ToPixels(table.Width).ToString() + z0ZzZzvhf.z0mak);
@@ -115,10 +115,10 @@ namespace zzz
                     this.z0hdk(z0ZzZzbff.z0ddk, z0ZzZzlgf.z0xdk);
                 }
             }
-            z0hdk_jiejie20250110151206((XTextElement)cellContext.z0ldk);
+            z0hdk_jiejie20250110151206(cellContext.z0ldk);
             // z0kdk() on the cell returns its owning row, so the same attributes are written for
             // the row as for the cell.
-            z0hdk_jiejie20250110151206((XTextElement)cellContext.z0ldk.z0kdk());
+            z0hdk_jiejie20250110151206(cellContext.z0ldk.z0kdk());
             if (forPrint == false)
             {
                 RenraNia.Printing.DCGridLineInfo gridLine = cellContext.z0ldk.z0li();
@@ -171,7 +171,7 @@ namespace zzz
             base.z0jdk(z0ZzZzbzg.z0ydk, cellContext.z0ldk.ToolTip);
             if (cellContext.z0ldk.z0idk() != 0)
             {
-                this.z0zfk<RenraNia.Writer.Dom.ContentAutoFixFontSizeMode>(z0ZzZzdlf.z0nak, (RenraNia.Writer.Dom.ContentAutoFixFontSizeMode)cellContext.z0ldk.z0idk());
+                this.z0zfk<RenraNia.Writer.Dom.ContentAutoFixFontSizeMode>(z0ZzZzdlf.z0nak, cellContext.z0ldk.z0idk());
             }
             if (cellContext.z0ldk.AutoFixTextMode != RenraNia.Writer.Dom.DCAutoFixTextMode.None)
             {
@@ -187,13 +187,13 @@ namespace zzz
             }
             if (cellContext.z0ldk.z0ldk() != 0)
             {
-                this.z0zfk<RenraNia.Writer.Dom.TableRowCloneType>(z0ZzZzkzg.z0mdk, (RenraNia.Writer.Dom.TableRowCloneType)cellContext.z0ldk.z0ldk());
+                this.z0zfk<RenraNia.Writer.Dom.TableRowCloneType>(z0ZzZzkzg.z0mdk, cellContext.z0ldk.z0ldk());
             }
             if (cellContext.z0ldk.z0ksk() != null)
             {
                 this.z0hdk(z0ZzZzwff.z0nsk, ((RenraNia.Common.IVirtualObjectSerialize)cellContext.z0ldk.z0ksk()).DCWriteString());
             }
-            if ((int)((XTextContainerElement)cellContext.z0ldk).z0tdk() != 2)
+            if (((XTextContainerElement)cellContext.z0ldk).z0tdk() != 2)
             {
                 this.z0zfk<RenraNia.Writer.ContentReadonlyState>(z0ZzZzjlf.z0ysk, (RenraNia.Writer.ContentReadonlyState)((XTextContainerElement)cellContext.z0ldk).z0tdk());
             }
@@ -224,7 +224,7 @@ namespace zzz
             base.z0jdk(z0ZzZzqxg.z0yak, cellContext.z0ldk.EmitDataFieldName);
             if (cellContext.z0ldk.EmitDataSource != null)
             {
-                this.z0hdk(z0ZzZzqlf.z0gqk, WebHtmlDocumentReader.z0gdk((object)cellContext.z0ldk.EmitDataSource));
+                this.z0hdk(z0ZzZzqlf.z0gqk, WebHtmlDocumentReader.z0gdk(cellContext.z0ldk.EmitDataSource));
             }
             if (cellContext.z0ldk.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit)
             {
@@ -248,7 +248,7 @@ namespace zzz
             }
             if ((int)cellContext.z0ldk.z0odk() != 2)
             {
-                this.z0zfk<RenraNia.Writer.MoveFocusHotKeys>(z0ZzZztlf.z0lqk, (RenraNia.Writer.MoveFocusHotKeys)cellContext.z0ldk.z0odk());
+                this.z0zfk<RenraNia.Writer.MoveFocusHotKeys>(z0ZzZztlf.z0lqk, cellContext.z0ldk.z0odk());
             }
             if (cellContext.z0ldk.PropertyExpressions != null && cellContext.z0ldk.PropertyExpressions.Count > 0)
             {
@@ -264,7 +264,7 @@ namespace zzz
             }
             if (cellContext.z0ldk.z0qdk() != 0)
             {
-                this.z0zfk<RenraNia.Drawing.RectangleSlantSplitStyle>(z0ZzZzzxg.z0tqk, (RenraNia.Drawing.RectangleSlantSplitStyle)cellContext.z0ldk.z0qdk());
+                this.z0zfk<RenraNia.Drawing.RectangleSlantSplitStyle>(z0ZzZzzxg.z0tqk, cellContext.z0ldk.z0qdk());
             }
             if (((XTextContentElement)cellContext.z0ldk).z0kdk() != 0f)
             {
@@ -326,7 +326,7 @@ namespace zzz
                 if (((XTextContainerElement)cellContext.z0ldk).z0tdk() != 0
                     || cellContext.z0ldk.z0ksk() != null
                     || cellContext.z0ldk.z0kdk().z0ksk() != null
-                    || ((XTextContainerElement)cellContext.z0ldk.OwnerTable).z0ksk() != null)
+                    || cellContext.z0ldk.OwnerTable.z0ksk() != null)
                 {
                     noReadonlySource = false;
                 }
@@ -473,7 +473,7 @@ namespace zzz
                     }
                 }
             }
-            cellInfo.z0fdk = (RenraNia.Drawing.RectangleSlantSplitStyle)cellContext.z0ldk.z0qdk();
+            cellInfo.z0fdk = cellContext.z0ldk.z0qdk();
             XTextTableCellElement m = (cellContext.z0ldk.RightVisibleCell);
             // This flag goes into the comparison key for style reuse, so two cells with the same
             // style but different right neighbours are not merged.
@@ -579,7 +579,7 @@ namespace zzz
                         }
                     }
                 }
-                this.z0kdk(cellStyle, (XTextElement)cellContext.z0ldk, fullBorder, false);
+                this.z0kdk(cellStyle, cellContext.z0ldk, fullBorder, false);
                 z0hdk_jiejie20250110151206(false);
                 if (forPrint == false)
                 {
@@ -637,7 +637,7 @@ namespace zzz
             // Called only outside print.
             if (Options.z0fak() == false)
             {
-                z0adk(cellContext.z0ldk as XTextElement);
+                z0adk(cellContext.z0ldk);
             }
             int contentOffset = base.z0idk();
             if (forPrint)
@@ -665,7 +665,7 @@ namespace zzz
                     if (Math.Abs(visibleBounds.Height - cellBounds.Height) >= 2)
                     {
                         availableHeight = visibleBounds.Height - cellStyle.PaddingTop - cellInfo.z0ddk;
-                        heightOffset = (float)1*2.5f + (float)0.625f;
+                        heightOffset = 1 * 2.5f + (float)0.625f;
                     }                    
                 }
                 bool hasContent = cellContext.z0ldk.HasContentElement
@@ -690,7 +690,7 @@ namespace zzz
                         }                       
                         if (handled == false)
                         {
-                            this.z0jdk((XTextContentElement)cellContext.z0ldk);
+                            this.z0jdk(cellContext.z0ldk);
                         }
                     }
                     else
@@ -699,7 +699,7 @@ namespace zzz
                         // written at the current offset.
                         if (availableHeight == cellContext.z0ldk.ClientHeight && heightOffset == 0 && base.z0idk() == 0)
                         {
-                            this.z0jdk((XTextContentElement)cellContext.z0ldk);
+                            this.z0jdk(cellContext.z0ldk);
                         }
                         else
                         {
@@ -712,7 +712,7 @@ namespace zzz
 
                             this.z0hdk(z0ZzZzchf.z0vsk,
                                 z0ZzZzelf.z0wdk + this.z0hdk(i4));
-                            this.z0jdk((XTextContentElement)cellContext.z0ldk);
+                            this.z0jdk(cellContext.z0ldk);
                             ((z0ZzZzxnk)this).z0mdk();
                         }
                     }
@@ -726,11 +726,11 @@ namespace zzz
                 if ((viewStyle == RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle.ForOutlook) ||
                     viewStyle == RenraNia.Writer.Serialization.Html.WriterHtmlViewStyle.NormalCenter)
                 {
-                    this.z0jdk((XTextContainerElement)cellContext.z0ldk);
+                    this.z0jdk(cellContext.z0ldk);
                 }
                 else
                 {
-                    this.z0jdk(cellContext.z0ldk as XTextContentElement);
+                    this.z0jdk(cellContext.z0ldk);
                 }
             }
             ((z0ZzZzxnk)this).z0mdk();

@@ -280,7 +280,7 @@ namespace zzz
 		{
 			this.z0rdk(z0ZzZzclf.z0hsk);
 			base.z0qdk();
-			this.z0kdk((RenraNia.Writer.Dom.XTextElement)element, element.OwnerDocument);
+			this.z0kdk(element, element.OwnerDocument);
 			this.z0pb();
 			((z0ZzZzxnk)this).z0cdk();
 		}
@@ -296,7 +296,7 @@ namespace zzz
 				{
 					barcodeParameters[zzz.z0ZzZzhdf.z0tak] = barcodeEditHandler;
 				}
-				barcodeParameters[zzz.z0ZzZzggf.z0vdk] = ((RenraNia.Drawing.ContentStyle)element.Style).z0qdk().ToString();
+				barcodeParameters[zzz.z0ZzZzggf.z0vdk] = element.Style.z0qdk().ToString();
 			}
 			barcodeParameters[zzz.z0ZzZzcxg.z0ask] = element.z0mdk();
 			barcodeParameters[zzz.z0ZzZzklf.z0jak] = element.z0pdk();
@@ -340,7 +340,7 @@ namespace zzz
 				z0rdk(z0ZzZzqjf.z0lsk);
 			}
 			this.z0kdk(element.GetType());
-			z0fdk((RenraNia.Writer.Dom.XTextElement)element);
+			z0fdk(element);
 			this.z0kdk((object)element);
 			if (element.z0ldk() > 0f)
 			{
@@ -385,9 +385,9 @@ namespace zzz
 			z0gdk_jiejie20250110151206(z0ZzZzpgf.z0dsk, z0ZzZzelf.z0bsk);
 			z0gdk_jiejie20250110151206(z0ZzZzglf.z0usk, z0ZzZzelf.z0bsk);
 			// Also skipped when z0jdk() is null, so its z0pdk() is never read in that case.
-			if (Options.z0fak() && ((RenraNia.Writer.Dom.XTextElement)element).z0jdk() != null)
+			if (Options.z0fak() && element.z0jdk() != null)
 			{
-				int pixelWidth = this.ToPixels(((RenraNia.Writer.Dom.XTextElement)element).z0jdk().z0pdk());
+				int pixelWidth = this.ToPixels(element.z0jdk().z0pdk());
 				z0gdk_jiejie20250110151206(z0ZzZznlf.z0lak, pixelWidth.ToString() + z0ZzZzvhf.z0mak);
 				z0gdk_jiejie20250110151206(z0ZzZzzzg.z0qqk, z0ZzZzggf.z0mak);
 				z0gdk_jiejie20250110151206(z0ZzZzglf.z0kqk, z0ZzZzflf.z0qak);

@@ -28,7 +28,7 @@ namespace zzz
                     var weight = weights[weightIndex];
                     var sampleIndex = sourcePixel * components;
                     for (var component = 0; component < components; component++)
-                        sums[component] += (int)sourceRow[sampleIndex++] * weight;
+                        sums[component] += sourceRow[sampleIndex++] * weight;
                     sourcePixel++;
                 }
                 for (var component = 0; component < components; component++)
@@ -113,7 +113,7 @@ namespace zzz
                     var weight = weights[weightIndex];
                     var sourceRow = rows[firstRow + weightIndex];
                     for (var component = 0; component < components; component++)
-                        sums[component] += (int)sourceRow[offset + component] * weight;
+                        sums[component] += sourceRow[offset + component] * weight;
                 }
                 for (var component = 0; component < components; component++)
                     row[offset + component] = sums[component].ToByte();
@@ -149,8 +149,8 @@ namespace zzz
     {
         public z0ZzZzgsh CreateScaler(z0ZzZzgsh source, int targetWidth, int targetHeight, int sourceWidth, int sourceHeight, bool flag)
         {
-            var widthRatio = (double)targetWidth / (double)sourceWidth;
-            var heightRatio = (double)targetHeight / (double)sourceHeight;
+            var widthRatio = targetWidth / (double)sourceWidth;
+            var heightRatio = targetHeight / (double)sourceHeight;
             // Horizontal scaling runs first, so the vertical stage gets rows already at the target
             // width and is built with targetWidth. A ratio of exactly 1 leaves that axis
             // untouched.
@@ -298,7 +298,7 @@ namespace zzz
                     var sampleIndex = contribution.Index * components;
                     for (var component = 0; component < components; component++)
                     {
-                        sums[component] += (int)sourceRow[sampleIndex++] * weight;
+                        sums[component] += sourceRow[sampleIndex++] * weight;
                     }
                     index++;
                 }
@@ -375,7 +375,7 @@ namespace zzz
                     var sourceRow = this.rows[contribution.Index - first];
                     for (var component = 0; component < components; component++)
                     {
-                        sums[component] += (int)sourceRow[offset + component] * weight;
+                        sums[component] += sourceRow[offset + component] * weight;
                     }
                 }
                 for (var component = 0; component < components; component++)
@@ -442,7 +442,7 @@ namespace zzz
                     var sample = data[offset];
                     // A pixel counts as masked only if every component falls inside its own
                     // colour-key range.
-                    masked &= hasMask && ranges[component].z0ldk((int)sample);
+                    masked &= hasMask && ranges[component].z0ldk(sample);
                     target[outputIndex++] = sample;
                     // For 16-bit data this steps two bytes per sample and keeps only the first
                     // byte of each.

@@ -60,7 +60,7 @@ namespace zzz
 			System.Drawing.Brush brush = ((e.State & System.Windows.Forms.DrawItemState.Selected) != System.Windows.Forms.DrawItemState.None || (e.State & System.Windows.Forms.DrawItemState.Focus) != System.Windows.Forms.DrawItemState.None) ? z0ZzZzdvj.z0gdk() : z0ZzZzdvj.z0hdk();
 			using (z0ZzZzqvj format = new z0ZzZzqvj())
 			{
-				System.Drawing.RectangleF rectangleF = new System.Drawing.RectangleF((float)e.Bounds.Left, (float)e.Bounds.Top, (float)e.Bounds.Width, (float)e.Bounds.Height);
+				System.Drawing.RectangleF rectangleF = new System.Drawing.RectangleF(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, e.Bounds.Height);
 				format.z0zfk_jiejie20250110151206(System.Drawing.StringAlignment.Near);
 				format.z0ldk(System.Drawing.StringAlignment.Center);
 				format.z0zfk_jiejie20250110151206(System.Drawing.StringFormatFlags.NoWrap);

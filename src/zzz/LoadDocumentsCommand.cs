@@ -96,7 +96,7 @@ document.LoadUseAppendModeFromString(content, format);
 }
 if (outputMode == z0ZzZzjjf.z0vsk) {
 document.z0qwk().z0zfk(true);
-z0ZzZztmk.z0kdk(document, false, (z0ZzZzzsj.z0wbk)null);
+z0ZzZztmk.z0kdk(document, false, null);
 }
 document.RefreshInnerView(false);
 if (control.z0udk() != null) {

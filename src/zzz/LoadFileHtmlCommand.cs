@@ -110,14 +110,14 @@ namespace zzz
 							try
 							{
 								document.z0wdk() ;
-								document.Load( stream , ( string ) null ) ;
+								document.Load( stream , null) ;
 								document.z0ydk( args.z0zfk() ) ;
 								document.z0qdk( args.z0ldk() ) ;
 								z0ZzZzesj.z0jdk = null ;
 								if( renderMode == WebWriterControlRenderMode.PagePreviewHtml )
 								{
 									document.z0qwk().z0zfk( true ) ;
-									z0ZzZztmk.z0kdk( document , false , ( z0ZzZzzsj.z0wbk ) null ) ;
+									z0ZzZztmk.z0kdk( document , false , null) ;
 								}
 								document.CheckPageRefreshed() ;
 								document.z0nrk() ;

@@ -43,9 +43,9 @@ namespace zzz
                     // 130. The two axes subtract in the same order.
                     float left = z0ZzZzrdk.z0kdk(strArray[0]);
                     float top = z0ZzZzrdk.z0kdk(strArray[1]);
-                    ((XTextObjectElement) current).z0ldk(2);
-                    ((XTextObjectElement) current).z0ldk(current.LeftInOwnerPage - document.z0rtk().LeftInOwnerPage + left);
-                    ((XTextObjectElement) current).OffsetY = current.TopInOwnerPage - document.z0rtk().TopInOwnerPage + top;
+                    current.z0ldk(2);
+                    current.z0ldk(current.LeftInOwnerPage - document.z0rtk().LeftInOwnerPage + left);
+                    current.OffsetY = current.TopInOwnerPage - document.z0rtk().TopInOwnerPage + top;
                     current.EditorRefreshView();
                 }
             }

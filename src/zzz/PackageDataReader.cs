@@ -19,7 +19,7 @@ namespace zzz
         internal PackageDataReader(byte[] data, bool utf8 = true)
         {
             MemoryStream stream = new MemoryStream(data, false);
-            this.reader = new BinaryReader(stream, utf8 ? (Encoding)new UTF8Encoding(false) : Encoding.Unicode);
+            this.reader = new BinaryReader(stream, utf8 ? new UTF8Encoding(false) : Encoding.Unicode);
         }
 
         /// <summary>

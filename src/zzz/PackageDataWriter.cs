@@ -21,7 +21,7 @@ namespace zzz
         /// </summary>
         internal PackageDataWriter(bool utf8)
         {
-            this.writer = new BinaryWriter(this.stream, utf8 ? (Encoding)new UTF8Encoding(false) : Encoding.Unicode);
+            this.writer = new BinaryWriter(this.stream, utf8 ? new UTF8Encoding(false) : Encoding.Unicode);
         }
 
         /// <summary>

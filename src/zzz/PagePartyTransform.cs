@@ -109,7 +109,7 @@ namespace zzz
             }
             set
             {
-                _pageBounds = new RectangleF((float)value.Left, (float)value.Top, (float)value.Width, (float)value.Height);
+                _pageBounds = new RectangleF(value.Left, value.Top, value.Width, value.Height);
             }
         }
 
@@ -142,7 +142,7 @@ namespace zzz
             }
             set
             {
-                _clientBounds = new RectangleF((float)value.Left, (float)value.Top, (float)value.Width, (float)value.Height);
+                _clientBounds = new RectangleF(value.Left, value.Top, value.Width, value.Height);
             }
         }
 

@@ -112,8 +112,8 @@ namespace zzz
             headerItem.z0kdk(currentStyle == header.ContentPartyStyle);
             headerItem.z0ldk(page.PageIndex);
             headerItem.z0zfk((int)header.ContentPartyStyle);
-            headerItem.z0ldk((object)page);
-            headerItem.z0zfk((object)page.z0ndk());
+            headerItem.z0ldk(page);
+            headerItem.z0zfk(page.z0ndk());
             // The header's document height is at least the limit less 1. With a limit of 80 and a
             // header of 50 it is 79; a taller header keeps its own height.
             headerItem.z0jsk = new System.Drawing.RectangleF(viewLeft, 0f, viewWidth, Math.Max(headerLimit - 1f, headerHeight));
@@ -161,9 +161,9 @@ namespace zzz
 
                 headerRowsItem.z0ldk(page.PageIndex);
                 headerRowsItem.z0zfk(3);
-                headerRowsItem.z0ldk((object)page);
-                headerRowsItem.z0zfk((object)page.z0ndk());
-                headerRowsItem.z0jdk(new System.Drawing.RectangleF(viewLeft, ((RenraNia.Writer.Dom.XTextElement)firstRow).z0hsk(),
+                headerRowsItem.z0ldk(page);
+                headerRowsItem.z0zfk(page.z0ndk());
+                headerRowsItem.z0jdk(new System.Drawing.RectangleF(viewLeft, firstRow.z0hsk(),
                     viewWidth, headerRowsHeight));
                 page.z0ldk(headerRowsItem.z0udk());
                 // This only applies while spacing is still 0, and the 5 set here becomes 4 after
@@ -202,8 +202,8 @@ namespace zzz
             bodyItem.z0kdk(currentStyle == RenraNia.Drawing.PageContentPartyStyle.Body);
             bodyItem.z0ldk(page.PageIndex);
             bodyItem.z0zfk(2);
-            bodyItem.z0ldk((object)page);
-            bodyItem.z0zfk((object)page.z0ndk());
+            bodyItem.z0ldk(page);
+            bodyItem.z0zfk(page.z0ndk());
             bodyItem.z0jsk = new System.Drawing.RectangleF(viewLeft, page.z0kdk(), viewWidth, bodyHeight);
             // Spacing ends as 3 when the header nearly fills its limit and there are no header
             // rows, 4 with header rows (5, then minus 1), -1 with header rows and a short header,
@@ -243,8 +243,8 @@ namespace zzz
             footerItem.z0kdk(currentStyle == footer.ContentPartyStyle);
             footerItem.z0ldk(page.PageIndex);
             footerItem.z0zfk((int)footer.ContentPartyStyle);
-            footerItem.z0ldk((object)page);
-            footerItem.z0zfk((object)page.z0ndk());
+            footerItem.z0ldk(page);
+            footerItem.z0zfk(page.z0ndk());
             footerItem.z0jsk = new System.Drawing.RectangleF(viewLeft, 0f, viewWidth, footerHeight);
             float footerDistance = margins.z0qdk() * zoomRate;
             // The footer is placed against the page bottom. With top 0, page height 1500, footer
@@ -394,7 +394,7 @@ namespace zzz
             // This uses the same row sum and first-row position as LayoutPage uses for the header
             // rows item, here with the left and width of the rows' content element.
             page.z0ldk(new System.Drawing.RectangleF(((RenraNia.Writer.Dom.XTextElement)content).z0wdk(),
-                ((RenraNia.Writer.Dom.XTextElement)firstRow).z0hsk(), content.Width, height));
+                firstRow.z0hsk(), content.Width, height));
         }
     }
 
@@ -530,8 +530,8 @@ namespace zzz
                 item = new z0ZzZzocj();
                 item.z0ldk(page.z0zdk());
                 item.z0zfk(page.z0fdk() ? 4 : 0);
-                item.z0ldk((object)page);
-                item.z0zfk((object)page.z0ndk());
+                item.z0ldk(page);
+                item.z0zfk(page.z0ndk());
                 item.z0jdk(new System.Drawing.RectangleF(0f, 0f, page.z0pdk(), page.z0adk() - 1f));
                 itemTop = LayoutItem(item, zoomRate, left + page.z0cdk(), itemTop);
                 z0zfk(item);
@@ -540,8 +540,8 @@ namespace zzz
             item = new z0ZzZzocj();
             item.z0ldk(page.z0zdk());
             item.z0zfk(2);
-            item.z0ldk((object)page);
-            item.z0zfk((object)page.z0ndk());
+            item.z0ldk(page);
+            item.z0zfk(page.z0ndk());
             item.z0jdk(new System.Drawing.RectangleF(0f, page.z0kdk(), page.z0pdk(), page.z0ddk()));
             itemTop = LayoutItem(item, zoomRate, left + page.z0cdk(), itemTop);
             z0zfk(item);
@@ -553,8 +553,8 @@ namespace zzz
             item = new z0ZzZzocj();
             item.z0ldk(page.z0zdk());
             item.z0zfk(page.z0fdk() ? 5 : 1);
-            item.z0ldk((object)page);
-            item.z0zfk((object)page.z0ndk());
+            item.z0ldk(page);
+            item.z0zfk(page.z0ndk());
             item.z0jdk(new System.Drawing.RectangleF(0f, page.z0wdk() - page.z0tdk() + 1f, page.z0pdk(),
                 page.z0tdk() - 1f));
             // This first call only sizes the footer; it is moved to the page bottom right after.

@@ -126,7 +126,7 @@ namespace zzz
             }
             finally
             {
-                if (pending != null) z0ZzZzpvg.z0zfk((System.IDisposable)pending);
+                if (pending != null) z0ZzZzpvg.z0zfk(pending);
             }
         }
 
@@ -164,7 +164,7 @@ namespace zzz
             }
             finally
             {
-                if (enumerator != null) z0ZzZzpvg.z0zfk((System.IDisposable)enumerator);
+                if (enumerator != null) z0ZzZzpvg.z0zfk(enumerator);
             }
             return offset;
         }

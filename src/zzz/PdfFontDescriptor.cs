@@ -86,7 +86,7 @@ namespace zzz
    PdfDictionary a = new PdfDictionary ( p0 ) ;
    a.SetName ( z0ZzZzelf.z0uak , z0ZzZzpzg.z0hdk ) ;
    a.SetName ( z0ZzZzglf.z0zak , this.fontName ) ;
-   a.SetIfChanged ( z0ZzZzokf.z0ydk , ( object ) this.fontFamily , ( object ) null ) ;
+   a.SetIfChanged ( z0ZzZzokf.z0ydk , fontFamily, null) ;
    // Normal, and any value not listed here, adds no stretch entry.
    switch ( this.stretch )
    {
@@ -117,21 +117,21 @@ namespace zzz
      a.SetName ( z0ZzZztff.z0hdk , z0ZzZzilf.z0mdk ) ;
      break;
    }
-   a.SetIfChanged ( z0ZzZzulf.z0hsk , ( object ) this.weight , ( object ) 400 ) ;
-   a.Add ( z0ZzZznzg.z0vsk , ( object ) ( int ) this.flags ) ;
-   a.SetIfChanged ( z0ZzZzqgf.z0ksk , ( object ) this.xHeight , ( object ) 0d ) ;
-   a.SetIfChanged ( z0ZzZznhf.z0jsk , ( object ) this.stemH , ( object ) 0d ) ;
-   a.SetIfChanged ( z0ZzZztff.z0zdk , ( object ) this.capHeight , ( object ) 0d ) ;
+   a.SetIfChanged ( z0ZzZzulf.z0hsk , weight, 400) ;
+   a.Add ( z0ZzZznzg.z0vsk , (int)this.flags) ;
+   a.SetIfChanged ( z0ZzZzqgf.z0ksk , xHeight, 0d) ;
+   a.SetIfChanged ( z0ZzZznhf.z0jsk , stemH, 0d) ;
+   a.SetIfChanged ( z0ZzZztff.z0zdk , capHeight, 0d) ;
    if ( this.fontProgram.z0zfk ( ) )
    {
     a.SetEntry ( z0ZzZzsff.z0fqk , this.boundingBox ) ;
-    a.Add ( z0ZzZzxhf.z0rak , ( object ) this.italicAngle ) ;
-    a.Add ( z0ZzZzplf.z0isk , ( object ) this.ascent ) ;
-    a.Add ( z0ZzZzczg.z0ldk , ( object ) this.descent ) ;
-    a.SetIfChanged ( z0ZzZzeff.z0usk , ( object ) this.leading , ( object ) 0d ) ;
-    a.SetIfChanged ( z0ZzZzlkf.z0wak , ( object ) this.maxWidth , ( object ) 0d ) ;
-    a.Add ( z0ZzZzoff.z0ysk , ( object ) this.stemV ) ;
-    a.Add ( z0ZzZzrgf.z0wdk , ( object ) this.averageWidth ) ;
+    a.Add ( z0ZzZzxhf.z0rak , italicAngle) ;
+    a.Add ( z0ZzZzplf.z0isk , ascent) ;
+    a.Add ( z0ZzZzczg.z0ldk , descent) ;
+    a.SetIfChanged ( z0ZzZzeff.z0usk , leading, 0d) ;
+    a.SetIfChanged ( z0ZzZzlkf.z0wak , maxWidth, 0d) ;
+    a.Add ( z0ZzZzoff.z0ysk , stemV) ;
+    a.Add ( z0ZzZzrgf.z0wdk , averageWidth) ;
    }
    // Each name is appended after the z0ZzZzegf.z0ysk prefix, so names a and b give
    // prefix+a+prefix+b.
@@ -163,7 +163,7 @@ namespace zzz
     // in z0ZzZzozg.z0bsk and z0ZzZzuhf.z0wsk.
     if ( needsEscape )
     {
-     a.Add ( z0ZzZzkgf.z0jsk , ( object ) ( z0ZzZzozg.z0bsk + charSet + z0ZzZzuhf.z0wsk ) ) ;
+     a.Add ( z0ZzZzkgf.z0jsk , z0ZzZzozg.z0bsk + charSet + z0ZzZzuhf.z0wsk) ;
     }
     else
     {
@@ -173,7 +173,7 @@ namespace zzz
    // A null cidSet leaves this entry out.
    if ( this.cidSet != null )
    {
-    a.Add ( z0ZzZzxff.z0tsk , ( object ) p0.Add ( this.cidSet ) ) ;
+    a.Add ( z0ZzZzxff.z0tsk , p0.Add(this.cidSet)) ;
    }
    this.fontProgram.z0bd ( a ) ;
    return a;

@@ -289,7 +289,7 @@ namespace zzz
         protected LazyList()
         {
             // With no source given, the list starts empty with nothing pending.
-            source = (System.Collections.Generic.IEnumerator<object>)new System.Collections.Generic.List<object>().GetEnumerator();
+            source = new System.Collections.Generic.List<object>().GetEnumerator();
         }
         public T this[int index]
         {

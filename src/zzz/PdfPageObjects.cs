@@ -129,7 +129,7 @@ namespace zzz
 
 			internal object WriteStream(FlateStreamEncoder stream)
 			{
-				return Context.Add((PdfBinaryObject)stream.Create(new PdfDictionary(Context)));
+				return Context.Add(stream.Create(new PdfDictionary(Context)));
 			}
 
 			public ContentStreamWriter()
@@ -230,7 +230,7 @@ namespace zzz
 			PdfDictionary dictionary = result as PdfDictionary;
 			if (dictionary != null)
 			{
-				dictionary.Add(z0ZzZzelf.z0uak, (object)new PdfName(z0ZzZzckf.z0vsk));
+				dictionary.Add(z0ZzZzelf.z0uak, new PdfName(z0ZzZzckf.z0vsk));
 				z0ZzZzrfh defaultBox = base.z0kdk();
 				dictionary.SetEntry(z0ZzZzwkf.z0isk, z0zfk(), defaultBox);
 				dictionary.SetEntry(z0ZzZzvhf.z0jsk, z0kdk(), defaultBox);
@@ -243,7 +243,7 @@ namespace zzz
 					int count = contentStreams.Count;
 					if (count > 1)
 					{
-						dictionary.Add(z0ZzZztjf.z0gdk, (object)CreateContentsArray(writer));
+						dictionary.Add(z0ZzZztjf.z0gdk, CreateContentsArray(writer));
 					}
 					else if (count == 1)
 					{
@@ -252,10 +252,10 @@ namespace zzz
 				}
 				else
 				{
-					dictionary.Add(z0ZzZztjf.z0gdk, (object)contentsReference);
+					dictionary.Add(z0ZzZztjf.z0gdk, contentsReference);
 				}
-				dictionary.SetIfChanged(z0ZzZznjf.z0eak, (object)duration, (object)(-1.0));
-				dictionary.SetIfChanged(z0ZzZztff.z0rsk, (object)userUnit, (object)1.0);
+				dictionary.SetIfChanged(z0ZzZznjf.z0eak, duration, -1.0);
+				dictionary.SetIfChanged(z0ZzZztff.z0rsk, userUnit, 1.0);
 			}
 			return result;
 		}
@@ -279,12 +279,12 @@ namespace zzz
 				// For more than one stream, an object number is reserved and the array is written
 				// as its own object so that the page can refer to it.
 				int objectNumber = writer.NextId();
-				writer.SetEntry((z0ZzZzywh)new ValueEntry(objectNumber, 0, (object)CreateContentsArray(writer)), false);
+				writer.SetEntry(new ValueEntry(objectNumber, 0, CreateContentsArray(writer)), false);
 				contentsReference = new z0ZzZzzeh(objectNumber);
 			}
 			else if (count == 1)
 			{
-				contentsReference = writer.Add((PdfBinaryObject)contentStreams[0].Create(new PdfDictionary(writer)));
+				contentsReference = writer.Add(contentStreams[0].Create(new PdfDictionary(writer)));
 			}
 			// With the streams dropped, serialization takes the else branch and writes
 			// contentsReference. With zero streams, contentsReference stays unset.
@@ -400,24 +400,24 @@ namespace zzz
 				// The parent's media box, crop box and rotation are passed with each entry so that
 				// values matching the parent can rely on page-tree inheritance.
 				z0ZzZzkrh parent = writer.Counter.z0hdk().CreateObject(writer, false);
-				dictionary.Add(z0ZzZzohf.z0gdk, (object)new z0ZzZzzeh(((z0ZzZzywh)parent).z0ldk()));
+				dictionary.Add(z0ZzZzohf.z0gdk, new z0ZzZzzeh(((z0ZzZzywh)parent).z0ldk()));
 				dictionary.SetEntry(z0ZzZzvgf.z0fqk, mediaBox, parent.mediaBox);
 				dictionary.SetEntry(z0ZzZzyhf.z0osk, z0kdk(), parent.z0kdk());
-				dictionary.SetIfChanged(z0ZzZzeff.z0rak, (object)rotation, (object)((z0ZzZzifh)parent).z0ldk());
+				dictionary.SetIfChanged(z0ZzZzeff.z0rak, rotation, parent.z0ldk());
 			}
 			else
 			{
 				dictionary.SetEntry(z0ZzZzvgf.z0fqk, mediaBox);
 				dictionary.SetEntry(z0ZzZzyhf.z0osk, cropBox, mediaBox);
-				dictionary.SetIfChanged(z0ZzZzeff.z0rak, (object)rotation, (object)0);
+				dictionary.SetIfChanged(z0ZzZzeff.z0rak, rotation, 0);
 			}
 			if (resourcesReference == null)
 			{
-				dictionary.SetObject(z0ZzZzakf.z0lqk, (ResourceObject)resources);
+				dictionary.SetObject(z0ZzZzakf.z0lqk, resources);
 			}
 			else
 			{
-				dictionary.Add(z0ZzZzakf.z0lqk, (object)resourcesReference);
+				dictionary.Add(z0ZzZzakf.z0lqk, resourcesReference);
 			}
 			return dictionary;
 		}
@@ -433,7 +433,7 @@ namespace zzz
 			// Resources are written once and kept only as a reference. After this, a new
 			// dictionary returned by z0jdk is not serialized, because the reference is used
 			// instead.
-			resourcesReference = writer.AddReference((ResourceObject)resources);
+			resourcesReference = writer.AddReference(resources);
 			resources = null;
 		}
 
@@ -584,7 +584,7 @@ namespace zzz
 			{
 				source = new PngPredictorRowReader(this, source);
 			}
-			return new ErrorHandler((z0ZzZzgsh)new BlockDecoder(source, z0ZzZzqsh.z0zfk(image, index)));
+			return new ErrorHandler(new BlockDecoder(source, z0ZzZzqsh.z0zfk(image, index)));
 		}
 
 		[SpecialName]
@@ -647,10 +647,10 @@ namespace zzz
 		protected internal override PdfDictionary z0xs(ObjectReferenceTable writer)
 		{
 			PdfDictionary dictionary = new PdfDictionary(writer);
-			dictionary.SetIfChanged(z0ZzZzclf.z0bak, (object)(int)predictor, (object)1);
-			dictionary.SetIfChanged(z0ZzZzajf.z0wsk, (object)colors, (object)1);
-			dictionary.SetIfChanged(z0ZzZzvjf.z0nsk, (object)bitsPerComponent, (object)8);
-			dictionary.SetIfChanged(z0ZzZznlf.z0bak, (object)columns, (object)1);
+			dictionary.SetIfChanged(z0ZzZzclf.z0bak, (int)predictor, 1);
+			dictionary.SetIfChanged(z0ZzZzajf.z0wsk, colors, 1);
+			dictionary.SetIfChanged(z0ZzZzvjf.z0nsk, bitsPerComponent, 8);
+			dictionary.SetIfChanged(z0ZzZznlf.z0bak, columns, 1);
 			// When no entry was added, null is returned so that no parameters dictionary is
 			// written.
 			return (dictionary.Count == 0) ? null : dictionary;
@@ -721,7 +721,7 @@ namespace zzz
 				return null;
 			}
 			PdfDictionary dictionary = new PdfDictionary(writer);
-			dictionary.Add(z0ZzZzrgf.z0osk, (object)1);
+			dictionary.Add(z0ZzZzrgf.z0osk, 1);
 			return dictionary;
 		}
 

@@ -18,7 +18,7 @@ namespace zzz
 
         internal static PdfFont z0zfk(z0ZzZzadh document, z0ZzZzxzj font, z0ZzZzkah mode)
         {
-            bool restricted = (((byte) z0ZzZzmvg.z0gsk) != 0);
+            bool restricted = (z0ZzZzmvg.z0gsk != 0);
             bool trusted = z0ZzZztjh.z0zfk();
             z0ZzZzkth fontData = null;
             // Font data is fetched only when z0ZzZznlh.z0ldk() is false, the restriction flag is
@@ -109,7 +109,7 @@ namespace zzz
                 {
                     if (c != null)
                     {
-                        ((IDisposable) c).Dispose();
+                        c.Dispose();
                     }
                 }
             }
@@ -118,7 +118,7 @@ namespace zzz
 
         internal static PdfFont z0zfk(z0ZzZzadh document, Font font, z0ZzZzkah mode)
         {
-            bool restricted = (((byte) z0ZzZzmvg.z0vwj) == 0);
+            bool restricted = (z0ZzZzmvg.z0vwj == 0);
             bool trusted = z0ZzZztjh.z0zfk();
             z0ZzZzkth fontData = null;
             if (!z0ZzZznlh.z0ldk() && !restricted && trusted)
@@ -634,7 +634,7 @@ namespace zzz
                 {
                     // This is the 32-bit FNV-1a step, and the multiplication wraps modulo 2^32.
                     // Example: "a" (0x61) gives 0x811c9da4 * 16777619 = 0xe40c292c.
-                    result = ((uint) p0[index] ^ result) * 16777619;
+                    result = (p0[index] ^ result) * 16777619;
                     index++;
                 }
             }

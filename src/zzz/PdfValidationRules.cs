@@ -70,8 +70,8 @@ namespace zzz
         protected override PdfDictionary z0ns(ObjectReferenceTable context)
         {
             PdfDictionary result = base.z0ns(context);
-            result.SetObject(z0ZzZzjgf.z0tak, (ResourceObject)expression);
-            result.SetObject(z0ZzZzdhf.z0lsk, (ResourceObject)condition);
+            result.SetObject(z0ZzZzjgf.z0tak, expression);
+            result.SetObject(z0ZzZzdhf.z0lsk, condition);
             return result;
         }
         internal z0ZzZzuhh(z0ZzZznhh condition, z0ZzZztfh source)
@@ -175,7 +175,7 @@ namespace zzz
             result.Add(z0ZzZzejf.z0ssk, operation.z0kdk());
             result.Add(z0ZzZzkdf.z0qsk, firstValue);
             result.Add(z0ZzZzaxg.z0tdk, secondValue);
-            result.SetObject(z0ZzZzakf.z0lqk, (ResourceObject)bound);
+            result.SetObject(z0ZzZzakf.z0lqk, bound);
             return result;
         }
         [System.Runtime.CompilerServices.SpecialName]
@@ -290,7 +290,7 @@ namespace zzz
                 result.Add(z0ZzZzsff.z0cdk, identifier.CreateArray());
             }
             result.SetEntry(z0ZzZzejf.z0ssk, logicalOperation);
-            result.SetIfChanged(z0ZzZzfff.z0xdk, (object)errorCondition, (object)false);
+            result.SetIfChanged(z0ZzZzfff.z0xdk, errorCondition, false);
             // A null user field list omits the key.
             bool hasUserFields = userFields != null;
             if (hasUserFields)
@@ -412,12 +412,12 @@ namespace zzz
                 {
                     result.Add(z0ZzZzdzg.z0ask, messageData.CreateNameObject(context));
                 }
-                result.SetIfChanged(z0ZzZzvjf.z0nsk, (object)index, (object)0);
+                result.SetIfChanged(z0ZzZzvjf.z0nsk, index, 0);
                 // A linked validator takes precedence over linked ranges. Both use the same key,
                 // so at most one of them is written.
                 if (linkedValidator != null)
                 {
-                    result.SetObject(z0ZzZzmlf.z0fsk, (ResourceObject)linkedValidator);
+                    result.SetObject(z0ZzZzmlf.z0fsk, linkedValidator);
                 }
                 else if (linkedRanges != null)
                 {
@@ -446,7 +446,7 @@ namespace zzz
             }
             result.Add(z0ZzZzlkf.z0dak, z0ZzZzgfh.z0zfk(ranges));
             result.Add(z0ZzZzsff.z0uak, option);
-            result.SetObject(z0ZzZzllf.z0wak, (ResourceObject)nextValidator);
+            result.SetObject(z0ZzZzllf.z0wak, nextValidator);
             result.SetNumbers(z0ZzZzuxg.z0vdk, values);
             return result;
         }
@@ -514,7 +514,7 @@ namespace zzz
         {
             PdfDictionary result = new PdfDictionary(context);
             result.SetName(z0ZzZzelf.z0uak, z0ZzZztkf.z0pdk);
-            result.SetObject(z0ZzZzuff.z0yak, (ResourceObject)source);
+            result.SetObject(z0ZzZzuff.z0yak, source);
             result.SetNullable<int>(z0ZzZzgjf.z0isk, order);
             return result;
         }
@@ -571,14 +571,14 @@ namespace zzz
                 {
                     if (writer != null)
                     {
-                        z0ZzZzpvg.z0zfk((IDisposable)writer);
+                        z0ZzZzpvg.z0zfk(writer);
                     }
                 }
             }
             // This is a reference comparison with the invariant instance. The culture name is
             // written only when a different CultureInfo was set, because the constructor starts
             // from the invariant one.
-            if (!((object) culture == CultureInfo.InvariantCulture))
+            if (!(culture == CultureInfo.InvariantCulture))
             {
                 result.SetName(z0ZzZzgff.z0oak , culture.Name);
             }
@@ -590,7 +590,7 @@ namespace zzz
                 PdfDictionary fields = new PdfDictionary(context);
                 foreach (KeyValuePair<string, PdfFontDescriptor> entry in userFields)
                 {
-                    fields.SetObject(entry.Key, (ResourceObject)entry.Value);
+                    fields.SetObject(entry.Key, entry.Value);
                 }
                 result.Add(z0ZzZzplf.z0lsk, fields);
             }

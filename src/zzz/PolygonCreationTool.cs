@@ -104,7 +104,7 @@ namespace zzz
 				Graphics graphics = z0jdk().z0hdk();
 				try
 				{
-					graphics.TranslateTransform((float)position.X, (float)position.Y);
+					graphics.TranslateTransform(position.X, position.Y);
 					Color color = Color.Black;
 					if (z0jdk().z0jdk() != null)
 					{

@@ -391,9 +391,9 @@ namespace zzz
                         // Example: left 10, up 20, upper-left 15 give an estimate of 15 and
                         // distances 5, 5 and 0, so 15 is chosen.
                         int estimate = (leftValue + upValue) - upperLeftValue;
-                        int leftDistance = Math.Abs((int) (estimate - leftValue));
-                        int upDistance = Math.Abs((int) (estimate - upValue));
-                        int upperLeftDistance = Math.Abs((int) (estimate - upperLeftValue));
+                        int leftDistance = Math.Abs(estimate - leftValue);
+                        int upDistance = Math.Abs(estimate - upValue);
+                        int upperLeftDistance = Math.Abs(estimate - upperLeftValue);
                         byte predictor;
                         // Ties go to left first, then up, then upper-left. Changing this order
                         // changes the output.
@@ -510,9 +510,9 @@ namespace zzz
                             byte upValue = previousRow[column];
                             byte upperLeftValue = upperLeft[pixelIndex];
                             int estimate = (leftValue + upValue) - upperLeftValue;
-                            int leftDistance = Math.Abs((int) (estimate - leftValue));
-                            int upDistance = Math.Abs((int) (estimate - upValue));
-                            int upperLeftDistance = Math.Abs((int) (estimate - upperLeftValue));
+                            int leftDistance = Math.Abs(estimate - leftValue);
+                            int upDistance = Math.Abs(estimate - upValue);
+                            int upperLeftDistance = Math.Abs(estimate - upperLeftValue);
                             byte predictor;
                             if (leftDistance <= upDistance)
                             {

@@ -178,7 +178,7 @@ namespace zzz
 
                             XTextSubDocumentElement subDocument = new RenraNia.Writer.Dom.XTextSubDocumentElement();
                             subDocument.CompressOwnerLineSpacing = true;
-                            ((XTextElement)subDocument).z0ldk(outputDocument.z0vqk());
+                            subDocument.z0ldk(outputDocument.z0vqk());
                             var bodyDocument = new RenraNia.Writer.Dom.XTextDocument();
                             if (isBase64 == z0ZzZzlgf.z0xdk)
                             {
@@ -252,7 +252,7 @@ namespace zzz
                         WebWriterControlEngine.z0zfk(outputDocument, controlOptions, true);
                         outputDocument.z0qwk().z0zfk(3);
                         p0.z0ldk().z0zfk(outputDocument);
-                        z0ZzZztmk.z0kdk(outputDocument, false, (z0ZzZzzsj.z0wbk)null);
+                        z0ZzZztmk.z0kdk(outputDocument, false, null);
                         outputDocument.z0qwk().z0zfk(true);
                         outputDocument.RefreshDocument();
                         host.z0ldk(controlOptions);
@@ -398,7 +398,7 @@ namespace zzz
                     if (hideBackgroundText
                         && field.Elements.z0isk() == 0
                         && field.z0vdk() == 0f
-                        && !string.IsNullOrEmpty(((XTextInputFieldElementBase)field).z0jdk()))
+                        && !string.IsNullOrEmpty(field.z0jdk()))
                     {
                         field.Visible = false;
                         field.PrintVisibility = ElementVisibility.None;
@@ -416,7 +416,7 @@ namespace zzz
                         {
                             addSpace = false;
                         }
-                        else if (string.IsNullOrEmpty(((XTextInputFieldElementBase)field).z0jdk()))
+                        else if (string.IsNullOrEmpty(field.z0jdk()))
                         {
                             addSpace = field.RuntimeStyle.BorderBottom == field.RuntimeStyle.BorderTop == field.RuntimeStyle.BorderLeft == field.RuntimeStyle.BorderRight;
                         }
@@ -433,8 +433,8 @@ namespace zzz
                         }
                         else if (options.z0ask() == 3)
                         {
-                            ((XTextFieldElementBase)field).z0ldk(D.Color.Transparent);
-                            ((RenraNia.Drawing.ContentStyle)field.Style).z0kdk(true);
+                            field.z0ldk(D.Color.Transparent);
+                            field.Style.z0kdk(true);
                             field.Style.z0zdk(1f);
                         }
                     }
@@ -448,7 +448,7 @@ namespace zzz
                     if (fillText)
                     {
                         ((XTextFieldElementBase)field).z0ldk(((char)z0ZzZzmvg.z0qxk).ToString());
-                        ((XTextFieldElementBase)field).z0zfk(((char)z0ZzZzmvg.z0qxk).ToString());
+                        field.z0zfk(((char)z0ZzZzmvg.z0qxk).ToString());
                     }
                 }
             }
@@ -484,7 +484,7 @@ namespace zzz
 
             // These steps run after loading, so CheckPageRefreshed sees the final content.
             doc.z0qwk().z0zfk(true);
-            z0ZzZztmk.z0kdk(doc, false, (z0ZzZzzsj.z0wbk)null);
+            z0ZzZztmk.z0kdk(doc, false, null);
             doc.CheckPageRefreshed();
             return doc;
         }

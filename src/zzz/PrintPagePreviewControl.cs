@@ -430,7 +430,7 @@ namespace zzz
                         {
                             e.Graphics.FillRectangle(brush3, rectangle2);
                         }
-                        System.Drawing.RectangleF ef3 = new System.Drawing.RectangleF((float)(rectangle2.Left + this.pageImageOffset.X), (float)(rectangle2.Top + this.pageImageOffset.Y), (float)rectangle2.Width, (float)rectangle2.Height);
+                        System.Drawing.RectangleF ef3 = new System.Drawing.RectangleF(rectangle2.Left + this.pageImageOffset.X, rectangle2.Top + this.pageImageOffset.Y, rectangle2.Width, rectangle2.Height);
                         e.Graphics.DrawImage(current.Image, ef3);
                         e.Graphics.DrawRectangle(System.Drawing.Pens.Black, rectangle2);
                         if (this.IsBoundsSelectionMode())
@@ -604,7 +604,7 @@ namespace zzz
             this.AutoScrollPosition = point1;
             // Updates the current page index. Scroll event handlers receive null arguments from
             // this call.
-            this.OnScroll((System.Windows.Forms.ScrollEventArgs)null);
+            this.OnScroll(null);
         }
 
         [DefaultValue(true), Category("Behavior")]
@@ -1417,7 +1417,7 @@ namespace zzz
             point1.X = -point1.X - num2;
             point1.Y = -point1.Y - num1;
             this.AutoScrollPosition = point1;
-            this.OnScroll((System.Windows.Forms.ScrollEventArgs)null);
+            this.OnScroll(null);
             // Stored so that the next move scrolls by the increment only.
             this.lastMousePosition = new Point(e.X, e.Y);
         }

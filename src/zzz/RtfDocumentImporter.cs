@@ -495,10 +495,10 @@ namespace zzz
 							cell.RowSpan = rtfCell.RowSpan;
 							cell.ColSpan = rtfCell.ColSpan;
 							RenraNia.Writer.Dom.DocumentContentStyle m_CellStyle = CreateContentStyle( rtfCell.Format , document.DocumentGraphicsUnit , rtfDocument );
-							m_CellStyle.PaddingTop = (float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips( rtfCell.PaddingTop , document.DocumentGraphicsUnit );
-							m_CellStyle.PaddingRight = (float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips( rtfCell.PaddingRight , document.DocumentGraphicsUnit );
-							m_CellStyle.PaddingBottom = (float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips( rtfCell.PaddingBottom , document.DocumentGraphicsUnit );
-							m_CellStyle.PaddingLeft = (float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips( rtfCell.PaddingLeft , document.DocumentGraphicsUnit );
+							m_CellStyle.PaddingTop = RenraNia.Drawing.GraphicsUnitConvert.FromTwips(rtfCell.PaddingTop, document.DocumentGraphicsUnit);
+							m_CellStyle.PaddingRight = RenraNia.Drawing.GraphicsUnitConvert.FromTwips(rtfCell.PaddingRight, document.DocumentGraphicsUnit);
+							m_CellStyle.PaddingBottom = RenraNia.Drawing.GraphicsUnitConvert.FromTwips(rtfCell.PaddingBottom, document.DocumentGraphicsUnit);
+							m_CellStyle.PaddingLeft = RenraNia.Drawing.GraphicsUnitConvert.FromTwips(rtfCell.PaddingLeft, document.DocumentGraphicsUnit);
 							if ( rtfCell.VerticalAlignment == RtfVerticalAlignment.Top )
 							{
 								m_CellStyle.VerticalAlign = VerticalAlignStyle.Top;
@@ -674,8 +674,8 @@ namespace zzz
 			style.BorderTop = format.BorderTop;
 			style.BorderRight = format.BorderRight;
 			style.BorderBottom = format.BorderBottom;
-			style.BorderWidth = (float)format.BorderWidth;
-			style.SpacingAfterParagraph = (float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips( format.SpacingAfter , unit );
+			style.BorderWidth = format.BorderWidth;
+			style.SpacingAfterParagraph = RenraNia.Drawing.GraphicsUnitConvert.FromTwips(format.SpacingAfter, unit);
 			// When any side is drawn, the width becomes 2 for thick borders or 1 otherwise,
 			// replacing format.BorderWidth. That value survives only when no side is set.
 			if ( format.BorderLeft || format.BorderTop || format.BorderBottom || format.BorderRight )
@@ -692,7 +692,7 @@ namespace zzz
 			style.BorderColor = format.BorderColor;
 			style.BorderStyle = format.BorderStyle;
 			style.BorderSpacing = format.BorderSpacing;
-			style.SpacingBeforeParagraph = (float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips( format.SpacingBefore , unit );
+			style.SpacingBeforeParagraph = RenraNia.Drawing.GraphicsUnitConvert.FromTwips(format.SpacingBefore, unit);
 
 			#region 设置行间距
 			// LineSpacing is in twips. Zero means single spacing. A negative value keeps its sign
@@ -704,7 +704,7 @@ namespace zzz
 			else if ( format.LineSpacing < 0 )
 			{
 				style.LineSpacingStyle = LineSpacingStyle.SpaceSpecify;
-				style.LineSpacing = (float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips( format.LineSpacing , unit );
+				style.LineSpacing = RenraNia.Drawing.GraphicsUnitConvert.FromTwips(format.LineSpacing, unit);
 			}
 			else if ( format.LineSpacingMultiple )
 			{
@@ -714,7 +714,7 @@ namespace zzz
 			else
 			{
 				style.LineSpacingStyle = LineSpacingStyle.SpaceExactly;
-				style.LineSpacing = (float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips( format.LineSpacing , unit );
+				style.LineSpacing = RenraNia.Drawing.GraphicsUnitConvert.FromTwips(format.LineSpacing, unit);
 			}
 			#endregion
 
@@ -733,10 +733,10 @@ namespace zzz
 					}
 				}
 			}
-			style.LeftIndent = (float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips( format.LeftIndent , unit );
+			style.LeftIndent = RenraNia.Drawing.GraphicsUnitConvert.FromTwips(format.LeftIndent, unit);
 			style.Spacing = RenraNia.Drawing.GraphicsUnitConvert.FromTwips( format.CharacterSpacing , unit );
-			style.FirstLineIndent = (float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips( format.FirstLineIndent , unit );
-			style.RightIndent = (float)RenraNia.Drawing.GraphicsUnitConvert.FromTwips( format.RightIndent , unit );
+			style.FirstLineIndent = RenraNia.Drawing.GraphicsUnitConvert.FromTwips(format.FirstLineIndent, unit);
+			style.RightIndent = RenraNia.Drawing.GraphicsUnitConvert.FromTwips(format.RightIndent, unit);
 			style.FontName = format.FontName;
 			style.FontSize = format.FontSize;
 			style.Italic = format.Italic;

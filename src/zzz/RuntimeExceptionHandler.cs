@@ -25,7 +25,7 @@ namespace zzz
                     // XOR before multiply is the FNV-1a order, and the product wraps modulo 2^32
                     // in the default unchecked context. For "A": (0x811C9DC5 ^ 0x41) * 16777619
                     // gives 0xC40BF6CC.
-                    hash = (uint)((char)text[i] ^ hash) * 16777619;
+                    hash = (text[i] ^ hash) * 16777619;
                 }
             }
             else

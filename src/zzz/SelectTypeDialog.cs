@@ -170,11 +170,11 @@ namespace zzz
             // m_tree
             // 
             this.m_tree.Anchor
-                = ((System.Windows.Forms.AnchorStyles)
-                    (((System.Windows.Forms.AnchorStyles.Top
+                =
+                    ((System.Windows.Forms.AnchorStyles.Top
                     | System.Windows.Forms.AnchorStyles.Bottom)
                     | System.Windows.Forms.AnchorStyles.Left)
-                    | System.Windows.Forms.AnchorStyles.Right));
+                    | System.Windows.Forms.AnchorStyles.Right;
             this.m_tree.Location
                 = new System.Drawing.Point(0, 0);
             this.m_tree.MouseDoubleClick
@@ -188,9 +188,9 @@ namespace zzz
             // m_btnOK
             // 
             this.m_btnOK.Anchor
-                = ((System.Windows.Forms.AnchorStyles)(
+                =
                     System.Windows.Forms.AnchorStyles.Bottom
-                    | System.Windows.Forms.AnchorStyles.Right));
+                    | System.Windows.Forms.AnchorStyles.Right;
             this.m_btnOK.Location = new System.Drawing.Point(304, 510);
             this.m_btnOK.Name = "m_btnOK";
             this.m_btnOK.Size = new System.Drawing.Size(75, 23);
@@ -203,9 +203,9 @@ namespace zzz
             // m_btnCancel
             // 
             this.m_btnCancel.Anchor
-                = ((System.Windows.Forms.AnchorStyles)(
+                =
                     System.Windows.Forms.AnchorStyles.Bottom
-                    | System.Windows.Forms.AnchorStyles.Right));
+                    | System.Windows.Forms.AnchorStyles.Right;
             this.m_btnCancel.Location = new System.Drawing.Point(435, 510);
             this.m_btnCancel.Name = "m_btnCancel";
             this.m_btnCancel.Size = new System.Drawing.Size(75, 23);

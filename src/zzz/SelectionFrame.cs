@@ -330,7 +330,7 @@ namespace zzz
                     {
                         if (pen != null)
                         {
-                            ((IDisposable)pen).Dispose();
+                            pen.Dispose();
                         }
                     }
                 }
@@ -400,7 +400,7 @@ namespace zzz
             {
                 if (brush != null)
                 {
-                    ((IDisposable)brush).Dispose();
+                    brush.Dispose();
                 }
             }
             if (enabled)
@@ -423,7 +423,7 @@ namespace zzz
                 {
                     if (pen != null)
                     {
-                        ((IDisposable)pen).Dispose();
+                        pen.Dispose();
                     }
                 }
             }
@@ -440,7 +440,7 @@ namespace zzz
                 {
                     if (pen2 != null)
                     {
-                        ((IDisposable)pen2).Dispose();
+                        pen2.Dispose();
                     }
                 }
             }

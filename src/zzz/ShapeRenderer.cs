@@ -205,7 +205,7 @@ namespace zzz {
                             {
                                 // The path obtained from shapePath is disposed here on every exit.
                                 // shapePath itself is disposed after drawing.
-                                if (path != null) ((IDisposable)path).Dispose();
+                                if (path != null) path.Dispose();
                             }
                             shapePath.Dispose();
                         }
@@ -249,7 +249,7 @@ namespace zzz {
                             }
                             finally
                             {
-                                if (path != null) ((IDisposable)path).Dispose();
+                                if (path != null) path.Dispose();
                             }
                             shapePath.Dispose();
                         }
@@ -309,7 +309,7 @@ namespace zzz {
                             }
                             finally
                             {
-                                if (path != null) ((IDisposable)path).Dispose();
+                                if (path != null) path.Dispose();
                             }
                             shapePath.Dispose();
                         }
@@ -350,7 +350,7 @@ namespace zzz {
                             }
                             finally
                             {
-                                if (path != null) ((IDisposable)path).Dispose();
+                                if (path != null) path.Dispose();
                             }
                             shapePath.Dispose();
                         }

@@ -60,7 +60,7 @@ namespace zzz
 			{
 				String renderModeText = p0.z0jdk().RequestQueryString( z0ZzZzkdf.z0odk ) ;
 				WebWriterControlRenderMode renderMode = ( WebWriterControlRenderMode ) Enum.Parse( typeof( WebWriterControlRenderMode ) , renderModeText ) ;
-				XTextDocumentList documents = WebWriterControlEngine.z0zfk( p0.z0jdk() , ( string ) null , false , ( EventHandler ) null ) ;
+				XTextDocumentList documents = WebWriterControlEngine.z0zfk( p0.z0jdk() , null, false , null) ;
 				if( documents != null && documents.Count > 0 )
 				{
 					XTextDocument document = documents[ 0 ] ;
@@ -83,7 +83,7 @@ namespace zzz
 							if( renderMode == WebWriterControlRenderMode.PagePreviewHtml )
 							{
 								document.z0qwk().z0zfk( true ) ;
-								z0ZzZztmk.z0kdk( document , false , ( z0ZzZzzsj.z0wbk ) null ) ;
+								z0ZzZztmk.z0kdk( document , false , null) ;
 							}
 							document.CheckPageRefreshed() ;
 							XTextDocumentList list = new XTextDocumentList( document ) ;
@@ -132,7 +132,7 @@ namespace zzz
 			info.InsertSignImageAtCaret = true ;
 			info.ImageInFrontOfText = ( int ) signImage.z0rr() == 2 ;
 			info.ClientName = signImage.z0rdk() ;
-			info.ElementID = ( ( XTextElement ) signImage ).z0mdk() ;
+			info.ElementID = signImage.z0mdk() ;
 			if( String.IsNullOrEmpty( signMode ) == false )
 			{
 				try
@@ -158,7 +158,7 @@ namespace zzz
 				signImage.Attributes.RemoveByName( z0ZzZzoxg.z0ask ) ;
 				signImage.Attributes.RemoveByName( z0ZzZzwkf.z0nak ) ;
 			}
-			return z0ZzZzagj.z0zfk( ( XTextElement ) container , info ) ;
+			return z0ZzZzagj.z0zfk(container, info ) ;
 		}
 	}
 }

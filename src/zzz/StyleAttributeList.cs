@@ -239,7 +239,7 @@ namespace zzz
 		public StyleAttributeList Clone()
 		{
 			StyleAttributeList list = new StyleAttributeList();
-			list.items = (z0ZzZzqik)(object)this.items.z0hak();
+			list.items = (z0ZzZzqik)this.items.z0hak();
 			list.owner = this.owner;
 			list.knownNameState = this.knownNameState;
 			return list;
@@ -333,7 +333,7 @@ namespace zzz
 			{
 				// Parses without a converter. Null or empty text leaves the current entries
 				// untouched.
-				this.Parse(value, (z0ZzZztpk)null);
+				this.Parse(value, null);
 			}
 		}
 

@@ -668,13 +668,13 @@ namespace RenraNia.Writer.Dom
         {
             return this._name;
         }
-        [System.Xml.Serialization.XmlAttribute, DefaultValue((string) null)]
+        [System.Xml.Serialization.XmlAttribute, DefaultValue(null)]
         public string Name
         {
             get { return _name; }
             set { _name = value; }
         }
-        [XmlText, DefaultValue((string) null)]
+        [XmlText, DefaultValue(null)]
         public string Value
         {
             get { return _value; }
@@ -1045,19 +1045,19 @@ namespace RenraNia.Writer.Dom
         public InputFieldListItem()
         {
         }
-        [DefaultValue((string) null)]
+        [DefaultValue(null)]
         public string Text
         {
             get { return _text; }
             set { _text = value; }
         }
-        [DefaultValue((string) null)]
+        [DefaultValue(null)]
         public string Value
         {
             get { return _value; }
             set { _value = value; }
         }
-        [DefaultValue((string) null)]
+        [DefaultValue(null)]
         public string Tag
         {
             get { return _tag; }

@@ -85,13 +85,13 @@ namespace zzz
       {
         if (this.ownsResources)
           this.font.Dispose();
-        this.font = (Font) null;
+        this.font = null;
       }
       if (this.format == null)
         return;
       if (this.ownsResources)
         this.format.Dispose();
-      this.format = (StringFormat) null;
+      this.format = null;
     }
 
     private static bool IsLessOrEqual(double first, double second)
@@ -231,9 +231,9 @@ namespace zzz
     internal virtual z0ZzZzykh CreateStrategy()
     {
       if (this.state != z0ZzZzrkh.z0eik)
-        return (z0ZzZzykh) new TextLineWrapper.WordWrapStrategy(this);
+        return new TextLineWrapper.WordWrapStrategy(this);
       else
-        return (z0ZzZzykh) new TextLineWrapper.CharacterWrapStrategy(this);
+        return new TextLineWrapper.CharacterWrapStrategy(this);
     }
 
     private string AppendFitting(string line, string text)
@@ -243,7 +243,7 @@ namespace zzz
         char ch = text[index];
         // Stops at the first character that reaches the width. Unlike the strategies, there is no
         // tolerance here.
-        if ((double) this.MeasureTextWidth(line + ch.ToString()) >= (double) this.layoutWidth)
+        if ((double) this.MeasureTextWidth(line + ch.ToString()) >= layoutWidth)
           break;
         line += ch.ToString();
       }
@@ -392,7 +392,7 @@ namespace zzz
         // With NoWrap only the width matters. Otherwise a candidate overflows when it measures as
         // more than one line.
         if ((this.ek.GetFormat().FormatFlags & StringFormatFlags.NoWrap) != 0)
-          return !TextLineWrapper.IsLessOrEqual((double) this.ek.MeasureTextWidth(text), (double) this.ek.layoutWidth);
+          return !TextLineWrapper.IsLessOrEqual((double) this.ek.MeasureTextWidth(text), ek.layoutWidth);
         else
           return this.ek.IsMultiLine(text, this.ek.layoutWidth);
       }
@@ -475,7 +475,7 @@ namespace zzz
         // One character is handled per call. The caller repeats until the whole word has been
         // consumed.
         char ch = word.z0zfk()[this.charIndex];
-        if (TextLineWrapper.IsLessOrEqual((double) this.ek.MeasureTextWidth(this.pending + ch.ToString()), (double) this.ek.layoutWidth))
+        if (TextLineWrapper.IsLessOrEqual((double) this.ek.MeasureTextWidth(this.pending + ch.ToString()), ek.layoutWidth))
         {
           this.Append(ch);
         }

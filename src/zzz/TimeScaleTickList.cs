@@ -282,7 +282,7 @@ namespace zzz
                 // A result of -1 means no exact match has been found yet.
                 int result = -1;
                 //根据时间比例估算元素位置，用于缩小查找范围
-                int guess = (int)((long)this.Count * (time.Ticks - GetStartTime().Ticks)
+                int guess = (int)(Count * (time.Ticks - GetStartTime().Ticks)
                     / (GetEndTime().Ticks - GetStartTime().Ticks));
                 // The guess scales the time's share of StartTime..EndTime to the tick count. With
                 // 42 ticks over 7 days, a time 3.5 days after StartTime guesses 21. A guess
@@ -836,7 +836,7 @@ namespace zzz
             TimeSpan offset = time - item.StartTime;
             // Example: a tick from 08:00 to 12:00 at Left 100 with Width 40 gives rate 0.25 and X
             // 110 for 09:00.
-            float rate = (float)offset.Ticks / (float)span.Ticks;
+            float rate = offset.Ticks / (float)span.Ticks;
             float width = item.Width * rate;
             return item.Left + width;
         }

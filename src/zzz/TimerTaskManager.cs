@@ -167,7 +167,7 @@ public class TimerTaskManager : IDisposable
 			TimeSpan elapsed = DateTime.Now - task.LastTime;
 			// LastTime resets to the tick time, not the due time, so delays add up. A 250 ms task
 			// on a 100 ms tick fires about every 300 ms.
-			if (elapsed.TotalMilliseconds >= (double)task.Interval)
+			if (elapsed.TotalMilliseconds >= task.Interval)
 			{
 				task.LastTime = DateTime.Now;
 				// A one-shot task is removed before its callback runs.

@@ -368,7 +368,7 @@ namespace zzz
                     return element.UnTransformSize(width, height);
                 }
             }
-            return new Size((int)((double)width / zoomRate), (int)((double)height / zoomRate));
+            return new Size((int)(width / zoomRate), (int)(height / zoomRate));
         }
 
         public override Size UnTransformSize(Size size)
@@ -492,7 +492,7 @@ namespace zzz
                     // here must also go into Offset and ClearOffset.
                     foreach (z0ZzZzocj element in this)
                     {
-                        element.z0zfk((float)num, (float)num2);
+                        element.z0zfk(num, num2);
                         element.z0fsk.Offset(num, num2);
                     }
                 }
@@ -516,7 +516,7 @@ namespace zzz
                 }
                 foreach (z0ZzZzocj element in this)
                 {
-                    element.z0zfk((float)offsetX, (float)offsetY);
+                    element.z0zfk(offsetX, offsetY);
                     element.z0fsk.Offset(offsetX, offsetY);
                 }
             }
@@ -534,7 +534,7 @@ namespace zzz
             {
                 foreach (z0ZzZzocj element in this)
                 {
-                    element.z0zfk((float)(-this.offsetPosition.X), (float)(-this.offsetPosition.Y));
+                    element.z0zfk(-this.offsetPosition.X, -this.offsetPosition.Y);
                     element.z0fsk.Offset(-this.offsetPosition.X, -this.offsetPosition.Y);
                 }
                 this.offsetPosition = Point.Empty;

@@ -42,8 +42,8 @@ namespace zzz
 
 		public System.Drawing.Rectangle Transform(System.Drawing.Rectangle rect)
 		{
-			System.Drawing.PointF topLeft = this.Transform((float)rect.Left, (float)rect.Top);
-			System.Drawing.PointF bottomRight = this.Transform((float)rect.Right, (float)rect.Bottom);
+			System.Drawing.PointF topLeft = this.Transform(rect.Left, rect.Top);
+			System.Drawing.PointF bottomRight = this.Transform(rect.Right, rect.Bottom);
 			// Each value is truncated separately, and width and height come from the float
 			// difference, so they can differ by one from Right minus Left of the truncated result.
 			return new System.Drawing.Rectangle((int)topLeft.X, (int)topLeft.Y, (int)(bottomRight.X - topLeft.X), (int)(bottomRight.Y - topLeft.Y));
@@ -54,8 +54,8 @@ namespace zzz
 			// The original x is kept because x is overwritten before y is computed from it. The
 			// int casts truncate toward zero, so 2.7 becomes 2 and -2.7 becomes -2.
 			int oldX = x;
-			x = (int)((float)x * this.m11 + (float)y * this.m21 + this.dx);
-			y = (int)((float)oldX * this.m12 + (float)y * this.m22 + this.dy);
+			x = (int)(x * this.m11 + y * this.m21 + this.dx);
+			y = (int)(oldX * this.m12 + y * this.m22 + this.dy);
 		}
 
 		public System.Drawing.PointF Transform(float x, float y)
@@ -262,7 +262,7 @@ namespace zzz
 		{
 			TextFormatInfo.GenericDefaultFormat = new TextFormatInfo();
 			TextFormatInfo.GenericDefaultFormat.alignment = System.Drawing.StringAlignment.Near;
-			TextFormatInfo.GenericDefaultFormat.formatFlags = (System.Drawing.StringFormatFlags)0;
+			TextFormatInfo.GenericDefaultFormat.formatFlags = 0;
 			TextFormatInfo.GenericDefaultFormat.hotkeyPrefix = System.Drawing.Text.HotkeyPrefix.None;
 			TextFormatInfo.GenericDefaultFormat.lineAlignment = System.Drawing.StringAlignment.Near;
 			TextFormatInfo.GenericDefaultFormat.trimming = System.Drawing.StringTrimming.Character;
@@ -475,7 +475,7 @@ namespace zzz
 		/// </summary>
 		private System.Drawing.StringAlignment lineAlignment = System.Drawing.StringAlignment.Near;
 
-		private System.Drawing.StringFormatFlags formatFlags = (System.Drawing.StringFormatFlags)0;
+		private System.Drawing.StringFormatFlags formatFlags = 0;
 
 		private System.Drawing.StringTrimming trimming = System.Drawing.StringTrimming.Character;
 

@@ -22,7 +22,7 @@ namespace zzz
             // Reads follow file order, and entryCount must come before the ids it counts.
             this.firstCode = (ushort) p2.z0adk();
             this.entryCount = p2.z0sdk();
-            this.glyphIds = p2.z0fdk((int) this.entryCount);
+            this.glyphIds = p2.z0fdk(entryCount);
         }
 
         internal override int z0qg(char p0)

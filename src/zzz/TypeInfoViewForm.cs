@@ -370,7 +370,7 @@ namespace zzz
             // m_ObjectTreeView
             // 
             this.m_ObjectTreeView.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.m_ObjectTreeView.Font = new System.Drawing.Font( "Fixedsys" , 12F , System.Drawing.FontStyle.Regular , System.Drawing.GraphicsUnit.Point , ( ( byte )( 134 ) ) );
+            this.m_ObjectTreeView.Font = new System.Drawing.Font( "Fixedsys" , 12F , System.Drawing.FontStyle.Regular , System.Drawing.GraphicsUnit.Point , 134);
             this.m_ObjectTreeView.FullRowSelect = true;
             this.m_ObjectTreeView.HideSelection = false;
             this.m_ObjectTreeView.Location = new System.Drawing.Point( 0 , 0 );

@@ -96,7 +96,7 @@ namespace zzz
                 // A character not attached to a document, or without the object being invalidated,
                 // is restyled but not repainted.
                 if (firstElement.OwnerDocument != null
-                    && (firstElement as RenraNia.Writer.Dom.XTextElement).z0rdk() != null)
+                    && firstElement.z0rdk() != null)
                 {
                     (firstElement.OwnerDocument as RenraNia.Writer.Dom.XTextElement).z0rdk().Invalidate();
                 }

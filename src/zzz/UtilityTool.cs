@@ -521,7 +521,7 @@ namespace zzz
                     {
                         // A null value is still written, as a null string, unless it was skipped
                         // above as a default.
-                        p_Writer.z0zfk(p.Name, (string)null);
+                        p_Writer.z0zfk(p.Name, null);
                     }
                     else if (value is Color)
                     {
@@ -1453,7 +1453,7 @@ namespace zzz
             int num = 0;
             foreach (z0ZzZzloj item in parser)
             {
-                if (SetValue(theObject, item.z0ldk(), (object)item.z0zfk(), false))
+                if (SetValue(theObject, item.z0ldk(), item.z0zfk(), false))
                 {
                     num++;
                 }

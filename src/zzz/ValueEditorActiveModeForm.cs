@@ -47,7 +47,7 @@ namespace zzz
         /// </summary>
         internal int GetIntValue()
         {
-            ValueEditorActiveMode tmpValue = (ValueEditorActiveMode)myValue;
+            ValueEditorActiveMode tmpValue = myValue;
             return (int)tmpValue;
         }
 

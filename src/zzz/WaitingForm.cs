@@ -153,7 +153,7 @@ namespace zzz
             // 
             // lblText
             // 
-            this.lblText.Font = new System.Drawing.Font(z0ZzZzhff.z0xdk, 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)134));
+            this.lblText.Font = new System.Drawing.Font(z0ZzZzhff.z0xdk, 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.lblText.Location = new System.Drawing.Point(12, 22);
             this.lblText.Size = new System.Drawing.Size(443, 84);
             this.lblText.TabIndex = 0;

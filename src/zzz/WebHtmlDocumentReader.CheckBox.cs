@@ -289,7 +289,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                             }
                             if (value != z0ZzZzpzg.z0sak)
                             {
-                                ((XTextObjectElement)element).z0kdk(z0jdk(value, false));
+                                element.z0kdk(z0jdk(value, false));
                             }
                         }
                         continue;
@@ -302,7 +302,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                             var value = attribute.z0gdk();
                             if (value != null && value.Length > 0)
                             {
-                                ((XTextObjectElement)element).z0kdk(value);
+                                element.z0kdk(value);
                             }
                         }
                         continue;
@@ -594,7 +594,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                                 // LinkInfo is replaced by a new instance before it is filled, so a
                                 // repeated attribute does not merge with an earlier link.
                                 element.LinkInfo = new HyperlinkInfo();
-                                z0ZzZzibj.z0zfk((object)element.LinkInfo, value);
+                                z0ZzZzibj.z0zfk(element.LinkInfo, value);
                             }
                         }
                         continue;
@@ -654,7 +654,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                                 // The new list has to be assigned first, because the next line
                                 // reads it back through z0edk() and fills it in place.
                                 element.z0zfk(new PropertyExpressionInfoList());
-                                ((RenraNia.Common.IVirtualObjectSerialize)((XTextObjectElement)element).z0edk()).DCReadString(value);
+                                ((RenraNia.Common.IVirtualObjectSerialize)element.z0edk()).DCReadString(value);
                             }
                         }
                         continue;
@@ -730,8 +730,8 @@ internal partial class WebHtmlDocumentReader : IDisposable
         }
 
         // These steps run only after every attribute has been applied to the element.
-        z0jdk(context.z0ldk(), (XTextElement)element);
-        element.z0msk = this.z0hdk(context, context.z0hdk(), (XTextElement)element, context.z0ldk());
+        z0jdk(context.z0ldk(), element);
+        element.z0msk = this.z0hdk(context, context.z0hdk(), element, context.z0ldk());
         // The checked state is decided here, after the loop, and only from the presence test and
         // checkedValue. Any value other than z0ZzZzpzg.z0sak counts as checked, including the
         // empty default when the attribute had no usable value.

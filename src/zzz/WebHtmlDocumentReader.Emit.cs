@@ -101,7 +101,7 @@ namespace zzz
                             jsonStr2.Append('}');
                             // Items are separated by commas, with no comma after the last
                             // attribute.
-                            if ((object)attribute != (object)lastAttribute)
+                            if (attribute != lastAttribute)
                             {
                                 jsonStr2.Append(',');
                             }

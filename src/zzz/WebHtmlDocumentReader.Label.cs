@@ -84,7 +84,7 @@ namespace zzz
 				{
 					// This branch passes the raw value on without the empty check the other
 					// branches use.
-					z0jdk((RenraNia.Writer.Dom.XTextElement)element, attribute.z0gdk());
+					z0jdk(element, attribute.z0gdk());
 				}
 				else if (name == z0ZzZzmff.z0vak)
 				{
@@ -126,7 +126,7 @@ namespace zzz
 					string flag = attribute.z0gdk();
 					if (!string.IsNullOrEmpty(flag) && flag != z0ZzZzpzg.z0sak)
 					{
-						((RenraNia.Writer.Dom.XTextLabelElementBase)element).z0zfk(z0jdk(flag, false));
+                        element.z0zfk(z0jdk(flag, false));
 					}
 				}
 				else if (name == z0ZzZzrhf.z0wqk_jiejie20250110151206)
@@ -266,7 +266,7 @@ namespace zzz
 						// The link info object is created before it is filled, so it is never null
 						// once this attribute is present.
 						element.LinkInfo = new RenraNia.Common.HyperlinkInfo();
-						z0ZzZzibj.z0zfk((object)element.LinkInfo, linkInfo);
+						z0ZzZzibj.z0zfk(element.LinkInfo, linkInfo);
 					}
 				}
 				else if (name == z0ZzZzcff.z0jak)
@@ -314,7 +314,7 @@ namespace zzz
 				}
 			}
 			// This runs after the attribute loop, so it sees the values applied above.
-			z0jdk(reader.z0ldk(), (RenraNia.Writer.Dom.XTextElement)element);
+			z0jdk(reader.z0ldk(), element);
 			StyleAttributeList styleAttributes = this.z0gdk(reader.z0ldk());
 			if (styleAttributes != null)
 			{
@@ -322,11 +322,11 @@ namespace zzz
 				for (int index = styleAttributes.z0kdk().z0isk() - 1; index >= 0; index--)
 				{
 					z0ZzZzaik styleAttribute = styleAttributes.z0kdk()[index];
-					this.z0jdk(reader, element.Style, styleAttribute.z0hdk_caldavel20250110151206(), styleAttribute.z0gdk(), (RenraNia.Writer.Dom.XTextElement)element);
+					this.z0jdk(reader, element.Style, styleAttribute.z0hdk_caldavel20250110151206(), styleAttribute.z0gdk(), element);
 				}
 			}
 			// This is assigned last, after the attributes and style have been applied.
-			element.z0msk = this.z0hdk(reader, reader.z0hdk(), (RenraNia.Writer.Dom.XTextElement)element, reader.z0ldk());
+			element.z0msk = this.z0hdk(reader, reader.z0hdk(), element, reader.z0ldk());
 		}
 	}
 }

@@ -42,7 +42,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
             }
             if( p1.z0jdk( z0ZzZzcxg.z0ask ) )
             {
-                z0jdk( p1.z0ldk( ) , ( XTextElement ) p0 );
+                z0jdk( p1.z0ldk( ) , p0);
             }
             if( p1.z0jdk( z0ZzZzszg.z0kqk ) )
             {
@@ -131,7 +131,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                 string name = item.z0hdk_caldavel20250110151206( );
                 if( name == z0ZzZzcxg.z0ask )
                 {
-                    z0jdk( ( XTextElement ) p0 , item.z0gdk( ) );
+                    z0jdk(p0, item.z0gdk( ) );
                 }
                 else if( name == z0ZzZzfgf.z0ksk )
                 {
@@ -202,7 +202,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                 {
                     if( z0jdk( item.z0gdk( ) , out color ) )
                     {
-                        ( ( RenraNia.Drawing.ContentStyle ) p0.Style ).z0ddk( color );
+                        p0.Style.z0ddk( color );
                     }
                 }
                 else if( name == z0ZzZzjzg.z0kdk )

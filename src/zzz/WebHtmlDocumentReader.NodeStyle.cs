@@ -45,13 +45,13 @@ namespace zzz
 					z0ZzZzaik item = source.z0kdk()[index];
 					this.z0jdk( owner , style , item.z0hdk_caldavel20250110151206()  , item.z0gdk () , element ) ;
 				}
-				style = (DocumentContentStyle) style.Clone();
+				style = style.Clone();
 			}
 			else
 			{
 				// Cached styles are cloned so the changes below leave the cached copy untouched.
 				// A newly built style is cloned the same way once it is cached.
-				style =(DocumentContentStyle) style.Clone() ;
+				style = style.Clone();
 			}
 			if( style.Color.ToArgb() == z0tsk )
 			{

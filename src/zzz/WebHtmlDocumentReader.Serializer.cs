@@ -100,7 +100,7 @@ using RenraNia.Drawing;
                 {
                     return node;
                 }
-                return z0hdk((z0ZzZzbik) node.z0sdk());
+                return z0hdk(node.z0sdk());
             }
             return null;
         }

@@ -230,7 +230,7 @@ namespace zzz
             // order, and duplicate names are all kept.
             element.Parameters = new RenraNia.Writer.Dom.ObjectParameterList();
             z0jdk(context.z0ldk(), (object)element);
-            z0jdk(context.z0ldk(), (RenraNia.Writer.Dom.XTextElement)element);
+            z0jdk(context.z0ldk(), element);
             System.Drawing.SizeF size = this.z0jdk(context.z0ldk(), element.OwnerDocument);
             // Zero or negative sizes, as from a missing attribute, leave the current width or
             // height unchanged.
@@ -409,7 +409,7 @@ namespace zzz
                         break;
                     case z0ZzZzcxg.z0ask:
                         // This value goes to z0jdk without the empty check the other cases apply.
-                        z0jdk((RenraNia.Writer.Dom.XTextElement)element, att.z0gdk());
+                        z0jdk(element, att.z0gdk());
                         break;
                     case z0ZzZzhjf.z0ysk:
                         {
@@ -454,12 +454,12 @@ namespace zzz
             if (context.z0jdk(z0ZzZzglf.z0odk))
             {
                 RenraNia.Writer.Dom.DocumentContentStyle style
-                    = this.z0jdk(context, context.z0hdk(), (RenraNia.Writer.Dom.XTextElement)element, context.z0ldk());
-                style.z0zdk((float)z0jdk(context.z0ldk(z0ZzZzglf.z0odk), 0));
+                    = this.z0jdk(context, context.z0hdk(), element, context.z0ldk());
+                style.z0zdk(z0jdk(context.z0ldk(z0ZzZzglf.z0odk), 0));
                 style.z0wdk(true);
                 style.z0udk(true);
                 style.z0ndk(true);
-                ((RenraNia.Drawing.ContentStyle)style).z0kdk(true);
+                style.z0kdk(true);
                 element.Style = style;
             }
             else
@@ -498,7 +498,7 @@ namespace zzz
                     {
                         imageSrc = context.z0gdk().ResolvePath(imageSrc);
                         RenraNia.Drawing.XImageValue image
-                            = this.z0hdk((RenraNia.Writer.Dom.XTextElement)element, imageSrc);
+                            = this.z0hdk(element, imageSrc);
                         element.LoadImageBase64(image.ImageDataBase64String);
                     }
                 }

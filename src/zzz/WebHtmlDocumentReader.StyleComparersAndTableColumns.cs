@@ -70,7 +70,7 @@ namespace zzz
 				{
 					z0ZzZzaik item1 = items1[i];
 					z0ZzZzaik item2 = items2[i];
-                    if ((object)item1 == (object)item2)
+                    if (item1 == item2)
 					{
 						continue;
 					}
@@ -386,7 +386,7 @@ namespace zzz
             if(!string.IsNullOrEmpty(field.InnerSerializeText))
             {
                 string text = field.InnerSerializeText;
-                field.InnerSerializeText = (string) null;
+                field.InnerSerializeText = null;
                 field.SetInnerTextFast(text);
             }
             System.Drawing.SizeF sizeF = this.z0jdk(context.z0ldk(), field.OwnerDocument);

@@ -45,7 +45,7 @@ namespace zzz
                             // untouched, as do the other constant checks below.
                             if (attributeText != z0ZzZzsgf.z0sdk)
                             {
-                                ((XTextObjectElement)element).z0zfk(z0jdk(attributeText, 0));
+                                element.z0zfk(z0jdk(attributeText, 0));
                             }
                         }
                         break;
@@ -54,7 +54,7 @@ namespace zzz
                         expressionText = att.z0gdk();
                         if (expressionText != null && expressionText.Length > 0)
                         {
-                            ((XTextObjectElement)element).z0zfk(new PropertyExpressionInfoList());
+                            element.z0zfk(new PropertyExpressionInfoList());
                             ((RenraNia.Common.IVirtualObjectSerialize)element.z0edk()).DCReadString(expressionText);
                         }
                         break;
@@ -80,7 +80,7 @@ namespace zzz
                     case z0ZzZzcxg.z0ask:
                         // The raw value is passed on even when null or empty, unlike the other
                         // cases.
-                        z0jdk((XTextElement)element, att.z0gdk());
+                        z0jdk(element, att.z0gdk());
                         break;
                     case z0ZzZzgdf.z0nsk:
                         string valueExpression;
@@ -120,7 +120,7 @@ namespace zzz
                         {
                             if (labelText != z0ZzZzpzg.z0sak)
                             {
-                                ((XTextLabelElementBase)element).z0zfk(z0jdk(labelText, false));
+                                element.z0zfk(z0jdk(labelText, false));
                             }
                         }
                         break;
@@ -145,7 +145,7 @@ namespace zzz
                         bindingText = att.z0gdk();
                         if (bindingText != null && bindingText.Length > 0)
                         {
-                            ((XTextLabelElementBase)element).z0zfk(new RenraNia.Writer.Data.XDataBinding());
+                            element.z0zfk(new RenraNia.Writer.Data.XDataBinding());
                             ((RenraNia.Common.IVirtualObjectSerialize)element.ValueBinding).DCReadString(bindingText);
                         }
                         break;
@@ -188,7 +188,7 @@ namespace zzz
                         dataSource = att.z0gdk();
                         if (dataSource != null && dataSource.Length > 0)
                         {
-                            ((XTextObjectElement)element).z0zfk((RenraNia.Writer.Data.DCEmitDataSource)z0ddk(dataSource));
+                            element.z0zfk((RenraNia.Writer.Data.DCEmitDataSource)z0ddk(dataSource));
                         }
                         break;
                     case z0ZzZzdkf.z0vak:
@@ -257,7 +257,7 @@ namespace zzz
                         {
                             // Any earlier link info is discarded; the text fills a new instance.
                             element.LinkInfo = new RenraNia.Common.HyperlinkInfo();
-                            z0ZzZzibj.z0zfk((object)element.LinkInfo, linkText);
+                            z0ZzZzibj.z0zfk(element.LinkInfo, linkText);
                         }
                         break;
                     case z0ZzZzsgf.z0csk:
@@ -308,7 +308,7 @@ namespace zzz
             // applied.
             z0jdk(
                 context.z0ldk(),
-                (XTextElement)element);
+                element);
         }
 
         /// <summary>

@@ -115,7 +115,7 @@ namespace zzz
                     if ((lc.z0udk() == 1) && (lc.z0ddk() == 1))
                     {
                         // 只有一行一列的单元格，单独处理，提高性能
-                        lmatrix[rowIndex, lccol] = (XTextTableCellElement)lc;
+                        lmatrix[rowIndex, lccol] = lc;
                     }
                     else
                     {
@@ -160,7 +160,7 @@ namespace zzz
                 {
                     // Both empty and span-covered slots get a new cell, so every row ends with
                     // lclm cells.
-                    bool lInsertNewCell = (lmatrix[rowIndex, colIndex] == null || (object)lmatrix[rowIndex, colIndex] == (object)FILL_CELL);
+                    bool lInsertNewCell = (lmatrix[rowIndex, colIndex] == null || lmatrix[rowIndex, colIndex] == FILL_CELL);
                     if (lInsertNewCell == false)
                     {
                         lastValue = lmatrix[rowIndex, colIndex].z0msk;

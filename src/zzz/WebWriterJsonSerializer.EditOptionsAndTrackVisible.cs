@@ -147,7 +147,7 @@ namespace zzz
             // above.
             if ((ignoreDefaultValue == false) || cfg.z0kdk() != RenraNia.Writer.DocumentValueValidateMode.Default)
             {
-                xmlw.z0zfk(z0ZzZzaek.z0fvk, z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0tah), (Enum)cfg.z0kdk());
+                xmlw.z0zfk(z0ZzZzaek.z0fvk, z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0tah), cfg.z0kdk());
             }
             xmlw.z0kw();
         }

@@ -216,8 +216,8 @@ namespace zzz
             {
                 writer.z0zfk(
                     zzz.z0ZzZzaek.z0tvk_jiejie20250110151206, 
-                    z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0bjj), 
-                    ((System.Enum)((DCCAMode)(options.z0kdk()))));
+                    z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0bjj),
+                    (DCCAMode)(options.z0kdk()));
             }
             // Nested objects are written whenever they exist, even when skipDefaultValues is true.
             // The name goes out first, then the nested call opens and closes its own object, and

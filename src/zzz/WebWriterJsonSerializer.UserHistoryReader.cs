@@ -29,7 +29,7 @@ namespace zzz
 				throw new System.ArgumentNullException(z0ZzZzzzg.z0edk);
 			}
 
-			bool isStartObject = ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject;
+			bool isStartObject = reader.z0idk() == z0ZzZzfsk.StartObject;
 			if (!isStartObject)
 			{
 				return;
@@ -37,12 +37,12 @@ namespace zzz
 
 			while (reader.z0cfk())
 			{
-				if (((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.EndObject)
+				if (reader.z0idk() == z0ZzZzfsk.EndObject)
 				{
 					return;
 				}
 
-				if (((z0ZzZzcdk)reader).z0idk() != z0ZzZzfsk.PropertyName)
+				if (reader.z0idk() != z0ZzZzfsk.PropertyName)
 				{
 					continue;
 				}
@@ -121,7 +121,7 @@ namespace zzz
 				throw new System.ArgumentNullException(z0ZzZzrhf.z0dak);
 			}
 
-			if (!(!reader.z0cfk() ? false : ((z0ZzZzcdk)reader).z0idk() == z0ZzZzfsk.StartObject))
+			if (!(!reader.z0cfk() ? false : reader.z0idk() == z0ZzZzfsk.StartObject))
 			{
 				return null;
 			}

@@ -41,7 +41,7 @@ namespace zzz
                 }
                 finally
                 {
-                    if (g != null) ((System.IDisposable)(g)).Dispose();
+                    if (g != null) g.Dispose();
                 }
 
                 MemoryStream ms = new MemoryStream();
@@ -53,7 +53,7 @@ namespace zzz
             }
             finally
             {
-                if(bmp!=null)((System.IDisposable)(bmp)).Dispose();
+                if(bmp!=null) bmp.Dispose();
                 bmp = null;
             }
         }

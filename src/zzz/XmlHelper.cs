@@ -550,7 +550,7 @@ namespace zzz
         /// <param name="table">字符串表格</param>
         private static void WriteAttributes(z0ZzZzyoj writer, XmlAttributeCollection attributes, StringTable table)
         {
-            if (writer.z0zfk((ICollection)attributes))
+            if (writer.z0zfk(attributes))
             {
                 foreach (XmlAttribute attribute in attributes)
                 {

@@ -24,7 +24,7 @@ namespace zzz
             }
             finally
             {
-                if (compressor != null) z0ZzZzpvg.z0zfk((System.IDisposable)compressor);
+                if (compressor != null) z0ZzZzpvg.z0zfk(compressor);
             }
         }
 

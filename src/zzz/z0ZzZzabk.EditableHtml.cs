@@ -20,7 +20,7 @@ namespace zzz
 			// give 510 document units.
 			z0msk.z0hdk(z0ZzZztgf.z0qdk, z0msk.ToPixels(documentCommentSettings.z0hdk() + 20f - documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
 			((z0ZzZzxnk)z0msk).z0qdk();
-			z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)z0msk).z0jdk(documentCommentSettings.AreaBackColor));
+			z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, z0msk.z0jdk(documentCommentSettings.AreaBackColor));
 			z0msk.z0gdk_jiejie20250110151206(z0ZzZzkzg.z0lak, z0msk.ToPixels(documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
 			z0msk.z0pb();
 			for (int num = 0; num < p0.Count; num++)
@@ -38,11 +38,11 @@ namespace zzz
 					// to its document.
 					z0msk.z0hdk(z0ZzZzhdf.z0ydk, num.ToString());
 					z0msk.z0hdk(z0ZzZzllf.z0gsk, documentComment.z0gdk().ToString());
-					z0msk.z0hdk(z0ZzZzgkf.z0lsk, ((z0ZzZzxnk)z0msk).z0jdk(documentComment.z0ydk()));
-					z0msk.z0hdk(z0ZzZzixg.z0wdk, ((z0ZzZzxnk)z0msk).z0jdk(z0ZzZztmk.z0kdk(documentComment.z0ydk())));
+					z0msk.z0hdk(z0ZzZzgkf.z0lsk, z0msk.z0jdk(documentComment.z0ydk()));
+					z0msk.z0hdk(z0ZzZzixg.z0wdk, z0msk.z0jdk(z0ZzZztmk.z0kdk(documentComment.z0ydk())));
 					((z0ZzZzxnk)z0msk).z0qdk();
 					z0msk.z0gdk_jiejie20250110151206(z0ZzZzglf.z0odk, z0msk.z0kdk(documentComment.BorderColor));
-					z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)z0msk).z0jdk(documentComment.z0ydk()));
+					z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, z0msk.z0jdk(documentComment.z0ydk()));
 					z0msk.z0gdk_jiejie20250110151206(z0ZzZzxff.z0msk, z0msk.ToPixels(documentCommentSettings.z0jdk()).ToString() + z0ZzZzvhf.z0mak);
 					z0msk.z0gdk_jiejie20250110151206(z0ZzZzfgf.z0msk, z0ZzZzlzg.z0vsk);
 					z0msk.z0gdk_jiejie20250110151206(z0ZzZzfzg.z0mdk, z0ZzZznxg.z0zsk);
@@ -60,7 +60,7 @@ namespace zzz
 					{
 						z0msk.z0gdk_jiejie20250110151206(documentComment.z0mdk() + z0ZzZzcjf.z0vdk + documentComment.z0ndk().ToString(z0ZzZzvdj.z0lsk));
 					}
-					((z0ZzZzxnk)z0msk).z0mdk();
+                    z0msk.z0mdk();
 					z0msk.z0rdk(z0ZzZzigf.z0jqk);
 					z0msk.z0hdk(z0ZzZzcxg.z0ask, z0ZzZzxff.z0ydk + documentComment.z0gdk().ToString());
 					z0msk.z0gdk_jiejie20250110151206(z0ZzZzfkf.z0nsk, z0ZzZzjdf.z0ksk);
@@ -80,11 +80,11 @@ namespace zzz
 					z0msk.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzkff.z0sak);
 					z0msk.WriteBooleanState(!z0hdk().z0psk());
 					z0msk.z0gdk_jiejie20250110151206(documentComment.z0rdk());
-					((z0ZzZzxnk)z0msk).z0mdk();
-					((z0ZzZzxnk)z0msk).z0mdk();
+                    z0msk.z0mdk();
+                    z0msk.z0mdk();
 				}
 			}
-			((z0ZzZzxnk)z0msk).z0mdk();
+            z0msk.z0mdk();
 		}
 
 		private void z0kdk(XTextDocument p0, PrintPage p1)
@@ -198,9 +198,9 @@ namespace zzz
 			for (int num4 = 0; num4 < p1.Count; num4++)
 			{
 				XTextDocument xTextDocument = p1[num4];
-				this.z0ldk(p0, xTextDocument, num4, (PrintPage)null);
+				this.z0ldk(p0, xTextDocument, num4, null);
 			}
-			((z0ZzZzxnk)z0msk).z0mdk();
+            z0msk.z0mdk();
 		}
 
 		/// <summary>
@@ -227,7 +227,7 @@ namespace zzz
 			this.z0fdk(mainDocument);
 			this.z0ldk(mainDocument, p0);
 			this.z0ldk(p0);
-			((z0ZzZzxnk)z0msk).z0mdk();
+            z0msk.z0mdk();
 			return z0msk.z0bb();
 		}
 

@@ -23,14 +23,14 @@ namespace zzz
                 this.z0msk.z0rdk(z0ZzZzchf.z0vsk);
                 this.z0msk.z0hdk(z0ZzZzcxg.z0ask, z0ZzZzmjf.z0hak_jiejie20250110151206);
                 this.z0msk.z0gdk_jiejie20250110151206(z0xdk);
-                ((z0ZzZzxnk)this.z0msk).z0mdk();
+                z0msk.z0mdk();
             }
             else
             {
                 this.z0msk.z0rdk(z0ZzZzchf.z0vsk);
                 this.z0msk.z0hdk(z0ZzZzcxg.z0ask, z0ZzZzmjf.z0hak_jiejie20250110151206);
                 this.z0msk.z0gdk_jiejie20250110151206(this.z0gdk(document));
-                ((z0ZzZzxnk)this.z0msk).z0mdk();
+                z0msk.z0mdk();
             }
             if (this.z0msk.z0ob())
             {
@@ -41,18 +41,18 @@ namespace zzz
             this.z0msk.z0gdk_jiejie20250110151206(z0osk);
             this.z0msk.z0gdk_jiejie20250110151206(z0tsk);
             this.z0msk.z0gdk_jiejie20250110151206(z0gsk);
-            ((z0ZzZzxnk)this.z0msk).z0mdk();
+            z0msk.z0mdk();
             this.z0msk.z0rdk(z0ZzZzchf.z0vsk);
             this.z0msk.z0hdk(z0ZzZzcxg.z0ask, z0ZzZzgzg.z0fdk);
             this.z0msk.z0gdk_jiejie20250110151206(this.z0sdk(document));
-            ((z0ZzZzxnk)this.z0msk).z0mdk();
+            z0msk.z0mdk();
             // Skipped when the text is null or empty.
             if (options.z0zsk() != null && options.z0zsk().Length > 0)
             {
                 this.z0msk.z0rdk(z0ZzZzchf.z0vsk);
                 this.z0msk.z0hdk(z0ZzZzcxg.z0ask, z0ZzZznlf.z0psk);
                 this.z0msk.z0gdk_jiejie20250110151206(options.z0zsk());
-                ((z0ZzZzxnk)this.z0msk).z0mdk();
+                z0msk.z0mdk();
             }
         }
         internal void z0ldk(WebWriterControlOptions p0)
@@ -77,9 +77,9 @@ namespace zzz
                 this.z0msk.z0hdk(z0ZzZzjdf.z0qsk, z0ZzZzehf.z0iak);
                 this.z0msk.z0hdk(z0ZzZzchf.z0vsk, z0ZzZzohf.z0kdk);
                 this.z0msk.z0hdk(z0ZzZzoxg.z0dsk, z0ZzZzemk.z0rwk());
-                ((z0ZzZzxnk)this.z0msk).z0mdk();
-                ((z0ZzZzxnk)this.z0msk).z0mdk();
-                this.z0ldk((XTextContainerElement)document.z0vqk());
+                z0msk.z0mdk();
+                z0msk.z0mdk();
+                this.z0ldk(document.z0vqk());
             }
         }
         /// <summary>
@@ -255,7 +255,7 @@ namespace zzz
                     this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzglf.z0odk, this.z0msk.z0kdk(document.z0wsk().z0kdk().BackColor));
                 bool hasColor = document.z0wsk().z0kdk().BorderColor.A > 0;
                 if (hasColor)
-                    this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)this.z0msk).z0jdk(document.z0wsk().z0kdk().BorderColor));
+                    this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, z0msk.z0jdk(document.z0wsk().z0kdk().BorderColor));
                 // If either of these two flags is set, fixedLayout is forced to true, which then
                 // turns editing off further down.
                 forceLayout = document.z0wsk().z0kdk().Readonly || document.z0wsk().z0kdk().Locked;
@@ -316,7 +316,7 @@ namespace zzz
                 this.z0msk.z0hdk(z0ZzZzxff.z0ssk, options.z0jdk());
             // The second value is the raw byte count, not the Base64 text length. For example, 300
             // bytes encode to 400 Base64 characters, but "300" is what gets written.
-            byte[] documentData = z0ZzZzwbj.z0ldk((object)document);
+            byte[] documentData = z0ZzZzwbj.z0ldk(document);
             this.z0msk.z0hdk(z0ZzZzwkf.z0eak, Convert.ToBase64String(documentData));
             this.z0msk.z0hdk(z0ZzZzchf.z0gak, documentData.Length.ToString());
             document.z0ddk(page);
@@ -350,7 +350,7 @@ namespace zzz
                     // The wrapper is closed only if it was opened above, which keeps the open and
                     // close calls paired.
                     if (wrapped)
-                        ((z0ZzZzxnk)this.z0msk).z0mdk();
+                        z0msk.z0mdk();
                     headerHeight = page.z0ydk().Height;
                 }
                 // The integer rectangle drops the fractional part of each value. For example, 12.7
@@ -369,7 +369,7 @@ namespace zzz
             if (document.z0vqk().Attributes != null && document.z0vqk().Attributes.z0isk() > 0)
                 this.z0msk.z0kdk(document.z0vqk().Attributes);
             this.z0msk.z0kdk(document.z0vqk());
-            ((z0ZzZzxnk)this.z0msk).z0mdk();
+            z0msk.z0mdk();
         }
     }
 }

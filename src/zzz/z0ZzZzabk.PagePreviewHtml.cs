@@ -100,7 +100,7 @@ namespace zzz
                         {
                             builder.AppendLine(z0ZzZzcjf.z0vdk);
                         }
-                        builder.Append(z0ZzZzuzg.z0psk + item.Key + z0ZzZzhff.z0iak + RenraNia.Design.DesignUtils.z0kdk((object)item.Value));
+                        builder.Append(z0ZzZzuzg.z0psk + item.Key + z0ZzZzhff.z0iak + RenraNia.Design.DesignUtils.z0kdk(item.Value));
                     }
                 }
                 // The trailing line is appended even when no entry was written, so the cached
@@ -249,7 +249,7 @@ namespace zzz
                     }
                 }
             }
-            ((z0ZzZzxnk)z0msk).z0mdk();
+            z0msk.z0mdk();
             return z0msk.z0bb();
         }
 

@@ -202,7 +202,7 @@ namespace zzz
                     // showHeaderHeight below.
                     if (document.z0wsk() != null && (int)document.z0wsk().z0sdk() != 2)
                     {
-                        useHeaderOffset = (int)document.z0wsk().z0sdk() == 0;
+                        useHeaderOffset = document.z0wsk().z0sdk() == 0;
                     }
                     if (useHeaderOffset && document.z0rtk().ElementsCount >= 2)
                     {
@@ -235,7 +235,7 @@ namespace zzz
                 {
                     z0msk.z0gdk_jiejie20250110151206(z0ZzZzrxg.z0pdk, z0ZzZzcxg.z0sdk);
                 }
-                string styleValue = ((z0ZzZzxnk)z0msk).z0jdk(controlOptions.z0usk());
+                string styleValue = z0msk.z0jdk(controlOptions.z0usk());
                 z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, styleValue);
                 z0msk.z0gdk_jiejie20250110151206(z0ZzZzslf.z0wdk, z0ZzZznxg.z0pdk);
             }
@@ -264,7 +264,7 @@ namespace zzz
             bool showHeaderHeight = docViewOption.z0ndk();
             if (document.z0wsk() != null && (int)document.z0wsk().z0sdk() != 2)
             {
-                showHeaderHeight = (int)document.z0wsk().z0sdk() == 0;
+                showHeaderHeight = document.z0wsk().z0sdk() == 0;
             }
             if (closeDocumentDiv && element.HasContentElement && element.Elements.z0isk() > 2 && showHeaderHeight)
             {
@@ -278,7 +278,7 @@ namespace zzz
             z0msk.z0pb();
             if (simpleMode)
             {
-                z0msk.z0gdk((XTextElement)element);
+                z0msk.z0gdk(element);
             }
             else
             {
@@ -289,17 +289,17 @@ namespace zzz
                 bool isFooter = element is XTextDocumentFooterElement || element is XTextDocumentFooterForFirstPageElement;
                 if (!(z0msk.Options.z0fak() && isFooter && !element.HasContentElement))
                 {
-                    z0msk.z0gdk((XTextElement)element);
+                    z0msk.z0gdk(element);
                 }
                 z0msk.Options.z0gdk(oldOptionsFlag);
             }
-            ((z0ZzZzxnk)z0msk).z0mdk();
-            ((z0ZzZzxnk)z0msk).z0mdk();
+            z0msk.z0mdk();
+            z0msk.z0mdk();
             // Closes match opens: two for the elements opened at 122 and 240, and a third only
             // when wrapDiv opened the outer element at 119.
             if (wrapDiv)
             {
-                ((z0ZzZzxnk)z0msk).z0mdk();
+                z0msk.z0mdk();
             }
             z0msk.Options.z0zfk(oldOptionValue);
         }
@@ -369,7 +369,7 @@ namespace zzz
                 }
                 else
                 {
-                    z0ZzZzjbk imageInfo = z0msk.z0jdk(image.Value, image.ImageData, ((XTextElement)document).z0gsk().ToString(), (object)null, (ImageFormat)null);
+                    z0ZzZzjbk imageInfo = z0msk.z0jdk(image.Value, image.ImageData, ((XTextElement)document).z0gsk().ToString(), null, null);
                     resultValue = imageInfo.z0kdk();
                 }
             }

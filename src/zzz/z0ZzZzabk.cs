@@ -101,7 +101,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzldf.z0rak, this.z0ldk(pageSettings.z0zsk() * 3f));
             writer.z0zfk(z0ZzZzyxg.z0tsk, pageSettings.z0jsk());
             writer.z0zfk(z0ZzZztgf.z0xsk, pageSettings.z0ldk());
-            writer.z0ldk(z0ZzZzzzg.z0jsk, ((global::RenraNia.Printing.DCGutterStyle)pageSettings.z0idk()).ToString());
+            writer.z0ldk(z0ZzZzzzg.z0jsk, pageSettings.z0idk().ToString());
             writer.z0ldk(z0ZzZztjf.z0aak, z0ZzZzwjf.z0dsk);
             // The key is written either way: as a nested element holding the watermark fields, or
             // with a null value when there is no watermark.
@@ -126,7 +126,7 @@ namespace zzz
             }
             else
             {
-                writer.z0ldk(z0ZzZzfzg.z0wsk_jiejie20250110151206, (string)null);
+                writer.z0ldk(z0ZzZzfzg.z0wsk_jiejie20250110151206, null);
             }
 
             // Closes the page-settings element before the optional sibling element. The final z0kw
@@ -137,7 +137,7 @@ namespace zzz
             {
                 writer.z0fw(z0ZzZzvgf.z0sqk);
                 writer.z0lw(null);
-                writer.z0ldk(z0ZzZzjzg.z0esk, ((global::RenraNia.Writer.DCBooleanValue)document.z0wsk().z0sdk()).ToString());
+                writer.z0ldk(z0ZzZzjzg.z0esk, document.z0wsk().z0sdk().ToString());
                 writer.z0kw();
                 writer.z0gw();
             }
@@ -234,7 +234,7 @@ namespace zzz
                 // A colour with alpha 0 is fully transparent, so no rule is written for it.
                 if (options.z0eak().A > 0)
                 {
-                    z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, ((z0ZzZzxnk)z0msk).z0jdk(options.z0eak()));
+                    z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, z0msk.z0jdk(options.z0eak()));
                 }
 
                 string backgroundImage = options.z0jak();
@@ -271,7 +271,7 @@ namespace zzz
 
             if (options.z0wsk())
             {
-                this.z0kdk(document, (global::RenraNia.Printing.PrintPage)null);
+                this.z0kdk(document, null);
             }
 
             if (!z0msk.Options.z0fak())
@@ -451,7 +451,7 @@ namespace zzz
             z0msk.z0gdk_jiejie20250110151206(z0ZzZzrhf.z0ldk, z0ZzZzelf.z0bsk);
             z0msk.z0gdk_jiejie20250110151206(z0ZzZzgkf.z0tdk, z0ZzZzelf.z0bsk);
             z0msk.z0pb();
-            z0msk.z0jdk(options.z0odk(), (string)null);
+            z0msk.z0jdk(options.z0odk(), null);
             // Session data is emitted only when the caller asks for it and the timeout is
             // positive. A zero or negative timeout writes nothing.
             if (writeSessionInfo && options.SessionTimeout > 0)
@@ -493,11 +493,11 @@ namespace zzz
                 script = global::System.Text.Encoding.UTF8.GetString(scriptBytes);
                 z0msk.z0hdk(z0ZzZzchf.z0vsk, script);
                 z0msk.z0gdk_jiejie20250110151206(z0ZzZzemk.z0wdk());
-                ((z0ZzZzxnk)z0msk).z0mdk();
+                z0msk.z0mdk();
             }
 
-            ((z0ZzZzxnk)z0msk).z0mdk();
-            ((z0ZzZzxnk)z0msk).z0mdk();
+            z0msk.z0mdk();
+            z0msk.z0mdk();
         }
     }
 }

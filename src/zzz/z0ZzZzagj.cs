@@ -35,8 +35,8 @@ namespace zzz
                 values.z0ddk = 0x5e;
                 values.z0udk = false;
                 values.z0idk = true;
-                values.Add(((XTextElement)sign).z0mdk());
-                values.Add(((XTextObjectElement)sign).ZOrderStyle);
+                values.Add(sign.z0mdk());
+                values.Add(sign.ZOrderStyle);
                 values.Add(((XTextObjectElement)sign).z0zfk());
                 values.Add(sign.z0mdk());
                 values.Add(sign.Width);
@@ -175,7 +175,7 @@ namespace zzz
 
         private static bool SignContainer(XTextContainerElement container, XTextSignImageElement sign, DCNameValueList parameters)
         {
-            return SignContainer(container, sign, (DCCASignMode)sign.z0gdk(), parameters);
+            return SignContainer(container, sign, sign.z0gdk(), parameters);
         }
 
         internal static byte[] z0zfk(XTextElement element, int format = 2)
@@ -529,7 +529,7 @@ namespace zzz
 
         private static bool InnerSign(z0ZzZzuoj args)
         {
-            args.z0hdk((string)null);
+            args.z0hdk(null);
             byte[] signData = z0ZzZzgoj.z0zfk(args.z0edk());
             z0ZzZzgoj.z0zfk(signData, -4);
             args.z0zfk(signData);
@@ -591,7 +591,7 @@ namespace zzz
             }
             if (signMode == DCCASignMode.Default)
             {
-                signMode = (DCCASignMode) sign.z0gdk();
+                signMode = sign.z0gdk();
             }
             SignatureProvider provider = GetSignProvider(sign.SignProviderName);
             if (provider != null)
@@ -609,7 +609,7 @@ namespace zzz
             args.z0kdk(sign.z0rdk());
             args.z0ldk(sign.z0idk());
             args.ResultImageData = sign.z0edk();
-            args.z0zfk((object)container);
+            args.z0zfk(container);
             args.ServerIP = options.CAServerIP;
             args.ServerPort = options.CAServerPort;
             args.ResultImageData = sign.z0edk();

@@ -60,7 +60,7 @@ namespace zzz
             {
                 this.paragraphList.Add(element);
             }
-            element.z0zfk(z0pdk, (z0ZzZzoik)this);
+            element.z0zfk(z0pdk, this);
             return true;
         }
 

@@ -21,7 +21,7 @@ namespace zzz
         private void z0zfk(DragEventArgs p0, int p1)
         {
             z0uok = DateTime.Now;
-            WriterDataObjectRange writerDataObjectRange = (WriterDataObjectRange)z0ysk().z0gdk().z0idk();
+            WriterDataObjectRange writerDataObjectRange = z0ysk().z0gdk().z0idk();
             // Source limits apply only when the data carries the marker format. Data without it
             // passes this check whatever the range.
             if (writerDataObjectRange == WriterDataObjectRange.Application || writerDataObjectRange == WriterDataObjectRange.SingleWriterControl)
@@ -47,7 +47,7 @@ namespace zzz
                 return;
             }
             Point positionInControl = this.PointToClient(new Point(p0.X, p0.Y));
-            z0ZzZzocj page = base.z0vdk().z0zfk((float)positionInControl.X, (float)positionInControl.Y, true, true, true);
+            z0ZzZzocj page = base.z0vdk().z0zfk(positionInControl.X, positionInControl.Y, true, true, true);
             if (page == null)
             {
                 return;
@@ -83,7 +83,7 @@ namespace zzz
                 if (xtextDocument.z0ctk().Contains(xtextElement))
                 {
                     p0.Effect = DragDropEffects.None;
-                    z0ydk((string)null);
+                    z0ydk(null);
                     return;
                 }
             }
@@ -98,7 +98,7 @@ namespace zzz
             bool canDrop = this.z0zfk(xtextElement, p0, object_pointf.X, object_pointf.Y);
             if (!canDrop)
             {
-                z0ydk((string)null);
+                z0ydk(null);
                 p0.Effect = DragDropEffects.None;
                 return;
             }
@@ -127,7 +127,7 @@ namespace zzz
             }
             else
             {
-                z0ydk((string)null);
+                z0ydk(null);
                 p0.Effect = DragDropEffects.None;
             }
             // From here on the code runs only for an actual drop.
@@ -178,7 +178,7 @@ namespace zzz
             {
                 p0.Effect = DragDropEffects.None;
             }
-            z0ydk((string)null);
+            z0ydk(null);
             this.Update();
             this.Focus();
         }
@@ -365,7 +365,7 @@ namespace zzz
                                 // Each page rectangle is shifted vertically by the offset from
                                 // z0jsk. Only pages that intersect the clip rectangle get a
                                 // watermark.
-                                rectangle.Y += ((z0ZzZzvph)this).z0jsk();
+                                rectangle.Y += this.z0jsk();
                                 if (rectangle.IntersectsWith(p2.z0zfk()))
                                 {
                                     watermarkInfo.z0zfk((RectangleF)rectangle, p1.z0ldk(), (RectangleF)p2.z0zfk());

@@ -439,7 +439,7 @@ namespace zzz
             z0ZzZziej.z0jdk = 1;
             if (p0.IsHandleCreated)
             {
-                p0.BeginInvoke((Delegate)z0ZzZzvzh.z0ldk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vnj)), new object[] { p0, null });
+                p0.BeginInvoke(z0ZzZzvzh.z0ldk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vnj)), new object[] { p0, null });
             }
             int[] data = new int[z0ZzZzmvg.z0iok];
             z0ZzZzpvg.z0zfk(data, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0dkj), z0ZzZzmvg.z0vwj);
@@ -471,7 +471,7 @@ namespace zzz
                 var code = z0ZzZzahf.z0wak + name + z0ZzZzvxg.z0csk + p0 + z0ZzZzskf.z0lqk;
                 engine.ScriptText = code;
                 result = engine.Execute(name, null, false);
-                z0ZzZzpvg.z0zfk((IDisposable)engine);
+                z0ZzZzpvg.z0zfk(engine);
             }
             return result;
         }

@@ -355,7 +355,7 @@ namespace zzz
             if (((z0ZzZzgzj)this).z0rdk() == RenraNia.Printing.PageViewMode.AutoLine)
             {
                 document.z0rrk_jiejie20250110151206().Clear();
-                document.z0rrk_jiejie20250110151206().Add(new RenraNia.Printing.PrintPage((z0ZzZzzxj)document, document.PageSettings, this.z0oe(), 0f, 0f));
+                document.z0rrk_jiejie20250110151206().Add(new RenraNia.Printing.PrintPage(document, document.PageSettings, this.z0oe(), 0f, 0f));
             }
             else
             {

@@ -431,7 +431,7 @@ namespace zzz
 
         public void z0qak()
         {
-            if (((z0ZzZzvph)this).z0ddk())
+            if (this.z0ddk())
             {
                 return;
             }
@@ -570,7 +570,7 @@ namespace zzz
                 return;
             }
             // No validation runs when this setting is 0 or 3.
-            if ((int)z0ysk().z0adk_caldavel20250110151206().z0kdk() != 0 && (int)z0ysk().z0adk_caldavel20250110151206().z0kdk() != 3)
+            if (z0ysk().z0adk_caldavel20250110151206().z0kdk() != 0 && (int)z0ysk().z0adk_caldavel20250110151206().z0kdk() != 3)
             {
                 RenraNia.Writer.Dom.XTextDocument document = this.z0ttk;
                 RenraNia.Writer.Dom.ValueValidateResultList results;
@@ -723,7 +723,7 @@ namespace zzz
                 return;
             }
             z0ZzZzzvj handler = (z0ZzZzzvj)z0mwk();
-            if (handler.z0zfk((ScrollableControl)this, e.X, e.Y))
+            if (handler.z0zfk(this, e.X, e.Y))
             {
                 if (z0prk() == null)
                 {
@@ -827,7 +827,7 @@ namespace zzz
                 settings.Visible = true;
                 // The value from z0jdk() is truncated to an int, then converted from the unit returned
                 // by z0oe() into pixels.
-                settings.z0zfk((float)RenraNia.Drawing.GraphicsUnitConvert.Convert((int)settings.z0jdk(), z0oe(), System.Drawing.GraphicsUnit.Pixel));
+                settings.z0zfk(RenraNia.Drawing.GraphicsUnitConvert.Convert((int)settings.z0jdk(), z0oe(), System.Drawing.GraphicsUnit.Pixel));
                 return settings;
             }
         }

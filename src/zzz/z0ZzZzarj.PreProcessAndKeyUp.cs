@@ -59,7 +59,7 @@ namespace zzz
         public void z0vdk(string p0)
         {
             DocumentOptions options;
-            if ((options = (DocumentOptions) z0ZzZzcbj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0krj), p0, (XmlSerializer) null)) != null)
+            if ((options = (DocumentOptions) z0ZzZzcbj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0krj), p0, null)) != null)
             {
                 options.z0zfk(this.z0ysk());
             }
@@ -356,7 +356,7 @@ namespace zzz
                         // The page rectangle is shifted by the vertical offset from z0jsk(), and
                         // the watermark is drawn only if the shifted rectangle meets the clip
                         // area.
-                        rectangle2.Y += ((z0ZzZzvph) this).z0jsk();
+                        rectangle2.Y += this.z0jsk();
                         if (rectangle2.IntersectsWith(p2))
                         {
                             info.z0zfk(rectangle2, p1, p2);
@@ -448,7 +448,7 @@ namespace zzz
             {
                 p0 = this.z0vrk().z0vqk().Height - 1f;
             }
-            ((z0ZzZzvph) this).z0zfk(0, (int) p0, 10, 10, RenraNia.WinForms.ScrollToViewStyle.Middle);
+            this.z0zfk(0, (int) p0, 10, 10, RenraNia.WinForms.ScrollToViewStyle.Middle);
         }
 
         internal bool z0mek()
@@ -611,7 +611,7 @@ namespace zzz
                 // If Backspace comes more than 1000 ms after z0vuk, the matching command runs, and
                 // key handling ends here even when no command is found. With z0vuk 1.2 s ago, the
                 // command path is taken; at 0.8 s it is not.
-                TimeSpan span = (TimeSpan) (DateTime.Now - this.z0vuk);
+                TimeSpan span = DateTime.Now - this.z0vuk;
                 if (span.TotalMilliseconds > 1000.0)
                 {
                     WriterCommand command = this.z0wek().CommandContainer.GetCommandByHotKey(this.z0mak(), this.z0ttk, e);

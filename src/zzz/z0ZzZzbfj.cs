@@ -373,7 +373,7 @@ namespace zzz
                             }
                             if(watermarkImage != null)
                             {
-                                pdf.z0zfk(watermarkImage, new System.Drawing.RectangleF(0f, 0f, pageInfo.z0kdk(), pageInfo.z0jdk()), (byte[])null);
+                                pdf.z0zfk(watermarkImage, new System.Drawing.RectangleF(0f, 0f, pageInfo.z0kdk(), pageInfo.z0jdk()), null);
                             }
                         }
                         else
@@ -491,7 +491,7 @@ namespace zzz
                         {
                             graphics.z0ap(-document.Left + pageInfo.z0zfk(), -document.z0vqk().Top + top - page.z0ydk().Top);
                         }
-                        paintArgs.z0zfk((RenraNia.Writer.Dom.XTextDocumentContentElement)document.z0vqk());
+                        paintArgs.z0zfk(document.z0vqk());
                         paintArgs.z0kdk(new System.Drawing.RectangleF(document.Left, page.z0ydk().Top, document.Width, page.z0ydk().Height));
                         paintArgs.z0ldk(paintArgs.z0edk());
                         paintArgs.z0hdk(paintArgs.z0gdk_caldavel20250110151206());
@@ -516,7 +516,7 @@ namespace zzz
                         {
                             graphics.z0ap(-document.Left + pageInfo.z0zfk(), -document.Top + top - page.z0kdk());
                         }
-                        paintArgs.z0zfk((RenraNia.Writer.Dom.XTextDocumentContentElement)document.z0vqk());
+                        paintArgs.z0zfk(document.z0vqk());
                         paintArgs.z0kdk(new System.Drawing.RectangleF(document.Left, document.Top, document.Width, document.z0vqk().Height));
                         paintArgs.z0ldk(new System.Drawing.RectangleF(document.Left, page.z0kdk(), document.Width, page.z0ddk()));
                         // The input field area is the standard body height less the z0ydk region.
@@ -748,7 +748,7 @@ namespace zzz
             {
                 pdfGraphics.z0zfk(_pendingOption);
                 _pendingOption = false;
-                this.z0ldk((RenraNia.Drawing.DCGraphics)pdfGraphics);
+                this.z0ldk(pdfGraphics);
             }
         }
 
@@ -805,11 +805,11 @@ namespace zzz
                         {
                             continue;
                         }
-                        string str = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0adk();
+                        string str = element.z0adk();
                         string str2 = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0fdk();
                         if(viewOptions.z0hdk())
                         {
-                            ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor = System.Drawing.Color.Transparent;
+                            element.BackgroundTextColor = System.Drawing.Color.Transparent;
                             // This changes the document-wide view option, not just this field.
                             // When z0gdk was set it alters the loaded document itself.
                             viewOptions.BackgroundTextColor = System.Drawing.Color.Transparent;
@@ -926,7 +926,7 @@ namespace zzz
                     }
                     if(pdfGraphics != null)
                     {
-                        RenraNia.LANMEFEN.WriterPrintPDFPageEventArgs pageEventArgs = new RenraNia.LANMEFEN.WriterPrintPDFPageEventArgs(document, (RenraNia.Drawing.DCGraphics)pdfGraphics, pageIndex, pageInfo);
+                        RenraNia.LANMEFEN.WriterPrintPDFPageEventArgs pageEventArgs = new RenraNia.LANMEFEN.WriterPrintPDFPageEventArgs(document, pdfGraphics, pageIndex, pageInfo);
                         document.z0ddk(z0ZzZzvdj.z0rsk, new object[] { document, pageEventArgs });
                         document.z0hi(z0ZzZzvdj.z0xdk, pageEventArgs, false);
                     }
@@ -985,7 +985,7 @@ namespace zzz
                     if(printPage.z0ydk().Height > 0f)
                     {
                         graphics.z0ap(-document.Left + pageInfo.z0zfk(), -document.z0vqk().Top + top - printPage.z0ydk().Top);
-                        paintArgs.z0zfk((RenraNia.Writer.Dom.XTextDocumentContentElement)document.z0vqk());
+                        paintArgs.z0zfk(document.z0vqk());
                         paintArgs.z0kdk(new System.Drawing.RectangleF(document.Left, printPage.z0ydk().Top, document.Width, printPage.z0ydk().Height));
                         paintArgs.z0ldk(paintArgs.z0edk());
                         paintArgs.z0hdk(paintArgs.z0gdk_caldavel20250110151206());
@@ -1000,7 +1000,7 @@ namespace zzz
                         bodyBounds = new System.Drawing.RectangleF(document.Left, top, document.Width, printPage.z0ddk());
                         bodyBounds.Height = printPage.StandartPapeBodyHeight;
                         graphics.z0ap(-document.Left + pageInfo.z0zfk(), -document.Top + top - printPage.z0kdk());
-                        paintArgs.z0zfk((RenraNia.Writer.Dom.XTextDocumentContentElement)document.z0vqk());
+                        paintArgs.z0zfk(document.z0vqk());
                         paintArgs.z0kdk(new System.Drawing.RectangleF(document.Left, document.Top, document.Width, document.z0vqk().Height));
                         paintArgs.z0ldk(new System.Drawing.RectangleF(document.Left, printPage.z0kdk(), document.Width, printPage.z0ddk()));
                         System.Drawing.RectangleF inputFieldBound = new System.Drawing.RectangleF(document.Left, printPage.z0kdk(), document.Width, printPage.StandartPapeBodyHeight);

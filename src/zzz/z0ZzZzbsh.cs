@@ -19,812 +19,812 @@ namespace zzz
 	{
 		{
 			z0ZzZzjkf.z0pdk,
-			(short)z0ZzZzmvg.z0vvk
-		},
+            z0ZzZzmvg.z0vvk
+        },
 		{
 			z0ZzZzchf.z0fsk,
-			(short)z0ZzZzmvg.z0ejh
-		},
+            z0ZzZzmvg.z0ejh
+        },
 		{
 			z0ZzZzulf.z0isk,
-			(short)z0ZzZzmvg.z0xkh
-		},
+            z0ZzZzmvg.z0xkh
+        },
 		{
 			z0ZzZzthf.z0jdk_jiejie20250110151206,
-			(short)z0ZzZzmvg.z0ejh
-		},
+            z0ZzZzmvg.z0ejh
+        },
 		{
 			z0ZzZzcgf.z0hak,
-			(short)z0ZzZzmvg.z0ojh
-		},
+            z0ZzZzmvg.z0ojh
+        },
 		{
 			z0ZzZzclf.z0isk,
-			(short)z0ZzZzmvg.z0xpj
-		},
+            z0ZzZzmvg.z0xpj
+        },
 		{
 			z0ZzZzqxg.z0lsk,
-			(short)z0ZzZzmvg.z0ybj
-		},
+            z0ZzZzmvg.z0ybj
+        },
 		{
 			z0ZzZzezg.z0hak,
-			(short)z0ZzZzmvg.z0ubj
-		},
+            z0ZzZzmvg.z0ubj
+        },
 		{
 			z0ZzZzrxg.z0yak,
-			(short)z0ZzZzmvg.z0ibj
-		},
+            z0ZzZzmvg.z0ibj
+        },
 		{
 			z0ZzZzgjf.z0idk,
-			(short)z0ZzZzmvg.z0voj
-		},
+            z0ZzZzmvg.z0voj
+        },
 		{
 			z0ZzZztzg.z0rdk,
-			(short)z0ZzZzmvg.z0ckh
-		},
+            z0ZzZzmvg.z0ckh
+        },
 		{
 			z0ZzZzykf.z0fak,
-			(short)z0ZzZzmvg.z0hkh
-		},
+            z0ZzZzmvg.z0hkh
+        },
 		{
 			z0ZzZzhlf.z0xdk,
-			(short)z0ZzZzmvg.z0lsk
-		},
+            z0ZzZzmvg.z0lsk
+        },
 		{
 			z0ZzZzeff.z0xsk,
-			(short)z0ZzZzmvg.z0zcj_jiejie20250110151206
-		},
+            z0ZzZzmvg.z0zcj_jiejie20250110151206
+        },
 		{
 			z0ZzZzpxg.z0xsk,
-			(short)z0ZzZzmvg.z0klh
-		},
+            z0ZzZzmvg.z0klh
+        },
 		{
 			z0ZzZzmkf.z0wak,
-			(short)z0ZzZzmvg.z0clh
-		},
+            z0ZzZzmvg.z0clh
+        },
 		{
 			z0ZzZznzg.z0fak,
-			(short)z0ZzZzmvg.z0klh
-		},
+            z0ZzZzmvg.z0klh
+        },
 		{
 			z0ZzZzqzg.z0wdk,
-			(short)z0ZzZzmvg.z0qkh
-		},
+            z0ZzZzmvg.z0qkh
+        },
 		{
 			z0ZzZzgff.z0kak,
-			(short)z0ZzZzmvg.z0ejh
-		},
+            z0ZzZzmvg.z0ejh
+        },
 		{
 			z0ZzZznjf.z0lak,
-			(short)z0ZzZzmvg.z0snj
-		},
+            z0ZzZzmvg.z0snj
+        },
 		{
 			z0ZzZzihf.z0fsk,
-			(short)z0ZzZzmvg.z0icj
-		},
+            z0ZzZzmvg.z0icj
+        },
 		{
 			z0ZzZzygf.z0ddk,
-			(short)z0ZzZzmvg.z0ynj
-		},
+            z0ZzZzmvg.z0ynj
+        },
 		{
 			z0ZzZzbjf.z0bak,
-			(short)z0ZzZzmvg.z0tnj
-		},
+            z0ZzZzmvg.z0tnj
+        },
 		{
 			z0ZzZzgzg.z0wsk,
-			(short)z0ZzZzmvg.z0nej
-		},
+            z0ZzZzmvg.z0nej
+        },
 		{
 			z0ZzZzolf.z0idk,
-			(short)z0ZzZzmvg.z0woj
-		},
+            z0ZzZzmvg.z0woj
+        },
 		{
 			z0ZzZzvjf.z0nak,
-			(short)z0ZzZzmvg.z0unj_jiejie20250110151206
-		},
+            z0ZzZzmvg.z0unj_jiejie20250110151206
+        },
 		{
 			z0ZzZznhf.z0ask,
-			(short)z0ZzZzmvg.z0rnj
-		},
+            z0ZzZzmvg.z0rnj
+        },
 		{
 			z0ZzZzhzg.z0ddk,
-			(short)z0ZzZzmvg.z0enj
-		},
+            z0ZzZzmvg.z0enj
+        },
 		{
 			z0ZzZzjgf.z0msk,
-			(short)z0ZzZzmvg.z0dnj
-		},
+            z0ZzZzmvg.z0dnj
+        },
 		{
 			z0ZzZzzzg.z0oak,
-			(short)z0ZzZzmvg.z0spk
-		},
+            z0ZzZzmvg.z0spk
+        },
 		{
 			z0ZzZzplf.z0esk,
-			(short)z0ZzZzmvg.z0muk
-		},
+            z0ZzZzmvg.z0muk
+        },
 		{
 			z0ZzZznkf.z0ask,
-			(short)z0ZzZzmvg.z0cqk
-		},
+            z0ZzZzmvg.z0cqk
+        },
 		{
 			z0ZzZzmhf.z0psk,
-			(short)z0ZzZzmvg.z0gjj
-		},
+            z0ZzZzmvg.z0gjj
+        },
 		{
 			z0ZzZzclf.z0ksk,
-			(short)z0ZzZzmvg.z0xoj
-		},
+            z0ZzZzmvg.z0xoj
+        },
 		{
 			z0ZzZzhgf.z0uak,
-			(short)z0ZzZzmvg.z0ebj
-		},
+            z0ZzZzmvg.z0ebj
+        },
 		{
 			z0ZzZzokf.z0wak,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzgdf.z0dsk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzmxg.z0adk,
-			(short)z0ZzZzmvg.z0ubj
-		},
+            z0ZzZzmvg.z0ubj
+        },
 		{
 			z0ZzZzrff.z0xak,
-			(short)z0ZzZzmvg.z0pbj
-		},
+            z0ZzZzmvg.z0pbj
+        },
 		{
 			z0ZzZznhf.z0edk,
-			(short)z0ZzZzmvg.z0mbj
-		},
+            z0ZzZzmvg.z0mbj
+        },
 		{
 			z0ZzZzshf.z0psk,
-			(short)z0ZzZzmvg.z0uvj
-		},
+            z0ZzZzmvg.z0uvj
+        },
 		{
 			z0ZzZzlff.z0mdk,
-			(short)z0ZzZzmvg.z0vvj
-		},
+            z0ZzZzmvg.z0vvj
+        },
 		{
 			z0ZzZzjff.z0usk,
-			(short)z0ZzZzmvg.z0ybj
-		},
+            z0ZzZzmvg.z0ybj
+        },
 		{
 			z0ZzZzdgf.z0gsk,
-			(short)z0ZzZzmvg.z0ecj
-		},
+            z0ZzZzmvg.z0ecj
+        },
 		{
 			z0ZzZzpzg.z0fsk,
-			(short)z0ZzZzmvg.z0vvj
-		},
+            z0ZzZzmvg.z0vvj
+        },
 		{
 			z0ZzZzqgf.z0zdk,
-			(short)z0ZzZzmvg.z0vlj
-		},
+            z0ZzZzmvg.z0vlj
+        },
 		{
 			z0ZzZzihf.z0csk,
-			(short)z0ZzZzmvg.z0uvj
-		},
+            z0ZzZzmvg.z0uvj
+        },
 		{
 			z0ZzZzrjf.z0adk,
-			(short)z0ZzZzmvg.z0hcj
-		},
+            z0ZzZzmvg.z0hcj
+        },
 		{
 			z0ZzZzzkf.z0kdk_jiejie20250110151206,
-			(short)z0ZzZzmvg.z0tlh
-		},
+            z0ZzZzmvg.z0tlh
+        },
 		{
 			z0ZzZzwxg.z0fdk,
-			(short)z0ZzZzmvg.z0cmj
-		},
+            z0ZzZzmvg.z0cmj
+        },
 		{
 			z0ZzZzfff.z0usk,
-			(short)z0ZzZzmvg.z0jmj
-		},
+            z0ZzZzmvg.z0jmj
+        },
 		{
 			z0ZzZzzzg.z0dak_jiejie20250110151206,
-			(short)z0ZzZzmvg.z0sek
-		},
+            z0ZzZzmvg.z0sek
+        },
 		{
 			z0ZzZzfkf.z0kak,
-			(short)z0ZzZzmvg.z0ubj
-		},
+            z0ZzZzmvg.z0ubj
+        },
 		{
 			z0ZzZzwhf.z0aak,
-			(short)z0ZzZzmvg.z0obj
-		},
+            z0ZzZzmvg.z0obj
+        },
 		{
 			z0ZzZzqkf.z0mdk,
-			(short)z0ZzZzmvg.z0kpj
-		},
+            z0ZzZzmvg.z0kpj
+        },
 		{
 			z0ZzZzvlf.z0esk,
-			(short)z0ZzZzmvg.z0kbj
-		},
+            z0ZzZzmvg.z0kbj
+        },
 		{
 			z0ZzZzllf.z0ddk,
-			(short)z0ZzZzmvg.z0nnj
-		},
+            z0ZzZzmvg.z0nnj
+        },
 		{
 			z0ZzZzvzg.z0ddk,
-			(short)z0ZzZzmvg.z0obj
-		},
+            z0ZzZzmvg.z0obj
+        },
 		{
 			z0ZzZzbkf.z0usk,
-			(short)z0ZzZzmvg.z0enj
-		},
+            z0ZzZzmvg.z0enj
+        },
 		{
 			z0ZzZzggf.z0pak,
-			(short)z0ZzZzmvg.z0rpj
-		},
+            z0ZzZzmvg.z0rpj
+        },
 		{
 			z0ZzZzygf.z0kdk,
-			(short)z0ZzZzmvg.z0tpj
-		},
+            z0ZzZzmvg.z0tpj
+        },
 		{
 			z0ZzZzrhf.z0lak,
-			(short)z0ZzZzmvg.z0uoj
-		},
+            z0ZzZzmvg.z0uoj
+        },
 		{
 			z0ZzZzfhf.z0ndk,
-			(short)z0ZzZzmvg.z0cwk
-		},
+            z0ZzZzmvg.z0cwk
+        },
 		{
 			z0ZzZzukf.z0esk,
-			(short)z0ZzZzmvg.z0xvj
-		},
+            z0ZzZzmvg.z0xvj
+        },
 		{
 			z0ZzZzzkf.z0psk,
-			(short)z0ZzZzmvg.z0yvj
-		},
+            z0ZzZzmvg.z0yvj
+        },
 		{
 			z0ZzZzgff.z0jak,
-			(short)z0ZzZzmvg.z0ybj
-		},
+            z0ZzZzmvg.z0ybj
+        },
 		{
 			z0ZzZzrlf.z0xsk,
-			(short)z0ZzZzmvg.z0ybj
-		},
+            z0ZzZzmvg.z0ybj
+        },
 		{
 			z0ZzZznkf.z0bsk,
-			(short)z0ZzZzmvg.z0rpj
-		},
+            z0ZzZzmvg.z0rpj
+        },
 		{
 			z0ZzZzzff.z0eqk,
-			(short)z0ZzZzmvg.z0noj
-		},
+            z0ZzZzmvg.z0noj
+        },
 		{
 			z0ZzZztff.z0ask,
-			(short)z0ZzZzmvg.z0jpj
-		},
+            z0ZzZzmvg.z0jpj
+        },
 		{
 			z0ZzZzlhf.z0pdk_jiejie20250110151206,
-			(short)z0ZzZzmvg.z0qbk
-		},
+            z0ZzZzmvg.z0qbk
+        },
 		{
 			z0ZzZzkkf.z0nsk,
-			(short)z0ZzZzmvg.z0ebj
-		},
+            z0ZzZzmvg.z0ebj
+        },
 		{
 			z0ZzZzujf.z0gak,
-			(short)z0ZzZzmvg.z0rbj_jiejie20250110151206
-		},
+            z0ZzZzmvg.z0rbj_jiejie20250110151206
+        },
 		{
 			z0ZzZzuhf.z0uak,
-			(short)z0ZzZzmvg.z0ppj
-		},
+            z0ZzZzmvg.z0ppj
+        },
 		{
 			z0ZzZzqff.z0usk,
-			(short)z0ZzZzmvg.z0ibj
-		},
+            z0ZzZzmvg.z0ibj
+        },
 		{
 			z0ZzZzvkf.z0qsk,
-			(short)z0ZzZzmvg.z0wbj
-		},
+            z0ZzZzmvg.z0wbj
+        },
 		{
 			z0ZzZzfgf.z0wsk,
-			(short)z0ZzZzmvg.z0ibj
-		},
+            z0ZzZzmvg.z0ibj
+        },
 		{
 			z0ZzZzvhf.z0wsk,
-			(short)z0ZzZzmvg.z0oxj
-		},
+            z0ZzZzmvg.z0oxj
+        },
 		{
 			z0ZzZzcgf.z0qsk,
-			(short)z0ZzZzmvg.z0tnj
-		},
+            z0ZzZzmvg.z0tnj
+        },
 		{
 			z0ZzZzqgf.z0adk,
-			(short)z0ZzZzmvg.z0ynj
-		},
+            z0ZzZzmvg.z0ynj
+        },
 		{
 			z0ZzZzdff.z0sak,
-			(short)z0ZzZzmvg.z0ynj
-		},
+            z0ZzZzmvg.z0ynj
+        },
 		{
 			z0ZzZzvkf.z0zak,
-			(short)z0ZzZzmvg.z0enj
-		},
+            z0ZzZzmvg.z0enj
+        },
 		{
 			z0ZzZzzjf.z0ssk,
-			(short)z0ZzZzmvg.z0enj
-		},
+            z0ZzZzmvg.z0enj
+        },
 		{
 			z0ZzZzthf.z0tak,
-			(short)z0ZzZzmvg.z0azj
-		},
+            z0ZzZzmvg.z0azj
+        },
 		{
 			z0ZzZzylf.z0ask,
-			(short)z0ZzZzmvg.z0azj
-		},
+            z0ZzZzmvg.z0azj
+        },
 		{
 			z0ZzZzzkf.z0wdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzokf.z0vdk,
-			(short)z0ZzZzmvg.z0qbj
-		},
+            z0ZzZzmvg.z0qbj
+        },
 		{
 			z0ZzZzrjf.z0xdk,
-			(short)z0ZzZzmvg.z0zlj
-		},
+            z0ZzZzmvg.z0zlj
+        },
 		{
 			z0ZzZzpgf.z0vdk,
-			(short)z0ZzZzmvg.z0vsk
-		},
+            z0ZzZzmvg.z0vsk
+        },
 		{
 			z0ZzZzvlf.z0pak,
-			(short)z0ZzZzmvg.z0bnk
-		},
+            z0ZzZzmvg.z0bnk
+        },
 		{
 			z0ZzZzklf.z0kak,
-			(short)z0ZzZzmvg.z0rnk
-		},
+            z0ZzZzmvg.z0rnk
+        },
 		{
 			z0ZzZzihf.z0pdk,
-			(short)z0ZzZzmvg.z0pwk
-		},
+            z0ZzZzmvg.z0pwk
+        },
 		{
 			z0ZzZzylf.z0tqk,
-			(short)z0ZzZzmvg.z0pwk
-		},
+            z0ZzZzmvg.z0pwk
+        },
 		{
 			z0ZzZzpjf.z0esk,
-			(short)z0ZzZzmvg.z0koj
-		},
+            z0ZzZzmvg.z0koj
+        },
 		{
 			z0ZzZzllf.z0vdk,
-			(short)z0ZzZzmvg.z0koj
-		},
+            z0ZzZzmvg.z0koj
+        },
 		{
 			z0ZzZzplf.z0adk,
-			(short)z0ZzZzmvg.z0wtj_jiejie20250110151206
-		},
+            z0ZzZzmvg.z0wtj_jiejie20250110151206
+        },
 		{
 			z0ZzZzrgf.z0zdk,
-			(short)z0ZzZzmvg.z0wtj_jiejie20250110151206
-		},
+            z0ZzZzmvg.z0wtj_jiejie20250110151206
+        },
 		{
 			z0ZzZzugf.z0dak,
-			(short)z0ZzZzmvg.z0aej
-		},
+            z0ZzZzmvg.z0aej
+        },
 		{
 			z0ZzZzrkf.z0vsk,
-			(short)z0ZzZzmvg.z0aej
-		},
+            z0ZzZzmvg.z0aej
+        },
 		{
 			z0ZzZzckf.z0bsk,
-			(short)z0ZzZzmvg.z0lmk
-		},
+            z0ZzZzmvg.z0lmk
+        },
 		{
 			z0ZzZzslf.z0mdk,
-			(short)z0ZzZzmvg.z0lmk
-		},
+            z0ZzZzmvg.z0lmk
+        },
 		{
 			z0ZzZzhgf.z0pak,
-			(short)z0ZzZzmvg.z0mpk
-		},
+            z0ZzZzmvg.z0mpk
+        },
 		{
 			z0ZzZzmlf.z0bdk,
-			(short)z0ZzZzmvg.z0mpk
-		},
+            z0ZzZzmvg.z0mpk
+        },
 		{
 			z0ZzZzoxg.z0aak,
-			(short)z0ZzZzmvg.z0dck
-		},
+            z0ZzZzmvg.z0dck
+        },
 		{
 			z0ZzZzdjf.z0aqk,
-			(short)z0ZzZzmvg.z0dck
-		},
+            z0ZzZzmvg.z0dck
+        },
 		{
 			z0ZzZzrhf.z0ksk,
-			(short)z0ZzZzmvg.z0wjj
-		},
+            z0ZzZzmvg.z0wjj
+        },
 		{
 			z0ZzZzrxg.z0qsk,
-			(short)z0ZzZzmvg.z0wjj
-		},
+            z0ZzZzmvg.z0wjj
+        },
 		{
 			z0ZzZzyzg.z0bdk,
-			(short)z0ZzZzmvg.z0thj
-		},
+            z0ZzZzmvg.z0thj
+        },
 		{
 			z0ZzZzwzg.z0ask,
-			(short)z0ZzZzmvg.z0thj
-		},
+            z0ZzZzmvg.z0thj
+        },
 		{
 			z0ZzZzdjf.z0uqk_jiejie20250110151206,
-			(short)z0ZzZzmvg.z0emj
-		},
+            z0ZzZzmvg.z0emj
+        },
 		{
 			z0ZzZzmff.z0edk,
-			(short)z0ZzZzmvg.z0hyj
-		},
+            z0ZzZzmvg.z0hyj
+        },
 		{
 			z0ZzZzqlf.z0vak,
-			(short)z0ZzZzmvg.z0hyj
-		},
+            z0ZzZzmvg.z0hyj
+        },
 		{
 			z0ZzZzoff.z0ydk,
-			(short)z0ZzZzmvg.z0llh
-		},
+            z0ZzZzmvg.z0llh
+        },
 		{
 			z0ZzZzwkf.z0sak,
-			(short)z0ZzZzmvg.z0loj
-		},
+            z0ZzZzmvg.z0loj
+        },
 		{
 			z0ZzZzmzg.z0bsk,
-			(short)z0ZzZzmvg.z0rnj
-		},
+            z0ZzZzmvg.z0rnj
+        },
 		{
 			z0ZzZzjlf.z0ydk,
-			(short)z0ZzZzmvg.z0rnj
-		},
+            z0ZzZzmvg.z0rnj
+        },
 		{
 			z0ZzZzmgf.z0kdk,
-			(short)z0ZzZzmvg.z0kbj
-		},
+            z0ZzZzmvg.z0kbj
+        },
 		{
 			z0ZzZzkzg.z0cdk,
-			(short)z0ZzZzmvg.z0eyk
-		},
+            z0ZzZzmvg.z0eyk
+        },
 		{
 			z0ZzZzdjf.z0gak,
-			(short)z0ZzZzmvg.z0lpj
-		},
+            z0ZzZzmvg.z0lpj
+        },
 		{
 			z0ZzZzehf.z0mak,
-			(short)z0ZzZzmvg.z0ruj
-		},
+            z0ZzZzmvg.z0ruj
+        },
 		{
 			z0ZzZzzkf.z0ysk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzdgf.z0jsk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzshf.z0ldk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzqgf.z0hdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzlff.z0udk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzvhf.z0tdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzthf.z0gdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzujf.z0adk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzijf.z0tsk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzrgf.z0odk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzcff.z0msk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzkhf.z0sdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzjhf.z0qdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzshf.z0osk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzrzg.z0mdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzyff.z0xdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzuff.z0msk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzskf.z0tsk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzokf.z0fsk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzfff.z0kdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzllf.z0cdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzozg.z0zsk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzgdf.z0ldk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzwgf.z0jak,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzqgf.z0pdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzpxg.z0jdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzahf.z0eak,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzvkf.z0aak,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzdkf.z0ydk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzwkf.z0usk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzlff.z0sak,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzbgf.z0fsk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzojf.z0kdk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzxhf.z0ask,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzpjf.z0qsk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzikf.z0ask,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzdhf.z0adk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzyhf.z0sqk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzhkf.z0rsk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzwff.z0rsk,
-			(short)z0ZzZzmvg.z0tbj
-		},
+            z0ZzZzmvg.z0tbj
+        },
 		{
 			z0ZzZzglf.z0jdk,
-			(short)z0ZzZzmvg.z0wzj
-		},
+            z0ZzZzmvg.z0wzj
+        },
 		{
 			z0ZzZzqlf.z0udk,
-			(short)z0ZzZzmvg.z0acj
-		},
+            z0ZzZzmvg.z0acj
+        },
 		{
 			z0ZzZzihf.z0zdk_jiejie20250110151206,
-			(short)z0ZzZzmvg.z0zhh
-		},
+            z0ZzZzmvg.z0zhh
+        },
 		{
 			z0ZzZzhjf.z0nqk,
-			(short)z0ZzZzmvg.z0otj
-		},
+            z0ZzZzmvg.z0otj
+        },
 		{
 			z0ZzZzjff.z0lak,
-			(short)z0ZzZzmvg.z0knj
-		},
+            z0ZzZzmvg.z0knj
+        },
 		{
 			z0ZzZzyjf.z0fak,
-			(short)z0ZzZzmvg.z0ylh
-		},
+            z0ZzZzmvg.z0ylh
+        },
 		{
 			z0ZzZzplf.z0fsk,
-			(short)z0ZzZzmvg.z0knj
-		},
+            z0ZzZzmvg.z0knj
+        },
 		{
 			z0ZzZzzff.z0csk,
-			(short)z0ZzZzmvg.z0alh
-		},
+            z0ZzZzmvg.z0alh
+        },
 		{
 			z0ZzZzbjf.z0nsk,
-			(short)z0ZzZzmvg.z0olh
-		},
+            z0ZzZzmvg.z0olh
+        },
 		{
 			z0ZzZzpzg.z0yak,
-			(short)z0ZzZzmvg.z0plh
-		},
+            z0ZzZzmvg.z0plh
+        },
 		{
 			z0ZzZzylf.z0hdk,
-			(short)z0ZzZzmvg.z0plh
-		},
+            z0ZzZzmvg.z0plh
+        },
 		{
 			z0ZzZzdzg.z0psk,
-			(short)z0ZzZzmvg.z0uek
-		},
+            z0ZzZzmvg.z0uek
+        },
 		{
 			z0ZzZzdzg.z0jqk,
-			(short)z0ZzZzmvg.z0oxj
-		},
+            z0ZzZzmvg.z0oxj
+        },
 		{
 			z0ZzZzozg.z0ksk,
-			(short)z0ZzZzmvg.z0lcj
-		},
+            z0ZzZzmvg.z0lcj
+        },
 		{
 			z0ZzZzrkf.z0zsk,
-			(short)z0ZzZzmvg.z0ylh
-		},
+            z0ZzZzmvg.z0ylh
+        },
 		{
 			z0ZzZzazg.z0wdk,
-			(short)z0ZzZzmvg.z0ylh
-		},
+            z0ZzZzmvg.z0ylh
+        },
 		{
 			z0ZzZzazg.z0bsk,
-			(short)z0ZzZzmvg.z0slh
-		},
+            z0ZzZzmvg.z0slh
+        },
 		{
 			z0ZzZzajf.z0fsk,
-			(short)z0ZzZzmvg.z0nlh
-		},
+            z0ZzZzmvg.z0nlh
+        },
 		{
 			z0ZzZzrhf.z0nak,
-			(short)z0ZzZzmvg.z0blh
-		},
+            z0ZzZzmvg.z0blh
+        },
 		{
 			z0ZzZzghf.z0ndk,
-			(short)z0ZzZzmvg.z0ldj
-		},
+            z0ZzZzmvg.z0ldj
+        },
 		{
 			z0ZzZzoff.z0wsk,
-			(short)z0ZzZzmvg.z0lzj
-		},
+            z0ZzZzmvg.z0lzj
+        },
 		{
 			z0ZzZzikf.z0rsk,
-			(short)z0ZzZzmvg.z0dcj
-		},
+            z0ZzZzmvg.z0dcj
+        },
 		{
 			z0ZzZzwgf.z0kak,
-			(short)z0ZzZzmvg.z0dcj
-		},
+            z0ZzZzmvg.z0dcj
+        },
 		{
 			z0ZzZzogf.z0idk,
-			(short)z0ZzZzmvg.z0exj
-		},
+            z0ZzZzmvg.z0exj
+        },
 		{
 			z0ZzZzczg.z0adk,
-			(short)z0ZzZzmvg.z0exj
-		},
+            z0ZzZzmvg.z0exj
+        },
 		{
 			z0ZzZzpjf.z0dsk,
-			(short)z0ZzZzmvg.z0jpj
-		},
+            z0ZzZzmvg.z0jpj
+        },
 		{
 			z0ZzZzldf.z0lak,
-			(short)z0ZzZzmvg.z0jpj
-		},
+            z0ZzZzmvg.z0jpj
+        },
 		{
 			z0ZzZznhf.z0tsk,
-			(short)z0ZzZzmvg.z0pxj
-		},
+            z0ZzZzmvg.z0pxj
+        },
 		{
 			z0ZzZzclf.z0pak,
-			(short)z0ZzZzmvg.z0pxj
-		},
+            z0ZzZzmvg.z0pxj
+        },
 		{
 			z0ZzZzkhf.z0rsk,
-			(short)z0ZzZzmvg.z0rnj
-		},
+            z0ZzZzmvg.z0rnj
+        },
 		{
 			z0ZzZznkf.z0jsk,
-			(short)z0ZzZzmvg.z0ndj
-		},
+            z0ZzZzmvg.z0ndj
+        },
 		{
 			z0ZzZztzg.z0lsk,
-			(short)z0ZzZzmvg.z0cnj
-		},
+            z0ZzZzmvg.z0cnj
+        },
 		{
 			z0ZzZzclf.z0qak,
-			(short)z0ZzZzmvg.z0qxj
-		},
+            z0ZzZzmvg.z0qxj
+        },
 		{
 			z0ZzZzojf.z0rdk,
-			(short)z0ZzZzmvg.z0cnj
-		},
+            z0ZzZzmvg.z0cnj
+        },
 		{
 			z0ZzZzzjf.z0lsk,
-			(short)z0ZzZzmvg.z0fzj
-		},
+            z0ZzZzmvg.z0fzj
+        },
 		{
 			z0ZzZzoxg.z0wqk,
-			(short)z0ZzZzmvg.z0gjh
-		},
+            z0ZzZzmvg.z0gjh
+        },
 		{
 			z0ZzZzlgf.z0jsk,
-			(short)z0ZzZzmvg.z0fzj
-		},
+            z0ZzZzmvg.z0fzj
+        },
 		{
 			z0ZzZzehf.z0hdk,
-			(short)z0ZzZzmvg.z0hcj
-		},
+            z0ZzZzmvg.z0hcj
+        },
 		{
 			z0ZzZzmkf.z0fsk,
-			(short)z0ZzZzmvg.z0oxj
-		},
+            z0ZzZzmvg.z0oxj
+        },
 		{
 			z0ZzZzzjf.z0rsk,
-			(short)z0ZzZzmvg.z0olh
-		},
+            z0ZzZzmvg.z0olh
+        },
 		{
 			z0ZzZzthf.z0jak,
-			(short)z0ZzZzmvg.z0sjh
-		},
+            z0ZzZzmvg.z0sjh
+        },
 		{
 			z0ZzZzvlf.z0psk_jiejie20250110151206,
-			(short)z0ZzZzmvg.z0alh
-		}
+            z0ZzZzmvg.z0alh
+        }
 	});
 			_metricsFactory = new MetricsFactory();
 			_descriptorFactory = new DescriptorFactory();
@@ -998,7 +998,7 @@ namespace zzz
 			// context then holds 42.
 			int number = context.CurrentId() + 1;
 			context.LastId = number;
-			((z0ZzZzywh)copy).z0zfk(number);
+            copy.z0zfk(number);
 			z0zfk(copy);
 			return copy;
 		}
@@ -1009,7 +1009,7 @@ namespace zzz
 			{
 				return;
 			}
-			((z0ZzZzzgh)target).z0zfk(((z0ZzZzzgh)this).z0ldk());
+            target.z0zfk(((z0ZzZzzgh)this).z0ldk());
 			// Both byte arrays are read here, and the length check below compares them. A null
 			// source array would throw at that check.
 			byte[] data = z0zfk();
@@ -1020,7 +1020,7 @@ namespace zzz
 			{
 				target.z0zfk(data);
 			}
-			((z0ZzZzjfh)target).z0zfk(z0ldk());
+            target.z0zfk(z0ldk());
 		}
 
 		internal z0ZzZzzsh(string name, z0ZzZzxhh descriptor)

@@ -282,7 +282,7 @@ namespace zzz
                 Mask = 0;
                 if (this.z0adk)
                 {
-                    Mask = (int)1;
+                    Mask = 1;
                 }
                 if (this.z0qdk)
                 {

@@ -675,7 +675,7 @@ namespace zzz
                 }
             }
             int num4 = code.z0jdk() * code.z0kdk();
-            double num5 = (double)num / (double)num4;
+            double num5 = num / (double)num4;
             return Math.Abs((int)(num5 * 100.0 - 50.0)) / 5 * 10;
         }
 
@@ -1048,7 +1048,7 @@ namespace zzz
             }
             double distance = (point.X - center.X) * (point.X - center.X) + (point.Y - center.Y) * (point.Y - center.Y);
             distance = Math.Sqrt(distance);
-            double radian = Math.Atan2((double)(point.Y - center.Y), (double)(point.X - center.X));
+            double radian = Math.Atan2(point.Y - center.Y, point.X - center.X);
             radian -= angle;
             Point result = Point.Empty;
             result.X = (int)(center.X + distance * Math.Cos(radian));
@@ -1776,7 +1776,7 @@ namespace zzz
             uint result = 2166136261u;
             for (int j = 0; j < text.Length; j++)
             {
-                result = ((uint)text[j] ^ result) * 16777619u;
+                result = (text[j] ^ result) * 16777619u;
             }
             return result;
         }
@@ -1868,7 +1868,7 @@ namespace zzz
 
         public static void z0sek(byte[] buffer, int offset, byte value, int length)
         {
-            byte[] bytes = System.BitConverter.GetBytes((short)value);
+            byte[] bytes = System.BitConverter.GetBytes(value);
             Array.Copy(bytes, 0, buffer, offset, length);
         }
 

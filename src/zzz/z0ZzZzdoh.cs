@@ -63,16 +63,16 @@ namespace zzz
 			if (metafile != null)
 			{
 				// A requested resolution below 96 dpi is raised to 96.
-				float dpi = Math.Max((float)resolution, 96f);
+				float dpi = Math.Max(resolution, 96f);
 				int width = z0ZzZzddf.z0gak(metafile.Width, metafile.HorizontalResolution, dpi);
 				int height = z0ZzZzddf.z0gak(metafile.Height, metafile.VerticalResolution, dpi);
 				// Pixel cap. For example, 8000 x 4000 exceeds it and is scaled to about 5121 x
 				// 2560, which keeps the 2:1 ratio.
 				int maxPixels = 13107000;
-				if ((double)width * (double)height > (double)maxPixels)
+				if (width * (double)height > maxPixels)
 				{
-					double scaledHeight = Math.Sqrt((double)maxPixels / ((double)width / (double)height));
-					double scaledWidth = (double)maxPixels / scaledHeight;
+					double scaledHeight = Math.Sqrt(maxPixels / (width / (double)height));
+					double scaledWidth = maxPixels / scaledHeight;
 					Bitmap bitmap2 = new Bitmap((int)Math.Ceiling(scaledWidth), (int)Math.Ceiling(scaledHeight));
 					Graphics graphics = Graphics.FromImage(bitmap2);
 					try

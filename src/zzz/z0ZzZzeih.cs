@@ -33,7 +33,7 @@ namespace zzz
         /// </summary>
         internal override int z0fh(byte[] buffer, int count)
         {
-            this.stream.Position = (long)this.position;
+            this.stream.Position = position;
             this.stream.Read(buffer, 0, count);
             this.position -= this.rowStride;
             int result = this.rowStride;

@@ -49,7 +49,7 @@ namespace zzz {
                     // and only when the document's z0nwk() is true. Extra formatting is added,
                     // with black in the colour token also used for borders.
                     bool inHeader = (p0 is XTextDocumentHeaderElement || p0 is XTextDocumentHeaderForFirstPageElement) && p0.HasContentElement && p0.OwnerDocument.z0nwk();
-                    if (inHeader && (object) flag == (object) p0.Elements.LastElement)
+                    if (inHeader && flag == p0.Elements.LastElement)
                     {
                         this.z0ldk(z0ZzZzfkf.z0bdk);
                         this.z0ldk(z0ZzZztlf.z0ssk);
@@ -73,7 +73,7 @@ namespace zzz {
                     bool rewriteFormat = false;
                     foreach (XTextElementList group in groups)
                     {
-                        XTextElementList list = z0ZzZzlsj.z0hdk(group, this.z0xb(), (XTextContainerElement) null);
+                        XTextElementList list = z0ZzZzlsj.z0hdk(group, this.z0xb(), null);
                         if (!(list.z0hdk() is XTextTableElement) && rewriteFormat)
                         {
                             this.z0ldk(runtimeStyle, flag);
@@ -127,7 +127,7 @@ namespace zzz {
                 XTextInputFieldElement parent = (XTextInputFieldElement) p0.Parent;
                 // The field colour goes into z0tdk, which the run writer prefers over the other
                 // text colours. It is reset to Empty after writing so the style does not keep it.
-                runtimeStyle.z0tdk = ((XTextFieldElementBase) parent).GetBackgroundTextColor(p0.OwnerDocument?.Options.z0fdk());
+                runtimeStyle.z0tdk = parent.GetBackgroundTextColor(p0.OwnerDocument?.Options.z0fdk());
                 this.z0ldk(outputText, runtimeStyle, num);
                 this.z0adk();
                 runtimeStyle.z0tdk = Color.Empty;
@@ -195,7 +195,7 @@ namespace zzz {
                 string str8 = z0ZzZzbxg.z0rak;
                 // The height is reduced by 12.5 and truncated to a whole unit before conversion,
                 // so a height of 40.7 is converted as 28.
-                int num10 = this.z0ldk((float) (int) (p1.z0zfk() - 12.5));
+                int num10 = this.z0ldk((int)(p1.z0zfk() - 12.5));
                 ey2.z0zfk(str8 + num10.ToString());
             }
             // Row width is the sum of the passed cells' widths, hidden cells included.
@@ -244,7 +244,7 @@ namespace zzz {
                     // A hidden cell writes no definition when its column is hidden or when
                     // z0jdk().z0kdk() is the same object as its own z0kdk(). Otherwise it writes
                     // one definition as wide as z0jdk().
-                    bool skip = !element.OwnerColumn.Visible || (object) element.z0jdk().z0kdk() == (object) element.z0kdk();
+                    bool skip = !element.OwnerColumn.Visible || element.z0jdk().z0kdk() == element.z0kdk();
                     if (!skip)
                     {
                         this.z0ldk(z0ZzZzkgf.z0bsk);
@@ -535,7 +535,7 @@ namespace zzz {
         private void WriteParagraphFlag(XTextParagraphFlagElement p0)
         {
             // Written only for flags inside a cell that are not the cell's direct children.
-            if ((p0.OwnerCell != null) && ((object) p0.Parent != (object) p0.OwnerCell))
+            if ((p0.OwnerCell != null) && (p0.Parent != p0.OwnerCell))
             {
                 this.z0ldk(z0ZzZzhlf.z0edk, p0.RuntimeStyle, -1f);
             }
@@ -554,7 +554,7 @@ namespace zzz {
             this.z0sdk();
             // z0ldk() values 0 and 2 select one instruction text; every other value selects the
             // other.
-            bool isIndexValue = (int) p0.ValueType == 0 || (int) p0.ValueType == 2;
+            bool isIndexValue = p0.ValueType == 0 || (int) p0.ValueType == 2;
             if (isIndexValue)
             {
                 this.z0ddk().z0kdk(z0ZzZzpgf.z0kak);
@@ -624,7 +624,7 @@ namespace zzz {
             }
             else
             {
-                this.WriteInputField((XTextInputFieldElementBase) p0);
+                this.WriteInputField(p0);
             }
         }
 
@@ -640,9 +640,9 @@ namespace zzz {
             string endBorderText = field.z0adk();
             RenraNia.Writer.DocumentOptions options = field.OwnerDocument.Options;
             DocumentContentStyle style = field.RuntimeStyle.z0fdk();
-            ((ContentStyle) style).z0ddk(options.z0fdk().FieldBorderColor);
+            style.z0ddk(options.z0fdk().FieldBorderColor);
             string text = string.Empty;
-            if ((object) p0 == (object) field.StartElement)
+            if (p0 == field.StartElement)
             {
                 string borderText = string.Empty;
                 string prefix = string.Empty;
@@ -661,7 +661,7 @@ namespace zzz {
                 }
                 text = prefix + borderText;
             }
-            else if ((object) p0 == (object) field.EndElement)
+            else if (p0 == field.EndElement)
             {
                 string borderText = string.Empty;
                 string suffix = string.Empty;
@@ -669,7 +669,7 @@ namespace zzz {
                 {
                     borderText = endBorderText;
                 }
-                string fieldSuffix = ((XTextFieldElementBase) field).z0zfk();
+                string fieldSuffix = field.z0zfk();
                 if ((fieldSuffix != null) && (fieldSuffix.Length > 0))
                 {
                     suffix = fieldSuffix;
@@ -889,7 +889,7 @@ namespace zzz {
                             this.z0ddk().z0jdk().z0zfk(current2.z0nsk(), Encoding.Default);
                         }
                         this.z0ddk().z0odk().z0zfk(((ContentStyle) current2).z0ksk());
-                        this.z0ddk().z0odk().z0zfk(((ContentStyle) current2).z0bdk());
+                        this.z0ddk().z0odk().z0zfk(current2.z0bdk());
                         this.z0ddk().z0odk().z0zfk(current2.z0zak());
                         this.z0ddk().z0odk().z0zfk(current2.z0isk());
                         this.z0ddk().z0odk().z0zfk(current2.z0xdk_jiejie20250110151206());
@@ -958,7 +958,7 @@ namespace zzz {
             p0.z0qwk().z0zfk(6);
             this.z0zb(p0);
             this.z0zfk(new RectangleF(0f, 0f, p0.z0vqk().Width, p0.z0vqk().Height));
-            this.WriteDocumentContent((XTextDocumentContentElement) p0.z0vqk());
+            this.WriteDocumentContent(p0.z0vqk());
             this.z0kv();
         }
 
@@ -1255,7 +1255,7 @@ namespace zzz {
                 }
             }
             string endText = p0.z0adk();
-            string suffix = ((XTextFieldElementBase) p0).z0zfk();
+            string suffix = p0.z0zfk();
             if (!string.IsNullOrEmpty(suffix))
             {
                 endText += suffix;
@@ -1696,7 +1696,7 @@ namespace zzz {
                 float footerPosition = pageSettings.z0cdk();
                 if (!base.z0ldk().z0grk().HasContentElement)
                 {
-                    footerPosition = Math.Max((float) pageSettings.z0ydk(), pageSettings.z0isk());
+                    footerPosition = Math.Max(pageSettings.z0ydk(), pageSettings.z0isk());
                 }
                 this.z0ddk().z0zfk(z0ZzZzxhf.z0ydk + this.z0ldk(headerPosition - offset).ToString());
                 this.z0ddk().z0zfk(z0ZzZzdlf.z0kak + this.z0ldk(footerPosition - offset).ToString());
@@ -1773,7 +1773,7 @@ namespace zzz {
             if (p0.IsBackgroundText)
             {
                 XTextInputFieldElement parent = (XTextInputFieldElement) p0.Parent;
-                runtimeStyle.z0tdk = ((XTextFieldElementBase) parent).GetBackgroundTextColor(p0.OwnerDocument?.Options.z0fdk());
+                runtimeStyle.z0tdk = parent.GetBackgroundTextColor(p0.OwnerDocument?.Options.z0fdk());
                 this.z0ldk(outerText, runtimeStyle, -1f);
                 this.z0adk();
                 runtimeStyle.z0tdk = Color.Empty;
@@ -1912,7 +1912,7 @@ namespace zzz {
                         continue;
                     }
                     // Compared by reference with the last element of the full row list.
-                    bool isLastRow = (object) list.LastElement == (object) element;
+                    bool isLastRow = list.LastElement == element;
                     XTextElementList cells = element.z0ddk();
                     if (this.z0xb())
                     {
@@ -1923,7 +1923,7 @@ namespace zzz {
                             while (enumerator2.MoveNext())
                             {
                                 XTextTableCellElement element5 = (XTextTableCellElement) enumerator2.Current;
-                                if ((object) element5.z0kdk() == (object) element)
+                                if (element5.z0kdk() == element)
                                 {
                                     cells.Add(element5);
                                 }
@@ -1949,7 +1949,7 @@ namespace zzz {
                                 this.WriteTableCell(cell);
                                 this.z0ldk(z0ZzZzblf.z0wsk);
                             }
-                            else if ((object) cell.z0jdk().z0kdk() != (object) cell.z0kdk())
+                            else if (cell.z0jdk().z0kdk() != cell.z0kdk())
                             {
                                 this.z0ldk(z0ZzZzblf.z0wsk);
                                 // A hidden cell covered by z0jdk() writes only a cell end token
@@ -1977,7 +1977,7 @@ namespace zzz {
                                 this.WriteTableCell(cell);
                                 this.z0ldk(z0ZzZzhjf.z0wqk);
                             }
-                            else if (cell.OwnerColumn.Visible && ((object) cell.z0jdk().z0kdk() != (object) cell.z0kdk()))
+                            else if (cell.OwnerColumn.Visible && (cell.z0jdk().z0kdk() != cell.z0kdk()))
                             {
                                 this.z0ldk(z0ZzZzhjf.z0wqk);
                                 num2 = num2 + cell.z0jdk().z0ddk() - 1;
@@ -1990,7 +1990,7 @@ namespace zzz {
             this.z0ddk().z0gdk();
             this.z0ldk(z0ZzZzwxg.z0tsk);
             // Recorded so the next table can tell that a table was written just before it.
-            this.z0ldk((XTextElement) p0);
+            this.z0ldk(p0);
         }
 
         [SpecialName]

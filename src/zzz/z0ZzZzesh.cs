@@ -62,7 +62,7 @@ namespace zzz
 			// becomes 255.
 			scale = 255 / mask;
 			// Rounds bits up to whole bytes, so 3 × 3 × 4 = 36 bits gives 5.
-			bytesPerRow = (int)Math.Ceiling((float)(z0kdk() * p1 * bitsPerComponent) / 8f);
+			bytesPerRow = (int)Math.Ceiling(z0kdk() * p1 * bitsPerComponent / 8f);
 		}
 	}
 }

@@ -33,19 +33,19 @@ namespace zzz
         protected internal override object Serialize(ObjectReferenceTable context)
         {
             PdfDictionary dict = new PdfDictionary(context);
-            dict.Add(z0ZzZzelf.z0uak, (object)new PdfName(z0ZzZzjgf.z0tak));
+            dict.Add(z0ZzZzelf.z0uak, new PdfName(z0ZzZzjgf.z0tak));
             dict.SetNullable<double>(z0ZzZzbxg.z0hsk, lineWidth);
 
             bool hasLineCap = lineCap.HasValue;
 
             // Enum settings are written as their integer values.
             if (hasLineCap)
-                dict.Add(z0ZzZzwhf.z0csk, (object)(int)lineCap.Value);
+                dict.Add(z0ZzZzwhf.z0csk, (int)lineCap.Value);
             if (lineJoin.HasValue)
-                dict.Add(z0ZzZzfkf.z0psk, (object)(int)lineJoin.Value);
+                dict.Add(z0ZzZzfkf.z0psk, (int)lineJoin.Value);
             dict.SetNullable<double>(z0ZzZzvkf.z0sdk, miterLimit);
             if (dashPattern != null)
-                dict.Add(z0ZzZzwxg.z0uak, (object)dashPattern.z0kdk());
+                dict.Add(z0ZzZzwxg.z0uak, dashPattern.z0kdk());
 
             bool hasRenderingIntent = renderingIntent.HasValue;
 
@@ -75,7 +75,7 @@ namespace zzz
             // is, or Value throws InvalidOperationException.
             if (font != null)
             {
-                dict.Add(z0ZzZzpkf.z0zsk, (object)new List<object>()
+                dict.Add(z0ZzZzpkf.z0zsk, new List<object>()
                                 {
                                     context.AddReference(font),
                                     fontSize.Value
@@ -98,8 +98,8 @@ namespace zzz
                     dict.Add(z0ZzZzlff.z0jsk, transferFunctions[0].GetReference(context));
                 }
                 else
-                    dict.SetArray<PdfFunction>(z0ZzZzlff.z0jsk, transferFunctions, (DCFunc<PdfFunction, object>)
-                        delegate(PdfFunction function) { return function.GetReference(context); });
+                    dict.SetArray<PdfFunction>(z0ZzZzlff.z0jsk, transferFunctions,
+                        delegate (PdfFunction function) { return function.GetReference(context); });
             }
             dict.SetNullable<double>(z0ZzZzelf.z0zak, flatness);
             dict.SetNullable<double>(z0ZzZzgff.z0rdk, smoothness);

@@ -199,7 +199,7 @@ namespace zzz
                         if (mode == WebWriterControlRenderMode.PagePreviewHtml)
                         {
                             zjDocument.z0qwk().z0zfk(true);
-                            z0ZzZztmk.z0kdk(zjDocument, false, (z0ZzZzzsj.z0wbk)null);
+                            z0ZzZztmk.z0kdk(zjDocument, false, null);
                         }
                         zjDocument.CheckPageRefreshed();
                         RenraNia.Writer.Dom.XTextDocumentList docs = new RenraNia.Writer.Dom.XTextDocumentList(zjDocument);

@@ -91,7 +91,7 @@ namespace zzz
 			byte low = (byte)(p0 & 255);
 			// The high byte picks a key, and the key divided by 8 picks the segment. A key of 16
 			// gives segment 2.
-			z0ZzZzeeh segment = this.segments[this.segmentKeys[(int)high] / 8];
+			z0ZzZzeeh segment = this.segments[this.segmentKeys[high] / 8];
 			int index = low - segment.z0zfk_caldavel20250110151206();
 			// A low byte outside [first code, first code + count) gives glyph 0.
 			if (index < 0 || !(index < segment.z0kdk()))

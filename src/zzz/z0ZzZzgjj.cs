@@ -92,7 +92,7 @@ namespace zzz
                         if (mode == WebWriterControlRenderMode.PagePreviewHtml)
                         {
                             doc.z0qwk().z0zfk(true);
-                            z0ZzZztmk.z0kdk(doc, false, (z0ZzZzzsj.z0wbk)null);
+                            z0ZzZztmk.z0kdk(doc, false, null);
                         }
                         doc.CheckPageRefreshed();
                         // A mode other than these two leaves strHTML empty but still reports

@@ -27,7 +27,7 @@ namespace zzz
                 int pageWidth = this.landscape ? this.paperSize.Height : this.paperSize.Width;
                 int pageHeight = this.landscape ? this.paperSize.Width : this.paperSize.Height;
                 double rate;
-                if ((double)pageWidth / (double)this.bounds.Width > (double)pageHeight / (double)this.bounds.Height)
+                if (pageWidth / (double)this.bounds.Width > pageHeight / (double)this.bounds.Height)
                 {
                     rate = 1.1 * pageWidth / this.bounds.Width;
                 }

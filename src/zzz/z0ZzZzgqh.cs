@@ -98,7 +98,7 @@ namespace zzz
         }
         static z0ZzZzgqh( )
         {
-            byteOrderMark = new Byte[]{ ( Byte )z0ZzZzmvg.z0ssj , ( Byte )z0ZzZzmvg.z0czk };
+            byteOrderMark = new Byte[]{ z0ZzZzmvg.z0ssj, z0ZzZzmvg.z0czk };
             utf8 = System.Text.Encoding.UTF8;
             // Text objects are written as big-endian UTF-16, and plain strings as UTF-8.
             unicode = System.Text.Encoding.BigEndianUnicode;
@@ -270,7 +270,7 @@ namespace zzz
             if( holder != null )
             {
                 // Holders are unwrapped, and their content is dispatched again with the same id.
-                this.z0zfk( ( Object )holder.z0kdk( ) , id );
+                this.z0zfk(holder.z0kdk(), id );
                 return;
             }
             if( value is Int32 )

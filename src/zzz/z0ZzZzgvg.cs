@@ -41,7 +41,7 @@ namespace zzz
 			finally
 			{
 				if (shape != null)
-					((System.IDisposable)shape).Dispose();
+                    shape.Dispose();
 			}
             lock ( typeof( z0ZzZzgvg ) )
 			{
@@ -85,7 +85,7 @@ namespace zzz
 			finally
 			{
 				if (matrix != null)
-					((System.IDisposable)matrix).Dispose();
+                    matrix.Dispose();
 			}
 			var style  = context.z0hdk();
 			// Without a visible border, the NoneBorder outline is drawn only in edit mode.

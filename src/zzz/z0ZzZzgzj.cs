@@ -287,7 +287,7 @@ namespace zzz
         {
             using (SolidBrush brush = new SolidBrush(backColor))
             {
-                graphics.z0zfk((Brush)brush, bounds);
+                graphics.z0zfk(brush, bounds);
             }
             if (text != null && text.Length > 0)
             {
@@ -396,7 +396,7 @@ namespace zzz
                         // Paper size is recomputed only when the settings object differs from the
                         // previous page's, compared by reference. Consecutive pages that share
                         // settings reuse the size.
-                        if ((object)page.z0gdk() != (object)lastSettings)
+                        if (page.z0gdk() != lastSettings)
                         {
                             lastSettings = page.z0gdk();
                             SizeF paperSize = lastSettings.z0bsk();
@@ -556,12 +556,12 @@ namespace zzz
                     float contentHeight = this.GetContentHeight();
                     // The pixel width equals base.z0adk(), and the document width is derived back
                     // from it (width / rate), so text wraps to the visible width.
-                    lineArea.z0kdk(new RectangleF(0f, 0f, (float)base.z0adk(), contentHeight * rate));
+                    lineArea.z0kdk(new RectangleF(0f, 0f, base.z0adk(), contentHeight * rate));
                     lineArea.z0jdk(new RectangleF(0f, 0f, lineArea.z0sdk().Width / rate, contentHeight));
-                    lineArea.z0ldk((object)this.GetPages()[0]);
+                    lineArea.z0ldk(this.GetPages()[0]);
                     lineArea.z0zfk(2);
                     lineArea.z0kdk(true);
-                    lineArea.z0zfk((object)this.GetPages()[0].z0ndk());
+                    lineArea.z0zfk(this.GetPages()[0].z0ndk());
                     this.GetAreas().z0zfk(lineArea);
                     ((z0ZzZzscj)this.GetAreas()).z0zfk();
                     this.z0kq(96f);
@@ -590,10 +590,10 @@ namespace zzz
                     // Normal view adds 200 document units to the content width.
                     normalArea.z0jdk(new RectangleF(0f, 0f, this.GetContentWidth() + 200f, this.GetPages().z0gdk()));
                     normalArea.z0kdk(new RectangleF(0f, 0f, normalArea.z0udk().Width * rate, normalArea.z0udk().Height * rate));
-                    normalArea.z0ldk((object)this.GetPages()[0]);
+                    normalArea.z0ldk(this.GetPages()[0]);
                     normalArea.z0zfk(2);
                     normalArea.z0kdk(true);
-                    normalArea.z0zfk((object)this.GetPages()[0].z0ndk());
+                    normalArea.z0zfk(this.GetPages()[0].z0ndk());
                     this.GetAreas().z0zfk(normalArea);
                     ((z0ZzZzscj)this.GetAreas()).z0zfk();
                     this.z0kq(96f);
@@ -628,10 +628,10 @@ namespace zzz
                         viewBounds.X = (base.z0adk() - viewBounds.Width) / 2f;
                     }
                     centerArea.z0kdk(viewBounds);
-                    centerArea.z0ldk((object)this.GetPages()[0]);
+                    centerArea.z0ldk(this.GetPages()[0]);
                     centerArea.z0zfk(2);
                     centerArea.z0kdk(true);
-                    centerArea.z0zfk((object)this.GetPages()[0].z0ndk());
+                    centerArea.z0zfk(this.GetPages()[0].z0ndk());
                     this.GetAreas().z0zfk(centerArea);
                     ((z0ZzZzscj)this.GetAreas()).z0zfk();
                     this.z0kq(96f);
@@ -755,7 +755,7 @@ namespace zzz
                 || this.EffectiveViewMode == RenraNia.Printing.PageViewMode.NormalCenter
                 || this.EffectiveViewMode == RenraNia.Printing.PageViewMode.AutoLine)
             {
-                z0ZzZzocj area = ((z0ZzZzscj)this.GetAreas()).z0zfk(0);
+                z0ZzZzocj area = this.GetAreas().z0zfk(0);
                 RenraNia.Printing.PrintPage page = (RenraNia.Printing.PrintPage)area.z0zfk();
                 RenraNia.Printing.XPageSettings settings = page.z0gdk();
                 RenraNia.Drawing.XImageValue backgroundImage = settings.z0jdk(0, false);
@@ -766,15 +766,15 @@ namespace zzz
                         brush.WrapMode = WrapMode.Tile;
                         // The tiled image is shifted by the base offsets so it moves with the
                         // content instead of staying fixed to the control.
-                        brush.TranslateTransform((float)base.z0xdk(), (float)base.z0jsk());
-                        args.z0ldk().z0zfk((Brush)brush, args.z0zfk());
+                        brush.TranslateTransform(base.z0xdk(), base.z0jsk());
+                        args.z0ldk().z0zfk(brush, args.z0zfk());
                     }
                 }
                 else if (this.GetPageBackColor().A != 0)
                 {
                     using (SolidBrush brush = new SolidBrush(this.GetPageBackColor()))
                     {
-                        args.z0ldk().z0zfk((Brush)brush, args.z0zfk());
+                        args.z0ldk().z0zfk(brush, args.z0zfk());
                     }
                 }
                 Rectangle areaBounds = area.z0hdk();
@@ -827,8 +827,8 @@ namespace zzz
                 // page are drawn.
                 for (int index = areas.z0kdk() - 1; index >= 0; index--)
                 {
-                    z0ZzZzocj area = ((z0ZzZzscj)areas).z0zfk(index);
-                    if (!area.z0tdk() || area.z0zfk() != (object)page)
+                    z0ZzZzocj area = areas.z0zfk(index);
+                    if (!area.z0tdk() || area.z0zfk() != page)
                     {
                         continue;
                     }
@@ -1082,7 +1082,7 @@ namespace zzz
             Rectangle bodyBounds = Rectangle.Empty;
             foreach (z0ZzZzocj area in this.GetAreas())
             {
-                if (area.z0zfk() != (object)page)
+                if (area.z0zfk() != page)
                 {
                     continue;
                 }
@@ -1204,7 +1204,7 @@ namespace zzz
                 bool fromDocumentStart = info.z0ldk() == 0 && info.z0gdk() == 0f;
                 if (!fromDocumentStart
                     && info.z0ldk() >= 0
-                    && area.z0zfk() == (object)this.GetPages().SafeGet(info.z0ldk()))
+                    && area.z0zfk() == this.GetPages().SafeGet(info.z0ldk()))
                 {
                     startY = area.z0aq(0f, info.z0gdk() + (int)area.z0udk().Top).Y;
                     startPage = this.GetPages().SafeGet(info.z0ldk());
@@ -1220,7 +1220,7 @@ namespace zzz
                 bool toDocumentStart = info.z0fdk() == 0 && info.z0hdk() == 0f;
                 if (!toDocumentStart
                     && info.z0fdk() >= 0
-                    && area.z0zfk() == (object)this.GetPages().SafeGet(info.z0fdk()))
+                    && area.z0zfk() == this.GetPages().SafeGet(info.z0fdk()))
                 {
                     endY = area.z0aq(0f, info.z0hdk() + (int)area.z0udk().Top).Y;
                     if (info.z0hdk() < 1f && info.z0fdk() > 0)
@@ -1239,7 +1239,7 @@ namespace zzz
             int viewWidth = base.z0adk();
             if (startY >= 0f)
             {
-                RectangleF maskBounds = new RectangleF(0f, 0f, (float)viewWidth, startY);
+                RectangleF maskBounds = new RectangleF(0f, 0f, viewWidth, startY);
                 RectangleF fillBounds;
                 // An empty clip rectangle means the whole mask is filled.
                 if (clipRectangle.IsEmpty)
@@ -1257,7 +1257,7 @@ namespace zzz
                     graphics.z0jp();
                     using (SolidBrush brush = new SolidBrush(maskColor))
                     {
-                        graphics.z0zfk((Brush)brush, fillBounds);
+                        graphics.z0zfk(brush, fillBounds);
                     }
                     using (Pen pen = new Pen(Color.Blue, 2f))
                     {
@@ -1298,7 +1298,7 @@ namespace zzz
             }
             if (endY != NoPosition && endY < base.z0gsk())
             {
-                RectangleF maskBounds = new RectangleF(0f, endY, (float)viewWidth, base.z0gsk() - endY);
+                RectangleF maskBounds = new RectangleF(0f, endY, viewWidth, base.z0gsk() - endY);
                 RectangleF fillBounds;
                 if (clipRectangle.IsEmpty)
                 {
@@ -1318,7 +1318,7 @@ namespace zzz
                 graphics.z0jp();
                 using (SolidBrush brush = new SolidBrush(maskColor))
                 {
-                    graphics.z0zfk((Brush)brush, fillBounds);
+                    graphics.z0zfk(brush, fillBounds);
                 }
                 using (Pen pen = new Pen(Color.Blue, 2f))
                 {
@@ -1442,7 +1442,7 @@ namespace zzz
                 return;
             }
             z0ie(this.pages.z0zfk());
-            ((z0ZzZzscj)areas).z0zfk(RenraNia.Drawing.GraphicsUnitConvert.GetRate(z0oe(), GraphicsUnit.Pixel) * 96d / dpi);
+            areas.z0zfk(RenraNia.Drawing.GraphicsUnitConvert.GetRate(z0oe(), GraphicsUnit.Pixel) * 96d / dpi);
             Point scroll = this.AutoScrollPosition;
             areas.z0zfk(scroll.X, scroll.Y, true);
         }

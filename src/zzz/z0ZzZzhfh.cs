@@ -19,7 +19,7 @@ namespace zzz
                     ctx = descriptorDict.Writer;
                     streamDict = new PdfDictionary(ctx);
                     streamDict.SetName(z0ZzZzwhf.z0zak, z0ZzZzvhf.z0esk);
-                    descriptorDict.Add(z0ZzZzlff.z0jdk, (object)ctx.Add(streamDict, fallbackFontData));
+                    descriptorDict.Add(z0ZzZzlff.z0jdk, ctx.Add(streamDict, fallbackFontData));
                 }
         }
 

@@ -20,7 +20,7 @@ namespace zzz
             // A Type argument writes with a null target, which suits only a static field. If no
             // field matches, nothing is written.
             System.Reflection.FieldInfo fieldInfo = (System.Reflection.FieldInfo)z0zfk(p0);
-            fieldInfo?.SetValue(p0 is Type ? (object)null : p0, p1);
+            fieldInfo?.SetValue(p0 is Type ? null : p0, p1);
         }
 
 		protected z0ZzZzhrg()

@@ -9,7 +9,7 @@ namespace zzz
 
 		internal override int z0qg(char p0)
 		{
-			return p0 < this.values.Length ? (int)this.values[(int)p0] : 0;
+			return p0 < this.values.Length ? this.values[p0] : 0;
 		}
 
 		internal override void z0eg(z0ZzZzjth p0)

@@ -251,7 +251,7 @@ internal class z0ZzZziaj
 			return;
 		}
 		// While this holds, the rebuild waits and needsRefresh stays true.
-		if (((z0ZzZzvph)owner).z0ddk())
+		if (owner.z0ddk())
 		{
 			return;
 		}
@@ -276,7 +276,7 @@ internal class z0ZzZziaj
 		}
 		else
 		{
-			CollectElements((XTextContainerElement)owner.z0vrk());
+			CollectElements(owner.z0vrk());
 		}
 		elements.z0psk();
 		// Handlers are dropped so UpdateHandlers builds them again for the new list.

@@ -338,7 +338,7 @@ namespace zzz
                 elements = transform.Elements;
             }
             float originX = elements[4], originY = elements[5];
-            object pdfImage = owner.z0zfk(image, (byte[])null);
+            object pdfImage = owner.z0zfk(image, null);
             if (texture.WrapMode == WrapMode.Clamp || tileWidth <= 0f || tileHeight <= 0f)
             {
                 z0ldk(pdfImage, new RectangleF(originX, originY, tileWidth, tileHeight));

@@ -47,10 +47,10 @@ namespace zzz
             dict = new PdfDictionary(context);
             dict.SetName(z0ZzZzelf.z0uak, z0ZzZzpkf.z0zsk);
             dict.SetName(z0ZzZzwhf.z0zak, z0js());
-            dict.Add(z0ZzZzghf.z0csk, (object)new PdfName(baseFontName));
-            dict.SetObject(z0ZzZzpzg.z0hdk, (ResourceObject)z0ls());
-            dict.SetObject(z0ZzZzszg.z0zsk, (ResourceObject)cidSystemInfo);
-            dict.Add(z0ZzZzgzg.z0csk, (object)defaultWidth);
+            dict.Add(z0ZzZzghf.z0csk, new PdfName(baseFontName));
+            dict.SetObject(z0ZzZzpzg.z0hdk, z0ls());
+            dict.SetObject(z0ZzZzszg.z0zsk, cidSystemInfo);
+            dict.Add(z0ZzZzgzg.z0csk, defaultWidth);
             // Widths become runs: a start code followed by a list of widths for consecutive codes.
             // Example: {1:500, 2:600, 5:700} gives [1, [500, 600], 5, [700]]. No entry is written
             // when the table is empty.
@@ -82,7 +82,7 @@ namespace zzz
                 }
                 // The last run is never closed inside the loop.
                 ranges.Add(run);
-                dict.Add(z0ZzZzejf.z0jak, (object)ranges);
+                dict.Add(z0ZzZzejf.z0jak, ranges);
             }
             // The array index is the CID. Each glyph id is stored as two bytes, high byte first,
             // so 300 becomes 0x01, 0x2C.
@@ -97,7 +97,7 @@ namespace zzz
                     bytes[offset] = (byte)(gid >> 8);
                     bytes[offset + 1] = (byte)(gid % 256);
                 }
-                dict.Add(z0ZzZzixg.z0qsk, (object)context.Add(bytes));
+                dict.Add(z0ZzZzixg.z0qsk, context.Add(bytes));
             }
             return dict;
         }
@@ -156,7 +156,7 @@ namespace zzz
             // The descendant dictionary goes through the context and is stored in a one-element
             // array.
             PdfDictionary dict = base.z0vd(context);
-            dict.Add(z0ZzZzbzg.z0osk, (object)new object[] { context.Add((PdfDictionary)z0hs(context)) });
+            dict.Add(z0ZzZzbzg.z0osk, new object[] { context.Add(z0hs(context)) });
             return dict;
         }
     }

@@ -483,7 +483,7 @@ namespace zzz
 							// n strike lines are spread evenly, away from the edges: line i sits
 							// at Top + (i+2)*Height/(n+3). For n=1 and Height=30 it is at Top+15;
 							// for n=2 they are at Top+12 and Top+18.
-							float lineY = rect.Top + (float)(i + 2) * rect.Height / (config.z0hdk() + 3);
+							float lineY = rect.Top + (i + 2) * rect.Height / (config.z0hdk() + 3);
 							context.z0yqk.z0bo(pen5, rect.Left, lineY, rect.Right, lineY);
 						}
 					}
@@ -592,7 +592,7 @@ namespace zzz
 			else
 			{
 				// The last argument is minus 3 pixels, converted into the graphics unit.
-				z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , y , (float)( bounds.Left + element.Width + element.z0edk()) , y , (float)(-GraphicsUnitConvert.Convert( 3 , GraphicsUnit.Pixel , context.z0yqk.z0tdk())) );
+				z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , y , (float)( bounds.Left + element.Width + element.z0edk()) , y , -GraphicsUnitConvert.Convert(3, GraphicsUnit.Pixel, context.z0yqk.z0tdk()));
 			}
 		}
 		
@@ -630,7 +630,7 @@ namespace zzz
 				}
 				else
 				{
-					z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , (float)( bounds.Top + y ) , (float)( bounds.Left + element.Width + element.z0edk()) , (float)( bounds.Top + y ) , (float)(-GraphicsUnitConvert.Convert( 3 , GraphicsUnit.Pixel , context.z0yqk.z0tdk())) );
+					z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , (float)( bounds.Top + y ) , (float)( bounds.Left + element.Width + element.z0edk()) , (float)( bounds.Top + y ) , -GraphicsUnitConvert.Convert(3, GraphicsUnit.Pixel, context.z0yqk.z0tdk()));
 				}
 			}
 		}

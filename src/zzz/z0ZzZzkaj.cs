@@ -1018,7 +1018,7 @@ namespace zzz
 						if (child is global::RenraNia.Writer.Dom.XTextInputFieldElement)
 						{
 							global::RenraNia.Writer.Dom.XTextInputFieldElement field = (global::RenraNia.Writer.Dom.XTextInputFieldElement) child;
-							string text = ((global::RenraNia.Writer.Dom.XTextInputFieldElementBase) field).z0hdk();
+							string text = field.z0hdk();
 							if (string.IsNullOrEmpty(text))
 							{
 								text = field.Text;
@@ -1120,7 +1120,7 @@ namespace zzz
 				{
 					return null;
 				}
-				string text = ((global::RenraNia.Writer.Dom.XTextInputFieldElementBase) field).z0hdk();
+				string text = field.z0hdk();
 				if (string.IsNullOrEmpty(text))
 				{
 					text = field.Text;

@@ -20,8 +20,8 @@ namespace zzz
         {
             ObjectReferenceTable ctx = descriptorDict.Writer;
             PdfDictionary streamDict = new PdfDictionary(ctx);
-            streamDict.Add(z0ZzZzmxg.z0hdk, (object)fontData.Length);
-            descriptorDict.Add(z0ZzZzojf.z0ysk, (object)ctx.Add(streamDict, fontData));
+            streamDict.Add(z0ZzZzmxg.z0hdk, fontData.Length);
+            descriptorDict.Add(z0ZzZzojf.z0ysk, ctx.Add(streamDict, fontData));
         }
 
         protected internal override void z0bd(PdfDictionary descriptorDict)
@@ -38,7 +38,7 @@ namespace zzz
                 base.z0zfk(descriptorDict, compactFontData);
             }
             // Set whether or not any font data was embedded.
-            descriptorDict.SetObject(z0ZzZzuff.z0yak, (ResourceObject)descriptorEntry);
+            descriptorDict.SetObject(z0ZzZzuff.z0yak, descriptorEntry);
         }
 
         [System.Runtime.CompilerServices.SpecialName]

@@ -129,7 +129,7 @@ namespace zzz
 			bool exceptionInvalid = true)
 		{
 			long style = 0;
-			string[] parts = key.Split((char[])null);
+			string[] parts = key.Split(null);
 			int tempI = 0;
 			while (tempI < parts.Length)
 			{

@@ -28,7 +28,7 @@ namespace zzz
 				{
 					z0ZzZzalh.z0kdk();
 				}
-				foreach (var childContent in (System.Collections.Generic.IEnumerable<z0ZzZzghh>)child)
+				foreach (var childContent in child)
 				{
 					yield return childContent;
 				}
@@ -71,8 +71,8 @@ namespace zzz
 					var item = enumerator.Current;
 					// Every element must be a z0ZzZzifh, or the cast throws InvalidCastException.
 					// Each element is handed this group as it is added.
-					this.items.Add( (z0ZzZzifh)item );
-					((z0ZzZzifh)item).z0zfk( this );
+					this.items.Add(item);
+                    item.z0zfk( this );
 				}
 			}
 			finally
@@ -80,7 +80,7 @@ namespace zzz
 				// The enumerator is disposed even when the loop throws.
 				if (enumerator != null)
 				{
-					z0ZzZzpvg.z0zfk((System.IDisposable)enumerator);
+					z0ZzZzpvg.z0zfk(enumerator);
 				}
 			}
 			// This records the count at construction. Later removals do not change it.
@@ -90,7 +90,7 @@ namespace zzz
 		internal void z0zfk( z0ZzZzghh p0)
 		{
 			// Only the first matching item is removed. An item not in the list is ignored.
-			this.items.Remove((z0ZzZzifh)p0);
+			this.items.Remove(p0);
 		}
 	}
 }

@@ -92,7 +92,7 @@ namespace zzz
             dict.SetNullable<int>(z0ZzZzhzg.z0qsk, lastChar);
             // Writes only the explicit widths, never the ones computed from metrics.
             dict.SetNumbers(z0ZzZznff.z0msk, explicitWidths);
-            dict.Set(z0ZzZzpzg.z0hdk, (object)context.AddReference((ResourceObject)base.z0kdk()));
+            dict.Set(z0ZzZzpzg.z0hdk, context.AddReference(base.z0kdk()));
             return dict;
         }
 

@@ -26,7 +26,7 @@ public readonly string z0zdk;
 private class z0wgj { public override string ToString()
 { return familyName+","+style.ToString();
 }
- public override bool Equals(object obj) { if((object)this==obj)return true; z0ZzZzllh.z0wgj info=(z0wgj)obj; return this.familyName==info.familyName&&this.style==info.style&&this.unit==info.unit;
+ public override bool Equals(object obj) { if(this == obj)return true; z0ZzZzllh.z0wgj info=(z0wgj)obj; return this.familyName==info.familyName&&this.style==info.style&&this.unit==info.unit;
 }
  public override int GetHashCode() { return hashCode; }
  /// <summary>
@@ -64,7 +64,7 @@ private class z0egj { private Encoding encoding=null; private int position=0; pr
  /// bit meaning more follows. For example, 0x85 0x01 gives 5+1*128 = 133. It throws once a sixth
  /// byte would be needed.
  /// </summary>
- private int Read7BitEncodedInt() { int value=0; int i=0; byte b; do { if(i==35)throw new FormatException("Format_Bad7BitInt32"); b=this.z0kdk(); value|=((int)b&127)<<i; i+=7; }
+ private int Read7BitEncodedInt() { int value=0; int i=0; byte b; do { if(i==35)throw new FormatException("Format_Bad7BitInt32"); b=this.z0kdk(); value|=(b & 127)<<i; i+=7; }
  while((b&128)!=0); return value;
 }
  /// <summary>
@@ -72,7 +72,7 @@ private class z0egj { private Encoding encoding=null; private int position=0; pr
  /// byte first, which gives the same result.
  /// </summary>
  public short[] z0zfk(int nLength) { short[] a=new short[nLength]; if(System.BitConverter.IsLittleEndian) { Buffer.BlockCopy(this.data,this.position,a,0,nLength*2); this.position+=nLength*2; }
- else { for(int i=0;i<nLength;i++) { a[i]=(short)((int)(this.data[this.position++])|(((int)(this.data[this.position++]))<<8)); }
+ else { for(int i=0;i<nLength;i++) { a[i]=(short)(this.data[this.position++] | (this.data[this.position++] << 8)); }
  }
  return a; }
  }
@@ -147,7 +147,7 @@ HIC.Close(); return RT; }
  else { low=mid; }
  } }
  return -1; }
- public float z0kdk(float v,GraphicsUnit UNIT) { if((object)this==z0adk) { return 0; }
+ public float z0kdk(float v,GraphicsUnit UNIT) { if(this == z0adk) { return 0; }
  float RT=(float)(this.z0xdk*v*this.z0qdk[(int)UNIT]); return RT;
 }
 /// <summary>
@@ -167,11 +167,11 @@ System.Text.StringBuilder sb=new System.Text.StringBuilder(); sb.Append(z0ZzZzyf
  /// <summary>
  /// The default instance has no table, so it reports a miss and a width of 0.
  /// </summary>
- public float z0kdk(char c,float emSize,GraphicsUnit UNIT) { if((object)this==z0adk) { z0lsk=true; return 0; }
- int index=z0kdk(z0ydk,(int)c); if(index<0) { z0lsk=true; return 0; }
+ public float z0kdk(char c,float emSize,GraphicsUnit UNIT) { if(this == z0adk) { z0lsk=true; return 0; }
+ int index=z0kdk(z0ydk, c); if(index<0) { z0lsk=true; return 0; }
  // For emSize 12, stored width 1024, unit factor 1 and z0tdk 2048, the width is 12*1024*1/2048 =
  // 6. The thread-static z0lsk records whether the last lookup on this thread missed.
- z0lsk=false; float width=(float)(emSize*(float)this.z0mdk[index]*this.z0qdk[(int)UNIT]/this.z0tdk); return width; }
+ z0lsk=false; float width=(float)(emSize* this.z0mdk[index] * this.z0qdk[(int)UNIT]/this.z0tdk); return width; }
 private static List<z0rgj> z0kdk(string FamilyName,FontStyle Style,ref z0ZzZzkth Font) { z0ZzZzkth file=Font;
  if(Font==null) { file=z0ZzZzpoh.z0zfk(new z0ZzZzxzj(FamilyName,10f,Style,GraphicsUnit.Point)); Font=file; if(file==null) { return null; }
  }
@@ -218,7 +218,7 @@ HIC.Write((short)this.z0ydk.Length); for(int i=0;i<this.z0ydk.Length;i++) { HIC.
  /// 0. Each entry is inches per font unit over inches per target unit; from Point to Pixel that is
  /// (1/72)/(1/96) = 1.333.
  /// </summary>
- private float[] z0sdk() { float size=z0kdk(this.z0rdk); float[] res=new float[7]; res[1]=(float)(size/z0kdk(GraphicsUnit.Display)); res[5]=(float)(size/z0kdk(GraphicsUnit.Document)); res[4]=(float)(size/z0kdk(GraphicsUnit.Inch)); res[6]=(float)(size/z0kdk(GraphicsUnit.Millimeter)); res[2]=(float)(size/z0kdk(GraphicsUnit.Pixel)); res[3]=(float)(size/z0kdk(GraphicsUnit.Point)); return res; }
+ private float[] z0sdk() { float size=z0kdk(this.z0rdk); float[] res=new float[7]; res[1]= size / z0kdk(GraphicsUnit.Display); res[5]= size / z0kdk(GraphicsUnit.Document); res[4]= size / z0kdk(GraphicsUnit.Inch); res[6]= size / z0kdk(GraphicsUnit.Millimeter); res[2]= size / z0kdk(GraphicsUnit.Pixel); res[3]= size / z0kdk(GraphicsUnit.Point); return res; }
 /// <summary>
 /// This sorts the caller's list in place.
 /// </summary>
@@ -272,8 +272,8 @@ return true;
 /// Null or empty text counts as covered. The default instance covers nothing.
 /// </summary>
 public bool z0kdk(string s) { if(s==null||s.Length==0) { return true; }
- if((object)this==z0adk) { return false; }
- for(int i=s.Length-1;i>=0;i--) { if(z0kdk(this.z0ydk,(int)s[i])<0)return false; }
+ if(this == z0adk) { return false; }
+ for(int i=s.Length-1;i>=0;i--) { if(z0kdk(this.z0ydk, s[i]) <0)return false; }
  return true; }
 public static void z0ldk(string filepath,List<FontFamily> fontFamilies) { fontFamilies.Sort(z0tgj.z0gdk ?? (z0tgj.z0gdk=new Comparison<FontFamily>(z0tgj.z0fdk.z0ldk))); z0edk=null;
 List<z0ZzZzllh> fonts=new List<z0ZzZzllh>(); foreach(System.Drawing.FontFamily SystemFont in fontFamilies) { z0ZzZzllh regularFont=new z0ZzZzllh(SystemFont.Name,FontStyle.Regular,GraphicsUnit.Point,true); fonts.Add(regularFont); z0ZzZzllh boldFont=new z0ZzZzllh(SystemFont.Name,FontStyle.Bold,GraphicsUnit.Point,true); if(!boldFont.z0kdk(regularFont)) { fonts.Add(boldFont); }

@@ -149,7 +149,7 @@ namespace zzz
             writer.z0ldk(17, z0ZzZzqzg.z0mak, style.z0fdk());
             writer.z0ldk(18, z0ZzZzrlf.z0ask, style.z0gdk(), false);
             writer.z0ldk(19, z0ZzZznxg.z0dqk, style.ValueName);
-            writer.z0zfk<RenraNia.Common.ValueTypeStyle>(20, z0ZzZzejf.z0tsk, (RenraNia.Common.ValueTypeStyle)style.z0tdk(), RenraNia.Common.ValueTypeStyle.Text);
+            writer.z0zfk<RenraNia.Common.ValueTypeStyle>(20, z0ZzZzejf.z0tsk, style.z0tdk(), RenraNia.Common.ValueTypeStyle.Text);
         }
     }
 }

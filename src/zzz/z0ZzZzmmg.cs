@@ -39,7 +39,7 @@ namespace zzz
 		private static int[] CreateIndexTable()
 		{
 			int[] values = new int[z0ZzZzmvg.z0qrk];
-			z0ZzZzpvg.z0zfk((Array)values, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0cdj), z0ZzZzmvg.z0vwj);
+			z0ZzZzpvg.z0zfk(values, z0ZzZznvg.z0zfk(z0ZzZzmvg.z0cdj), z0ZzZzmvg.z0vwj);
 			return values;
 		}
 
@@ -713,7 +713,7 @@ namespace zzz
 					// Shifts the previous digit into the high nibble. For digits at alphabet
 					// positions 1 and 10, the byte is (1 << 4) + 10 = 26. current is reset after
 					// every second digit, so no more than two digits ever share it.
-					current = (byte)((int)(current << 4) + digit);
+					current = (byte)((current << 4) + digit);
 
 					digitCount++;
 					// A byte is written only after an even number of digits. With an odd digit
@@ -876,9 +876,9 @@ namespace zzz
 			byte[] result;
 			if (source.Length > header.Length)
 			{
-				Array.Copy((Array)source, (Array)header, header.Length);
+				Array.Copy(source, header, header.Length);
 				byte[] rest = new byte[source.Length - header.Length];
-				Array.Copy((Array)source, header.Length, (Array)rest, 0, rest.Length);
+				Array.Copy(source, header.Length, rest, 0, rest.Length);
 				result = rest;
 			}
 			else
@@ -905,8 +905,8 @@ namespace zzz
 				for (int index = startIndex; index < bytes.Length; index++)
 				{
 					byte value = bytes[index];
-					builder.Append(z0ZzZzmmg.z0adk[(int)(value >> 4 & 15)]);
-					builder.Append(z0ZzZzmmg.z0adk[(int)(value & 15)]);
+					builder.Append(z0ZzZzmmg.z0adk[value >> 4 & 15]);
+					builder.Append(z0ZzZzmmg.z0adk[value & 15]);
 				}
 				result = builder.ToString();
 			}
@@ -995,7 +995,7 @@ namespace zzz
 						// the first six bytes are changed; the rest are used as decoded. The
 						// decoded data must be at least six bytes long, or this throws
 						// IndexOutOfRangeException.
-						bytes[index] = (byte)((int)bytes[index] ^ 161 + index);
+						bytes[index] = (byte)(bytes[index] ^ 161 + index);
 					}
 					string prefix = Encoding.UTF8.GetString(bytes);
 					string name = hostType.Name;

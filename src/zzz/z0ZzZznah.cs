@@ -63,8 +63,8 @@ namespace zzz
         {
             // Each code may be added only once. Add throws on a repeated code, while the width
             // below would just be overwritten.
-            this.fontEntry.z0zfk( ).z0zfk( ).Add( (Int32)code , glyphName );
-            this.fontEntry.z0jdk( )[ (Int32)code ] = width;
+            this.fontEntry.z0zfk( ).z0zfk( ).Add(code, glyphName );
+            this.fontEntry.z0jdk( )[code] = width;
         }
         public z0ZzZznah( z0ZzZziah source )
             : base( false )

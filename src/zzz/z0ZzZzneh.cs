@@ -138,9 +138,9 @@ namespace zzz
 			          z0ZzZzvgf.z0mak));
 			values.SetObject(
 			     z0ZzZzthf.z0wdk,
-			     (ResourceObject)this.body.CreateObject(
-			          p0 ,
-			          true ));
+                 this.body.CreateObject(
+                      p0,
+                      true));
 			// Kind z0ldk writes nothing. Every other listed kind writes one value under the same
 			// key.
 			switch ( this.documentKind )
@@ -207,8 +207,8 @@ namespace zzz
 			}
 			values.SetObject(
 			     z0ZzZzuff.z0yak,
-			     (ResourceObject)this.info
-			     );
+                 info
+                 );
 			values.SetLanguage(
 			     this.culture );
 			return values;

@@ -394,7 +394,7 @@ namespace zzz
         {
             if (base.z0idk() == z0ZzZzfsk.Integer)
             {
-                return (double) ((long) base.z0cdk());
+                return (long)base.z0cdk();
             }
             if (base.z0idk() == z0ZzZzfsk.Float)
             {
@@ -473,7 +473,7 @@ namespace zzz
             float num;
             if (base.z0idk() == z0ZzZzfsk.Integer)
             {
-                num = (float) ((long) base.z0cdk());
+                num = (long)base.z0cdk();
             }
             else if (base.z0idk() == z0ZzZzfsk.Float)
             {

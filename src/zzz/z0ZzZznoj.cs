@@ -126,7 +126,7 @@ namespace zzz
                     }
                 }
                 offset += z0fdk();
-                f = (float)offset / (float)z0odk.Count;
+                f = offset / (float)z0odk.Count;
             }
             return f;
         }
@@ -1026,7 +1026,7 @@ namespace zzz
 				{
 					if (Segments[k].z0ddk < Segments[k - 1].z0ddk)
 					{
-						double ratio = (double)Segments[k].z0sdk / (double)Segments[k - 1].z0sdk;
+						double ratio = Segments[k].z0sdk / (double)Segments[k - 1].z0sdk;
 						if (ratio > 2d)
 						{
 							Segments.RemoveAt(k - 1);

@@ -106,7 +106,7 @@ namespace zzz
                 // The four values are cast to double so that the double-taking constructor is
                 // chosen. Keep the same argument order in all four styles. Regular and bold share
                 // -168, -218 and 1000 and differ only in the last value (898 against 935).
-                metrics.z0zfk(new z0ZzZzrfh((double)(-200), (double)(-218), (double)(996), (double)(921)));
+                metrics.z0zfk(new z0ZzZzrfh(-200, -218, 996, 921));
                 // Bold italic uses -15 and italic uses -15.5. Because the same method accepts a
                 // fractional value there, its parameter is floating point, and this integer
                 // literal converts to it implicitly.
@@ -139,7 +139,7 @@ namespace zzz
                 z0ZzZzoah metrics = new z0ZzZzoah();
                 metrics.z0zfk("Times");
                 metrics.z0zfk((z0ZzZzkgh)z0ZzZzmvg.z0deh);
-                metrics.z0zfk(new z0ZzZzrfh((double)(-169), (double)(-217), (double)(1010), (double)(883)));
+                metrics.z0zfk(new z0ZzZzrfh(-169, -217, 1010, 883));
                 // The only fractional value among the four styles' metrics; the parameter must
                 // stay floating point for it to compile.
                 metrics.z0fdk(-15.5);
@@ -161,7 +161,7 @@ namespace zzz
                 z0ZzZzoah metrics = new z0ZzZzoah();
                 metrics.z0zfk("Times");
                 metrics.z0zfk((z0ZzZzkgh)z0ZzZzmvg.z0seh);
-                metrics.z0zfk(new z0ZzZzrfh((double)(-168), (double)(-218), (double)(1000), (double)(898)));
+                metrics.z0zfk(new z0ZzZzrfh(-168, -218, 1000, 898));
                 // Zero is set explicitly here. Without this call the object would keep whatever
                 // z0ZzZzoah starts with.
                 metrics.z0fdk(0);
@@ -185,7 +185,7 @@ namespace zzz
                 metrics.z0zfk((z0ZzZzkgh)z0ZzZzmvg.z0aeh);
                 // Same first three values as regular; only the last value is larger (935 against
                 // 898).
-                metrics.z0zfk(new z0ZzZzrfh((double)(-168), (double)(-218), (double)(1000), (double)(935)));
+                metrics.z0zfk(new z0ZzZzrfh(-168, -218, 1000, 935));
                 metrics.z0jdk(683);
                 metrics.z0hdk(-217);
                 // 676, the largest of the four styles.
@@ -224,1267 +224,1267 @@ namespace zzz
             {
                 {
                     z0ZzZzghf.z0wsk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzjkf.z0pdk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzahf.z0fsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzszg.z0nsk,
-                    (short)z0ZzZzmvg.z0hsj
+                    z0ZzZzmvg.z0hsj
                 },
                 {
                     z0ZzZzeff.z0idk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzgzg.z0jak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzshf.z0jak,
-                    (short)z0ZzZzmvg.z0vlj
+                    z0ZzZzmvg.z0vlj
                 },
                 {
                     z0ZzZztgf.z0wdk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzjkf.z0cdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzfjf.z0ask,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzxff.z0psk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzwjf.z0aak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjzg.z0gdk,
-                    (short)z0ZzZzmvg.z0vok
+                    z0ZzZzmvg.z0vok
                 },
                 {
                     z0ZzZzrff.z0ldk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzhkf.z0nak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzszg.z0kak,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzvkf.z0bak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzvjf.z0tsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjjf.z0vsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzklf.z0zsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzlgf.z0rsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzxg.z0qsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzazg.z0sdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmff.z0ldk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzoff.z0adk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzglf.z0rdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzqlf.z0qqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzkgf.z0odk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzvlf.z0edk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzuxg.z0lsk,
-                    (short)z0ZzZzmvg.z0vok
+                    z0ZzZzmvg.z0vok
                 },
                 {
                     z0ZzZzmgf.z0isk,
-                    (short)z0ZzZzmvg.z0vok
+                    z0ZzZzmvg.z0vok
                 },
                 {
                     z0ZzZzcff.z0csk,
-                    (short)z0ZzZzmvg.z0vok
+                    z0ZzZzmvg.z0vok
                 },
                 {
                     z0ZzZztlf.z0msk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzjff.z0hsk,
-                    (short)z0ZzZzmvg.z0elh
+                    z0ZzZzmvg.z0elh
                 },
                 {
                     z0ZzZzuhf.z0jqk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzxg.z0eqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzhkf.z0jqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzwxg.z0uak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzjf.z0hak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzmhf.z0hak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzokf.z0kak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzhzg.z0ssk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzyzg.z0wsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzvhf.z0zsk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzyhf.z0tsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzikf.z0wdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzigf.z0uak,
-                    (short)z0ZzZzmvg.z0dzj
+                    z0ZzZzmvg.z0dzj
                 },
                 {
                     z0ZzZzizg.z0ldk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzykf.z0adk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzwxg.z0cak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzyzg.z0fdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzxkf.z0qqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzixg.z0osk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzfhf.z0gsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzfzg.z0ddk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzgf.z0vdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzejf.z0jak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0akh
+                    z0ZzZzmvg.z0akh
                 },
                 {
                     z0ZzZzyhf.z0lqk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzfkf.z0jsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgzg.z0ask,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzthf.z0sdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzykf.z0ssk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzcff.z0tdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzggf.z0nak,
-                    (short)z0ZzZzmvg.z0bok
+                    z0ZzZzmvg.z0bok
                 },
                 {
                     z0ZzZzjjf.z0qdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzslf.z0hak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzqkf.z0tdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzegf.z0msk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzyhf.z0hsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzqlf.z0fqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhff.z0osk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzpjf.z0udk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzthf.z0rak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjhf.z0rsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhdf.z0iak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzrjf.z0qsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzhkf.z0rdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzyxg.z0wsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzglf.z0adk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzuff.z0lak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzkzg.z0vdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzilf.z0cdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzulf.z0tak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzskf.z0ldk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzvkf.z0ysk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzehf.z0sdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzgff.z0msk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxxg.z0rdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjdf.z0odk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzlhf.z0ndk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzllf.z0zsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzwhf.z0cdk_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzikf.z0idk,
-                    (short)z0ZzZzmvg.z0btj
+                    z0ZzZzmvg.z0btj
                 },
                 {
                     z0ZzZzoxg.z0rqk,
-                    (short)z0ZzZzmvg.z0wyk
+                    z0ZzZzmvg.z0wyk
                 },
                 {
                     z0ZzZzkhf.z0lsk,
-                    (short)z0ZzZzmvg.z0btj
+                    z0ZzZzmvg.z0btj
                 },
                 {
                     z0ZzZzqjf.z0ksk,
-                    (short)z0ZzZzmvg.z0kmk
+                    z0ZzZzmvg.z0kmk
                 },
                 {
                     z0ZzZzbjf.z0iak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzcgf.z0bdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzwjf.z0dak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhjf.z0bsk,
-                    (short)z0ZzZzmvg.z0ykj
+                    z0ZzZzmvg.z0ykj
                 },
                 {
                     z0ZzZznxg.z0isk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzuhf.z0pdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzxg.z0rsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZznff.z0jsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzgkf.z0aak,
-                    (short)z0ZzZzmvg.z0wej
+                    z0ZzZzmvg.z0wej
                 },
                 {
                     z0ZzZzelf.z0oak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzehf.z0psk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzbxg.z0kak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzskf.z0fdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzbhf.z0kak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzrlf.z0wqk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzihf.z0jdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxxg.z0psk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxkf.z0hak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzulf.z0osk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzjff.z0vsk,
-                    (short)z0ZzZzmvg.z0fsj
+                    z0ZzZzmvg.z0fsj
                 },
                 {
                     z0ZzZzljf.z0wqk,
-                    (short)z0ZzZzmvg.z0sdk
+                    z0ZzZzmvg.z0sdk
                 },
                 {
                     z0ZzZzplf.z0kak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzezg.z0wdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzllf.z0eak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZztjf.z0mak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmff.z0kqk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzagf.z0vdk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzxzg.z0fqk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzskf.z0sdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzwgf.z0jsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzegf.z0mdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzwlf.z0hqk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzcjf.z0bdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzmff.z0bdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzczg.z0wqk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzzlf.z0ydk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzigf.z0edk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzhjf.z0xsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzglf.z0hak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzyxg.z0usk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzzkf.z0lsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzvlf.z0xsk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzyff.z0hdk,
-                    (short)z0ZzZzmvg.z0dzj
+                    z0ZzZzmvg.z0dzj
                 },
                 {
                     z0ZzZzcff.z0jsk,
-                    (short)z0ZzZzmvg.z0lmk
+                    z0ZzZzmvg.z0lmk
                 },
                 {
                     z0ZzZzclf.z0gak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzvlf.z0iak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzblf.z0dak,
-                    (short)z0ZzZzmvg.z0dzj
+                    z0ZzZzmvg.z0dzj
                 },
                 {
                     z0ZzZzgkf.z0xdk,
-                    (short)z0ZzZzmvg.z0blj
+                    z0ZzZzmvg.z0blj
                 },
                 {
                     z0ZzZzvlf.z0fdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzgjf.z0vsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZznhf.z0vdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzqlf.z0odk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxlf.z0ssk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzhjf.z0cak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzvff.z0csk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzqkf.z0sak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzcjf.z0aak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzldf.z0fdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzllf.z0rak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzilf.z0ndk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzdzg.z0dak,
-                    (short)z0ZzZzmvg.z0vok
+                    z0ZzZzmvg.z0vok
                 },
                 {
                     z0ZzZzygf.z0iak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzjjf.z0qak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzukf.z0wdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzmzg.z0gdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZztff.z0gdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzyff.z0mdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzwgf.z0xak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzhff.z0jdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZznzg.z0pdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgff.z0dsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzyxg.z0msk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzeff.z0hdk_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzekf.z0mdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzfff.z0kak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzlhf.z0msk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzuff.z0wak,
-                    (short)z0ZzZzmvg.z0rnj
+                    z0ZzZzmvg.z0rnj
                 },
                 {
                     z0ZzZzvlf.z0gak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZznjf.z0ldk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzqxg.z0ydk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzzxg.z0jsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzixg.z0ndk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzfkf.z0xsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzldf.z0ndk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzolf.z0xsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzhgf.z0msk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzhgf.z0kqk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzkff.z0jak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzgjf.z0ask,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzlkf.z0ssk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzxxg.z0dak,
-                    (short)z0ZzZzmvg.z0uuk
+                    z0ZzZzmvg.z0uuk
                 },
                 {
                     z0ZzZzmhf.z0msk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzgzg.z0bdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzrkf.z0cdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzpjf.z0fdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzqxg.z0sak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzujf.z0ddk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzvff.z0oak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzuzg.z0yak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzojf.z0jdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzxhf.z0vsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzhjf.z0lqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzuzg.z0pdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzoxg.z0adk,
-                    (short)z0ZzZzmvg.z0rwk
+                    z0ZzZzmvg.z0rwk
                 },
                 {
                     z0ZzZzaxg.z0vsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzckf.z0wsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzvgf.z0kak,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzclf.z0rsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzmgf.z0odk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZznxg.z0fdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzvzg.z0rsk,
-                    (short)z0ZzZzmvg.z0vok
+                    z0ZzZzmvg.z0vok
                 },
                 {
                     z0ZzZzrjf.z0jsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzakf.z0ksk_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzwxg.z0rsk,
-                    (short)z0ZzZzmvg.z0oak
+                    z0ZzZzmvg.z0oak
                 },
                 {
                     z0ZzZzezg.z0tak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjkf.z0ydk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZztlf.z0kak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzmxg.z0fsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzgkf.z0jsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzmjf.z0tsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzrxg.z0ssk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzugf.z0gdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzezg.z0sak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZztkf.z0fdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzvgf.z0aak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzoxg.z0nak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0vok
+                    z0ZzZzmvg.z0vok
                 },
                 {
                     z0ZzZztlf.z0fdk,
-                    (short)z0ZzZzmvg.z0wyk
+                    z0ZzZzmvg.z0wyk
                 },
                 {
                     z0ZzZzcgf.z0xsk,
-                    (short)z0ZzZzmvg.z0rnj
+                    z0ZzZzmvg.z0rnj
                 },
                 {
                     z0ZzZzhlf.z0cdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzgf.z0dak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzizg.z0rdk,
-                    (short)z0ZzZzmvg.z0ryj
+                    z0ZzZzmvg.z0ryj
                 },
                 {
                     z0ZzZzyxg.z0cdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzjjf.z0jak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzblf.z0vdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzpkf.z0gak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZznhf.z0xdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzpkf.z0mak,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzcff.z0rdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzphf.z0yak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzrgf.z0vdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzyhf.z0zdk,
-                    (short)z0ZzZzmvg.z0gpk
+                    z0ZzZzmvg.z0gpk
                 },
                 {
                     z0ZzZzsff.z0lak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzsff.z0ssk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzpxg.z0fak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzxff.z0gdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzyjf.z0cdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzygf.z0rdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzvff.z0edk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzfjf.z0msk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzslf.z0nsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzrff.z0oak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzkhf.z0hsk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzwxg.z0gsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzekf.z0tsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzczg.z0gak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzezg.z0vsk,
-                    (short)z0ZzZzmvg.z0xyj
+                    z0ZzZzmvg.z0xyj
                 },
                 {
                     z0ZzZzjzg.z0sak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzthf.z0ksk,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzijf.z0esk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzexg.z0xdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzdgf.z0pdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzzhf.z0mdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzgf.z0jsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzmkf.z0ksk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzakf.z0zak,
-                    (short)z0ZzZzmvg.z0jnj
+                    z0ZzZzmvg.z0jnj
                 },
                 {
                     z0ZzZzkkf.z0psk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzykf.z0gak,
-                    (short)z0ZzZzmvg.z0osj
+                    z0ZzZzmvg.z0osj
                 },
                 {
                     z0ZzZzkff.z0gdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzbff.z0gsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzsgf.z0esk,
-                    (short)z0ZzZzmvg.z0ojh
+                    z0ZzZzmvg.z0ojh
                 },
                 {
                     z0ZzZzjhf.z0xak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzckf.z0qdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzdjf.z0tdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzigf.z0hsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzbkf.z0dak,
-                    (short)z0ZzZzmvg.z0jnj
+                    z0ZzZzmvg.z0jnj
                 },
                 {
                     z0ZzZzhff.z0ddk,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzzff.z0edk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzejf.z0sdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhdf.z0zsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgzg.z0isk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzaff.z0uak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzhhf.z0xdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzakf.z0mdk,
-                    (short)z0ZzZzmvg.z0jnj
+                    z0ZzZzmvg.z0jnj
                 },
                 {
                     z0ZzZzkhf.z0xak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzwlf.z0ydk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzvff.z0qak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzxkf.z0isk,
-                    (short)z0ZzZzmvg.z0fwj
+                    z0ZzZzmvg.z0fwj
                 },
                 {
                     z0ZzZzfgf.z0ydk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzujf.z0vdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzulf.z0gqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZznjf.z0rsk,
-                    (short)z0ZzZzmvg.z0fsj
+                    z0ZzZzmvg.z0fsj
                 },
                 {
                     z0ZzZzugf.z0qak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzlhf.z0isk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzkhf.z0rdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzkf.z0fak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmlf.z0rak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzvlf.z0ddk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzxlf.z0bdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzejf.z0dsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzoff.z0ksk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzrhf.z0eak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzdjf.z0pdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZznlf.z0qsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzfff.z0dsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzqzg.z0edk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzazg.z0tak,
-                    (short)z0ZzZzmvg.z0vok
+                    z0ZzZzmvg.z0vok
                 },
                 {
                     z0ZzZzzzg.z0rqk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzljf.z0aak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzykf.z0tdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzyjf.z0fdk,
-                    (short)z0ZzZzmvg.z0vok
+                    z0ZzZzmvg.z0vok
                 },
                 {
                     z0ZzZzilf.z0wqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzehf.z0xdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxzg.z0kqk,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzylf.z0uak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzldf.z0eak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzbjf.z0jak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzigf.z0dqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzakf.z0uqk,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzljf.z0isk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzjhf.z0adk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 }
             });
             // Italic widths. The same 316 keys are listed in the same order as the regular table,
@@ -1496,1267 +1496,1267 @@ namespace zzz
             {
                 {
                     z0ZzZzghf.z0wsk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzjkf.z0pdk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzahf.z0fsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzszg.z0nsk,
-                    (short)z0ZzZzmvg.z0ylj
+                    z0ZzZzmvg.z0ylj
                 },
                 {
                     z0ZzZzeff.z0idk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzgzg.z0jak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzshf.z0jak,
-                    (short)z0ZzZzmvg.z0vlj
+                    z0ZzZzmvg.z0vlj
                 },
                 {
                     z0ZzZztgf.z0wdk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzjkf.z0cdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzfjf.z0ask,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzxff.z0psk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzwjf.z0aak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjzg.z0gdk,
-                    (short)z0ZzZzmvg.z0aoj_jiejie20250110151206
+                    z0ZzZzmvg.z0aoj_jiejie20250110151206
                 },
                 {
                     z0ZzZzrff.z0ldk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzhkf.z0nak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzszg.z0kak,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzvkf.z0bak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzvjf.z0tsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjjf.z0vsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzklf.z0zsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzlgf.z0rsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzxg.z0qsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzazg.z0sdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmff.z0ldk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzoff.z0adk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzglf.z0rdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzqlf.z0qqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzkgf.z0odk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzvlf.z0edk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzuxg.z0lsk,
-                    (short)z0ZzZzmvg.z0aoj_jiejie20250110151206
+                    z0ZzZzmvg.z0aoj_jiejie20250110151206
                 },
                 {
                     z0ZzZzmgf.z0isk,
-                    (short)z0ZzZzmvg.z0aoj_jiejie20250110151206
+                    z0ZzZzmvg.z0aoj_jiejie20250110151206
                 },
                 {
                     z0ZzZzcff.z0csk,
-                    (short)z0ZzZzmvg.z0aoj_jiejie20250110151206
+                    z0ZzZzmvg.z0aoj_jiejie20250110151206
                 },
                 {
                     z0ZzZztlf.z0msk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjff.z0hsk,
-                    (short)z0ZzZzmvg.z0wlh
+                    z0ZzZzmvg.z0wlh
                 },
                 {
                     z0ZzZzuhf.z0jqk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzzxg.z0eqk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzhkf.z0jqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzwxg.z0uak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzjf.z0hak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzmhf.z0hak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzokf.z0kak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzhzg.z0ssk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzyzg.z0wsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzvhf.z0zsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzyhf.z0tsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzikf.z0wdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzigf.z0uak,
-                    (short)z0ZzZzmvg.z0vlj
+                    z0ZzZzmvg.z0vlj
                 },
                 {
                     z0ZzZzizg.z0ldk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzykf.z0adk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzwxg.z0cak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzyzg.z0fdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzxkf.z0qqk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzixg.z0osk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzfhf.z0gsk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzfzg.z0ddk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzgf.z0vdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzejf.z0jak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0vlj
+                    z0ZzZzmvg.z0vlj
                 },
                 {
                     z0ZzZzyhf.z0lqk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzfkf.z0jsk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzgzg.z0ask,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzthf.z0sdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzykf.z0ssk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzcff.z0tdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzggf.z0nak,
-                    (short)z0ZzZzmvg.z0zfj
+                    z0ZzZzmvg.z0zfj
                 },
                 {
                     z0ZzZzjjf.z0qdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzslf.z0hak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzqkf.z0tdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzegf.z0msk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzyhf.z0hsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzqlf.z0fqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhff.z0osk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzpjf.z0udk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzthf.z0rak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjhf.z0rsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhdf.z0iak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzrjf.z0qsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzhkf.z0rdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzyxg.z0wsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzglf.z0adk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzuff.z0lak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzkzg.z0vdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzilf.z0cdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzulf.z0tak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzskf.z0ldk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzvkf.z0ysk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzehf.z0sdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzgff.z0msk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxxg.z0rdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzjdf.z0odk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzlhf.z0ndk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzllf.z0zsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzwhf.z0cdk_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzikf.z0idk,
-                    (short)z0ZzZzmvg.z0fwj
+                    z0ZzZzmvg.z0fwj
                 },
                 {
                     z0ZzZzoxg.z0rqk,
-                    (short)z0ZzZzmvg.z0jjj
+                    z0ZzZzmvg.z0jjj
                 },
                 {
                     z0ZzZzkhf.z0lsk,
-                    (short)z0ZzZzmvg.z0fwj
+                    z0ZzZzmvg.z0fwj
                 },
                 {
                     z0ZzZzqjf.z0ksk,
-                    (short)z0ZzZzmvg.z0kmk
+                    z0ZzZzmvg.z0kmk
                 },
                 {
                     z0ZzZzbjf.z0iak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzcgf.z0bdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzwjf.z0dak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhjf.z0bsk,
-                    (short)z0ZzZzmvg.z0ykj
+                    z0ZzZzmvg.z0ykj
                 },
                 {
                     z0ZzZznxg.z0isk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzuhf.z0pdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzxg.z0rsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZznff.z0jsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzgkf.z0aak,
-                    (short)z0ZzZzmvg.z0ohj_jiejie20250110151206
+                    z0ZzZzmvg.z0ohj_jiejie20250110151206
                 },
                 {
                     z0ZzZzelf.z0oak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzehf.z0psk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzbxg.z0kak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzskf.z0fdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzbhf.z0kak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzrlf.z0wqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzihf.z0jdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxxg.z0psk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxkf.z0hak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzulf.z0osk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzjff.z0vsk,
-                    (short)z0ZzZzmvg.z0jfj
+                    z0ZzZzmvg.z0jfj
                 },
                 {
                     z0ZzZzljf.z0wqk,
-                    (short)z0ZzZzmvg.z0sdk
+                    z0ZzZzmvg.z0sdk
                 },
                 {
                     z0ZzZzplf.z0kak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzezg.z0wdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzllf.z0eak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZztjf.z0mak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmff.z0kqk,
-                    (short)z0ZzZzmvg.z0dzj
+                    z0ZzZzmvg.z0dzj
                 },
                 {
                     z0ZzZzagf.z0vdk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzxzg.z0fqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzskf.z0sdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzwgf.z0jsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzegf.z0mdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzwlf.z0hqk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzcjf.z0bdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzmff.z0bdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzczg.z0wqk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzzlf.z0ydk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzigf.z0edk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzhjf.z0xsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzglf.z0hak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzyxg.z0usk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzzkf.z0lsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzvlf.z0xsk,
-                    (short)z0ZzZzmvg.z0dzj
+                    z0ZzZzmvg.z0dzj
                 },
                 {
                     z0ZzZzyff.z0hdk,
-                    (short)z0ZzZzmvg.z0dzj
+                    z0ZzZzmvg.z0dzj
                 },
                 {
                     z0ZzZzcff.z0jsk,
-                    (short)z0ZzZzmvg.z0lmk
+                    z0ZzZzmvg.z0lmk
                 },
                 {
                     z0ZzZzclf.z0gak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzvlf.z0iak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzblf.z0dak,
-                    (short)z0ZzZzmvg.z0akh
+                    z0ZzZzmvg.z0akh
                 },
                 {
                     z0ZzZzgkf.z0xdk,
-                    (short)z0ZzZzmvg.z0blj
+                    z0ZzZzmvg.z0blj
                 },
                 {
                     z0ZzZzvlf.z0fdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzgjf.z0vsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZznhf.z0vdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzqlf.z0odk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxlf.z0ssk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzhjf.z0cak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzvff.z0csk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzqkf.z0sak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzcjf.z0aak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzldf.z0fdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzllf.z0rak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzilf.z0ndk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzdzg.z0dak,
-                    (short)z0ZzZzmvg.z0aoj_jiejie20250110151206
+                    z0ZzZzmvg.z0aoj_jiejie20250110151206
                 },
                 {
                     z0ZzZzygf.z0iak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzjjf.z0qak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzukf.z0wdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmzg.z0gdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZztff.z0gdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzyff.z0mdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzwgf.z0xak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzhff.z0jdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZznzg.z0pdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgff.z0dsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzyxg.z0msk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzeff.z0hdk_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzekf.z0mdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzfff.z0kak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzlhf.z0msk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzuff.z0wak,
-                    (short)z0ZzZzmvg.z0rnj
+                    z0ZzZzmvg.z0rnj
                 },
                 {
                     z0ZzZzvlf.z0gak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZznjf.z0ldk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzqxg.z0ydk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzxg.z0jsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzixg.z0ndk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzfkf.z0xsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzldf.z0ndk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzolf.z0xsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzhgf.z0msk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhgf.z0kqk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzkff.z0jak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzgjf.z0ask,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzlkf.z0ssk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzxxg.z0dak,
-                    (short)z0ZzZzmvg.z0uuk
+                    z0ZzZzmvg.z0uuk
                 },
                 {
                     z0ZzZzmhf.z0msk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzgzg.z0bdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzrkf.z0cdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzpjf.z0fdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzqxg.z0sak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzujf.z0ddk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzvff.z0oak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzuzg.z0yak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzojf.z0jdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzxhf.z0vsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzhjf.z0lqk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzuzg.z0pdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzoxg.z0adk,
-                    (short)z0ZzZzmvg.z0hyj
+                    z0ZzZzmvg.z0hyj
                 },
                 {
                     z0ZzZzaxg.z0vsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzckf.z0wsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzvgf.z0kak,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzclf.z0rsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzmgf.z0odk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZznxg.z0fdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzvzg.z0rsk,
-                    (short)z0ZzZzmvg.z0aoj_jiejie20250110151206
+                    z0ZzZzmvg.z0aoj_jiejie20250110151206
                 },
                 {
                     z0ZzZzrjf.z0jsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzakf.z0ksk_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzwxg.z0rsk,
-                    (short)z0ZzZzmvg.z0oak
+                    z0ZzZzmvg.z0oak
                 },
                 {
                     z0ZzZzezg.z0tak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzjkf.z0ydk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZztlf.z0kak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzmxg.z0fsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzgkf.z0jsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmjf.z0tsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzrxg.z0ssk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzugf.z0gdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzezg.z0sak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZztkf.z0fdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzvgf.z0aak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzoxg.z0nak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0aoj_jiejie20250110151206
+                    z0ZzZzmvg.z0aoj_jiejie20250110151206
                 },
                 {
                     z0ZzZztlf.z0fdk,
-                    (short)z0ZzZzmvg.z0jjj
+                    z0ZzZzmvg.z0jjj
                 },
                 {
                     z0ZzZzcgf.z0xsk,
-                    (short)z0ZzZzmvg.z0rnj
+                    z0ZzZzmvg.z0rnj
                 },
                 {
                     z0ZzZzhlf.z0cdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzgf.z0dak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzizg.z0rdk,
-                    (short)z0ZzZzmvg.z0ryj
+                    z0ZzZzmvg.z0ryj
                 },
                 {
                     z0ZzZzyxg.z0cdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzjjf.z0jak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzblf.z0vdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzpkf.z0gak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZznhf.z0xdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzpkf.z0mak,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzcff.z0rdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzphf.z0yak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzrgf.z0vdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzyhf.z0zdk,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzsff.z0lak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzsff.z0ssk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzpxg.z0fak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzxff.z0gdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzyjf.z0cdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzygf.z0rdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzvff.z0edk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzfjf.z0msk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzslf.z0nsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzrff.z0oak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzkhf.z0hsk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzwxg.z0gsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzekf.z0tsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzczg.z0gak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzezg.z0vsk,
-                    (short)z0ZzZzmvg.z0xyj
+                    z0ZzZzmvg.z0xyj
                 },
                 {
                     z0ZzZzjzg.z0sak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzthf.z0ksk,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzijf.z0esk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzexg.z0xdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzdgf.z0pdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzzhf.z0mdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzgf.z0jsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzmkf.z0ksk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzakf.z0zak,
-                    (short)z0ZzZzmvg.z0jnj
+                    z0ZzZzmvg.z0jnj
                 },
                 {
                     z0ZzZzkkf.z0psk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzykf.z0gak,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzkff.z0gdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzbff.z0gsk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzsgf.z0esk,
-                    (short)z0ZzZzmvg.z0ojh
+                    z0ZzZzmvg.z0ojh
                 },
                 {
                     z0ZzZzjhf.z0xak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzckf.z0qdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzdjf.z0tdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzigf.z0hsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzbkf.z0dak,
-                    (short)z0ZzZzmvg.z0jnj
+                    z0ZzZzmvg.z0jnj
                 },
                 {
                     z0ZzZzhff.z0ddk,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzzff.z0edk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzejf.z0sdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhdf.z0zsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgzg.z0isk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzaff.z0uak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzhhf.z0xdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzakf.z0mdk,
-                    (short)z0ZzZzmvg.z0jnj
+                    z0ZzZzmvg.z0jnj
                 },
                 {
                     z0ZzZzkhf.z0xak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzwlf.z0ydk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzvff.z0qak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzxkf.z0isk,
-                    (short)z0ZzZzmvg.z0fwj
+                    z0ZzZzmvg.z0fwj
                 },
                 {
                     z0ZzZzfgf.z0ydk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzujf.z0vdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzulf.z0gqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZznjf.z0rsk,
-                    (short)z0ZzZzmvg.z0fsj
+                    z0ZzZzmvg.z0fsj
                 },
                 {
                     z0ZzZzugf.z0qak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzlhf.z0isk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzkhf.z0rdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzzkf.z0fak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmlf.z0rak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzvlf.z0ddk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzxlf.z0bdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzejf.z0dsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzoff.z0ksk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzrhf.z0eak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzdjf.z0pdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZznlf.z0qsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzfff.z0dsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzqzg.z0edk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzazg.z0tak,
-                    (short)z0ZzZzmvg.z0aoj_jiejie20250110151206
+                    z0ZzZzmvg.z0aoj_jiejie20250110151206
                 },
                 {
                     z0ZzZzzzg.z0rqk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzljf.z0aak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzykf.z0tdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzyjf.z0fdk,
-                    (short)z0ZzZzmvg.z0aoj_jiejie20250110151206
+                    z0ZzZzmvg.z0aoj_jiejie20250110151206
                 },
                 {
                     z0ZzZzilf.z0wqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzehf.z0xdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxzg.z0kqk,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzylf.z0uak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzldf.z0eak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzbjf.z0jak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzigf.z0dqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzakf.z0uqk,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzljf.z0isk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzjhf.z0adk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 }
             });
             // Bold italic widths, with the same 316 keys in the same order as the other tables. It
@@ -2766,1267 +2766,1267 @@ namespace zzz
             {
                 {
                     z0ZzZzghf.z0wsk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzjkf.z0pdk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzahf.z0fsk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzszg.z0nsk,
-                    (short)z0ZzZzmvg.z0vjj
+                    z0ZzZzmvg.z0vjj
                 },
                 {
                     z0ZzZzeff.z0idk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzgzg.z0jak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzshf.z0jak,
-                    (short)z0ZzZzmvg.z0vlj
+                    z0ZzZzmvg.z0vlj
                 },
                 {
                     z0ZzZztgf.z0wdk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzjkf.z0cdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzfjf.z0ask,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzxff.z0psk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzwjf.z0aak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjzg.z0gdk,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzrff.z0ldk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzhkf.z0nak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzszg.z0kak,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzvkf.z0bak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzvjf.z0tsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjjf.z0vsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzklf.z0zsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzlgf.z0rsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzxg.z0qsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzazg.z0sdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmff.z0ldk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzoff.z0adk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzglf.z0rdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzqlf.z0qqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzkgf.z0odk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzvlf.z0edk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzuxg.z0lsk,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzmgf.z0isk,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzcff.z0csk,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZztlf.z0msk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjff.z0hsk,
-                    (short)z0ZzZzmvg.z0gcj
+                    z0ZzZzmvg.z0gcj
                 },
                 {
                     z0ZzZzuhf.z0jqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzzxg.z0eqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzhkf.z0jqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzwxg.z0uak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzjf.z0hak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzmhf.z0hak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzokf.z0kak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzhzg.z0ssk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzyzg.z0wsk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzvhf.z0zsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzyhf.z0tsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzikf.z0wdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzigf.z0uak,
-                    (short)z0ZzZzmvg.z0dzj
+                    z0ZzZzmvg.z0dzj
                 },
                 {
                     z0ZzZzizg.z0ldk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzykf.z0adk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzwxg.z0cak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzyzg.z0fdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzxkf.z0qqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzixg.z0osk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzfhf.z0gsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzfzg.z0ddk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzgf.z0vdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzejf.z0jak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0dzj
+                    z0ZzZzmvg.z0dzj
                 },
                 {
                     z0ZzZzyhf.z0lqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzfkf.z0jsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzgzg.z0ask,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzthf.z0sdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzykf.z0ssk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzcff.z0tdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzggf.z0nak,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzjjf.z0qdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzslf.z0hak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzqkf.z0tdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzegf.z0msk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzyhf.z0hsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzqlf.z0fqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhff.z0osk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzpjf.z0udk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzthf.z0rak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjhf.z0rsk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzhdf.z0iak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzrjf.z0qsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzhkf.z0rdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzyxg.z0wsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzglf.z0adk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzuff.z0lak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzkzg.z0vdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzilf.z0cdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzulf.z0tak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzskf.z0ldk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzvkf.z0ysk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzehf.z0sdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzgff.z0msk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzxxg.z0rdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzjdf.z0odk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzlhf.z0ndk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzllf.z0zsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzwhf.z0cdk_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzikf.z0idk,
-                    (short)z0ZzZzmvg.z0dtj
+                    z0ZzZzmvg.z0dtj
                 },
                 {
                     z0ZzZzoxg.z0rqk,
-                    (short)z0ZzZzmvg.z0dkj
+                    z0ZzZzmvg.z0dkj
                 },
                 {
                     z0ZzZzkhf.z0lsk,
-                    (short)z0ZzZzmvg.z0dtj
+                    z0ZzZzmvg.z0dtj
                 },
                 {
                     z0ZzZzqjf.z0ksk,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzbjf.z0iak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzcgf.z0bdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzwjf.z0dak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhjf.z0bsk,
-                    (short)z0ZzZzmvg.z0ykj
+                    z0ZzZzmvg.z0ykj
                 },
                 {
                     z0ZzZznxg.z0isk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzuhf.z0pdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzxg.z0rsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZznff.z0jsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzgkf.z0aak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzelf.z0oak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzehf.z0psk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzbxg.z0kak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzskf.z0fdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzbhf.z0kak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzrlf.z0wqk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzihf.z0jdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxxg.z0psk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxkf.z0hak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzulf.z0osk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzjff.z0vsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzljf.z0wqk,
-                    (short)z0ZzZzmvg.z0sdk
+                    z0ZzZzmvg.z0sdk
                 },
                 {
                     z0ZzZzplf.z0kak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzezg.z0wdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzllf.z0eak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZztjf.z0mak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmff.z0kqk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzagf.z0vdk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzxzg.z0fqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzskf.z0sdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzwgf.z0jsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzegf.z0mdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzwlf.z0hqk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzcjf.z0bdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzmff.z0bdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzczg.z0wqk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzzlf.z0ydk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzigf.z0edk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzhjf.z0xsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzglf.z0hak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzyxg.z0usk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzzkf.z0lsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzvlf.z0xsk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzyff.z0hdk,
-                    (short)z0ZzZzmvg.z0akh
+                    z0ZzZzmvg.z0akh
                 },
                 {
                     z0ZzZzcff.z0jsk,
-                    (short)z0ZzZzmvg.z0fnk
+                    z0ZzZzmvg.z0fnk
                 },
                 {
                     z0ZzZzclf.z0gak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzvlf.z0iak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzblf.z0dak,
-                    (short)z0ZzZzmvg.z0akh
+                    z0ZzZzmvg.z0akh
                 },
                 {
                     z0ZzZzgkf.z0xdk,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzvlf.z0fdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgjf.z0vsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZznhf.z0vdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzqlf.z0odk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxlf.z0ssk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzhjf.z0cak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzvff.z0csk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzqkf.z0sak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzcjf.z0aak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzldf.z0fdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzllf.z0rak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzilf.z0ndk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzdzg.z0dak,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzygf.z0iak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzjjf.z0qak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzukf.z0wdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmzg.z0gdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZztff.z0gdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzyff.z0mdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzwgf.z0xak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzhff.z0jdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZznzg.z0pdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgff.z0dsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzyxg.z0msk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzeff.z0hdk_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzekf.z0mdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzfff.z0kak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzlhf.z0msk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzuff.z0wak,
-                    (short)z0ZzZzmvg.z0lnj
+                    z0ZzZzmvg.z0lnj
                 },
                 {
                     z0ZzZzvlf.z0gak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZznjf.z0ldk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzqxg.z0ydk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzxg.z0jsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzixg.z0ndk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzfkf.z0xsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzldf.z0ndk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzolf.z0xsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzhgf.z0msk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhgf.z0kqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzkff.z0jak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzgjf.z0ask,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzlkf.z0ssk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzxxg.z0dak,
-                    (short)z0ZzZzmvg.z0spk
+                    z0ZzZzmvg.z0spk
                 },
                 {
                     z0ZzZzmhf.z0msk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzgzg.z0bdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzrkf.z0cdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzpjf.z0fdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzqxg.z0sak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzujf.z0ddk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzvff.z0oak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzuzg.z0yak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzojf.z0jdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzxhf.z0vsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzhjf.z0lqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzuzg.z0pdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzoxg.z0adk,
-                    (short)z0ZzZzmvg.z0nyj
+                    z0ZzZzmvg.z0nyj
                 },
                 {
                     z0ZzZzaxg.z0vsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzckf.z0wsk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzvgf.z0kak,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzclf.z0rsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzmgf.z0odk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZznxg.z0fdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzvzg.z0rsk,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzrjf.z0jsk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzakf.z0ksk_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzwxg.z0rsk,
-                    (short)z0ZzZzmvg.z0spk
+                    z0ZzZzmvg.z0spk
                 },
                 {
                     z0ZzZzezg.z0tak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzjkf.z0ydk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZztlf.z0kak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzmxg.z0fsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzgkf.z0jsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmjf.z0tsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzrxg.z0ssk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzugf.z0gdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzezg.z0sak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZztkf.z0fdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzvgf.z0aak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzoxg.z0nak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZztlf.z0fdk,
-                    (short)z0ZzZzmvg.z0dkj
+                    z0ZzZzmvg.z0dkj
                 },
                 {
                     z0ZzZzcgf.z0xsk,
-                    (short)z0ZzZzmvg.z0lnj
+                    z0ZzZzmvg.z0lnj
                 },
                 {
                     z0ZzZzhlf.z0cdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzgf.z0dak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzizg.z0rdk,
-                    (short)z0ZzZzmvg.z0ryj
+                    z0ZzZzmvg.z0ryj
                 },
                 {
                     z0ZzZzyxg.z0cdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzjjf.z0jak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzblf.z0vdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzpkf.z0gak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZznhf.z0xdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzpkf.z0mak,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzcff.z0rdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzphf.z0yak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzrgf.z0vdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzyhf.z0zdk,
-                    (short)z0ZzZzmvg.z0iqk
+                    z0ZzZzmvg.z0iqk
                 },
                 {
                     z0ZzZzsff.z0lak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzsff.z0ssk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzpxg.z0fak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzxff.z0gdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzyjf.z0cdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzygf.z0rdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzvff.z0edk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzfjf.z0msk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzslf.z0nsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzrff.z0oak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzkhf.z0hsk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzwxg.z0gsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzekf.z0tsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzczg.z0gak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzezg.z0vsk,
-                    (short)z0ZzZzmvg.z0xyj
+                    z0ZzZzmvg.z0xyj
                 },
                 {
                     z0ZzZzjzg.z0sak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzthf.z0ksk,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzijf.z0esk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzexg.z0xdk,
-                    (short)z0ZzZzmvg.z0ick
+                    z0ZzZzmvg.z0ick
                 },
                 {
                     z0ZzZzdgf.z0pdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzzhf.z0mdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzgf.z0jsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzmkf.z0ksk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzakf.z0zak,
-                    (short)z0ZzZzmvg.z0jnj
+                    z0ZzZzmvg.z0jnj
                 },
                 {
                     z0ZzZzkkf.z0psk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzykf.z0gak,
-                    (short)z0ZzZzmvg.z0bvk
+                    z0ZzZzmvg.z0bvk
                 },
                 {
                     z0ZzZzkff.z0gdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzbff.z0gsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzsgf.z0esk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzjhf.z0xak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzckf.z0qdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzdjf.z0tdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzigf.z0hsk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzbkf.z0dak,
-                    (short)z0ZzZzmvg.z0jnj
+                    z0ZzZzmvg.z0jnj
                 },
                 {
                     z0ZzZzhff.z0ddk,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzzff.z0edk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzejf.z0sdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzhdf.z0zsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgzg.z0isk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzaff.z0uak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzhhf.z0xdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzakf.z0mdk,
-                    (short)z0ZzZzmvg.z0jnj
+                    z0ZzZzmvg.z0jnj
                 },
                 {
                     z0ZzZzkhf.z0xak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzwlf.z0ydk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzvff.z0qak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzxkf.z0isk,
-                    (short)z0ZzZzmvg.z0fwj
+                    z0ZzZzmvg.z0fwj
                 },
                 {
                     z0ZzZzfgf.z0ydk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzujf.z0vdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzulf.z0gqk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZznjf.z0rsk,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzugf.z0qak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzlhf.z0isk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzkhf.z0rdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzkf.z0fak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmlf.z0rak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzvlf.z0ddk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzxlf.z0bdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzejf.z0dsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzoff.z0ksk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzrhf.z0eak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzdjf.z0pdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZznlf.z0qsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzfff.z0dsk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzqzg.z0edk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzazg.z0tak,
-                    (short)z0ZzZzmvg.z0pyj
+                    z0ZzZzmvg.z0pyj
                 },
                 {
                     z0ZzZzzzg.z0rqk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzljf.z0aak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzykf.z0tdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzyjf.z0fdk,
-                    (short)z0ZzZzmvg.z0pyj
+                    z0ZzZzmvg.z0pyj
                 },
                 {
                     z0ZzZzilf.z0wqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzehf.z0xdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzxzg.z0kqk,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzylf.z0uak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzldf.z0eak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzbjf.z0jak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzigf.z0dqk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzakf.z0uqk,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzljf.z0isk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzjhf.z0adk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 }
             });
             // Bold widths, the last of the four tables, again with the same 316 keys in the same
@@ -4036,1267 +4036,1267 @@ namespace zzz
             {
                 {
                     z0ZzZzghf.z0wsk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzjkf.z0pdk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzahf.z0fsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzszg.z0nsk,
-                    (short)z0ZzZzmvg.z0vjj
+                    z0ZzZzmvg.z0vjj
                 },
                 {
                     z0ZzZzeff.z0idk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzgzg.z0jak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzshf.z0jak,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZztgf.z0wdk,
-                    (short)z0ZzZzmvg.z0vlj
+                    z0ZzZzmvg.z0vlj
                 },
                 {
                     z0ZzZzjkf.z0cdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzfjf.z0ask,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzxff.z0psk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzwjf.z0aak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjzg.z0gdk,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzrff.z0ldk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzhkf.z0nak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzszg.z0kak,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzvkf.z0bak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzvjf.z0tsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjjf.z0vsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzklf.z0zsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzlgf.z0rsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzxg.z0qsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzazg.z0sdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmff.z0ldk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzoff.z0adk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzglf.z0rdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzqlf.z0qqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzkgf.z0odk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzvlf.z0edk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzuxg.z0lsk,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzmgf.z0isk,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzcff.z0csk,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZztlf.z0msk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjff.z0hsk,
-                    (short)z0ZzZzmvg.z0nlh
+                    z0ZzZzmvg.z0nlh
                 },
                 {
                     z0ZzZzuhf.z0jqk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzxg.z0eqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzhkf.z0jqk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzwxg.z0uak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzjf.z0hak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzmhf.z0hak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzokf.z0kak,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzhzg.z0ssk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzyzg.z0wsk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzvhf.z0zsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzyhf.z0tsk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzikf.z0wdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzigf.z0uak,
-                    (short)z0ZzZzmvg.z0akh
+                    z0ZzZzmvg.z0akh
                 },
                 {
                     z0ZzZzizg.z0ldk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzykf.z0adk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzwxg.z0cak,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzyzg.z0fdk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzxkf.z0qqk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzixg.z0osk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzfhf.z0gsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzfzg.z0ddk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzgf.z0vdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzejf.z0jak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzyhf.z0lqk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzfkf.z0jsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgzg.z0ask,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzthf.z0sdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzykf.z0ssk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzcff.z0tdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzggf.z0nak,
-                    (short)z0ZzZzmvg.z0hqj
+                    z0ZzZzmvg.z0hqj
                 },
                 {
                     z0ZzZzjjf.z0qdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzslf.z0hak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzqkf.z0tdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzegf.z0msk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzyhf.z0hsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzqlf.z0fqk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzhff.z0osk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzpjf.z0udk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzthf.z0rak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjhf.z0rsk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzhdf.z0iak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzrjf.z0qsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzhkf.z0rdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzyxg.z0wsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzglf.z0adk,
-                    (short)z0ZzZzmvg.z0vlj
+                    z0ZzZzmvg.z0vlj
                 },
                 {
                     z0ZzZzuff.z0lak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzkzg.z0vdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzilf.z0cdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzulf.z0tak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzskf.z0ldk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzvkf.z0ysk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzehf.z0sdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzgff.z0msk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzxxg.z0rdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjdf.z0odk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzlhf.z0ndk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzllf.z0zsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzwhf.z0cdk_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzikf.z0idk,
-                    (short)z0ZzZzmvg.z0psj
+                    z0ZzZzmvg.z0psj
                 },
                 {
                     z0ZzZzoxg.z0rqk,
-                    (short)z0ZzZzmvg.z0dkj
+                    z0ZzZzmvg.z0dkj
                 },
                 {
                     z0ZzZzkhf.z0lsk,
-                    (short)z0ZzZzmvg.z0psj
+                    z0ZzZzmvg.z0psj
                 },
                 {
                     z0ZzZzqjf.z0ksk,
-                    (short)z0ZzZzmvg.z0wzk
+                    z0ZzZzmvg.z0wzk
                 },
                 {
                     z0ZzZzbjf.z0iak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzcgf.z0bdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzwjf.z0dak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhjf.z0bsk,
-                    (short)z0ZzZzmvg.z0ykj
+                    z0ZzZzmvg.z0ykj
                 },
                 {
                     z0ZzZznxg.z0isk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzuhf.z0pdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzxg.z0rsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZznff.z0jsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzgkf.z0aak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzelf.z0oak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzehf.z0psk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzbxg.z0kak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzskf.z0fdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzbhf.z0kak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzrlf.z0wqk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzihf.z0jdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxxg.z0psk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxkf.z0hak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzulf.z0osk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzjff.z0vsk,
-                    (short)z0ZzZzmvg.z0opk
+                    z0ZzZzmvg.z0opk
                 },
                 {
                     z0ZzZzljf.z0wqk,
-                    (short)z0ZzZzmvg.z0sdk
+                    z0ZzZzmvg.z0sdk
                 },
                 {
                     z0ZzZzplf.z0kak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzezg.z0wdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzllf.z0eak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZztjf.z0mak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmff.z0kqk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzagf.z0vdk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzxzg.z0fqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzskf.z0sdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzwgf.z0jsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzegf.z0mdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzwlf.z0hqk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzcjf.z0bdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzmff.z0bdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzczg.z0wqk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzzlf.z0ydk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzigf.z0edk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzhjf.z0xsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzglf.z0hak,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzyxg.z0usk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzzkf.z0lsk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzvlf.z0xsk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzyff.z0hdk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzcff.z0jsk,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzclf.z0gak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzvlf.z0iak,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzblf.z0dak,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzgkf.z0xdk,
-                    (short)z0ZzZzmvg.z0grj
+                    z0ZzZzmvg.z0grj
                 },
                 {
                     z0ZzZzvlf.z0fdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgjf.z0vsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZznhf.z0vdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzqlf.z0odk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzxlf.z0ssk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzhjf.z0cak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzvff.z0csk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzqkf.z0sak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzcjf.z0aak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzldf.z0fdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzllf.z0rak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzilf.z0ndk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzdzg.z0dak,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzygf.z0iak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzjjf.z0qak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzukf.z0wdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmzg.z0gdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZztff.z0gdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzyff.z0mdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzwgf.z0xak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzhff.z0jdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZznzg.z0pdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgff.z0dsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzyxg.z0msk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzeff.z0hdk_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzekf.z0mdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzfff.z0kak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzlhf.z0msk,
-                    (short)z0ZzZzmvg.z0ogj
+                    z0ZzZzmvg.z0ogj
                 },
                 {
                     z0ZzZzuff.z0wak,
-                    (short)z0ZzZzmvg.z0lnj
+                    z0ZzZzmvg.z0lnj
                 },
                 {
                     z0ZzZzvlf.z0gak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZznjf.z0ldk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzqxg.z0ydk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzxg.z0jsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzixg.z0ndk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzfkf.z0xsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzldf.z0ndk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzolf.z0xsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzhgf.z0msk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzhgf.z0kqk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzkff.z0jak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzgjf.z0ask,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzlkf.z0ssk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzxxg.z0dak,
-                    (short)z0ZzZzmvg.z0spk
+                    z0ZzZzmvg.z0spk
                 },
                 {
                     z0ZzZzmhf.z0msk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgzg.z0bdk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzrkf.z0cdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzpjf.z0fdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzqxg.z0sak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzujf.z0ddk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzvff.z0oak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzuzg.z0yak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzojf.z0jdk,
-                    (short)z0ZzZzmvg.z0cyj
+                    z0ZzZzmvg.z0cyj
                 },
                 {
                     z0ZzZzxhf.z0vsk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzhjf.z0lqk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzuzg.z0pdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzoxg.z0adk,
-                    (short)z0ZzZzmvg.z0foj
+                    z0ZzZzmvg.z0foj
                 },
                 {
                     z0ZzZzaxg.z0vsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzckf.z0wsk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzvgf.z0kak,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzclf.z0rsk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzmgf.z0odk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZznxg.z0fdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzvzg.z0rsk,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzrjf.z0jsk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzakf.z0ksk_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzwxg.z0rsk,
-                    (short)z0ZzZzmvg.z0spk
+                    z0ZzZzmvg.z0spk
                 },
                 {
                     z0ZzZzezg.z0tak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzjkf.z0ydk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZztlf.z0kak,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzmxg.z0fsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzgkf.z0jsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmjf.z0tsk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzrxg.z0ssk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzugf.z0gdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzezg.z0sak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZztkf.z0fdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzvgf.z0aak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzoxg.z0nak_jiejie20250110151206,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZztlf.z0fdk,
-                    (short)z0ZzZzmvg.z0dkj
+                    z0ZzZzmvg.z0dkj
                 },
                 {
                     z0ZzZzcgf.z0xsk,
-                    (short)z0ZzZzmvg.z0lnj
+                    z0ZzZzmvg.z0lnj
                 },
                 {
                     z0ZzZzhlf.z0cdk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzzgf.z0dak,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzizg.z0rdk,
-                    (short)z0ZzZzmvg.z0ryj
+                    z0ZzZzmvg.z0ryj
                 },
                 {
                     z0ZzZzyxg.z0cdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzjjf.z0jak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzblf.z0vdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzpkf.z0gak,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZznhf.z0xdk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzpkf.z0mak,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzcff.z0rdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzphf.z0yak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzrgf.z0vdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzyhf.z0zdk,
-                    (short)z0ZzZzmvg.z0hgj
+                    z0ZzZzmvg.z0hgj
                 },
                 {
                     z0ZzZzsff.z0lak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzsff.z0ssk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzpxg.z0fak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzxff.z0gdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzyjf.z0cdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzygf.z0rdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzvff.z0edk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzfjf.z0msk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzslf.z0nsk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzrff.z0oak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzkhf.z0hsk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzwxg.z0gsk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzekf.z0tsk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzczg.z0gak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzezg.z0vsk,
-                    (short)z0ZzZzmvg.z0xyj
+                    z0ZzZzmvg.z0xyj
                 },
                 {
                     z0ZzZzjzg.z0sak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzthf.z0ksk,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzijf.z0esk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzexg.z0xdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzdgf.z0pdk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzzhf.z0mdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzzgf.z0jsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzmkf.z0ksk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzakf.z0zak,
-                    (short)z0ZzZzmvg.z0jnj
+                    z0ZzZzmvg.z0jnj
                 },
                 {
                     z0ZzZzkkf.z0psk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzykf.z0gak,
-                    (short)z0ZzZzmvg.z0psj
+                    z0ZzZzmvg.z0psj
                 },
                 {
                     z0ZzZzkff.z0gdk,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzbff.z0gsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzsgf.z0esk,
-                    (short)z0ZzZzmvg.z0osk
+                    z0ZzZzmvg.z0osk
                 },
                 {
                     z0ZzZzjhf.z0xak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzckf.z0qdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzdjf.z0tdk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzigf.z0hsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzbkf.z0dak,
-                    (short)z0ZzZzmvg.z0jnj
+                    z0ZzZzmvg.z0jnj
                 },
                 {
                     z0ZzZzhff.z0ddk,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzzff.z0edk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzejf.z0sdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzhdf.z0zsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzgzg.z0isk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzaff.z0uak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzhhf.z0xdk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzakf.z0mdk,
-                    (short)z0ZzZzmvg.z0jnj
+                    z0ZzZzmvg.z0jnj
                 },
                 {
                     z0ZzZzkhf.z0xak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzwlf.z0ydk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzvff.z0qak,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzxkf.z0isk,
-                    (short)z0ZzZzmvg.z0fwj
+                    z0ZzZzmvg.z0fwj
                 },
                 {
                     z0ZzZzfgf.z0ydk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzujf.z0vdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzulf.z0gqk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZznjf.z0rsk,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzugf.z0qak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzlhf.z0isk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzkhf.z0rdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzzkf.z0fak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzmlf.z0rak,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzvlf.z0ddk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzxlf.z0bdk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzejf.z0dsk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzoff.z0ksk,
-                    (short)z0ZzZzmvg.z0kmj
+                    z0ZzZzmvg.z0kmj
                 },
                 {
                     z0ZzZzrhf.z0eak,
-                    (short)z0ZzZzmvg.z0hbj
+                    z0ZzZzmvg.z0hbj
                 },
                 {
                     z0ZzZzdjf.z0pdk,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZznlf.z0qsk,
-                    (short)z0ZzZzmvg.z0loj
+                    z0ZzZzmvg.z0loj
                 },
                 {
                     z0ZzZzfff.z0dsk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzqzg.z0edk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzazg.z0tak,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzzzg.z0rqk,
-                    (short)z0ZzZzmvg.z0bsj
+                    z0ZzZzmvg.z0bsj
                 },
                 {
                     z0ZzZzljf.z0aak,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzykf.z0tdk,
-                    (short)z0ZzZzmvg.z0jtj
+                    z0ZzZzmvg.z0jtj
                 },
                 {
                     z0ZzZzyjf.z0fdk,
-                    (short)z0ZzZzmvg.z0hik
+                    z0ZzZzmvg.z0hik
                 },
                 {
                     z0ZzZzilf.z0wqk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzehf.z0xdk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzxzg.z0kqk,
-                    (short)z0ZzZzmvg.z0lsk
+                    z0ZzZzmvg.z0lsk
                 },
                 {
                     z0ZzZzylf.z0uak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzldf.z0eak,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 },
                 {
                     z0ZzZzbjf.z0jak,
-                    (short)z0ZzZzmvg.z0ask
+                    z0ZzZzmvg.z0ask
                 },
                 {
                     z0ZzZzigf.z0dqk,
-                    (short)z0ZzZzmvg.z0dwj
+                    z0ZzZzmvg.z0dwj
                 },
                 {
                     z0ZzZzakf.z0uqk,
-                    (short)z0ZzZzmvg.z0fok
+                    z0ZzZzmvg.z0fok
                 },
                 {
                     z0ZzZzljf.z0isk,
-                    (short)z0ZzZzmvg.z0vvk
+                    z0ZzZzmvg.z0vvk
                 },
                 {
                     z0ZzZzjhf.z0adk,
-                    (short)z0ZzZzmvg.z0xtj
+                    z0ZzZzmvg.z0xtj
                 }
             });
             // The providers are created only after all four tables are assigned. If anything

@@ -62,7 +62,7 @@ namespace zzz
 				{
 					// Translating by the offset lets the relative points be drawn without
 					// converting each one.
-					graphics.TranslateTransform ((float)point.X, (float)point.Y);
+					graphics.TranslateTransform (point.X, point.Y);
 					// Falls back to black when neither source supplies a colour.
 					Color pzn = Color.Black;
 					if (this.z0jdk ().z0jdk () != null)

@@ -40,7 +40,7 @@ namespace zzz
         /// <returns>子节点列表枚举器</returns>
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return (IEnumerator)bd.z0vsk();
+            return bd.z0vsk();
         }
 
         #endregion

@@ -514,9 +514,9 @@ namespace zzz
                 // Elements are in GDI+ order m11, m12, m21, m22, dx, dy, widened to double.
                 float[] elements = transform.Elements;
                 renderer.z0ldk(new z0ZzZztfh(
-                    (double)elements[0], (double)elements[1],
-                    (double)elements[2], (double)elements[3],
-                    (double)elements[4], (double)elements[5]));
+                    elements[0], elements[1],
+                    elements[2], elements[3],
+                    elements[4], elements[5]));
             }
             action();
             renderer.z0wdk();

@@ -195,7 +195,7 @@ namespace zzz
 			}
 			else
 			{
-				shape.Brush = (System.Drawing.Brush)p0.z0wdk.z0kdk();
+				shape.Brush = p0.z0wdk.z0kdk();
 				shape.FillShape(p1);
 			}
 		}
@@ -567,7 +567,7 @@ namespace zzz
 						{
 							// Vertical bars grow up from the plot bottom. With height 200, start
 							// 0.25 and length 0.5, the top is bottom-150 and the height is 100.
-							value.z0zfk(new System.Drawing.RectangleF((float)position, (float)(plotBounds.Bottom - plotBounds.Height * (lengthRate + startRate)), (float)z0sdk().z0sdk(), (float)(plotBounds.Height * lengthRate)));
+							value.z0zfk(new System.Drawing.RectangleF((float)position, (float)(plotBounds.Bottom - plotBounds.Height * (lengthRate + startRate)), z0sdk().z0sdk(), (float)(plotBounds.Height * lengthRate)));
 							if (_contentLength < value.z0zfk().Right)
 							{
 								_contentLength = value.z0zfk().Right;
@@ -575,7 +575,7 @@ namespace zzz
 						}
 						else
 						{
-							value.z0zfk(new System.Drawing.RectangleF((float)(plotBounds.Left + plotBounds.Width * startRate), (float)position, (float)(plotBounds.Width * lengthRate), (float)z0sdk().z0sdk()));
+							value.z0zfk(new System.Drawing.RectangleF((float)(plotBounds.Left + plotBounds.Width * startRate), (float)position, (float)(plotBounds.Width * lengthRate), z0sdk().z0sdk()));
 							if (_contentLength < value.z0zfk().Bottom)
 							{
 								_contentLength = value.z0zfk().Bottom;
@@ -878,7 +878,7 @@ namespace zzz
 										format.z0zfk_caldavel20250110151206(z0sdk().z0gdk());
 										format.z0ldk(System.Drawing.StringAlignment.Center);
 										System.Drawing.RectangleF axisBounds = axis.Bounds;
-										System.Drawing.RectangleF textBounds = new System.Drawing.RectangleF(axisBounds.Left, (float)(y - z0sdk().z0xdk() / 2), axis.z0rdk(), (float)z0sdk().z0xdk());
+										System.Drawing.RectangleF textBounds = new System.Drawing.RectangleF(axisBounds.Left, y - z0sdk().z0xdk() / 2, axis.z0rdk(), z0sdk().z0xdk());
 										if (clipBounds.IsEmpty || clipBounds.IntersectsWith(textBounds))
 										{
 											p0.DrawString(text, z0sdk().z0wdk().Value, textBrush, textBounds, format.z0jdk());
@@ -894,7 +894,7 @@ namespace zzz
 										// the label width follows the scale.
 										double nextRate = (value + axis.z0kdk() - axis.z0jdk()) / (axis.z0fdk() - axis.z0jdk());
 										int nextX = (int)_plotArea.z0ldk(nextRate, 1.0);
-										DrawXAxisText(p0, text, (double)x, z0sdk().z0rdk(), plotBounds, nextX - x);
+										DrawXAxisText(p0, text, x, z0sdk().z0rdk(), plotBounds, nextX - x);
 									}
 								}
 							}
@@ -906,7 +906,7 @@ namespace zzz
 							for (int index = 0; index < _maxValueCount; index++)
 							{
 								double left = plotBounds.Left + (z0sdk().z0zfk() * 0.0 + z0vdk * index) * _zoomRate;
-								System.Drawing.RectangleF cellBounds = new System.Drawing.RectangleF((float)left, plotBounds.Bottom, (float)(z0vdk * _zoomRate), (float)z0sdk().z0xdk());
+								System.Drawing.RectangleF cellBounds = new System.Drawing.RectangleF((float)left, plotBounds.Bottom, (float)(z0vdk * _zoomRate), z0sdk().z0xdk());
 								int lineX = (int)(cellBounds.Right + _style.z0jdk());
 								if (IsVisiblePosition(_plotArea.z0fdk(), lineX, int.MinValue))
 								{
@@ -939,7 +939,7 @@ namespace zzz
 							for (int index = 0; index < _maxValueCount; index++)
 							{
 								double top = plotBounds.Top + (z0sdk().z0zfk() * 0.0 + z0vdk * index) * _zoomRate;
-								System.Drawing.RectangleF textBounds = new System.Drawing.RectangleF(plotBounds.Left - z0sdk().z0adk(), (float)top, (float)z0sdk().z0adk(), (float)(z0vdk * _zoomRate));
+								System.Drawing.RectangleF textBounds = new System.Drawing.RectangleF(plotBounds.Left - z0sdk().z0adk(), (float)top, z0sdk().z0adk(), (float)(z0vdk * _zoomRate));
 								int lineY = (int)textBounds.Bottom + _style.z0zdk();
 								if (IsVisiblePosition(_plotArea.z0fdk(), int.MinValue, lineY))
 								{
@@ -973,12 +973,12 @@ namespace zzz
 					}
 					finally
 					{
-						if (textBrush != null) z0ZzZzpvg.z0zfk((System.IDisposable)textBrush);
+						if (textBrush != null) z0ZzZzpvg.z0zfk(textBrush);
 					}
 				}
 				finally
 				{
-					if (gridPen != null) z0ZzZzpvg.z0zfk((System.IDisposable)gridPen);
+					if (gridPen != null) z0ZzZzpvg.z0zfk(gridPen);
 				}
 				System.Drawing.Pen linePen = z0sdk().GridLineStyleH.z0qdk();
 				try
@@ -1031,12 +1031,12 @@ namespace zzz
 				}
 				finally
 				{
-					if (linePen != null) z0ZzZzpvg.z0zfk((System.IDisposable)linePen);
+					if (linePen != null) z0ZzZzpvg.z0zfk(linePen);
 				}
 			}
 			finally
 			{
-				if (format != null) z0ZzZzpvg.z0zfk((System.IDisposable)format);
+				if (format != null) z0ZzZzpvg.z0zfk(format);
 			}
 		}
 
@@ -1133,7 +1133,7 @@ namespace zzz
 				}
 				format.z0ldk(System.Drawing.StringAlignment.Center);
 				format.z0zfk_caldavel20250110151206((System.Drawing.StringFormatFlags)z0ZzZzmvg.z0jeh);
-				System.Drawing.RectangleF textBounds = new System.Drawing.RectangleF((float)p2, p4.Bottom, (float)p5, (float)z0sdk().z0xdk());
+				System.Drawing.RectangleF textBounds = new System.Drawing.RectangleF((float)p2, p4.Bottom, p5, z0sdk().z0xdk());
 				if (z0sdk().VerticalXLabel)
 				{
 					format.z0zfk_caldavel20250110151206(System.Drawing.StringAlignment.Near);
@@ -1153,7 +1153,7 @@ namespace zzz
 			}
 			finally
 			{
-				if (format != null) z0ZzZzpvg.z0zfk((System.IDisposable)format);
+				if (format != null) z0ZzZzpvg.z0zfk(format);
 			}
 		}
 
@@ -1179,7 +1179,7 @@ namespace zzz
 			}
 			finally
 			{
-				if (borderPen != null) z0ZzZzpvg.z0zfk((System.IDisposable)borderPen);
+				if (borderPen != null) z0ZzZzpvg.z0zfk(borderPen);
 			}
 			z0zfk(p0, p1);
 			if (z0sdk().z0vdk().z0zfk() && z0sdk().z0vdk().z0tdk())
@@ -1220,7 +1220,7 @@ namespace zzz
 					}
 					else if (z0sdk().z0fdk() == 0 || z0sdk().z0fdk() == RenraNia.Chart.ChartViewStyle.HorizBar)
 					{
-						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds, z0sdk().z0udk(), (RenraNia.Chart.ChartViewStyle)z0sdk().z0fdk());
+						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds, z0sdk().z0udk(), z0sdk().z0fdk());
 					}
 					else
 					{
@@ -1260,7 +1260,7 @@ namespace zzz
 					}
 					else if (z0sdk().z0fdk() == 0 || z0sdk().z0fdk() == RenraNia.Chart.ChartViewStyle.HorizBar)
 					{
-						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds, z0sdk().z0udk(), (RenraNia.Chart.ChartViewStyle)z0sdk().z0fdk());
+						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds, z0sdk().z0udk(), z0sdk().z0fdk());
 					}
 					else
 					{
@@ -1323,17 +1323,17 @@ namespace zzz
 												System.Drawing.SolidBrush fillBrush = new System.Drawing.SolidBrush(item.z0zfk());
 												try
 												{
-													p0.z0zfk((System.Drawing.Brush)fillBrush, path);
+													p0.z0zfk(fillBrush, path);
 												}
 												finally
 												{
-													if (fillBrush != null) z0ZzZzpvg.z0zfk((System.IDisposable)fillBrush);
+													if (fillBrush != null) z0ZzZzpvg.z0zfk(fillBrush);
 												}
 											}
 										}
 										finally
 										{
-											if (path != null) z0ZzZzpvg.z0zfk((System.IDisposable)path);
+											if (path != null) z0ZzZzpvg.z0zfk(path);
 										}
 									}
 									else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line)
@@ -1384,7 +1384,7 @@ namespace zzz
 									}
 									finally
 									{
-										if (path != null) z0ZzZzpvg.z0zfk((System.IDisposable)path);
+										if (path != null) z0ZzZzpvg.z0zfk(path);
 									}
 								}
 								else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line)
@@ -1456,11 +1456,11 @@ namespace zzz
 						System.Drawing.SolidBrush backBrush = new System.Drawing.SolidBrush(z0sdk().z0ndk().z0zfk());
 						try
 						{
-							p0.z0zfk((System.Drawing.Brush)backBrush, labelBounds);
+							p0.z0zfk(backBrush, labelBounds);
 						}
 						finally
 						{
-							if (backBrush != null) z0ZzZzpvg.z0zfk((System.IDisposable)backBrush);
+							if (backBrush != null) z0ZzZzpvg.z0zfk(backBrush);
 						}
 					}
 					labelFormat.z0ldk(System.Drawing.StringAlignment.Far);
@@ -1475,19 +1475,19 @@ namespace zzz
 						}
 						finally
 						{
-							if (borderLinePen != null) z0ZzZzpvg.z0zfk((System.IDisposable)borderLinePen);
+							if (borderLinePen != null) z0ZzZzpvg.z0zfk(borderLinePen);
 						}
 					}
 				}
 			}
 			finally
 			{
-				if (labelFormat != null) z0ZzZzpvg.z0zfk((System.IDisposable)labelFormat);
+				if (labelFormat != null) z0ZzZzpvg.z0zfk(labelFormat);
 			}
 		}
 
 		[System.Xml.Serialization.XmlArrayItem("Item", typeof(RenraNia.Chart.ChartItem))]
-		[System.ComponentModel.DefaultValue((string)null)]
+		[System.ComponentModel.DefaultValue(null)]
 		public override RenraNia.Chart.ChartItemCollection Items
 		{
 			get

@@ -209,7 +209,7 @@ namespace zzz
             {
                 // Empty text still takes 10 pixels of width, converted to the graphics unit, so
                 // the place stays visible.
-                size = new System.Drawing.SizeF((float)RenraNia.Drawing.GraphicsUnitConvert.Convert(10, System.Drawing.GraphicsUnit.Pixel, g.z0po()), this.GetFontHeight(g, this.GetFont()));
+                size = new System.Drawing.SizeF(RenraNia.Drawing.GraphicsUnitConvert.Convert(10, System.Drawing.GraphicsUnit.Pixel, g.z0po()), this.GetFontHeight(g, this.GetFont()));
             }
             else if (this.z0rdk == RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle.Chinese_Character_Mony || this.z0rdk == RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle.Chinese_Character_Number)
             {
@@ -222,7 +222,7 @@ namespace zzz
             }
             // The measured height is always replaced by the font height plus 4 pixels, so all main
             // runs share one line height whatever the text.
-            size.Height = this.GetFontHeight(g, this.GetFont()) + (float)RenraNia.Drawing.GraphicsUnitConvert.Convert(4, System.Drawing.GraphicsUnit.Pixel, g.z0po());
+            size.Height = this.GetFontHeight(g, this.GetFont()) + RenraNia.Drawing.GraphicsUnitConvert.Convert(4, System.Drawing.GraphicsUnit.Pixel, g.z0po());
             return size;
         }
 
@@ -292,7 +292,7 @@ namespace zzz
             bool isEmpty = text == null || text.Length == 0;
             if (isEmpty == true)
             {
-                size = new System.Drawing.SizeF((float)RenraNia.Drawing.GraphicsUnitConvert.Convert(10, System.Drawing.GraphicsUnit.Pixel, g.z0po()), (float)g.z0ey(subFont));
+                size = new System.Drawing.SizeF(RenraNia.Drawing.GraphicsUnitConvert.Convert(10, System.Drawing.GraphicsUnit.Pixel, g.z0po()), (float)g.z0ey(subFont));
             }
             else
             {
@@ -300,7 +300,7 @@ namespace zzz
             }
             // This replaces the height set for empty text above, so empty and non-empty runs
             // report the same height.
-            size.Height = this.GetFontHeight(g, subFont) + (float)RenraNia.Drawing.GraphicsUnitConvert.Convert(4, System.Drawing.GraphicsUnit.Pixel, g.z0po());
+            size.Height = this.GetFontHeight(g, subFont) + RenraNia.Drawing.GraphicsUnitConvert.Convert(4, System.Drawing.GraphicsUnit.Pixel, g.z0po());
             return size;
         }
 

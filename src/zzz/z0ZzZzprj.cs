@@ -8,7 +8,7 @@ namespace zzz
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public class z0ZzZzprj
 	{
-		private global::RenraNia.Writer.Dom.XTextElement element = (global::RenraNia.Writer.Dom.XTextElement)null;
+		private global::RenraNia.Writer.Dom.XTextElement element = null;
 
 		private string text = null;
 
@@ -132,7 +132,7 @@ namespace zzz
 			}
 			// Source and style are compared with != on their own types, so those operators decide
 			// equality here.
-			if (contentType != obj.contentType || active != obj.active || (object)element != (object)obj.element || source != obj.source || style != obj.style)
+			if (contentType != obj.contentType || active != obj.active || element != obj.element || source != obj.source || style != obj.style)
 			{
 				return false;
 			}

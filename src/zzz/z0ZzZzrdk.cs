@@ -166,7 +166,7 @@ namespace zzz
                 {
                     radio.Checked = true;
                 }
-                ((XTextElement)radio).z0ldk(parent);
+                radio.z0ldk(parent);
                 group.Elements.Add(radio);
             }
             if (attributeNames.Count > 0)
@@ -221,7 +221,7 @@ namespace zzz
             nsManager.AddNamespace(z0ZzZzllf.z0jqk, z0ZzZzckf.z0bdk);
             foreach (XmlElement entry in manifest.DocumentElement.SelectNodes(z0ZzZzrhf.z0fak, nsManager))
             {
-                XmlElement encryptionData = (XmlElement)z0ZzZzcbj.z0zfk(entry, z0ZzZzdlf.z0iak, false);
+                XmlElement encryptionData = z0ZzZzcbj.z0zfk(entry, z0ZzZzdlf.z0iak, false);
                 if (encryptionData == null)
                 {
                     continue;
@@ -254,7 +254,7 @@ namespace zzz
                         return false;
                     }
                 }
-                XmlElement algorithm = (XmlElement)z0ZzZzcbj.z0zfk(encryptionData, z0ZzZzdlf.z0qak, false);
+                XmlElement algorithm = z0ZzZzcbj.z0zfk(encryptionData, z0ZzZzdlf.z0qak, false);
                 if (algorithm == null)
                 {
                     ErrorMessage = z0ZzZzezg.z0fak;
@@ -413,7 +413,7 @@ namespace zzz
                         && newStyle.z0rak() != 0f;
                     if (hidden)
                     {
-                        ((ContentStyle)newStyle).z0fdk(newStyle.z0rak());
+                        newStyle.z0fdk(newStyle.z0rak());
                     }
                     newStyle.Name = prevName + z0ZzZzxlf.z0rsk + viewNode.LocalName;
                     newStyle.z0ldk(_document.ContentStyles.Styles.z0isk());
@@ -687,13 +687,13 @@ namespace zzz
         /// </summary>
         private XTextNewMedicalExpressionElement CreateMedicalExpression(XmlElement element)
         {
-            XmlElement container = (XmlElement)z0ZzZzcbj.z0zfk(element, z0ZzZzbjf.z0osk, false);
+            XmlElement container = z0ZzZzcbj.z0zfk(element, z0ZzZzbjf.z0osk, false);
             if (container == null)
             {
                 return null;
             }
-            XmlElement valuesElement = (XmlElement)z0ZzZzcbj.z0zfk(container, z0ZzZzwzg.z0jsk, false);
-            XmlElement typeElement = (XmlElement)z0ZzZzcbj.z0zfk(container, z0ZzZzyjf.z0wak, false);
+            XmlElement valuesElement = z0ZzZzcbj.z0zfk(container, z0ZzZzwzg.z0jsk, false);
+            XmlElement typeElement = z0ZzZzcbj.z0zfk(container, z0ZzZzyjf.z0wak, false);
             if (valuesElement == null || typeElement == null)
             {
                 return null;
@@ -820,7 +820,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzkzg.z0lak)
                 {
-                    ((ContentStyle)style).z0ddk(z0kdk(value));
+                    style.z0ddk(z0kdk(value));
                 }
                 else if (name == z0ZzZztzg.z0esk)
                 {
@@ -832,15 +832,15 @@ namespace zzz
                 }
                 else if (name == z0ZzZzphf.z0xak)
                 {
-                    ((ContentStyle)style).z0hdk(z0kdk(value));
+                    style.z0hdk(z0kdk(value));
                 }
                 else if (name == z0ZzZzzff.z0bdk || name == z0ZzZzmff.z0aqk)
                 {
-                    ((ContentStyle)style).z0jdk(value);
+                    style.z0jdk(value);
                 }
                 else if (name == z0ZzZzklf.z0pdk)
                 {
-                    ((ContentStyle)style).z0ddk(ParseColor(value, Color.Black));
+                    style.z0ddk(ParseColor(value, Color.Black));
                 }
                 else if (name == z0ZzZzpff.z0gsk)
                 {
@@ -971,20 +971,20 @@ namespace zzz
                 }
                 else if (name == z0ZzZzxff.z0msk)
                 {
-                    ((ContentStyle)style).z0ddk(z0kdk(value));
+                    style.z0ddk(z0kdk(value));
                     style.z0wdk(style.z0uak());
                     style.z0odk(style.z0uak());
-                    ((ContentStyle)style).z0hdk(style.z0uak());
+                    style.z0hdk(style.z0uak());
                 }
                 else if (name == z0ZzZzxff.z0osk)
                 {
                     if (value == z0ZzZzxgf.z0csk)
                     {
-                        ((ContentStyle)style).z0gdk(0f);
+                        style.z0gdk(0f);
                     }
                     else
                     {
-                        ((ContentStyle)style).z0gdk(z0kdk(value));
+                        style.z0gdk(z0kdk(value));
                     }
                 }
                 else if (name == z0ZzZzbjf.z0eak)
@@ -992,7 +992,7 @@ namespace zzz
                     z0ZzZzwdk border = new z0ZzZzwdk();
                     border.z0zfk(value);
                     style.z0wdk(border.z0ldk());
-                    ((ContentStyle)style).z0gdk(border.z0jdk());
+                    style.z0gdk(border.z0jdk());
                     style.z0zfk(border.z0zfk());
                     style.z0zdk(border.z0kdk());
                 }
@@ -1001,7 +1001,7 @@ namespace zzz
                     z0ZzZzwdk border = new z0ZzZzwdk();
                     border.z0zfk(value);
                     style.z0udk(border.z0ldk());
-                    ((ContentStyle)style).z0hdk(border.z0jdk());
+                    style.z0hdk(border.z0jdk());
                     style.z0zfk(border.z0zfk());
                     style.z0zdk(border.z0kdk());
                 }
@@ -1010,7 +1010,7 @@ namespace zzz
                     z0ZzZzwdk border = new z0ZzZzwdk();
                     border.z0zfk(value);
                     style.z0ndk(border.z0ldk());
-                    ((ContentStyle)style).z0fdk(border.z0jdk());
+                    style.z0fdk(border.z0jdk());
                     style.z0zfk(border.z0zfk());
                     style.z0zdk(border.z0kdk());
                 }
@@ -1018,8 +1018,8 @@ namespace zzz
                 {
                     z0ZzZzwdk border = new z0ZzZzwdk();
                     border.z0zfk(value);
-                    ((ContentStyle)style).z0kdk(border.z0ldk());
-                    ((ContentStyle)style).z0kdk(border.z0jdk());
+                    style.z0kdk(border.z0ldk());
+                    style.z0kdk(border.z0jdk());
                     style.z0zfk(border.z0zfk());
                     style.z0zdk(border.z0kdk());
                 }
@@ -1030,8 +1030,8 @@ namespace zzz
                     style.z0wdk(border.z0ldk());
                     style.z0udk(border.z0ldk());
                     style.z0ndk(border.z0ldk());
-                    ((ContentStyle)style).z0kdk(border.z0ldk());
-                    ((ContentStyle)style).z0gdk(border.z0jdk());
+                    style.z0kdk(border.z0ldk());
+                    style.z0gdk(border.z0jdk());
                     style.z0zfk(border.z0zfk());
                     style.z0zdk(border.z0kdk());
                 }
@@ -1195,7 +1195,7 @@ namespace zzz
                     firstCell.z0hdk(element.GetAttribute(z0ZzZzgff.z0vsk));
                     firstCell.StyleIndex = GetStyleIndex(styleName, z0ZzZzzxg.z0sdk);
                     FindStyle(styleName, z0ZzZzzxg.z0sdk);
-                    _containerStack.Push((XTextContainerElement)firstCell);
+                    _containerStack.Push(firstCell);
                     ReadContent(element, styleName);
                     _containerStack.Pop();
                     table.FixDomState();
@@ -1220,7 +1220,7 @@ namespace zzz
                 {
                     if (ParseBoolean(tableStyle.Tags[z0ZzZzwff.z0zdk].ToString(), false))
                     {
-                        ((XTextContainerElement)table).z0ddk(0);
+                        table.z0ddk(0);
                     }
                 }
                 float width = tableStyle.z0rak();
@@ -1329,7 +1329,7 @@ namespace zzz
                                 cell.InternalSetRowSpan(Convert.ToInt32(cellElement.GetAttribute(z0ZzZzsff.z0wdk)));
                             }
                         }
-                        _containerStack.Push((XTextContainerElement)cell);
+                        _containerStack.Push(cell);
                         ReadContent(cellElement, cellStyleName);
                         _containerStack.Pop();
                         row.z0ddk().Add(cell);
@@ -1436,7 +1436,7 @@ namespace zzz
                 if (plainField)
                 {
                     field.EditorRefreshView();
-                    if (field.Text == ((XTextInputFieldElementBase)field).z0jdk()
+                    if (field.Text == field.z0jdk()
                         && field.Text != null
                         && field.Text.Length > 0)
                     {
@@ -1488,7 +1488,7 @@ namespace zzz
             {
                 height = z0kdk(element.GetAttribute(z0ZzZzghf.z0hak));
             }
-            XmlElement objectElement = (XmlElement)z0ZzZzcbj.z0zfk(element, z0ZzZzdlf.z0ssk, false);
+            XmlElement objectElement = z0ZzZzcbj.z0zfk(element, z0ZzZzdlf.z0ssk, false);
             if (objectElement != null)
             {
                 string objectPath = objectElement.GetAttribute(z0ZzZzvlf.z0tdk);
@@ -1550,7 +1550,7 @@ namespace zzz
                         + z0ZzZzyff.z0ldk
                         + element.GetAttribute(z0ZzZzvgf.z0bak);
                 }
-                XmlElement imageElement = (XmlElement)z0ZzZzcbj.z0zfk(element, z0ZzZznkf.z0tsk, false);
+                XmlElement imageElement = z0ZzZzcbj.z0zfk(element, z0ZzZznkf.z0tsk, false);
                 if (imageElement == null)
                 {
                     return;
@@ -1887,11 +1887,11 @@ namespace zzz
             {
                 if (z0ZzZzlsj.z0hdk(field.GetAttribute(z0ZzZzugf.z0sak), true))
                 {
-                    ((XTextInputFieldElementBase)field).z0zfk(2);
+                    field.z0zfk(2);
                 }
                 else
                 {
-                    ((XTextInputFieldElementBase)field).z0zfk(1);
+                    field.z0zfk(1);
                 }
             }
             if (name == z0ZzZzszg.z0ndk)
@@ -1912,11 +1912,11 @@ namespace zzz
                 {
                     text = null;
                 }
-                if (string.IsNullOrEmpty(((XTextInputFieldElementBase)field).z0jdk()))
+                if (string.IsNullOrEmpty(field.z0jdk()))
                 {
                     field.z0ddk((string)null);
                 }
-                if (text != ((XTextInputFieldElementBase)field).z0jdk())
+                if (text != field.z0jdk())
                 {
                     field.z0ddk(text);
                     if (text == z0ZzZzrgf.z0bdk)
@@ -1964,11 +1964,11 @@ namespace zzz
                 field.ValidateStyle.ContentVersion = -1;
                 if (field.ValidateStyle.z0gdk())
                 {
-                    ((XTextFieldElementBase)field).BorderColor = Color.Blue;
+                    field.BorderColor = Color.Blue;
                 }
                 else
                 {
-                    ((XTextFieldElementBase)field).BorderColor = Color.Empty;
+                    field.BorderColor = Color.Empty;
                 }
                 field.InvalidateView();
             }
@@ -2027,21 +2027,21 @@ namespace zzz
             {
                 return false;
             }
-            XmlElement automaticStyles = (XmlElement)z0ZzZzcbj.z0zfk(_contentXml.DocumentElement, z0ZzZzjzg.z0ysk, false);
+            XmlElement automaticStyles = z0ZzZzcbj.z0zfk(_contentXml.DocumentElement, z0ZzZzjzg.z0ysk, false);
             if (automaticStyles != null)
             {
                 _document.ContentStyles.Styles.Clear();
                 LoadStyles(automaticStyles);
             }
-            XmlElement body = (XmlElement)z0ZzZzcbj.z0zfk(_contentXml.DocumentElement, z0ZzZzhjf.z0xak, false);
+            XmlElement body = z0ZzZzcbj.z0zfk(_contentXml.DocumentElement, z0ZzZzhjf.z0xak, false);
             if (body != null)
             {
-                XmlElement textElement = (XmlElement)z0ZzZzcbj.z0zfk(body, z0ZzZzuhf.z0tsk, false);
+                XmlElement textElement = z0ZzZzcbj.z0zfk(body, z0ZzZzuhf.z0tsk, false);
                 if (textElement != null)
                 {
                     _document.z0vqk().Elements.Clear();
                     _containerStack.Clear();
-                    _containerStack.Push((XTextContainerElement)_document.z0vqk());
+                    _containerStack.Push(_document.z0vqk());
                     ReadContent(textElement, null);
                 }
             }
@@ -2067,14 +2067,14 @@ namespace zzz
                             ReadPageLayout(pageLayout);
                         }
                     }
-                    XmlElement stylesElement = (XmlElement)z0ZzZzcbj.z0zfk(_stylesXml.DocumentElement, z0ZzZzjzg.z0ysk, false);
+                    XmlElement stylesElement = z0ZzZzcbj.z0zfk(_stylesXml.DocumentElement, z0ZzZzjzg.z0ysk, false);
                     LoadStyles(stylesElement);
                     XmlElement header = (XmlElement)masterPage.SelectSingleNode(z0ZzZzpkf.z0osk, nsManager);
                     if (header != null)
                     {
                         _document.z0rtk().Elements.Clear();
                         _containerStack.Clear();
-                        _containerStack.Push((XTextContainerElement)_document.z0rtk());
+                        _containerStack.Push(_document.z0rtk());
                         ReadContent(header, null);
                     }
                     XmlElement footer = (XmlElement)masterPage.SelectSingleNode(z0ZzZzwff.z0hqk, nsManager);
@@ -2082,7 +2082,7 @@ namespace zzz
                     {
                         _document.z0grk().Elements.Clear();
                         _containerStack.Clear();
-                        _containerStack.Push((XTextContainerElement)_document.z0grk());
+                        _containerStack.Push(_document.z0grk());
                         ReadContent(footer, null);
                     }
                     if (footer == null && header == null)
@@ -2107,7 +2107,7 @@ namespace zzz
                         field.z0ddk(field.Text);
                         if (field.Elements.z0hdk() is XTextCharElement)
                         {
-                            ((XTextFieldElementBase)field).BorderColor = field.Elements[0].RuntimeStyle.Color;
+                            field.BorderColor = field.Elements[0].RuntimeStyle.Color;
                         }
                         field.StyleIndex = field.Elements[0].StyleIndex;
                         field.Elements.Clear();
@@ -2124,7 +2124,7 @@ namespace zzz
         /// </summary>
         private void ReadPageLayout(XmlElement pageLayout)
         {
-            XmlElement properties = (XmlElement)z0ZzZzcbj.z0zfk(pageLayout, z0ZzZzgzg.z0wak, false);
+            XmlElement properties = z0ZzZzcbj.z0zfk(pageLayout, z0ZzZzgzg.z0wak, false);
             if (properties == null)
             {
                 return;
@@ -2267,7 +2267,7 @@ namespace zzz
         /// </summary>
         private void ReadMetaData()
         {
-            XmlElement metaElement = (XmlElement)z0ZzZzcbj.z0zfk(_metaXml.DocumentElement, z0ZzZzizg.z0jsk, false);
+            XmlElement metaElement = z0ZzZzcbj.z0zfk(_metaXml.DocumentElement, z0ZzZzizg.z0jsk, false);
             if (metaElement == null)
             {
                 return;

@@ -38,7 +38,7 @@ namespace zzz
 
         public override void z0km(z0ZzZzyhj p0)
         {
-            z0zfk(p0.z0jdk(), (string)null);
+            z0zfk(p0.z0jdk(), null);
         }
 
         public override bool z0lm()

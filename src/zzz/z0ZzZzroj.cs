@@ -37,8 +37,8 @@ namespace zzz
                     // This is the number of milliseconds since the last sync.
                     // Environment.TickCount is 32-bit, so after it wraps the result falls outside
                     // the 2-second check.
-                    long num = (long)(Environment.TickCount - syncTickCount);
-                    dateTime = dateTime.AddSeconds((double)num / 1000.0);
+                    long num = Environment.TickCount - syncTickCount;
+                    dateTime = dateTime.AddSeconds(num / 1000.0);
                     DateTime dateTime2 = DateTime.Now;
                     dateTime2 = dateTime2.AddTicks(-offsetTicks);
                     // The time is estimated two ways: the server time plus ticks since the sync,

@@ -58,7 +58,7 @@ namespace zzz
                             {
                                 // Cells are matched by reference identity of the key each returns,
                                 // not by value.
-                                if ((object)oldCell.z0hdk() == (object)cell.z0hdk())
+                                if (oldCell.z0hdk() == cell.z0hdk())
                                 {
                                     newCell = cell;
                                     found = true;
@@ -84,7 +84,7 @@ namespace zzz
                                 {
                                     // Elements compare by reference, so distinct objects with
                                     // equal content count as a change.
-                                    if ((object)oldElements[index] != (object)newElements[index])
+                                    if (oldElements[index] != newElements[index])
                                     {
                                         same = false;
                                         break;

@@ -136,7 +136,7 @@ namespace zzz
             protected override void WriteValue(StringBuilder builder, Color value)
             {
                 builder.Append('\"');
-                if (value.A == (Byte)255)
+                if (value.A == 255)
                 {
                     builder.Append(ColorTranslator.ToHtml(value));
                 }
@@ -577,7 +577,7 @@ namespace zzz
 
         public override void z0dp()
         {
-            WriteCommand((DrawCommand)z0ZzZzmvg.z0iwj);
+            WriteCommand(z0ZzZzmvg.z0iwj);
         }
 
         public override SizeF z0fp(
@@ -777,7 +777,7 @@ namespace zzz
                 this.SetFont(p1);
                 WriteCommand(DrawCommand.DrawChar);
                 _output.Append(',');
-                WriteInteger((int)p0[0]);
+                WriteInteger(p0[0]);
                 _output.Append(',');
                 WriteNumber(p3);
                 _output.Append(',');
@@ -817,13 +817,13 @@ namespace zzz
                 // or when the format has a zero first value and near alignment. Otherwise it is
                 // written as a full string.
                 bool isNear = p4 == null ||
-                    (((int)p4.z0zfk_jiejie20250110151206() == 0)
+                    ((p4.z0zfk_jiejie20250110151206() == 0)
                     && p4.z0sdk() == StringAlignment.Near);
                 if (isNear)
                 {
                     WriteCommand(DrawCommand.DrawChar);
                     _output.Append(',');
-                    WriteInteger((int)p0[0]);
+                    WriteInteger(p0[0]);
                     _output.Append(',');
                     this.WriteNumber(p3.Left);
                     _output.Append(',');

@@ -40,7 +40,7 @@ namespace zzz
         /// <param name="checkParent">是否使用父级引用</param>
         internal static string z0kdk(XTextObjectElement element, bool checkParent)
         {
-            return checkParent ? element.GetParentReferenceName() : ((XTextElement)element).GetReferenceName();
+            return checkParent ? element.GetParentReferenceName() : element.GetReferenceName();
         }
 
         /// <summary>
@@ -119,12 +119,12 @@ namespace zzz
             string extendText = z0kdk(values, WriterStrings.ExtendData);
             if (extendText != null)
             {
-                if (!(((XTextContainerElement)element).Tag is XAttributeList))
+                if (!(element.Tag is XAttributeList))
                 {
                     element.Tag = new XAttributeList();
                 }
                 // Extended data is stored as Base64 of its UTF-8 bytes.
-                XAttributeList extendAttributes = ((XTextContainerElement)element).Tag as XAttributeList;
+                XAttributeList extendAttributes = element.Tag as XAttributeList;
                 extendAttributes.SetValue(WriterStrings.ExtendDataName, Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(extendText)));
             }
             string permission = z0kdk(values, WriterStrings.EnablePermission);
@@ -237,11 +237,11 @@ namespace zzz
             if (z0ldk(values, WriterStrings.SaveContent))
             {
                 string contentString = document.SaveToString(element.ContentFormat);
-                if (!(((XTextContainerElement)element).Tag is XAttributeList))
+                if (!(element.Tag is XAttributeList))
                 {
                     element.Tag = new XAttributeList();
                 }
-                XAttributeList contentAttributes = ((XTextContainerElement)element).Tag as XAttributeList;
+                XAttributeList contentAttributes = element.Tag as XAttributeList;
                 contentAttributes.SetValue(WriterStrings.ContentAttributeName, contentString);
             }
             if (z0ldk(values, WriterStrings.AutoFitTableWidth))

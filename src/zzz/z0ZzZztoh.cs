@@ -65,7 +65,7 @@ namespace zzz
 			area.z0nj(writer);
 			// Maps the unit square onto the tile, then applies the brush and context transforms.
 			writer.z0ldk(z0ZzZztfh.z0ldk(new z0ZzZztfh(tileWidth, 0d, 0d, tileHeight, x, y), z0ZzZzeoh.z0zfk(context, this.brush)));
-			writer.z0ldk((z0ZzZznhh)context.z0qdk().z0zfk(color, color2));
+			writer.z0ldk(context.z0qdk().z0zfk(color, color2));
 			writer.z0ldk();
 			return true;
 		}

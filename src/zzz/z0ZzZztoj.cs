@@ -48,7 +48,7 @@ namespace zzz
         public char z0zfk()
 		{
 			PrepareBytes(2);
-			return (char)((int)this.buffer[this.position++] + ((int)this.buffer[this.position++] << 8));
+			return (char)(this.buffer[this.position++] + (this.buffer[this.position++] << 8));
 		}
 
 		public byte z0ldk()
@@ -72,7 +72,7 @@ namespace zzz
 
         public int z0jdk() {
 			PrepareBytes(4);
-			return (int)this.buffer[this.position++] + ((int)this.buffer[this.position++] << 8) + ((int)this.buffer[this.position++] << 16) + ((int)this.buffer[this.position++] << 24);
+			return this.buffer[this.position++] + (this.buffer[this.position++] << 8) + (this.buffer[this.position++] << 16) + (this.buffer[this.position++] << 24);
 		}
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace zzz
         /// </summary>
         private void ReadHeader() {
 			byte b = this.buffer[this.position++];
-			this.encrypted = ((int)b & 1) == 1;
+			this.encrypted = (b & 1) == 1;
 			if (this.encrypted)
 			{
 				this.key = this.buffer[this.position++];
@@ -102,7 +102,7 @@ namespace zzz
 			{
 				if (count == 1)
 				{
-					this.buffer[this.position] = (byte)((int)this.buffer[this.position] ^ (int)this.key);
+					this.buffer[this.position] = (byte)(this.buffer[this.position] ^ key);
 				}
 				else
 				{
@@ -111,7 +111,7 @@ namespace zzz
 					int num = i + count;
 					while (i < num)
 					{
-						this.buffer[i] = (byte)((int)this.buffer[i] ^ (int)b);
+						this.buffer[i] = (byte)(this.buffer[i] ^ b);
 						b += 13;
 						i++;
 					}
@@ -169,7 +169,7 @@ namespace zzz
 				int num2 = this.z0jdk();
 				this.PrepareBytes(num2);
 				byte[] array2 = new byte[num2];
-				Array.Copy((Array)this.buffer, this.position, (Array)array2, 0, num2);
+				Array.Copy(buffer, this.position, array2, 0, num2);
 				this.position += num2;
 				return array2;
 			}
@@ -185,7 +185,7 @@ namespace zzz
 				int num3 = b >> 3;
 				this.PrepareBytes(num3);
 				byte[] array3 = new byte[num3];
-				Array.Copy((Array)this.buffer, this.position, (Array)array3, 0, num3);
+				Array.Copy(buffer, this.position, array3, 0, num3);
 				this.position += num3;
 				return array3;
 			}
@@ -198,7 +198,7 @@ namespace zzz
                 int num4 = array4[num];
                 this.PrepareBytes(num4);
                 byte[] array5 = new byte[num4];
-                Array.Copy((Array)this.buffer, this.position, (Array)array5, 0, num4);
+                Array.Copy(buffer, this.position, array5, 0, num4);
                 this.position += num4;
                 return array5;
             }
@@ -207,7 +207,7 @@ namespace zzz
                 int num5 = z0adk();
                 this.PrepareBytes(num5);
                 byte[] array5 = new byte[num5];
-                Array.Copy((Array)this.buffer, this.position, (Array)array5, 0, num5);
+                Array.Copy(buffer, this.position, array5, 0, num5);
                 this.position += num5;
                 return array5;
             }
@@ -216,7 +216,7 @@ namespace zzz
 
 		public short z0adk() {
 			this.PrepareBytes(2);
-			return (short)((int)this.buffer[this.position++] + ((int)this.buffer[this.position++] << 8));
+			return (short)(this.buffer[this.position++] + (this.buffer[this.position++] << 8));
 		}
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace zzz
 
         public long z0wdk() {
 			this.PrepareBytes(8);
-			return (long)this.buffer[this.position++] + ((long)((ulong)this.buffer[this.position++] << 8)) + ((long)((ulong)this.buffer[this.position++] << 16)) + ((long)((ulong)this.buffer[this.position++] << 24)) + ((long)((ulong)this.buffer[this.position++] << 32)) + ((long)((ulong)this.buffer[this.position++] << 40)) + ((long)((ulong)this.buffer[this.position++] << 48)) + (long)((long)((ulong)this.buffer[this.position++] << 56));
+			return this.buffer[this.position++] + ((long)((ulong)this.buffer[this.position++] << 8)) + ((long)((ulong)this.buffer[this.position++] << 16)) + ((long)((ulong)this.buffer[this.position++] << 24)) + ((long)((ulong)this.buffer[this.position++] << 32)) + ((long)((ulong)this.buffer[this.position++] << 40)) + ((long)((ulong)this.buffer[this.position++] << 48)) + (long)((ulong)this.buffer[this.position++] << 56);
 		}
 
         /// <summary>

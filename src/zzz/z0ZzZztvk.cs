@@ -258,7 +258,7 @@ namespace zzz
             PrintPage lastPage = document.z0rrk_caldavel20250110151206()[document.z0rrk_caldavel20250110151206().Count - 1];
             // Padding only happens when the last row's bottom is at or beyond lastPage.z0kdk() +
             // 2. Otherwise the table is left as is.
-            bool reachesPageEnd = ((RenraNia.Writer.Dom.XTextElement)lastRow).z0hsk() + lastRow.Height >= lastPage.z0kdk() + 2f;
+            bool reachesPageEnd = lastRow.z0hsk() + lastRow.Height >= lastPage.z0kdk() + 2f;
             if (!reachesPageEnd)
             {
                 return 0;
@@ -295,7 +295,7 @@ namespace zzz
                     {
                         // Free space on the current last page. Example: z0kdk 1000, body height
                         // 900, z0ydk height 50 and last row bottom 1700 give 150.
-                        freeHeight = lastPage.z0kdk() + bodyHeight - lastPage.z0ydk().Height - ((RenraNia.Writer.Dom.XTextElement)lastRow).z0hsk() - lastRow.Height;
+                        freeHeight = lastPage.z0kdk() + bodyHeight - lastPage.z0ydk().Height - lastRow.z0hsk() - lastRow.Height;
                     }
                     else
                     {
@@ -329,7 +329,7 @@ namespace zzz
                 // Runs on every exit from the try, including the early return of 0.
                 if (graphics != null)
                 {
-                    z0ZzZzpvg.z0zfk((IDisposable)graphics);
+                    z0ZzZzpvg.z0zfk(graphics);
                 }
             }
         }

@@ -478,7 +478,7 @@ namespace zzz
 
         private string z0ldk(z0ZzZzkyk p0, bool p1)
         {
-            return this.z0ldk(p0, (z0ZzZzhyk)null, p1, false, false);
+            return this.z0ldk(p0, null, p1, false, false);
         }
 
         /// <summary>

@@ -244,13 +244,13 @@ namespace zzz
                             if (row == null)
                             {
                                 row = new z0ZzZzauk();
-                                ((z0ZzZzyyk)row).z0ydk = p0.z0hdk();
+                                row.z0ydk = p0.z0hdk();
                                 this.z0hdk(row);
                             }
                             else
                             {
                                 // A row header repeated before the row's end restates the row.
-                                ((z0ZzZzyyk)row).z0zfk(new z0ZzZzsyk());
+                                row.z0zfk(new z0ZzZzsyk());
                             }
                             row.z0zfk(new ArrayList());
                             headerRow = row;

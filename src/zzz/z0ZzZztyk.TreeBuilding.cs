@@ -176,7 +176,7 @@ namespace zzz {
                     if (z0aak != null) {
                         paragraph.z0zfk(z0aak);
                     }
-                    last.z0zfk((z0ZzZzyyk) paragraph);
+                    last.z0zfk(paragraph);
                     paragraph.z0hdk().z0zfk(p0);
                     return;
                 }
@@ -236,7 +236,7 @@ namespace zzz {
                 z0ZzZzjuk cell = new z0ZzZzjuk();
                 cell.z0zfk(z0aak.z0tsk());
                 cell.z0ydk = row.z0ydk;
-                row.z0zfk((z0ZzZzyyk) cell);
+                row.z0zfk(cell);
                 // With a null p0, only the row and the cell are created.
                 if (p0 == null) {
                     return;

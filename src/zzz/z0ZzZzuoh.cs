@@ -56,7 +56,7 @@ namespace zzz
             }
 
             z0ZzZzohh pattern = new z0ZzZzohh(transform, patternBounds, stepX, stepY, context.z0ldk());
-            z0ZzZzfoh imageObject = context.z0sdk().z0ldk(image, (byte[])null);
+            z0ZzZzfoh imageObject = context.z0sdk().z0ldk(image, null);
 
             using (z0ZzZzawh graphics = new z0ZzZzawh(pattern.z0ldk()))
             {

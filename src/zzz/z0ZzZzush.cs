@@ -110,7 +110,7 @@ namespace zzz
 
 		static z0ZzZzush()
 		{
-			fixedWidths = new z0xfj((short)z0ZzZzmvg.z0ryj);
+			fixedWidths = new z0xfj(z0ZzZzmvg.z0ryj);
 			widthsSelector = new WidthsSelector();
 			metricsSelector = new MetricsSelector();
 		}

@@ -183,11 +183,11 @@ namespace zzz
             {
                 // The flag byte must come first because the deserializer reads it with ReadByte
                 // before reading the document.
-                dataStream.WriteByte((byte)1);
+                dataStream.WriteByte(1);
             }
             else
             {
-                dataStream.WriteByte((byte)0);
+                dataStream.WriteByte(0);
             }
             // Script, expression, copy-source and element-event behaviors are switched off for
             // Save and switched back on afterwards.

@@ -284,7 +284,7 @@ namespace zzz
             // Null and empty arrays are both written through z0ldk with a null value.
             if (p1 == null || p1.Length == 0)
             {
-                z0ldk(p0, (string)null);
+                z0ldk(p0, null);
                 return;
             }
             // Base64 text, e.g. bytes {1, 2, 3} give "AQID".

@@ -40,32 +40,32 @@ namespace zzz
                 // field holds the very string instance the reader returns. An equal string that is
                 // a different instance falls through, and since the chain has no final else, that
                 // attribute is silently ignored.
-                if ((object)name == (object)z0cgj)
+                if (name == (object)z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ptk)
+                else if (name == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    p1.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0oik)
+                else if (name == (object)z0oik)
                 {
                     // A value the parser does not accept here stops the whole read, because no
                     // branch catches exceptions.
                     p1.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dyk)
+                else if (name == (object)z0dyk)
                 {
                     // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
                     // whitespace trimmed. Anything else, such as "True" or "yes", throws
                     // FormatException and aborts the read.
                     p1.AcceptTab = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0zej)
+                else if (name == (object)z0zej)
                 {
                     p1.Alignment = (System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
                 }
-                else if ((object)name == (object)z0lmj)
+                else if (name == (object)z0lmj)
                 {
                     // The casts to XTextFieldElementBase and XTextInputFieldElementBase elsewhere
                     // in this chain make the compiler choose among the same-named members declared
@@ -74,279 +74,279 @@ namespace zzz
                     // the derived type directly.
                     p1.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0tek)
+                else if (name == (object)z0tek)
                 {
                     p1.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0dxk)
+                else if (name == (object)z0dxk)
                 {
                     p1.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
                 }
-                else if ((object)name == (object)z0xvk)
+                else if (name == (object)z0xvk)
                 {
                     p1.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
                 }
-                else if ((object)name == (object)z0iwk)
+                else if (name == (object)z0iwk)
                 {
                     p1.z0ddk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0kvk)
+                else if (name == (object)z0kvk)
                 {
                     p1.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0eok)
+                else if (name == (object)z0eok)
                 {
                     ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
                 }
-                else if ((object)name == (object)z0tmk_caldavel20250110151206)
+                else if (name == (object)z0tmk_caldavel20250110151206)
                 {
                     p1.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
                 }
-                else if ((object)name == (object)z0qak)
+                else if (name == (object)z0qak)
                 {
                     p1.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)z0ZzZzcmk.z0zfk(reader.Value, z0vjj);
                 }
-                else if ((object)name == (object)z0jbj)
+                else if (name == (object)z0jbj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ssk));
+                    p1.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ssk));
                 }
-                else if ((object)name == (object)z0ayk)
+                else if (name == (object)z0ayk)
                 {
                     // This and the other Boolean attributes follow the XmlConvert.ToBoolean rules
                     // given above.
                     p1.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0txk)
+                else if (name == (object)z0txk)
                 {
                     p1.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     p1.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
                 }
-                else if ((object)name == (object)z0gfj)
+                else if (name == (object)z0gfj)
                 {
                     p1.ContentReadonlyExpression = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dtk)
+                else if (name == (object)z0dtk)
                 {
                     p1.DataName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0imk)
+                else if (name == (object)z0imk)
                 {
                     p1.z0fdk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0zpj)
+                else if (name == (object)z0zpj)
                 {
                     p1.DefaultValueForValueBinding = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     p1.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0cjj)
+                else if (name == (object)z0cjj)
                 {
                     p1.Digitals = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0uck)
+                else if (name == (object)z0uck)
                 {
                     p1.ElementIDForEditableDependent = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     p1.EmitDataFieldName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0unj)
+                else if (name == (object)z0unj)
                 {
                     p1.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qkj)
+                else if (name == (object)z0qkj)
                 {
                     p1.EnableHighlight = (RenraNia.Writer.EnableState)z0ZzZzcmk.z0zfk(reader.Value, z0gxk);
                 }
-                else if ((object)name == (object)z0itj)
+                else if (name == (object)z0itj)
                 {
                     p1.EnablePermission = (RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
                 }
-                else if ((object)name == (object)z0rnj)
+                else if (name == (object)z0rnj)
                 {
                     p1.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     p1.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0rtj)
+                else if (name == (object)z0rtj)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0zfk(p0.z0zfk(reader.Value));
+                    p1.z0zfk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0rsj)
+                else if (name == (object)z0rsj)
                 {
                     ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     p1.z0idk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0nvk)
+                else if (name == (object)z0nvk)
                 {
                     p1.z0gdk(z0ZzZzcmk.z0zfk(reader.Value, z0ttj));
                 }
-                else if ((object)name == (object)z0zwj)
+                else if (name == (object)z0zwj)
                 {
                     // Width below is parsed by the same helper. Keep the two in step if their
                     // format changes.
                     p1.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0lwj)
+                else if (name == (object)z0lwj)
                 {
                     p1.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0lvk)
+                else if (name == (object)z0lvk)
                 {
                     p1.InnerValue = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     p1.JavaScriptForClick = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     p1.JavaScriptForDoubleClick = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0oij)
+                else if (name == (object)z0oij)
                 {
                     p1.z0ldk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0bvk)
+                else if (name == (object)z0bvk)
                 {
                     ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
                 }
-                else if ((object)name == (object)z0fkj)
+                else if (name == (object)z0fkj)
                 {
                     p1.LimitedInputChars = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0czk)
+                else if (name == (object)z0czk)
                 {
                     p1.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0hej)
+                else if (name == (object)z0hej)
                 {
                     // The parsed MoveFocusHotKeys value is passed on as its underlying int.
                     p1.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     p1.z0gdk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0wrj)
+                else if (name == (object)z0wrj)
                 {
                     p1.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0kdj)
+                else if (name == (object)z0kdj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0ook));
+                    p1.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0ook));
                 }
-                else if ((object)name == (object)z0nwk)
+                else if (name == (object)z0nwk)
                 {
                     p1.PrintGrid = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                else if (name == (object)z0gbj_caldavel20250110151206)
                 {
                     p1.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0rbj)
+                else if (name == (object)z0rbj)
                 {
                     p1.PrintVisibilityExpression = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ksj)
+                else if (name == (object)z0ksj)
                 {
                     p1.ReferencedDataName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0jik)
+                else if (name == (object)z0jik)
                 {
                     p1.z0jdk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0brj)
+                else if (name == (object)z0brj)
                 {
                     p1.ShowGrid = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0lvj)
+                else if (name == (object)z0lvj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    p1.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0thj)
+                else if (name == (object)z0thj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).StartBorderText = p0.z0zfk(reader.Value);
+                    p1.StartBorderText = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     // This and the other integer attributes are read with the same helper, so they
                     // share its format and failure behaviour.
                     p1.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0gjj)
+                else if (name == (object)z0gjj)
                 {
                     p1.z0fdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0bmj)
+                else if (name == (object)z0bmj)
                 {
                     ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0xsk)
+                else if (name == (object)z0xsk)
                 {
                     // String-valued attributes pass through p0.z0zfk before they are assigned,
                     // rather than using the raw reader value.
                     p1.Text = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0waj)
+                else if (name == (object)z0waj)
                 {
                     p1.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     p1.ToolTip = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yqk)
+                else if (name == (object)z0yqk)
                 {
                     p1.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
                 }
-                else if ((object)name == (object)z0prk)
+                else if (name == (object)z0prk)
                 {
                     // Enum-valued attributes are parsed by the helper with a second argument, and
                     // the result is cast to the property's enum type.
                     p1.UnitMode = (RenraNia.Drawing.AccountingNumberUnitMode)z0ZzZzcmk.z0zfk(reader.Value, z0dok);
                 }
-                else if ((object)name == (object)z0ivk)
+                else if (name == (object)z0ivk)
                 {
                     p1.z0hdk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ibk)
+                else if (name == (object)z0ibk)
                 {
                     p1.UserEditable = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     // UserFlags is taken as a plain integer and is not parsed as an enum.
                     p1.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     p1.ValueExpression = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0fgj)
+                else if (name == (object)z0fgj)
                 {
                     p1.z0jdk(z0ZzZzcmk.z0zfk(reader.Value, z0wpk));
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     p1.Visible = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0unk)
+                else if (name == (object)z0unk)
                 {
                     p1.VisibleExpression = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0pok)
+                else if (name == (object)z0pok)
                 {
                     p1.Width = z0ZzZzcmk.z0ldk(reader.Value);
                 }
@@ -376,7 +376,7 @@ namespace zzz
                 if (nodeType == System.Xml.XmlNodeType.Element)
                 {
                     string name = reader.LocalName;
-                    if ((object)name == (object)z0ysk)
+                    if (name == (object)z0ysk)
                     {
                         // Collection children are only skipped when self-closing, so an empty list
                         // element leaves the current value of the property unchanged.
@@ -391,7 +391,7 @@ namespace zzz
                             p1.Elements = z0qdk(p0, new RenraNia.Writer.Dom.XTextElementList());
                         }
                     }
-                    else if ((object)name == (object)z0uuk)
+                    else if (name == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -402,7 +402,7 @@ namespace zzz
                             p1.Attributes = z0qdk(p0, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)name == (object)z0pgj)
+                    else if (name == (object)z0pgj)
                     {
                         // Object-valued children are skipped only when they are self-closing and
                         // also carry no attributes. A self-closing child with attributes is still
@@ -418,7 +418,7 @@ namespace zzz
                             p1.z0ddk(z0qdk(p0, new RenraNia.Writer.Dom.DCContentLockInfo()));
                         }
                     }
-                    else if ((object)name == (object)z0ptj)
+                    else if (name == (object)z0ptj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -429,7 +429,7 @@ namespace zzz
                             p1.CopySource = z0qdk(p0, new RenraNia.Writer.Dom.CopySourceInfo());
                         }
                     }
-                    else if ((object)name == (object)z0vwj)
+                    else if (name == (object)z0vwj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -440,7 +440,7 @@ namespace zzz
                             p1.DataFeedback = z0qdk(p0, new RenraNia.Writer.Data.DataFeedbackInfo());
                         }
                     }
-                    else if ((object)name == (object)z0wgj)
+                    else if (name == (object)z0wgj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -453,7 +453,7 @@ namespace zzz
                             p1.DisplayFormat = z0qdk(p0, new RenraNia.Data.ValueFormater());
                         }
                     }
-                    else if ((object)name == (object)z0ppk)
+                    else if (name == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -464,7 +464,7 @@ namespace zzz
                             p1.EmitDataSource = z0qdk(p0, new RenraNia.Writer.Data.DCEmitDataSource());
                         }
                     }
-                    else if ((object)name == (object)z0tbk)
+                    else if (name == (object)z0tbk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -477,7 +477,7 @@ namespace zzz
                             p1.z0zfk(z0qdk(p0, new RenraNia.Writer.Expression.EventExpressionInfoList()));
                         }
                     }
-                    else if ((object)name == (object)z0dvj)
+                    else if (name == (object)z0dvj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -488,7 +488,7 @@ namespace zzz
                             p1.Expressions = z0qdk(p0, new RenraNia.Writer.Script.DomExpressionList());
                         }
                     }
-                    else if ((object)name == (object)z0mnj)
+                    else if (name == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -499,7 +499,7 @@ namespace zzz
                             p1.PropertyExpressions = z0qdk(p0, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                         }
                     }
-                    else if ((object)name == (object)z0nej_caldavel20250110151206)
+                    else if (name == (object)z0nej_caldavel20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -510,7 +510,7 @@ namespace zzz
                             p1.z0ddk(z0qdk(p0, new RenraNia.Writer.Script.VBScriptItemList()));
                         }
                     }
-                    else if ((object)name == (object)z0xyk)
+                    else if (name == (object)z0xyk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -523,7 +523,7 @@ namespace zzz
                             p1.ValidateStyle = z0qdk(p0, new RenraNia.Common.ValueValidateStyle());
                         }
                     }
-                    else if ((object)name == (object)z0luj)
+                    else if (name == (object)z0luj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -538,7 +538,7 @@ namespace zzz
                     {
                         // Any child whose name matches none of the fields goes here, together with
                         // the target object and the local name.
-                        p0.z0zfk((object)p1, name);
+                        p0.z0zfk(p1, name);
                     }
                 }
                 // Skips whitespace and comments between children, so the node-type test sees the

@@ -15,7 +15,7 @@ namespace zzz
             // Attributes are written in a fixed order. Most are written only when they differ from
             // their default, so a missing attribute stands for the default. Calls without a guard
             // write their value every time.
-            writer.z0ldk(z0cgj, ((XTextElement) element).z0mdk());
+            writer.z0ldk(z0cgj, element.z0mdk());
             if (((XTextElement) element).z0kdk() != 0)
             {
                 writer.z0ldk(z0ptk, ((XTextElement) element).z0kdk());
@@ -124,10 +124,10 @@ namespace zzz
                 writer.z0kdk(z0rnj, element.EnableValueValidate);
             }
             writer.z0ldk(z0gbk, ((XTextContainerElement) element).z0cdk());
-            writer.z0ldk(z0rtj, ((XTextFieldElementBase) element).z0zfk());
-            if (((XTextFieldElementBase) element).z0edk())
+            writer.z0ldk(z0rtj, element.z0zfk());
+            if (element.z0edk())
             {
-                writer.z0kdk(z0rsj, ((XTextFieldElementBase) element).z0edk());
+                writer.z0kdk(z0rsj, element.z0edk());
             }
             writer.z0ldk(z0qmk, ((XTextContainerElement) element).z0idk());
             if (element.z0dsk() != DCFastInputMode.NoFastInput)
@@ -148,9 +148,9 @@ namespace zzz
             writer.z0ldk(z0xfj, element.JavaScriptForClick);
             writer.z0ldk(z0tzk, element.JavaScriptForDoubleClick);
             writer.z0ldk(z0oij, element.z0cdk());
-            if ((DCBooleanValueHasDefault)((XTextFieldElementBase) element).z0idk() != DCBooleanValueHasDefault.Default)
+            if ((DCBooleanValueHasDefault)element.z0idk() != DCBooleanValueHasDefault.Default)
             {
-                writer.z0ldk(z0bvk, z0qdk((DCBooleanValueHasDefault)((XTextFieldElementBase) element).z0idk()));
+                writer.z0ldk(z0bvk, z0qdk((DCBooleanValueHasDefault)element.z0idk()));
             }
             writer.z0ldk(z0fkj, element.LimitedInputChars);
             if (element.MaxInputLength != 0)
@@ -260,10 +260,10 @@ namespace zzz
             }
             // Unlike the list properties, this object is written whenever it is non-null, even if
             // it holds nothing.
-            if (((XTextContainerElement) element).z0ksk() != null)
+            if (element.z0ksk() != null)
             {
                 writer.z0ldk(z0pgj);
-                z0qdk(writer, ((XTextContainerElement) element).z0ksk());
+                z0qdk(writer, element.z0ksk());
                 writer.z0hdk();
             }
             if (element.CopySource != null)
@@ -338,10 +338,10 @@ namespace zzz
             // This writer emits a smaller set of attributes than the accounting-number writer, but
             // shared properties use the same attribute names. A reader can therefore handle both
             // element kinds with one name table.
-            writer.z0ldk(z0cgj, ((XTextElement) element).z0mdk());
-            if (((XTextElement) element).z0kdk() != 0)
+            writer.z0ldk(z0cgj, element.z0mdk());
+            if (element.z0kdk() != 0)
             {
-                writer.z0ldk(z0ptk, ((XTextElement) element).z0kdk());
+                writer.z0ldk(z0ptk, element.z0kdk());
             }
             if (element.AcceptChildElementTypes2 != ElementType.All)
             {
@@ -353,9 +353,9 @@ namespace zzz
             }
             writer.z0ldk(z0gbk, element.z0cdk());
             writer.z0ldk(z0qmk, element.z0idk());
-            if (((XTextContainerElement) element).z0edk() != 0)
+            if (element.z0edk() != 0)
             {
-                writer.z0ldk(z0wrj, ((XTextContainerElement) element).z0edk());
+                writer.z0ldk(z0wrj, element.z0edk());
             }
             writer.z0ldk(z0rbj, element.PrintVisibilityExpression);
             if (element.StyleIndex != -1)

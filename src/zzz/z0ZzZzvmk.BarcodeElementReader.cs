@@ -59,31 +59,31 @@ namespace zzz
 				// Names are compared by reference, so a match needs the reader to return the same
 				// string instance as the field; an equal but separate string falls through and the
 				// attribute is ignored.
-				if ((object)name == (object)z0bwj)
+				if (name == (object)z0bwj)
 				{
 					style.BackColor = z0ZzZzxbj.z0zfk(reader.Value, z0juk);
 				}
-				else if ((object)name == (object)z0vyj)
+				else if (name == (object)z0vyj)
 				{
 					style.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0wyk);
 				}
-				else if ((object)name == (object)z0rck)
+				else if (name == (object)z0rck)
 				{
 					style.Color = z0ZzZzxbj.z0zfk(reader.Value, z0wyk);
 				}
-				else if ((object)name == (object)z0jnk)
+				else if (name == (object)z0jnk)
 				{
 					style.DownleadLength = z0ZzZzcmk.z0jdk(reader.Value);
 				}
-				else if ((object)name == (object)z0xrk)
+				else if (name == (object)z0xrk)
 				{
 					style.DownleadWidth = z0ZzZzcmk.z0jdk(reader.Value);
 				}
-				else if ((object)name == (object)z0zaj)
+				else if (name == (object)z0zaj)
 				{
 					style.EnumLableType = (RenraNia.Chart.PieLabelType)z0ZzZzcmk.z0zfk(reader.Value, z0kpk);
 				}
-				else if ((object)name == (object)z0nck)
+				else if (name == (object)z0nck)
 				{
 					style.Visible = XmlConvert.ToBoolean(reader.Value);
 				}
@@ -103,7 +103,7 @@ namespace zzz
 			XmlNodeType nodeType = reader.NodeType;
 			while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
 			{
-				if (nodeType == XmlNodeType.Element && (object)reader.LocalName == (object)z0rxk)
+				if (nodeType == XmlNodeType.Element && reader.LocalName == (object)z0rxk)
 				{
 					// An empty child with no attributes carries nothing, so the existing Font is
 					// kept rather than replaced with a blank one.
@@ -119,7 +119,7 @@ namespace zzz
 				}
 				else if (nodeType == XmlNodeType.Element)
 				{
-					serializer.z0zfk((object)style, reader.LocalName);
+					serializer.z0zfk(style, reader.LocalName);
 				}
 				reader.MoveToContent();
 				nodeType = reader.NodeType;
@@ -149,15 +149,15 @@ namespace zzz
 			while (reader.MoveToNextAttribute())
 			{
 				string name = reader.LocalName;
-				if ((object)name == (object)z0dej)
+				if (name == (object)z0dej)
 				{
 					formater.Format = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0dsj)
+				else if (name == (object)z0dsj)
 				{
 					formater.Style = (RenraNia.Data.ValueFormatStyle)z0ZzZzcmk.z0zfk(reader.Value, z0ipj);
 				}
-				else if ((object)name == (object)z0ymk)
+				else if (name == (object)z0ymk)
 				{
 					formater.NoneText = serializer.z0zfk(reader.Value);
 				}
@@ -173,19 +173,19 @@ namespace zzz
 			while (reader.MoveToNextAttribute())
 			{
 				string name = reader.LocalName;
-				if ((object)name == (object)z0cgj)
+				if (name == (object)z0cgj)
 				{
-					((RenraNia.ShapeEditor.Dom.ShapeElement)elements).z0zfk(serializer.z0zfk(reader.Value));
+                    elements.z0zfk(serializer.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0ftj)
+				else if (name == (object)z0ftj)
 				{
 					elements.PointsString = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0agj)
+				else if (name == (object)z0agj)
 				{
 					elements.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
 				}
-				else if ((object)name == (object)z0nck)
+				else if (name == (object)z0nck)
 				{
 					elements.z0kdk(XmlConvert.ToBoolean(reader.Value));
 				}
@@ -201,7 +201,7 @@ namespace zzz
 			XmlNodeType nodeType = reader.NodeType;
 			while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
 			{
-				if (nodeType == XmlNodeType.Element && (object)reader.LocalName == (object)z0ynj)
+				if (nodeType == XmlNodeType.Element && reader.LocalName == (object)z0ynj)
 				{
 					// An empty child with no attributes is treated as having no style.
 					if (reader.IsEmptyElement && reader.AttributeCount == 0)
@@ -210,7 +210,7 @@ namespace zzz
 					}
 					else
 					{
-						((RenraNia.ShapeEditor.Dom.ShapeElement)elements).z0zfk(z0qdk(serializer, new RenraNia.Drawing.ContentStyle()));
+                        elements.z0zfk(z0qdk(serializer, new RenraNia.Drawing.ContentStyle()));
 						reader.MoveToContent();
 						while (reader.NodeType != XmlNodeType.EndElement && reader.NodeType != XmlNodeType.None)
 						{
@@ -222,7 +222,7 @@ namespace zzz
 				}
 				else if (nodeType == XmlNodeType.Element)
 				{
-					serializer.z0zfk((object)elements, reader.LocalName);
+					serializer.z0zfk(elements, reader.LocalName);
 				}
 				reader.MoveToContent();
 				nodeType = reader.NodeType;
@@ -276,7 +276,7 @@ namespace zzz
 						z0ZzZzcmk.z0ldk(doc);
 						return doc;
 					}
-					z0qdk((object)null, xreader.LocalName);
+					z0qdk(null, xreader.LocalName);
 				}
 				finally
 				{
@@ -294,115 +294,115 @@ namespace zzz
 			while (reader.MoveToNextAttribute())
 			{
 				string name = reader.LocalName;
-				if ((object)name == (object)z0cgj)
+				if (name == (object)z0cgj)
 				{
 					((RenraNia.Writer.Dom.XTextElement)obj).z0hdk(serializer.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0ptk)
+				else if (name == (object)z0ptk)
 				{
-					((RenraNia.Writer.Dom.XTextElement)obj).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    obj.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
 				}
-				else if ((object)name == (object)z0vnj)
+				else if (name == (object)z0vnj)
 				{
 					obj.BarcodeStyle = z0ZzZzcmk.z0zfk(reader.Value, z0pxk);
 				}
-				else if ((object)name == (object)z0rzk)
+				else if (name == (object)z0rzk)
 				{
 					obj.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
 				}
-				else if ((object)name == (object)z0yuj)
+				else if (name == (object)z0yuj)
 				{
 					((RenraNia.Writer.Dom.XTextObjectElement)obj).z0zfk(XmlConvert.ToBoolean(reader.Value));
 				}
-				else if ((object)name == (object)z0cik)
+				else if (name == (object)z0cik)
 				{
 					obj.z0gdk(serializer.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0unj)
+				else if (name == (object)z0unj)
 				{
 					obj.z0ldk(XmlConvert.ToBoolean(reader.Value));
 				}
-				else if ((object)name == (object)z0gbk)
+				else if (name == (object)z0gbk)
 				{
 					obj.z0hdk(serializer.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0qmk)
+				else if (name == (object)z0qmk)
 				{
 					obj.z0zfk(serializer.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0zwj)
+				else if (name == (object)z0zwj)
 				{
 					obj.Height = z0ZzZzcmk.z0ldk(reader.Value);
 				}
-				else if ((object)name == (object)z0xfj)
+				else if (name == (object)z0xfj)
 				{
 					obj.z0fdk(serializer.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0tzk)
+				else if (name == (object)z0tzk)
 				{
 					obj.z0ldk(serializer.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0ock)
+				else if (name == (object)z0ock)
 				{
 					obj.Name = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0sdj)
+				else if (name == (object)z0sdj)
 				{
 					obj.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
 				}
-				else if ((object)name == (object)z0iak)
+				else if (name == (object)z0iak)
 				{
 					obj.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
 				}
-				else if ((object)name == (object)z0gbj_jiejie20250110151206)
+				else if (name == (object)z0gbj_jiejie20250110151206)
 				{
 					obj.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
 				}
-				else if ((object)name == (object)z0fik)
+				else if (name == (object)z0fik)
 				{
 					obj.z0zfk(XmlConvert.ToBoolean(reader.Value));
 				}
-				else if ((object)name == (object)z0fbj)
+				else if (name == (object)z0fbj)
 				{
 					((RenraNia.Writer.Dom.XTextLabelElementBase)obj).z0zfk(XmlConvert.ToBoolean(reader.Value));
 				}
-				else if ((object)name == (object)z0hyj)
+				else if (name == (object)z0hyj)
 				{
 					obj.z0kdk(serializer.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0agj)
+				else if (name == (object)z0agj)
 				{
 					obj.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
 				}
-				else if ((object)name == (object)z0xsk)
+				else if (name == (object)z0xsk)
 				{
 					obj.Text = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0ckj)
+				else if (name == (object)z0ckj)
 				{
 					obj.TextAlignment = (StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
 				}
-				else if ((object)name == (object)z0xoj)
+				else if (name == (object)z0xoj)
 				{
 					obj.z0jdk(serializer.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0dvk)
+				else if (name == (object)z0dvk)
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)obj).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                    obj.z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
 				}
-				else if ((object)name == (object)z0kyj)
+				else if (name == (object)z0kyj)
 				{
 					obj.ValueExpression = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0nck)
+				else if (name == (object)z0nck)
 				{
 					obj.Visible = XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0pok)
+				else if (name == (object)z0pok)
 				{
 					obj.Width = z0ZzZzcmk.z0ldk(reader.Value);
 				}
-				else if ((object)name == (object)z0mqk)
+				else if (name == (object)z0mqk)
 				{
 					obj.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
 				}
@@ -421,7 +421,7 @@ namespace zzz
 				if (nodeType == XmlNodeType.Element)
 				{
 					string elementName = reader.LocalName;
-					if ((object)elementName == (object)z0uuk)
+					if (elementName == (object)z0uuk)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -432,7 +432,7 @@ namespace zzz
 							obj.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
 						}
 					}
-					else if ((object)elementName == (object)z0ppk)
+					else if (elementName == (object)z0ppk)
 					{
 						// Elements whose data sits in attributes are skipped only when empty and
 						// attribute-free; the lists above and below are skipped whenever empty,
@@ -446,7 +446,7 @@ namespace zzz
 							obj.z0zfk(z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource()));
 						}
 					}
-					else if ((object)elementName == (object)z0lqk)
+					else if (elementName == (object)z0lqk)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -457,7 +457,7 @@ namespace zzz
 							obj.LinkInfo = z0qdk(serializer, new RenraNia.Common.HyperlinkInfo());
 						}
 					}
-					else if ((object)elementName == (object)z0cdk)
+					else if (elementName == (object)z0cdk)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -468,7 +468,7 @@ namespace zzz
 							obj.z0zfk(z0qdk(serializer, new RenraNia.Writer.Dom.PageLabelTextList()));
 						}
 					}
-					else if ((object)elementName == (object)z0mnj)
+					else if (elementName == (object)z0mnj)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -479,7 +479,7 @@ namespace zzz
 							obj.z0zfk(z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
 						}
 					}
-					else if ((object)elementName == (object)z0nej_jiejie20250110151206)
+					else if (elementName == (object)z0nej_jiejie20250110151206)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -490,7 +490,7 @@ namespace zzz
 							obj.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
 						}
 					}
-					else if ((object)elementName == (object)z0luj)
+					else if (elementName == (object)z0luj)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -505,7 +505,7 @@ namespace zzz
 					{
 						// Any unrecognised child element is handed to the serializer along with
 						// the element being filled.
-						serializer.z0zfk((object)obj, elementName);
+						serializer.z0zfk(obj, elementName);
 					}
 				}
 				reader.MoveToContent();

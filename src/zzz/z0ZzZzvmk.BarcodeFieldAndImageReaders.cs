@@ -26,283 +26,283 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0cgj)
+                if (name == (object)z0cgj)
                 {
                     ((XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ptk)
+                else if (name == (object)z0ptk)
                 {
-                    ((XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0oik)
+                else if (name == (object)z0oik)
                 {
                     element.AcceptChildElementTypes2 = z0ZzZzgpj<ElementType>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dyk)
+                else if (name == (object)z0dyk)
                 {
                     element.AcceptTab = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0zej)
+                else if (name == (object)z0zej)
                 {
                     element.Alignment = (StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
                 }
-                else if ((object)name == (object)z0lmj)
+                else if (name == (object)z0lmj)
                 {
                     element.z0ldk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0tek)
+                else if (name == (object)z0tek)
                 {
                     element.z0jdk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0dxk)
+                else if (name == (object)z0dxk)
                 {
                     element.AutoFixTextMode = (DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
                 }
-                else if ((object)name == (object)z0xvk)
+                else if (name == (object)z0xvk)
                 {
                     element.AutoHideMode = (ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
                 }
-                else if ((object)name == (object)z0iwk)
+                else if (name == (object)z0iwk)
                 {
                     element.z0ddk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0kvk)
+                else if (name == (object)z0kvk)
                 {
                     element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0eok)
+                else if (name == (object)z0eok)
                 {
                     ((XTextFieldElementBase)element).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
                 }
-                else if ((object)name == (object)z0hwk)
+                else if (name == (object)z0hwk)
                 {
                     element.BarcodeStyle = (BarcodeStyle)z0ZzZzcmk.z0zfk(reader.Value, z0aej);
                 }
-                else if ((object)name == (object)z0tmk_jiejie20250110151206)
+                else if (name == (object)z0tmk_jiejie20250110151206)
                 {
                     element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
                 }
-                else if ((object)name == (object)z0qak)
+                else if (name == (object)z0qak)
                 {
                     element.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)z0ZzZzcmk.z0zfk(reader.Value, z0vjj);
                 }
-                else if ((object)name == (object)z0jbj)
+                else if (name == (object)z0jbj)
                 {
-                    ((XTextInputFieldElementBase)element).z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ssk));
+                    element.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ssk));
                 }
-                else if ((object)name == (object)z0ayk)
+                else if (name == (object)z0ayk)
                 {
                     element.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0txk)
+                else if (name == (object)z0txk)
                 {
                     element.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     element.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
                 }
-                else if ((object)name == (object)z0gfj)
+                else if (name == (object)z0gfj)
                 {
                     element.ContentReadonlyExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dtk)
+                else if (name == (object)z0dtk)
                 {
                     element.DataName = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0imk)
+                else if (name == (object)z0imk)
                 {
                     element.z0fdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0zpj)
+                else if (name == (object)z0zpj)
                 {
                     element.DefaultValueForValueBinding = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     element.Deleteable = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0uck)
+                else if (name == (object)z0uck)
                 {
                     element.ElementIDForEditableDependent = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     element.EmitDataFieldName = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0unj)
+                else if (name == (object)z0unj)
                 {
                     element.z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qkj)
+                else if (name == (object)z0qkj)
                 {
                     element.EnableHighlight = (EnableState)z0ZzZzcmk.z0zfk(reader.Value, z0gxk);
                 }
-                else if ((object)name == (object)z0itj)
+                else if (name == (object)z0itj)
                 {
                     element.EnablePermission = (DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
                 }
-                else if ((object)name == (object)z0rnj)
+                else if (name == (object)z0rnj)
                 {
                     element.EnableValueValidate = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0rtj)
+                else if (name == (object)z0rtj)
                 {
-                    ((XTextFieldElementBase)element).z0zfk(serializer.z0zfk(reader.Value));
+                    element.z0zfk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0rsj)
+                else if (name == (object)z0rsj)
                 {
                     ((XTextFieldElementBase)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     element.z0idk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0nvk)
+                else if (name == (object)z0nvk)
                 {
                     element.z0gdk(z0ZzZzcmk.z0zfk(reader.Value, z0ttj));
                 }
-                else if ((object)name == (object)z0zwj)
+                else if (name == (object)z0zwj)
                 {
                     element.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0lwj)
+                else if (name == (object)z0lwj)
                 {
                     element.HiddenPrintWhenEmpty = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0lvk)
+                else if (name == (object)z0lvk)
                 {
                     element.InnerValue = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     element.JavaScriptForClick = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     element.JavaScriptForDoubleClick = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0oij)
+                else if (name == (object)z0oij)
                 {
                     element.z0ldk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0bvk)
+                else if (name == (object)z0bvk)
                 {
                     ((XTextFieldElementBase)element).z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
                 }
-                else if ((object)name == (object)z0fkj)
+                else if (name == (object)z0fkj)
                 {
                     element.LimitedInputChars = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0czk)
+                else if (name == (object)z0czk)
                 {
                     element.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0byk)
+                else if (name == (object)z0byk)
                 {
                     element.MinBarWidth = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0hej)
+                else if (name == (object)z0hej)
                 {
                     element.MoveFocusHotKeys = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     element.z0gdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0wrj)
+                else if (name == (object)z0wrj)
                 {
                     element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0kdj)
+                else if (name == (object)z0kdj)
                 {
-                    ((XTextInputFieldElementBase)element).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0ook));
+                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0ook));
                 }
-                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                else if (name == (object)z0gbj_jiejie20250110151206)
                 {
                     element.PrintVisibility = (ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0rbj)
+                else if (name == (object)z0rbj)
                 {
                     element.PrintVisibilityExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ksj)
+                else if (name == (object)z0ksj)
                 {
                     element.ReferencedDataName = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0jik)
+                else if (name == (object)z0jik)
                 {
                     element.z0jdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0fik)
+                else if (name == (object)z0fik)
                 {
                     element.ShowText = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0lvj)
+                else if (name == (object)z0lvj)
                 {
-                    ((XTextInputFieldElementBase)element).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0thj)
+                else if (name == (object)z0thj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = serializer.z0zfk(reader.Value);
+                    element.StartBorderText = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0gjj)
+                else if (name == (object)z0gjj)
                 {
                     element.z0fdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0bmj)
+                else if (name == (object)z0bmj)
                 {
                     ((XTextInputFieldElementBase)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0ckj)
+                else if (name == (object)z0ckj)
                 {
                     element.TextAlignment = (StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
                 }
-                else if ((object)name == (object)z0waj)
+                else if (name == (object)z0waj)
                 {
-                    ((XTextFieldElementBase)element).TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
+                    element.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     element.ToolTip = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yqk)
+                else if (name == (object)z0yqk)
                 {
                     element.TransparentEncryptMode = (DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
                 }
-                else if ((object)name == (object)z0ivk)
+                else if (name == (object)z0ivk)
                 {
                     element.z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ibk)
+                else if (name == (object)z0ibk)
                 {
                     element.UserEditable = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     element.ValueExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0fgj)
+                else if (name == (object)z0fgj)
                 {
                     element.ContentViewEncryptType = (RenraNia.Writer.ContentViewEncryptType)z0ZzZzcmk.z0zfk(reader.Value, z0wpk);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     element.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0unk)
+                else if (name == (object)z0unk)
                 {
                     element.VisibleExpression = serializer.z0zfk(reader.Value);
                 }
@@ -321,7 +321,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string localName = reader.LocalName;
-                    if ((object)localName == (object)z0ysk)
+                    if (localName == (object)z0ysk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -332,7 +332,7 @@ namespace zzz
                             element.Elements = z0qdk(serializer, new XTextElementList());
                         }
                     }
-                    else if ((object)localName == (object)z0uuk)
+                    else if (localName == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -343,7 +343,7 @@ namespace zzz
                             element.Attributes = z0qdk(serializer, new XAttributeList());
                         }
                     }
-                    else if ((object)localName == (object)z0pgj)
+                    else if (localName == (object)z0pgj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -354,7 +354,7 @@ namespace zzz
                             element.z0ddk(z0qdk(serializer, new DCContentLockInfo()));
                         }
                     }
-                    else if ((object)localName == (object)z0ptj)
+                    else if (localName == (object)z0ptj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -365,7 +365,7 @@ namespace zzz
                             element.CopySource = z0qdk(serializer, new CopySourceInfo());
                         }
                     }
-                    else if ((object)localName == (object)z0vwj)
+                    else if (localName == (object)z0vwj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -376,7 +376,7 @@ namespace zzz
                             element.DataFeedback = z0qdk(serializer, new DataFeedbackInfo());
                         }
                     }
-                    else if ((object)localName == (object)z0wgj)
+                    else if (localName == (object)z0wgj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -387,7 +387,7 @@ namespace zzz
                             element.DisplayFormat = z0qdk(serializer, new ValueFormater());
                         }
                     }
-                    else if ((object)localName == (object)z0ppk)
+                    else if (localName == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -398,7 +398,7 @@ namespace zzz
                             element.EmitDataSource = z0qdk(serializer, new DCEmitDataSource());
                         }
                     }
-                    else if ((object)localName == (object)z0tbk)
+                    else if (localName == (object)z0tbk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -409,7 +409,7 @@ namespace zzz
                             element.z0zfk(z0qdk(serializer, new EventExpressionInfoList()));
                         }
                     }
-                    else if ((object)localName == (object)z0dvj)
+                    else if (localName == (object)z0dvj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -420,7 +420,7 @@ namespace zzz
                             element.Expressions = z0qdk(serializer, new DomExpressionList());
                         }
                     }
-                    else if ((object)localName == (object)z0mnj)
+                    else if (localName == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -431,7 +431,7 @@ namespace zzz
                             element.PropertyExpressions = z0qdk(serializer, new PropertyExpressionInfoList());
                         }
                     }
-                    else if ((object)localName == (object)z0nej_jiejie20250110151206)
+                    else if (localName == (object)z0nej_jiejie20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -442,7 +442,7 @@ namespace zzz
                             element.z0ddk(z0qdk(serializer, new VBScriptItemList()));
                         }
                     }
-                    else if ((object)localName == (object)z0xyk)
+                    else if (localName == (object)z0xyk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -453,7 +453,7 @@ namespace zzz
                             element.ValidateStyle = z0qdk(serializer, new ValueValidateStyle());
                         }
                     }
-                    else if ((object)localName == (object)z0luj)
+                    else if (localName == (object)z0luj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -466,7 +466,7 @@ namespace zzz
                     }
                     else
                     {
-                        serializer.z0zfk((object)element, localName);
+                        serializer.z0zfk(element, localName);
                     }
                 }
                 reader.MoveToContent();
@@ -487,163 +487,163 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0ptk)
+                if (name == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0cgj)
+                else if (name == (object)z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     element.Name = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0zqj)
+                else if (name == (object)z0zqj)
                 {
                     element.z0jdk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0fmj)
+                else if (name == (object)z0fmj)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0sdj)
+                else if (name == (object)z0sdj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0iak)
+                else if (name == (object)z0iak)
                 {
                     element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0roj)
+                else if (name == (object)z0roj)
                 {
                     element.TransparentColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0mqk)
+                else if (name == (object)z0mqk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
+                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
                 }
-                else if ((object)name == (object)z0rsk)
+                else if (name == (object)z0rsk)
                 {
                     element.AdditionShapeFixSize = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0uek)
+                else if (name == (object)z0uek)
                 {
                     element.Alt = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
                 }
-                else if ((object)name == (object)z0igj)
+                else if (name == (object)z0igj)
                 {
                     element.CustomAdditionShapeContent = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     element.z0kdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     element.z0gdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0bjj)
+                else if (name == (object)z0bjj)
                 {
                     element.EnableEditImageAdditionShape = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0zgj)
+                else if (name == (object)z0zgj)
                 {
                     element.z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0unj)
+                else if (name == (object)z0unj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(XmlConvert.ToBoolean(reader.Value));
+                    element.z0ldk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0jfj)
+                else if (name == (object)z0jfj)
                 {
                     element.EnabledTransprentEncrypt = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     element.z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(serializer.z0zfk(reader.Value));
+                    element.z0zfk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0zwj)
+                else if (name == (object)z0zwj)
                 {
                     element.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0fuj)
+                else if (name == (object)z0fuj)
                 {
                     element.z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     element.KeepWidthHeightRate = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     element.z0ldk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                else if (name == (object)z0gbj_jiejie20250110151206)
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0nlj)
+                else if (name == (object)z0nlj)
                 {
                     element.SaveContentInFile = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0rrk)
+                else if (name == (object)z0rrk)
                 {
                     element.SmoothZoom = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0vqj)
+                else if (name == (object)z0vqj)
                 {
                     element.Source = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0hyj)
+                else if (name == (object)z0hyj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk(serializer.z0zfk(reader.Value));
+                    element.z0kdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0tbj)
+                else if (name == (object)z0tbj)
                 {
                     element.Title = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     element.z0jdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0yqk)
+                else if (name == (object)z0yqk)
                 {
                     element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0gnj_jiejie20250110151206)
+                else if (name == (object)z0gnj_jiejie20250110151206)
                 {
                     element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)z0ZzZzcmk.z0zfk(reader.Value, z0srj);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     element.ValueExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0bsj)
+                else if (name == (object)z0bsj)
                 {
                     element.ValueIndexOfRepeatedImage = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     element.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0pok)
+                else if (name == (object)z0pok)
                 {
                     element.Width = z0ZzZzcmk.z0ldk(reader.Value);
                 }
@@ -662,7 +662,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string localName = reader.LocalName;
-                    if ((object)localName == (object)z0utk)
+                    if (localName == (object)z0utk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -673,7 +673,7 @@ namespace zzz
                             RenraNia.Writer.Dom.PageImageInfoList pageImages = new RenraNia.Writer.Dom.PageImageInfoList();
                         }
                     }
-                    else if ((object)localName == (object)z0wmk)
+                    else if (localName == (object)z0wmk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -684,7 +684,7 @@ namespace zzz
                             element.AdditionShape = z0qdk(serializer, new RenraNia.ShapeEditor.Dom.ShapeDocument());
                         }
                     }
-                    else if ((object)localName == (object)z0uuk)
+                    else if (localName == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -695,7 +695,7 @@ namespace zzz
                             element.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)localName == (object)z0ppk)
+                    else if (localName == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -703,10 +703,10 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource()));
+                            element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource()));
                         }
                     }
-                    else if ((object)localName == (object)z0rdk)
+                    else if (localName == (object)z0rdk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -717,7 +717,7 @@ namespace zzz
                             element.Image = z0qdk(serializer, new RenraNia.Drawing.XImageValue());
                         }
                     }
-                    else if ((object)localName == (object)z0lqk)
+                    else if (localName == (object)z0lqk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -728,7 +728,7 @@ namespace zzz
                             element.LinkInfo = z0qdk(serializer, new RenraNia.Common.HyperlinkInfo());
                         }
                     }
-                    else if ((object)localName == (object)z0mnj)
+                    else if (localName == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -736,10 +736,10 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
+                            element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                         }
                     }
-                    else if ((object)localName == (object)z0nej_jiejie20250110151206)
+                    else if (localName == (object)z0nej_jiejie20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -750,7 +750,7 @@ namespace zzz
                             element.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
-                    else if ((object)localName == (object)z0luj)
+                    else if (localName == (object)z0luj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -763,7 +763,7 @@ namespace zzz
                     }
                     else
                     {
-                        serializer.z0zfk((object)element, localName);
+                        serializer.z0zfk(element, localName);
                     }
                 }
                 reader.MoveToContent();

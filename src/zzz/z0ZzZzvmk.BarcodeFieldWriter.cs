@@ -14,7 +14,7 @@ namespace zzz
 			System.Drawing.Color color;
 
 			// Values without a default check here are passed to the writer on every call.
-			writer.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
+			writer.z0ldk(z0cgj, element.z0mdk());
 			if (((RenraNia.Writer.Dom.XTextElement)element).z0kdk() != 0)
 			{
 				writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
@@ -33,9 +33,9 @@ namespace zzz
 			}
 			// Booleans whose default is true are written only when false. Those whose default is
 			// false are written only when true.
-			if (!((RenraNia.Writer.Dom.XTextShapeInputFieldElement)element).z0kdk())
+			if (!element.z0kdk())
 			{
-				writer.z0kdk(z0lmj, ((RenraNia.Writer.Dom.XTextShapeInputFieldElement)element).z0kdk());
+				writer.z0kdk(z0lmj, element.z0kdk());
 			}
 			if (element.z0tdk())
 			{
@@ -50,7 +50,7 @@ namespace zzz
 				writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));
 			}
 			writer.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
-			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).BackgroundTextColor;
+			color = element.BackgroundTextColor;
 			// 16777215 is 0x00FFFFFF, which is alpha 0 with white RGB, the ARGB of
 			// Color.Transparent. ToArgb compares only the value, so a named color and an equal
 			// FromArgb color count as the same default.
@@ -66,7 +66,7 @@ namespace zzz
 			}
 			if ((int)element.z0zfk() != 31)
 			{
-				writer.z0ldk(z0hwk, z0qdk((RenraNia.Barcode.BarcodeStyle)element.z0zfk()));
+				writer.z0ldk(z0hwk, z0qdk(element.z0zfk()));
 			}
 			color = element.BorderColor;
 			// ARGB 0 is fully transparent black, the value of Color.Empty. Only other colors are
@@ -77,7 +77,7 @@ namespace zzz
 			}
 			if ((int)element.BorderTextPosition != 1)
 			{
-				writer.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)element.BorderTextPosition));
+				writer.z0ldk(z0qak, z0qdk(element.BorderTextPosition));
 			}
 			if (element.z0xdk() != 2)
 			{
@@ -123,14 +123,14 @@ namespace zzz
 			}
 			writer.z0ldk(z0gbk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0cdk());
 			writer.z0ldk(z0rtj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk());
-			if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk())
+			if (element.z0edk())
 			{
-				writer.z0kdk(z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk());
+				writer.z0kdk(z0rsj, element.z0edk());
 			}
 			writer.z0ldk(z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
 			if ((int)element.z0dsk() != 1)
 			{
-				writer.z0ldk(z0nvk, z0qdk((RenraNia.Writer.DCFastInputMode)element.z0dsk()));
+				writer.z0ldk(z0nvk, z0qdk(element.z0dsk()));
 			}
 			// Exact float comparison. Any height other than exactly 125 is written, even one that
 			// differs only by rounding.
@@ -146,9 +146,9 @@ namespace zzz
 			writer.z0ldk(z0xfj, element.JavaScriptForClick);
 			writer.z0ldk(z0tzk, element.JavaScriptForDoubleClick);
 			writer.z0ldk(z0oij, element.z0cdk());
-			if (((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0idk() != 2)
+			if (element.z0idk() != 2)
 			{
-				writer.z0ldk(z0bvk, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0idk()));
+				writer.z0ldk(z0bvk, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)element.z0idk()));
 			}
 			writer.z0ldk(z0fkj, element.LimitedInputChars);
 			if (element.MaxInputLength != 0)
@@ -161,7 +161,7 @@ namespace zzz
 			}
 			if ((int)element.z0udk() != 1)
 			{
-				writer.z0ldk(z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk((RenraNia.Writer.MoveFocusHotKeys)element.z0udk()));
+				writer.z0ldk(z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(element.z0udk()));
 			}
 			writer.z0ldk(z0ock, element.z0fsk());
 			if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0edk() != 0)
@@ -204,7 +204,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ckj, z0qdk(element.z0ldk()));
 			}
-			color = ((RenraNia.Writer.Dom.XTextFieldElementBase)element).TextColor;
+			color = element.TextColor;
 			if (color.ToArgb() != 16777215)
 			{
 				writer.z0ldk(z0waj, element.TextColor);
@@ -226,7 +226,7 @@ namespace zzz
 			writer.z0ldk(z0kyj, element.ValueExpression);
 			if (element.z0qsk() != 0)
 			{
-				writer.z0ldk(z0fgj, z0qdk((RenraNia.Writer.ContentViewEncryptType)element.z0qsk()));
+				writer.z0ldk(z0fgj, z0qdk(element.z0qsk()));
 			}
 			if (!element.Visible)
 			{
@@ -252,10 +252,10 @@ namespace zzz
 			}
 			// Single child objects use their own open/close pair, distinct from the one used for
 			// collections.
-			if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk() != null)
+			if (element.z0ksk() != null)
 			{
 				writer.z0ldk(z0pgj);
-				z0qdk(writer, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0ksk());
+				z0qdk(writer, element.z0ksk());
 				writer.z0hdk();
 			}
 			if (element.CopySource != null)
@@ -334,15 +334,15 @@ namespace zzz
 				// because XmlReader.LocalName returns strings atomized in the reader's NameTable,
 				// so the name fields must be the same instances added to that table. Otherwise
 				// every attribute is silently ignored.
-				if ((object)name == (object)z0sik)
+				if (name == (object)z0sik)
 				{
 					theme.LightCorrectionFactor = z0ZzZzcmk.z0ldk(xmlReader.Value);
 				}
-				else if ((object)name == (object)z0rvk)
+				else if (name == (object)z0rvk)
 				{
 					theme.ShadeCount = z0ZzZzcmk.z0jdk(xmlReader.Value);
 				}
-				else if ((object)name == (object)z0ank)
+				else if (name == (object)z0ank)
 				{
 					theme.ThemeType = (RenraNia.Chart.ColorThemeType)z0ZzZzcmk.z0zfk(xmlReader.Value, z0brk);
 				}
@@ -362,7 +362,7 @@ namespace zzz
 			System.Xml.XmlNodeType nodeType = xmlReader.NodeType;
 			while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None)
 			{
-				if (nodeType == System.Xml.XmlNodeType.Element && (object)xmlReader.LocalName == (object)z0tdk)
+				if (nodeType == System.Xml.XmlNodeType.Element && xmlReader.LocalName == (object)z0tdk)
 				{
 					if (xmlReader.IsEmptyElement)
 					{
@@ -382,13 +382,13 @@ namespace zzz
 						{
 							if (colorNodeType == System.Xml.XmlNodeType.Element)
 							{
-								if ((object)xmlReader.LocalName == (object)z0rck)
+								if (xmlReader.LocalName == (object)z0rck)
 								{
 									colors.Add(z0qdk(reader, new RenraNia.Drawing.XColorValue()));
 								}
 								else
 								{
-									reader.z0zfk((object)colors, xmlReader.LocalName);
+									reader.z0zfk(colors, xmlReader.LocalName);
 								}
 							}
 							else
@@ -433,7 +433,7 @@ namespace zzz
 			}
 			if (style.z0tdk() != 0)
 			{
-				writer.z0ldk(z0opk, z0qdk((RenraNia.Common.ValueTypeStyle)style.z0tdk()));
+				writer.z0ldk(z0opk, z0qdk(style.z0tdk()));
 			}
 			writer.z0ldk(z0qxk, style.z0edk());
 			if (style.z0gdk())

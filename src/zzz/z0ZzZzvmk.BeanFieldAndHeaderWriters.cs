@@ -28,10 +28,10 @@ namespace zzz
             // Color.ToArgb() returning 16777215 is 0x00FFFFFF: alpha 0 with all three colour
             // channels at 255, the value of Color.Transparent. A colour equal to that is left out.
             bool writeColor = color.ToArgb() != 16777215;
-            writer.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
-            if (((RenraNia.Writer.Dom.XTextElement)element).z0kdk() != 0)
+            writer.z0ldk(z0cgj, element.z0mdk());
+            if (element.z0kdk() != 0)
             {
-                writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
+                writer.z0ldk(z0ptk, element.z0kdk());
             }
             if (element.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)
             {
@@ -75,9 +75,9 @@ namespace zzz
             {
                 writer.z0kdk(z0txk, element.CanBeReferenced);
             }
-            if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() != 2)
+            if (element.z0tdk() != 2)
             {
-                writer.z0ldk(z0rzk, z0qdk((RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk()));
+                writer.z0ldk(z0rzk, z0qdk((RenraNia.Writer.ContentReadonlyState)element.z0tdk()));
             }
             writer.z0ldk(z0gfj, element.ContentReadonlyExpression);
             writer.z0ldk(z0dtk, element.DataName);
@@ -404,8 +404,8 @@ namespace zzz
                 writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(element.PrintVisibility));
             writer.z0ldk(z0rbj, element.PrintVisibilityExpression);
             writer.z0ldk(z0ksj, element.ReferencedDataName);
-            if (((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk() != 0f)
-                writer.z0ldk(z0syk, ((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk());
+            if (element.z0kdk() != 0f)
+                writer.z0ldk(z0syk, element.z0kdk());
             writer.z0ldk(z0xoj, element.ToolTip);
             if (element.TransparentEncryptMode != 0)
                 writer.z0ldk(z0yqk, z0qdk(element.TransparentEncryptMode));

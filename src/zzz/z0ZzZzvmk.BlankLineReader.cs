@@ -58,37 +58,37 @@ namespace zzz
                 // Names are compared by reference, not by content. This only works if each
                 // constant is the same string instance the reader returns from its name table. An
                 // equal string built elsewhere would never match.
-                if((object)attributeName == (object)z0znj)
+                if(attributeName == (object)z0znj)
                 {
                     p1.ColorTheme = (RenraNia.Chart.ColorThemeType)z0ZzZzcmk.z0zfk(reader.Value, z0brk);
                 }
-                else if((object)attributeName == (object)z0efj)
+                else if(attributeName == (object)z0efj)
                 {
                     p1.DrawingStyle = (RenraNia.Chart.DrawingStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vxk);
                 }
-                else if((object)attributeName == (object)z0suj)
+                else if(attributeName == (object)z0suj)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0". Any other
                     // text throws a FormatException.
                     p1.EllipseStyle = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if((object)attributeName == (object)z0duk)
+                else if(attributeName == (object)z0duk)
                 {
                     p1.InitialAngle = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if((object)attributeName == (object)z0lxk)
+                else if(attributeName == (object)z0lxk)
                 {
                     p1.PieHeight = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if((object)attributeName == (object)z0svk)
+                else if(attributeName == (object)z0svk)
                 {
                     p1.PieOpacity = z0ZzZzcmk.z0zfk(reader.Value);
                 }
-                else if((object)attributeName == (object)z0fqj)
+                else if(attributeName == (object)z0fqj)
                 {
                     p1.SliceRelativeDisplacement = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if((object)attributeName == (object)z0tej)
+                else if(attributeName == (object)z0tej)
                 {
                     p1.Thickness = z0ZzZzcmk.z0jdk(reader.Value);
                 }
@@ -114,7 +114,7 @@ namespace zzz
                 {
                     string elementName;
                     elementName = reader.LocalName;
-                    if((object)elementName == (object)z0ftk)
+                    if(elementName == (object)z0ftk)
                     {
                         // A child that is empty and has no attributes is skipped. The matching
                         // property keeps whatever value it already had. An empty child that has
@@ -130,7 +130,7 @@ namespace zzz
                     }
                     else
                     {
-                        if((object)elementName == (object)z0htk)
+                        if(elementName == (object)z0htk)
                         {
                             if(reader.IsEmptyElement && reader.AttributeCount == 0)
                             {
@@ -143,7 +143,7 @@ namespace zzz
                         }
                         else
                         {
-                            if((object)elementName == (object)z0dnj)
+                            if(elementName == (object)z0dnj)
                             {
                                 if(!(reader.IsEmptyElement && reader.AttributeCount == 0))
                                 {
@@ -156,7 +156,7 @@ namespace zzz
                             }
                             else
                             {
-                                if((object)elementName == (object)z0alj)
+                                if(elementName == (object)z0alj)
                                 {
                                     if(reader.IsEmptyElement && reader.AttributeCount == 0)
                                     {
@@ -169,7 +169,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    if((object)elementName == (object)z0blj)
+                                    if(elementName == (object)z0blj)
                                     {
                                         if(reader.IsEmptyElement && reader.AttributeCount == 0)
                                         {
@@ -184,7 +184,7 @@ namespace zzz
                                     {
                                         // Child elements not listed here are handed to p0 along
                                         // with the object being filled.
-                                        p0.z0zfk((object)p1,elementName);
+                                        p0.z0zfk(p1, elementName);
                                     }
                                 }
                             }
@@ -220,91 +220,91 @@ namespace zzz
             while(reader.MoveToNextAttribute())
             {
                 string attributeName = reader.LocalName;
-                if((object)attributeName == (object)z0cgj)
+                if(attributeName == (object)z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0zfk(reader.Value));
                 }
-                else if((object)attributeName == (object)z0ptk)
+                else if(attributeName == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    p1.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if((object)attributeName == (object)z0rzk)
+                else if(attributeName == (object)z0rzk)
                 {
                     p1.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
                 }
-                else if((object)attributeName == (object)z0yuj)
+                else if(attributeName == (object)z0yuj)
                 {
                     p1.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if((object)attributeName == (object)z0cik)
+                else if(attributeName == (object)z0cik)
                 {
                     p1.EmitDataFieldName = p0.z0zfk(reader.Value);
                 }
-                else if((object)attributeName == (object)z0unj)
+                else if(attributeName == (object)z0unj)
                 {
                     p1.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if((object)attributeName == (object)z0gbk)
+                else if(attributeName == (object)z0gbk)
                 {
                     p1.z0hdk(p0.z0zfk(reader.Value));
                 }
-                else if((object)attributeName == (object)z0qmk)
+                else if(attributeName == (object)z0qmk)
                 {
                     p1.z0zfk(p0.z0zfk(reader.Value));
                 }
-                else if((object)attributeName == (object)z0zwj)
+                else if(attributeName == (object)z0zwj)
                 {
                     p1.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if((object)attributeName == (object)z0xfj)
+                else if(attributeName == (object)z0xfj)
                 {
                     p1.JavaScriptForClick = p0.z0zfk(reader.Value);
                 }
-                else if((object)attributeName == (object)z0tzk)
+                else if(attributeName == (object)z0tzk)
                 {
                     p1.z0ldk(p0.z0zfk(reader.Value));
                 }
-                else if((object)attributeName == (object)z0ock)
+                else if(attributeName == (object)z0ock)
                 {
                     p1.Name = p0.z0zfk(reader.Value);
                 }
-                else if((object)attributeName == (object)z0sdj)
+                else if(attributeName == (object)z0sdj)
                 {
                     p1.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if((object)attributeName == (object)z0iak)
+                else if(attributeName == (object)z0iak)
                 {
                     p1.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if((object)attributeName == (object)z0gbj_jiejie20250110151206)
+                else if(attributeName == (object)z0gbj_jiejie20250110151206)
                 {
                     p1.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if((object)attributeName == (object)z0hyj)
+                else if(attributeName == (object)z0hyj)
                 {
                     p1.z0kdk(p0.z0zfk(reader.Value));
                 }
-                else if((object)attributeName == (object)z0agj)
+                else if(attributeName == (object)z0agj)
                 {
                     p1.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if((object)attributeName == (object)z0xoj)
+                else if(attributeName == (object)z0xoj)
                 {
                     p1.ToolTip = p0.z0zfk(reader.Value);
                 }
-                else if((object)attributeName == (object)z0dvk)
+                else if(attributeName == (object)z0dvk)
                 {
                     p1.z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if((object)attributeName == (object)z0kyj)
+                else if(attributeName == (object)z0kyj)
                 {
                     p1.ValueExpression = p0.z0zfk(reader.Value);
                 }
-                else if((object)attributeName == (object)z0nck)
+                else if(attributeName == (object)z0nck)
                 {
                     p1.Visible = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if((object)attributeName == (object)z0mqk)
+                else if(attributeName == (object)z0mqk)
                 {
                     p1.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
@@ -325,7 +325,7 @@ namespace zzz
                 if(nodeType == System.Xml.XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if((object)elementName == (object)z0uuk)
+                    if(elementName == (object)z0uuk)
                     {
                         // For this child, and for the z0mnj and z0nej_jiejie20250110151206
                         // children, an empty element is skipped even when it has attributes. The
@@ -339,7 +339,7 @@ namespace zzz
                             p1.Attributes = z0qdk(p0, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if((object)elementName == (object)z0ppk)
+                    else if(elementName == (object)z0ppk)
                     {
                         if(reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -350,7 +350,7 @@ namespace zzz
                             p1.z0zfk(z0qdk(p0, new RenraNia.Writer.Data.DCEmitDataSource()));
                         }
                     }
-                    else if((object)elementName == (object)z0lqk)
+                    else if(elementName == (object)z0lqk)
                     {
                         if(reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -361,7 +361,7 @@ namespace zzz
                             p1.LinkInfo = z0qdk(p0, new RenraNia.Common.HyperlinkInfo());
                         }
                     }
-                    else if((object)elementName == (object)z0mnj)
+                    else if(elementName == (object)z0mnj)
                     {
                         if(reader.IsEmptyElement)
                         {
@@ -372,7 +372,7 @@ namespace zzz
                             p1.z0zfk(z0qdk(p0, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                         }
                     }
-                    else if((object)elementName == (object)z0nej_jiejie20250110151206)
+                    else if(elementName == (object)z0nej_jiejie20250110151206)
                     {
                         if(reader.IsEmptyElement)
                         {
@@ -386,7 +386,7 @@ namespace zzz
                     else
                     {
                         // Child elements not listed here go to p0 together with p1.
-                        p0.z0zfk((object)p1, elementName);
+                        p0.z0zfk(p1, elementName);
                     }
                 }
                 reader.MoveToContent();
@@ -411,13 +411,13 @@ namespace zzz
             {
                 if(nodeType == System.Xml.XmlNodeType.Element)
                 {
-                    if((object)reader.LocalName == (object)z0hsk)
+                    if(reader.LocalName == (object)z0hsk)
                     {
                         p1.Add(z0qdk(p0,new RenraNia.Writer.Data.DCEmitDataSourceFieldInfo()));
                     }
                     else
                     {
-                        p0.z0zfk((object)p1,reader.LocalName);
+                        p0.z0zfk(p1, reader.LocalName);
                     }
                 }
                 reader.MoveToContent();

@@ -16,117 +16,117 @@ namespace zzz
 				string attributeName = xmlReader.LocalName;
 				// Names are compared by reference, not by text. A branch matches only if its field
 				// holds the same string instance the reader returns for LocalName.
-				if ((object)attributeName == (object)z0cgj)
+				if (attributeName == (object)z0cgj)
 				{
 					((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0zfk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0ptk)
+				else if (attributeName == (object)z0ptk)
 				{
-					((RenraNia.Writer.Dom.XTextElement)p1).z0kdk(z0ZzZzcmk.z0jdk(xmlReader.Value));
+                    p1.z0kdk(z0ZzZzcmk.z0jdk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0krk)
+				else if (attributeName == (object)z0krk)
 				{
 					// XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" and throws
 					// FormatException on anything else.
 					p1.AutoSize = XmlConvert.ToBoolean(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0idj)
+				else if (attributeName == (object)z0idj)
 				{
 					p1.CommandName = p0.z0zfk(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0rzk)
+				else if (attributeName == (object)z0rzk)
 				{
 					p1.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(xmlReader.Value, z0gpj);
 				}
-				else if ((object)attributeName == (object)z0yuj)
+				else if (attributeName == (object)z0yuj)
 				{
 					p1.z0zfk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0cik)
+				else if (attributeName == (object)z0cik)
 				{
 					p1.z0gdk(p0.z0zfk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0unj)
+				else if (attributeName == (object)z0unj)
 				{
 					p1.z0ldk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0gbk)
+				else if (attributeName == (object)z0gbk)
 				{
 					p1.z0hdk(p0.z0zfk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0qmk)
+				else if (attributeName == (object)z0qmk)
 				{
 					p1.z0zfk(p0.z0zfk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0zwj)
+				else if (attributeName == (object)z0zwj)
 				{
 					p1.Height = z0ZzZzcmk.z0ldk(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0xfj)
+				else if (attributeName == (object)z0xfj)
 				{
 					p1.z0fdk(p0.z0zfk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0tzk)
+				else if (attributeName == (object)z0tzk)
 				{
 					p1.z0ldk(p0.z0zfk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0ock)
+				else if (attributeName == (object)z0ock)
 				{
 					p1.Name = p0.z0zfk(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0sdj)
+				else if (attributeName == (object)z0sdj)
 				{
 					p1.z0ldk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0iak)
+				else if (attributeName == (object)z0iak)
 				{
 					p1.OffsetY = z0ZzZzcmk.z0ldk(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0jpj)
+				else if (attributeName == (object)z0jpj)
 				{
 					p1.PrintAsText = XmlConvert.ToBoolean(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0gbj_jiejie20250110151206)
+				else if (attributeName == (object)z0gbj_jiejie20250110151206)
 				{
 					p1.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(xmlReader.Value, z0fej);
 				}
-				else if ((object)attributeName == (object)z0nbk)
+				else if (attributeName == (object)z0nbk)
 				{
 					p1.ScriptTextForClick = p0.z0zfk(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0hyj)
+				else if (attributeName == (object)z0hyj)
 				{
 					p1.z0kdk(p0.z0zfk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0agj)
+				else if (attributeName == (object)z0agj)
 				{
 					p1.StyleIndex = z0ZzZzcmk.z0jdk(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0xsk)
+				else if (attributeName == (object)z0xsk)
 				{
 					p1.Text = p0.z0zfk(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0xoj)
+				else if (attributeName == (object)z0xoj)
 				{
 					p1.z0jdk(p0.z0zfk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0dvk)
+				else if (attributeName == (object)z0dvk)
 				{
 					p1.z0zfk(z0ZzZzcmk.z0jdk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0kyj)
+				else if (attributeName == (object)z0kyj)
 				{
 					p1.ValueExpression = p0.z0zfk(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0nck)
+				else if (attributeName == (object)z0nck)
 				{
 					p1.Visible = XmlConvert.ToBoolean(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0pok)
+				else if (attributeName == (object)z0pok)
 				{
 					p1.Width = z0ZzZzcmk.z0ldk(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0mqk)
+				else if (attributeName == (object)z0mqk)
 				{
 					p1.z0ldk(z0ZzZzcmk.z0zfk(xmlReader.Value, z0vek));
 				}
@@ -149,7 +149,7 @@ namespace zzz
 				if (xmlReader.NodeType == XmlNodeType.Element)
 				{
 					string elementName = xmlReader.LocalName;
-					if ((object)elementName == (object)z0uuk)
+					if (elementName == (object)z0uuk)
 					{
 						if (xmlReader.IsEmptyElement)
 						{
@@ -160,7 +160,7 @@ namespace zzz
 							p1.Attributes = z0qdk(p0, new RenraNia.Writer.Dom.XAttributeList());
 						}
 					}
-					else if ((object)elementName == (object)z0ppk)
+					else if (elementName == (object)z0ppk)
 					{
 						// An empty tag that carries attributes is still read, because its data can
 						// sit entirely in those attributes.
@@ -173,7 +173,7 @@ namespace zzz
 							p1.z0zfk(z0qdk(p0, new RenraNia.Writer.Data.DCEmitDataSource()));
 						}
 					}
-					else if ((object)elementName == (object)z0rdk)
+					else if (elementName == (object)z0rdk)
 					{
 						if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
 						{
@@ -184,7 +184,7 @@ namespace zzz
 							p1.z0zfk(z0qdk(p0, new RenraNia.Drawing.XImageValue()));
 						}
 					}
-					else if ((object)elementName == (object)z0mok)
+					else if (elementName == (object)z0mok)
 					{
 						if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
 						{
@@ -195,7 +195,7 @@ namespace zzz
 							p1.z0ldk(z0qdk(p0, new RenraNia.Drawing.XImageValue()));
 						}
 					}
-					else if ((object)elementName == (object)z0ayj)
+					else if (elementName == (object)z0ayj)
 					{
 						if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
 						{
@@ -206,7 +206,7 @@ namespace zzz
 							p1.z0kdk(z0qdk(p0, new RenraNia.Drawing.XImageValue()));
 						}
 					}
-					else if ((object)elementName == (object)z0lqk)
+					else if (elementName == (object)z0lqk)
 					{
 						if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
 						{
@@ -217,7 +217,7 @@ namespace zzz
 							p1.LinkInfo = z0qdk(p0, new RenraNia.Common.HyperlinkInfo());
 						}
 					}
-					else if ((object)elementName == (object)z0mnj)
+					else if (elementName == (object)z0mnj)
 					{
 						// List children are skipped whenever they are empty, because they carry
 						// nothing without child elements.
@@ -230,7 +230,7 @@ namespace zzz
 							p1.z0zfk(z0qdk(p0, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
 						}
 					}
-					else if ((object)elementName == (object)z0nej_jiejie20250110151206)
+					else if (elementName == (object)z0nej_jiejie20250110151206)
 					{
 						if (xmlReader.IsEmptyElement)
 						{
@@ -245,7 +245,7 @@ namespace zzz
 					{
 						// Any element not recognised above is handed to p0 together with the
 						// object being filled.
-						p0.z0zfk((object)p1, elementName);
+						p0.z0zfk(p1, elementName);
 					}
 				}
 				else
@@ -275,13 +275,13 @@ namespace zzz
 			{
 				if (xmlReader.NodeType == XmlNodeType.Element)
 				{
-					if ((object)xmlReader.LocalName == (object)z0hsk)
+					if (xmlReader.LocalName == (object)z0hsk)
 					{
 						p1.Add(z0qdk(p0, new RenraNia.TemperatureChart.HeaderLabelInfo()));
 					}
 					else
 					{
-						p0.z0zfk((object)p1, xmlReader.LocalName);
+						p0.z0zfk(p1, xmlReader.LocalName);
 					}
 				}
 				else
@@ -306,39 +306,39 @@ namespace zzz
 			while (xmlReader.MoveToNextAttribute())
 			{
 				string attributeName = xmlReader.LocalName;
-				if ((object)attributeName == (object)z0cgj)
+				if (attributeName == (object)z0cgj)
 				{
 					((RenraNia.ShapeEditor.Dom.ShapeElement)p1).z0zfk(p0.z0zfk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0zwj)
+				else if (attributeName == (object)z0zwj)
 				{
 					p1.z0jdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0xik)
+				else if (attributeName == (object)z0xik)
 				{
 					p1.z0ldk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0mwj)
+				else if (attributeName == (object)z0mwj)
 				{
 					p1.Resizeable = XmlConvert.ToBoolean(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0agj)
+				else if (attributeName == (object)z0agj)
 				{
 					p1.StyleIndex = z0ZzZzcmk.z0jdk(xmlReader.Value);
 				}
-				else if ((object)attributeName == (object)z0xsk)
+				else if (attributeName == (object)z0xsk)
 				{
 					p1.z0zfk(p0.z0zfk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0aik)
+				else if (attributeName == (object)z0aik)
 				{
-					((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)p1).z0zfk(z0ZzZzcmk.z0ldk(xmlReader.Value));
+                    p1.z0zfk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0nck)
+				else if (attributeName == (object)z0nck)
 				{
-					((RenraNia.ShapeEditor.Dom.ShapeElement)p1).z0kdk(XmlConvert.ToBoolean(xmlReader.Value));
+                    p1.z0kdk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)attributeName == (object)z0pok)
+				else if (attributeName == (object)z0pok)
 				{
 					p1.z0kdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
@@ -358,7 +358,7 @@ namespace zzz
 				if (xmlReader.NodeType == XmlNodeType.Element)
 				{
 					string elementName = xmlReader.LocalName;
-					if ((object)elementName == (object)z0ysk)
+					if (elementName == (object)z0ysk)
 					{
 						if (xmlReader.IsEmptyElement)
 						{
@@ -371,7 +371,7 @@ namespace zzz
 							p1.Elements = z0qdk(p0, new RenraNia.ShapeEditor.Dom.ShapeElementList());
 						}
 					}
-					else if ((object)elementName == (object)z0ynj)
+					else if (elementName == (object)z0ynj)
 					{
 						if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
 						{
@@ -384,7 +384,7 @@ namespace zzz
 					}
 					else
 					{
-						p0.z0zfk((object)p1, elementName);
+						p0.z0zfk(p1, elementName);
 					}
 				}
 				else

@@ -18,110 +18,110 @@ namespace zzz
                 // field holds the same string instance the reader returns for that name, so each
                 // field must come from the reader's name table. An attribute that matches no
                 // branch is ignored.
-                if ((object)name == (object)z0gck)
+                if (name == (object)z0gck)
                 {
                     style.Angle = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0rdj)
+                else if (name == (object)z0rdj)
                 {
                     // z0cqj is the same name table that the AxisCompressStyle writer below indexes
                     // by enum value. Reading and writing must agree on its order.
                     style.AxisCompress = (RenraNia.Chart.AxisCompressStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0cqj);
                 }
-                else if ((object)name == (object)z0iyj)
+                else if (name == (object)z0iyj)
                 {
                     style.BarGroupSpacing = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0qjj)
+                else if (name == (object)z0qjj)
                 {
                     style.BarOpacity = z0ZzZzcmk.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0oej)
+                else if (name == (object)z0oej)
                 {
                     style.BarSpacing = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0mik)
+                else if (name == (object)z0mik)
                 {
                     style.BarWidth = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0znj)
+                else if (name == (object)z0znj)
                 {
                     style.ColorTheme = (RenraNia.Chart.ColorThemeType)z0ZzZzcmk.z0zfk(xmlReader.Value, z0brk);
                 }
-                else if ((object)name == (object)z0ugj)
+                else if (name == (object)z0ugj)
                 {
                     style.GridLineOffsetX = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0iuk)
+                else if (name == (object)z0iuk)
                 {
                     style.GridLineOffsetY = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0qsj)
+                else if (name == (object)z0qsj)
                 {
                     style.GridTextHeight = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0owk)
+                else if (name == (object)z0owk)
                 {
                     style.GridTextWidth = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0qmj)
+                else if (name == (object)z0qmj)
                 {
                     style.GridValueFormat = source.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0dtj)
+                else if (name == (object)z0dtj)
                 {
                     style.GridYSplitNum = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0vpk)
+                else if (name == (object)z0vpk)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace. Anything else throws FormatException and aborts the
                     // load.
                     style.GroupGridLine = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0hxk)
+                else if (name == (object)z0hxk)
                 {
                     style.HorizontalTextAlign = (System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(xmlReader.Value, z0xok);
                 }
-                else if ((object)name == (object)z0gek)
+                else if (name == (object)z0gek)
                 {
                     style.PaddingBottom = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0pqk)
+                else if (name == (object)z0pqk)
                 {
                     style.PaddingLeft = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0uaj)
+                else if (name == (object)z0uaj)
                 {
                     style.PaddingRight = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0dlj)
+                else if (name == (object)z0dlj)
                 {
                     style.PaddingTop = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0wwk)
+                else if (name == (object)z0wwk)
                 {
                     style.RipenessRate = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0waj)
+                else if (name == (object)z0waj)
                 {
                     style.TextColor = z0ZzZzxbj.z0zfk(xmlReader.Value, z0wyk);
                 }
-                else if ((object)name == (object)z0tej)
+                else if (name == (object)z0tej)
                 {
                     style.Thickness = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0yck)
+                else if (name == (object)z0yck)
                 {
                     // Shares table z0xok with HorizontalTextAlign, since both are StringAlignment
                     // values.
                     style.VerticalTextAlign = (System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(xmlReader.Value, z0xok);
                 }
-                else if ((object)name == (object)z0tnj)
+                else if (name == (object)z0tnj)
                 {
                     style.VerticalXLabel = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0pej)
+                else if (name == (object)z0pej)
                 {
                     style.ViewStyle = (RenraNia.Chart.ChartViewStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0hrk);
                 }
@@ -152,7 +152,7 @@ namespace zzz
                     // because its settings live in those attributes. Only a bare empty element is
                     // skipped, and it leaves the property unchanged.
                     bool isEmpty = xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0;
-                    if ((object)name == (object)z0fij)
+                    if (name == (object)z0fij)
                     {
                         if (isEmpty)
                         {
@@ -165,7 +165,7 @@ namespace zzz
                             style.BarBorderPen = z0qdk(source, new RenraNia.Drawing.XPenStyle());
                         }
                     }
-                    else if ((object)name == (object)z0ftk)
+                    else if (name == (object)z0ftk)
                     {
                         if (isEmpty)
                         {
@@ -176,7 +176,7 @@ namespace zzz
                             style.Caption = z0qdk(source, new RenraNia.Chart.ChartCaptionStyle());
                         }
                     }
-                    else if ((object)name == (object)z0htk)
+                    else if (name == (object)z0htk)
                     {
                         if (isEmpty)
                         {
@@ -187,7 +187,7 @@ namespace zzz
                             style.CustomColorTheme = z0qdk(source, new RenraNia.Chart.ColorTheme());
                         }
                     }
-                    else if ((object)name == (object)z0coj)
+                    else if (name == (object)z0coj)
                     {
                         if (isEmpty)
                         {
@@ -198,7 +198,7 @@ namespace zzz
                             style.CustomColorThemeH = z0qdk(source, new RenraNia.Chart.ColorTheme());
                         }
                     }
-                    else if ((object)name == (object)z0rxk)
+                    else if (name == (object)z0rxk)
                     {
                         if (isEmpty)
                         {
@@ -209,7 +209,7 @@ namespace zzz
                             style.Font = z0qdk(source, new RenraNia.Drawing.XFontValue());
                         }
                     }
-                    else if ((object)name == (object)z0nnj)
+                    else if (name == (object)z0nnj)
                     {
                         if (isEmpty)
                         {
@@ -220,7 +220,7 @@ namespace zzz
                             style.GridBackground = z0qdk(source, new RenraNia.Drawing.XBrushStyle());
                         }
                     }
-                    else if ((object)name == (object)z0atj)
+                    else if (name == (object)z0atj)
                     {
                         if (isEmpty)
                         {
@@ -231,7 +231,7 @@ namespace zzz
                             style.GridBorderLineStyle = z0qdk(source, new RenraNia.Drawing.XPenStyle());
                         }
                     }
-                    else if ((object)name == (object)z0wsk)
+                    else if (name == (object)z0wsk)
                     {
                         if (isEmpty)
                         {
@@ -242,7 +242,7 @@ namespace zzz
                             style.GridLineStyle = z0qdk(source, new RenraNia.Drawing.XPenStyle());
                         }
                     }
-                    else if ((object)name == (object)z0dak)
+                    else if (name == (object)z0dak)
                     {
                         if (isEmpty)
                         {
@@ -253,7 +253,7 @@ namespace zzz
                             style.GridLineStyleH = z0qdk(source, new RenraNia.Drawing.XPenStyle());
                         }
                     }
-                    else if ((object)name == (object)z0alj)
+                    else if (name == (object)z0alj)
                     {
                         if (isEmpty)
                         {
@@ -264,7 +264,7 @@ namespace zzz
                             style.LabelStyle = z0qdk(source, new RenraNia.Chart.ChartLabelStyle());
                         }
                     }
-                    else if ((object)name == (object)z0blj)
+                    else if (name == (object)z0blj)
                     {
                         if (isEmpty)
                         {
@@ -275,7 +275,7 @@ namespace zzz
                             style.LegendStyle = z0qdk(source, new RenraNia.Chart.ChartLegendStyle());
                         }
                     }
-                    else if ((object)name == (object)z0nuj)
+                    else if (name == (object)z0nuj)
                     {
                         if (isEmpty)
                         {
@@ -286,7 +286,7 @@ namespace zzz
                             style.XAxisCaption = z0qdk(source, new RenraNia.Chart.ChartCaptionStyle());
                         }
                     }
-                    else if ((object)name == (object)z0gwj)
+                    else if (name == (object)z0gwj)
                     {
                         // Unlike the other children, this checks only IsEmptyElement. A
                         // self-closing list element is skipped even when it has attributes, and
@@ -305,7 +305,7 @@ namespace zzz
                         // Any unrecognized child goes to source. That call must move the reader
                         // past the element, because MoveToContent below stays on an element node
                         // and the loop would see the same child again.
-                        source.z0zfk((object)style, name);
+                        source.z0zfk(style, name);
                     }
                 }
                 else
@@ -333,61 +333,61 @@ namespace zzz
             while (xmlReader.MoveToNextAttribute())
             {
                 string name = xmlReader.LocalName;
-                if ((object)name == (object)z0vsk)
+                if (name == (object)z0vsk)
                 {
                     document.LocalElementStyleMode = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0maj)
+                else if (name == (object)z0maj)
                 {
                     document.AutoZoomFontSize = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0fwk)
+                else if (name == (object)z0fwk)
                 {
                     document.DocumentGraphicsUnit = (System.Drawing.GraphicsUnit)z0ZzZzcmk.z0zfk(xmlReader.Value, z0huj);
                 }
-                else if ((object)name == (object)z0ouj)
+                else if (name == (object)z0ouj)
                 {
                     document.EditMode = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0zwj)
+                else if (name == (object)z0zwj)
                 {
                     document.z0jdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
                 }
-                else if ((object)name == (object)z0cgj)
+                else if (name == (object)z0cgj)
                 {
                     ((RenraNia.ShapeEditor.Dom.ShapeElement)document).z0zfk(source.z0zfk(xmlReader.Value));
                 }
-                else if ((object)name == (object)z0xik)
+                else if (name == (object)z0xik)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0ldk(z0ZzZzcmk.z0ldk(xmlReader.Value));
+                    document.z0ldk(z0ZzZzcmk.z0ldk(xmlReader.Value));
                 }
-                else if ((object)name == (object)z0mwj)
+                else if (name == (object)z0mwj)
                 {
                     document.Resizeable = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     document.StyleIndex = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0xsk)
+                else if (name == (object)z0xsk)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0zfk(source.z0zfk(xmlReader.Value));
+                    document.z0zfk(source.z0zfk(xmlReader.Value));
                 }
-                else if ((object)name == (object)z0ajj)
+                else if (name == (object)z0ajj)
                 {
                     document.TextBackColor = z0ZzZzxbj.z0zfk(xmlReader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0aik)
+                else if (name == (object)z0aik)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0zfk(z0ZzZzcmk.z0ldk(xmlReader.Value));
+                    document.z0zfk(z0ZzZzcmk.z0ldk(xmlReader.Value));
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeElement)document).z0kdk(XmlConvert.ToBoolean(xmlReader.Value));
+                    document.z0kdk(XmlConvert.ToBoolean(xmlReader.Value));
                 }
-                else if ((object)name == (object)z0pok)
+                else if (name == (object)z0pok)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)document).z0kdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
+                    document.z0kdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
                 }
             }
 
@@ -407,7 +407,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string name = xmlReader.LocalName;
-                    if ((object)name == (object)z0xwk)
+                    if (name == (object)z0xwk)
                     {
                         if (xmlReader.IsEmptyElement)
                         {
@@ -418,7 +418,7 @@ namespace zzz
                             document.ContentStyles = z0qdk(source, new RenraNia.ShapeEditor.Dom.ShapeContentStyleContainer());
                         }
                     }
-                    else if ((object)name == (object)z0rhj)
+                    else if (name == (object)z0rhj)
                     {
                         // DefaultFont and the ContentStyle child are skipped only when empty and
                         // attribute-free. ContentStyles and Elements are skipped whenever they are
@@ -432,7 +432,7 @@ namespace zzz
                             document.DefaultFont = z0qdk(source, new RenraNia.Drawing.XFontValue());
                         }
                     }
-                    else if ((object)name == (object)z0ysk)
+                    else if (name == (object)z0ysk)
                     {
                         if (xmlReader.IsEmptyElement)
                         {
@@ -443,7 +443,7 @@ namespace zzz
                             document.Elements = z0qdk(source, new RenraNia.ShapeEditor.Dom.ShapeElementList());
                         }
                     }
-                    else if ((object)name == (object)z0ynj)
+                    else if (name == (object)z0ynj)
                     {
                         if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
                         {
@@ -451,14 +451,14 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.ShapeEditor.Dom.ShapeElement)document).z0zfk(z0qdk(source, new RenraNia.Drawing.ContentStyle()));
+                            document.z0zfk(z0qdk(source, new RenraNia.Drawing.ContentStyle()));
                         }
                     }
                     else
                     {
                         // As in the chart loader, this call must advance past the unrecognized
                         // element, or the loop repeats on it.
-                        source.z0zfk((object)document, name);
+                        source.z0zfk(document, name);
                     }
                 }
                 else
@@ -485,19 +485,19 @@ namespace zzz
             while (xmlReader.MoveToNextAttribute())
             {
                 string name = xmlReader.LocalName;
-                if ((object)name == (object)z0stj)
+                if (name == (object)z0stj)
                 {
                     info.ScaleRate = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0uoj)
+                else if (name == (object)z0uoj)
                 {
                     info.Value = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0rck)
+                else if (name == (object)z0rck)
                 {
                     info.Color = z0ZzZzxbj.z0zfk(xmlReader.Value, z0ubk);
                 }
-                else if ((object)name == (object)z0xsk)
+                else if (name == (object)z0xsk)
                 {
                     info.Text = source.z0zfk(xmlReader.Value);
                 }
@@ -519,11 +519,11 @@ namespace zzz
             while (xmlReader.MoveToNextAttribute())
             {
                 string name = xmlReader.LocalName;
-                if ((object)name == (object)z0trk)
+                if (name == (object)z0trk)
                 {
                     info.PageIndex = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0zmj)
+                else if (name == (object)z0zmj)
                 {
                     info.Version = source.z0zfk(xmlReader.Value);
                 }
@@ -543,23 +543,23 @@ namespace zzz
             while (xmlReader.MoveToNextAttribute())
             {
                 string name = xmlReader.LocalName;
-                if ((object)name == (object)z0rck)
+                if (name == (object)z0rck)
                 {
                     item.Color = z0ZzZzxbj.z0zfk(xmlReader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0vmk)
+                else if (name == (object)z0vmk)
                 {
                     item.Link = source.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0xsk)
+                else if (name == (object)z0xsk)
                 {
                     item.Text = source.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0emj)
+                else if (name == (object)z0emj)
                 {
                     item.TipText = source.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0uoj)
+                else if (name == (object)z0uoj)
                 {
                     item.Value = z0ZzZzcmk.z0zfk(xmlReader.Value);
                 }

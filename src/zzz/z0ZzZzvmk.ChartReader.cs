@@ -25,7 +25,7 @@ namespace zzz
 				}
 				else if (name == z0ptk)
 				{
-					((XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
 				}
 				else if (name == z0rzk)
 				{
@@ -215,7 +215,7 @@ namespace zzz
 									{
 										// Unknown children go to the context. That call must move
 										// the reader past the child, or this loop never advances.
-										context.z0zfk((object)items, reader.LocalName);
+										context.z0zfk(items, reader.LocalName);
 									}
 								}
 								reader.MoveToContent();
@@ -274,7 +274,7 @@ namespace zzz
 					{
 						// Same rule as for unknown list children: the context call must consume
 						// the element.
-						context.z0zfk((object)element, elementName);
+						context.z0zfk(element, elementName);
 					}
 				}
 				reader.MoveToContent();
@@ -338,14 +338,14 @@ namespace zzz
 		/// </summary>
 		internal static void z0qdk(z0ZzZzzmk writer, XTextTDBarcodeElement element)
 		{
-			writer.z0ldk(z0cgj, ((XTextElement)element).z0mdk());
+			writer.z0ldk(z0cgj, element.z0mdk());
 			if (((XTextElement)element).z0kdk() != 0)
 			{
 				writer.z0ldk(z0ptk, ((XTextElement)element).z0kdk());
 			}
 			if (element.z0kdk() != 0)
 			{
-				writer.z0ldk(z0zoj, z0qdk((DCTDBarcodeType)element.z0kdk()));
+				writer.z0ldk(z0zoj, z0qdk(element.z0kdk()));
 			}
 			if (element.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)
 			{
@@ -356,16 +356,16 @@ namespace zzz
 				writer.z0kdk(z0yuj, element.z0gdk());
 			}
 			writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!element.z0ydk())
 			{
-				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+				writer.z0kdk(z0unj, element.z0ydk());
 			}
 			writer.z0ldk(z0gbk, element.z0ddk());
 			// The error correction level is omitted when it equals 1, and the vertical alignment
 			// when it equals 2, so readers must treat those as the defaults.
 			if ((int)element.z0zfk() != 1)
 			{
-				writer.z0ldk(z0jej, z0qdk((DCTBErroeCorrectionLevelType)element.z0zfk()));
+				writer.z0ldk(z0jej, z0qdk(element.z0zfk()));
 			}
 			writer.z0ldk(z0qmk, element.z0odk());
 			writer.z0ldk(z0zwj, element.Height);
@@ -384,9 +384,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(element.PrintVisibility));
 			}
-			if (((XTextLabelElementBase)element).z0ldk())
+			if (element.z0ldk())
 			{
-				writer.z0kdk(z0fbj, ((XTextLabelElementBase)element).z0ldk());
+				writer.z0kdk(z0fbj, element.z0ldk());
 			}
 			writer.z0ldk(z0hyj, element.z0qdk());
 			// A StyleIndex of -1 is left out, so a missing attribute means -1.
@@ -402,7 +402,7 @@ namespace zzz
 			}
 			if ((int)element.VAlign != 2)
 			{
-				writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)element.VAlign));
+				writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk(element.VAlign));
 			}
 			writer.z0ldk(z0kyj, element.z0udk());
 			if (!element.Visible)
@@ -412,7 +412,7 @@ namespace zzz
 			writer.z0ldk(z0pok, element.Width);
 			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.ZOrderStyle));
+				writer.z0ldk(z0mqk, z0qdk(element.ZOrderStyle));
 			}
 			XAttributeList attributes = element.Attributes;
 			// Child lists are written only when present and non-empty, so null and empty lists

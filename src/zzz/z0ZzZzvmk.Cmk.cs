@@ -139,7 +139,7 @@ if(!isWhiteSpace)
 whiteSpaceOnly = false;}
 Add(element.z0jsk);
 // When z0jdk accepts the character, z0kdk() is stored as a second char right after it.
-if(RenraNia.Writer.Dom.XTextCharElement.z0jdk((int)element.z0jsk))
+if(RenraNia.Writer.Dom.XTextCharElement.z0jdk(element.z0jsk))
 {
 Add((char)element.z0kdk());}
 // The buffer takes the style of the last element appended.

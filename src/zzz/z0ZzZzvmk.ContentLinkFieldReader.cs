@@ -24,193 +24,193 @@ namespace zzz
                 // Names are compared by reference, not by text. A name with the same characters
                 // held in a different string instance falls through every branch. So these fields
                 // must be the same instances the reader hands back as LocalName.
-                if ((object)name == (object)z0cgj)
+                if (name == (object)z0cgj)
                 {
                     p1.z0hdk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ptk)
+                else if (name == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    p1.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0oik)
+                else if (name == (object)z0oik)
                 {
                     p1.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dyk)
+                else if (name == (object)z0dyk)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" after trimming
                     // whitespace. Any other text throws FormatException and stops the whole read.
                     p1.AcceptTab = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0dxk)
+                else if (name == (object)z0dxk)
                 {
                     p1.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
                 }
-                else if ((object)name == (object)z0xvk)
+                else if (name == (object)z0xvk)
                 {
                     p1.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
                 }
-                else if ((object)name == (object)z0kvk)
+                else if (name == (object)z0kvk)
                 {
                     p1.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0eok)
+                else if (name == (object)z0eok)
                 {
                     p1.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
                 }
-                else if ((object)name == (object)z0tmk_jiejie20250110151206)
+                else if (name == (object)z0tmk_jiejie20250110151206)
                 {
                     p1.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
                 }
-                else if ((object)name == (object)z0ayk)
+                else if (name == (object)z0ayk)
                 {
                     p1.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0txk)
+                else if (name == (object)z0txk)
                 {
                     p1.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     p1.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
                 }
-                else if ((object)name == (object)z0gfj)
+                else if (name == (object)z0gfj)
                 {
                     p1.ContentReadonlyExpression = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dtk)
+                else if (name == (object)z0dtk)
                 {
                     p1.DataName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0zpj)
+                else if (name == (object)z0zpj)
                 {
                     p1.DefaultValueForValueBinding = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     p1.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0uck)
+                else if (name == (object)z0uck)
                 {
                     p1.ElementIDForEditableDependent = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     p1.EmitDataFieldName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0itj)
+                else if (name == (object)z0itj)
                 {
                     p1.EnablePermission = (RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
                 }
-                else if ((object)name == (object)z0rnj)
+                else if (name == (object)z0rnj)
                 {
                     p1.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     p1.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0rtj)
+                else if (name == (object)z0rtj)
                 {
                     p1.z0zfk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0rsj)
+                else if (name == (object)z0rsj)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
+                    p1.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     p1.z0idk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0lwj)
+                else if (name == (object)z0lwj)
                 {
                     p1.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     p1.JavaScriptForClick = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     p1.JavaScriptForDoubleClick = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0bvk)
+                else if (name == (object)z0bvk)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
+                    p1.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
                 }
-                else if ((object)name == (object)z0fkj)
+                else if (name == (object)z0fkj)
                 {
                     p1.LimitedInputChars = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0czk)
+                else if (name == (object)z0czk)
                 {
                     p1.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0wrj)
+                else if (name == (object)z0wrj)
                 {
                     p1.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                else if (name == (object)z0gbj_jiejie20250110151206)
                 {
                     p1.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0rbj)
+                else if (name == (object)z0rbj)
                 {
                     p1.PrintVisibilityExpression = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0kwj)
+                else if (name == (object)z0kwj)
                 {
                     p1.Readonly = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ksj)
+                else if (name == (object)z0ksj)
                 {
                     p1.ReferencedDataName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0wij)
+                else if (name == (object)z0wij)
                 {
                     p1.ReplaceUpdateMode = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0zuj)
+                else if (name == (object)z0zuj)
                 {
                     p1.SaveLinkedContent = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0thj)
+                else if (name == (object)z0thj)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0ldk(p0.z0zfk(reader.Value));
+                    p1.z0ldk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     p1.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0waj)
+                else if (name == (object)z0waj)
                 {
                     p1.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     p1.ToolTip = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yqk)
+                else if (name == (object)z0yqk)
                 {
                     p1.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
                 }
-                else if ((object)name == (object)z0qnj)
+                else if (name == (object)z0qnj)
                 {
                     p1.UpdateState = (RenraNia.Writer.ContentUpdateState)z0ZzZzcmk.z0zfk(reader.Value, z0qqj);
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     p1.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     p1.ValueExpression = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     p1.Visible = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0unk)
+                else if (name == (object)z0unk)
                 {
                     p1.VisibleExpression = p0.z0zfk(reader.Value);
                 }
@@ -242,7 +242,7 @@ namespace zzz
                     // attributes is still parsed, since its attributes hold the data. Only a bare
                     // empty tag is skipped.
                     bool emptyWithoutAttributes = reader.IsEmptyElement && reader.AttributeCount == 0;
-                    if ((object)name == (object)z0ysk)
+                    if (name == (object)z0ysk)
                     {
                         // List children have no attributes of their own, so any empty tag is
                         // skipped and the existing list on p1 stays as it was.
@@ -255,7 +255,7 @@ namespace zzz
                             p1.Elements = z0qdk(p0, new RenraNia.Writer.Dom.XTextElementList());
                         }
                     }
-                    else if ((object)name == (object)z0uuk)
+                    else if (name == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -266,7 +266,7 @@ namespace zzz
                             p1.Attributes = z0qdk(p0, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)name == (object)z0pgj)
+                    else if (name == (object)z0pgj)
                     {
                         if (emptyWithoutAttributes)
                         {
@@ -277,7 +277,7 @@ namespace zzz
                             p1.z0ddk(z0qdk(p0, new RenraNia.Writer.Dom.DCContentLockInfo()));
                         }
                     }
-                    else if ((object)name == (object)z0mdj)
+                    else if (name == (object)z0mdj)
                     {
                         if (emptyWithoutAttributes)
                         {
@@ -288,7 +288,7 @@ namespace zzz
                             p1.ContentSource = z0qdk(p0, new RenraNia.Writer.Dom.FileContentSource());
                         }
                     }
-                    else if ((object)name == (object)z0ptj)
+                    else if (name == (object)z0ptj)
                     {
                         if (emptyWithoutAttributes)
                         {
@@ -299,7 +299,7 @@ namespace zzz
                             p1.CopySource = z0qdk(p0, new RenraNia.Writer.Dom.CopySourceInfo());
                         }
                     }
-                    else if ((object)name == (object)z0vwj)
+                    else if (name == (object)z0vwj)
                     {
                         if (emptyWithoutAttributes)
                         {
@@ -310,7 +310,7 @@ namespace zzz
                             p1.DataFeedback = z0qdk(p0, new RenraNia.Writer.Data.DataFeedbackInfo());
                         }
                     }
-                    else if ((object)name == (object)z0ppk)
+                    else if (name == (object)z0ppk)
                     {
                         if (emptyWithoutAttributes)
                         {
@@ -321,7 +321,7 @@ namespace zzz
                             p1.EmitDataSource = z0qdk(p0, new RenraNia.Writer.Data.DCEmitDataSource());
                         }
                     }
-                    else if ((object)name == (object)z0dvj)
+                    else if (name == (object)z0dvj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -332,7 +332,7 @@ namespace zzz
                             p1.Expressions = z0qdk(p0, new RenraNia.Writer.Script.DomExpressionList());
                         }
                     }
-                    else if ((object)name == (object)z0mnj)
+                    else if (name == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -343,7 +343,7 @@ namespace zzz
                             p1.PropertyExpressions = z0qdk(p0, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                         }
                     }
-                    else if ((object)name == (object)z0nej_jiejie20250110151206)
+                    else if (name == (object)z0nej_jiejie20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -354,7 +354,7 @@ namespace zzz
                             p1.z0ddk(z0qdk(p0, new RenraNia.Writer.Script.VBScriptItemList()));
                         }
                     }
-                    else if ((object)name == (object)z0xyk)
+                    else if (name == (object)z0xyk)
                     {
                         if (emptyWithoutAttributes)
                         {
@@ -365,7 +365,7 @@ namespace zzz
                             p1.ValidateStyle = z0qdk(p0, new RenraNia.Common.ValueValidateStyle());
                         }
                     }
-                    else if ((object)name == (object)z0luj)
+                    else if (name == (object)z0luj)
                     {
                         if (emptyWithoutAttributes)
                         {
@@ -380,7 +380,7 @@ namespace zzz
                     {
                         // Child names not handled above are passed to p0 along with the owning
                         // object.
-                        p0.z0zfk((object)p1, name);
+                        p0.z0zfk(p1, name);
                     }
                 }
                 else
@@ -424,9 +424,9 @@ namespace zzz
         {
             // This is an exact float comparison. Any non-zero value, even a tiny one, is written,
             // and NaN is written too, since NaN != 0f is true.
-            if (((RenraNia.Drawing.XImageValue)p1).z0zfk() != 0f)
+            if (p1.z0zfk() != 0f)
             {
-                p0.z0ldk(z0zfj, ((RenraNia.Drawing.XImageValue)p1).z0zfk());
+                p0.z0ldk(z0zfj, p1.z0zfk());
             }
 
             // Written with no zero or empty check, so the image data entry is present even when

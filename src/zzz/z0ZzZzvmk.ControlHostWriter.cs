@@ -12,7 +12,7 @@ namespace zzz
         {
             // The cast selects the XTextElement member. element.z0mdk() further down is called
             // without a cast and compared with 0f.
-            writer.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
+            writer.z0ldk(z0cgj, element.z0mdk());
             // Values equal to their default are not written, so a reader must treat an absent
             // value as that default. Here that is 0; below it is WidthAndHeight, Inherit, Dynamic,
             // -1 for StyleIndex and so on.
@@ -40,14 +40,14 @@ namespace zzz
             // This is written only when false, so absence means true. The same holds for z0ydk,
             // z0sdk and Visible below. DelayLoadControl and SavePreviewImage work the other way
             // and are written only when true.
-            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0gdk() == false)
+            if (element.z0gdk() == false)
             {
-                writer.z0kdk(z0yuj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0gdk());
+                writer.z0kdk(z0yuj, element.z0gdk());
             }
-            writer.z0ldk(z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk());
-            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk() == false)
+            writer.z0ldk(z0cik, element.z0kdk());
+            if (element.z0ydk() == false)
             {
-                writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+                writer.z0kdk(z0unj, element.z0ydk());
             }
             if (element.z0sdk() == false)
             {
@@ -61,11 +61,11 @@ namespace zzz
                 writer.z0ldk(z0ktk, z0qdk(element.HostMode));
             }
             writer.z0ldk(z0xfj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0sdk());
-            writer.z0ldk(z0tzk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0fdk());
+            writer.z0ldk(z0tzk, element.z0fdk());
             writer.z0ldk(z0ock, element.z0pdk());
-            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk() != 0f)
+            if (element.z0zfk() != 0f)
             {
-                writer.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk());
+                writer.z0ldk(z0sdj, element.z0zfk());
             }
             if (element.OffsetY != 0f)
             {
@@ -80,23 +80,23 @@ namespace zzz
             {
                 writer.z0kdk(z0hjj, element.SavePreviewImage);
             }
-            writer.z0ldk(z0hyj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0qdk());
+            writer.z0ldk(z0hyj, element.z0qdk());
             if (element.StyleIndex != -1)
             {
                 writer.z0ldk(z0agj, element.StyleIndex);
             }
             writer.z0ldk(z0xsk, element.Text);
-            writer.z0ldk(z0xoj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk());
+            writer.z0ldk(z0xoj, element.z0ldk());
             writer.z0ldk(z0tjj, element.TypeFullName);
-            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0rdk() != 0)
+            if (element.z0rdk() != 0)
             {
-                writer.z0ldk(z0dvk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0rdk());
+                writer.z0ldk(z0dvk, element.z0rdk());
             }
             if (element.VAlign != 0)
             {
                 writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk(element.VAlign));
             }
-            writer.z0ldk(z0kyj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0udk());
+            writer.z0ldk(z0kyj, element.z0udk());
             writer.z0ldk(z0erj, element.z0ddk());
             if (element.Visible == false)
             {
@@ -106,9 +106,9 @@ namespace zzz
             // The casts in this method are needed. element.z0adk() returns an XMLViewStateBag,
             // while the XTextObjectElement member used here gives a value cast to int. Dropping a
             // cast can bind a same-named call to a different member.
-            if ((int)element.ZOrderStyle != 0)
+            if (element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle));
+                writer.z0ldk(z0mqk, z0qdk(element.ZOrderStyle));
             }
 
             RenraNia.Writer.Dom.XAttributeList attributes = element.Attributes;
@@ -121,10 +121,10 @@ namespace zzz
                 z0qdk(writer, attributes);
                 writer.z0gdk();
             }
-            if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0wdk() != null)
+            if (element.z0wdk() != null)
             {
                 writer.z0ldk(z0ppk);
-                z0qdk(writer, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0wdk());
+                z0qdk(writer, element.z0wdk());
                 writer.z0hdk();
             }
             if (element.LinkInfo != null)
@@ -357,7 +357,7 @@ namespace zzz
                     {
                         // Any other child element is handed to reader.z0zfk together with the
                         // target object and the element name.
-                        reader.z0zfk((object)style, name);
+                        reader.z0zfk(style, name);
                     }
                 }
                 xml.MoveToContent();
@@ -386,7 +386,7 @@ namespace zzz
                     }
                     else
                     {
-                        reader.z0zfk((object)list, xml.LocalName);
+                        reader.z0zfk(list, xml.LocalName);
                     }
                 }
                 xml.MoveToContent();
@@ -461,7 +461,7 @@ namespace zzz
                     }
                     else
                     {
-                        reader.z0zfk((object)settings, name);
+                        reader.z0zfk(settings, name);
                     }
                 }
                 xml.MoveToContent();
@@ -497,7 +497,7 @@ namespace zzz
             }
             if ((int)item.SymbolType != 13)
             {
-                writer.z0ldk(z0bpk, z0qdk((RenraNia.Drawing.ShapeTypes)item.SymbolType));
+                writer.z0ldk(z0bpk, z0qdk(item.SymbolType));
             }
             writer.z0ldk(z0xsk, item.Text);
             writer.z0ldk(z0emj, item.TipText);

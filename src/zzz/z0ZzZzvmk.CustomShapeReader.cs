@@ -20,105 +20,105 @@ namespace zzz
                 // Names are compared by reference, so a match needs LocalName and the field to be
                 // the same string instance, as with names from a shared name table. Attributes
                 // matching no branch are ignored.
-                if ((object)name == (object)z0cgj)
+                if (name == (object)z0cgj)
                 {
                     ((XTextElement)element).z0hdk(reader.z0zfk(xml.Value));
                 }
-                else if ((object)name == (object)z0ptk)
+                else if (name == (object)z0ptk)
                 {
-                    ((XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(xml.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(xml.Value));
                 }
-                else if ((object)name == (object)z0ooj)
+                else if (name == (object)z0ooj)
                 {
                     element.ChartPageIndex = z0ZzZzcmk.z0jdk(xml.Value);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     element.ContentReadonly = (ContentReadonlyState)z0ZzZzcmk.z0zfk(xml.Value, z0gpj);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" (surrounding
                     // whitespace allowed) and throws FormatException on anything else.
                     element.z0zfk(XmlConvert.ToBoolean(xml.Value));
                 }
-                else if ((object)name == (object)z0bbj)
+                else if (name == (object)z0bbj)
                 {
                     element.DrawContentHandlerName = reader.z0zfk(xml.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     element.z0gdk(reader.z0zfk(xml.Value));
                 }
-                else if ((object)name == (object)z0unj)
+                else if (name == (object)z0unj)
                 {
                     element.z0ldk(XmlConvert.ToBoolean(xml.Value));
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     element.z0hdk(reader.z0zfk(xml.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     element.z0zfk(reader.z0zfk(xml.Value));
                 }
-                else if ((object)name == (object)z0zwj)
+                else if (name == (object)z0zwj)
                 {
                     element.Height = z0ZzZzcmk.z0ldk(xml.Value);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     element.z0fdk(reader.z0zfk(xml.Value));
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     element.z0ldk(reader.z0zfk(xml.Value));
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     element.Name = reader.z0zfk(xml.Value);
                 }
-                else if ((object)name == (object)z0sdj)
+                else if (name == (object)z0sdj)
                 {
                     element.z0ldk(z0ZzZzcmk.z0ldk(xml.Value));
                 }
-                else if ((object)name == (object)z0iak)
+                else if (name == (object)z0iak)
                 {
                     element.OffsetY = z0ZzZzcmk.z0ldk(xml.Value);
                 }
-                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                else if (name == (object)z0gbj_caldavel20250110151206)
                 {
                     element.PrintVisibility = (ElementVisibility)z0ZzZzcmk.z0zfk(xml.Value, z0fej);
                 }
-                else if ((object)name == (object)z0hyj)
+                else if (name == (object)z0hyj)
                 {
                     element.z0kdk(reader.z0zfk(xml.Value));
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(xml.Value);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     element.z0jdk(reader.z0zfk(xml.Value));
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     element.z0zfk(z0ZzZzcmk.z0jdk(xml.Value));
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     element.ValueExpression = reader.z0zfk(xml.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     element.Visible = XmlConvert.ToBoolean(xml.Value);
                 }
-                else if ((object)name == (object)z0pok)
+                else if (name == (object)z0pok)
                 {
                     element.Width = z0ZzZzcmk.z0ldk(xml.Value);
                 }
-                else if ((object)name == (object)z0mqk)
+                else if (name == (object)z0mqk)
                 {
                     element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(xml.Value, z0vek);
                 }
@@ -146,7 +146,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string elementName = xml.LocalName;
-                    if ((object)elementName == (object)z0uuk)
+                    if (elementName == (object)z0uuk)
                     {
                         if (!xml.IsEmptyElement)
                         {
@@ -159,7 +159,7 @@ namespace zzz
                             xml.Skip();
                         }
                     }
-                    else if ((object)elementName == (object)z0ppk)
+                    else if (elementName == (object)z0ppk)
                     {
                         // Data source and hyperlink tags are also read when empty but with
                         // attributes, because their settings can come from attributes alone.
@@ -172,7 +172,7 @@ namespace zzz
                             element.z0zfk(z0qdk(reader, new DCEmitDataSource()));
                         }
                     }
-                    else if ((object)elementName == (object)z0lqk)
+                    else if (elementName == (object)z0lqk)
                     {
                         if (xml.IsEmptyElement && xml.AttributeCount == 0)
                         {
@@ -183,7 +183,7 @@ namespace zzz
                             element.LinkInfo = z0qdk(reader, new HyperlinkInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0mnj)
+                    else if (elementName == (object)z0mnj)
                     {
                         // An empty property-expression or script tag is skipped even when it has
                         // attributes.
@@ -196,7 +196,7 @@ namespace zzz
                             element.z0zfk(z0qdk(reader, new PropertyExpressionInfoList()));
                         }
                     }
-                    else if ((object)elementName == (object)z0nej_caldavel20250110151206)
+                    else if (elementName == (object)z0nej_caldavel20250110151206)
                     {
                         if (xml.IsEmptyElement)
                         {
@@ -211,7 +211,7 @@ namespace zzz
                     {
                         // The loop needs this handler to move past the unknown child. If it does
                         // not, the same element is seen again.
-                        reader.z0zfk((object)element, elementName);
+                        reader.z0zfk(element, elementName);
                     }
                 }
                 else

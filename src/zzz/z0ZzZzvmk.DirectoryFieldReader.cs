@@ -70,271 +70,271 @@ namespace zzz
                 // Names are compared by reference, so a field matches only if it holds the same
                 // string instance the reader returns for the local name. An equal but separate
                 // string never matches. Attributes with no matching branch are ignored.
-                if ((object)localName == (object)z0jbj)
+                if (localName == (object)z0jbj)
                 {
                 	element.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ssk));
                 }
-                else if ((object)localName == (object)z0rzk)
+                else if (localName == (object)z0rzk)
                 {
                 	element.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
                 }
-                else if ((object)localName == (object)z0taj)
+                else if (localName == (object)z0taj)
                 {
                 	element.DisplayLevel = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)localName == (object)z0qkj)
+                else if (localName == (object)z0qkj)
                 {
                 	element.EnableHighlight = (RenraNia.Writer.EnableState) z0ZzZzcmk.z0zfk(reader.Value, z0gxk);
                 }
-                else if ((object)localName == (object)z0cgj)
+                else if (localName == (object)z0cgj)
                 {
                 	((XTextElement)element).z0hdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)localName == (object)z0ptk)
+                else if (localName == (object)z0ptk)
                 {
-                	((XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)localName == (object)z0oik)
+                else if (localName == (object)z0oik)
                 {
                 	element.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0dyk)
+                else if (localName == (object)z0dyk)
                 {
                 	// XmlConvert.ToBoolean accepts "true", "false", "1" and "0" and throws
                 	// FormatException for anything else, so one bad boolean attribute aborts the
                 	// whole read.
                 	element.AcceptTab = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)localName == (object)z0zej)
+                else if (localName == (object)z0zej)
                 {
                 	element.z0zfk((System.Drawing.StringAlignment) z0ZzZzcmk.z0zfk(reader.Value, z0xok));
                 }
-                else if ((object)localName == (object)z0tek)
+                else if (localName == (object)z0tek)
                 {
                 	element.AutoFixFontSize = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)localName == (object)z0dxk)
+                else if (localName == (object)z0dxk)
                 {
                 	element.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode) z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
                 }
-                else if ((object)localName == (object)z0xvk)
+                else if (localName == (object)z0xvk)
                 {
                 	element.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode) z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
                 }
-                else if ((object)localName == (object)z0iwk)
+                else if (localName == (object)z0iwk)
                 {
                 	element.z0ddk(context.z0zfk(reader.Value));
                 }
-                else if ((object)localName == (object)z0kvk)
+                else if (localName == (object)z0kvk)
                 {
-                	((XTextFieldElementBase)element).BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
+                    element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)localName == (object)z0eok)
+                else if (localName == (object)z0eok)
                 {
                 	((XTextFieldElementBase)element).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
                 }
-                else if ((object)localName == (object)z0tmk_caldavel20250110151206)
+                else if (localName == (object)z0tmk_caldavel20250110151206)
                 {
-                	((XTextFieldElementBase)element).BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
+                    element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
                 }
-                else if ((object)localName == (object)z0qak)
+                else if (localName == (object)z0qak)
                 {
                 	element.z0kdk(z0ZzZzcmk.z0zfk(reader.Value, z0vjj));
                 }
-                else if ((object)localName == (object)z0ayk)
+                else if (localName == (object)z0ayk)
                 {
                 	element.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)localName == (object)z0txk)
+                else if (localName == (object)z0txk)
                 {
                 	element.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)localName == (object)z0gfj)
+                else if (localName == (object)z0gfj)
                 {
                 	element.ContentReadonlyExpression = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0dtk)
+                else if (localName == (object)z0dtk)
                 {
                 	element.DataName = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0imk)
+                else if (localName == (object)z0imk)
                 {
                 	element.z0fdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)localName == (object)z0zpj)
+                else if (localName == (object)z0zpj)
                 {
                 	element.DefaultValueForValueBinding = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0yuj)
+                else if (localName == (object)z0yuj)
                 {
                 	element.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)localName == (object)z0uck)
+                else if (localName == (object)z0uck)
                 {
                 	element.ElementIDForEditableDependent = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0cik)
+                else if (localName == (object)z0cik)
                 {
                 	element.EmitDataFieldName = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0itj)
+                else if (localName == (object)z0itj)
                 {
                 	element.EnablePermission = (RenraNia.Writer.DCBooleanValue) z0ZzZzcmk.z0zfk(reader.Value, z0ook);
                 }
-                else if ((object)localName == (object)z0rnj)
+                else if (localName == (object)z0rnj)
                 {
                 	element.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)localName == (object)z0gbk)
+                else if (localName == (object)z0gbk)
                 {
                 	element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)localName == (object)z0rtj)
+                else if (localName == (object)z0rtj)
                 {
-                	((XTextFieldElementBase)element).z0zfk(context.z0zfk(reader.Value));
+                    element.z0zfk(context.z0zfk(reader.Value));
                 }
-                else if ((object)localName == (object)z0rsj)
+                else if (localName == (object)z0rsj)
                 {
                 	((XTextFieldElementBase)element).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)localName == (object)z0qmk)
+                else if (localName == (object)z0qmk)
                 {
                 	element.z0idk(context.z0zfk(reader.Value));
                 }
-                else if ((object)localName == (object)z0nvk)
+                else if (localName == (object)z0nvk)
                 {
                 	element.z0gdk(z0ZzZzcmk.z0zfk(reader.Value, z0ttj));
                 }
-                else if ((object)localName == (object)z0lwj)
+                else if (localName == (object)z0lwj)
                 {
                 	element.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)localName == (object)z0lvk)
+                else if (localName == (object)z0lvk)
                 {
                 	element.InnerValue = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0xfj)
+                else if (localName == (object)z0xfj)
                 {
                 	element.JavaScriptForClick = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0tzk)
+                else if (localName == (object)z0tzk)
                 {
                 	element.JavaScriptForDoubleClick = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0oij)
+                else if (localName == (object)z0oij)
                 {
                 	element.z0ldk(context.z0zfk(reader.Value));
                 }
-                else if ((object)localName == (object)z0bvk)
+                else if (localName == (object)z0bvk)
                 {
                 	((XTextFieldElementBase)element).z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
                 }
-                else if ((object)localName == (object)z0fkj)
+                else if (localName == (object)z0fkj)
                 {
                 	element.LimitedInputChars = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0czk)
+                else if (localName == (object)z0czk)
                 {
                 	element.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)localName == (object)z0hej)
+                else if (localName == (object)z0hej)
                 {
                 	// The hot key value is parsed as the enum and then passed on as its integer
                 	// value.
                 	element.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0ock)
+                else if (localName == (object)z0ock)
                 {
                 	element.z0gdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)localName == (object)z0wrj)
+                else if (localName == (object)z0wrj)
                 {
                 	element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)localName == (object)z0kdj)
+                else if (localName == (object)z0kdj)
                 {
-                	((XTextInputFieldElementBase)element).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0ook));
+                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0ook));
                 }
-                else if ((object)localName == (object)z0gbj_caldavel20250110151206)
+                else if (localName == (object)z0gbj_caldavel20250110151206)
                 {
                 	element.PrintVisibility = (RenraNia.Writer.ElementVisibility) z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)localName == (object)z0rbj)
+                else if (localName == (object)z0rbj)
                 {
                 	element.PrintVisibilityExpression = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0ksj)
+                else if (localName == (object)z0ksj)
                 {
                 	element.ReferencedDataName = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0jik)
+                else if (localName == (object)z0jik)
                 {
                 	element.z0jdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)localName == (object)z0dnk)
+                else if (localName == (object)z0dnk)
                 {
                 	element.ShowPageIndex = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)localName == (object)z0lvj)
+                else if (localName == (object)z0lvj)
                 {
                 	element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)localName == (object)z0thj)
+                else if (localName == (object)z0thj)
                 {
-                	((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = context.z0zfk(reader.Value);
+                    element.StartBorderText = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0agj)
+                else if (localName == (object)z0agj)
                 {
                 	element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)localName == (object)z0gjj)
+                else if (localName == (object)z0gjj)
                 {
                 	element.z0fdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)localName == (object)z0bmj)
+                else if (localName == (object)z0bmj)
                 {
                 	element.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)localName == (object)z0waj)
+                else if (localName == (object)z0waj)
                 {
                 	element.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)localName == (object)z0xoj)
+                else if (localName == (object)z0xoj)
                 {
                 	element.ToolTip = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0yqk)
+                else if (localName == (object)z0yqk)
                 {
                 	element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode) z0ZzZzcmk.z0zfk(reader.Value, z0eij);
                 }
-                else if ((object)localName == (object)z0ivk)
+                else if (localName == (object)z0ivk)
                 {
                 	element.z0hdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)localName == (object)z0ibk)
+                else if (localName == (object)z0ibk)
                 {
                 	element.UserEditable = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)localName == (object)z0dvk)
+                else if (localName == (object)z0dvk)
                 {
                 	element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)localName == (object)z0kyj)
+                else if (localName == (object)z0kyj)
                 {
                 	element.ValueExpression = context.z0zfk(reader.Value);
                 }
-                else if ((object)localName == (object)z0fgj)
+                else if (localName == (object)z0fgj)
                 {
                 	// The z0wpk table that formats ContentViewEncryptType values also serves as
                 	// the parse table here, so reading and writing stay in step only while both
                 	// use it.
                 	element.z0jdk(z0ZzZzcmk.z0zfk(reader.Value, z0wpk));
                 }
-                else if ((object)localName == (object)z0nck)
+                else if (localName == (object)z0nck)
                 {
                 	element.Visible = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)localName == (object)z0unk)
+                else if (localName == (object)z0unk)
                 {
                 	element.VisibleExpression = context.z0zfk(reader.Value);
                 }
@@ -365,7 +365,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string nodeLocalName = reader.LocalName;
-                    if ((object)nodeLocalName == (object)z0uuk)
+                    if (nodeLocalName == (object)z0uuk)
                     {
                         // Empty list containers are skipped, and the element keeps its current
                         // list. A non-empty one replaces the list entirely.
@@ -378,7 +378,7 @@ namespace zzz
                             element.Attributes = z0qdk(context, new XAttributeList());
                         }
                     }
-                    else if ((object)nodeLocalName == (object)z0ysk)
+                    else if (nodeLocalName == (object)z0ysk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -389,7 +389,7 @@ namespace zzz
                             element.Elements = z0qdk(context, new XTextElementList());
                         }
                     }
-                    else if ((object)nodeLocalName == (object)z0pgj)
+                    else if (nodeLocalName == (object)z0pgj)
                     {
                         // Object-valued children are skipped only when they are empty and have no
                         // attributes, because their settings can be held in attributes alone, as
@@ -403,7 +403,7 @@ namespace zzz
                             element.z0ddk(z0qdk(context, new DCContentLockInfo()));
                         }
                     }
-                    else if ((object)nodeLocalName == (object)z0ptj)
+                    else if (nodeLocalName == (object)z0ptj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -414,7 +414,7 @@ namespace zzz
                             element.CopySource = z0qdk(context, new CopySourceInfo());
                         }
                     }
-                    else if ((object)nodeLocalName == (object)z0vwj)
+                    else if (nodeLocalName == (object)z0vwj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -425,7 +425,7 @@ namespace zzz
                             element.DataFeedback = z0qdk(context, new DataFeedbackInfo());
                         }
                     }
-                    else if ((object)nodeLocalName == (object)z0wgj)
+                    else if (nodeLocalName == (object)z0wgj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -436,7 +436,7 @@ namespace zzz
                             element.DisplayFormat = z0qdk(context, new RenraNia.Data.ValueFormater());
                         }
                     }
-                    else if ((object)nodeLocalName == (object)z0ppk)
+                    else if (nodeLocalName == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -447,7 +447,7 @@ namespace zzz
                             element.EmitDataSource = z0qdk(context, new DCEmitDataSource());
                         }
                     }
-                    else if ((object)nodeLocalName == (object)z0tbk)
+                    else if (nodeLocalName == (object)z0tbk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -458,7 +458,7 @@ namespace zzz
                             element.EventExpressions = z0qdk(context, new EventExpressionInfoList());
                         }
                     }
-                    else if ((object)nodeLocalName == (object)z0dvj)
+                    else if (nodeLocalName == (object)z0dvj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -469,7 +469,7 @@ namespace zzz
                             element.Expressions = z0qdk(context, new DomExpressionList());
                         }
                     }
-                    else if ((object)nodeLocalName == (object)z0mnj)
+                    else if (nodeLocalName == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -480,7 +480,7 @@ namespace zzz
                             element.PropertyExpressions = z0qdk(context, new PropertyExpressionInfoList());
                         }
                     }
-                    else if ((object)nodeLocalName == (object)z0nej_caldavel20250110151206)
+                    else if (nodeLocalName == (object)z0nej_caldavel20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -491,7 +491,7 @@ namespace zzz
                             element.z0ddk(z0qdk(context, new VBScriptItemList()));
                         }
                     }
-                    else if ((object)nodeLocalName == (object)z0xyk)
+                    else if (nodeLocalName == (object)z0xyk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -502,7 +502,7 @@ namespace zzz
                             element.ValidateStyle = z0qdk(context, new RenraNia.Common.ValueValidateStyle());
                         }
                     }
-                    else if ((object)nodeLocalName == (object)z0luj)
+                    else if (nodeLocalName == (object)z0luj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -517,7 +517,7 @@ namespace zzz
                     {
                         // Children with no known name are handed to the context with the element
                         // as owner. The loop only moves forward if that call consumes the child.
-                        context.z0zfk((object)element, nodeLocalName);
+                        context.z0zfk(element, nodeLocalName);
                     }
                 }
                 // Each nested reader is expected to leave the reader after its own element.
@@ -543,11 +543,11 @@ namespace zzz
 			while (xmlReader.MoveToNextAttribute())
 			{
 				string localName = xmlReader.LocalName;
-				if ((object)localName == (object)z0xsk)
+				if (localName == (object)z0xsk)
 				{
 					label.Text = context.z0zfk(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0trk)
+				else if (localName == (object)z0trk)
 				{
 					label.PageIndex = z0ZzZzcmk.z0jdk(xmlReader.Value);
 				}

@@ -30,7 +30,7 @@ namespace zzz
 				// is ignored.
 				if( object.ReferenceEquals( name , z0ptk ))
 				{
-					((RenraNia.Writer.Dom.XTextElement)element).z0kdk( z0ZzZzcmk.z0jdk( reader.Value ));
+                    element.z0kdk( z0ZzZzcmk.z0jdk( reader.Value ));
 				}
 				else if( object.ReferenceEquals( name , z0oik ))
 				{
@@ -93,7 +93,7 @@ namespace zzz
 				}
 				else if( object.ReferenceEquals( name , z0qmk ))
 				{
-					((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk( serializer.z0zfk( reader.Value ));
+                    element.z0idk( serializer.z0zfk( reader.Value ));
 				}
 				else if( object.ReferenceEquals( name , z0lwj ))
 				{
@@ -338,7 +338,7 @@ namespace zzz
 					}
 					else
 					{
-						serializer.z0zfk( (object)element , name );
+						serializer.z0zfk(element, name );
 					}
 				}
 				// Every branch must leave the reader past the child it handled. MoveToContent then
@@ -362,8 +362,8 @@ namespace zzz
             RenraNia.Writer.Dom.PropertyExpressionInfoList myPEs;
             RenraNia.Writer.Script.VBScriptItemList myVBSL;
 
-            if (((RenraNia.Writer.Dom.XTextElement)element).z0kdk() != 0)
-                writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
+            if (element.z0kdk() != 0)
+                writer.z0ldk(z0ptk, element.z0kdk());
             if (element.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)
                 writer.z0ldk(z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk(element.AcceptChildElementTypes2));
             if (element.AutoFixTextMode != 0)
@@ -374,8 +374,8 @@ namespace zzz
                 writer.z0kdk(z0ayk, element.BringoutToSave);
             if (element.CanBeReferenced)
                 writer.z0kdk(z0txk, element.CanBeReferenced);
-            if (((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() != 2)
-                writer.z0ldk(z0rzk, z0qdk((RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk()));
+            if (element.z0tdk() != 2)
+                writer.z0ldk(z0rzk, z0qdk((RenraNia.Writer.ContentReadonlyState)element.z0tdk()));
             writer.z0ldk(z0gfj, element.ContentReadonlyExpression);
             writer.z0ldk(z0dtk, element.DataName);
             writer.z0ldk(z0zpj, element.DefaultValueForValueBinding);
@@ -551,7 +551,7 @@ namespace zzz
                                     }
                                     else
                                     {
-                                        serializer.z0zfk((object)list, reader.LocalName);
+                                        serializer.z0zfk(list, reader.LocalName);
                                     }
                                 }
                                 reader.MoveToContent();
@@ -567,7 +567,7 @@ namespace zzz
                     }
                     else
                     {
-                        serializer.z0zfk((object)container, name);
+                        serializer.z0zfk(container, name);
                     }
                 }
                 reader.MoveToContent();
@@ -585,7 +585,7 @@ namespace zzz
             if (container.Default != null)
             {
                 writer.z0ldk(z0xgj);
-                z0qdk(writer, (RenraNia.Drawing.ContentStyle)container.Default);
+                z0qdk(writer, container.Default);
                 writer.z0hdk();
             }
             RenraNia.Drawing.ContentStyleList list = container.Styles;
@@ -628,7 +628,7 @@ namespace zzz
                     }
                     else
                     {
-                        serializer.z0zfk((object)parameters, reader.LocalName);
+                        serializer.z0zfk(parameters, reader.LocalName);
                     }
                 }
                 reader.MoveToContent();
@@ -734,7 +734,7 @@ namespace zzz
 			{
 				// The integer is cast to the gutter enum and stored by name, so values outside
 				// that enum depend on how the converter handles them.
-				writer.z0ldk( z0knj , z0qdk( (RenraNia.Printing.DCGutterStyle)settings.z0idk() ) );
+				writer.z0ldk( z0knj , z0qdk(settings.z0idk()) );
 			}
 			if(settings.z0ndk() != false)
 			{
@@ -768,7 +768,7 @@ namespace zzz
 			}
 			if( settings.z0jak() != 0 )
 			{
-				writer.z0ldk( z0mzk , z0qdk( (RenraNia.Printing.DCDuplexType)settings.z0jak() ) );
+				writer.z0ldk( z0mzk , z0qdk(settings.z0jak()) );
 			}
 			if( settings.z0tsk() )
 			{

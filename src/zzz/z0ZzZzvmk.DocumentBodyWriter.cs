@@ -135,7 +135,7 @@ namespace zzz
                 }
                 else if (localName == z0nck)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeElement)label).z0kdk(System.Xml.XmlConvert.ToBoolean(r.Value));
+                    label.z0kdk(System.Xml.XmlConvert.ToBoolean(r.Value));
                 }
                 else if (localName == z0sbk)
                 {
@@ -291,9 +291,9 @@ namespace zzz
             }
             writer.z0ldk(z0rbj, element.PrintVisibilityExpression);
             writer.z0ldk(z0ksj, element.ReferencedDataName);
-            if (((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk() != 0f)
+            if (element.z0kdk() != 0f)
             {
-                writer.z0ldk(z0syk, ((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk());
+                writer.z0ldk(z0syk, element.z0kdk());
             }
             writer.z0ldk(z0xoj, element.ToolTip);
 			if (element.TransparentEncryptMode != 0)

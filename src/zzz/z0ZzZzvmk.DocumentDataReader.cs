@@ -22,7 +22,7 @@ namespace zzz
 			{
 				// Reference comparison: this matches only when the name string is the same
 				// instance the reader's name table returns, not just equal text.
-				if ((object)reader.LocalName == (object)z0ock)
+				if (reader.LocalName == (object)z0ock)
 				{
 					document.Name = serializer.z0zfk(reader.Value);
 					break;
@@ -43,7 +43,7 @@ namespace zzz
 			XmlNodeType nodeType = reader.NodeType;
 			while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
 			{
-				if (nodeType == XmlNodeType.Element && (object)reader.LocalName == (object)z0ygj)
+				if (nodeType == XmlNodeType.Element && reader.LocalName == (object)z0ygj)
 				{
 					if (reader.IsEmptyElement)
 					{
@@ -60,13 +60,13 @@ namespace zzz
 						{
 							if (itemType == XmlNodeType.Element)
 							{
-								if ((object)reader.LocalName == (object)z0uoj)
+								if (reader.LocalName == (object)z0uoj)
 								{
 									values.Add(z0qdk(serializer, new ValuePoint()));
 								}
 								else
 								{
-									serializer.z0zfk((object)values, reader.LocalName);
+									serializer.z0zfk(values, reader.LocalName);
 								}
 							}
 							reader.MoveToContent();
@@ -112,7 +112,7 @@ namespace zzz
 			}
 			if (style.MaxMinValueStyle != 0)
 			{
-				writer.z0ldk(z0guk, z0qdk((RangeCalculateStyle)style.MaxMinValueStyle));
+				writer.z0ldk(z0guk, z0qdk(style.MaxMinValueStyle));
 			}
 			if (style.MaxValue != 100d)
 			{

@@ -259,7 +259,7 @@ namespace zzz
                 }
                 else if (object.ReferenceEquals(name, z0nck))
                 {
-                    ((ShapeElement)line).z0kdk(XmlConvert.ToBoolean(reader.Value));
+                    line.z0kdk(XmlConvert.ToBoolean(reader.Value));
                 }
                 else if (object.ReferenceEquals(name, z0sbk))
                 {
@@ -525,7 +525,7 @@ namespace zzz
             writer.z0ldk(z0ock, item.z0kdk());
             writer.z0ldk(z0frk, item.OwnerID);
             if( item.z0qdk() != 0)
-                writer.z0ldk(z0ppj_jiejie20250110151206, z0qdk((RenraNia.Writer.Data.EntryOwnerLevel)item.z0qdk()));
+                writer.z0ldk(z0ppj_jiejie20250110151206, z0qdk(item.z0qdk()));
             writer.z0ldk(z0kek, item.ParentID);
             if( item.RangeMask != 0)
                 writer.z0ldk( z0bdk , item.RangeMask );
@@ -534,7 +534,7 @@ namespace zzz
             writer.z0ldk(z0ydk, item.SpellCode3);
             if (item.z0jdk() != 0)
             {
-                writer.z0ldk(z0dsj, z0qdk((RenraNia.Writer.Data.KBEntryStyle)item.z0jdk()));
+                writer.z0ldk(z0dsj, z0qdk(item.z0jdk()));
             }
             writer.z0ldk(z0xsk, item.z0wdk());
             writer.z0ldk(z0nkj, item.Text2);

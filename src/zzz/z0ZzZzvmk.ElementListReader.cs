@@ -32,17 +32,17 @@ namespace zzz
                if (nt == XmlNodeType.Element)
                {
                    name = r.LocalName;
-                   if ((object)name == (object)z0xsk)
+                   if (name == (object)z0xsk)
                    {
                        int styleIndex = -1;
                        int count = 0;
                        while (r.MoveToNextAttribute())
                        {
-                           if ((object)r.LocalName == (object)z0agj)
+                           if (r.LocalName == (object)z0agj)
                            {
                                styleIndex = System.Xml.XmlConvert.ToInt32(r.Value);
                            }
-                           else if ((object)r.LocalName == (object)z0iok)
+                           else if (r.LocalName == (object)z0iok)
                            {
                                count = System.Xml.XmlConvert.ToInt32(r.Value);
                            }
@@ -54,8 +54,8 @@ namespace zzz
                            {
                                collection.AddRaw(new RenraNia.Writer.Dom.XTextCharElement(
                                    ' ',
-                                   (RenraNia.Writer.Dom.XTextContainerElement)null,
-                                   (RenraNia.Writer.Dom.XTextDocument)null,
+                                   null,
+                                   null,
                                    styleIndex));
                            }
                        }
@@ -66,201 +66,201 @@ namespace zzz
                            RenraNia.Writer.Dom.XTextCharElement.z0ldk(collection, text, styleIndex);
                        }
                    }
-                   else if ((object)name == (object)z0ozk)
+                   else if (name == (object)z0ozk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextParagraphFlagElement() ));
                    }
-                   else if ((object)name == (object)z0odk)
+                   else if (name == (object)z0odk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextParagraphElement() ));
                    }
-                   else if ((object)name == (object)z0jkj)
+                   else if (name == (object)z0jkj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextAccountingNumberElement() ));
                    }
-                   else if ((object)name == (object)z0kxk)
+                   else if (name == (object)z0kxk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextBarcodeFieldElement() ));
                    }
-                   else if ((object)name == (object)z0qbk)
+                   else if (name == (object)z0qbk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextBeanFieldElement() ));
                    }
-                   else if ((object)name == (object)z0suk)
+                   else if (name == (object)z0suk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextBlankLineElement() ));
                    }
-                   else if ((object)name == (object)z0lij)
+                   else if (name == (object)z0lij)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextBookmark() ));
                    }
-                   else if ((object)name == (object)z0rrj)
+                   else if (name == (object)z0rrj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextButtonElement() ));
                    }
-                   else if ((object)name == (object)z0pck)
+                   else if (name == (object)z0pck)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextCheckBoxElement() ));
                    }
-                   else if ((object)name == (object)z0kgj)
+                   else if (name == (object)z0kgj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextChartElement() ));
                    }
-                   else if ((object)name == (object)z0qoj)
+                   else if (name == (object)z0qoj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextContentLinkFieldElement() ));
                    }
-                   else if ((object)name == (object)z0dqk)
+                   else if (name == (object)z0dqk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextControlHostElement() ));
                    }
-                   else if ((object)name == (object)z0ark)
+                   else if (name == (object)z0ark)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextCustomShapeElement() ));
                    }
-                   else if ((object)name == (object)z0eej)
+                   else if (name == (object)z0eej)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextDirectoryFieldElement() ));
                    }
-                   else if ((object)name == (object)z0sck)
+                   else if (name == (object)z0sck)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextDocument() ));
                    }
-                   else if ((object)name == (object)z0tqk)
+                   else if (name == (object)z0tqk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextDocumentBodyElement() ));
                    }
-                   else if ((object)name == (object)z0wvk)
+                   else if (name == (object)z0wvk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextDocumentHeaderElement() ));
                    }
-                   else if ((object)name == (object)z0ilj)
+                   else if (name == (object)z0ilj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextDocumentHeaderForFirstPageElement() ));
                    }
-                   else if ((object)name == (object)z0jxk)
+                   else if (name == (object)z0jxk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextDocumentFooterElement() ));
                    }
-                   else if ((object)name == (object)z0ytj)
+                   else if (name == (object)z0ytj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextDocumentFooterForFirstPageElement() ));
                    }
-                   else if ((object)name == (object)z0hfj)
+                   else if (name == (object)z0hfj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextFileBlockElement() ));
                    }
-                   else if ((object)name == (object)z0wqj)
+                   else if (name == (object)z0wqj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextHorizontalLineElement() ));
                    }
-                   else if ((object)name == (object)z0rdk)
+                   else if (name == (object)z0rdk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextImageElement() ));
                    }
-                   else if ((object)name == (object)z0rjj)
+                   else if (name == (object)z0rjj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextInputFieldElement() ));
                    }
-                   else if ((object)name == (object)z0mtj)
+                   else if (name == (object)z0mtj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextLabelElement() ));
                    }
-                   else if ((object)name == (object)z0duj)
+                   else if (name == (object)z0duj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextLineBreakElement() ));
                    }
-                   else if ((object)name == (object)z0rbk)
+                   else if (name == (object)z0rbk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextMediaElement() ));
                    }
-                   else if ((object)name == (object)z0gzk)
+                   else if (name == (object)z0gzk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Extension.Medical.XTextMedicalExpressionFieldElement() ));
                    }
-                   else if ((object)name == (object)z0zvk)
+                   else if (name == (object)z0zvk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextNewBarcodeElement() ));
                    }
-                   else if ((object)name == (object)z0ezk)
+                   else if (name == (object)z0ezk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextNewMedicalExpressionElement() ));
                    }
-                   else if ((object)name == (object)z0njj)
+                   else if (name == (object)z0njj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextPageBreakElement() ));
                    }
-                   else if ((object)name == (object)z0yfj)
+                   else if (name == (object)z0yfj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextPageInfoElement() ));
                    }
-                   else if ((object)name == (object)z0rtk)
+                   else if (name == (object)z0rtk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextPartitionImageElement() ));
                    }
-                   else if ((object)name == (object)z0ggj)
+                   else if (name == (object)z0ggj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextRadioBoxElement() ));
                    }
-                   else if ((object)name == (object)z0bpj)
+                   else if (name == (object)z0bpj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextRemarkElement()));
                    }
-                   else if ((object)name == (object)z0msk)
+                   else if (name == (object)z0msk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextRulerElement() ));
                    }
-                   else if ((object)name == (object)z0qfj)
+                   else if (name == (object)z0qfj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextSectionElement() ));
                    }
-                   else if ((object)name == (object)z0spk)
+                   else if (name == (object)z0spk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextSignElement() ));
                    }
-                   else if ((object)name == (object)z0lpj)
+                   else if (name == (object)z0lpj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextSignImageElement() ));
                    }
-                   else if ((object)name == (object)z0ffj)
+                   else if (name == (object)z0ffj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextSubDocumentElement() ));
                    }
-                   else if ((object)name == (object)z0paj)
+                   else if (name == (object)z0paj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextTableCellElement() ));
                    }
-                   else if ((object)name == (object)z0aqj)
+                   else if (name == (object)z0aqj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextTableColumnElement() ));
                    }
-                   else if ((object)name == (object)z0evk)
+                   else if (name == (object)z0evk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextTableElement() ));
                    }
-                   else if ((object)name == (object)z0ydj)
+                   else if (name == (object)z0ydj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextTableRowElement() ));
                    }
-                   else if ((object)name == (object)z0znk)
+                   else if (name == (object)z0znk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextTDBarcodeElement() ));
                    }
-                   else if ((object)name == (object)z0qyk)
+                   else if (name == (object)z0qyk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextTemperatureChartElement() ));
                    }
-                   else if ((object)name == (object)z0dsk)
+                   else if (name == (object)z0dsk)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextPieElement() ));
                    }
-                   else if ((object)name == (object)z0kqj)
+                   else if (name == (object)z0kqj)
                    {
                        collection.AddRaw(z0qdk(owner, new RenraNia.Writer.Dom.XTextWhiteSpacesElement() ));
                    }
                    else
                    {
-                       owner.z0zfk( (object)collection , name) ;
+                       owner.z0zfk(collection, name) ;
                    }
                }
                r.MoveToContent();
@@ -289,19 +289,19 @@ namespace zzz
            while (r.MoveToNextAttribute())
            {            
                string name = r.LocalName;
-               if ((object)name == (object)z0uyk)
+               if (name == (object)z0uyk)
                {
                    source.z0zfk(owner.z0zfk(r.Value));
                }
-               else if ((object)name == (object)z0iej)
+               else if (name == (object)z0iej)
                {
                    source.DisplayPath = owner.z0zfk(r.Value);
                }
-               else if ((object)name == (object)z0auj)
+               else if (name == (object)z0auj)
                {
                    source.ValuePath = owner.z0zfk(r.Value);
                }
-               else if ((object)name == (object)z0xek)
+               else if (name == (object)z0xek)
                {
                    source.BufferItems = System.Xml.XmlConvert.ToBoolean(r.Value);
                }
@@ -317,7 +317,7 @@ namespace zzz
            XmlNodeType nt = r.NodeType;
            while(nt != XmlNodeType.EndElement && nt != XmlNodeType.None)
            {
-               if (nt == XmlNodeType.Element && (object)r.LocalName == (object)z0zhj)
+               if (nt == XmlNodeType.Element && r.LocalName == (object)z0zhj)
                {
                    lackStyles = r.IsEmptyElement;
                    if (lackStyles)

@@ -51,7 +51,7 @@ namespace zzz
 						// When the static check on the first code passes, a second character from
 						// z0kdk is appended right after it, so both land in the same run and are
 						// never split across two runs.
-						if ( RenraNia.Writer.Dom.XTextCharElement.z0jdk ( (int ) charElement . z0jsk ))
+						if ( RenraNia.Writer.Dom.XTextCharElement.z0jdk (charElement.z0jsk))
 						{
 							charBuffer . z0zfk ( (Char) charElement .z0kdk ( ) ) ;
 						}
@@ -514,21 +514,21 @@ namespace zzz
 				// LocalName and the constant are the same string instance, as when both come from
 				// the reader's name table. An equal string built elsewhere would not match, and
 				// the attribute would be ignored.
-				if ((object)name == (object)z0pek)
+				if (name == (object)z0pek)
 				{
 					// Each value passes through reader.z0zfk before it is stored. Attributes with
 					// other names are ignored.
 					source.FileName = reader.z0zfk(xmlReader.Value);
 				}
-				else if ((object)name == (object)z0iij)
+				else if (name == (object)z0iij)
 				{
 					source.FileSystemName = reader.z0zfk(xmlReader.Value);
 				}
-				else if ((object)name == (object)z0dej)
+				else if (name == (object)z0dej)
 				{
 					source.Format = reader.z0zfk(xmlReader.Value);
 				}
-				else if ((object)name == (object)z0hok)
+				else if (name == (object)z0hok)
 				{
 					source.Range = reader.z0zfk(xmlReader.Value);
 				}

@@ -12,28 +12,28 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Dom.XTextTemperatureChartElement element)
         {
-            writer.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
+            writer.z0ldk(z0cgj, element.z0mdk());
             writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
             writer.z0ldk(z0ooj, element.ChartPageIndex);
             writer.z0ldk(z0rzk, z0qdk(element.ContentReadonly));
-            writer.z0kdk(z0yuj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0gdk());
+            writer.z0kdk(z0yuj, element.z0gdk());
             writer.z0ldk(z0cik, element.EmitDataFieldName);
-            writer.z0kdk(z0unj, ((XTextObjectElement)element).z0ydk());
+            writer.z0kdk(z0unj, element.z0ydk());
             writer.z0ldk(z0zwj, element.Height);
             writer.z0ldk(z0xfj, element.JavaScriptForClick);
-            writer.z0ldk(z0tzk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0fdk());
+            writer.z0ldk(z0tzk, element.z0fdk());
             writer.z0ldk(z0ock, element.Name);
-            writer.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk());
+            writer.z0ldk(z0sdj, element.z0zfk());
             writer.z0ldk(z0iak, element.OffsetY);
             writer.z0ldk(z0gbj_caldavel20250110151206, z0qdk(element.PrintVisibility));
-            writer.z0ldk(z0hyj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0qdk());
+            writer.z0ldk(z0hyj, element.z0qdk());
             writer.z0ldk(z0agj, element.StyleIndex);
             writer.z0ldk(z0xoj, element.ToolTip);
-            writer.z0ldk(z0dvk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0rdk());
+            writer.z0ldk(z0dvk, element.z0rdk());
             writer.z0ldk(z0kyj, element.ValueExpression);
             writer.z0ldk(z0nck, element.Visible);
             writer.z0ldk(z0pok, element.Width);
-            writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle));
+            writer.z0ldk(z0mqk, z0qdk(element.ZOrderStyle));
             if (element.Document != null)
             {
                 writer.z0ldk(z0npk);
@@ -79,17 +79,17 @@ namespace zzz
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Dom.XTextContentLinkFieldElement p1)
         {
             // Values its reader sets through setters whose getters are not known here (z0tmk_jiejie20250110151206, z0pgj) are not written yet.
-            writer.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)p1).z0mdk());
-            writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk());
-            writer.z0ldk(z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk((RenraNia.Writer.Dom.ElementType)p1.AcceptChildElementTypes2));
+            writer.z0ldk(z0cgj, p1.z0mdk());
+            writer.z0ldk(z0ptk, p1.z0kdk());
+            writer.z0ldk(z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk(p1.AcceptChildElementTypes2));
             writer.z0ldk(z0dyk, p1.AcceptTab);
             writer.z0ldk(z0dxk, z0qdk(p1.AutoFixTextMode));
             writer.z0ldk(z0xvk, z0qdk(p1.AutoHideMode));
             writer.z0ldk(z0kvk, p1.BackgroundTextColor);
-            writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk()));
+            writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)p1.z0udk()));
             writer.z0ldk(z0ayk, p1.BringoutToSave);
             writer.z0ldk(z0txk, p1.CanBeReferenced);
-            writer.z0ldk(z0rzk, z0qdk((RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)p1).z0tdk()));
+            writer.z0ldk(z0rzk, z0qdk((RenraNia.Writer.ContentReadonlyState)p1.z0tdk()));
             writer.z0ldk(z0gfj, p1.ContentReadonlyExpression);
             writer.z0ldk(z0dtk, p1.DataName);
             writer.z0ldk(z0zpj, p1.DefaultValueForValueBinding);
@@ -98,14 +98,14 @@ namespace zzz
             writer.z0ldk(z0cik, p1.EmitDataFieldName);
             writer.z0ldk(z0itj, z0qdk(p1.EnablePermission));
             writer.z0ldk(z0rnj, p1.EnableValueValidate);
-            writer.z0ldk(z0gbk, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0cdk());
-            writer.z0ldk(z0rtj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0zfk());
-            writer.z0kdk(z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0edk());
+            writer.z0ldk(z0gbk, p1.z0cdk());
+            writer.z0ldk(z0rtj, p1.z0zfk());
+            writer.z0kdk(z0rsj, p1.z0edk());
             writer.z0ldk(z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0idk());
             writer.z0ldk(z0lwj, p1.HiddenPrintWhenEmpty);
             writer.z0ldk(z0xfj, p1.JavaScriptForClick);
             writer.z0ldk(z0tzk, p1.JavaScriptForDoubleClick);
-            writer.z0ldk(z0bvk, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0idk()));
+            writer.z0ldk(z0bvk, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)p1.z0idk()));
             writer.z0ldk(z0fkj, p1.LimitedInputChars);
             writer.z0ldk(z0czk, p1.MaxInputLength);
             writer.z0ldk(z0wrj, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0edk());
@@ -115,7 +115,7 @@ namespace zzz
             writer.z0ldk(z0ksj, p1.ReferencedDataName);
             writer.z0ldk(z0wij, p1.ReplaceUpdateMode);
             writer.z0ldk(z0zuj, p1.SaveLinkedContent);
-            writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0jdk());
+            writer.z0ldk(z0thj, p1.z0jdk());
             writer.z0ldk(z0agj, p1.StyleIndex);
             writer.z0ldk(z0waj, p1.TextColor);
             writer.z0ldk(z0xoj, p1.ToolTip);
@@ -200,12 +200,12 @@ namespace zzz
         internal static void z0qdk(z0ZzZzzmk writer, XTextCheckBoxElement obj)
         {
             // Values its reader sets through setters whose getters are not known here (z0ztk, z0vej, z0xxk) are not written yet.
-            writer.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)obj).z0mdk());
+            writer.z0ldk(z0cgj, obj.z0mdk());
             writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)obj).z0kdk());
             writer.z0ldk(z0agj, obj.StyleIndex);
             writer.z0ldk(z0opj, obj.GroupName);
             writer.z0ldk(z0ock, obj.Name);
-            writer.z0kdk(z0yuj, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0gdk());
+            writer.z0kdk(z0yuj, obj.z0gdk());
             writer.z0ldk(z0qtk, obj.CheckAlignLeft);
             writer.z0ldk(z0jek, obj.Checked);
             writer.z0ldk(z0syj, obj.AutoHeightForMultiline);
@@ -223,7 +223,7 @@ namespace zzz
             {
                 writer.z0ldk(z0dwj, z0qdk(obj.PrintVisibilityWhenUnchecked));
             }
-            writer.z0ldk(z0epk, z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0ldk((RenraNia.Drawing.RenderVisibility)obj.CheckboxVisibility));
+            writer.z0ldk(z0epk, z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0ldk(obj.CheckboxVisibility));
             writer.z0ldk(z0rzk, z0qdk(obj.ContentReadonly));
             writer.z0ldk(z0cvk, z0qdk(obj.ControlStyle));
             writer.z0ldk(z0dtk, obj.DataName);
@@ -234,7 +234,7 @@ namespace zzz
             writer.z0ldk(z0zwj, obj.Height);
             writer.z0ldk(z0xfj, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0sdk());
             writer.z0ldk(z0tzk, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0fdk());
-            writer.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0zfk());
+            writer.z0ldk(z0sdj, obj.z0zfk());
             writer.z0ldk(z0iak, obj.OffsetY);
             writer.z0ldk(z0jvk, obj.PrintTextForChecked);
             writer.z0ldk(z0qsk, obj.PrintTextForUnChecked);
@@ -242,13 +242,13 @@ namespace zzz
             writer.z0ldk(z0kwj, obj.Readonly);
             writer.z0ldk(z0ksj, obj.ReferencedDataName);
             writer.z0ldk(z0fnk, obj.Requried);
-            writer.z0ldk(z0hyj, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0qdk());
-            writer.z0ldk(z0xoj, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0ldk());
+            writer.z0ldk(z0hyj, obj.z0qdk());
+            writer.z0ldk(z0xoj, obj.z0ldk());
             writer.z0ldk(z0dvk, ((RenraNia.Writer.Dom.XTextObjectElement)obj).z0rdk());
             writer.z0ldk(z0kyj, obj.ValueExpression);
             writer.z0ldk(z0nck, obj.Visible);
             writer.z0ldk(z0pok, obj.Width);
-            writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)obj.ZOrderStyle));
+            writer.z0ldk(z0mqk, z0qdk(obj.ZOrderStyle));
             if (obj.Attributes != null && obj.Attributes.Count > 0)
             {
                 writer.z0kdk(z0uuk);
@@ -309,18 +309,18 @@ namespace zzz
             writer.z0ldk(z0rzk, z0qdk((RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk()));
             writer.z0ldk(z0taj, element.DisplayLevel);
             writer.z0ldk(z0qkj, z0qdk(element.EnableHighlight));
-            writer.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
+            writer.z0ldk(z0cgj, element.z0mdk());
             writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
-            writer.z0ldk(z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk((RenraNia.Writer.Dom.ElementType)element.AcceptChildElementTypes2));
+            writer.z0ldk(z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk(element.AcceptChildElementTypes2));
             writer.z0ldk(z0zej, z0qdk(element.Alignment));
-            writer.z0ldk(z0tek, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0tdk());
+            writer.z0ldk(z0tek, element.z0tdk());
             writer.z0ldk(z0dxk, z0qdk(element.AutoFixTextMode));
             writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));
-            writer.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+            writer.z0ldk(z0iwk, element.z0jdk());
             writer.z0ldk(z0kvk, element.BackgroundTextColor);
             writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()));
             writer.z0ldk(z0tmk_caldavel20250110151206, element.BorderColor);
-            writer.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)element.BorderTextPosition));
+            writer.z0ldk(z0qak, z0qdk(element.BorderTextPosition));
             writer.z0ldk(z0ayk, element.BringoutToSave);
             writer.z0ldk(z0txk, element.CanBeReferenced);
             writer.z0ldk(z0gfj, element.ContentReadonlyExpression);
@@ -332,22 +332,22 @@ namespace zzz
             writer.z0ldk(z0itj, z0qdk(element.EnablePermission));
             writer.z0ldk(z0rnj, element.EnableValueValidate);
             writer.z0ldk(z0gbk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0cdk());
-            writer.z0ldk(z0rtj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk());
-            writer.z0kdk(z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0edk());
+            writer.z0ldk(z0rtj, element.z0zfk());
+            writer.z0kdk(z0rsj, element.z0edk());
             writer.z0ldk(z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
             writer.z0ldk(z0lwj, element.HiddenPrintWhenEmpty);
             writer.z0ldk(z0lvk, element.InnerValue);
             writer.z0ldk(z0xfj, element.JavaScriptForClick);
             writer.z0ldk(z0tzk, element.JavaScriptForDoubleClick);
-            writer.z0ldk(z0bvk, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0idk()));
+            writer.z0ldk(z0bvk, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)element.z0idk()));
             writer.z0ldk(z0fkj, element.LimitedInputChars);
             writer.z0ldk(z0czk, element.MaxInputLength);
-            writer.z0ldk(z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk((RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0udk()));
+            writer.z0ldk(z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(element.z0udk()));
             writer.z0ldk(z0wrj, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0edk());
             writer.z0ldk(z0gbj_caldavel20250110151206, z0qdk(element.PrintVisibility));
             writer.z0ldk(z0rbj, element.PrintVisibilityExpression);
             writer.z0ldk(z0ksj, element.ReferencedDataName);
-            writer.z0ldk(z0jik, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0ydk());
+            writer.z0ldk(z0jik, element.z0ydk());
             writer.z0ldk(z0dnk, element.ShowPageIndex);
             writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
             writer.z0ldk(z0agj, element.StyleIndex);

@@ -15,7 +15,7 @@ namespace zzz
         /// </summary>
         internal static void z0qdk( z0ZzZzzmk writer , XTextLabelElement label )
         {
-           writer.z0ldk( z0cgj , ( ( RenraNia.Writer.Dom.XTextElement )label ).z0mdk() ) ;
+           writer.z0ldk( z0cgj , label.z0mdk() ) ;
            if ( ( ( RenraNia.Writer.Dom.XTextElement )label ).z0kdk() != 0 )
            {
               writer.z0ldk( z0ptk , ( ( RenraNia.Writer.Dom.XTextElement )label ).z0kdk() ) ;
@@ -29,9 +29,9 @@ namespace zzz
            {
               writer.z0ldk( z0vej , label.z0ldk() ) ;
            }
-           if ( ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0gdk() == false ) )
+           if ( (label.z0gdk() == false ) )
            {
-              writer.z0ldk( z0yuj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0gdk() );
+              writer.z0ldk( z0yuj , label.z0gdk() );
            }
            // MiddleCenter is the default and is omitted. Other alignments go through the generic
            // converter, with the same third argument used for the other enum values.
@@ -66,9 +66,9 @@ namespace zzz
               writer.z0ldk( z0rzk , z0qdk( label.ContentReadonly ) ) ;
            }
            writer.z0ldk( z0cik , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0kdk() ) ;
-           if ( ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0ydk() == false )
+           if (label.z0ydk() == false )
            {
-              writer.z0ldk( z0unj , ( ( RenraNia.Writer.Dom.XTextObjectElement )label ).z0adk() ) ;
+              writer.z0ldk( z0unj , label.z0adk() ) ;
            }
            if ( label.EnabledTransprentEncrypt == true )
            {
@@ -187,9 +187,9 @@ namespace zzz
                 writer.z0ldk(z0yuj, element.z0gdk());
             }
             writer.z0ldk(z0cik, element.z0kdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+            if (!element.z0ydk())
             {
-                writer.z0ldk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
+                writer.z0ldk(z0unj, element.z0adk());
             }
             writer.z0ldk(z0gbk, element.z0ddk());
             writer.z0ldk(z0qmk, element.z0odk());
@@ -231,7 +231,7 @@ namespace zzz
             {
                 return;
             }
-            writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.ZOrderStyle));
+            writer.z0ldk(z0mqk, z0qdk(element.ZOrderStyle));
             // Nested parts after all values.
             XAttributeList attributes = element.Attributes;
             if (attributes != null && attributes.z0isk() > 0)
@@ -320,10 +320,10 @@ namespace zzz
                 // z0ZzZzvij.z0ylj.z0kdk option. Only values other than Enabled are saved.
                 p0.z0ldk(z0qkj, z0qdk(p1.EnableHighlight));
             }
-            p0.z0ldk(z0cgj, ((XTextElement)p1).z0mdk());
+            p0.z0ldk(z0cgj, p1.z0mdk());
             if (p1.z0zfk() != 0)
             {
-                p0.z0ldk(z0mrk, z0qdk((MedicalExpressionStyle)p1.z0zfk()));
+                p0.z0ldk(z0mrk, z0qdk(p1.z0zfk()));
             }
             if (p1.StyleIndex != -1)
             {
@@ -380,7 +380,7 @@ namespace zzz
             }
             if ((int)p1.BorderTextPosition != 1)
             {
-                p0.z0ldk(z0qak, z0qdk((DCBorderTextPosition)p1.BorderTextPosition));
+                p0.z0ldk(z0qak, z0qdk(p1.BorderTextPosition));
             }
             if (p1.z0xdk() != 2)
             {
@@ -428,20 +428,20 @@ namespace zzz
             }
             p0.z0ldk(z0gbk, ((XTextContainerElement)p1).z0cdk());
             p0.z0ldk(z0rtj, ((XTextFieldElementBase)p1).z0zfk());
-            if (((XTextFieldElementBase)p1).z0edk())
+            if (p1.z0edk())
             {
-                p0.z0ldk(z0rsj, ((XTextFieldElementBase)p1).z0edk());
+                p0.z0ldk(z0rsj, p1.z0edk());
             }
             p0.z0ldk(z0qmk, ((XTextContainerElement)p1).z0idk());
             if ((int)p1.z0dsk() != 1)
             {
-                p0.z0ldk(z0nvk, z0qdk((DCFastInputMode)p1.z0dsk()));
+                p0.z0ldk(z0nvk, z0qdk(p1.z0dsk()));
             }
             p0.z0ldk(z0zwj, p1.Height);
             p0.z0ldk(z0oij, p1.z0cdk());
-            if (((XTextFieldElementBase)p1).z0idk() != 2)
+            if (p1.z0idk() != 2)
             {
-                p0.z0ldk(z0bvk, z0qdk((DCBooleanValueHasDefault)((XTextFieldElementBase)p1).z0idk()));
+                p0.z0ldk(z0bvk, z0qdk((DCBooleanValueHasDefault)p1.z0idk()));
             }
             p0.z0ldk(z0fkj, p1.LimitedInputChars);
             if (p1.MaxInputLength != 0)
@@ -450,7 +450,7 @@ namespace zzz
             }
             if ((int)p1.z0udk() != 1)
             {
-                p0.z0ldk(z0hej, z0ZzZzgpj<MoveFocusHotKeys>.z0ldk((MoveFocusHotKeys)p1.z0udk()));
+                p0.z0ldk(z0hej, z0ZzZzgpj<MoveFocusHotKeys>.z0ldk(p1.z0udk()));
             }
             if (((XTextContainerElement)p1).z0edk() != 0)
             {
@@ -480,7 +480,7 @@ namespace zzz
             {
                 p0.z0ldk(z0bmj, p1.z0hsk());
             }
-            color = ((XTextFieldElementBase)p1).TextColor;
+            color = p1.TextColor;
             if (color.ToArgb() != 16777215)
             {
                 p0.z0ldk(z0waj, p1.TextColor);
@@ -506,7 +506,7 @@ namespace zzz
             p0.z0ldk(z0kyj, p1.ValueExpression);
             if (p1.z0qsk() != 0)
             {
-                p0.z0ldk(z0fgj, z0qdk((ContentViewEncryptType)p1.z0qsk()));
+                p0.z0ldk(z0fgj, z0qdk(p1.z0qsk()));
             }
             if (!p1.Visible)
             {
@@ -546,10 +546,10 @@ namespace zzz
                 z0qdk(p0, p1.ValueBinding);
                 p0.z0hdk();
             }
-            if (((XTextContainerElement)p1).z0ksk() != null)
+            if (p1.z0ksk() != null)
             {
                 p0.z0ldk(z0pgj);
-                z0qdk(p0, ((XTextContainerElement)p1).z0ksk());
+                z0qdk(p0, p1.z0ksk());
                 p0.z0hdk();
             }
             if (p1.CopySource != null)
@@ -678,7 +678,7 @@ namespace zzz
                 writer.z0ldk( z0yuj , objectElement.z0gdk() );
             }
             writer.z0ldk( z0cik , objectElement.z0kdk() );
-            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0ydk() )
+            if ( !mediaElement.z0ydk() )
             {
                 writer.z0ldk( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() );
             }
@@ -725,7 +725,7 @@ namespace zzz
             // treated as the default and is skipped.
             if ( (int)mediaElement.z0gdk() != 2 )
             {
-                writer.z0ldk( z0qlj , z0qdk( ( RenraNia.Writer.Dom.WindowsMediaPlayerUIMode )mediaElement.z0gdk() ) );
+                writer.z0ldk( z0qlj , z0qdk(mediaElement.z0gdk()) );
             }
             // default of the enum is its zero value, so only nonzero visibilities are written.
             if ( mediaElement.PrintVisibility != default( RenraNia.Writer.ElementVisibility ) )
@@ -752,7 +752,7 @@ namespace zzz
             // The int is cast to VerticalAlignStyle. The value 2 is skipped as the default.
             if ( (int)mediaElement.VAlign != 2 )
             {
-                writer.z0ldk( z0gnj_jiejie20250110151206 , z0qdk( ( RenraNia.Drawing.VerticalAlignStyle )mediaElement.VAlign ) );
+                writer.z0ldk( z0gnj_jiejie20250110151206 , z0qdk(mediaElement.VAlign) );
             }
             writer.z0ldk( z0kyj , objectElement.z0udk() );
             writer.z0ldk( z0erj , hostElement.z0ddk() );
@@ -765,7 +765,7 @@ namespace zzz
             // ElementZOrderStyle name.
             if ( objectElement.ZOrderStyle != 0 )
             {
-                writer.z0ldk( z0mqk , z0qdk( ( RenraNia.Writer.Dom.ElementZOrderStyle )objectElement.ZOrderStyle ) );
+                writer.z0ldk( z0mqk , z0qdk(objectElement.ZOrderStyle) );
             }
             // Nested parts after all values.
             writer.z0kdk( z0wkj , mediaElement.PreviewImageData );

@@ -50,11 +50,11 @@ namespace zzz
 				}
 				else if( ReferenceEquals( name, z0aik ) )
 				{
-					( ( RenraNia.ShapeEditor.Dom.ShapeRectangleElement )element ).z0zfk( z0ZzZzcmk.z0ldk( xmlReader.Value ) );
+                    element.z0zfk( z0ZzZzcmk.z0ldk( xmlReader.Value ) );
 				}
 				else if( ReferenceEquals( name, z0nck ) )
 				{
-					( ( RenraNia.ShapeEditor.Dom.ShapeElement )element ).z0kdk( System.Xml.XmlConvert.ToBoolean( xmlReader.Value ) );
+                    element.z0kdk( System.Xml.XmlConvert.ToBoolean( xmlReader.Value ) );
 				}
 				else if( ReferenceEquals( name, z0pok ) )
 				{
@@ -115,7 +115,7 @@ namespace zzz
 						// Unmatched children go to the serializer with their owner and name. That
 						// call has to move the reader past the child, or this loop sees the same
 						// node again.
-						serializer.z0zfk( ( object )element, name );
+						serializer.z0zfk(element, name );
 					}
 				}
 				xmlReader.MoveToContent();
@@ -188,7 +188,7 @@ namespace zzz
 									}
 									else
 									{
-										serializer.z0zfk( ( object )styles, xmlReader.LocalName );
+										serializer.z0zfk(styles, xmlReader.LocalName );
 									}
 								}
 								xmlReader.MoveToContent();
@@ -201,7 +201,7 @@ namespace zzz
 					}
 					else
 					{
-						serializer.z0zfk( ( object )container, name );
+						serializer.z0zfk(container, name );
 					}
 				}
 				xmlReader.MoveToContent();
@@ -330,7 +330,7 @@ namespace zzz
 				}
 				else if( ReferenceEquals( name, z0syk ) )
 				{
-					( ( RenraNia.Writer.Dom.XTextContentElement )element ).z0kdk( z0ZzZzcmk.z0ldk( xmlReader.Value ) );
+                    element.z0kdk( z0ZzZzcmk.z0ldk( xmlReader.Value ) );
 				}
 				else if( ReferenceEquals( name, z0xoj ) )
 				{
@@ -498,7 +498,7 @@ namespace zzz
 					}
 					else
 					{
-						serializer.z0zfk( ( object )element, name );
+						serializer.z0zfk(element, name );
 					}
 				}
 				else

@@ -125,11 +125,11 @@ namespace zzz
                 footer.ReferencedDataName);
             // Exact comparison with 0f, so only a value of exactly zero is omitted; 0.0001 is
             // still written.
-            var bs = ((XTextContentElement) footer).z0kdk() != 0f;
+            var bs = footer.z0kdk() != 0f;
             if (bs)
             {
                 context.z0ldk(z0syk,
-                    ((XTextContentElement) footer).z0kdk());
+                    footer.z0kdk());
             }
 
             context.z0ldk(z0xoj,
@@ -366,11 +366,11 @@ namespace zzz
                 footer.PrintVisibilityExpression);
             context.z0ldk(z0ksj,
                 footer.ReferencedDataName);
-            var bs = ((XTextContentElement) footer).z0kdk() != 0f;
+            var bs = footer.z0kdk() != 0f;
             if (bs)
             {
                 context.z0ldk(z0syk,
-                    ((XTextContentElement) footer).z0kdk());
+                    footer.z0kdk());
             }
 
             context.z0ldk(z0xoj,

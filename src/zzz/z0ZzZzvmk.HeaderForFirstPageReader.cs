@@ -29,139 +29,139 @@ namespace zzz
 				// This is reference equality, not text comparison. An attribute name only matches
 				// if it is the very string instance held in the constant, so a name spelled the
 				// same but held in another instance is ignored.
-				if ((object)name == (object)z0ptk)
+				if (name == (object)z0ptk)
 				{
 					((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
 				}
-				else if ((object)name == (object)z0oik)
+				else if (name == (object)z0oik)
 				{
 					element.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0dxk)
+				else if (name == (object)z0dxk)
 				{
 					element.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
 				}
-				else if ((object)name == (object)z0xvk)
+				else if (name == (object)z0xvk)
 				{
 					element.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
 				}
-				else if ((object)name == (object)z0ayk)
+				else if (name == (object)z0ayk)
 				{
 					element.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0txk)
+				else if (name == (object)z0txk)
 				{
 					element.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0rzk)
+				else if (name == (object)z0rzk)
 				{
 					element.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
 				}
-				else if ((object)name == (object)z0gfj)
+				else if (name == (object)z0gfj)
 				{
 					element.ContentReadonlyExpression = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0dtk)
+				else if (name == (object)z0dtk)
 				{
 					element.DataName = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0zpj)
+				else if (name == (object)z0zpj)
 				{
 					element.DefaultValueForValueBinding = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0yuj)
+				else if (name == (object)z0yuj)
 				{
 					element.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0uck)
+				else if (name == (object)z0uck)
 				{
 					element.ElementIDForEditableDependent = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0cik)
+				else if (name == (object)z0cik)
 				{
 					element.EmitDataFieldName = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0itj)
+				else if (name == (object)z0itj)
 				{
 					element.EnablePermission = (RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
 				}
-				else if ((object)name == (object)z0rnj)
+				else if (name == (object)z0rnj)
 				{
 					element.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0gbk)
+				else if (name == (object)z0gbk)
 				{
 					element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
 				}
-				else if ((object)name == (object)z0qmk)
+				else if (name == (object)z0qmk)
 				{
 					element.z0idk(serializer.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0lwj)
+				else if (name == (object)z0lwj)
 				{
 					element.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0cgj)
+				else if (name == (object)z0cgj)
 				{
 					element.z0hdk(serializer.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0xfj)
+				else if (name == (object)z0xfj)
 				{
 					element.JavaScriptForClick = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0tzk)
+				else if (name == (object)z0tzk)
 				{
 					element.JavaScriptForDoubleClick = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0fkj)
+				else if (name == (object)z0fkj)
 				{
 					element.LimitedInputChars = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0czk)
+				else if (name == (object)z0czk)
 				{
 					element.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
 				}
-				else if ((object)name == (object)z0wrj)
+				else if (name == (object)z0wrj)
 				{
 					element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
 				}
-				else if ((object)name == (object)z0gbj_jiejie20250110151206)
+				else if (name == (object)z0gbj_jiejie20250110151206)
 				{
 					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
 				}
-				else if ((object)name == (object)z0rbj)
+				else if (name == (object)z0rbj)
 				{
 					element.PrintVisibilityExpression = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0ksj)
+				else if (name == (object)z0ksj)
 				{
 					element.ReferencedDataName = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0syk)
+				else if (name == (object)z0syk)
 				{
-					((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
 				}
-				else if ((object)name == (object)z0xoj)
+				else if (name == (object)z0xoj)
 				{
 					element.ToolTip = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0yqk)
+				else if (name == (object)z0yqk)
 				{
 					element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
 				}
-				else if ((object)name == (object)z0dvk)
+				else if (name == (object)z0dvk)
 				{
 					element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
 				}
-				else if ((object)name == (object)z0kyj)
+				else if (name == (object)z0kyj)
 				{
 					element.ValueExpression = serializer.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0nck)
+				else if (name == (object)z0nck)
 				{
 					element.Visible = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0unk)
+				else if (name == (object)z0unk)
 				{
 					element.VisibleExpression = serializer.z0zfk(reader.Value);
 				}
@@ -185,7 +185,7 @@ namespace zzz
 				if (nodeType == System.Xml.XmlNodeType.Element)
 				{
 					string elementName = reader.LocalName;
-					if ((object)elementName == (object)z0uuk)
+					if (elementName == (object)z0uuk)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -198,7 +198,7 @@ namespace zzz
 							element.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
 						}
 					}
-					else if ((object)elementName == (object)z0ysk)
+					else if (elementName == (object)z0ysk)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -209,7 +209,7 @@ namespace zzz
 							element.Elements = z0qdk(serializer, new RenraNia.Writer.Dom.XTextElementList());
 						}
 					}
-					else if ((object)elementName == (object)z0pgj)
+					else if (elementName == (object)z0pgj)
 					{
 						// Unlike the list children, an empty tag is parsed here if it has
 						// attributes, since the object can be filled from its attributes alone.
@@ -223,7 +223,7 @@ namespace zzz
 							element.z0ddk(z0qdk(serializer, new RenraNia.Writer.Dom.DCContentLockInfo()));
 						}
 					}
-					else if ((object)elementName == (object)z0ptj)
+					else if (elementName == (object)z0ptj)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -234,7 +234,7 @@ namespace zzz
 							element.CopySource = z0qdk(serializer, new RenraNia.Writer.Dom.CopySourceInfo());
 						}
 					}
-					else if ((object)elementName == (object)z0vwj)
+					else if (elementName == (object)z0vwj)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -245,7 +245,7 @@ namespace zzz
 							element.DataFeedback = z0qdk(serializer, new RenraNia.Writer.Data.DataFeedbackInfo());
 						}
 					}
-					else if ((object)elementName == (object)z0ppk)
+					else if (elementName == (object)z0ppk)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -256,7 +256,7 @@ namespace zzz
 							element.EmitDataSource = z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource());
 						}
 					}
-					else if ((object)elementName == (object)z0dvj)
+					else if (elementName == (object)z0dvj)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -267,7 +267,7 @@ namespace zzz
 							element.Expressions = z0qdk(serializer, new RenraNia.Writer.Script.DomExpressionList());
 						}
 					}
-					else if ((object)elementName == (object)z0mnj)
+					else if (elementName == (object)z0mnj)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -278,7 +278,7 @@ namespace zzz
 							element.PropertyExpressions = z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
 						}
 					}
-					else if ((object)elementName == (object)z0nej_jiejie20250110151206)
+					else if (elementName == (object)z0nej_jiejie20250110151206)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -289,7 +289,7 @@ namespace zzz
 							element.z0ddk(z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList()));
 						}
 					}
-					else if ((object)elementName == (object)z0xyk)
+					else if (elementName == (object)z0xyk)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -300,7 +300,7 @@ namespace zzz
 							element.ValidateStyle = z0qdk(serializer, new RenraNia.Common.ValueValidateStyle());
 						}
 					}
-					else if ((object)elementName == (object)z0luj)
+					else if (elementName == (object)z0luj)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -315,7 +315,7 @@ namespace zzz
 					{
 						// Child names not matched above are handed to the serializer together with
 						// the element and the name.
-						serializer.z0zfk((object)element, elementName);
+						serializer.z0zfk(element, elementName);
 					}
 				}
 				else

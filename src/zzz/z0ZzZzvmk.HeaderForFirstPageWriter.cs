@@ -93,9 +93,9 @@ namespace zzz
 			}
 			p0.z0ldk ( z0rbj , p1.PrintVisibilityExpression );
 			p0.z0ldk ( z0ksj , p1.ReferencedDataName );
-			if ( ( ( XTextContentElement ) p1 ).z0kdk ( ) != 0f )
+			if (p1.z0kdk ( ) != 0f )
 			{
-				p0.z0ldk ( z0syk , ( ( XTextContentElement ) p1 ).z0kdk ( ) );
+				p0.z0ldk ( z0syk , p1.z0kdk ( ) );
 			}
 			p0.z0ldk ( z0xoj , p1.ToolTip );
 			if ( p1.TransparentEncryptMode != 0 )
@@ -192,9 +192,9 @@ namespace zzz
 		/// </summary>
 		internal static void z0qdk ( z0ZzZzzmk p0 , XTextParagraphFlagElement p1 )
 		{
-			if ( ( ( XTextElement ) p1 ).z0kdk ( ) != 0 )
+			if (p1.z0kdk ( ) != 0 )
 			{
-				p0.z0ldk ( z0ptk , ( ( XTextElement ) p1 ).z0kdk ( ) );
+				p0.z0ldk ( z0ptk , p1.z0kdk ( ) );
 			}
 			if ( p1.AutoCreate )
 			{
@@ -246,31 +246,31 @@ namespace zzz
 				// Names are compared by reference, not by text. A branch matches only when the
 				// reader returns the same string instance held in the field, as happens when both
 				// come from one name table. Attributes that match no branch are ignored.
-				if ( ( object ) name == ( object ) z0joj )
+				if (name == ( object ) z0joj )
 				{
 					p1.BaseURL = p0.z0zfk ( reader.Value );
 				}
-				else if ( ( object ) name == ( object ) z0osk )
+				else if (name == ( object ) z0osk )
 				{
 					p1.ListItemsSourceFormatString = p0.z0zfk ( reader.Value );
 				}
-				else if ( ( object ) name == ( object ) z0tqj )
+				else if (name == ( object ) z0tqj )
 				{
 					p1.TemplateFileFormat = p0.z0zfk ( reader.Value );
 				}
-				else if ( ( object ) name == ( object ) z0arj )
+				else if (name == ( object ) z0arj )
 				{
 					p1.TemplateFileSystemName = p0.z0zfk ( reader.Value );
 				}
-				else if ( ( object ) name == ( object ) z0crj )
+				else if (name == ( object ) z0crj )
 				{
 					p1.TemplateSourceFormatString = p0.z0zfk ( reader.Value );
 				}
-				else if ( ( object ) name == ( object ) z0tbj )
+				else if (name == ( object ) z0tbj )
 				{
 					p1.Title = p0.z0zfk ( reader.Value );
 				}
-				else if ( ( object ) name == ( object ) z0zmj )
+				else if (name == ( object ) z0zmj )
 				{
 					p1.Version = p0.z0zfk ( reader.Value );
 				}
@@ -296,7 +296,7 @@ namespace zzz
 				if ( nodeType == XmlNodeType.Element )
 				{
 					String elementName = reader.LocalName;
-					if ( ( object ) elementName == ( object ) z0dzk )
+					if (elementName == ( object ) z0dzk )
 					{
 						// An empty wrapper leaves KBEntries as it was instead of setting an empty
 						// list.
@@ -317,7 +317,7 @@ namespace zzz
 							{
 								if ( entryNodeType == XmlNodeType.Element )
 								{
-									if ( ( object ) reader.LocalName == ( object ) z0bik )
+									if (reader.LocalName == ( object ) z0bik )
 									{
 										entries.Add ( z0qdk ( p0 , new KBEntry ( ) ) );
 									}
@@ -325,7 +325,7 @@ namespace zzz
 									{
 										// Unknown children are passed on with the list as owner.
 										// This call must advance the reader past the element.
-										p0.z0zfk ( ( object ) entries , reader.LocalName );
+										p0.z0zfk (entries, reader.LocalName );
 									}
 								}
 								reader.MoveToContent ( );
@@ -334,7 +334,7 @@ namespace zzz
 							reader.ReadEndElement ( );
 						}
 					}
-					else if ( ( object ) elementName == ( object ) z0qpk )
+					else if (elementName == ( object ) z0qpk )
 					{
 						if ( reader.IsEmptyElement )
 						{
@@ -351,13 +351,13 @@ namespace zzz
 							{
 								if ( documentNodeType == XmlNodeType.Element )
 								{
-									if ( ( object ) reader.LocalName == ( object ) z0npk )
+									if (reader.LocalName == ( object ) z0npk )
 									{
 										documents.Add ( z0qdk ( p0 , new KBTemplateDocument ( ) ) );
 									}
 									else
 									{
-										p0.z0zfk ( ( object ) documents , reader.LocalName );
+										p0.z0zfk (documents, reader.LocalName );
 									}
 								}
 								reader.MoveToContent ( );
@@ -370,7 +370,7 @@ namespace zzz
 					{
 						// This follows the same contract as for unknown list children: the call
 						// has to consume the element.
-						p0.z0zfk ( ( object ) p1 , elementName );
+						p0.z0zfk (p1, elementName );
 					}
 				}
 				reader.MoveToContent ( );
@@ -393,37 +393,37 @@ namespace zzz
 			while ( reader.MoveToNextAttribute ( ) )
 			{
 				String name = reader.LocalName;
-				if ( ( object ) name == ( object ) z0enj )
+				if (name == ( object ) z0enj )
 				{
 					p1.z0zfk ( z0ZzZzcmk.z0zfk ( reader.Value , z0fnj ) );
 				}
-				else if ( ( object ) name == ( object ) z0abk_jiejie20250110151206 )
+				else if (name == ( object ) z0abk_jiejie20250110151206 )
 				{
 					p1.ListValueFormatString = p0.z0zfk ( reader.Value );
 				}
-				else if ( ( object ) name == ( object ) z0wyj )
+				else if (name == ( object ) z0wyj )
 				{
 					// XmlConvert.ToBoolean accepts "true", "false", "1" and "0". Any other text
 					// throws FormatException.
 					p1.MultiSelect = XmlConvert.ToBoolean ( reader.Value );
 				}
-				else if ( ( object ) name == ( object ) z0sak )
+				else if (name == ( object ) z0sak )
 				{
 					p1.ListValueSeparatorChar = p0.z0zfk ( reader.Value );
 				}
-				else if ( ( object ) name == ( object ) z0hik )
+				else if (name == ( object ) z0hik )
 				{
 					p1.DynamicListItems = XmlConvert.ToBoolean ( reader.Value );
 				}
-				else if ( ( object ) name == ( object ) z0euj )
+				else if (name == ( object ) z0euj )
 				{
 					p1.GetValueOrderByTime = XmlConvert.ToBoolean ( reader.Value );
 				}
-				else if ( ( object ) name == ( object ) z0yrk )
+				else if (name == ( object ) z0yrk )
 				{
 					p1.MultiColumn = XmlConvert.ToBoolean ( reader.Value );
 				}
-				else if ( ( object ) name == ( object ) z0rmj )
+				else if (name == ( object ) z0rmj )
 				{
 					p1.RepulsionForGroup = XmlConvert.ToBoolean ( reader.Value );
 				}
@@ -442,7 +442,7 @@ namespace zzz
 				if ( nodeType == XmlNodeType.Element )
 				{
 					String elementName = reader.LocalName;
-					if ( ( object ) elementName == ( object ) z0nrj )
+					if (elementName == ( object ) z0nrj )
 					{
 						// Unlike the other children, a list source that is empty but has
 						// attributes is still read, since its settings can sit entirely in
@@ -456,7 +456,7 @@ namespace zzz
 							p1.z0zfk ( z0qdk ( p0 , new ListSourceInfo ( ) ) );
 						}
 					}
-					else if ( ( object ) elementName == ( object ) z0skj )
+					else if (elementName == ( object ) z0skj )
 					{
 						// An empty wrapper keeps the current ListItems, while a non-empty one
 						// replaces it below.
@@ -475,13 +475,13 @@ namespace zzz
 							{
 								if ( itemNodeType == XmlNodeType.Element )
 								{
-									if ( ( object ) reader.LocalName == ( object ) z0hsk )
+									if (reader.LocalName == ( object ) z0hsk )
 									{
 										listItems.Add ( z0qdk ( p0 , new InputFieldListItem ( ) ) );
 									}
 									else
 									{
-										p0.z0zfk ( ( object ) listItems , reader.LocalName );
+										p0.z0zfk (listItems, reader.LocalName );
 									}
 								}
 								reader.MoveToContent ( );
@@ -492,7 +492,7 @@ namespace zzz
 					}
 					else
 					{
-						p0.z0zfk ( ( object ) p1 , elementName );
+						p0.z0zfk (p1, elementName );
 					}
 				}
 				reader.MoveToContent ( );

@@ -138,7 +138,7 @@ namespace zzz
 				}
 				else if( object.ReferenceEquals( name , z0syk ))
 				{
-					((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk( z0ZzZzcmk.z0ldk( reader.Value ));
+                    element.z0kdk( z0ZzZzcmk.z0ldk( reader.Value ));
 				}
 				else if( object.ReferenceEquals( name , z0xoj ))
 				{
@@ -310,7 +310,7 @@ namespace zzz
 					}
 					else
 					{
-						serializer.z0zfk( (object)element , name );
+						serializer.z0zfk(element, name );
 					}
 				}
 				else

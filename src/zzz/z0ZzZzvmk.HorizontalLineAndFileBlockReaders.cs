@@ -62,108 +62,108 @@ namespace zzz
 				// the very same string instance held in the field, so an equal string from another
 				// source falls through and is not read. Attributes matched by no branch are
 				// ignored.
-				if( (object)attributeName == (object)z0cgj)
+				if(attributeName == (object)z0cgj)
 				{
 					((RenraNia.Writer.Dom.XTextElement)instance).z0hdk( reader.z0zfk( xmlReader.Value ));
 				}
-				else if( (object)attributeName == (object)z0ptk)
+				else if(attributeName == (object)z0ptk)
 				{
-					((RenraNia.Writer.Dom.XTextElement)instance).z0kdk( z0ZzZzcmk.z0jdk( xmlReader.Value ) );
+                    instance.z0kdk( z0ZzZzcmk.z0jdk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0fvj)
+				else if(attributeName == (object)z0fvj)
 				{
 					instance.z0zfk( z0ZzZzcmk.z0ldk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0rzk)
+				else if(attributeName == (object)z0rzk)
 				{
 					instance.ContentReadonly = (RenraNia.Writer.ContentReadonlyState) z0ZzZzcmk.z0zfk( xmlReader.Value , z0gpj);
 				}
-				else if( (object)attributeName == (object)z0yuj)
+				else if(attributeName == (object)z0yuj)
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)instance).z0zfk( System.Xml.XmlConvert.ToBoolean( xmlReader.Value ));
+                    instance.z0zfk( System.Xml.XmlConvert.ToBoolean( xmlReader.Value ));
 				}
-				else if( (object)attributeName == (object)z0cik)
+				else if(attributeName == (object)z0cik)
 				{
 					instance.z0gdk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0unj)
+				else if(attributeName == (object)z0unj)
 				{
 					// XmlConvert.ToBoolean takes only "true", "false", "1" or "0" after trimming
 					// whitespace, and throws FormatException on anything else.
 					instance.z0ldk( System.Xml.XmlConvert.ToBoolean( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0gbk)
+				else if(attributeName == (object)z0gbk)
 				{
 					instance.z0hdk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0qmk)
+				else if(attributeName == (object)z0qmk)
 				{
 					// This has the same member name as the call in the z0fvj branch. The overload
 					// is picked by argument type: a string from reader.z0zfk here, the
 					// z0ZzZzcmk.z0ldk result there.
 					instance.z0zfk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0zwj)
+				else if(attributeName == (object)z0zwj)
 				{
 					instance.Height = z0ZzZzcmk.z0ldk( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0xfj)
+				else if(attributeName == (object)z0xfj)
 				{
 					instance.z0fdk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0tzk)
+				else if(attributeName == (object)z0tzk)
 				{
 					instance.z0ldk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0tlj)
+				else if(attributeName == (object)z0tlj)
 				{
 					instance.LineLengthInCM = z0ZzZzcmk.z0ldk( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0fsj)
+				else if(attributeName == (object)z0fsj)
 				{
 					instance.LineStyle = (System.Drawing.Drawing2D.DashStyle) z0ZzZzcmk.z0zfk( xmlReader.Value , z0caj );
 				}
-				else if( (object)attributeName == (object)z0ock)
+				else if(attributeName == (object)z0ock)
 				{
 					instance.Name = reader.z0zfk( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0sdj)
+				else if(attributeName == (object)z0sdj)
 				{
 					instance.z0ldk( z0ZzZzcmk.z0ldk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0iak)
+				else if(attributeName == (object)z0iak)
 				{
 					instance.OffsetY =  z0ZzZzcmk.z0ldk( xmlReader.Value ) ;
 				}
-				else if( (object)attributeName == (object)z0gbj_jiejie20250110151206)
+				else if(attributeName == (object)z0gbj_jiejie20250110151206)
 				{
 					instance.PrintVisibility = (RenraNia.Writer.ElementVisibility) z0ZzZzcmk.z0zfk( xmlReader.Value , z0fej );
 				}
-				else if( (object)attributeName == (object)z0hyj)
+				else if(attributeName == (object)z0hyj)
 				{
 					instance.z0kdk( reader.z0zfk( xmlReader.Value ));
 				}
-				else if( (object)attributeName == (object)z0agj)
+				else if(attributeName == (object)z0agj)
 				{
 					instance.StyleIndex = z0ZzZzcmk.z0jdk( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0xoj)
+				else if(attributeName == (object)z0xoj)
 				{
 					instance.z0jdk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0dvk)
+				else if(attributeName == (object)z0dvk)
 				{
 					((RenraNia.Writer.Dom.XTextObjectElement)instance).z0zfk( z0ZzZzcmk.z0jdk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0kyj)
+				else if(attributeName == (object)z0kyj)
 				{
 					instance.ValueExpression = reader.z0zfk( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0nck)
+				else if(attributeName == (object)z0nck)
 				{
 					instance.Visible = System.Xml.XmlConvert.ToBoolean( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0mqk)
+				else if(attributeName == (object)z0mqk)
 				{
 					instance.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk( xmlReader.Value , z0vek );
 				}
@@ -194,7 +194,7 @@ namespace zzz
 				if( nodeType == System.Xml.XmlNodeType.Element)
 				{
 					string elementName = xmlReader.LocalName;
-					if( (object)elementName == (object)z0uuk)
+					if(elementName == (object)z0uuk)
 					{
 						if( xmlReader.IsEmptyElement)
 						{
@@ -208,7 +208,7 @@ namespace zzz
 			, new RenraNia.Writer.Dom.XAttributeList() );
 						}
 					}
-					else if( (object)elementName == (object)z0ppk)
+					else if(elementName == (object)z0ppk)
 					{
 						// Data-source and link children can carry all their values in attributes.
 						// A self-closing one is still read unless it has no attributes at all.
@@ -222,7 +222,7 @@ namespace zzz
 			, new RenraNia.Writer.Data.DCEmitDataSource() ));
 						}
 					}
-					else if( (object)elementName == (object)z0lqk)
+					else if(elementName == (object)z0lqk)
 					{
 						if( xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0 )
 						{
@@ -234,7 +234,7 @@ namespace zzz
 			, new RenraNia.Common.HyperlinkInfo() );
 						}
 					}
-					else if( (object)elementName == (object)z0mnj)
+					else if(elementName == (object)z0mnj)
 					{
 						// For list children, a self-closing element is skipped even when it has
 						// attributes, because list items are child elements.
@@ -248,7 +248,7 @@ namespace zzz
 			, new RenraNia.Writer.Dom.PropertyExpressionInfoList() ));
 						}
 					}
-					else if( (object)elementName == (object)z0nej_jiejie20250110151206)
+					else if(elementName == (object)z0nej_jiejie20250110151206)
 					{
 						if( xmlReader.IsEmptyElement)
 						{
@@ -265,7 +265,7 @@ namespace zzz
 						// Children this method does not know go to the reader. It must move the
 						// XmlReader past the element, because MoveToContent does not leave an
 						// element node and the same child would be seen again.
-						reader.z0zfk( (object) instance , elementName );
+						reader.z0zfk(instance, elementName );
 					}
 				}
 				
@@ -310,11 +310,11 @@ namespace zzz
 			while( xmlReader.MoveToNextAttribute())
 			{
 				string attributeName = xmlReader.LocalName;
-				if( (object)attributeName == (object)z0ock)
+				if(attributeName == (object)z0ock)
 				{
 					instance.Name = reader.z0zfk( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0cpj)
+				else if(attributeName == (object)z0cpj)
 				{
 					instance.TypeName = reader.z0zfk( xmlReader.Value );
 				}
@@ -378,91 +378,91 @@ namespace zzz
 				string attributeName = xmlReader.LocalName;
 				// The dispatch matches the horizontal-line reader, plus Text, without the line
 				// height, length and style fields.
-				if( (object)attributeName == (object)z0cgj)
+				if(attributeName == (object)z0cgj)
 				{
 					((RenraNia.Writer.Dom.XTextElement)instance).z0hdk( reader.z0zfk( xmlReader.Value ));
 				}
-				else if( (object)attributeName == (object)z0ptk)
+				else if(attributeName == (object)z0ptk)
 				{
-					((RenraNia.Writer.Dom.XTextElement)instance).z0kdk( z0ZzZzcmk.z0jdk( xmlReader.Value ) );
+                    instance.z0kdk( z0ZzZzcmk.z0jdk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0rzk)
+				else if(attributeName == (object)z0rzk)
 				{
 					instance.ContentReadonly = (RenraNia.Writer.ContentReadonlyState) z0ZzZzcmk.z0zfk( xmlReader.Value , z0gpj);
 				}
-				else if( (object)attributeName == (object)z0yuj)
+				else if(attributeName == (object)z0yuj)
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)instance).z0zfk( System.Xml.XmlConvert.ToBoolean( xmlReader.Value ));
+                    instance.z0zfk( System.Xml.XmlConvert.ToBoolean( xmlReader.Value ));
 				}
-				else if( (object)attributeName == (object)z0cik)
+				else if(attributeName == (object)z0cik)
 				{
 					instance.z0gdk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0unj)
+				else if(attributeName == (object)z0unj)
 				{
 					instance.z0ldk( System.Xml.XmlConvert.ToBoolean( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0gbk)
+				else if(attributeName == (object)z0gbk)
 				{
 					instance.z0hdk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0qmk)
+				else if(attributeName == (object)z0qmk)
 				{
 					instance.z0zfk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0xfj)
+				else if(attributeName == (object)z0xfj)
 				{
 					instance.z0fdk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0tzk)
+				else if(attributeName == (object)z0tzk)
 				{
 					instance.z0ldk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0ock)
+				else if(attributeName == (object)z0ock)
 				{
 					instance.Name = reader.z0zfk( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0sdj)
+				else if(attributeName == (object)z0sdj)
 				{
 					instance.z0ldk( z0ZzZzcmk.z0ldk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0iak)
+				else if(attributeName == (object)z0iak)
 				{
 					instance.OffsetY =  z0ZzZzcmk.z0ldk( xmlReader.Value ) ;
 				}
-				else if( (object)attributeName == (object)z0gbj_jiejie20250110151206)
+				else if(attributeName == (object)z0gbj_jiejie20250110151206)
 				{
 					instance.PrintVisibility = (RenraNia.Writer.ElementVisibility) z0ZzZzcmk.z0zfk( xmlReader.Value , z0fej);
 				}
-				else if( (object)attributeName == (object)z0hyj)
+				else if(attributeName == (object)z0hyj)
 				{
 					instance.z0kdk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0agj)
+				else if(attributeName == (object)z0agj)
 				{
 					instance.StyleIndex = z0ZzZzcmk.z0jdk( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0xsk)
+				else if(attributeName == (object)z0xsk)
 				{
 					instance.Text = reader.z0zfk( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0xoj)
+				else if(attributeName == (object)z0xoj)
 				{
 					instance.z0jdk( reader.z0zfk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0dvk)
+				else if(attributeName == (object)z0dvk)
 				{
-					((RenraNia.Writer.Dom.XTextObjectElement)instance).z0zfk( z0ZzZzcmk.z0jdk( xmlReader.Value ) );
+                    instance.z0zfk( z0ZzZzcmk.z0jdk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0kyj)
+				else if(attributeName == (object)z0kyj)
 				{
 					instance.ValueExpression = reader.z0zfk( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0nck)
+				else if(attributeName == (object)z0nck)
 				{
 					instance.Visible = System.Xml.XmlConvert.ToBoolean( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0mqk)
+				else if(attributeName == (object)z0mqk)
 				{
 					instance.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk( xmlReader.Value , z0vek );
 				}
@@ -486,7 +486,7 @@ namespace zzz
 				if( nodeType == System.Xml.XmlNodeType.Element)
 				{
 					string elementName = xmlReader.LocalName;
-					if( (object)elementName == (object)z0uuk)
+					if(elementName == (object)z0uuk)
 					{
 						if( xmlReader.IsEmptyElement)
 						{
@@ -498,7 +498,7 @@ namespace zzz
 			, new RenraNia.Writer.Dom.XAttributeList() );
 						}
 					}
-					else if( (object)elementName == (object)z0mdj)
+					else if(elementName == (object)z0mdj)
 					{
 						// An empty content-source element with no attributes leaves ContentSource
 						// unset. One with attributes is read, since its values may sit in
@@ -513,7 +513,7 @@ namespace zzz
 			, new RenraNia.Writer.Dom.FileContentSource() );
 						}
 					}
-					else if( (object)elementName == (object)z0ppk)
+					else if(elementName == (object)z0ppk)
 					{
 						if( xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0 )
 						{
@@ -525,7 +525,7 @@ namespace zzz
 			, new RenraNia.Writer.Data.DCEmitDataSource() ));
 						}
 					}
-					else if( (object)elementName == (object)z0lqk)
+					else if(elementName == (object)z0lqk)
 					{
 						if( xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0 )
 						{
@@ -537,7 +537,7 @@ namespace zzz
 			, new RenraNia.Common.HyperlinkInfo() );
 						}
 					}
-					else if( (object)elementName == (object)z0mnj)
+					else if(elementName == (object)z0mnj)
 					{
 						if( xmlReader.IsEmptyElement)
 						{
@@ -549,7 +549,7 @@ namespace zzz
 			, new RenraNia.Writer.Dom.PropertyExpressionInfoList() ));
 						}
 					}
-					else if( (object)elementName == (object)z0nej_jiejie20250110151206)
+					else if(elementName == (object)z0nej_jiejie20250110151206)
 					{
 						if( xmlReader.IsEmptyElement)
 						{
@@ -563,7 +563,7 @@ namespace zzz
 					}
 					else
 					{
-						reader.z0zfk( (object) instance , elementName );
+						reader.z0zfk(instance, elementName );
 					}
 				}
 				
@@ -610,7 +610,7 @@ namespace zzz
 			{
 				if( nodeType == System.Xml.XmlNodeType.Element)
 				{
-					if( (object)xmlReader.LocalName == (object)z0vgj)
+					if(xmlReader.LocalName == (object)z0vgj)
 					{
 						//
 						// Import KB Data
@@ -667,15 +667,15 @@ namespace zzz
 			{
 				string attributeName = xmlReader.LocalName;
 				// Only these three attributes are read. All others are ignored.
-				if( (object)attributeName == (object)z0ptk)
+				if(attributeName == (object)z0ptk)
 				{
 					instance.z0kdk( z0ZzZzcmk.z0jdk( xmlReader.Value ) );
 				}
-				else if( (object)attributeName == (object)z0agj)
+				else if(attributeName == (object)z0agj)
 				{
 					instance.StyleIndex = z0ZzZzcmk.z0jdk( xmlReader.Value );
 				}
-				else if( (object)attributeName == (object)z0cgj)
+				else if(attributeName == (object)z0cgj)
 				{
 					instance.z0hdk( reader.z0zfk( xmlReader.Value ));
 				}
@@ -695,7 +695,7 @@ namespace zzz
 			{
 				if( nodeType == System.Xml.XmlNodeType.Element)
 				{
-					if( (object)xmlReader.LocalName == (object)z0uuk)
+					if(xmlReader.LocalName == (object)z0uuk)
 					{
 						if( xmlReader.IsEmptyElement)
 						{

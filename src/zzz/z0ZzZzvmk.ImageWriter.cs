@@ -21,8 +21,8 @@ namespace zzz
             // value is written here.
             if (((XTextElement)DomImage).z0kdk() != 0)
                 writer.z0ldk(z0ptk, ((XTextElement)DomImage).z0kdk());
-            writer.z0ldk(z0cgj, ((XTextElement)DomImage).z0mdk());
-            writer.z0ldk(z0ock, ((XTextObjectElement)DomImage).z0pdk());
+            writer.z0ldk(z0cgj, DomImage.z0mdk());
+            writer.z0ldk(z0ock, DomImage.z0pdk());
 
             // Flags like this one are written only when false, so true leaves no entry. Others
             // below are written only when true, so there false leaves no entry.
@@ -62,7 +62,7 @@ namespace zzz
             {
                 // The int is cast to ElementZOrderStyle so that the enum overload of z0qdk formats
                 // it.
-                writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)DomImage.ZOrderStyle));
+                writer.z0ldk(z0mqk, z0qdk(DomImage.ZOrderStyle));
             }
             if (DomImage.z0vdk())
             {
@@ -75,9 +75,9 @@ namespace zzz
             }
 
             writer.z0ldk(z0igj, DomImage.CustomAdditionShapeContent);
-            if (!((XTextObjectElement)DomImage).z0gdk())
+            if (!DomImage.z0gdk())
             {
-                writer.z0kdk(z0yuj, ((XTextObjectElement)DomImage).z0gdk());
+                writer.z0kdk(z0yuj, DomImage.z0gdk());
             }
             writer.z0ldk(z0cik, ((XTextObjectElement)DomImage).z0kdk());
 
@@ -98,8 +98,8 @@ namespace zzz
                 writer.z0kdk(z0jfj, DomImage.EnabledTransprentEncrypt);
             }
 
-            writer.z0ldk(z0gbk, ((XTextObjectElement)DomImage).z0ddk());
-            writer.z0ldk(z0qmk, ((XTextObjectElement)DomImage).z0odk());
+            writer.z0ldk(z0gbk, DomImage.z0ddk());
+            writer.z0ldk(z0qmk, DomImage.z0odk());
             writer.z0ldk(z0zwj, DomImage.Height);
 
             if (DomImage.z0lsk() != -1)
@@ -107,7 +107,7 @@ namespace zzz
                 writer.z0ldk(z0fuj, DomImage.z0lsk());
             }
             writer.z0ldk(z0xfj, ((XTextObjectElement)DomImage).z0sdk());
-            writer.z0ldk(z0tzk, ((XTextObjectElement)DomImage).z0fdk());
+            writer.z0ldk(z0tzk, DomImage.z0fdk());
 
             // Comparing the int value skips the enum member numbered 0, whatever its name is.
             int printvisibility = (int)DomImage.PrintVisibility;
@@ -128,8 +128,8 @@ namespace zzz
             writer.z0ldk(z0hyj, ((XTextObjectElement)DomImage).z0qdk());
 
             writer.z0ldk(z0tbj, DomImage.Title);
-            writer.z0ldk(z0xoj, ((XTextObjectElement)DomImage).z0ldk());
-            if ((int)DomImage.TransparentEncryptMode != 0)
+            writer.z0ldk(z0xoj, DomImage.z0ldk());
+            if (DomImage.TransparentEncryptMode != 0)
             {
                 writer.z0ldk(z0yqk, z0qdk(DomImage.TransparentEncryptMode));
             }
@@ -142,9 +142,9 @@ namespace zzz
             // enum overload formats it.
             if ((int)DomImage.VAlign != 2)
             {
-                writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk((RenraNia.Drawing.VerticalAlignStyle)DomImage.VAlign));
+                writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk(DomImage.VAlign));
             }
-            writer.z0ldk(z0kyj, ((XTextObjectElement)DomImage).z0udk());
+            writer.z0ldk(z0kyj, DomImage.z0udk());
 
             if (DomImage.z0zdk() != -1)
             {
@@ -201,10 +201,10 @@ namespace zzz
                 writer.z0gdk();
             }
 
-            if (((XTextObjectElement)DomImage).z0wdk() != null)
+            if (DomImage.z0wdk() != null)
             {
                 writer.z0ldk(z0ppk);
-                z0qdk(writer, ((XTextObjectElement)DomImage).z0wdk());
+                z0qdk(writer, DomImage.z0wdk());
                 writer.z0hdk();
             }
 

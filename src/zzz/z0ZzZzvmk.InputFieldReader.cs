@@ -17,332 +17,332 @@ namespace zzz
 				// matches only when the constant is the very instance the reader returns for the
 				// name. An equal but distinct string fails every branch, and the attribute is
 				// silently ignored.
-				if ((object)name == (object)z0ptk)
+				if (name == (object)z0ptk)
 				{
-					((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
 				}
-				else if ((object)name == (object)z0cgj)
+				else if (name == (object)z0cgj)
 				{
 					((RenraNia.Writer.Dom.XTextElement)element).z0hdk(context.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0agj)
+				else if (name == (object)z0agj)
 				{
 					element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
 				}
-				else if ((object)name == (object)z0lvk)
+				else if (name == (object)z0lvk)
 				{
 					// This call goes through the field's own type, not the XTextElement cast used
 					// two branches above. The two same-named calls are not interchangeable.
 					element.InnerValue = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0iwk)
+				else if (name == (object)z0iwk)
 				{
 					element.z0ddk(context.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0ock)
+				else if (name == (object)z0ock)
 				{
 					element.z0gdk(context.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0eek)
+				else if (name == (object)z0eek)
 				{
 					// The enum is parsed as ValueEditorActiveMode and then passed on as its int
 					// value.
 					element.z0zfk((int)z0ZzZzgpj<RenraNia.Writer.ValueEditorActiveMode>.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0yuj)
+				else if (name == (object)z0yuj)
 				{
 					// XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
 					// surrounding whitespace allowed. Any other text throws FormatException and
 					// aborts the whole load.
 					element.Deleteable = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0qkj)
+				else if (name == (object)z0qkj)
 				{
 					element.EnableHighlight = (RenraNia.Writer.EnableState)z0ZzZzcmk.z0zfk(reader.Value, z0gxk);
 				}
-				else if ((object)name == (object)z0xoj)
+				else if (name == (object)z0xoj)
 				{
 					element.ToolTip = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0lvj)
+				else if (name == (object)z0lvj)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
 				}
-				else if ((object)name == (object)z0oik)
+				else if (name == (object)z0oik)
 				{
 					element.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0ibk)
+				else if (name == (object)z0ibk)
 				{
 					element.UserEditable = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0hej)
+				else if (name == (object)z0hej)
 				{
 					element.MoveFocusHotKey = z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0rzk)
+				else if (name == (object)z0rzk)
 				{
 					element.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
 				}
-				else if ((object)name == (object)z0dfj)
+				else if (name == (object)z0dfj)
 				{
 					element.SelectedIndex = z0ZzZzcmk.z0jdk(reader.Value);
 				}
-				else if ((object)name == (object)z0jbj)
+				else if (name == (object)z0jbj)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ssk));
+                    element.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ssk));
 				}
-				else if ((object)name == (object)z0mlj)
+				else if (name == (object)z0mlj)
 				{
 					element.EnableFieldTextColor = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0bmj)
+				else if (name == (object)z0bmj)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
+                    element.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
 				}
-				else if ((object)name == (object)z0nck)
+				else if (name == (object)z0nck)
 				{
 					element.Visible = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0imk)
+				else if (name == (object)z0imk)
 				{
 					element.z0fdk(context.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0kvk)
+				else if (name == (object)z0kvk)
 				{
 					element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
 				}
-				else if ((object)name == (object)z0waj)
+				else if (name == (object)z0waj)
 				{
 					element.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
 				}
-				else if ((object)name == (object)z0qmk)
+				else if (name == (object)z0qmk)
 				{
 					element.z0idk(context.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0oij)
+				else if (name == (object)z0oij)
 				{
 					element.z0ldk(context.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0gok)
+				else if (name == (object)z0gok)
 				{
 					element.EnableValueEditor = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0ivk)
+				else if (name == (object)z0ivk)
 				{
 					element.z0hdk(context.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0fgj)
+				else if (name == (object)z0fgj)
 				{
 					element.ViewEncryptType = (RenraNia.Writer.ContentViewEncryptType)z0ZzZzcmk.z0zfk(reader.Value, z0wpk);
 				}
-				else if ((object)name == (object)z0kyj)
+				else if (name == (object)z0kyj)
 				{
 					element.ValueExpression = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0rtj)
+				else if (name == (object)z0rtj)
 				{
-					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(context.z0zfk(reader.Value));
+                    element.z0zfk(context.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0thj)
+				else if (name == (object)z0thj)
 				{
-					((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = context.z0zfk(reader.Value);
+                    element.StartBorderText = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0dyk)
+				else if (name == (object)z0dyk)
 				{
 					element.AcceptTab = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0gqk)
+				else if (name == (object)z0gqk)
 				{
 					element.AdornTextType = (RenraNia.Writer.Dom.InputFieldAdornTextType)z0ZzZzcmk.z0zfk(reader.Value, z0gwk);
 				}
-				else if ((object)name == (object)z0zej)
+				else if (name == (object)z0zej)
 				{
 					element.Alignment = (System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
 				}
-				else if ((object)name == (object)z0tek)
+				else if (name == (object)z0tek)
 				{
 					element.z0jdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
 				}
-				else if ((object)name == (object)z0dxk)
+				else if (name == (object)z0dxk)
 				{
 					element.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
 				}
-				else if ((object)name == (object)z0xvk)
+				else if (name == (object)z0xvk)
 				{
 					element.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
 				}
-				else if ((object)name == (object)z0awk)
+				else if (name == (object)z0awk)
 				{
 					element.AutoSetSpellCodeInDropdownList = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0eok)
+				else if (name == (object)z0eok)
 				{
 					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
 				}
-				else if ((object)name == (object)z0tmk_caldavel20250110151206)
+				else if (name == (object)z0tmk_caldavel20250110151206)
 				{
 					element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
 				}
-				else if ((object)name == (object)z0qak)
+				else if (name == (object)z0qak)
 				{
 					element.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)z0ZzZzcmk.z0zfk(reader.Value, z0vjj);
 				}
-				else if ((object)name == (object)z0ayk)
+				else if (name == (object)z0ayk)
 				{
 					element.BringoutToSave = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0txk)
+				else if (name == (object)z0txk)
 				{
 					element.CanBeReferenced = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0gfj)
+				else if (name == (object)z0gfj)
 				{
 					element.ContentReadonlyExpression = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0qpj)
+				else if (name == (object)z0qpj)
 				{
 					element.CustomAdornText = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0qrj)
+				else if (name == (object)z0qrj)
 				{
 					element.CustomValueEditorTypeName = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0dtk)
+				else if (name == (object)z0dtk)
 				{
 					element.DataName = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0rok)
+				else if (name == (object)z0rok)
 				{
 					element.DefaultSelectedIndexs = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0zpj)
+				else if (name == (object)z0zpj)
 				{
 					element.DefaultValueForValueBinding = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0abj)
+				else if (name == (object)z0abj)
 				{
 					element.DefaultValueType = (RenraNia.Writer.DCDefaultValueType)z0ZzZzcmk.z0zfk(reader.Value, z0axk);
 				}
-				else if ((object)name == (object)z0vtj)
+				else if (name == (object)z0vtj)
 				{
 					element.EditorControlTypeName = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0uck)
+				else if (name == (object)z0uck)
 				{
 					element.ElementIDForEditableDependent = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0cik)
+				else if (name == (object)z0cik)
 				{
 					element.EmitDataFieldName = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0pmk)
+				else if (name == (object)z0pmk)
 				{
 					element.EnableLastSelectedListItems = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0itj)
+				else if (name == (object)z0itj)
 				{
 					element.EnablePermission = (RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
 				}
-				else if ((object)name == (object)z0uwk)
+				else if (name == (object)z0uwk)
 				{
 					element.EnableUserEditInnerValue = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0rnj)
+				else if (name == (object)z0rnj)
 				{
 					element.EnableValueValidate = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0jfj)
+				else if (name == (object)z0jfj)
 				{
 					element.EnabledTransprentEncrypt = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0gbk)
+				else if (name == (object)z0gbk)
 				{
 					element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
 				}
-				else if ((object)name == (object)z0rsj)
+				else if (name == (object)z0rsj)
 				{
 					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
 				}
-				else if ((object)name == (object)z0nvk)
+				else if (name == (object)z0nvk)
 				{
 					element.z0gdk(z0ZzZzcmk.z0zfk(reader.Value, z0ttj));
 				}
-				else if ((object)name == (object)z0nhj)
+				else if (name == (object)z0nhj)
 				{
 					element.FormButtonStyle = (RenraNia.Drawing.FormButtonStyle)z0ZzZzcmk.z0zfk(reader.Value, z0cnk);
 				}
-				else if ((object)name == (object)z0lwj)
+				else if (name == (object)z0lwj)
 				{
 					element.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean(reader.Value);
 				}
-				else if ((object)name == (object)z0xfj)
+				else if (name == (object)z0xfj)
 				{
 					element.JavaScriptForClick = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0tzk)
+				else if (name == (object)z0tzk)
 				{
 					element.JavaScriptForDoubleClick = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0bvk)
+				else if (name == (object)z0bvk)
 				{
 					((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
 				}
-				else if ((object)name == (object)z0fkj)
+				else if (name == (object)z0fkj)
 				{
 					element.LimitedInputChars = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0czk)
+				else if (name == (object)z0czk)
 				{
 					// Parsed with the same helper as StyleIndex and SelectedIndex, so all three
 					// share its handling of text that is not a number.
 					element.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
 				}
-				else if ((object)name == (object)z0wrj)
+				else if (name == (object)z0wrj)
 				{
 					element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
 				}
-				else if ((object)name == (object)z0kdj)
+				else if (name == (object)z0kdj)
 				{
 					element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0ook));
 				}
-				else if ((object)name == (object)z0gbj_caldavel20250110151206)
+				else if (name == (object)z0gbj_caldavel20250110151206)
 				{
 					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
 				}
-				else if ((object)name == (object)z0rbj)
+				else if (name == (object)z0rbj)
 				{
 					element.PrintVisibilityExpression = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0ksj)
+				else if (name == (object)z0ksj)
 				{
 					element.ReferencedDataName = context.z0zfk(reader.Value);
 				}
-				else if ((object)name == (object)z0jik)
+				else if (name == (object)z0jik)
 				{
 					element.z0jdk(context.z0zfk(reader.Value));
 				}
-				else if ((object)name == (object)z0snk)
+				else if (name == (object)z0snk)
 				{
 					element.ShowFormButton = (RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
 				}
-				else if ((object)name == (object)z0lsj)
+				else if (name == (object)z0lsj)
 				{
 					element.ShowInputFieldStateTag = (RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
 				}
-				else if ((object)name == (object)z0gjj)
+				else if (name == (object)z0gjj)
 				{
 					element.z0fdk(z0ZzZzcmk.z0jdk(reader.Value));
 				}
-				else if ((object)name == (object)z0yqk)
+				else if (name == (object)z0yqk)
 				{
 					element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
 				}
-				else if ((object)name == (object)z0dvk)
+				else if (name == (object)z0dvk)
 				{
 					element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
 				}
-				else if ((object)name == (object)z0unk)
+				else if (name == (object)z0unk)
 				{
 					element.VisibleExpression = context.z0zfk(reader.Value);
 				}
@@ -370,7 +370,7 @@ namespace zzz
 				if (nodeType == System.Xml.XmlNodeType.Element)
 				{
 					string localName = reader.LocalName;
-					if ((object)localName == (object)z0uuk)
+					if (localName == (object)z0uuk)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -381,7 +381,7 @@ namespace zzz
 							element.Attributes = z0qdk(context, new RenraNia.Writer.Dom.XAttributeList());
 						}
 					}
-					else if ((object)localName == (object)z0ysk)
+					else if (localName == (object)z0ysk)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -392,7 +392,7 @@ namespace zzz
 							element.Elements = z0qdk(context, new RenraNia.Writer.Dom.XTextElementList());
 						}
 					}
-					else if ((object)localName == (object)z0huk)
+					else if (localName == (object)z0huk)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -403,7 +403,7 @@ namespace zzz
 							element.FieldSettings = z0qdk(context, new RenraNia.Writer.Dom.InputFieldSettings());
 						}
 					}
-					else if ((object)localName == (object)z0xyk)
+					else if (localName == (object)z0xyk)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -414,7 +414,7 @@ namespace zzz
 							element.ValidateStyle = z0qdk(context, new RenraNia.Common.ValueValidateStyle());
 						}
 					}
-					else if ((object)localName == (object)z0luj)
+					else if (localName == (object)z0luj)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -425,7 +425,7 @@ namespace zzz
 							element.ValueBinding = z0qdk(context, new RenraNia.Writer.Data.XDataBinding());
 						}
 					}
-					else if ((object)localName == (object)z0wgj)
+					else if (localName == (object)z0wgj)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -436,7 +436,7 @@ namespace zzz
 							element.DisplayFormat = z0qdk(context, new RenraNia.Data.ValueFormater());
 						}
 					}
-					else if ((object)localName == (object)z0ptj)
+					else if (localName == (object)z0ptj)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -447,7 +447,7 @@ namespace zzz
 							element.CopySource = z0qdk(context, new RenraNia.Writer.Dom.CopySourceInfo());
 						}
 					}
-					else if ((object)localName == (object)z0mnj)
+					else if (localName == (object)z0mnj)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -458,7 +458,7 @@ namespace zzz
 							element.PropertyExpressions = z0qdk(context, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
 						}
 					}
-					else if ((object)localName == (object)z0tbk)
+					else if (localName == (object)z0tbk)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -469,7 +469,7 @@ namespace zzz
 							element.z0zfk(z0qdk(context, new RenraNia.Writer.Expression.EventExpressionInfoList()));
 						}
 					}
-					else if ((object)localName == (object)z0pgj)
+					else if (localName == (object)z0pgj)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -480,7 +480,7 @@ namespace zzz
 							element.z0ddk(z0qdk(context, new RenraNia.Writer.Dom.DCContentLockInfo()));
 						}
 					}
-					else if ((object)localName == (object)z0vwj)
+					else if (localName == (object)z0vwj)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -491,7 +491,7 @@ namespace zzz
 							element.DataFeedback = z0qdk(context, new RenraNia.Writer.Data.DataFeedbackInfo());
 						}
 					}
-					else if ((object)localName == (object)z0ppk)
+					else if (localName == (object)z0ppk)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -502,7 +502,7 @@ namespace zzz
 							element.EmitDataSource = z0qdk(context, new RenraNia.Writer.Data.DCEmitDataSource());
 						}
 					}
-					else if ((object)localName == (object)z0dvj)
+					else if (localName == (object)z0dvj)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -513,7 +513,7 @@ namespace zzz
 							element.Expressions = z0qdk(context, new RenraNia.Writer.Script.DomExpressionList());
 						}
 					}
-					else if ((object)localName == (object)z0nwj)
+					else if (localName == (object)z0nwj)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -524,7 +524,7 @@ namespace zzz
 							element.LastSelectedListItems = z0qdk(context, new RenraNia.Writer.Data.ListItemCollection());
 						}
 					}
-					else if ((object)localName == (object)z0tvj)
+					else if (localName == (object)z0tvj)
 					{
 						if (reader.IsEmptyElement && reader.AttributeCount == 0)
 						{
@@ -535,7 +535,7 @@ namespace zzz
 							element.LinkListBinding = z0qdk(context, new RenraNia.Writer.Data.LinkListBindingInfo());
 						}
 					}
-					else if ((object)localName == (object)z0nej_caldavel20250110151206)
+					else if (localName == (object)z0nej_caldavel20250110151206)
 					{
 						if (reader.IsEmptyElement)
 						{
@@ -550,7 +550,7 @@ namespace zzz
 					{
 						// Child names with no branch are handed to the context with the element
 						// they belong to. Reading past them is left to that handler.
-						context.z0zfk((object)element, localName);
+						context.z0zfk(element, localName);
 					}
 				}
 				else

@@ -25,27 +25,27 @@ namespace zzz
                 // field is the same string instance the reader returns from its name table. An
                 // equal string that is a different instance never matches, and the attribute is
                 // then ignored.
-                if ((object)attributeName == (object)z0cgj) p1.z0zfk(p0.z0zfk(reader.Value));
-                else if ((object)attributeName == (object)z0vhj_caldavel20250110151206) p1.BindingPath = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0xek) p1.BufferItems = global::System.Xml.XmlConvert.ToBoolean(reader.Value);
-                else if ((object)attributeName == (object)z0bok) p1.CopyListItems = global::System.Xml.XmlConvert.ToBoolean(reader.Value);
-                else if ((object)attributeName == (object)z0ztj) p1.DataSource = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0utj) p1.EntryTemplateContent = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0yyj) p1.ListIndex = z0ZzZzcmk.z0jdk(reader.Value);
-                else if ((object)attributeName == (object)z0twj) p1.ListItemsSource = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0ock) p1.Name = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0frk) p1.OwnerID = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0ppj_caldavel20250110151206) p1.OwnerLevel = (global::RenraNia.Writer.Data.EntryOwnerLevel)z0ZzZzcmk.z0zfk(reader.Value, z0gmj);
-                else if ((object)attributeName == (object)z0kek) p1.ParentID = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0bdk) p1.RangeMask = z0ZzZzcmk.z0jdk(reader.Value);
-                else if ((object)attributeName == (object)z0hvj) p1.SpellCode = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0eyk) p1.SpellCode2 = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0ydk) p1.SpellCode3 = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0dsj) p1.Style = (global::RenraNia.Writer.Data.KBEntryStyle)z0ZzZzcmk.z0zfk(reader.Value, z0qok);
-                else if ((object)attributeName == (object)z0xsk) p1.Text = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0nkj) p1.Text2 = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0uoj) p1.Value = p0.z0zfk(reader.Value);
-                else if ((object)attributeName == (object)z0nck) p1.Visible = global::System.Xml.XmlConvert.ToBoolean(reader.Value);
+                if (attributeName == (object)z0cgj) p1.z0zfk(p0.z0zfk(reader.Value));
+                else if (attributeName == (object)z0vhj_caldavel20250110151206) p1.BindingPath = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0xek) p1.BufferItems = global::System.Xml.XmlConvert.ToBoolean(reader.Value);
+                else if (attributeName == (object)z0bok) p1.CopyListItems = global::System.Xml.XmlConvert.ToBoolean(reader.Value);
+                else if (attributeName == (object)z0ztj) p1.DataSource = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0utj) p1.EntryTemplateContent = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0yyj) p1.ListIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                else if (attributeName == (object)z0twj) p1.ListItemsSource = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0ock) p1.Name = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0frk) p1.OwnerID = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0ppj_caldavel20250110151206) p1.OwnerLevel = (global::RenraNia.Writer.Data.EntryOwnerLevel)z0ZzZzcmk.z0zfk(reader.Value, z0gmj);
+                else if (attributeName == (object)z0kek) p1.ParentID = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0bdk) p1.RangeMask = z0ZzZzcmk.z0jdk(reader.Value);
+                else if (attributeName == (object)z0hvj) p1.SpellCode = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0eyk) p1.SpellCode2 = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0ydk) p1.SpellCode3 = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0dsj) p1.Style = (global::RenraNia.Writer.Data.KBEntryStyle)z0ZzZzcmk.z0zfk(reader.Value, z0qok);
+                else if (attributeName == (object)z0xsk) p1.Text = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0nkj) p1.Text2 = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0uoj) p1.Value = p0.z0zfk(reader.Value);
+                else if (attributeName == (object)z0nck) p1.Visible = global::System.Xml.XmlConvert.ToBoolean(reader.Value);
             }
             // The attribute loop leaves the reader on the last attribute. IsEmptyElement and
             // ReadStartElement both act on the element node, so the reader must move back to it
@@ -69,19 +69,19 @@ namespace zzz
                 if (nodeType == global::System.Xml.XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0uuk)
+                    if (elementName == (object)z0uuk)
                     {
                         // An empty wrapper leaves Attributes as it was instead of assigning an
                         // empty list.
                         if (reader.IsEmptyElement) reader.Skip();
                         else p1.Attributes = z0qdk(p0, new global::RenraNia.Writer.Dom.XAttributeList());
                     }
-                    else if ((object)elementName == (object)z0skj)
+                    else if (elementName == (object)z0skj)
                     {
                         if (reader.IsEmptyElement) reader.Skip();
                         else p1.ListItems = z0qdk(p0, new global::RenraNia.Writer.Data.ListItemCollection());
                     }
-                    else if ((object)elementName == (object)z0kuk)
+                    else if (elementName == (object)z0kuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -103,8 +103,8 @@ namespace zzz
                                 {
                                     // Sub-entries are read by this same method, so the nesting
                                     // depth follows the input.
-                                    if ((object)reader.LocalName == (object)z0bik) subEntries.Add(z0qdk(p0, new global::RenraNia.Writer.Data.KBEntry()));
-                                    else p0.z0zfk((object)subEntries, reader.LocalName);
+                                    if (reader.LocalName == (object)z0bik) subEntries.Add(z0qdk(p0, new global::RenraNia.Writer.Data.KBEntry()));
+                                    else p0.z0zfk(subEntries, reader.LocalName);
                                 }
                                 reader.MoveToContent();
                                 subNodeType = reader.NodeType;
@@ -114,7 +114,7 @@ namespace zzz
                     }
                     else
                     {
-                        p0.z0zfk((object)p1, elementName);
+                        p0.z0zfk(p1, elementName);
                     }
                 }
                 reader.MoveToContent();
@@ -133,15 +133,15 @@ namespace zzz
                 string attributeName = reader.LocalName;
                 // This call goes through the ShapeElement type. The text attribute below calls
                 // z0zfk on the ellipse itself with the same argument type.
-                if ((object)attributeName == (object)z0cgj) ((global::RenraNia.ShapeEditor.Dom.ShapeElement)p1).z0zfk(p0.z0zfk(reader.Value));
-                else if ((object)attributeName == (object)z0zwj) p1.z0jdk(z0ZzZzcmk.z0ldk(reader.Value));
-                else if ((object)attributeName == (object)z0xik) p1.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
-                else if ((object)attributeName == (object)z0mwj) p1.Resizeable = global::System.Xml.XmlConvert.ToBoolean(reader.Value);
-                else if ((object)attributeName == (object)z0agj) p1.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
-                else if ((object)attributeName == (object)z0xsk) p1.z0zfk(p0.z0zfk(reader.Value));
-                else if ((object)attributeName == (object)z0aik) p1.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
-                else if ((object)attributeName == (object)z0nck) ((global::RenraNia.ShapeEditor.Dom.ShapeElement)p1).z0kdk(global::System.Xml.XmlConvert.ToBoolean(reader.Value));
-                else if ((object)attributeName == (object)z0pok) p1.z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
+                if (attributeName == (object)z0cgj) ((global::RenraNia.ShapeEditor.Dom.ShapeElement)p1).z0zfk(p0.z0zfk(reader.Value));
+                else if (attributeName == (object)z0zwj) p1.z0jdk(z0ZzZzcmk.z0ldk(reader.Value));
+                else if (attributeName == (object)z0xik) p1.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                else if (attributeName == (object)z0mwj) p1.Resizeable = global::System.Xml.XmlConvert.ToBoolean(reader.Value);
+                else if (attributeName == (object)z0agj) p1.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
+                else if (attributeName == (object)z0xsk) p1.z0zfk(p0.z0zfk(reader.Value));
+                else if (attributeName == (object)z0aik) p1.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                else if (attributeName == (object)z0nck) p1.z0kdk(global::System.Xml.XmlConvert.ToBoolean(reader.Value));
+                else if (attributeName == (object)z0pok) p1.z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
             }
             reader.MoveToElement();
             if (reader.IsEmptyElement)
@@ -155,7 +155,7 @@ namespace zzz
             while (nodeType != global::System.Xml.XmlNodeType.EndElement && nodeType != global::System.Xml.XmlNodeType.None)
             {
                 if (nodeType == global::System.Xml.XmlNodeType.Element
-                    && (object)reader.LocalName == (object)z0ynj)
+                    && reader.LocalName == (object)z0ynj)
                 {
                     // An empty style element is still read when it has attributes, since its
                     // values can sit entirely in attributes. Only a bare empty one is skipped.
@@ -174,7 +174,7 @@ namespace zzz
                 }
                 else if (nodeType == global::System.Xml.XmlNodeType.Element)
                 {
-                    p0.z0zfk((object)p1, reader.LocalName);
+                    p0.z0zfk(p1, reader.LocalName);
                 }
                 reader.MoveToContent();
                 nodeType = reader.NodeType;
@@ -198,11 +198,11 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string attributeName = reader.LocalName;
-                if ((object)attributeName == (object)z0stj)
+                if (attributeName == (object)z0stj)
                 {
                     p1.ScaleRate = global::zzz.z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0uoj) p1.Value = global::zzz.z0ZzZzcmk.z0ldk(reader.Value);
+                else if (attributeName == (object)z0uoj) p1.Value = global::zzz.z0ZzZzcmk.z0ldk(reader.Value);
             }
             // Only attributes are used. Skip from an attribute position skips the whole owning
             // element with any children, so no MoveToElement is needed first.
@@ -230,8 +230,8 @@ namespace zzz
             {
                 if (nodeType == global::System.Xml.XmlNodeType.Element)
                 {
-                    if ((object)reader.LocalName == (object)z0hsk) p1.Add(z0qdk(p0));
-                    else p0.z0zfk((object)p1, reader.LocalName);
+                    if (reader.LocalName == (object)z0hsk) p1.Add(z0qdk(p0));
+                    else p0.z0zfk(p1, reader.LocalName);
                 }
                 reader.MoveToContent();
                 nodeType = reader.NodeType;
@@ -263,53 +263,53 @@ namespace zzz
                 if (nodeType == global::System.Xml.XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0dpj)
+                    if (elementName == (object)z0dpj)
                     {
                         // The element name picks the concrete shape type. Each branch builds a
                         // fresh instance and reads it with the matching overload before adding it.
-                        p1.Add((global::RenraNia.ShapeEditor.Dom.ShapeElement)z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeDocument()));
+                        p1.Add(z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeDocument()));
                     }
-                    else if ((object)elementName == (object)z0ouk)
+                    else if (elementName == (object)z0ouk)
                     {
-                        p1.Add((global::RenraNia.ShapeEditor.Dom.ShapeElement)z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage()));
+                        p1.Add(z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeDocumentImagePage()));
                     }
-                    else if ((object)elementName == (object)z0pqj)
+                    else if (elementName == (object)z0pqj)
                     {
-                        p1.Add((global::RenraNia.ShapeEditor.Dom.ShapeElement)z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeDocumentPage()));
+                        p1.Add(z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeDocumentPage()));
                     }
-                    else if ((object)elementName == (object)z0irj)
+                    else if (elementName == (object)z0irj)
                     {
-                        p1.Add((global::RenraNia.ShapeEditor.Dom.ShapeElement)z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeContainerElement()));
+                        p1.Add(z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeContainerElement()));
                     }
-                    else if ((object)elementName == (object)z0vnk)
+                    else if (elementName == (object)z0vnk)
                     {
-                        p1.Add((global::RenraNia.ShapeEditor.Dom.ShapeElement)z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeEllipseElement()));
+                        p1.Add(z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeEllipseElement()));
                     }
-                    else if ((object)elementName == (object)z0hrj)
+                    else if (elementName == (object)z0hrj)
                     {
-                        p1.Add((global::RenraNia.ShapeEditor.Dom.ShapeElement)z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapePolygonElement()));
+                        p1.Add(z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapePolygonElement()));
                     }
-                    else if ((object)elementName == (object)z0xhj)
+                    else if (elementName == (object)z0xhj)
                     {
-                        p1.Add((global::RenraNia.ShapeEditor.Dom.ShapeElement)z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement()));
+                        p1.Add(z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeRectangleElement()));
                     }
-                    else if ((object)elementName == (object)z0rpj)
+                    else if (elementName == (object)z0rpj)
                     {
-                        p1.Add((global::RenraNia.ShapeEditor.Dom.ShapeElement)z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeLinesElement()));
+                        p1.Add(z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeLinesElement()));
                     }
-                    else if ((object)elementName == (object)z0bwk)
+                    else if (elementName == (object)z0bwk)
                     {
-                        p1.Add((global::RenraNia.ShapeEditor.Dom.ShapeElement)z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeWireLabelElement()));
+                        p1.Add(z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeWireLabelElement()));
                     }
-                    else if ((object)elementName == (object)z0nrk)
+                    else if (elementName == (object)z0nrk)
                     {
-                        p1.Add((global::RenraNia.ShapeEditor.Dom.ShapeElement)z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeLineElement()));
+                        p1.Add(z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeLineElement()));
                     }
-                    else if ((object)elementName == (object)z0naj)
+                    else if (elementName == (object)z0naj)
                     {
-                        p1.Add((global::RenraNia.ShapeEditor.Dom.ShapeElement)z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeZoomInElement()));
+                        p1.Add(z0qdk(p0, new global::RenraNia.ShapeEditor.Dom.ShapeZoomInElement()));
                     }
-                    else if ((object)elementName == (object)z0yok)
+                    else if (elementName == (object)z0yok)
                     {
                         // The plain ShapeElement has its own element name and is checked last.
                         // Names matching none of the branches go to p0.z0zfk with the list.
@@ -317,7 +317,7 @@ namespace zzz
                     }
                     else
                     {
-                        p0.z0zfk((object)p1, elementName);
+                        p0.z0zfk(p1, elementName);
                     }
                 }
                 reader.MoveToContent();
@@ -336,8 +336,8 @@ namespace zzz
             {
                 if (nodeType == global::System.Xml.XmlNodeType.Element)
                 {
-                    if ((object)reader.LocalName == (object)z0hsk) p1.Add(z0qdk(p0, new global::RenraNia.TemperatureChart.YAxisScaleInfo()));
-                    else p0.z0zfk((object)p1, reader.LocalName);
+                    if (reader.LocalName == (object)z0hsk) p1.Add(z0qdk(p0, new global::RenraNia.TemperatureChart.YAxisScaleInfo()));
+                    else p0.z0zfk(p1, reader.LocalName);
                 }
                 reader.MoveToContent();
                 nodeType = reader.NodeType;
@@ -352,7 +352,7 @@ namespace zzz
             {
                 // Only the first matching attribute is read. The break stops the scan, and Skip
                 // then consumes the owning element from the attribute position.
-                if ((object)reader.LocalName == (object)z0jmk)
+                if (reader.LocalName == (object)z0jmk)
                 {
                     p1.z0zfk(global::System.Xml.XmlConvert.ToBoolean(reader.Value));
                     break;
@@ -371,8 +371,8 @@ namespace zzz
             {
                 if (nodeType == global::System.Xml.XmlNodeType.Element)
                 {
-                    if ((object)reader.LocalName == (object)z0hsk) p1.Add(z0qdk(p0, new global::RenraNia.Writer.Data.XMLViewStateBagItem()));
-                    else p0.z0zfk((object)p1, reader.LocalName);
+                    if (reader.LocalName == (object)z0hsk) p1.Add(z0qdk(p0, new global::RenraNia.Writer.Data.XMLViewStateBagItem()));
+                    else p0.z0zfk(p1, reader.LocalName);
                 }
                 reader.MoveToContent();
                 nodeType = reader.NodeType;

@@ -67,141 +67,141 @@ namespace zzz
 				// Names are compared by reference, not by value. This works only while each
 				// constant is the same string instance that the reader's name table returns for
 				// that name.
-				if ((object)name == (object)z0cgj)
+				if (name == (object)z0cgj)
 				{
 					((RenraNia.Writer.Dom.XTextElement)element).z0hdk(reader.z0zfk(xml.Value));
 				}
-				else if ((object)name == (object)z0ptk)
+				else if (name == (object)z0ptk)
 				{
 					element.StyleIndex = z0ZzZzcmk.z0jdk(xml.Value);
 				}
-				else if ((object)name == (object)z0ock)
+				else if (name == (object)z0ock)
 				{
 					element.Name = reader.z0zfk(xml.Value);
 				}
-				else if ((object)name == (object)z0agj)
+				else if (name == (object)z0agj)
 				{
 					element.z0zfk(reader.z0zfk(xml.Value));
 				}
-				else if ((object)name == (object)z0vej)
+				else if (name == (object)z0vej)
 				{
 					// XmlConvert.ToBoolean accepts "true", "false", "1" and "0" and throws
 					// FormatException on anything else.
 					element.Multiline = XmlConvert.ToBoolean(xml.Value);
 				}
-				else if ((object)name == (object)z0yuj)
+				else if (name == (object)z0yuj)
 				{
-					((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(xml.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(xml.Value));
 				}
-				else if ((object)name == (object)z0zej)
+				else if (name == (object)z0zej)
 				{
 					element.Alignment = z0ZzZzgpj<RenraNia.Drawing.DCContentAlignment>.z0zfk(xml.Value);
 				}
-				else if ((object)name == (object)z0qmk)
+				else if (name == (object)z0qmk)
 				{
 					((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(XmlConvert.ToBoolean(xml.Value));
 				}
-				else if ((object)name == (object)z0krk)
+				else if (name == (object)z0krk)
 				{
 					element.AutoSize = XmlConvert.ToBoolean(xml.Value);
 				}
-				else if ((object)name == (object)z0vuj)
+				else if (name == (object)z0vuj)
 				{
 					element.z0zfk(z0ZzZzcmk.z0jdk(xml.Value));
 				}
-				else if ((object)name == (object)z0nak)
+				else if (name == (object)z0nak)
 				{
 					element.AttributeNameForContactAction = reader.z0zfk(xml.Value);
 				}
-				else if ((object)name == (object)z0ntk)
+				else if (name == (object)z0ntk)
 				{
 					element.LinkTextForContactAction = reader.z0zfk(xml.Value);
 				}
-				else if ((object)name == (object)z0lek)
+				else if (name == (object)z0lek)
 				{
 					element.ContactAction = (RenraNia.Writer.Dom.LabelTextContactActionMode)z0ZzZzcmk.z0zfk(xml.Value, z0slj);
 				}
-				else if ((object)name == (object)z0mej)
+				else if (name == (object)z0mej)
 				{
 					element.AllowUserEditCurrentPageLabelText = XmlConvert.ToBoolean(xml.Value);
 				}
-				else if ((object)name == (object)z0rzk)
+				else if (name == (object)z0rzk)
 				{
 					element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(xml.Value, z0gpj);
 				}
-				else if ((object)name == (object)z0cik)
+				else if (name == (object)z0cik)
 				{
 					element.z0gdk(reader.z0zfk(xml.Value));
 				}
-				else if ((object)name == (object)z0unj)
+				else if (name == (object)z0unj)
 				{
 					element.z0ldk(XmlConvert.ToBoolean(xml.Value));
 				}
-				else if ((object)name == (object)z0jfj)
+				else if (name == (object)z0jfj)
 				{
 					element.EnabledTransprentEncrypt = XmlConvert.ToBoolean(xml.Value);
 				}
-				else if ((object)name == (object)z0gbk)
+				else if (name == (object)z0gbk)
 				{
 					element.z0hdk(reader.z0zfk(xml.Value));
 				}
-				else if ((object)name == (object)z0zwj)
+				else if (name == (object)z0zwj)
 				{
 					element.Height = z0ZzZzcmk.z0ldk(xml.Value);
 				}
-				else if ((object)name == (object)z0xfj)
+				else if (name == (object)z0xfj)
 				{
 					element.z0fdk(reader.z0zfk(xml.Value));
 				}
-				else if ((object)name == (object)z0tzk)
+				else if (name == (object)z0tzk)
 				{
 					element.z0ldk(reader.z0zfk(xml.Value));
 				}
-				else if ((object)name == (object)z0sdj)
+				else if (name == (object)z0sdj)
 				{
 					element.z0ldk(z0ZzZzcmk.z0ldk(xml.Value));
 				}
-				else if ((object)name == (object)z0iak)
+				else if (name == (object)z0iak)
 				{
 					element.OffsetY = z0ZzZzcmk.z0ldk(xml.Value);
 				}
-				else if ((object)name == (object)z0gbj_jiejie20250110151206)
+				else if (name == (object)z0gbj_jiejie20250110151206)
 				{
 					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(xml.Value, z0fej);
 				}
-				else if ((object)name == (object)z0fbj)
+				else if (name == (object)z0fbj)
 				{
-					((RenraNia.Writer.Dom.XTextLabelElementBase)element).z0zfk(XmlConvert.ToBoolean(xml.Value));
+                    element.z0zfk(XmlConvert.ToBoolean(xml.Value));
 				}
-				else if ((object)name == (object)z0hyj)
+				else if (name == (object)z0hyj)
 				{
 					element.z0kdk(reader.z0zfk(xml.Value));
 				}
-				else if ((object)name == (object)z0xsk)
+				else if (name == (object)z0xsk)
 				{
 					element.Text = reader.z0zfk(xml.Value);
 				}
-				else if ((object)name == (object)z0xoj)
+				else if (name == (object)z0xoj)
 				{
 					element.z0jdk(reader.z0zfk(xml.Value));
 				}
-				else if ((object)name == (object)z0dvk)
+				else if (name == (object)z0dvk)
 				{
 					((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0jdk(xml.Value));
 				}
-				else if ((object)name == (object)z0kyj)
+				else if (name == (object)z0kyj)
 				{
 					element.ValueExpression = reader.z0zfk(xml.Value);
 				}
-				else if ((object)name == (object)z0nck)
+				else if (name == (object)z0nck)
 				{
 					element.Visible = XmlConvert.ToBoolean(xml.Value);
 				}
-				else if ((object)name == (object)z0pok)
+				else if (name == (object)z0pok)
 				{
 					element.Width = z0ZzZzcmk.z0ldk(xml.Value);
 				}
-				else if ((object)name == (object)z0mqk)
+				else if (name == (object)z0mqk)
 				{
 					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(xml.Value, z0vek);
 				}
@@ -226,7 +226,7 @@ namespace zzz
 				if (nodeType == XmlNodeType.Element)
 				{
 					string elementName = xml.LocalName;
-					if ((object)elementName == (object)z0cdk)
+					if (elementName == (object)z0cdk)
 					{
 						if (xml.IsEmptyElement)
 						{
@@ -237,7 +237,7 @@ namespace zzz
 							element.PageTitleTexts = z0qdk(reader, new RenraNia.Writer.Dom.PageLabelTextList());
 						}
 					}
-					else if ((object)elementName == (object)z0uuk)
+					else if (elementName == (object)z0uuk)
 					{
 						if (!xml.IsEmptyElement)
 						{
@@ -248,7 +248,7 @@ namespace zzz
 							xml.Skip();
 						}
 					}
-					else if ((object)elementName == (object)z0lqk)
+					else if (elementName == (object)z0lqk)
 					{
 						// An empty child with attributes is still parsed, because its values live
 						// in attributes. The list children above are only skipped when empty.
@@ -261,7 +261,7 @@ namespace zzz
 							element.LinkInfo = z0qdk(reader, new RenraNia.Common.HyperlinkInfo());
 						}
 					}
-					else if ((object)elementName == (object)z0ppk)
+					else if (elementName == (object)z0ppk)
 					{
 						if (xml.IsEmptyElement && xml.AttributeCount == 0)
 						{
@@ -272,7 +272,7 @@ namespace zzz
 							element.z0zfk(z0qdk(reader, new RenraNia.Writer.Data.DCEmitDataSource()));
 						}
 					}
-					else if ((object)elementName == (object)z0mnj)
+					else if (elementName == (object)z0mnj)
 					{
 						if (!xml.IsEmptyElement)
 						{
@@ -283,7 +283,7 @@ namespace zzz
 							xml.Skip();
 						}
 					}
-					else if ((object)elementName == (object)z0nej_jiejie20250110151206)
+					else if (elementName == (object)z0nej_jiejie20250110151206)
 					{
 						if (!xml.IsEmptyElement)
 						{
@@ -294,7 +294,7 @@ namespace zzz
 							xml.Skip();
 						}
 					}
-					else if ((object)elementName == (object)z0luj)
+					else if (elementName == (object)z0luj)
 					{
 						if (xml.IsEmptyElement && xml.AttributeCount == 0)
 						{
@@ -309,7 +309,7 @@ namespace zzz
 					{
 						// Any child element without a branch here is passed to reader.z0zfk
 						// together with the element.
-						reader.z0zfk((object)element, elementName);
+						reader.z0zfk(element, elementName);
 					}
 				}
 				else
@@ -339,13 +339,13 @@ namespace zzz
 			{
 				if (nodeType == XmlNodeType.Element)
 				{
-					if ((object)xml.LocalName == (object)z0hsk)
+					if (xml.LocalName == (object)z0hsk)
 					{
 						list.Add(z0qdk(reader, new RenraNia.Writer.Dom.DCPieDataItem()));
 					}
 					else
 					{
-						reader.z0zfk((object)list, xml.LocalName);
+						reader.z0zfk(list, xml.LocalName);
 					}
 				}
 				else

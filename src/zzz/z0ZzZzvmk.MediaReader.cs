@@ -17,162 +17,162 @@ namespace zzz
                 // name and the field to be the same string instance, such as both being taken from
                 // the reader's name table. An equal string built elsewhere falls through, and an
                 // attribute that matches no branch is dropped without notice.
-                if ((object)name == (object)z0cgj)
+                if (name == (object)z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ptk)
+                else if (name == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0lkj)
+                else if (name == (object)z0lkj)
                 {
                     element.AllowUserResize = (RenraNia.WinForms.ResizeableType)z0ZzZzcmk.z0zfk(reader.Value, z0eoj);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
                 }
-                else if ((object)name == (object)z0xbj)
+                else if (name == (object)z0xbj)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other value throws FormatException and
                     // stops the whole read.
                     element.z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0ehj)
+                else if (name == (object)z0ehj)
                 {
                     element.DelayLoadControl = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     element.z0gdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0unj)
+                else if (name == (object)z0unj)
                 {
                     element.z0ldk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0twk)
+                else if (name == (object)z0twk)
                 {
                     element.EnableMediaContextMenu = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0bdj)
+                else if (name == (object)z0bdj)
                 {
                     element.EnableViewState = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     element.z0hdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(context.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ikj)
+                else if (name == (object)z0ikj)
                 {
                     element.z0zfk(context.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0pek)
+                else if (name == (object)z0pek)
                 {
                     element.FileName = context.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0iij)
+                else if (name == (object)z0iij)
                 {
                     element.FileSystemName = context.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0zwj)
+                else if (name == (object)z0zwj)
                 {
                     element.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0ktk)
+                else if (name == (object)z0ktk)
                 {
                     element.HostMode = (RenraNia.Writer.Dom.ObjectHostMode)z0ZzZzcmk.z0zfk(reader.Value, z0etj);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     element.z0fdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(context.z0zfk(reader.Value));
+                    element.z0ldk(context.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0yik)
+                else if (name == (object)z0yik)
                 {
                     element.LoopPlay = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     element.Name = context.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0sdj)
+                else if (name == (object)z0sdj)
                 {
                     element.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0iak)
+                else if (name == (object)z0iak)
                 {
                     element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0okj)
+                else if (name == (object)z0okj)
                 {
                     element.OptionsPropertyName = context.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0qlj)
+                else if (name == (object)z0qlj)
                 {
                     element.PlayerUIMode = (RenraNia.Writer.Dom.WindowsMediaPlayerUIMode)z0ZzZzcmk.z0zfk(reader.Value, z0spj);
                 }
-                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                else if (name == (object)z0gbj_jiejie20250110151206)
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0hjj)
+                else if (name == (object)z0hjj)
                 {
                     element.SavePreviewImage = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0hyj)
+                else if (name == (object)z0hyj)
                 {
                     element.z0kdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0xsk)
+                else if (name == (object)z0xsk)
                 {
                     element.Text = context.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     element.z0jdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0gnj_jiejie20250110151206)
+                else if (name == (object)z0gnj_jiejie20250110151206)
                 {
                     element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)z0ZzZzcmk.z0zfk(reader.Value, z0srj);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     element.ValueExpression = context.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0erj)
+                else if (name == (object)z0erj)
                 {
                     element.ValuePropertyName = context.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     element.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0pok)
+                else if (name == (object)z0pok)
                 {
                     element.Width = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0mqk)
+                else if (name == (object)z0mqk)
                 {
                     element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
@@ -197,7 +197,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0uuk)
+                    if (elementName == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -210,7 +210,7 @@ namespace zzz
                             element.Attributes = z0qdk(context, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)elementName == (object)z0ppk)
+                    else if (elementName == (object)z0ppk)
                     {
                         // Unlike most sections, an empty tag that still has attributes is read,
                         // because its values are carried in those attributes. Only a bare empty
@@ -221,10 +221,10 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(context, new RenraNia.Writer.Data.DCEmitDataSource()));
+                            element.z0zfk(z0qdk(context, new RenraNia.Writer.Data.DCEmitDataSource()));
                         }
                     }
-                    else if ((object)elementName == (object)z0lqk)
+                    else if (elementName == (object)z0lqk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -235,7 +235,7 @@ namespace zzz
                             element.LinkInfo = z0qdk(context, new RenraNia.Common.HyperlinkInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0pvk)
+                    else if (elementName == (object)z0pvk)
                     {
                         // Parameter entries are read in this loop rather than by a nested
                         // overload. Each child with the matching name adds one parameter, in
@@ -255,7 +255,7 @@ namespace zzz
                             {
                                 if (parameterNodeType == XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)z0kej)
+                                    if (reader.LocalName == (object)z0kej)
                                     {
                                         parameters.Add(z0qdk(context, new RenraNia.Writer.Dom.ObjectParameter()));
                                     }
@@ -264,7 +264,7 @@ namespace zzz
                                         // An unknown child inside the parameter section goes to
                                         // the context with the list as its owner, so it is not
                                         // mistaken for a child of the media element.
-                                        context.z0zfk((object)parameters, reader.LocalName);
+                                        context.z0zfk(parameters, reader.LocalName);
                                     }
                                 }
                                 else
@@ -282,7 +282,7 @@ namespace zzz
                             reader.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0wkj)
+                    else if (elementName == (object)z0wkj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -296,7 +296,7 @@ namespace zzz
                             element.z0zfk(Convert.FromBase64String(reader.ReadElementString()));
                         }
                     }
-                    else if ((object)elementName == (object)z0mnj)
+                    else if (elementName == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -304,10 +304,10 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(context, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
+                            element.z0zfk(z0qdk(context, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                         }
                     }
-                    else if ((object)elementName == (object)z0nej_jiejie20250110151206)
+                    else if (elementName == (object)z0nej_jiejie20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -318,7 +318,7 @@ namespace zzz
                             element.ScriptItems = z0qdk(context, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
-                    else if ((object)elementName == (object)z0anj)
+                    else if (elementName == (object)z0anj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -329,7 +329,7 @@ namespace zzz
                             element.z0zfk(z0qdk(context, new RenraNia.Writer.Dom.TempClassForSer20200817()));
                         }
                     }
-                    else if ((object)elementName == (object)z0otj)
+                    else if (elementName == (object)z0otj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -349,7 +349,7 @@ namespace zzz
                             {
                                 if (bagNodeType == XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)z0hsk)
+                                    if (reader.LocalName == (object)z0hsk)
                                     {
                                         bag.Add(z0qdk(context, new RenraNia.Writer.Data.XMLViewStateBagItem()));
                                     }
@@ -357,7 +357,7 @@ namespace zzz
                                     {
                                         // An unknown child inside the saved-state section is
                                         // passed to the context with the bag as its owner.
-                                        context.z0zfk((object)bag, reader.LocalName);
+                                        context.z0zfk(bag, reader.LocalName);
                                     }
                                 }
                                 else
@@ -374,7 +374,7 @@ namespace zzz
                     {
                         // Any other child element of the media element goes to the context's
                         // fallback together with the element itself.
-                        context.z0zfk((object)element, elementName);
+                        context.z0zfk(element, elementName);
                     }
                 }
                 else

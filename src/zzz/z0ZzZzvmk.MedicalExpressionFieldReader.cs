@@ -41,287 +41,287 @@ namespace zzz
                 // These are reference comparisons, not text comparisons. A branch matches only
                 // when the field holds the very string instance the reader returns. Text that is
                 // equal but a separate instance falls through every branch and is ignored.
-                if ((object)name == (object)z0ptk)
+                if (name == (object)z0ptk)
                 {
-                    ((XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     element.z0gdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0qkj)
+                else if (name == (object)z0qkj)
                 {
                     element.EnableHighlight = (EnableState)z0ZzZzcmk.z0zfk(reader.Value, z0gxk);
                 }
-                else if ((object)name == (object)z0cgj)
+                else if (name == (object)z0cgj)
                 {
                     ((XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0mrk)
+                else if (name == (object)z0mrk)
                 {
                     element.ExpressionStyle = (MedicalExpressionStyle)z0ZzZzcmk.z0zfk(reader.Value, z0odj);
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0oik)
+                else if (name == (object)z0oik)
                 {
                     element.AcceptChildElementTypes2 = z0ZzZzgpj<ElementType>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dyk)
+                else if (name == (object)z0dyk)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" (surrounding
                     // whitespace allowed). Any other value throws FormatException and stops
                     // reading the whole element.
                     element.AcceptTab = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0zej)
+                else if (name == (object)z0zej)
                 {
                     element.Alignment = (StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
                 }
-                else if ((object)name == (object)z0lmj)
+                else if (name == (object)z0lmj)
                 {
                     element.z0ldk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0tek)
+                else if (name == (object)z0tek)
                 {
                     element.z0jdk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0dxk)
+                else if (name == (object)z0dxk)
                 {
                     element.AutoFixTextMode = (DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
                 }
-                else if ((object)name == (object)z0xvk)
+                else if (name == (object)z0xvk)
                 {
                     element.AutoHideMode = (ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
                 }
-                else if ((object)name == (object)z0iwk)
+                else if (name == (object)z0iwk)
                 {
                     element.z0ddk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0kvk)
+                else if (name == (object)z0kvk)
                 {
                     element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0eok)
+                else if (name == (object)z0eok)
                 {
                     ((XTextFieldElementBase)element).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
                 }
-                else if ((object)name == (object)z0tmk_jiejie20250110151206)
+                else if (name == (object)z0tmk_jiejie20250110151206)
                 {
                     element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0ubk);
                 }
-                else if ((object)name == (object)z0qak)
+                else if (name == (object)z0qak)
                 {
                     element.BorderTextPosition = (RenraNia.Writer.Dom.DCBorderTextPosition)z0ZzZzcmk.z0zfk(reader.Value, z0vjj);
                 }
-                else if ((object)name == (object)z0jbj)
+                else if (name == (object)z0jbj)
                 {
-                    ((XTextInputFieldElementBase)element).z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ssk));
+                    element.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0ssk));
                 }
-                else if ((object)name == (object)z0ayk)
+                else if (name == (object)z0ayk)
                 {
                     element.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0txk)
+                else if (name == (object)z0txk)
                 {
                     element.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     element.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
                 }
-                else if ((object)name == (object)z0gfj)
+                else if (name == (object)z0gfj)
                 {
                     element.ContentReadonlyExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dtk)
+                else if (name == (object)z0dtk)
                 {
                     element.DataName = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0imk)
+                else if (name == (object)z0imk)
                 {
                     element.z0fdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0zpj)
+                else if (name == (object)z0zpj)
                 {
                     element.DefaultValueForValueBinding = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     element.Deleteable = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0buk)
+                else if (name == (object)z0buk)
                 {
                     element.EditValueInDialog = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0uck)
+                else if (name == (object)z0uck)
                 {
                     element.ElementIDForEditableDependent = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     element.EmitDataFieldName = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0itj)
+                else if (name == (object)z0itj)
                 {
                     element.EnablePermission = (DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
                 }
-                else if ((object)name == (object)z0rnj)
+                else if (name == (object)z0rnj)
                 {
                     element.EnableValueValidate = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0unj)
+                else if (name == (object)z0unj)
                 {
-                    ((XTextShapeInputFieldElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                    element.z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0rtj)
+                else if (name == (object)z0rtj)
                 {
-                    ((XTextFieldElementBase)element).z0zfk(serializer.z0zfk(reader.Value));
+                    element.z0zfk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0rsj)
+                else if (name == (object)z0rsj)
                 {
                     ((XTextFieldElementBase)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     element.z0idk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0nvk)
+                else if (name == (object)z0nvk)
                 {
                     element.z0gdk(z0ZzZzcmk.z0zfk(reader.Value, z0ttj));
                 }
-                else if ((object)name == (object)z0zwj)
+                else if (name == (object)z0zwj)
                 {
                     element.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0lwj)
+                else if (name == (object)z0lwj)
                 {
                     element.HiddenPrintWhenEmpty = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0lvk)
+                else if (name == (object)z0lvk)
                 {
                     element.InnerValue = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     element.JavaScriptForClick = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     element.JavaScriptForDoubleClick = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0oij)
+                else if (name == (object)z0oij)
                 {
                     element.z0ldk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0bvk)
+                else if (name == (object)z0bvk)
                 {
                     ((XTextFieldElementBase)element).z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
                 }
-                else if ((object)name == (object)z0fkj)
+                else if (name == (object)z0fkj)
                 {
                     element.LimitedInputChars = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0czk)
+                else if (name == (object)z0czk)
                 {
                     element.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0hej)
+                else if (name == (object)z0hej)
                 {
                     // The parsed MoveFocusHotKeys value is stored as its underlying int.
                     element.MoveFocusHotKey = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0wrj)
+                else if (name == (object)z0wrj)
                 {
                     element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0kdj)
+                else if (name == (object)z0kdj)
                 {
-                    ((XTextInputFieldElementBase)element).z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0ook));
+                    element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0ook));
                 }
-                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                else if (name == (object)z0gbj_jiejie20250110151206)
                 {
                     element.PrintVisibility = (ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0rbj)
+                else if (name == (object)z0rbj)
                 {
                     element.PrintVisibilityExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ksj)
+                else if (name == (object)z0ksj)
                 {
                     element.ReferencedDataName = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0jik)
+                else if (name == (object)z0jik)
                 {
                     element.z0jdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0lvj)
+                else if (name == (object)z0lvj)
                 {
-                    ((XTextInputFieldElementBase)element).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0thj)
+                else if (name == (object)z0thj)
                 {
-                    ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText = serializer.z0zfk(reader.Value);
+                    element.StartBorderText = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0gjj)
+                else if (name == (object)z0gjj)
                 {
                     element.z0fdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0bmj)
+                else if (name == (object)z0bmj)
                 {
                     ((XTextInputFieldElementBase)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0waj)
+                else if (name == (object)z0waj)
                 {
                     element.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     element.ToolTip = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yqk)
+                else if (name == (object)z0yqk)
                 {
                     element.TransparentEncryptMode = (DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
                 }
-                else if ((object)name == (object)z0ivk)
+                else if (name == (object)z0ivk)
                 {
                     element.z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ibk)
+                else if (name == (object)z0ibk)
                 {
                     element.UserEditable = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0gnj_jiejie20250110151206)
+                else if (name == (object)z0gnj_jiejie20250110151206)
                 {
                     element.VAlign = (VerticalAlignStyle)z0ZzZzcmk.z0zfk(reader.Value, z0srj);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     element.ValueExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0fgj)
+                else if (name == (object)z0fgj)
                 {
                     element.z0jdk(z0ZzZzcmk.z0zfk(reader.Value, z0wpk));
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     element.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0unk)
+                else if (name == (object)z0unk)
                 {
                     element.VisibleExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0pok)
+                else if (name == (object)z0pok)
                 {
                     element.Width = z0ZzZzcmk.z0ldk(reader.Value);
                 }
@@ -352,7 +352,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string localName = reader.LocalName;
-                    if ((object)localName == (object)z0uuk)
+                    if (localName == (object)z0uuk)
                     {
                         // For list-valued children an empty tag is always skipped, even if it
                         // carries attributes. The existing list is then left unchanged.
@@ -367,7 +367,7 @@ namespace zzz
                             element.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)localName == (object)z0ysk)
+                    else if (localName == (object)z0ysk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -378,7 +378,7 @@ namespace zzz
                             element.Elements = z0qdk(serializer, new RenraNia.Writer.Dom.XTextElementList());
                         }
                     }
-                    else if ((object)localName == (object)z0xyk)
+                    else if (localName == (object)z0xyk)
                     {
                         // For object-valued children an empty tag is skipped only when it has no
                         // attributes. An empty tag that has attributes still goes to the nested
@@ -395,7 +395,7 @@ namespace zzz
                             element.ValidateStyle = z0qdk(serializer, new RenraNia.Common.ValueValidateStyle());
                         }
                     }
-                    else if ((object)localName == (object)z0luj)
+                    else if (localName == (object)z0luj)
                     {
                         if (reader.IsEmptyElement && (reader.AttributeCount == 0))
                         {
@@ -406,7 +406,7 @@ namespace zzz
                             element.ValueBinding = z0qdk(serializer, new RenraNia.Writer.Data.XDataBinding());
                         }
                     }
-                    else if ((object)localName == (object)z0pgj)
+                    else if (localName == (object)z0pgj)
                     {
                         if (reader.IsEmptyElement && (reader.AttributeCount == 0))
                         {
@@ -419,7 +419,7 @@ namespace zzz
                             element.z0ddk(z0qdk(serializer, new RenraNia.Writer.Dom.DCContentLockInfo()));
                         }
                     }
-                    else if ((object)localName == (object)z0ptj)
+                    else if (localName == (object)z0ptj)
                     {
                         if (reader.IsEmptyElement && (reader.AttributeCount == 0))
                         {
@@ -430,7 +430,7 @@ namespace zzz
                             element.CopySource = z0qdk(serializer, new RenraNia.Writer.Dom.CopySourceInfo());
                         }
                     }
-                    else if ((object)localName == (object)z0vwj)
+                    else if (localName == (object)z0vwj)
                     {
                         if (reader.IsEmptyElement && (reader.AttributeCount == 0))
                         {
@@ -441,7 +441,7 @@ namespace zzz
                             element.DataFeedback = z0qdk(serializer, new RenraNia.Writer.Data.DataFeedbackInfo());
                         }
                     }
-                    else if ((object)localName == (object)z0wgj)
+                    else if (localName == (object)z0wgj)
                     {
                         if (reader.IsEmptyElement && (reader.AttributeCount == 0))
                         {
@@ -454,7 +454,7 @@ namespace zzz
                             element.DisplayFormat = z0qdk(serializer, new RenraNia.Data.ValueFormater());
                         }
                     }
-                    else if ((object)localName == (object)z0ppk)
+                    else if (localName == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement && (reader.AttributeCount == 0))
                         {
@@ -465,7 +465,7 @@ namespace zzz
                             element.EmitDataSource = z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource());
                         }
                     }
-                    else if ((object)localName == (object)z0tbk)
+                    else if (localName == (object)z0tbk)
                     {
                         // Same rule as the other lists: an empty tag is skipped and the current
                         // list is kept.
@@ -478,7 +478,7 @@ namespace zzz
                             element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Expression.EventExpressionInfoList()));
                         }
                     }
-                    else if ((object)localName == (object)z0dvj)
+                    else if (localName == (object)z0dvj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -489,7 +489,7 @@ namespace zzz
                             element.Expressions = z0qdk(serializer, new RenraNia.Writer.Script.DomExpressionList());
                         }
                     }
-                    else if ((object)localName == (object)z0mnj)
+                    else if (localName == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -500,7 +500,7 @@ namespace zzz
                             element.PropertyExpressions = z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                         }
                     }
-                    else if ((object)localName == (object)z0nej_jiejie20250110151206)
+                    else if (localName == (object)z0nej_jiejie20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -518,7 +518,7 @@ namespace zzz
                         // Any child name not matched above goes to the serializer together with
                         // the element, so it can read or skip it. That call must also consume the
                         // child completely; otherwise the loop would see the same node again.
-                        serializer.z0zfk((object)element, localName);
+                        serializer.z0zfk(element, localName);
                     }
                 }
                 else

@@ -21,298 +21,298 @@ namespace zzz
 				// the same string instance the reader returns. An equal string held as a separate
 				// copy never matches, and its attribute is ignored.
 				string localName = xmlReader.LocalName;
-				if ((object)localName == (object)z0rqj)
+				if (localName == (object)z0rqj)
 				{
 					style.z0zfk((DocumentContentAlignment)z0ZzZzcmk.z0zfk(xmlReader.Value, z0xak));
 				}
-				else if ((object)localName == (object)z0jrk)
+				else if (localName == (object)z0jrk)
 				{
 					style.z0ldk(z0ZzZzxbj.z0zfk(xmlReader.Value, z0tfj));
 				}
-				else if ((object)localName == (object)z0ebk)
+				else if (localName == (object)z0ebk)
 				{
 					style.z0jdk(z0ZzZzxbj.z0zfk(xmlReader.Value, z0wyk));
 				}
-				else if ((object)localName == (object)z0hkj)
+				else if (localName == (object)z0hkj)
 				{
 					style.z0zfk(z0ZzZzgpj<System.Drawing.ContentAlignment>.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0cuj)
+				else if (localName == (object)z0cuj)
 				{
 					style.z0adk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0jzk)
+				else if (localName == (object)z0jzk)
 				{
 					style.z0mdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0ysj)
+				else if (localName == (object)z0ysj)
 				{
 					// XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
 					// whitespace allowed. Any other text throws a FormatException and stops the
 					// whole read.
 					style.z0fdk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0nek)
+				else if (localName == (object)z0nek)
 				{
 					style.z0zfk(z0ZzZzgpj<XBrushStyleConst>.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0omj)
+				else if (localName == (object)z0omj)
 				{
 					style.z0odk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0ick)
+				else if (localName == (object)z0ick)
 				{
 					style.z0kdk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0fhj)
+				else if (localName == (object)z0fhj)
 				{
 					style.z0kdk(z0ZzZzxbj.z0zfk(xmlReader.Value, z0wyk));
 				}
-				else if ((object)localName == (object)z0upj)
+				else if (localName == (object)z0upj)
 				{
 					style.z0wdk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0hek)
+				else if (localName == (object)z0hek)
 				{
 					style.z0gdk(z0ZzZzxbj.z0zfk(xmlReader.Value, z0wyk));
 				}
-				else if ((object)localName == (object)z0avj)
+				else if (localName == (object)z0avj)
 				{
 					style.BorderRange = (PageBorderRangeTypes)z0ZzZzcmk.z0zfk(xmlReader.Value, z0isk);
 				}
-				else if ((object)localName == (object)z0awj)
+				else if (localName == (object)z0awj)
 				{
 					style.z0ndk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0tkj)
+				else if (localName == (object)z0tkj)
 				{
 					style.z0fdk(z0ZzZzxbj.z0zfk(xmlReader.Value, z0wyk));
 				}
-				else if ((object)localName == (object)z0wpj)
+				else if (localName == (object)z0wpj)
 				{
 					style.z0idk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0moj)
+				else if (localName == (object)z0moj)
 				{
 					style.z0zfk((System.Drawing.Drawing2D.DashStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0caj));
 				}
-				else if ((object)localName == (object)z0hdj)
+				else if (localName == (object)z0hdj)
 				{
 					style.z0udk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0wck)
+				else if (localName == (object)z0wck)
 				{
 					style.z0hdk(z0ZzZzxbj.z0zfk(xmlReader.Value, z0wyk));
 				}
-				else if ((object)localName == (object)z0ewj)
+				else if (localName == (object)z0ewj)
 				{
 					style.z0zdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0sek)
+				else if (localName == (object)z0sek)
 				{
 					style.z0zfk((CharacterCircleStyles)z0ZzZzcmk.z0zfk(xmlReader.Value, z0nxk));
 				}
-				else if ((object)localName == (object)z0rck)
+				else if (localName == (object)z0rck)
 				{
 					style.z0ddk(z0ZzZzxbj.z0zfk(xmlReader.Value, z0wyk));
 				}
-				else if ((object)localName == (object)z0uak)
+				else if (localName == (object)z0uak)
 				{
 					style.z0ldk(serializer.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0ybk)
+				else if (localName == (object)z0ybk)
 				{
 					style.z0jdk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0dck)
+				else if (localName == (object)z0dck)
 				{
 					style.z0pdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0foj)
+				else if (localName == (object)z0foj)
 				{
 					style.z0rdk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0mnk)
+				else if (localName == (object)z0mnk)
 				{
 					style.z0jdk(serializer.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0qvj)
+				else if (localName == (object)z0qvj)
 				{
 					style.z0ldk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0zwj)
+				else if (localName == (object)z0zwj)
 				{
 					style.z0lsk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0eck)
+				else if (localName == (object)z0eck)
 				{
 					style.z0ldk(z0ZzZzcmk.z0jdk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0jck)
+				else if (localName == (object)z0jck)
 				{
 					style.z0tdk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0xzk)
+				else if (localName == (object)z0xzk)
 				{
 					style.z0zfk((ContentLayoutAlign)z0ZzZzcmk.z0zfk(xmlReader.Value, z0lrk));
 				}
-				else if ((object)localName == (object)z0zpk)
+				else if (localName == (object)z0zpk)
 				{
 					style.z0kdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0xik)
+				else if (localName == (object)z0xik)
 				{
 					style.z0vdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0ndk)
+				else if (localName == (object)z0ndk)
 				{
 					style.z0fdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0yjj)
+				else if (localName == (object)z0yjj)
 				{
 					style.z0gdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0lpk)
+				else if (localName == (object)z0lpk)
 				{
 					style.z0ydk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0olj)
+				else if (localName == (object)z0olj)
 				{
 					style.z0zfk((LineSpacingStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0elj));
 				}
-				else if ((object)localName == (object)z0mpj)
+				else if (localName == (object)z0mpj)
 				{
 					style.z0udk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0wzk)
+				else if (localName == (object)z0wzk)
 				{
 					style.z0cdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0kkj)
+				else if (localName == (object)z0kkj)
 				{
 					style.z0qdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0edk)
+				else if (localName == (object)z0edk)
 				{
 					style.z0ndk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0vej)
+				else if (localName == (object)z0vej)
 				{
 					style.z0gdk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0gek)
+				else if (localName == (object)z0gek)
 				{
 					style.z0hdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0pqk)
+				else if (localName == (object)z0pqk)
 				{
 					style.z0ddk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0uaj)
+				else if (localName == (object)z0uaj)
 				{
 					style.z0odk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0dlj)
+				else if (localName == (object)z0dlj)
 				{
 					style.z0wdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0zmk)
+				else if (localName == (object)z0zmk)
 				{
 					style.z0edk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0phj)
+				else if (localName == (object)z0phj)
 				{
 					style.z0sdk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0zsk)
+				else if (localName == (object)z0zsk)
 				{
 					style.z0zfk(z0ZzZzgpj<ParagraphListStyle>.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0ukj)
+				else if (localName == (object)z0ukj)
 				{
 					style.z0zfk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0kok)
+				else if (localName == (object)z0kok)
 				{
 					style.z0zfk(z0ZzZzcmk.z0jdk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0ypk)
+				else if (localName == (object)z0ypk)
 				{
 					style.z0ldk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0vik_jiejie20250110151206)
+				else if (localName == (object)z0vik_jiejie20250110151206)
 				{
 					style.z0bdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0cuk)
+				else if (localName == (object)z0cuk)
 				{
 					style.z0rdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0swk)
+				else if (localName == (object)z0swk)
 				{
 					style.z0jdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0jaj)
+				else if (localName == (object)z0jaj)
 				{
 					style.z0xdk_jiejie20250110151206(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0nmj)
+				else if (localName == (object)z0nmj)
 				{
 					style.z0edk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0gsk)
+				else if (localName == (object)z0gsk)
 				{
 					style.z0ydk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0otk)
+				else if (localName == (object)z0otk)
 				{
 					style.z0adk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0klj)
+				else if (localName == (object)z0klj)
 				{
 					style.z0hdk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0aik)
+				else if (localName == (object)z0aik)
 				{
 					style.z0zfk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0ryj)
+				else if (localName == (object)z0ryj)
 				{
 					style.z0idk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0itk)
+				else if (localName == (object)z0itk)
 				{
 					style.z0zfk(serializer.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0nij)
+				else if (localName == (object)z0nij)
 				{
 					style.z0zfk((TextUnderlineStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0dkj));
 				}
-				else if ((object)localName == (object)z0gtk)
+				else if (localName == (object)z0gtk)
 				{
 					style.z0ddk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0tpj)
+				else if (localName == (object)z0tpj)
 				{
 					style.z0zfk((VerticalAlignStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0srj));
 				}
-				else if ((object)localName == (object)z0yyk)
+				else if (localName == (object)z0yyk)
 				{
 					style.z0zfk(z0ZzZzgpj<RenderVisibility>.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0nck)
+				else if (localName == (object)z0nck)
 				{
 					style.z0mdk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0ork)
+				else if (localName == (object)z0ork)
 				{
 					style.z0qdk(XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0pok)
+				else if (localName == (object)z0pok)
 				{
 					style.z0tdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0tyk)
+				else if (localName == (object)z0tyk)
 				{
 					style.z0sdk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
@@ -336,7 +336,7 @@ namespace zzz
 			// Stops at this element's end tag, or at None when the input runs out.
 			while (xmlNodeType != XmlNodeType.EndElement && xmlNodeType != XmlNodeType.None)
 			{
-				if (xmlNodeType == XmlNodeType.Element && (object)xmlReader.LocalName == (object)z0cnj)
+				if (xmlNodeType == XmlNodeType.Element && xmlReader.LocalName == (object)z0cnj)
 				{
 					// An empty image element with no attributes carries nothing, so it is skipped.
 					// An empty one that has attributes is still loaded, because its data sits in

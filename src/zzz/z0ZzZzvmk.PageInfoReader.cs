@@ -31,123 +31,123 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0ptk)
+                if (name == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0aak)
+                else if (name == (object)z0aak)
                 {
                     element.FormatString = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0urk)
+                else if (name == (object)z0urk)
                 {
                     element.AutoHeight = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0opk)
+                else if (name == (object)z0opk)
                 {
                     element.ValueType = (RenraNia.Writer.Dom.PageInfoValueType)z0ZzZzcmk.z0zfk(reader.Value, z0qij);
                 }
-                else if ((object)name == (object)z0jnj)
+                else if (name == (object)z0jnj)
                 {
                     element.SpecifyPageIndexTextList = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0vrj)
+                else if (name == (object)z0vrj)
                 {
                     element.ChangePageIndexMidway = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                    element.z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0wgj)
+                else if (name == (object)z0wgj)
                 {
                     element.DisplayFormat = z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     element.z0gdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0unj)
+                else if (name == (object)z0unj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(XmlConvert.ToBoolean(reader.Value));
+                    element.z0ldk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                    element.z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(serializer.z0zfk(reader.Value));
+                    element.z0zfk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0zwj)
+                else if (name == (object)z0zwj)
                 {
                     element.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0cgj)
+                else if (name == (object)z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     element.z0fdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     element.z0ldk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     element.Name = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0sdj)
+                else if (name == (object)z0sdj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0iak)
+                else if (name == (object)z0iak)
                 {
                     element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0cck)
+                else if (name == (object)z0cck)
                 {
                     element.PageIndexFix = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                else if (name == (object)z0gbj_caldavel20250110151206)
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0hyj)
+                else if (name == (object)z0hyj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk(serializer.z0zfk(reader.Value));
+                    element.z0kdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     element.z0jdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     element.ValueExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     element.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0pok)
+                else if (name == (object)z0pok)
                 {
                     element.Width = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0mqk)
+                else if (name == (object)z0mqk)
                 {
                     element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
@@ -166,7 +166,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0uuk)
+                    if (elementName == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -177,7 +177,7 @@ namespace zzz
                             element.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)elementName == (object)z0ppk)
+                    else if (elementName == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -188,7 +188,7 @@ namespace zzz
                             element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource()));
                         }
                     }
-                    else if ((object)elementName == (object)z0lqk)
+                    else if (elementName == (object)z0lqk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -199,7 +199,7 @@ namespace zzz
                             element.LinkInfo = z0qdk(serializer, new RenraNia.Common.HyperlinkInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0mnj)
+                    else if (elementName == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -210,7 +210,7 @@ namespace zzz
                             element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                         }
                     }
-                    else if ((object)elementName == (object)z0nej_caldavel20250110151206)
+                    else if (elementName == (object)z0nej_caldavel20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -221,7 +221,7 @@ namespace zzz
                             element.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
-                    else if ((object)elementName == (object)z0uzk)
+                    else if (elementName == (object)z0uzk)
                     {
                         // The list holds one z0eck child per page index setting.
                         if (reader.IsEmptyElement)
@@ -236,7 +236,7 @@ namespace zzz
                             XmlNodeType itemType = reader.NodeType;
                             while (itemType != XmlNodeType.EndElement && itemType != XmlNodeType.None)
                             {
-                                if (itemType == XmlNodeType.Element && (object)reader.LocalName == (object)z0eck)
+                                if (itemType == XmlNodeType.Element && reader.LocalName == (object)z0eck)
                                 {
                                     list.Add(z0qdk(serializer, new RenraNia.Writer.Dom.SpecifyPageIndexInfo()));
                                 }
@@ -253,7 +253,7 @@ namespace zzz
                     }
                     else
                     {
-                        serializer.z0zfk((object)element, elementName);
+                        serializer.z0zfk(element, elementName);
                     }
                 }
                 reader.MoveToContent();
@@ -308,55 +308,55 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0wak)
+                if (name == (object)z0wak)
                 {
                     comment.BindingUserTrack = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0vyj)
+                else if (name == (object)z0vyj)
                 {
                     comment.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, System.Drawing.Color.Red);
                 }
-                else if ((object)name == (object)z0jok)
+                else if (name == (object)z0jok)
                 {
                     comment.ForeColor = z0ZzZzxbj.z0zfk(reader.Value, System.Drawing.Color.Black);
                 }
-                else if ((object)name == (object)z0cgj)
+                else if (name == (object)z0cgj)
                 {
                     comment.ID = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0usk)
+                else if (name == (object)z0usk)
                 {
                     comment.CreatorIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0ntj)
+                else if (name == (object)z0ntj)
                 {
                     comment.AuthorID = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0bwj)
+                else if (name == (object)z0bwj)
                 {
                     comment.BackColor = z0ZzZzxbj.z0zfk(reader.Value, System.Drawing.Color.Empty);
                 }
-                else if ((object)name == (object)z0ioj)
+                else if (name == (object)z0ioj)
                 {
                     comment.Author = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0snj)
+                else if (name == (object)z0snj)
                 {
                     comment.SetCreationTime(z0ZzZzcmk.z0kdk(reader.Value));
                 }
-                else if ((object)name == (object)z0xsk)
+                else if (name == (object)z0xsk)
                 {
                     comment.Text = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0eck)
+                else if (name == (object)z0eck)
                 {
                     comment.Index = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0tbj)
+                else if (name == (object)z0tbj)
                 {
                     comment.Title = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     comment.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
@@ -374,13 +374,13 @@ namespace zzz
             {
                 if (nodeType == XmlNodeType.Element)
                 {
-                    if ((object)reader.LocalName == (object)z0uuk && !reader.IsEmptyElement)
+                    if (reader.LocalName == (object)z0uuk && !reader.IsEmptyElement)
                     {
                         comment.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
                     }
                     else
                     {
-                        serializer.z0zfk((object)comment, reader.LocalName);
+                        serializer.z0zfk(comment, reader.LocalName);
                     }
                 }
                 reader.MoveToContent();
@@ -400,41 +400,41 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0zwj)
+                if (name == (object)z0zwj)
                 {
                     rect.z0jdk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0xik)
+                else if (name == (object)z0xik)
                 {
                     rect.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     rect.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0xsk)
+                else if (name == (object)z0xsk)
                 {
                     rect.z0zfk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0aik)
+                else if (name == (object)z0aik)
                 {
                     rect.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0pok)
+                else if (name == (object)z0pok)
                 {
                     rect.z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0cgj)
+                else if (name == (object)z0cgj)
                 {
                     ((RenraNia.ShapeEditor.Dom.ShapeElement)rect).z0zfk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0mwj)
+                else if (name == (object)z0mwj)
                 {
                     rect.Resizeable = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeElement)rect).z0kdk(XmlConvert.ToBoolean(reader.Value));
+                    rect.z0kdk(XmlConvert.ToBoolean(reader.Value));
                 }
             }
             reader.MoveToElement();
@@ -450,13 +450,13 @@ namespace zzz
             {
                 if (nodeType == XmlNodeType.Element)
                 {
-                    if ((object)reader.LocalName == (object)z0ynj && !reader.IsEmptyElement)
+                    if (reader.LocalName == (object)z0ynj && !reader.IsEmptyElement)
                     {
-                        ((RenraNia.ShapeEditor.Dom.ShapeElement)rect).z0zfk(z0qdk(serializer, new RenraNia.Drawing.ContentStyle()));
+                        rect.z0zfk(z0qdk(serializer, new RenraNia.Drawing.ContentStyle()));
                     }
                     else
                     {
-                        serializer.z0zfk((object)rect, reader.LocalName);
+                        serializer.z0zfk(rect, reader.LocalName);
                     }
                 }
                 reader.MoveToContent();
@@ -476,15 +476,15 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0cgj)
+                if (name == (object)z0cgj)
                 {
                     value.z0zfk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     value.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     value.z0kdk(XmlConvert.ToBoolean(reader.Value));
                 }
@@ -502,13 +502,13 @@ namespace zzz
             {
                 if (nodeType == XmlNodeType.Element)
                 {
-                    if ((object)reader.LocalName == (object)z0ynj && !reader.IsEmptyElement)
+                    if (reader.LocalName == (object)z0ynj && !reader.IsEmptyElement)
                     {
                         value.z0zfk(z0qdk(serializer, new RenraNia.Drawing.ContentStyle()));
                     }
                     else
                     {
-                        serializer.z0zfk((object)value, reader.LocalName);
+                        serializer.z0zfk(value, reader.LocalName);
                     }
                 }
                 reader.MoveToContent();
@@ -528,107 +528,107 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0cgj)
+                if (name == (object)z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ptk)
+                else if (name == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                    element.z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     element.EmitDataFieldName = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0unj)
+                else if (name == (object)z0unj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(XmlConvert.ToBoolean(reader.Value));
+                    element.z0ldk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                    element.z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(serializer.z0zfk(reader.Value));
+                    element.z0zfk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0mrk)
+                else if (name == (object)z0mrk)
                 {
                     element.ExpressionStyle = (RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle)z0ZzZzcmk.z0zfk(reader.Value, z0cpk);
                 }
-                else if ((object)name == (object)z0zwj)
+                else if (name == (object)z0zwj)
                 {
                     element.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     element.JavaScriptForClick = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     element.JavaScriptForDoubleClick = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     element.Name = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0sdj)
+                else if (name == (object)z0sdj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0iak)
+                else if (name == (object)z0iak)
                 {
                     element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                else if (name == (object)z0gbj_caldavel20250110151206)
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0hyj)
+                else if (name == (object)z0hyj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk(serializer.z0zfk(reader.Value));
+                    element.z0kdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0xsk)
+                else if (name == (object)z0xsk)
                 {
                     element.Text = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     element.ToolTip = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0gnj_caldavel20250110151206)
+                else if (name == (object)z0gnj_caldavel20250110151206)
                 {
                     element.VAlign = (RenraNia.Drawing.VerticalAlignStyle)z0ZzZzcmk.z0zfk(reader.Value, z0srj);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     element.ValueExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     element.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0pok)
+                else if (name == (object)z0pok)
                 {
                     element.Width = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0mqk)
+                else if (name == (object)z0mqk)
                 {
                     element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
@@ -647,27 +647,27 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0uuk && !reader.IsEmptyElement)
+                    if (elementName == (object)z0uuk && !reader.IsEmptyElement)
                     {
                         element.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
                     }
-                    else if ((object)elementName == (object)z0ppk && !reader.IsEmptyElement)
+                    else if (elementName == (object)z0ppk && !reader.IsEmptyElement)
                     {
                         element.EmitDataSource = z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource());
                     }
-                    else if ((object)elementName == (object)z0lqk && !reader.IsEmptyElement)
+                    else if (elementName == (object)z0lqk && !reader.IsEmptyElement)
                     {
                         element.LinkInfo = z0qdk(serializer, new RenraNia.Common.HyperlinkInfo());
                     }
-                    else if ((object)elementName == (object)z0mnj && !reader.IsEmptyElement)
+                    else if (elementName == (object)z0mnj && !reader.IsEmptyElement)
                     {
                         element.PropertyExpressions = z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                     }
-                    else if ((object)elementName == (object)z0nej_caldavel20250110151206 && !reader.IsEmptyElement)
+                    else if (elementName == (object)z0nej_caldavel20250110151206 && !reader.IsEmptyElement)
                     {
                         element.ScriptItems = z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList());
                     }
-                    else if ((object)elementName == (object)z0ygj && !reader.IsEmptyElement)
+                    else if (elementName == (object)z0ygj && !reader.IsEmptyElement)
                     {
                         // One z0uoj child per value.
                         RenraNia.Writer.MedicalExpression.MedicalExpressionValueList values = new RenraNia.Writer.MedicalExpression.MedicalExpressionValueList();
@@ -676,7 +676,7 @@ namespace zzz
                         XmlNodeType itemType = reader.NodeType;
                         while (itemType != XmlNodeType.EndElement && itemType != XmlNodeType.None)
                         {
-                            if (itemType == XmlNodeType.Element && (object)reader.LocalName == (object)z0uoj)
+                            if (itemType == XmlNodeType.Element && reader.LocalName == (object)z0uoj)
                             {
                                 values.Add(z0qdk(serializer, new RenraNia.Common.DCNameValueItem()));
                             }
@@ -692,7 +692,7 @@ namespace zzz
                     }
                     else
                     {
-                        serializer.z0zfk((object)element, elementName);
+                        serializer.z0zfk(element, elementName);
                     }
                 }
                 reader.MoveToContent();
@@ -711,11 +711,11 @@ namespace zzz
             XmlReader reader = serializer.z0jdk();
             while (reader.MoveToNextAttribute())
             {
-                if ((object)reader.LocalName == (object)z0ock)
+                if (reader.LocalName == (object)z0ock)
                 {
                     item.Name = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)reader.LocalName == (object)z0uoj)
+                else if (reader.LocalName == (object)z0uoj)
                 {
                     item.z0zfk(serializer.z0zfk(reader.Value));
                 }

@@ -49,7 +49,7 @@ namespace zzz
             // the omitted default.
             if (p1.PositionFixModeForAutoHeightLine != 0)
             {
-                p0.z0ldk(z0ipk, z0qdk((RenraNia.TemperatureChart.LabelPositionFixMode)p1.PositionFixModeForAutoHeightLine));
+                p0.z0ldk(z0ipk, z0qdk(p1.PositionFixModeForAutoHeightLine));
             }
             if (p1.ShowBorder)
             {
@@ -98,7 +98,7 @@ namespace zzz
                     // Compares string references, not text. It matches only when z0hsk is the same
                     // instance that the reader's name table returns, and an equal string built
                     // elsewhere never matches.
-                    if ((object)reader.LocalName == (object)z0hsk)
+                    if (reader.LocalName == (object)z0hsk)
                     {
                         // The item reader must consume its whole element, for the same reason as
                         // the unknown-element branch.
@@ -109,7 +109,7 @@ namespace zzz
                         // This call has to move the reader past the unknown element. MoveToContent
                         // below does not advance off an element, so otherwise the loop would see
                         // the same node forever.
-                        p0.z0zfk((object)p1, reader.LocalName);
+                        p0.z0zfk(p1, reader.LocalName);
                     }
                 }
                 reader.MoveToContent();
@@ -156,19 +156,19 @@ namespace zzz
             {
                 p0.z0ldk(z0rzk, z0qdk(p1.ContentReadonly));
             }
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0gdk())
+            if (!p1.z0gdk())
             {
-                p0.z0kdk(z0yuj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0gdk());
+                p0.z0kdk(z0yuj, p1.z0gdk());
             }
             // The omitted default here is 1, not 0.
             if ((int)p1.z0jdk() != 1)
             {
-                p0.z0ldk(z0wgj, z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk((RenraNia.Drawing.ParagraphListStyle)p1.z0jdk()));
+                p0.z0ldk(z0wgj, z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk(p1.z0jdk()));
             }
-            p0.z0ldk(z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0kdk());
-            if (!((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk())
+            p0.z0ldk(z0cik, p1.z0kdk());
+            if (!p1.z0ydk())
             {
-                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk());
+                p0.z0kdk(z0unj, p1.z0ydk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());
@@ -176,7 +176,7 @@ namespace zzz
             // The cast selects the XTextElement member. The element has its own z0mdk, written
             // further down as a separate attribute, so dropping the cast changes which value lands
             // here. The casts on z0zfk and z0ldk work the same way.
-            p0.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)p1).z0mdk());
+            p0.z0ldk(z0cgj, p1.z0mdk());
             p0.z0ldk(z0xfj, p1.z0sdk());
             p0.z0ldk(z0tzk, p1.z0fdk());
             p0.z0ldk(z0ock, p1.z0pdk());
@@ -197,7 +197,7 @@ namespace zzz
                 p0.z0ldk(z0gbj_caldavel20250110151206, z0qdk(p1.PrintVisibility));
             }
             p0.z0ldk(z0hyj, p1.z0qdk());
-            p0.z0ldk(z0xoj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ldk());
+            p0.z0ldk(z0xoj, p1.z0ldk());
             if (p1.z0rdk() != 0)
             {
                 p0.z0ldk(z0dvk, p1.z0rdk());
@@ -210,7 +210,7 @@ namespace zzz
             p0.z0ldk(z0pok, p1.Width);
             if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle));
+                p0.z0ldk(z0mqk, z0qdk(p1.ZOrderStyle));
             }
             RenraNia.Writer.Dom.XAttributeList attributes = p1.Attributes;
             // A null list and an empty list produce the same XML, with no element at all, so the
@@ -314,42 +314,42 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0ztj)
+                if (name == (object)z0ztj)
                 {
                     p1.DataSource = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0vhj_caldavel20250110151206)
+                else if (name == (object)z0vhj_caldavel20250110151206)
                 {
                     p1.BindingPath = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0sfj)
+                else if (name == (object)z0sfj)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace trimmed. Anything else, such as "True", throws
                     // FormatException.
                     p1.AutoUpdate = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0idk)
+                else if (name == (object)z0idk)
                 {
                     p1.BindingPathForText = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0unj)
+                else if (name == (object)z0unj)
                 {
                     p1.Enabled = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0aak)
+                else if (name == (object)z0aak)
                 {
                     p1.FormatString = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0zok)
+                else if (name == (object)z0zok)
                 {
                     p1.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0zek));
                 }
-                else if ((object)name == (object)z0kwj)
+                else if (name == (object)z0kwj)
                 {
                     p1.Readonly = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0pzk)
+                else if (name == (object)z0pzk)
                 {
                     p1.WriteTextBindingPath = p0.z0zfk(reader.Value);
                 }
@@ -367,31 +367,31 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0ock)
+                if (name == (object)z0ock)
                 {
                     p1.Name = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dpk)
+                else if (name == (object)z0dpk)
                 {
                     p1.ValueTypeFullName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ctk)
+                else if (name == (object)z0ctk)
                 {
                     p1.DefaultValue = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0wdj)
+                else if (name == (object)z0wdj)
                 {
                     p1.Description = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0psj)
+                else if (name == (object)z0psj)
                 {
                     p1.SourceColumn = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cpj)
+                else if (name == (object)z0cpj)
                 {
                     p1.TypeName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0opk)
+                else if (name == (object)z0opk)
                 {
                     p1.ValueType = (RenraNia.Writer.Data.DocumentParameterValueType)z0ZzZzcmk.z0zfk(reader.Value, z0aqk);
                 }
@@ -410,13 +410,13 @@ namespace zzz
             {
                 if (nodeType == XmlNodeType.Element)
                 {
-                    if ((object)reader.LocalName == (object)z0hsk)
+                    if (reader.LocalName == (object)z0hsk)
                     {
                         p1.Add(z0qdk(p0, new RenraNia.Writer.Dom.PageContentVersionInfo()));
                     }
                     else
                     {
-                        p0.z0zfk((object)p1, reader.LocalName);
+                        p0.z0zfk(p1, reader.LocalName);
                     }
                 }
                 reader.MoveToContent();
@@ -432,11 +432,11 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0ock)
+                if (name == (object)z0ock)
                 {
                     p1.Name = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0uoj)
+                else if (name == (object)z0uoj)
                 {
                     p1.Value = p0.z0zfk(reader.Value);
                 }

@@ -34,152 +34,152 @@ namespace zzz
                 // must hold the very string instance the reader returns for LocalName from its
                 // name table, or it never matches. Attributes that match no branch are ignored and
                 // leave the setting unchanged.
-                if ((object)attributeName == (object)z0hlj)
+                if (attributeName == (object)z0hlj)
                 {
                     settings.z0fdk(z0ZzZzcmk.z0jdk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0kak)
+                else if (attributeName == (object)z0kak)
                 {
                     settings.z0jdk(z0ZzZzcmk.z0jdk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0xsj)
+                else if (attributeName == (object)z0xsj)
                 {
                     settings.PaperSource = serializer.z0zfk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0sgj)
+                else if (attributeName == (object)z0sgj)
                 {
                     settings.PrinterName = serializer.z0zfk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0gik)
+                else if (attributeName == (object)z0gik)
                 {
                     settings.z0ddk(z0ZzZzcmk.z0jdk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0dbj)
+                else if (attributeName == (object)z0dbj)
                 {
                     settings.z0ldk(z0ZzZzcmk.z0jdk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0wxk)
+                else if (attributeName == (object)z0wxk)
                 {
                     settings.z0hdk(z0ZzZzcmk.z0jdk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0smk)
+                else if (attributeName == (object)z0smk)
                 {
                     settings.z0zfk(z0ZzZzcmk.z0jdk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0drk)
+                else if (attributeName == (object)z0drk)
                 {
                     settings.DesignerPaperHeight = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0ltk)
+                else if (attributeName == (object)z0ltk)
                 {
                     settings.DesignerPaperWidth = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0mjj)
+                else if (attributeName == (object)z0mjj)
                 {
                     settings.z0gdk_caldavel20250110151206(z0ZzZzcmk.z0jdk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0hvk)
+                else if (attributeName == (object)z0hvk)
                 {
                     // The paper kind is parsed through a helper typed on PaperKind, not through
                     // z0ZzZzcmk like the other numeric and enum values.
                     settings.z0zfk(z0ZzZzgpj<System.Drawing.Printing.PaperKind>.z0zfk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0pdj)
+                else if (attributeName == (object)z0pdj)
                 {
                     settings.z0adk(z0ZzZzcmk.z0jdk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0pyk)
+                else if (attributeName == (object)z0pyk)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                     // surrounding whitespace allowed. Any other text throws FormatException and
                     // aborts the whole read.
                     settings.z0ldk(XmlConvert.ToBoolean(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0qhj)
+                else if (attributeName == (object)z0qhj)
                 {
                     settings.PageIndexsForHideHeaderFooter = serializer.z0zfk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0kvj)
+                else if (attributeName == (object)z0kvj)
                 {
                     settings.AutoChoosePageSize = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0cmj)
+                else if (attributeName == (object)z0cmj)
                 {
                     settings.AutoFitPageSize = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0wok)
+                else if (attributeName == (object)z0wok)
                 {
                     settings.AutoPaperWidth = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0tyj)
+                else if (attributeName == (object)z0tyj)
                 {
                     settings.Copies = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0jqj)
+                else if (attributeName == (object)z0jqj)
                 {
                     settings.EnableHeaderFooter = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0rak)
+                else if (attributeName == (object)z0rak)
                 {
                     settings.ForPOSPrinter = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0vak)
+                else if (attributeName == (object)z0vak)
                 {
                     settings.GutterPosition = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0knj)
+                else if (attributeName == (object)z0knj)
                 {
                     settings.GutterStyle = (RenraNia.Printing.DCGutterStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0kmk);
                 }
-                else if ((object)attributeName == (object)z0wsj)
+                else if (attributeName == (object)z0wsj)
                 {
                     settings.z0zfk(XmlConvert.ToBoolean(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0pdk)
+                else if (attributeName == (object)z0pdk)
                 {
                     settings.JointPrintNumber = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0sdj)
+                else if (attributeName == (object)z0sdj)
                 {
                     settings.OffsetX = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0iak)
+                else if (attributeName == (object)z0iak)
                 {
                     settings.OffsetY = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0pfj)
+                else if (attributeName == (object)z0pfj)
                 {
                     settings.PageIndexsForPrintBackgroundImage = serializer.z0zfk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0imj)
+                else if (attributeName == (object)z0imj)
                 {
                     settings.PageIndexsForShowBackgroundImage = serializer.z0zfk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0csk)
+                else if (attributeName == (object)z0csk)
                 {
                     settings.PowerDocumentGridLine = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0jvj)
+                else if (attributeName == (object)z0jvj)
                 {
                     settings.z0zfk(z0ZzZzcmk.z0ldk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0zbj)
+                else if (attributeName == (object)z0zbj)
                 {
                     settings.ShowGutterLine = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0mzk)
+                else if (attributeName == (object)z0mzk)
                 {
                     settings.SpecifyDuplex = (RenraNia.Printing.DCDuplexType)z0ZzZzcmk.z0zfk(xmlReader.Value, z0vuk);
                 }
-                else if ((object)attributeName == (object)z0lnj)
+                else if (attributeName == (object)z0lnj)
                 {
                     settings.StrictUsePageSize = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0qik)
+                else if (attributeName == (object)z0qik)
                 {
                     settings.z0kdk(XmlConvert.ToBoolean(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0crk)
+                else if (attributeName == (object)z0crk)
                 {
                     settings.SwapLeftRightMargin = XmlConvert.ToBoolean(xmlReader.Value);
                 }
@@ -208,7 +208,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string elementName = xmlReader.LocalName;
-                    if ((object)elementName == (object)z0kyk)
+                    if (elementName == (object)z0kyk)
                     {
                         // An empty element with no attributes carries nothing. It is skipped, and
                         // the property keeps its current value instead of being replaced by a
@@ -223,7 +223,7 @@ namespace zzz
                             settings.EditTimeBackgroundImage = z0qdk(serializer, new RenraNia.Drawing.XImageValue());
                         }
                     }
-                    else if ((object)elementName == (object)z0qwj)
+                    else if (elementName == (object)z0qwj)
                     {
                         if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
                         {
@@ -237,7 +237,7 @@ namespace zzz
                             settings.DocumentGridLine = z0qdk(serializer, new RenraNia.Printing.DCGridLineInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0mhj)
+                    else if (elementName == (object)z0mhj)
                     {
                         if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
                         {
@@ -248,7 +248,7 @@ namespace zzz
                             settings.PageBorderBackground = z0qdk(serializer, new RenraNia.Drawing.PageBorderBackgroundStyle());
                         }
                     }
-                    else if ((object)elementName == (object)z0hoj)
+                    else if (elementName == (object)z0hoj)
                     {
                         if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
                         {
@@ -259,7 +259,7 @@ namespace zzz
                             settings.TerminalText = z0qdk(serializer, new RenraNia.Drawing.DocumentTerminalTextInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0zij)
+                    else if (elementName == (object)z0zij)
                     {
                         if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
                         {
@@ -277,7 +277,7 @@ namespace zzz
                         // Unrecognized children are handed to the serializer together with the
                         // owning object. The handler must consume the element so the loop can
                         // advance.
-                        serializer.z0zfk((object)settings, elementName);
+                        serializer.z0zfk(settings, elementName);
                     }
                 }
                 xmlReader.MoveToContent();
@@ -306,7 +306,7 @@ namespace zzz
             {
                 if (nodeType == XmlNodeType.Element)
                 {
-                    if ((object)xmlReader.LocalName == (object)z0hsk)
+                    if (xmlReader.LocalName == (object)z0hsk)
                     {
                         // Each item element is read by its own overload, which must leave the
                         // reader just past that item.
@@ -314,7 +314,7 @@ namespace zzz
                     }
                     else
                     {
-                        serializer.z0zfk((object)list, xmlReader.LocalName);
+                        serializer.z0zfk(list, xmlReader.LocalName);
                     }
                 }
                 xmlReader.MoveToContent();
@@ -337,101 +337,101 @@ namespace zzz
                 // The first two branches cast to XTextElement, so these calls bind to the members
                 // declared there rather than to any same-named member declared on the chart
                 // element type.
-                if ((object)attributeName == (object)z0cgj)
+                if (attributeName == (object)z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0ptk)
+                else if (attributeName == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(xmlReader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0ooj)
+                else if (attributeName == (object)z0ooj)
                 {
                     element.ChartPageIndex = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0rzk)
+                else if (attributeName == (object)z0rzk)
                 {
                     element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(xmlReader.Value, z0gpj);
                 }
-                else if ((object)attributeName == (object)z0yuj)
+                else if (attributeName == (object)z0yuj)
                 {
                     element.z0zfk(XmlConvert.ToBoolean(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0cik)
+                else if (attributeName == (object)z0cik)
                 {
                     element.EmitDataFieldName = serializer.z0zfk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0unj)
+                else if (attributeName == (object)z0unj)
                 {
                     element.z0ldk(XmlConvert.ToBoolean(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0gbk)
+                else if (attributeName == (object)z0gbk)
                 {
                     element.z0hdk(serializer.z0zfk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0qmk)
+                else if (attributeName == (object)z0qmk)
                 {
                     element.z0zfk(serializer.z0zfk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0zwj)
+                else if (attributeName == (object)z0zwj)
                 {
                     element.Height = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0xfj)
+                else if (attributeName == (object)z0xfj)
                 {
                     element.JavaScriptForClick = serializer.z0zfk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0tzk)
+                else if (attributeName == (object)z0tzk)
                 {
                     element.z0ldk(serializer.z0zfk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0ock)
+                else if (attributeName == (object)z0ock)
                 {
                     element.Name = serializer.z0zfk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0sdj)
+                else if (attributeName == (object)z0sdj)
                 {
                     // The same attribute names as OffsetX and OffsetY on page settings are reused
                     // here, but on the chart element they feed different members.
                     element.z0ldk(z0ZzZzcmk.z0ldk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0iak)
+                else if (attributeName == (object)z0iak)
                 {
                     element.OffsetY = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0gbj_caldavel20250110151206)
+                else if (attributeName == (object)z0gbj_caldavel20250110151206)
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(xmlReader.Value, z0fej);
                 }
-                else if ((object)attributeName == (object)z0hyj)
+                else if (attributeName == (object)z0hyj)
                 {
                     element.z0kdk(serializer.z0zfk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0agj)
+                else if (attributeName == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0xoj)
+                else if (attributeName == (object)z0xoj)
                 {
                     element.ToolTip = serializer.z0zfk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0dvk)
+                else if (attributeName == (object)z0dvk)
                 {
                     element.z0zfk(z0ZzZzcmk.z0jdk(xmlReader.Value));
                 }
-                else if ((object)attributeName == (object)z0kyj)
+                else if (attributeName == (object)z0kyj)
                 {
                     element.ValueExpression = serializer.z0zfk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0nck)
+                else if (attributeName == (object)z0nck)
                 {
                     element.Visible = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0pok)
+                else if (attributeName == (object)z0pok)
                 {
                     element.Width = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)attributeName == (object)z0mqk)
+                else if (attributeName == (object)z0mqk)
                 {
                     element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0vek);
                 }
@@ -452,7 +452,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string elementName = xmlReader.LocalName;
-                    if ((object)elementName == (object)z0npk)
+                    if (elementName == (object)z0npk)
                     {
                         // Unlike the data source and link children below, these four children are
                         // skipped whenever they are self-closing, even if they carry attributes.
@@ -468,7 +468,7 @@ namespace zzz
                             element.Document = z0qdk(serializer, new RenraNia.TemperatureChart.TemperatureDocument());
                         }
                     }
-                    else if ((object)elementName == (object)z0uuk)
+                    else if (elementName == (object)z0uuk)
                     {
                         if (xmlReader.IsEmptyElement)
                         {
@@ -480,7 +480,7 @@ namespace zzz
                             element.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)elementName == (object)z0ppk)
+                    else if (elementName == (object)z0ppk)
                     {
                         // The data source and link info are read even when self-closing, as long
                         // as they have attributes.
@@ -493,7 +493,7 @@ namespace zzz
                             element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource()));
                         }
                     }
-                    else if ((object)elementName == (object)z0lqk)
+                    else if (elementName == (object)z0lqk)
                     {
                         if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
                         {
@@ -504,7 +504,7 @@ namespace zzz
                             element.LinkInfo = z0qdk(serializer, new RenraNia.Common.HyperlinkInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0mnj)
+                    else if (elementName == (object)z0mnj)
                     {
                         if (xmlReader.IsEmptyElement)
                         {
@@ -515,7 +515,7 @@ namespace zzz
                             element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                         }
                     }
-                    else if ((object)elementName == (object)z0nej_caldavel20250110151206)
+                    else if (elementName == (object)z0nej_caldavel20250110151206)
                     {
                         if (xmlReader.IsEmptyElement)
                         {
@@ -530,7 +530,7 @@ namespace zzz
                     {
                         // The handler receives the element as its owner and must advance the
                         // reader past the child.
-                        serializer.z0zfk((object)element, elementName);
+                        serializer.z0zfk(element, elementName);
                     }
                 }
                 xmlReader.MoveToContent();
@@ -554,13 +554,13 @@ namespace zzz
             {
                 if (nodeType == XmlNodeType.Element)
                 {
-                    if ((object)xmlReader.LocalName == (object)z0hsk)
+                    if (xmlReader.LocalName == (object)z0hsk)
                     {
                         list.Add(z0qdk(serializer, new RenraNia.Writer.Security.UserHistoryInfo()));
                     }
                     else
                     {
-                        serializer.z0zfk((object)list, xmlReader.LocalName);
+                        serializer.z0zfk(list, xmlReader.LocalName);
                     }
                 }
                 xmlReader.MoveToContent();
@@ -585,13 +585,13 @@ namespace zzz
             {
                 if (nodeType == XmlNodeType.Element)
                 {
-                    if ((object)xmlReader.LocalName == (object)z0hsk)
+                    if (xmlReader.LocalName == (object)z0hsk)
                     {
                         list.Add(z0qdk(serializer, new RenraNia.Writer.Data.KBEntry()));
                     }
                     else
                     {
-                        serializer.z0zfk((object)list, xmlReader.LocalName);
+                        serializer.z0zfk(list, xmlReader.LocalName);
                     }
                 }
                 xmlReader.MoveToContent();

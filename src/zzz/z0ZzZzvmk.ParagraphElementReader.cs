@@ -22,153 +22,153 @@ namespace zzz
                 // the very string instance the reader returns for LocalName. An equal string held
                 // as a separate instance falls through every branch, and that attribute is
                 // ignored.
-                if ((object)name == (object)z0cgj)
+                if (name == (object)z0cgj)
                 {
                     element.z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ptk)
+                else if (name == (object)z0ptk)
                 {
                     element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0oik)
+                else if (name == (object)z0oik)
                 {
                     // The whole attribute text is parsed into a set of element types in one call,
                     // not one value per attribute.
                     element.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dyk)
+                else if (name == (object)z0dyk)
                 {
                     element.AcceptTab = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0dxk)
+                else if (name == (object)z0dxk)
                 {
                     element.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
                 }
-                else if ((object)name == (object)z0xvk)
+                else if (name == (object)z0xvk)
                 {
                     element.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
                 }
-                else if ((object)name == (object)z0ayk)
+                else if (name == (object)z0ayk)
                 {
                     element.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0txk)
+                else if (name == (object)z0txk)
                 {
                     element.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     // The lock setting can come from this attribute or from the lock child element
                     // below. Both go through z0ddk overloads, and the child, read later, is
                     // applied last.
                     element.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
                 }
-                else if ((object)name == (object)z0gfj)
+                else if (name == (object)z0gfj)
                 {
                     element.ContentReadonlyExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dtk)
+                else if (name == (object)z0dtk)
                 {
                     element.DataName = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0zpj)
+                else if (name == (object)z0zpj)
                 {
                     element.DefaultValueForValueBinding = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     element.Deleteable = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0uck)
+                else if (name == (object)z0uck)
                 {
                     element.ElementIDForEditableDependent = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     element.EmitDataFieldName = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0itj)
+                else if (name == (object)z0itj)
                 {
                     // The same attribute name is read here as an enum but as a plain boolean in
                     // SubDocumentSettings. The accepted text differs between the two element
                     // types.
                     element.EnablePermission = (RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
                 }
-                else if ((object)name == (object)z0rnj)
+                else if (name == (object)z0rnj)
                 {
                     element.EnableValueValidate = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     element.z0idk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0lwj)
+                else if (name == (object)z0lwj)
                 {
                     element.HiddenPrintWhenEmpty = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     element.JavaScriptForClick = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     element.JavaScriptForDoubleClick = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0fkj)
+                else if (name == (object)z0fkj)
                 {
                     element.LimitedInputChars = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0czk)
+                else if (name == (object)z0czk)
                 {
                     element.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0wrj)
+                else if (name == (object)z0wrj)
                 {
                     // This z0sdk overload takes a number, while the one above takes a string. Two
                     // different attributes feed the two overloads.
                     element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                else if (name == (object)z0gbj_caldavel20250110151206)
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0rbj)
+                else if (name == (object)z0rbj)
                 {
                     element.PrintVisibilityExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ksj)
+                else if (name == (object)z0ksj)
                 {
                     element.ReferencedDataName = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     element.ToolTip = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yqk)
+                else if (name == (object)z0yqk)
                 {
                     element.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     element.ValueExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     element.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0unk)
+                else if (name == (object)z0unk)
                 {
                     element.VisibleExpression = serializer.z0zfk(reader.Value);
                 }
@@ -194,7 +194,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0ysk)
+                    if (elementName == (object)z0ysk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -208,7 +208,7 @@ namespace zzz
                             element.Elements = z0qdk(serializer, new RenraNia.Writer.Dom.XTextElementList());
                         }
                     }
-                    else if ((object)elementName == (object)z0uuk)
+                    else if (elementName == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -219,7 +219,7 @@ namespace zzz
                             element.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)elementName == (object)z0pgj)
+                    else if (elementName == (object)z0pgj)
                     {
                         // This object can take its values from attributes, so a self-closing tag
                         // is still read if it has any attributes. Only a bare `<x/>` is skipped.
@@ -234,7 +234,7 @@ namespace zzz
                             element.z0ddk(z0qdk(serializer, new RenraNia.Writer.Dom.DCContentLockInfo()));
                         }
                     }
-                    else if ((object)elementName == (object)z0ptj)
+                    else if (elementName == (object)z0ptj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -245,7 +245,7 @@ namespace zzz
                             element.CopySource = z0qdk(serializer, new RenraNia.Writer.Dom.CopySourceInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0vwj)
+                    else if (elementName == (object)z0vwj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -256,7 +256,7 @@ namespace zzz
                             element.DataFeedback = z0qdk(serializer, new RenraNia.Writer.Data.DataFeedbackInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0ppk)
+                    else if (elementName == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -267,7 +267,7 @@ namespace zzz
                             element.EmitDataSource = z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource());
                         }
                     }
-                    else if ((object)elementName == (object)z0dvj)
+                    else if (elementName == (object)z0dvj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -278,7 +278,7 @@ namespace zzz
                             element.Expressions = z0qdk(serializer, new RenraNia.Writer.Script.DomExpressionList());
                         }
                     }
-                    else if ((object)elementName == (object)z0mnj)
+                    else if (elementName == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -289,7 +289,7 @@ namespace zzz
                             element.PropertyExpressions = z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                         }
                     }
-                    else if ((object)elementName == (object)z0nej_caldavel20250110151206)
+                    else if (elementName == (object)z0nej_caldavel20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -300,7 +300,7 @@ namespace zzz
                             element.z0ddk(z0qdk(serializer, new RenraNia.Writer.Script.VBScriptItemList()));
                         }
                     }
-                    else if ((object)elementName == (object)z0xyk)
+                    else if (elementName == (object)z0xyk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -311,7 +311,7 @@ namespace zzz
                             element.ValidateStyle = z0qdk(serializer, new RenraNia.Common.ValueValidateStyle());
                         }
                     }
-                    else if ((object)elementName == (object)z0luj)
+                    else if (elementName == (object)z0luj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -327,7 +327,7 @@ namespace zzz
                         // Nothing in this branch moves the reader. That call must consume the
                         // whole unknown child. Otherwise MoveToContent leaves the reader on the
                         // same element and the loop sees it again.
-                        serializer.z0zfk((object)element, elementName);
+                        serializer.z0zfk(element, elementName);
                     }
                 }
                 else
@@ -352,35 +352,35 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0xck)
+                if (name == (object)z0xck)
                 {
                     settings.AllowSave = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0bwj)
+                else if (name == (object)z0bwj)
                 {
                     settings.BackColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0vyj)
+                else if (name == (object)z0vyj)
                 {
                     settings.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)name == (object)z0itj)
+                else if (name == (object)z0itj)
                 {
                     settings.EnablePermission = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ahj)
+                else if (name == (object)z0ahj)
                 {
                     settings.Locked = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0lgj)
+                else if (name == (object)z0lgj)
                 {
                     settings.NewPage = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0kwj)
+                else if (name == (object)z0kwj)
                 {
                     settings.Readonly = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0umj)
+                else if (name == (object)z0umj)
                 {
                     settings.SubDocumentSpacing = z0ZzZzcmk.z0ldk(reader.Value);
                 }

@@ -22,7 +22,7 @@ namespace zzz
             {
                 // STEP 1 , 先输出特征
                 {
-                    p0.z0ldk( z0cgj , ( ( RenraNia.Writer.Dom.XTextElement ) p1 ).z0mdk() );
+                    p0.z0ldk( z0cgj , p1.z0mdk() );
                     if ( p1.z0kdk() != 0 )
                     {
                         p0.z0ldk( z0ptk , p1.z0kdk() );

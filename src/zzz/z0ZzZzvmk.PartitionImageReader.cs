@@ -23,121 +23,121 @@ namespace zzz
 				// Names are compared by reference, not by content. A branch only matches when its
 				// field holds the same string instance that the reader's name table returns.
 				// Unmatched attributes are ignored.
-				if ((object)localName == (object)z0cgj)
+				if (localName == (object)z0cgj)
 				{
 					((dsdom.XTextElement)element).z0hdk(reader.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0ptk)
+				else if (localName == (object)z0ptk)
 				{
-					((dsdom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(xmlReader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0rzk)
+				else if (localName == (object)z0rzk)
 				{
 					element.ContentReadonly = (dsw.ContentReadonlyState)z0ZzZzcmk.z0zfk(xmlReader.Value, z0gpj);
 				}
-				else if ((object)localName == (object)z0yuj)
+				else if (localName == (object)z0yuj)
 				{
 					// XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" and throws
 					// FormatException on anything else.
 					element.z0zfk(System.Xml.XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0aek)
+				else if (localName == (object)z0aek)
 				{
 					element.DivCharForMultiMode = reader.z0zfk(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0sqj)
+				else if (localName == (object)z0sqj)
 				{
 					element.ElementIDForExporting = reader.z0zfk(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0cik)
+				else if (localName == (object)z0cik)
 				{
 					element.z0gdk(reader.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0unj)
+				else if (localName == (object)z0unj)
 				{
 					element.z0ldk(System.Xml.XmlConvert.ToBoolean(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0gbk)
+				else if (localName == (object)z0gbk)
 				{
 					element.z0hdk(reader.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0qmk)
+				else if (localName == (object)z0qmk)
 				{
 					element.z0zfk(reader.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0zwj)
+				else if (localName == (object)z0zwj)
 				{
 					element.Height = z0ZzZzcmk.z0ldk(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0wlj)
+				else if (localName == (object)z0wlj)
 				{
 					element.IdentyColorARGBValue = z0ZzZzcmk.z0jdk(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0jtk)
+				else if (localName == (object)z0jtk)
 				{
 					element.IsIdentyPartition = System.Xml.XmlConvert.ToBoolean(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0lyj)
+				else if (localName == (object)z0lyj)
 				{
 					element.IsMultiSelect = System.Xml.XmlConvert.ToBoolean(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0xfj)
+				else if (localName == (object)z0xfj)
 				{
 					element.z0fdk(reader.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0tzk)
+				else if (localName == (object)z0tzk)
 				{
 					element.z0ldk(reader.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0ock)
+				else if (localName == (object)z0ock)
 				{
 					element.Name = reader.z0zfk(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0sdj)
+				else if (localName == (object)z0sdj)
 				{
 					element.z0ldk(z0ZzZzcmk.z0ldk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0iak)
+				else if (localName == (object)z0iak)
 				{
 					element.OffsetY = z0ZzZzcmk.z0ldk(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0gbj_jiejie20250110151206)
+				else if (localName == (object)z0gbj_jiejie20250110151206)
 				{
 					element.PrintVisibility = (dsw.ElementVisibility)z0ZzZzcmk.z0zfk(xmlReader.Value, z0fej);
 				}
-				else if ((object)localName == (object)z0hyj)
+				else if (localName == (object)z0hyj)
 				{
 					element.z0kdk(reader.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0agj)
+				else if (localName == (object)z0agj)
 				{
 					element.StyleIndex = z0ZzZzcmk.z0jdk(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0xoj)
+				else if (localName == (object)z0xoj)
 				{
 					element.z0jdk(reader.z0zfk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0hmj)
+				else if (localName == (object)z0hmj)
 				{
 					element.Url = reader.z0zfk(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0dvk)
+				else if (localName == (object)z0dvk)
 				{
 					element.z0zfk(z0ZzZzcmk.z0jdk(xmlReader.Value));
 				}
-				else if ((object)localName == (object)z0kyj)
+				else if (localName == (object)z0kyj)
 				{
 					element.ValueExpression = reader.z0zfk(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0nck)
+				else if (localName == (object)z0nck)
 				{
 					element.Visible = System.Xml.XmlConvert.ToBoolean(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0pok)
+				else if (localName == (object)z0pok)
 				{
 					element.Width = z0ZzZzcmk.z0ldk(xmlReader.Value);
 				}
-				else if ((object)localName == (object)z0mqk)
+				else if (localName == (object)z0mqk)
 				{
 					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0vek);
 				}
@@ -161,7 +161,7 @@ namespace zzz
 				if (nodeType == System.Xml.XmlNodeType.Element)
 				{
 					string elementName = xmlReader.LocalName;
-					if ((object)elementName == (object)z0uuk)
+					if (elementName == (object)z0uuk)
 					{
 						if (xmlReader.IsEmptyElement)
 						{
@@ -172,7 +172,7 @@ namespace zzz
 							element.Attributes = z0qdk(reader, new dsdom.XAttributeList());
 						}
 					}
-					else if ((object)elementName == (object)z0ppk)
+					else if (elementName == (object)z0ppk)
 					{
 						// An empty tag that still carries attributes is passed on, because the
 						// attributes hold data. For list children, an empty tag just means no
@@ -186,7 +186,7 @@ namespace zzz
 							element.z0zfk(z0qdk(reader, new dsd.DCEmitDataSource()));
 						}
 					}
-					else if ((object)elementName == (object)z0lqk)
+					else if (elementName == (object)z0lqk)
 					{
 						if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
 						{
@@ -197,7 +197,7 @@ namespace zzz
 							element.LinkInfo = z0qdk(reader, new dcc.HyperlinkInfo());
 						}
 					}
-					else if ((object)elementName == (object)z0rvj)
+					else if (elementName == (object)z0rvj)
 					{
 						if (xmlReader.IsEmptyElement)
 						{
@@ -216,7 +216,7 @@ namespace zzz
 							{
 								if (partitionNodeType == System.Xml.XmlNodeType.Element)
 								{
-									if ((object)xmlReader.LocalName == (object)z0dgj)
+									if (xmlReader.LocalName == (object)z0dgj)
 									{
 										partitions.Add(z0qdk(reader, new dsdom.XImagePartition()));
 									}
@@ -225,7 +225,7 @@ namespace zzz
 										// Any other child is handed off with the list as context.
 										// That call must move the reader past the node, or this
 										// loop would see the same element again.
-										reader.z0zfk((object)partitions, xmlReader.LocalName);
+										reader.z0zfk(partitions, xmlReader.LocalName);
 									}
 								}
 								else
@@ -241,7 +241,7 @@ namespace zzz
 							xmlReader.ReadEndElement();
 						}
 					}
-					else if ((object)elementName == (object)z0mnj)
+					else if (elementName == (object)z0mnj)
 					{
 						if (xmlReader.IsEmptyElement)
 						{
@@ -252,7 +252,7 @@ namespace zzz
 							element.z0zfk(z0qdk(reader, new dsdom.PropertyExpressionInfoList()));
 						}
 					}
-					else if ((object)elementName == (object)z0nej_jiejie20250110151206)
+					else if (elementName == (object)z0nej_jiejie20250110151206)
 					{
 						if (xmlReader.IsEmptyElement)
 						{
@@ -263,7 +263,7 @@ namespace zzz
 							element.ScriptItems = z0qdk(reader, new dso.VBScriptItemList());
 						}
 					}
-					else if ((object)elementName == (object)z0puk)
+					else if (elementName == (object)z0puk)
 					{
 						if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
 						{
@@ -278,7 +278,7 @@ namespace zzz
 					{
 						// As with the partition list, this call must consume the unknown child, or
 						// the loop will not advance.
-						reader.z0zfk((object)element, elementName);
+						reader.z0zfk(element, elementName);
 					}
 				}
 				else

@@ -168,15 +168,15 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0ock)
+                if (name == (object)z0ock)
                 {
                     item.Name = context.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0gyj)
+                else if (name == (object)z0gyj)
                 {
                     item.ScriptMethodName = context.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0rqk)
+                else if (name == (object)z0rqk)
                 {
                     item.ScriptText = context.z0zfk(reader.Value);
                 }
@@ -194,11 +194,11 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0ock)
+                if (name == (object)z0ock)
                 {
                     parameter.Name = context.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0uoj)
+                else if (name == (object)z0uoj)
                 {
                     parameter.Value = context.z0zfk(reader.Value);
                 }
@@ -216,19 +216,19 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0rck)
+                if (name == (object)z0rck)
                 {
                     info.Color = z0ZzZzxbj.z0zfk(reader.Value, Color.Black);
                 }
-                else if ((object)name == (object)z0sok)
+                else if (name == (object)z0sok)
                 {
                     info.MinHeightInCMUnit = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0xsk)
+                else if (name == (object)z0xsk)
                 {
                     info.Text = context.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0vmj)
+                else if (name == (object)z0vmj)
                 {
                     info.TextInMiddlePage = context.z0zfk(reader.Value);
                 }
@@ -245,7 +245,7 @@ namespace zzz
             {
                 if (reader.NodeType == System.Xml.XmlNodeType.Element)
                 {
-                    if ((object)reader.LocalName == (object)z0rxk)
+                    if (reader.LocalName == (object)z0rxk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -277,24 +277,24 @@ namespace zzz
             // The casts in this method pick a base-class member. p1 has its own members with the
             // same names, so dropping a cast changes which value is saved. For example, p1.z0tdk()
             // further down is a different call from the container's z0tdk().
-            if (((RenraNia.Writer.Dom.XTextElement)p1).z0kdk() != 0)
+            if (p1.z0kdk() != 0)
             {
-                p0.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk());
+                p0.z0ldk(z0ptk, p1.z0kdk());
             }
             // This value is written on every call, with no default check.
-            p0.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)p1).z0mdk());
+            p0.z0ldk(z0cgj, p1.z0mdk());
             // A StyleIndex of -1 is left out.
             if (p1.StyleIndex != -1)
             {
                 p0.z0ldk(z0agj, p1.StyleIndex);
             }
             p0.z0ldk(z0lvk, p1.InnerValue);
-            p0.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0jdk());
+            p0.z0ldk(z0iwk, p1.z0jdk());
             p0.z0ldk(z0ock, p1.z0fsk());
             // Enum values here are compared by their integer value, and 22 is the one left out. If
             // the enum's numbering changes, this constant must change with it. The same applies to
             // the other integer comparisons below.
-            if ((int)p1.z0idk() != 22)
+            if (p1.z0idk() != 22)
             {
                 p0.z0ldk(z0eek, z0ZzZzgpj<RenraNia.Writer.ValueEditorActiveMode>.z0ldk((RenraNia.Writer.ValueEditorActiveMode)p1.z0idk()));
             }
@@ -323,13 +323,13 @@ namespace zzz
             {
                 p0.z0ldk(z0ibk, p1.UserEditable);
             }
-            if ((int)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0udk() != 1)
+            if ((int)p1.z0udk() != 1)
             {
-                p0.z0ldk(z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk((RenraNia.Writer.MoveFocusHotKeys)((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0udk()));
+                p0.z0ldk(z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(p1.z0udk()));
             }
             // This reads the container base's z0tdk(), not p1's own z0tdk(). The value 2 is left
             // out.
-            if ((int)((RenraNia.Writer.Dom.XTextContainerElement)p1).z0tdk() != 2)
+            if (((RenraNia.Writer.Dom.XTextContainerElement)p1).z0tdk() != 2)
             {
                 p0.z0ldk(z0rzk, z0qdk((RenraNia.Writer.ContentReadonlyState)((RenraNia.Writer.Dom.XTextContainerElement)p1).z0tdk()));
             }
@@ -338,7 +338,7 @@ namespace zzz
             {
                 p0.z0ldk(z0dfj, p1.SelectedIndex);
             }
-            if ((int)p1.z0xdk() != 2)
+            if (p1.z0xdk() != 2)
             {
                 p0.z0ldk(z0jbj, z0qdk((RenraNia.Writer.DCVisibleState)p1.z0xdk()));
             }
@@ -356,7 +356,7 @@ namespace zzz
                 p0.z0ldk(z0nck, p1.Visible);
             }
             p0.z0ldk(z0imk, p1.z0zdk());
-            System.Drawing.Color color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).BackgroundTextColor;
+            System.Drawing.Color color = p1.BackgroundTextColor;
             // 16777215 is 0x00FFFFFF: alpha 0 with R, G and B at 255, the ARGB of
             // Color.Transparent. Opaque white has a ToArgb() of -1, so it is still written. The
             // same test applies to the next colour.
@@ -364,7 +364,7 @@ namespace zzz
             {
                 p0.z0ldk(z0kvk, p1.BackgroundTextColor);
             }
-            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).TextColor;
+            color = p1.TextColor;
             if (color.ToArgb() != 16777215)
             {
                 p0.z0ldk(z0waj, p1.TextColor);
@@ -372,7 +372,7 @@ namespace zzz
             p0.z0ldk(z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0idk());
             if (p1.z0qsk() != 0)
             {
-                p0.z0ldk(z0fgj, z0qdk((RenraNia.Writer.ContentViewEncryptType)p1.z0qsk()));
+                p0.z0ldk(z0fgj, z0qdk(p1.z0qsk()));
             }
             p0.z0ldk(z0kyj, p1.ValueExpression);
             p0.z0ldk(z0rtj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0zfk());
@@ -386,7 +386,7 @@ namespace zzz
             }
             if (p1.z0qdk() != 0)
             {
-                p0.z0ldk(z0gqk, z0qdk((RenraNia.Writer.Dom.InputFieldAdornTextType)p1.z0qdk()));
+                p0.z0ldk(z0gqk, z0qdk(p1.z0qdk()));
             }
             if (p1.Alignment != 0)
             {
@@ -408,11 +408,11 @@ namespace zzz
             {
                 p0.z0ldk(z0awk, p1.z0fdk());
             }
-            if ((int)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk() != 2)
+            if (((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk() != 2)
             {
                 p0.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk()));
             }
-            color = ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).BorderColor;
+            color = p1.BorderColor;
             // This colour uses a different test from the two above: it is skipped only when
             // ToArgb() is 0. So Color.Empty and fully transparent black are left out, but
             // Color.Transparent (0x00FFFFFF) is written.
@@ -422,7 +422,7 @@ namespace zzz
             }
             if ((int)p1.BorderTextPosition != 1)
             {
-                p0.z0ldk(z0qak, z0qdk((RenraNia.Writer.Dom.DCBorderTextPosition)p1.BorderTextPosition));
+                p0.z0ldk(z0qak, z0qdk(p1.BorderTextPosition));
             }
             if (p1.BringoutToSave)
             {
@@ -440,7 +440,7 @@ namespace zzz
             p0.z0ldk(z0zpj, p1.DefaultValueForValueBinding);
             if (p1.z0rdk() != 0)
             {
-                p0.z0ldk(z0abj, z0qdk((RenraNia.Writer.DCDefaultValueType)p1.z0rdk()));
+                p0.z0ldk(z0abj, z0qdk(p1.z0rdk()));
             }
             p0.z0ldk(z0vtj, p1.EditorControlTypeName);
             p0.z0ldk(z0uck, p1.ElementIDForEditableDependent);
@@ -467,17 +467,17 @@ namespace zzz
                 p0.z0ldk(z0jfj, p1.z0ldk());
             }
             p0.z0ldk(z0gbk, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0cdk());
-            if (((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0edk())
+            if (p1.z0edk())
             {
-                p0.z0ldk(z0rsj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0edk());
+                p0.z0ldk(z0rsj, p1.z0edk());
             }
             if ((int)p1.z0dsk() != 1)
             {
-                p0.z0ldk(z0nvk, z0qdk((RenraNia.Writer.DCFastInputMode)p1.z0dsk()));
+                p0.z0ldk(z0nvk, z0qdk(p1.z0dsk()));
             }
             if ((int)p1.z0ydk() != 1)
             {
-                p0.z0ldk(z0nhj, z0qdk((RenraNia.Drawing.FormButtonStyle)p1.z0ydk()));
+                p0.z0ldk(z0nhj, z0qdk(p1.z0ydk()));
             }
             if (p1.HiddenPrintWhenEmpty)
             {
@@ -486,9 +486,9 @@ namespace zzz
             p0.z0ldk(z0xfj, p1.JavaScriptForClick);
             p0.z0ldk(z0tzk, p1.JavaScriptForDoubleClick);
 
-            if ((int)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0idk() != 2)
+            if (p1.z0idk() != 2)
             {
-                p0.z0ldk(z0bvk, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0idk()));
+                p0.z0ldk(z0bvk, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)p1.z0idk()));
             }
             p0.z0ldk(z0fkj, p1.LimitedInputChars);
             // A MaxInputLength of 0 is left out.
@@ -500,7 +500,7 @@ namespace zzz
             {
                 p0.z0ldk(z0wrj, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0edk());
             }
-            if ((int)p1.z0ndk() != 2)
+            if (p1.z0ndk() != 2)
             {
                 p0.z0ldk(z0kdj, z0qdk((RenraNia.Writer.DCBooleanValue)p1.z0ndk()));
             }
@@ -514,11 +514,11 @@ namespace zzz
             p0.z0ldk(z0jik, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ydk());
             if ((int)p1.z0ddk() != 2)
             {
-                p0.z0ldk(z0snk, z0qdk((RenraNia.Writer.DCBooleanValue)p1.z0ddk()));
+                p0.z0ldk(z0snk, z0qdk(p1.z0ddk()));
             }
             if ((int)p1.z0gdk() != 2)
             {
-                p0.z0ldk(z0lsj, z0qdk((RenraNia.Writer.DCBooleanValue)p1.z0gdk()));
+                p0.z0ldk(z0lsj, z0qdk(p1.z0gdk()));
             }
             if (p1.z0bdk() != 0)
             {
@@ -601,10 +601,10 @@ namespace zzz
                 z0qdk(p0, eventExpressions);
                 p0.z0gdk();
             }
-            if (((RenraNia.Writer.Dom.XTextContainerElement)p1).z0ksk() != null)
+            if (p1.z0ksk() != null)
             {
                 p0.z0ldk(z0pgj);
-                z0qdk(p0, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0ksk());
+                z0qdk(p0, p1.z0ksk());
                 p0.z0hdk();
             }
             if (p1.EmitDataSource != null)
@@ -678,13 +678,13 @@ namespace zzz
             {
                 if (nodeType == System.Xml.XmlNodeType.Element)
                 {
-                    if ((object)reader.LocalName == (object)z0hsk)
+                    if (reader.LocalName == (object)z0hsk)
                     {
                         list.Add(z0qdk(source, new PageLabelText()));
                     }
                     else
                     {
-                        source.z0zfk((object)list, reader.LocalName);
+                        source.z0zfk(list, reader.LocalName);
                     }
                 }
                 reader.MoveToContent();

@@ -17,129 +17,129 @@ namespace zzz
                 // being atomized in the same name table. Attributes that match no field are
                 // ignored.
                 string attributeName = reader.LocalName;
-                if ((object)attributeName == (object)z0cgj)
+                if (attributeName == (object)z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0ptk)
+                else if (attributeName == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0rzk)
+                else if (attributeName == (object)z0rzk)
                 {
                     element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
                 }
-                else if ((object)attributeName == (object)z0ywk)
+                else if (attributeName == (object)z0ywk)
                 {
                     element.DataFieldNameForFillColorString = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0uej)
+                else if (attributeName == (object)z0uej)
                 {
                     element.DataFieldNameForGroupName = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0jdj)
+                else if (attributeName == (object)z0jdj)
                 {
                     element.DataFieldNameForLink = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0rej)
+                else if (attributeName == (object)z0rej)
                 {
                     element.DataFieldNameForSeriesName = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0ekj)
+                else if (attributeName == (object)z0ekj)
                 {
                     element.DataFieldNameForText = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0fak)
+                else if (attributeName == (object)z0fak)
                 {
                     element.DataFieldNameForTipText = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0exk)
+                else if (attributeName == (object)z0exk)
                 {
                     element.DataFieldNameForValue = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0cqk)
+                else if (attributeName == (object)z0cqk)
                 {
                     element.DataSourceName = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0yuj)
+                else if (attributeName == (object)z0yuj)
                 {
                     // XmlConvert.ToBoolean accepts "true", "false", "1" or "0" and throws
                     // FormatException for anything else, which aborts the whole read.
                     element.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0cik)
+                else if (attributeName == (object)z0cik)
                 {
                     element.EmitDataFieldName = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0unj)
+                else if (attributeName == (object)z0unj)
                 {
                     element.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0gbk)
+                else if (attributeName == (object)z0gbk)
                 {
                     element.z0hdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0qmk)
+                else if (attributeName == (object)z0qmk)
                 {
                     element.z0zfk(context.z0zfk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0zwj)
+                else if (attributeName == (object)z0zwj)
                 {
                     element.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0xfj)
+                else if (attributeName == (object)z0xfj)
                 {
                     element.JavaScriptForClick = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0tzk)
+                else if (attributeName == (object)z0tzk)
                 {
                     element.z0ldk(context.z0zfk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0ock)
+                else if (attributeName == (object)z0ock)
                 {
                     element.Name = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0sdj)
+                else if (attributeName == (object)z0sdj)
                 {
                     element.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0iak)
+                else if (attributeName == (object)z0iak)
                 {
                     element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0gbj_jiejie20250110151206)
+                else if (attributeName == (object)z0gbj_jiejie20250110151206)
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)attributeName == (object)z0hyj)
+                else if (attributeName == (object)z0hyj)
                 {
                     element.z0kdk(context.z0zfk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0agj)
+                else if (attributeName == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0xoj)
+                else if (attributeName == (object)z0xoj)
                 {
                     element.ToolTip = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0dvk)
+                else if (attributeName == (object)z0dvk)
                 {
                     element.z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0kyj)
+                else if (attributeName == (object)z0kyj)
                 {
                     element.ValueExpression = context.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0nck)
+                else if (attributeName == (object)z0nck)
                 {
                     element.Visible = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0pok)
+                else if (attributeName == (object)z0pok)
                 {
                     element.Width = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0mqk)
+                else if (attributeName == (object)z0mqk)
                 {
                     element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
@@ -166,7 +166,7 @@ namespace zzz
                     // For the attribute list, data items, expressions and scripts, an empty child
                     // tag is skipped even if it has attributes, and the element's existing value
                     // is kept.
-                    if ((object)elementName == (object)z0uuk)
+                    if (elementName == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -177,7 +177,7 @@ namespace zzz
                             element.Attributes = z0qdk(context, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)elementName == (object)z0tmj)
+                    else if (elementName == (object)z0tmj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -196,7 +196,7 @@ namespace zzz
                             {
                                 if (itemNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)z0sej)
+                                    if (reader.LocalName == (object)z0sej)
                                     {
                                         dataItems.Add(z0qdk(context, new RenraNia.Writer.Dom.DCPieDataItem()));
                                     }
@@ -206,7 +206,7 @@ namespace zzz
                                         // the list as its owner. The handler has to move the
                                         // reader past that child, or this loop would stop
                                         // advancing.
-                                        context.z0zfk((object)dataItems, reader.LocalName);
+                                        context.z0zfk(dataItems, reader.LocalName);
                                     }
                                 }
                                 else
@@ -221,7 +221,7 @@ namespace zzz
                             reader.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0ppk)
+                    else if (elementName == (object)z0ppk)
                     {
                         // A data source, link or style can carry all its values in attributes. A
                         // self-closing tag is therefore still read unless it has no attributes at
@@ -235,7 +235,7 @@ namespace zzz
                             element.z0zfk(z0qdk(context, new RenraNia.Writer.Data.DCEmitDataSource()));
                         }
                     }
-                    else if ((object)elementName == (object)z0lqk)
+                    else if (elementName == (object)z0lqk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -246,7 +246,7 @@ namespace zzz
                             element.LinkInfo = z0qdk(context, new RenraNia.Common.HyperlinkInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0uhj)
+                    else if (elementName == (object)z0uhj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -257,7 +257,7 @@ namespace zzz
                             element.PieDocumentStyle = z0qdk(context, new RenraNia.Chart.PieDocumentStyle());
                         }
                     }
-                    else if ((object)elementName == (object)z0mnj)
+                    else if (elementName == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -268,7 +268,7 @@ namespace zzz
                             element.z0zfk(z0qdk(context, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                         }
                     }
-                    else if ((object)elementName == (object)z0nej_jiejie20250110151206)
+                    else if (elementName == (object)z0nej_jiejie20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -283,7 +283,7 @@ namespace zzz
                     {
                         // Unrecognised children are passed on with the pie element as owner. Like
                         // every branch here, this must leave the reader after the child's end.
-                        context.z0zfk((object)element, elementName);
+                        context.z0zfk(element, elementName);
                     }
                 }
                 else

@@ -31,30 +31,30 @@ namespace zzz
                 // reader returns the very same string instance as the field, as with strings held
                 // in the reader's NameTable. An equal string built separately falls through every
                 // branch.
-                if ((object)attrName == (object)z0yuj)
+                if (attrName == (object)z0yuj)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)attrName == (object)z0cgj)
+                else if (attrName == (object)z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0ptk)
+                else if (attrName == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    p1.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0ock)
+                else if (attrName == (object)z0ock)
                 {
                     p1 .Name =p0.z0zfk(reader.Value);
                 }
-                else if ((object)attrName == (object)z0jek)
+                else if (attrName == (object)z0jek)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other text throws FormatException and
                     // stops the whole read.
                     p1 .Checked =System .Xml .XmlConvert .ToBoolean (reader .Value );
                 }
-                else if ((object)attrName == (object)z0ftk)
+                else if (attrName == (object)z0ftk)
                 {
                     // Without a cast, this binds to z0zfk as seen from XTextRadioBoxElement. The
                     // cast calls bind to XTextObjectElement's members. If the radio-box type hides
@@ -62,159 +62,159 @@ namespace zzz
                     // same applies at 87, 127, 139 and 147.
                     p1.z0zfk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0agj)
+                else if (attrName == (object)z0agj)
                 {
                     p1.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)attrName == (object)z0lhj)
+                else if (attrName == (object)z0lhj)
                 {
                     p1 .z0ldk (z0ZzZzcmk.z0zfk (reader .Value ,z0aij));
                 }
-                else if ((object)attrName == (object)z0ctj)
+                else if (attrName == (object)z0ctj)
                 {
                     p1 .z0ldk (p0.z0zfk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0hyj)
+                else if (attrName == (object)z0hyj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0kdk(p0.z0zfk(reader.Value));
+                    p1.z0kdk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0syj)
+                else if (attrName == (object)z0syj)
                 {
                     p1.AutoHeightForMultiline = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)attrName == (object)z0ayk)
+                else if (attrName == (object)z0ayk)
                 {
                     p1 .BringoutToSave =System .Xml .XmlConvert .ToBoolean (reader .Value );
                 }
-                else if ((object)attrName == (object)z0txk)
+                else if (attrName == (object)z0txk)
                 {
                     p1 .CanBeReferenced =System .Xml .XmlConvert .ToBoolean (reader .Value );
                 }
-                else if ((object)attrName == (object)z0vaj)
+                else if (attrName == (object)z0vaj)
                 {
                     p1.CaptionAlign = (System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
                 }
-                else if ((object)attrName == (object)z0ztk)
+                else if (attrName == (object)z0ztk)
                 {
                     p1 .z0zfk (System .Xml .XmlConvert .ToBoolean (reader .Value ));
                 }
-                else if ((object)attrName == (object)z0qtk)
+                else if (attrName == (object)z0qtk)
                 {
                     p1 .CheckAlignLeft =System .Xml .XmlConvert .ToBoolean (reader .Value );
                 }
-                else if ((object)attrName == (object)z0qtj)
+                else if (attrName == (object)z0qtj)
                 {
                     p1.CheckBoxVisible = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)attrName == (object)z0epk)
+                else if (attrName == (object)z0epk)
                 {
                     p1.CheckboxVisibility = z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0zfk(reader.Value);
                 }
-                else if ((object)attrName == (object)z0rzk)
+                else if (attrName == (object)z0rzk)
                 {
                     p1.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
                 }
-                else if ((object)attrName == (object)z0dtk)
+                else if (attrName == (object)z0dtk)
                 {
                     p1.DataName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)attrName == (object)z0vrk)
+                else if (attrName == (object)z0vrk)
                 {
                     p1.DefaultCheckedForValueBinding = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)attrName == (object)z0cik)
+                else if (attrName == (object)z0cik)
                 {
                     p1.z0gdk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0qkj)
+                else if (attrName == (object)z0qkj)
                 {
                     p1 .EnableHighlight =(RenraNia .Writer .EnableState )z0ZzZzcmk.z0zfk (reader .Value ,z0gxk);
                 }
-                else if ((object)attrName == (object)z0unj)
+                else if (attrName == (object)z0unj)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ldk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)attrName == (object)z0gbk)
+                else if (attrName == (object)z0gbk)
                 {
                     p1 .z0hdk (p0.z0zfk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0qmk)
+                else if (attrName == (object)z0qmk)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0zwj)
+                else if (attrName == (object)z0zwj)
                 {
                     p1.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)attrName == (object)z0xfj)
+                else if (attrName == (object)z0xfj)
                 {
                     p1 .z0fdk (p0.z0zfk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0tzk)
+                else if (attrName == (object)z0tzk)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ldk(p0.z0zfk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0vej)
+                else if (attrName == (object)z0vej)
                 {
                     p1 .z0ldk (System .Xml .XmlConvert .ToBoolean (reader .Value ));
                 }
-                else if ((object)attrName == (object)z0sdj)
+                else if (attrName == (object)z0sdj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                    p1.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0iak)
+                else if (attrName == (object)z0iak)
                 {
                     p1.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)attrName == (object)z0jvk)
+                else if (attrName == (object)z0jvk)
                 {
                     p1 .PrintTextForChecked =p0.z0zfk(reader.Value);
                 }
-                else if ((object)attrName == (object)z0qsk)
+                else if (attrName == (object)z0qsk)
                 {
                     p1 .PrintTextForUnChecked =p0.z0zfk(reader.Value);
                 }
-                else if ((object)attrName == (object)z0gbj_caldavel20250110151206)
+                else if (attrName == (object)z0gbj_caldavel20250110151206)
                 {
                     p1 .PrintVisibility =(RenraNia .Writer .ElementVisibility )z0ZzZzcmk.z0zfk (reader .Value ,z0fej);
                 }
-                else if ((object)attrName == (object)z0dwj)
+                else if (attrName == (object)z0dwj)
                 {
                     p1 .z0zfk (z0ZzZzcmk.z0zfk (reader.Value ,z0sij));
                 }
-                else if ((object)attrName == (object)z0kwj)
+                else if (attrName == (object)z0kwj)
                 {
                     p1 .Readonly =System .Xml .XmlConvert .ToBoolean (reader .Value );
                 }
-                else if ((object)attrName == (object)z0ksj)
+                else if (attrName == (object)z0ksj)
                 {
                     p1 .ReferencedDataName =p0.z0zfk(reader.Value);
                 }
-                else if ((object)attrName == (object)z0fnk)
+                else if (attrName == (object)z0fnk)
                 {
                     p1.Requried = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)attrName == (object)z0xoj)
+                else if (attrName == (object)z0xoj)
                 {
                     p1 .z0jdk (p0.z0zfk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0dvk)
+                else if (attrName == (object)z0dvk)
                 {
                     ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)attrName == (object)z0kyj)
+                else if (attrName == (object)z0kyj)
                 {
                     p1 .ValueExpression =p0.z0zfk(reader.Value);
                 }
-                else if ((object)attrName == (object)z0nck)
+                else if (attrName == (object)z0nck)
                 {
                     p1 .Visible =System .Xml .XmlConvert .ToBoolean (reader .Value );
                 }
-                else if ((object)attrName == (object)z0pok)
+                else if (attrName == (object)z0pok)
                 {
                     p1 .Width =z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)attrName == (object)z0mqk)
+                else if (attrName == (object)z0mqk)
                 {
                     p1.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
@@ -239,7 +239,7 @@ namespace zzz
                 if (nodeType == System.Xml.XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0uuk)
+                    if (elementName == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -252,7 +252,7 @@ namespace zzz
                             p1 .Attributes =z0qdk(p0 ,new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)elementName == (object)z0xxk)
+                    else if (elementName == (object)z0xxk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -271,13 +271,13 @@ namespace zzz
                             {
                                 if (itemType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)z0hsk)
+                                    if (reader.LocalName == (object)z0hsk)
                                     {
                                         histories.Add(z0qdk(p0 ,new RenraNia .Writer .Security .UserHistoryInfo ()));
                                     }
                                     else
                                     {
-                                        p0.z0zfk((object)histories, reader.LocalName);
+                                        p0.z0zfk(histories, reader.LocalName);
                                     }
                                 }
                                 else
@@ -292,7 +292,7 @@ namespace zzz
                             reader.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0vwj)
+                    else if (elementName == (object)z0vwj)
                     {
                         // Here an empty element is skipped only if it has no attributes. An empty
                         // element with attributes is still read, because these objects can carry
@@ -307,7 +307,7 @@ namespace zzz
                             p1 .DataFeedback =z0qdk(p0 ,new RenraNia .Writer .Data .DataFeedbackInfo ());
                         }
                     }
-                    else if ((object)elementName == (object)z0ppk)
+                    else if (elementName == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -318,7 +318,7 @@ namespace zzz
                             p1.z0zfk(z0qdk(p0 ,new RenraNia .Writer .Data .DCEmitDataSource ()));
                         }
                     }
-                    else if ((object)elementName == (object)z0tbk)
+                    else if (elementName == (object)z0tbk)
                     {
                         if(reader.IsEmptyElement)
                         {
@@ -329,7 +329,7 @@ namespace zzz
                             p1.EventExpressions = z0qdk(p0 ,new RenraNia .Writer .Expression .EventExpressionInfoList ());
                         }
                     }
-                    else if ((object)elementName == (object)z0lqk)
+                    else if (elementName == (object)z0lqk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -340,7 +340,7 @@ namespace zzz
                             p1 .LinkInfo = z0qdk(p0,new RenraNia .Common .HyperlinkInfo ());
                         }
                     }
-                    else if ((object)elementName == (object)z0mnj)
+                    else if (elementName == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -351,7 +351,7 @@ namespace zzz
                             p1.z0zfk(z0qdk(p0, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                         }
                     }
-                    else if ((object)elementName == (object)z0nej_caldavel20250110151206)
+                    else if (elementName == (object)z0nej_caldavel20250110151206)
                     {
                         if(reader.IsEmptyElement)
                         {
@@ -362,7 +362,7 @@ namespace zzz
                             p1.ScriptItems = z0qdk(p0 ,new RenraNia.Writer.Script.VBScriptItemList ());
                         }
                     }
-                    else if ((object)elementName == (object)z0luj)
+                    else if (elementName == (object)z0luj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -375,7 +375,7 @@ namespace zzz
                     }
                     else
                     {
-                        p0.z0zfk((object)p1, elementName);
+                        p0.z0zfk(p1, elementName);
                     }
                 }
                 else
@@ -403,23 +403,23 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0zxk)
+                if (name == (object)z0zxk)
                 {
                     p1.GridYSpaceNum = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0poj)
+                else if (name == (object)z0poj)
                 {
                     p1 .GridYSpaceNumForBottomPadding =z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0dtj)
+                else if (name == (object)z0dtj)
                 {
                     p1 .GridYSplitNum =z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0ebj)
+                else if (name == (object)z0ebj)
                 {
                     p1 .ThickLineWidth =z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0mfj)
+                else if (name == (object)z0mfj)
                 {
                     p1 .ThinLineWidth =z0ZzZzcmk.z0ldk(reader.Value);
                 }
@@ -450,19 +450,19 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0ack)
+                if (name == (object)z0ack)
                 {
                     p1.DescPropertyName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0muk)
+                else if (name == (object)z0muk)
                 {
                     p1 .SourceID =p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0adj)
+                else if (name == (object)z0adj)
                 {
                     p1 .SourcePropertyName =p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0wnj)
+                else if (name == (object)z0wnj)
                 {
                     p1 .IgnoreChildElements =System .Xml .XmlConvert .ToBoolean (reader .Value );
                 }

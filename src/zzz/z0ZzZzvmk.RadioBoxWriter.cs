@@ -15,7 +15,7 @@ namespace zzz
 		/// </summary>
 		internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Dom.XTextNewMedicalExpressionElement element)
 		{
-			writer.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
+			writer.z0ldk(z0cgj, element.z0mdk());
 			if (((RenraNia.Writer.Dom.XTextElement)element).z0kdk() != 0)
 			{
 				writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
@@ -29,9 +29,9 @@ namespace zzz
 				writer.z0kdk(z0yuj, element.z0gdk());
 			}
 			writer.z0ldk(z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk());
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+			if (!element.z0ydk())
 			{
-				writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+				writer.z0kdk(z0unj, element.z0ydk());
 			}
 			writer.z0ldk(z0gbk, element.z0ddk());
 			writer.z0ldk(z0qmk, element.z0odk());
@@ -43,15 +43,15 @@ namespace zzz
 			writer.z0ldk(z0xfj, element.z0sdk());
 			writer.z0ldk(z0tzk, element.z0fdk());
 			writer.z0ldk(z0ock, element.z0pdk());
-			if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk() != 0f)
+			if (element.z0zfk() != 0f)
 			{
-				writer.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk());
+				writer.z0ldk(z0sdj, element.z0zfk());
 			}
 			if (element.OffsetY != 0f)
 			{
 				writer.z0ldk(z0iak, element.OffsetY);
 			}
-			if ((int)element.PrintVisibility != 0)
+			if (element.PrintVisibility != 0)
 			{
 				writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(element.PrintVisibility));
 			}
@@ -61,7 +61,7 @@ namespace zzz
 				writer.z0ldk(z0agj, element.StyleIndex);
 			}
 			writer.z0ldk(z0xsk, element.Text);
-			writer.z0ldk(z0xoj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk());
+			writer.z0ldk(z0xoj, element.z0ldk());
 			if (element.z0rdk() != 0)
 			{
 				writer.z0ldk(z0dvk, element.z0rdk());
@@ -78,7 +78,7 @@ namespace zzz
 			writer.z0ldk(z0pok, element.Width);
 			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle));
+				writer.z0ldk(z0mqk, z0qdk(element.ZOrderStyle));
 			}
 			RenraNia.Writer.Dom.XAttributeList attributes = element.Attributes;
 			if (attributes != null && attributes.z0isk() > 0)
@@ -143,11 +143,11 @@ namespace zzz
 		/// </summary>
 		internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Writer.Dom.XTextRadioBoxElement element)
 		{
-			if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0gdk())
+			if (!element.z0gdk())
 			{
-				writer.z0kdk(z0yuj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0gdk());
+				writer.z0kdk(z0yuj, element.z0gdk());
 			}
-			writer.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)element).z0mdk());
+			writer.z0ldk(z0cgj, element.z0mdk());
 			if (((RenraNia.Writer.Dom.XTextElement)element).z0kdk() != 0)
 			{
 				writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
@@ -167,7 +167,7 @@ namespace zzz
 				writer.z0ldk(z0lhj, z0qdk((RenraNia.Writer.Dom.CheckBoxVisualStyle)element.z0ask()));
 			}
 			writer.z0ldk(z0ctj, element.z0kdk());
-			writer.z0ldk(z0hyj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0qdk());
+			writer.z0ldk(z0hyj, element.z0qdk());
 			if (element.z0adk())
 			{
 				writer.z0kdk(z0syj, element.z0adk());
@@ -199,7 +199,7 @@ namespace zzz
 			// 7 is the default render visibility, so that value is omitted.
 			if ((int)element.z0udk() != 7)
 			{
-				writer.z0ldk(z0epk, z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0ldk((RenraNia.Drawing.RenderVisibility)element.z0udk()));
+				writer.z0ldk(z0epk, z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0ldk(element.z0udk()));
 			}
 			if (element.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)
 			{
@@ -228,9 +228,9 @@ namespace zzz
 			{
 				writer.z0kdk(z0vej, element.z0jdk());
 			}
-			if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk() != 0f)
+			if (element.z0zfk() != 0f)
 			{
-				writer.z0ldk(z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk());
+				writer.z0ldk(z0sdj, element.z0zfk());
 			}
 			if (element.OffsetY != 0f)
 			{
@@ -238,13 +238,13 @@ namespace zzz
 			}
 			writer.z0ldk(z0jvk, element.z0ydk());
 			writer.z0ldk(z0qsk, element.z0rdk());
-			if ((int)element.PrintVisibility != 0)
+			if (element.PrintVisibility != 0)
 			{
 				writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(element.PrintVisibility));
 			}
 			if (element.z0tdk() != 0)
 			{
-				writer.z0ldk(z0dwj, z0qdk((RenraNia.Writer.Dom.PrintVisibilityModeWhenUnchecked)element.z0tdk()));
+				writer.z0ldk(z0dwj, z0qdk(element.z0tdk()));
 			}
 			if (element.z0bdk_jiejie20250110151206())
 			{
@@ -255,7 +255,7 @@ namespace zzz
 			{
 				writer.z0kdk(z0fnk, element.z0idk());
 			}
-			writer.z0ldk(z0xoj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk());
+			writer.z0ldk(z0xoj, element.z0ldk());
 			if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0rdk() != 0)
 			{
 				writer.z0ldk(z0dvk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0rdk());
@@ -268,7 +268,7 @@ namespace zzz
 			writer.z0ldk(z0pok, element.Width);
 			if (element.ZOrderStyle != 0)
 			{
-				writer.z0ldk(z0mqk, z0qdk((RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle));
+				writer.z0ldk(z0mqk, z0qdk(element.ZOrderStyle));
 			}
 			RenraNia.Writer.Dom.XAttributeList attributes = element.Attributes;
 			if (attributes != null && attributes.z0isk() > 0)
@@ -320,7 +320,7 @@ namespace zzz
 				z0qdk(writer, element.LinkInfo);
 				writer.z0hdk();
 			}
-			RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = ((RenraNia.Writer.Dom.XTextObjectElement)element).z0edk();
+			RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions = element.z0edk();
 			if (propertyExpressions != null && propertyExpressions.Count > 0)
 			{
 				writer.z0kdk(z0mnj);
@@ -452,11 +452,11 @@ namespace zzz
 			while (reader.MoveToNextAttribute())
 			{
 				string name = reader.LocalName;
-				if ((object)name == (object)z0zfj)
+				if (name == (object)z0zfj)
 				{
 					image.HorizontalResolution = z0ZzZzcmk.z0ldk(reader.Value);
 				}
-				else if ((object)name == (object)z0oxk)
+				else if (name == (object)z0oxk)
 				{
 					image.VerticalResolution = z0ZzZzcmk.z0ldk(reader.Value);
 				}
@@ -476,7 +476,7 @@ namespace zzz
 			XmlNodeType nodeType = reader.NodeType;
 			while (nodeType != XmlNodeType.EndElement && nodeType != XmlNodeType.None)
 			{
-				if (nodeType == XmlNodeType.Element && (object)reader.LocalName == (object)z0bij)
+				if (nodeType == XmlNodeType.Element && reader.LocalName == (object)z0bij)
 				{
 					// An empty data element is skipped and the search goes on, so only a data
 					// element with content sets ImageData.

@@ -31,175 +31,175 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0cgj)
+                if (name == (object)z0cgj)
                 {
                     element.z0hdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ptk)
+                else if (name == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement) element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0oik)
+                else if (name == (object)z0oik)
                 {
                     element.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dyk)
+                else if (name == (object)z0dyk)
                 {
                     element.AcceptTab = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0dxk)
+                else if (name == (object)z0dxk)
                 {
                     element.AutoFixTextMode =(RenraNia.Writer.Dom.DCAutoFixTextMode) z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
                 }
-                else if ((object)name == (object)z0xvk)
+                else if (name == (object)z0xvk)
                 {
                     element.AutoHideMode =(RenraNia.Writer.Dom.ContainerAutoHideMode) z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
                 }
-                else if ((object)name == (object)z0kvk)
+                else if (name == (object)z0kvk)
                 {
                     element.BackgroundTextColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0tdk);
                 }
-                else if ((object)name == (object)z0eok)
+                else if (name == (object)z0eok)
                 {
                     element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
                 }
-                else if ((object)name == (object)z0tmk_jiejie20250110151206)
+                else if (name == (object)z0tmk_jiejie20250110151206)
                 {
                     element.BorderColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0lsk);
                 }
-                else if ((object)name == (object)z0ayk)
+                else if (name == (object)z0ayk)
                 {
                     element.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0txk)
+                else if (name == (object)z0txk)
                 {
                     element.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     element.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
                 }
-                else if ((object)name == (object)z0gfj)
+                else if (name == (object)z0gfj)
                 {
                     element.ContentReadonlyExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dtk)
+                else if (name == (object)z0dtk)
                 {
                     element.DataName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0zpj)
+                else if (name == (object)z0zpj)
                 {
                     element.DefaultValueForValueBinding = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     element.Deleteable = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0uck)
+                else if (name == (object)z0uck)
                 {
                     element.ElementIDForEditableDependent = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     element.EmitDataFieldName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0itj)
+                else if (name == (object)z0itj)
                 {
                     element.EnablePermission =(RenraNia.Writer.DCBooleanValue) z0ZzZzcmk.z0zfk(reader.Value, z0ook);
                 }
-                else if ((object)name == (object)z0rnj)
+                else if (name == (object)z0rnj)
                 {
                     element.EnableValueValidate = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     element.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0rtj)
+                else if (name == (object)z0rtj)
                 {
                     element.z0zfk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0rsj)
+                else if (name == (object)z0rsj)
                 {
                     element.z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     element.z0idk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0lwj)
+                else if (name == (object)z0lwj)
                 {
                     element.HiddenPrintWhenEmpty = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     element.JavaScriptForClick = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     element.JavaScriptForDoubleClick = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0bvk)
+                else if (name == (object)z0bvk)
                 {
                     element.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0wuj));
                 }
-                else if ((object)name == (object)z0fkj)
+                else if (name == (object)z0fkj)
                 {
                     element.LimitedInputChars = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0czk)
+                else if (name == (object)z0czk)
                 {
                     element.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0wrj)
+                else if (name == (object)z0wrj)
                 {
                     element.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                else if (name == (object)z0gbj_jiejie20250110151206)
                 {
                     element.PrintVisibility =(RenraNia.Writer.ElementVisibility) z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0rbj)
+                else if (name == (object)z0rbj)
                 {
                     element.PrintVisibilityExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ksj)
+                else if (name == (object)z0ksj)
                 {
                     element.ReferencedDataName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0thj)
+                else if (name == (object)z0thj)
                 {
-                    ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0ldk(source.z0zfk(reader.Value));
+                    element.z0ldk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0waj)
+                else if (name == (object)z0waj)
                 {
                     element.TextColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0tdk);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     element.ToolTip = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yqk)
+                else if (name == (object)z0yqk)
                 {
                     element.TransparentEncryptMode =(RenraNia.Writer.Dom.DCEncryptMode) z0ZzZzcmk.z0zfk(reader.Value, z0eij);
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     element.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     element.ValueExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     element.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0unk)
+                else if (name == (object)z0unk)
                 {
                     element.VisibleExpression = source.z0zfk(reader.Value);
                 }
@@ -218,7 +218,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string name = reader.LocalName;
-                    if ((object)name == (object)z0ysk)
+                    if (name == (object)z0ysk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -229,7 +229,7 @@ namespace zzz
                             element.Elements = z0qdk(source, new RenraNia.Writer.Dom.XTextElementList());
                         }
                     }
-                    else if ((object)name == (object)z0uuk)
+                    else if (name == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -240,7 +240,7 @@ namespace zzz
                             element.Attributes = z0qdk(source, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)name == (object)z0pgj)
+                    else if (name == (object)z0pgj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -251,7 +251,7 @@ namespace zzz
                             element.z0ddk(z0qdk(source, new RenraNia.Writer.Dom.DCContentLockInfo()));
                         }
                     }
-                    else if ((object)name == (object)z0ptj)
+                    else if (name == (object)z0ptj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -262,7 +262,7 @@ namespace zzz
                             element.CopySource = z0qdk(source, new RenraNia.Writer.Dom.CopySourceInfo());
                         }
                     }
-                    else if ((object)name == (object)z0vwj)
+                    else if (name == (object)z0vwj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -273,7 +273,7 @@ namespace zzz
                             element.DataFeedback = z0qdk(source, new RenraNia.Writer.Data.DataFeedbackInfo());
                         }
                     }
-                    else if ((object)name == (object)z0ppk)
+                    else if (name == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -284,7 +284,7 @@ namespace zzz
                             element.EmitDataSource = z0qdk(source, new RenraNia.Writer.Data.DCEmitDataSource());
                         }
                     }
-                    else if ((object)name == (object)z0dvj)
+                    else if (name == (object)z0dvj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -295,7 +295,7 @@ namespace zzz
                             element.Expressions = z0qdk(source, new RenraNia.Writer.Script.DomExpressionList());
                         }
                     }
-                    else if ((object)name == (object)z0mnj)
+                    else if (name == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -306,7 +306,7 @@ namespace zzz
                             element.PropertyExpressions = z0qdk(source, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                         }
                     }
-                    else if ((object)name == (object)z0nej_jiejie20250110151206)
+                    else if (name == (object)z0nej_jiejie20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -317,7 +317,7 @@ namespace zzz
                             element.z0ddk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
                         }
                     }
-                    else if ((object)name == (object)z0xyk)
+                    else if (name == (object)z0xyk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -328,7 +328,7 @@ namespace zzz
                             element.ValidateStyle = z0qdk(source, new RenraNia.Common.ValueValidateStyle());
                         }
                     }
-                    else if ((object)name == (object)z0luj)
+                    else if (name == (object)z0luj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -341,7 +341,7 @@ namespace zzz
                     }
                     else
                     {
-                        source.z0zfk((object)element, name);
+                        source.z0zfk(element, name);
                     }
                 }
                 else
@@ -366,191 +366,191 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0cgj)
+                if (name == (object)z0cgj)
                 {
                     ((XTextElement)obj).z0hdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ptk)
+                else if (name == (object)z0ptk)
                 {
-                    ((XTextElement)obj).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    obj.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     obj.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0ftk)
+                else if (name == (object)z0ftk)
                 {
                     obj.z0zfk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0opj)
+                else if (name == (object)z0opj)
                 {
                     obj.GroupName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     obj.Name = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     ((XTextObjectElement)obj).z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qtk)
+                else if (name == (object)z0qtk)
                 {
                     obj.CheckAlignLeft = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ctj)
+                else if (name == (object)z0ctj)
                 {
                     obj.z0ldk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0jek)
+                else if (name == (object)z0jek)
                 {
                     obj.Checked = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0lhj)
+                else if (name == (object)z0lhj)
                 {
                     obj.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0aij));
                 }
-                else if ((object)name == (object)z0syj)
+                else if (name == (object)z0syj)
                 {
                     obj.AutoHeightForMultiline = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ayk)
+                else if (name == (object)z0ayk)
                 {
                     obj.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0txk)
+                else if (name == (object)z0txk)
                 {
                     obj.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0vaj)
+                else if (name == (object)z0vaj)
                 {
                     obj.CaptionAlign =(StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
                 }
-                else if ((object)name == (object)z0ztk)
+                else if (name == (object)z0ztk)
                 {
                     obj.z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qtj)
+                else if (name == (object)z0qtj)
                 {
                     obj.CheckBoxVisible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0epk)
+                else if (name == (object)z0epk)
                 {
                     obj.CheckboxVisibility = z0ZzZzgpj<RenderVisibility>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     obj.ContentReadonly =(ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
                 }
-                else if ((object)name == (object)z0cvk)
+                else if (name == (object)z0cvk)
                 {
                     obj.ControlStyle =(CheckBoxControlStyle)z0ZzZzcmk.z0zfk(reader.Value, z0edj);
                 }
-                else if ((object)name == (object)z0dtk)
+                else if (name == (object)z0dtk)
                 {
                     obj.DataName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0vrk)
+                else if (name == (object)z0vrk)
                 {
                     obj.DefaultCheckedForValueBinding = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     obj.z0gdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0qkj)
+                else if (name == (object)z0qkj)
                 {
                     obj.EnableHighlight =(EnableState)z0ZzZzcmk.z0zfk(reader.Value, z0gxk);
                 }
-                else if ((object)name == (object)z0unj)
+                else if (name == (object)z0unj)
                 {
                     ((XTextObjectElement)obj).z0ldk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     obj.z0hdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     ((XTextObjectElement)obj).z0zfk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0zwj)
+                else if (name == (object)z0zwj)
                 {
                     obj.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     obj.z0fdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     ((XTextObjectElement)obj).z0ldk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0vej)
+                else if (name == (object)z0vej)
                 {
                     obj.z0ldk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0sdj)
+                else if (name == (object)z0sdj)
                 {
-                    ((XTextObjectElement)obj).z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
+                    obj.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0iak)
+                else if (name == (object)z0iak)
                 {
                     obj.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0jvk)
+                else if (name == (object)z0jvk)
                 {
                     obj.PrintTextForChecked = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0qsk)
+                else if (name == (object)z0qsk)
                 {
                     obj.PrintTextForUnChecked = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                else if (name == (object)z0gbj_jiejie20250110151206)
                 {
                     obj.PrintVisibility =(ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0dwj)
+                else if (name == (object)z0dwj)
                 {
                     obj.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0sij));
                 }
-                else if ((object)name == (object)z0kwj)
+                else if (name == (object)z0kwj)
                 {
                     obj.Readonly = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ksj)
+                else if (name == (object)z0ksj)
                 {
                     obj.ReferencedDataName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0fnk)
+                else if (name == (object)z0fnk)
                 {
                     obj.Requried = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0hyj)
+                else if (name == (object)z0hyj)
                 {
-                    ((XTextObjectElement)obj).z0kdk(source.z0zfk(reader.Value));
+                    obj.z0kdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     obj.z0jdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     ((XTextObjectElement)obj).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     obj.ValueExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     obj.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0pok)
+                else if (name == (object)z0pok)
                 {
                     obj.Width = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0mqk)
+                else if (name == (object)z0mqk)
                 {
                     obj.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
@@ -569,7 +569,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string name = reader.LocalName;
-                    if ((object)name == (object)z0uuk)
+                    if (name == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -580,7 +580,7 @@ namespace zzz
                             obj.Attributes = z0qdk(source, new XAttributeList());
                         }
                     }
-                    else if ((object)name == (object)z0luj)
+                    else if (name == (object)z0luj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -591,7 +591,7 @@ namespace zzz
                             obj.ValueBinding = z0qdk(source, new XDataBinding());
                         }
                     }
-                    else if ((object)name == (object)z0tbk)
+                    else if (name == (object)z0tbk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -602,7 +602,7 @@ namespace zzz
                             obj.EventExpressions = z0qdk(source, new EventExpressionInfoList());
                         }
                     }
-                    else if ((object)name == (object)z0vwj)
+                    else if (name == (object)z0vwj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -613,7 +613,7 @@ namespace zzz
                             obj.DataFeedback = z0qdk(source, new DataFeedbackInfo());
                         }
                     }
-                    else if ((object)name == (object)z0ppk)
+                    else if (name == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -624,7 +624,7 @@ namespace zzz
                             obj.z0zfk(z0qdk(source, new DCEmitDataSource()));
                         }
                     }
-                    else if ((object)name == (object)z0lqk)
+                    else if (name == (object)z0lqk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -635,7 +635,7 @@ namespace zzz
                             obj.LinkInfo = z0qdk(source, new HyperlinkInfo());
                         }
                     }
-                    else if ((object)name == (object)z0mnj)
+                    else if (name == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -646,7 +646,7 @@ namespace zzz
                             obj.z0zfk(z0qdk(source, new PropertyExpressionInfoList()));
                         }
                     }
-                    else if ((object)name == (object)z0nej_jiejie20250110151206)
+                    else if (name == (object)z0nej_jiejie20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -657,7 +657,7 @@ namespace zzz
                             obj.ScriptItems = z0qdk(source, new VBScriptItemList());
                         }
                     }
-                    else if ((object)name == (object)z0xxk)
+                    else if (name == (object)z0xxk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -674,7 +674,7 @@ namespace zzz
                     }
                     else
                     {
-                        source.z0zfk((object)obj, name);
+                        source.z0zfk(obj, name);
                     }
                 }
                 else
@@ -699,139 +699,139 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0cgj)
+                if (name == (object)z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ptk)
+                else if (name == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0lkj)
+                else if (name == (object)z0lkj)
                 {
                     element.AllowUserResize =(RenraNia.WinForms.ResizeableType)z0ZzZzcmk.z0zfk(reader.Value, z0eoj);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     element.ContentReadonly =(RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
                 }
-                else if ((object)name == (object)z0lrj)
+                else if (name == (object)z0lrj)
                 {
                     element.ControlType =(RenraNia.Writer.Dom.HostedControlType)z0ZzZzcmk.z0zfk(reader.Value, z0azk);
                 }
-                else if ((object)name == (object)z0ehj)
+                else if (name == (object)z0ehj)
                 {
                     element.DelayLoadControl = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0bdj)
+                else if (name == (object)z0bdj)
                 {
                     element.EnableViewState = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     element.z0gdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0unj)
+                else if (name == (object)z0unj)
                 {
                     element.z0ldk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(XmlConvert.ToBoolean(reader.Value));
+                    element.z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     element.z0hdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(source.z0zfk(reader.Value));
+                    element.z0zfk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0zwj)
+                else if (name == (object)z0zwj)
                 {
                     element.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0ktk)
+                else if (name == (object)z0ktk)
                 {
                     element.HostMode =(RenraNia.Writer.Dom.ObjectHostMode)z0ZzZzcmk.z0zfk(reader.Value, z0etj);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     element.z0fdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk(source.z0zfk(reader.Value));
+                    element.z0ldk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     element.Name = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0sdj)
+                else if (name == (object)z0sdj)
                 {
                     element.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0iak)
+                else if (name == (object)z0iak)
                 {
                     element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0okj)
+                else if (name == (object)z0okj)
                 {
                     element.OptionsPropertyName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                else if (name == (object)z0gbj_caldavel20250110151206)
                 {
                     element.PrintVisibility =(RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0hjj)
+                else if (name == (object)z0hjj)
                 {
                     element.SavePreviewImage = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0hyj)
+                else if (name == (object)z0hyj)
                 {
                     element.z0kdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0xsk)
+                else if (name == (object)z0xsk)
                 {
                     element.Text = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     element.z0jdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0tjj)
+                else if (name == (object)z0tjj)
                 {
                     element.TypeFullName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
-                    ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0gnj_caldavel20250110151206)
+                else if (name == (object)z0gnj_caldavel20250110151206)
                 {
                     element.VAlign =(RenraNia.Drawing.VerticalAlignStyle)z0ZzZzcmk.z0zfk(reader.Value, z0srj);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     element.ValueExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0erj)
+                else if (name == (object)z0erj)
                 {
                     element.ValuePropertyName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     element.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0pok)
+                else if (name == (object)z0pok)
                 {
                     element.Width = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0mqk)
+                else if (name == (object)z0mqk)
                 {
                     element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(reader.Value, z0vek);
                 }
@@ -850,7 +850,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string name = reader.LocalName;
-                    if ((object)name == (object)z0uuk)
+                    if (name == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -861,7 +861,7 @@ namespace zzz
                             element.Attributes = z0qdk(source, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)name == (object)z0ppk)
+                    else if (name == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -869,10 +869,10 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(source, new RenraNia.Writer.Data.DCEmitDataSource()));
+                            element.z0zfk(z0qdk(source, new RenraNia.Writer.Data.DCEmitDataSource()));
                         }
                     }
-                    else if ((object)name == (object)z0lqk)
+                    else if (name == (object)z0lqk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -883,7 +883,7 @@ namespace zzz
                             element.LinkInfo = z0qdk(source, new RenraNia.Common.HyperlinkInfo());
                         }
                     }
-                    else if ((object)name == (object)z0mnj)
+                    else if (name == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -891,10 +891,10 @@ namespace zzz
                         }
                         else
                         {
-                            ((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk(z0qdk(source, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
+                            element.z0zfk(z0qdk(source, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                         }
                     }
-                    else if ((object)name == (object)z0nej_caldavel20250110151206)
+                    else if (name == (object)z0nej_caldavel20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -905,7 +905,7 @@ namespace zzz
                             element.ScriptItems = z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList());
                         }
                     }
-                    else if ((object)name == (object)z0pvk)
+                    else if (name == (object)z0pvk)
                     {
                         // Each parameter stands in its own z0kej element, as the writer
                         // (z0ZzZzvmk.ControlHostWriter.cs) writes them.
@@ -921,7 +921,7 @@ namespace zzz
                             XmlNodeType itemType = reader.NodeType;
                             while (itemType != XmlNodeType.EndElement && itemType != XmlNodeType.None)
                             {
-                                if (itemType == XmlNodeType.Element && (object)reader.LocalName == (object)z0kej)
+                                if (itemType == XmlNodeType.Element && reader.LocalName == (object)z0kej)
                                 {
                                     parameters.Add(z0qdk(source, new RenraNia.Writer.Dom.ObjectParameter()));
                                 }
@@ -936,13 +936,13 @@ namespace zzz
                             element.Parameters = parameters;
                         }
                     }
-                    else if ((object)name == (object)z0wkj)
+                    else if (name == (object)z0wkj)
                     {
                         // The preview image is base64 text in its own element.
                         string text = reader.ReadElementString();
                         element.PreviewImageData = text.Length == 0 ? null : System.Convert.FromBase64String(text);
                     }
-                    else if ((object)name == (object)z0otj)
+                    else if (name == (object)z0otj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -955,7 +955,7 @@ namespace zzz
                     }
                     else
                     {
-                        source.z0zfk((object)element, name);
+                        source.z0zfk(element, name);
                     }
                 }
                 else
@@ -980,191 +980,191 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0hmk)
+                if (name == (object)z0hmk)
                 {
                     p1.CompressOwnerLineSpacing = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0cgj)
+                else if (name == (object)z0cgj)
                 {
                     p1.z0hdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0ptk)
+                else if (name == (object)z0ptk)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     p1.Name = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     p1.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0oik)
+                else if (name == (object)z0oik)
                 {
                     p1.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dyk)
+                else if (name == (object)z0dyk)
                 {
                     p1.AcceptTab = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0dxk)
+                else if (name == (object)z0dxk)
                 {
                     p1.AutoFixTextMode =(RenraNia.Writer.Dom.DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
                 }
-                else if ((object)name == (object)z0xvk)
+                else if (name == (object)z0xvk)
                 {
                     p1.AutoHideMode =(RenraNia.Writer.Dom.ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
                 }
-                else if ((object)name == (object)z0ayk)
+                else if (name == (object)z0ayk)
                 {
                     p1.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0txk)
+                else if (name == (object)z0txk)
                 {
                     p1.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     p1.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
                 }
-                else if ((object)name == (object)z0gfj)
+                else if (name == (object)z0gfj)
                 {
                     p1.ContentReadonlyExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dtk)
+                else if (name == (object)z0dtk)
                 {
                     p1.DataName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0zpj)
+                else if (name == (object)z0zpj)
                 {
                     p1.DefaultValueForValueBinding = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     p1.Deleteable = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0uck)
+                else if (name == (object)z0uck)
                 {
                     p1.ElementIDForEditableDependent = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     p1.EmitDataFieldName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0jak)
+                else if (name == (object)z0jak)
                 {
                     p1.EnableCollapse = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0itj)
+                else if (name == (object)z0itj)
                 {
                     p1.EnablePermission =(RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
                 }
-                else if ((object)name == (object)z0rnj)
+                else if (name == (object)z0rnj)
                 {
                     p1.EnableValueValidate = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0jfj)
+                else if (name == (object)z0jfj)
                 {
                     p1.EnabledTransprentEncrypt = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     p1.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     p1.z0idk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0toj)
+                else if (name == (object)z0toj)
                 {
                     p1.ExpendForDataBinding = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0baj)
+                else if (name == (object)z0baj)
                 {
                     p1.ForeColorForCollapsed = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0rdk);
                 }
-                else if ((object)name == (object)z0lwj)
+                else if (name == (object)z0lwj)
                 {
                     p1.HiddenPrintWhenEmpty = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ngj)
+                else if (name == (object)z0ngj)
                 {
                     p1.InsertEmptyPageForNewPage = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0shj)
+                else if (name == (object)z0shj)
                 {
                     p1.IsCollapsed = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     p1.JavaScriptForClick = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     p1.JavaScriptForDoubleClick = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0fkj)
+                else if (name == (object)z0fkj)
                 {
                     p1.LimitedInputChars = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0czk)
+                else if (name == (object)z0czk)
                 {
                     p1.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0lgj)
+                else if (name == (object)z0lgj)
                 {
                     p1.z0ldk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0wrj)
+                else if (name == (object)z0wrj)
                 {
                     p1.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0gbj_jiejie20250110151206)
+                else if (name == (object)z0gbj_jiejie20250110151206)
                 {
                     p1.PrintVisibility =(RenraNia.Writer.ElementVisibility) z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0rbj)
+                else if (name == (object)z0rbj)
                 {
                     p1.PrintVisibilityExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ksj)
+                else if (name == (object)z0ksj)
                 {
                     p1.ReferencedDataName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0syk)
+                else if (name == (object)z0syk)
                 {
                     p1.z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0fqk)
+                else if (name == (object)z0fqk)
                 {
                     p1.SpecifyHeight = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0tbj)
+                else if (name == (object)z0tbj)
                 {
                     p1.z0zfk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     p1.ToolTip = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yqk)
+                else if (name == (object)z0yqk)
                 {
                     p1.TransparentEncryptMode =(RenraNia.Writer.Dom.DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     p1.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     p1.ValueExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     p1.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0unk)
+                else if (name == (object)z0unk)
                 {
                     p1.VisibleExpression = source.z0zfk(reader.Value);
                 }
@@ -1183,7 +1183,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string name = reader.LocalName;
-                    if ((object)name == (object)z0uuk)
+                    if (name == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1194,7 +1194,7 @@ namespace zzz
                             p1.Attributes = z0qdk(source, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)name == (object)z0ysk)
+                    else if (name == (object)z0ysk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1205,7 +1205,7 @@ namespace zzz
                             p1.Elements = z0qdk(source, new RenraNia.Writer.Dom.XTextElementList());
                         }
                     }
-                    else if ((object)name == (object)z0pgj)
+                    else if (name == (object)z0pgj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1216,7 +1216,7 @@ namespace zzz
                             p1.z0ddk(z0qdk(source, new RenraNia.Writer.Dom.DCContentLockInfo()));
                         }
                     }
-                    else if ((object)name == (object)z0ptj)
+                    else if (name == (object)z0ptj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1227,7 +1227,7 @@ namespace zzz
                             p1.CopySource = z0qdk(source, new RenraNia.Writer.Dom.CopySourceInfo());
                         }
                     }
-                    else if ((object)name == (object)z0vwj)
+                    else if (name == (object)z0vwj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1238,7 +1238,7 @@ namespace zzz
                             p1.DataFeedback = z0qdk(source, new RenraNia.Writer.Data.DataFeedbackInfo());
                         }
                     }
-                    else if ((object)name == (object)z0ppk)
+                    else if (name == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1249,7 +1249,7 @@ namespace zzz
                             p1.EmitDataSource = z0qdk(source, new RenraNia.Writer.Data.DCEmitDataSource());
                         }
                     }
-                    else if ((object)name == (object)z0dvj)
+                    else if (name == (object)z0dvj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1260,7 +1260,7 @@ namespace zzz
                             p1.Expressions = z0qdk(source, new RenraNia.Writer.Script.DomExpressionList());
                         }
                     }
-                    else if ((object)name == (object)z0yaj)
+                    else if (name == (object)z0yaj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1271,7 +1271,7 @@ namespace zzz
                             p1.GridLine = z0qdk(source, new RenraNia.Printing.DCGridLineInfo());
                         }
                     }
-                    else if ((object)name == (object)z0mnj)
+                    else if (name == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1282,7 +1282,7 @@ namespace zzz
                             p1.PropertyExpressions = z0qdk(source, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                         }
                     }
-                    else if ((object)name == (object)z0nej_jiejie20250110151206)
+                    else if (name == (object)z0nej_jiejie20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1293,7 +1293,7 @@ namespace zzz
                             p1.z0ddk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
                         }
                     }
-                    else if ((object)name == (object)z0xyk)
+                    else if (name == (object)z0xyk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1304,7 +1304,7 @@ namespace zzz
                             p1.ValidateStyle = z0qdk(source, new RenraNia.Common.ValueValidateStyle());
                         }
                     }
-                    else if ((object)name == (object)z0luj)
+                    else if (name == (object)z0luj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1317,7 +1317,7 @@ namespace zzz
                     }
                     else
                     {
-                        source.z0zfk((object)p1, name);
+                        source.z0zfk(p1, name);
                     }
                 }
                 else
@@ -1342,95 +1342,95 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0ngj)
+                if (name == (object)z0ngj)
                 {
                     subDocElement.InsertEmptyPageForNewPage = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0shj)
+                else if (name == (object)z0shj)
                 {
                     subDocElement.IsCollapsed = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ptk)
+                else if (name == (object)z0ptk)
                 {
                     ((XTextElement)subDocElement).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0wrj)
+                else if (name == (object)z0wrj)
                 {
                     subDocElement.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0tbj)
+                else if (name == (object)z0tbj)
                 {
                     subDocElement.z0zfk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0syk)
+                else if (name == (object)z0syk)
                 {
                     subDocElement.z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0lgj)
+                else if (name == (object)z0lgj)
                 {
                     subDocElement.z0ldk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     subDocElement.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     subDocElement.z0idk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0cgj)
+                else if (name == (object)z0cgj)
                 {
                     subDocElement.z0hdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     subDocElement.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
                 }
-                else if ((object)name == (object)z0ayk)
+                else if (name == (object)z0ayk)
                 {
                     subDocElement.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0txk)
+                else if (name == (object)z0txk)
                 {
                     subDocElement.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0toj)
+                else if (name == (object)z0toj)
                 {
                     subDocElement.ExpendForDataBinding = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     subDocElement.Name = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     subDocElement.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     subDocElement.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0hmk)
+                else if (name == (object)z0hmk)
                 {
                     subDocElement.CompressOwnerLineSpacing = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0jak)
+                else if (name == (object)z0jak)
                 {
                     subDocElement.EnableCollapse = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0jfj)
+                else if (name == (object)z0jfj)
                 {
                     subDocElement.EnabledTransprentEncrypt = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0fqk)
+                else if (name == (object)z0fqk)
                 {
                     subDocElement.SpecifyHeight = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0uck)
+                else if (name == (object)z0uck)
                 {
                     subDocElement.ElementIDForEditableDependent = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0zpj)
+                else if (name == (object)z0zpj)
                 {
                     subDocElement.DefaultValueForValueBinding = source.z0zfk(reader.Value);
                 }
@@ -1449,7 +1449,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string name = reader.LocalName;
-                    if ((object)name == (object)z0pgj)
+                    if (name == (object)z0pgj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1460,13 +1460,13 @@ namespace zzz
                             subDocElement.z0ddk(z0qdk(source, new DCContentLockInfo()));
                         }
                     }
-                    else if ((object)name == (object)z0ysk && !reader.IsEmptyElement)
+                    else if (name == (object)z0ysk && !reader.IsEmptyElement)
                     {
                         subDocElement.Elements = z0qdk(source, new RenraNia.Writer.Dom.XTextElementList());
                     }
                     else
                     {
-                        source.z0zfk((object)subDocElement, name);
+                        source.z0zfk(subDocElement, name);
                     }
                 }
                 else
@@ -1491,239 +1491,239 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0pbj_jiejie20250110151206)
+                if (name == (object)z0pbj_jiejie20250110151206)
                 {
                     info.AlertLineColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0cdk);
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     info.Name = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tbj)
+                else if (name == (object)z0tbj)
                 {
                     info.Title = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0jjj)
+                else if (name == (object)z0jjj)
                 {
                     info.MaxValue = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0lik)
+                else if (name == (object)z0lik)
                 {
                     info.MinValue = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0qyj)
+                else if (name == (object)z0qyj)
                 {
                     info.SymbolStyle =(global::RenraNia.TemperatureChart.ValuePointSymbolStyle)z0ZzZzcmk.z0zfk(reader.Value, z0bmk);
                 }
-                else if ((object)name == (object)z0saj)
+                else if (name == (object)z0saj)
                 {
                     info.ShadowName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dsj)
+                else if (name == (object)z0dsj)
                 {
                     info.Style =(global::RenraNia.TemperatureChart.YAxisInfoStyle)z0ZzZzcmk.z0zfk(reader.Value, z0nsj);
                 }
-                else if ((object)name == (object)z0rfj)
+                else if (name == (object)z0rfj)
                 {
                     info.ValueFormatString = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0chj)
+                else if (name == (object)z0chj)
                 {
                     info.AllowInterrupt = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0vij)
+                else if (name == (object)z0vij)
                 {
                     info.AllowOutofRange = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0haj)
+                else if (name == (object)z0haj)
                 {
                     info.BottomPadding = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)bh)
+                else if (name == (object)bh)
                 {
                     info.BottomTitle = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0doj)
+                else if (name == (object)z0doj)
                 {
                     info.ClickToHide = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0xtk)
+                else if (name == (object)z0xtk)
                 {
                     info.ColorForDownValue = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0lsk);
                 }
-                else if ((object)name == (object)z0ofj)
+                else if (name == (object)z0ofj)
                 {
                     info.ColorForPointValue = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0lsk);
                 }
-                else if ((object)name == (object)z0mqj)
+                else if (name == (object)z0mqj)
                 {
                     info.ColorForUpValue = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0lsk);
                 }
-                else if ((object)name == (object)z0cqk)
+                else if (name == (object)z0cqk)
                 {
                     info.DataSourceName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0owj)
+                else if (name == (object)z0owj)
                 {
                     info.EnableLanternValue = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0bxk)
+                else if (name == (object)z0bxk)
                 {
                     info.HiddenValueTitleBackColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0odk);
                 }
-                else if ((object)name == (object)z0apj)
+                else if (name == (object)z0apj)
                 {
                     info.HighlightOutofNormalRange = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0npj)
+                else if (name == (object)z0npj)
                 {
                     info.HollowCovertTargetName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tnk)
+                else if (name == (object)z0tnk)
                 {
                     info.InputTimePrecision =(global::RenraNia.TemperatureChart.DateTimePrecisionMode)z0ZzZzcmk.z0zfk(reader.Value, z0lwk);
                 }
-                else if ((object)name == (object)z0hpk)
+                else if (name == (object)z0hpk)
                 {
                     info.z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0jmj)
+                else if (name == (object)z0jmj)
                 {
                     info.IntCharSymbol = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0nnk)
+                else if (name == (object)z0nnk)
                 {
                     info.LanternValueColorForDownValue = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tsk)
+                else if (name == (object)z0tsk)
                 {
                     info.LanternValueColorForUpValue = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cxk)
+                else if (name == (object)z0cxk)
                 {
                     info.LanternValueFieldName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nbj)
+                else if (name == (object)z0nbj)
                 {
                     info.LanternValueTitle = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ryk)
+                else if (name == (object)z0ryk)
                 {
                     info.LineStyleForLanternValue =(global::System.Drawing.Drawing2D.DashStyle)z0ZzZzcmk.z0zfk(reader.Value, z0caj);
                 }
-                else if ((object)name == (object)z0kaj)
+                else if (name == (object)z0kaj)
                 {
                     info.LineWidth = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0ksk)
+                else if (name == (object)z0ksk)
                 {
                     info.MaxTextDisplayLength = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0puj)
+                else if (name == (object)z0puj)
                 {
                     info.MergeIntoLeft = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0rnk)
+                else if (name == (object)z0rnk)
                 {
                     info.RedLinePrintVisible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ogj)
+                else if (name == (object)z0ogj)
                 {
                     info.RedLineValue = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0zzk)
+                else if (name == (object)z0zzk)
                 {
                     info.RedLineWidth = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0ufj)
+                else if (name == (object)z0ufj)
                 {
                     info.SeparatorLineVisible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0vtk)
+                else if (name == (object)z0vtk)
                 {
                     info.ShadowPointVisible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ybj)
+                else if (name == (object)z0ybj)
                 {
                     info.ShowLegendInRule = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0qck)
+                else if (name == (object)z0qck)
                 {
                     info.ShowPointValue = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0grj)
+                else if (name == (object)z0grj)
                 {
                     info.SpecifyLanternSymbolStyle =(global::RenraNia.TemperatureChart.ValuePointSymbolStyle)z0ZzZzcmk.z0zfk(reader.Value, z0bmk);
                 }
-                else if ((object)name == (object)z0ojj)
+                else if (name == (object)z0ojj)
                 {
                     info.SpecifyTitleWidth = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0onk)
+                else if (name == (object)z0onk)
                 {
                     info.SymbolColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0lsk);
                 }
-                else if ((object)name == (object)z0hhj)
+                else if (name == (object)z0hhj)
                 {
                     info.SymbolOffsetX = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0hpj)
+                else if (name == (object)z0hpj)
                 {
                     info.SymbolOffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0zuk)
+                else if (name == (object)z0zuk)
                 {
                     info.SymbolSize = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0muj)
+                else if (name == (object)z0muj)
                 {
                     info.TimeFieldName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cyj)
+                else if (name == (object)z0cyj)
                 {
                     info.TitleBackColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0tdk);
                 }
-                else if ((object)name == (object)z0vck)
+                else if (name == (object)z0vck)
                 {
                     info.TitleColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0cdk);
                 }
-                else if ((object)name == (object)z0zyj)
+                else if (name == (object)z0zyj)
                 {
                     info.TitleValueDispalyFormat = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0noj)
+                else if (name == (object)z0noj)
                 {
                     info.TitleVisible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0yak)
+                else if (name == (object)z0yak)
                 {
                     info.TopPadding = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0ltj)
+                else if (name == (object)z0ltj)
                 {
                     info.ValueFieldName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0xuj)
+                else if (name == (object)z0xuj)
                 {
                     info.ValuePrecision = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0aok)
+                else if (name == (object)z0aok)
                 {
                     info.ValueTextBackColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0tdk);
                 }
-                else if ((object)name == (object)z0erk)
+                else if (name == (object)z0erk)
                 {
                     info.ValueVisible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0jqk)
+                else if (name == (object)z0jqk)
                 {
                     info.VerticalLine = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     info.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0hbk)
+                else if (name == (object)z0hbk)
                 {
                     info.YSplitNum = z0ZzZzcmk.z0jdk(reader.Value);
                 }
@@ -1742,7 +1742,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string name = reader.LocalName;
-                    if ((object)name == (object)z0amk)
+                    if (name == (object)z0amk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1753,7 +1753,7 @@ namespace zzz
                             info.AbNormalRangeSettings = z0qdk(source, new global::RenraNia.TemperatureChart.AbNormalRangeSettings());
                         }
                     }
-                    else if ((object)name == (object)z0ztj)
+                    else if (name == (object)z0ztj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1764,7 +1764,7 @@ namespace zzz
                             info.DataSource = z0qdk(source, new global::RenraNia.TemperatureChart.ValuePointDataSourceInfo());
                         }
                     }
-                    else if ((object)name == (object)z0rxk)
+                    else if (name == (object)z0rxk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1775,7 +1775,7 @@ namespace zzz
                             info.Font = z0qdk(source, new global::RenraNia.Drawing.XFontValue());
                         }
                     }
-                    else if ((object)name == (object)z0wtj)
+                    else if (name == (object)z0wtj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1786,7 +1786,7 @@ namespace zzz
                             info.ValueFont = z0qdk(source, new global::RenraNia.Drawing.XFontValue());
                         }
                     }
-                    else if ((object)name == (object)z0zwk)
+                    else if (name == (object)z0zwk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1803,7 +1803,7 @@ namespace zzz
                     }
                     else
                     {
-                        source.z0zfk((object)info, name);
+                        source.z0zfk(info, name);
                     }
                 }
                 else
@@ -1828,43 +1828,43 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0xdj)
+                if (name == (object)z0xdj)
                 {
                     zone.AlignToGrid = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0hnj)
+                else if (name == (object)z0hnj)
                 {
                     zone.AutoTickFormatString = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0qnk)
+                else if (name == (object)z0qnk)
                 {
                     zone.AutoTickStepSeconds = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0bwj)
+                else if (name == (object)z0bwj)
                 {
                     zone.BackColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0tdk);
                 }
-                else if ((object)name == (object)z0lyk)
+                else if (name == (object)z0lyk)
                 {
                     zone.EndTime = z0ZzZzcmk.z0kdk(reader.Value);
                 }
-                else if ((object)name == (object)z0vdk)
+                else if (name == (object)z0vdk)
                 {
                     zone.GridLineColor = z0ZzZzxbj.z0zfk(reader.Value, DocumentJsonSerializer.z0tdk);
                 }
-                else if ((object)name == (object)z0wsk)
+                else if (name == (object)z0wsk)
                 {
                     zone.GridLineStyle =(System.Drawing.Drawing2D.DashStyle)z0ZzZzcmk.z0zfk(reader.Value, z0caj);
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     zone.Name = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tdj)
+                else if (name == (object)z0tdj)
                 {
                     zone.SpecifyTickWidth = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0wwj)
+                else if (name == (object)z0wwj)
                 {
                     zone.StartTime = z0ZzZzcmk.z0kdk(reader.Value);
                 }
@@ -1883,7 +1883,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string name = reader.LocalName;
-                    if ((object)name == (object)z0xmj)
+                    if (name == (object)z0xmj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -1900,7 +1900,7 @@ namespace zzz
                     }
                     else
                     {
-                        source.z0zfk((object)zone, name);
+                        source.z0zfk(zone, name);
                     }
                 }
                 else

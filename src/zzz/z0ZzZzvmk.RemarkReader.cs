@@ -44,103 +44,103 @@ namespace zzz
             while (r.MoveToNextAttribute())
             {
                 string AttributeString = r.LocalName;
-                if ((object)AttributeString == (object)z0cgj)
+                if (AttributeString == (object)z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0zfk(r.Value));
                 }
-                else if ((object)AttributeString == (object)z0ptk)
+                else if (AttributeString == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk(z0ZzZzcmk.z0jdk(r.Value));
+                    p1.z0kdk(z0ZzZzcmk.z0jdk(r.Value));
                 }
-                else if ((object)AttributeString == (object)z0rzk)
+                else if (AttributeString == (object)z0rzk)
                 {
                     p1.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(r.Value, z0gpj);
                 }
-                else if ((object)AttributeString == (object)z0yuj)
+                else if (AttributeString == (object)z0yuj)
                 {
                     p1.z0zfk(XmlConvert.ToBoolean(r.Value));
                 }
-                else if ((object)AttributeString == (object)z0cik)
+                else if (AttributeString == (object)z0cik)
                 {
                     p1.EmitDataFieldName = p0.z0zfk(r.Value);
                 }
-                else if ((object)AttributeString == (object)z0unj)
+                else if (AttributeString == (object)z0unj)
                 {
                     p1.z0ldk(XmlConvert.ToBoolean(r.Value));
                 }
-                else if ((object)AttributeString == (object)z0gbk)
+                else if (AttributeString == (object)z0gbk)
                 {
                     p1.z0hdk(p0.z0zfk(r.Value));
                 }
-                else if ((object)AttributeString == (object)z0qmk)
+                else if (AttributeString == (object)z0qmk)
                 {
                     p1.z0zfk(p0.z0zfk(r.Value));
                 }
-                else if ((object)AttributeString == (object)z0zwj)
+                else if (AttributeString == (object)z0zwj)
                 {
                     p1.Height = z0ZzZzcmk.z0ldk(r.Value);
                 }
-                else if ((object)AttributeString == (object)z0xfj)
+                else if (AttributeString == (object)z0xfj)
                 {
                     p1.JavaScriptForClick = p0.z0zfk(r.Value);
                 }
-                else if ((object)AttributeString == (object)z0tzk)
+                else if (AttributeString == (object)z0tzk)
                 {
                     p1.z0ldk(p0.z0zfk(r.Value));
                 }
-                else if ((object)AttributeString == (object)z0ock)
+                else if (AttributeString == (object)z0ock)
                 {
                     p1.Name = p0.z0zfk(r.Value);
                 }
-                else if ((object)AttributeString == (object)z0sdj)
+                else if (AttributeString == (object)z0sdj)
                 {
                     p1.z0ldk(z0ZzZzcmk.z0ldk(r.Value));
                 }
-                else if ((object)AttributeString == (object)z0iak)
+                else if (AttributeString == (object)z0iak)
                 {
                     p1.OffsetY = z0ZzZzcmk.z0ldk(r.Value);
                 }
-                else if ((object)AttributeString == (object)z0gbj_caldavel20250110151206)
+                else if (AttributeString == (object)z0gbj_caldavel20250110151206)
                 {
                     p1.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(r.Value, z0fej);
                 }
-                else if ((object)AttributeString == (object)z0mwj)
+                else if (AttributeString == (object)z0mwj)
                 {
                     p1.Resizeable = (RenraNia.WinForms.ResizeableType)z0ZzZzcmk.z0zfk(r.Value, z0eoj);
                 }
-                else if ((object)AttributeString == (object)z0hyj)
+                else if (AttributeString == (object)z0hyj)
                 {
                     p1.z0kdk(p0.z0zfk(r.Value));
                 }
-                else if ((object)AttributeString == (object)z0agj)
+                else if (AttributeString == (object)z0agj)
                 {
                     p1.StyleIndex = z0ZzZzcmk.z0jdk(r.Value);
                 }
-                else if ((object)AttributeString == (object)z0xsk)
+                else if (AttributeString == (object)z0xsk)
                 {
                     p1.Text = p0.z0zfk(r.Value);
                 }
-                else if ((object)AttributeString == (object)z0xoj)
+                else if (AttributeString == (object)z0xoj)
                 {
                     p1.ToolTip = p0.z0zfk(r.Value);
                 }
-                else if ((object)AttributeString == (object)z0dvk)
+                else if (AttributeString == (object)z0dvk)
                 {
                     p1.z0zfk(z0ZzZzcmk.z0jdk(r.Value));
                 }
-                else if ((object)AttributeString == (object)z0kyj)
+                else if (AttributeString == (object)z0kyj)
                 {
                     p1.ValueExpression = p0.z0zfk(r.Value);
                 }
-                else if ((object)AttributeString == (object)z0nck)
+                else if (AttributeString == (object)z0nck)
                 {
                     p1.Visible = XmlConvert.ToBoolean(r.Value);
                 }
-                else if ((object)AttributeString == (object)z0pok)
+                else if (AttributeString == (object)z0pok)
                 {
                     p1.Width = z0ZzZzcmk.z0ldk(r.Value);
                 }
-                else if ((object)AttributeString == (object)z0mqk)
+                else if (AttributeString == (object)z0mqk)
                 {
                     p1.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk(r.Value, z0vek);
                 }
@@ -164,7 +164,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string ElementName = r.LocalName;
-                    if ((object)ElementName == (object)z0uuk)
+                    if (ElementName == (object)z0uuk)
                     {
                         // An empty attribute-list element carries nothing, so it is skipped rather
                         // than read into a new list.
@@ -177,7 +177,7 @@ namespace zzz
                             r.Skip() ;
                         }
                     }
-                    else if ((object)ElementName == (object)z0ppk)
+                    else if (ElementName == (object)z0ppk)
                     {
                         // An empty element with attributes is still read here, since its data can
                         // sit entirely in attributes. Only an element with no attributes and no
@@ -191,7 +191,7 @@ namespace zzz
                             p1.z0zfk(z0qdk(p0, new RenraNia.Writer.Data.DCEmitDataSource()));
                         }
                     }
-                    else if ((object)ElementName == (object)z0lqk)
+                    else if (ElementName == (object)z0lqk)
                     {
                         if (r.IsEmptyElement && r.AttributeCount == 0)
                         {
@@ -202,7 +202,7 @@ namespace zzz
                             p1.LinkInfo = z0qdk(p0, new RenraNia.Common.HyperlinkInfo());
                         }
                     }
-                    else if ((object)ElementName == (object)z0mnj)
+                    else if (ElementName == (object)z0mnj)
                     {
                         // An empty expression-list element is skipped, so p1 keeps whatever
                         // expression list it already had.
@@ -215,7 +215,7 @@ namespace zzz
                             p1.z0zfk(z0qdk(p0, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                         }
                     }
-                    else if ((object)ElementName == (object)z0nej_caldavel20250110151206)
+                    else if (ElementName == (object)z0nej_caldavel20250110151206)
                     {
                         if (r.IsEmptyElement)
                         {
@@ -306,43 +306,43 @@ namespace zzz
             while (r.MoveToNextAttribute())
             {
                 string Name = r.LocalName;
-                if ((object)Name == (object)z0cgj)
+                if (Name == (object)z0cgj)
                 {
                     p1.z0ldk(   p0.z0zfk( r.Value )); 
                 }
-                else if ((object)Name == (object)z0ock)
+                else if (Name == (object)z0ock)
                 {
                     p1.z0zfk(   p0.z0zfk(r.Value ));
                 }
-                else if ((object)Name == (object)z0eck)
+                else if (Name == (object)z0eck)
                 {
                     p1.z0zfk(   z0ZzZzcmk.z0jdk( r.Value )); 
                 }
-                else if ((object)Name == (object)z0ulj)
+                else if (Name == (object)z0ulj)
                 {
                     p1.z0kdk(   p0.z0zfk( r.Value ));
                 }
-                else if ((object)Name == (object)z0orj)
+                else if (Name == (object)z0orj)
                 {
                     p1.z0ldk(   z0ZzZzcmk.z0jdk( r.Value )); 
                 }
-                else if ((object)Name == (object)z0ctj)
+                else if (Name == (object)z0ctj)
                 {
                     p1.z0zfk(   XmlConvert.ToBoolean( r.Value ));
                 }
-                else if ((object)Name == (object)z0wdj)
+                else if (Name == (object)z0wdj)
                 {
                     p1.z0gdk(   p0.z0zfk( r.Value )); 
                 }
-                else if ((object)Name == (object)z0mpk)
+                else if (Name == (object)z0mpk)
                 {
                     p1.z0jdk(   p0.z0zfk( r.Value )); 
                 }
-                else if ((object)Name == (object)z0rwj)
+                else if (Name == (object)z0rwj)
                 {
                     p1.z0zfk(   z0ZzZzcmk.z0kdk( r.Value ));
                 }
-                else if ((object)Name == (object)z0ujj)
+                else if (Name == (object)z0ujj)
                 {
                     p1.z0hdk(   p0.z0zfk( r.Value )); 
                 }
@@ -363,7 +363,7 @@ namespace zzz
         {
             // Every attribute is written before the first child element below. A new attribute has
             // to be added above the child blocks.
-            p0.z0ldk(z0cgj, ((RenraNia.Writer.Dom.XTextElement)p1).z0mdk());
+            p0.z0ldk(z0cgj, p1.z0mdk());
             // Several values are written only when they differ from a fixed value: zero, Inherit,
             // -1, or true for the flags. When such a value is equal, no attribute is produced.
             if (((RenraNia.Writer.Dom.XTextElement)p1).z0kdk() != 0)
@@ -430,7 +430,7 @@ namespace zzz
             // The stored number is cast to ElementZOrderStyle only to get its text form.
             if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0mqk , z0qdk( (RenraNia.Writer.Dom.ElementZOrderStyle)p1.ZOrderStyle));
+                p0.z0ldk(z0mqk , z0qdk(p1.ZOrderStyle));
             }
             RenraNia.Writer.Dom.XAttributeList Attributes = p1.Attributes;
             // Attributes are written only when the list is non-null and z0isk() is above zero.

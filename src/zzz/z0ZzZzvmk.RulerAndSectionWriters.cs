@@ -31,7 +31,7 @@ namespace zzz
             int num3 = 0;
             int num4 = 0;
             bool flag6 = false;
-            p0.z0ldk(z0cgj, ((XTextElement) p1).z0mdk());
+            p0.z0ldk(z0cgj, p1.z0mdk());
             if (((XTextElement) p1).z0kdk() != 0)
             {
                 p0.z0ldk(z0ptk, ((XTextElement) p1).z0kdk());
@@ -45,7 +45,7 @@ namespace zzz
             {
                 p0.z0kdk(z0yuj, p1.z0gdk());
             }
-            p0.z0ldk(z0cik, ((XTextObjectElement) p1).z0kdk());
+            p0.z0ldk(z0cik, p1.z0kdk());
             if (!p1.z0ydk())
             {
                 p0.z0kdk(z0unj, p1.z0ydk());
@@ -77,9 +77,9 @@ namespace zzz
                 p0.z0ldk(z0ijj, p1.z0zfk());
             }
             p0.z0ldk(z0ock, p1.z0pdk());
-            if (((XTextObjectElement) p1).z0zfk() != 0f)
+            if (p1.z0zfk() != 0f)
             {
-                p0.z0ldk(z0sdj, ((XTextObjectElement) p1).z0zfk());
+                p0.z0ldk(z0sdj, p1.z0zfk());
             }
             if (p1.OffsetY != 0f)
             {
@@ -101,7 +101,7 @@ namespace zzz
             {
                 p0.z0ldk(z0agj, p1.StyleIndex);
             }
-            p0.z0ldk(z0xoj, ((XTextObjectElement) p1).z0ldk());
+            p0.z0ldk(z0xoj, p1.z0ldk());
             if (p1.z0rdk() != 0)
             {
                 p0.z0ldk(z0dvk, p1.z0rdk());
@@ -120,7 +120,7 @@ namespace zzz
             {
                 // The stored integer is cast to ElementZOrderStyle only for naming. Zero is left
                 // out.
-                p0.z0ldk(z0mqk, z0qdk((ElementZOrderStyle) p1.ZOrderStyle));
+                p0.z0ldk(z0mqk, z0qdk(p1.ZOrderStyle));
             }
             list = p1.Attributes;
             if ((list != null) && (list.z0isk() > 0))
@@ -363,7 +363,7 @@ namespace zzz
             }
             // This value is compared as an integer and converted through the ContentReadonlyState
             // overload, so its numbering must stay aligned with that enum.
-            if ((int) ((XTextContainerElement) p1).z0tdk() != 2)
+            if (((XTextContainerElement)p1).z0tdk() != 2)
             {
                 p0.z0ldk(z0rzk, z0qdk((ContentReadonlyState) ((XTextContainerElement) p1).z0tdk()));
             }

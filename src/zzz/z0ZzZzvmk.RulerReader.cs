@@ -57,118 +57,118 @@ namespace zzz
                 // in the field. The fields must be the atomized names from the reader's name
                 // table. An equal string from elsewhere falls through every branch, and the
                 // attribute is silently ignored.
-                if ((object)attributeName == (object)z0cgj)
+                if (attributeName == (object)z0cgj)
                 {
                     ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0ptk)
+                else if (attributeName == (object)z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0rzk)
+                else if (attributeName == (object)z0rzk)
                 {
                     element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk(reader.Value, z0gpj);
                 }
-                else if ((object)attributeName == (object)z0yuj)
+                else if (attributeName == (object)z0yuj)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace. Any other text throws FormatException, which ends
                     // the whole read.
                     element.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0cik)
+                else if (attributeName == (object)z0cik)
                 {
                     element.EmitDataFieldName = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0unj)
+                else if (attributeName == (object)z0unj)
                 {
                     element.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0gbk)
+                else if (attributeName == (object)z0gbk)
                 {
                     element.z0hdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0qmj)
+                else if (attributeName == (object)z0qmj)
                 {
                     element.z0zfk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0zwj)
+                else if (attributeName == (object)z0zwj)
                 {
                     element.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0xfj)
+                else if (attributeName == (object)z0xfj)
                 {
                     element.JavaScriptForClick = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0tzk)
+                else if (attributeName == (object)z0tzk)
                 {
                     element.z0ldk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0quk)
+                else if (attributeName == (object)z0quk)
                 {
                     element.LineColor = z0ZzZzxbj.z0zfk(reader.Value, z0tfj);
                 }
-                else if ((object)attributeName == (object)z0vlj)
+                else if (attributeName == (object)z0vlj)
                 {
                     element.MaxScale = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0ijj)
+                else if (attributeName == (object)z0ijj)
                 {
                     element.MinScale = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0ock)
+                else if (attributeName == (object)z0ock)
                 {
                     element.Name = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0sdj)
+                else if (attributeName == (object)z0sdj)
                 {
                     element.z0ldk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0iak)
+                else if (attributeName == (object)z0iak)
                 {
                     element.OffsetY = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0nyj)
+                else if (attributeName == (object)z0nyj)
                 {
                     element.Precision = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0gbj_jiejie20250110151206)
+                else if (attributeName == (object)z0gbj_jiejie20250110151206)
                 {
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)attributeName == (object)z0zik)
+                else if (attributeName == (object)z0zik)
                 {
                     element.RulerValue = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0hyj)
+                else if (attributeName == (object)z0hyj)
                 {
                     element.z0kdk(serializer.z0zfk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0agj)
+                else if (attributeName == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0xoj)
+                else if (attributeName == (object)z0xoj)
                 {
                     element.ToolTip = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0dvk)
+                else if (attributeName == (object)z0dvk)
                 {
                     element.z0zfk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)attributeName == (object)z0kyj)
+                else if (attributeName == (object)z0kyj)
                 {
                     element.ValueExpression = serializer.z0zfk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0nck)
+                else if (attributeName == (object)z0nck)
                 {
                     element.Visible = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0pok)
+                else if (attributeName == (object)z0pok)
                 {
                     element.Width = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)attributeName == (object)z0mqk)
+                else if (attributeName == (object)z0mqk)
                 {
                     element.z0ldk(z0ZzZzcmk.z0zfk(reader.Value, z0vek));
                 }
@@ -194,7 +194,7 @@ namespace zzz
                 if (nodeType == System.Xml.XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0uuk)
+                    if (elementName == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -207,7 +207,7 @@ namespace zzz
                             element.Attributes = z0qdk(serializer, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ((object)elementName == (object)z0ppk)
+                    else if (elementName == (object)z0ppk)
                     {
                         // Source, font and link carry data in their attributes, so an empty tag is
                         // still read if it has any. Attributes, properties, scales and scripts
@@ -221,7 +221,7 @@ namespace zzz
                             element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Data.DCEmitDataSource()));
                         }
                     }
-                    else if ((object)elementName == (object)z0rxk)
+                    else if (elementName == (object)z0rxk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -232,7 +232,7 @@ namespace zzz
                             element.Font = z0qdk(serializer, new RenraNia.Drawing.XFontValue());
                         }
                     }
-                    else if ((object)elementName == (object)z0lqk)
+                    else if (elementName == (object)z0lqk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -243,7 +243,7 @@ namespace zzz
                             element.LinkInfo = z0qdk(serializer, new RenraNia.Common.HyperlinkInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0mnj)
+                    else if (elementName == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -254,7 +254,7 @@ namespace zzz
                             element.z0zfk(z0qdk(serializer, new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
                         }
                     }
-                    else if ((object)elementName == (object)z0zwk)
+                    else if (elementName == (object)z0zwk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -273,7 +273,7 @@ namespace zzz
                             {
                                 if (childNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)z0mtk)
+                                    if (reader.LocalName == (object)z0mtk)
                                     {
                                         // Scale children are appended in document order. Any other
                                         // child name goes to the serializer with the list as its
@@ -282,7 +282,7 @@ namespace zzz
                                     }
                                     else
                                     {
-                                        serializer.z0zfk((object)scales, reader.LocalName);
+                                        serializer.z0zfk(scales, reader.LocalName);
                                     }
                                 }
                                 // MoveToContent skips whitespace, comments and processing
@@ -293,7 +293,7 @@ namespace zzz
                             reader.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0nej_jiejie20250110151206)
+                    else if (elementName == (object)z0nej_jiejie20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -308,7 +308,7 @@ namespace zzz
                     {
                         // Unknown child elements go to the serializer with this element as their
                         // owner, instead of stopping the read.
-                        serializer.z0zfk((object)element, elementName);
+                        serializer.z0zfk(element, elementName);
                     }
                 }
                 reader.MoveToContent();
@@ -355,7 +355,7 @@ namespace zzz
             {
                 // The stored int is cast to the enum so it can be written as text rather than as a
                 // number.
-                writer.z0ldk(z0znj, z0qdk((RenraNia.Chart.ColorThemeType)style.ColorTheme));
+                writer.z0ldk(z0znj, z0qdk(style.ColorTheme));
             }
             if (style.GridLineOffsetX != 0)
             {
@@ -431,7 +431,7 @@ namespace zzz
             }
             if (style.ViewStyle != 0)
             {
-                writer.z0ldk(z0pej, z0qdk((RenraNia.Chart.ChartViewStyle)style.ViewStyle));
+                writer.z0ldk(z0pej, z0qdk(style.ViewStyle));
             }
             // Each non-null nested style becomes a child element: open, write, close. The child
             // elements appear in this fixed order.

@@ -51,7 +51,7 @@ namespace zzz
 				}
 				else if ( name == z.z0nck )
 				{
-					( ( global::RenraNia.ShapeEditor.Dom.ShapeElement )instance ).z0kdk( System.Xml.XmlConvert.ToBoolean( xml.Value ) );
+                    instance.z0kdk( System.Xml.XmlConvert.ToBoolean( xml.Value ) );
 				}
 				else if ( name == z.z0pok )
 				{

@@ -25,73 +25,73 @@ public static partial class z0ZzZzvmk
 				// holds the same string instance that the reader's name table returns for
 				// LocalName. An equal but separately built string never matches, and an unmatched
 				// attribute is ignored.
-				if ( (object)name == (object)z0cgj )
+				if (name == (object)z0cgj )
 					((RenraNia.Writer.Dom.XTextElement)element).z0hdk( context.z0zfk( reader.Value ) );
-				else if ( (object)name == (object)z0ptk )
+				else if (name == (object)z0ptk )
 					((RenraNia.Writer.Dom.XTextElement)element).z0kdk( z0ZzZzcmk.z0jdk( reader.Value ) );
-				else if ( (object)name == (object)z0rzk )
+				else if (name == (object)z0rzk )
 					element.ContentReadonly = (RenraNia.Writer.ContentReadonlyState)z0ZzZzcmk.z0zfk( reader.Value , z0gpj );
-				else if ( (object)name == (object)z0wik )
+				else if (name == (object)z0wik )
 					element.DefaultSignMode = (RenraNia.Common.DCCASignMode)z0ZzZzcmk.z0zfk( reader.Value , z0wfj );
-				else if ( (object)name == (object)z0yuj )
+				else if (name == (object)z0yuj )
 					((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk( System.Xml.XmlConvert.ToBoolean( reader.Value ) );
-				else if ( (object)name == (object)z0cik )
+				else if (name == (object)z0cik )
 					element.z0gdk( context.z0zfk( reader.Value ) );
-				else if ( (object)name == (object)z0unj )
-					((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk( System.Xml.XmlConvert.ToBoolean( reader.Value ) );
-				else if ( (object)name == (object)z0gbk )
+				else if (name == (object)z0unj )
+                    element.z0ldk( System.Xml.XmlConvert.ToBoolean( reader.Value ) );
+				else if (name == (object)z0gbk )
 					element.z0hdk( context.z0zfk( reader.Value ) );
-				else if ( (object)name == (object)z0qmk )
+				else if (name == (object)z0qmk )
 					((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk( context.z0zfk( reader.Value ) );
-				else if ( (object)name == (object)z0zwj )
+				else if (name == (object)z0zwj )
 					element.Height = z0ZzZzcmk.z0ldk( reader.Value );
-				else if ( (object)name == (object)z0xfj )
+				else if (name == (object)z0xfj )
 					element.z0fdk( context.z0zfk( reader.Value ) );
-				else if ( (object)name == (object)z0tzk )
+				else if (name == (object)z0tzk )
 					element.z0ldk( context.z0zfk( reader.Value ) );
-				else if ( (object)name == (object)z0ock )
+				else if (name == (object)z0ock )
 					element.Name = context.z0zfk( reader.Value );
-				else if ( (object)name == (object)z0sdj )
-					((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk( z0ZzZzcmk.z0ldk( reader.Value ) );
-				else if ( (object)name == (object)z0iak )
+				else if (name == (object)z0sdj )
+                    element.z0ldk( z0ZzZzcmk.z0ldk( reader.Value ) );
+				else if (name == (object)z0iak )
 					element.OffsetY =  z0ZzZzcmk.z0ldk( reader.Value ) ;
-				else if ( (object)name == (object)z0gbj_jiejie20250110151206 )
+				else if (name == (object)z0gbj_jiejie20250110151206 )
 					element.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk( reader.Value , z0fej );
-				else if ( (object)name == (object)z0rgj )
+				else if (name == (object)z0rgj )
 					element.SignClientName = context.z0zfk( reader.Value );
-				else if ( (object)name == (object)z0esj )
+				else if (name == (object)z0esj )
 					element.SignErrorMessage = context.z0zfk( reader.Value );
-				else if ( (object)name == (object)z0eaj )
+				else if (name == (object)z0eaj )
 					element.SignMessage = context.z0zfk( reader.Value );
-				else if ( (object)name == (object)z0bnk )
+				else if (name == (object)z0bnk )
 					element.SignProviderName = context.z0zfk( reader.Value );
-				else if ( (object)name == (object)z0jrj )
+				else if (name == (object)z0jrj )
 					element.SignRange = (RenraNia.Writer.Security.DCSignRange)z0ZzZzcmk.z0zfk( reader.Value , z0afj );
-				else if ( (object)name == (object)z0mxk )
+				else if (name == (object)z0mxk )
 					element.SignTime = z0ZzZzcmk.z0kdk( reader.Value );
-				else if ( (object)name == (object)z0hnk )
+				else if (name == (object)z0hnk )
 					element.SignUserID = context.z0zfk( reader.Value );
-				else if ( (object)name == (object)z0xej )
+				else if (name == (object)z0xej )
 					element.SignUserName = context.z0zfk( reader.Value );
-				else if ( (object)name == (object)z0hyj )
+				else if (name == (object)z0hyj )
 					element.z0kdk( context.z0zfk( reader.Value ) );
-				else if ( (object)name == (object)z0agj )
+				else if (name == (object)z0agj )
 					element.StyleIndex = z0ZzZzcmk.z0jdk( reader.Value );
-				else if ( (object)name == (object)z0tbj )
+				else if (name == (object)z0tbj )
 					element.Title = context.z0zfk( reader.Value );
-				else if ( (object)name == (object)z0xoj )
+				else if (name == (object)z0xoj )
 					element.z0jdk( context.z0zfk( reader.Value ) );
-				else if ( (object)name == (object)z0btj )
+				else if (name == (object)z0btj )
 					element.UseInnerSignProvider = System.Xml.XmlConvert.ToBoolean( reader.Value );
-				else if ( (object)name == (object)z0dvk )
+				else if (name == (object)z0dvk )
 					((RenraNia.Writer.Dom.XTextObjectElement)element).z0zfk( z0ZzZzcmk.z0jdk( reader.Value ) );
-				else if ( (object)name == (object)z0kyj )
+				else if (name == (object)z0kyj )
 					element.ValueExpression = context.z0zfk( reader.Value );
-				else if ( (object)name == (object)z0nck )
+				else if (name == (object)z0nck )
 					element.Visible = System.Xml.XmlConvert.ToBoolean( reader.Value );
-				else if ( (object)name == (object)z0pok )
+				else if (name == (object)z0pok )
 					element.Width = z0ZzZzcmk.z0ldk( reader.Value );
-				else if ( (object)name == (object)z0mqk )
+				else if (name == (object)z0mqk )
 					element.ZOrderStyle = (RenraNia.Writer.Dom.ElementZOrderStyle)z0ZzZzcmk.z0zfk( reader.Value , z0vek );
 			}
 			// Returns from the last attribute to the element node. IsEmptyElement and Skip below
@@ -117,7 +117,7 @@ public static partial class z0ZzZzvmk
 				if( nodeType == System.Xml.XmlNodeType.Element )
 				{
 					string fieldName = reader.LocalName ;
-					if ( (object)fieldName == (object)z0uuk )
+					if (fieldName == (object)z0uuk )
 					{
 						if( reader.IsEmptyElement )
 						{
@@ -125,7 +125,7 @@ public static partial class z0ZzZzvmk
 						}else
 							element.Attributes = z0qdk ( context , new RenraNia.Writer.Dom.XAttributeList() );
 					}
-					else if ( (object)fieldName == (object)z0fyk )
+					else if (fieldName == (object)z0fyk )
 					{
 						// Base64 text that is not valid throws FormatException. ReadElementString
 						// also throws if the element holds child elements instead of plain text.
@@ -135,7 +135,7 @@ public static partial class z0ZzZzvmk
 						}else
 							element.DataForSelfCheck = System.Convert.FromBase64String( reader.ReadElementString());
 					}
-					else if ( (object)fieldName == (object)z0ppk )
+					else if (fieldName == (object)z0ppk )
 					{
 						// Unlike the byte fields, an empty element is still read when it carries
 						// attributes, because these objects can be stored wholly in attributes.
@@ -147,7 +147,7 @@ public static partial class z0ZzZzvmk
 							element.z0zfk (
 								z0qdk ( context , new RenraNia.Writer.Data.DCEmitDataSource()));
 					}
-					else if ( (object)fieldName == (object)z0bij )
+					else if (fieldName == (object)z0bij )
 					{
 						if( reader.IsEmptyElement )
 						{
@@ -155,7 +155,7 @@ public static partial class z0ZzZzvmk
 						}else
 							element.ImageData = System.Convert.FromBase64String( reader.ReadElementString());
 					}
-					else if ( (object)fieldName == (object)z0ytk )
+					else if (fieldName == (object)z0ytk )
 					{
 						if( reader.IsEmptyElement )
 						{
@@ -163,7 +163,7 @@ public static partial class z0ZzZzvmk
 						}else
 							element.LastVerifyResult = System.Convert.FromBase64String( reader.ReadElementString());
 					}
-					else if ( (object)fieldName == (object)z0lqk )
+					else if (fieldName == (object)z0lqk )
 					{
 						if( reader.IsEmptyElement
 							&& reader.AttributeCount == 0 )
@@ -172,7 +172,7 @@ public static partial class z0ZzZzvmk
 						}else
 							element.LinkInfo = z0qdk ( context , new RenraNia.Common.HyperlinkInfo());
 					}
-					else if ( (object)fieldName == (object)z0mnj )
+					else if (fieldName == (object)z0mnj )
 					{
 						if( reader.IsEmptyElement )
 						{
@@ -180,7 +180,7 @@ public static partial class z0ZzZzvmk
 						}else
 							element.z0zfk( z0qdk ( context , new RenraNia.Writer.Dom.PropertyExpressionInfoList()));
 					}
-					else if ( (object)fieldName == (object)z0nej_jiejie20250110151206 )
+					else if (fieldName == (object)z0nej_jiejie20250110151206 )
 					{
 						if( reader.IsEmptyElement )
 						{
@@ -256,7 +256,7 @@ public static partial class z0ZzZzvmk
 			{
 				if ( nodeType == System.Xml.XmlNodeType.Element )
 				{
-					if( (object)reader.LocalName == (object)z0hsk )
+					if(reader.LocalName == (object)z0hsk )
 					{
 						items.Add( z0qdk (context , new RenraNia.Writer.Expression.EventExpressionInfo()));
 					}else
@@ -281,7 +281,7 @@ public static partial class z0ZzZzvmk
 		/// </summary>
 		internal static void z0qdk ( z0ZzZzzmk context , XTextNewBarcodeElement element)
 		{
-			context.z0ldk ( z0cgj , ((RenraNia.Writer.Dom.XTextElement)element).z0mdk() );
+			context.z0ldk ( z0cgj , element.z0mdk() );
 			if ( ((RenraNia.Writer.Dom.XTextElement)element).z0kdk() != 0 )
 			{
 				context.z0ldk ( z0ptk , ((RenraNia.Writer.Dom.XTextElement)element).z0kdk() );
@@ -306,7 +306,7 @@ public static partial class z0ZzZzvmk
 			context.z0ldk ( z0cik , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk() );
 			if ( !element.z0ydk())
 			{
-				context.z0kdk ( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+				context.z0kdk ( z0unj , element.z0ydk());
 			}
 			context.z0ldk ( z0gbk , element.z0ddk() );
 			context.z0ldk ( z0qmk , element.z0odk() ); 
@@ -360,7 +360,7 @@ public static partial class z0ZzZzvmk
 			context.z0ldk ( z0pok , element.Width );
 			if ( element.ZOrderStyle != 0 )
 			{
-				context.z0ldk ( z0mqk , z0qdk ( (RenraNia.Writer.Dom.ElementZOrderStyle)element.ZOrderStyle ) );
+				context.z0ldk ( z0mqk , z0qdk (element.ZOrderStyle) );
 			}
 			// Lists and sub-objects are written only when present and non-empty, so null and empty
 			// both produce no element.

@@ -60,31 +60,31 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0omj)
+                if (name == (object)z0omj)
                 {
                     font.Bold = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0jck)
+                else if (name == (object)z0jck)
                 {
                     font.Italic = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     font.Name = context.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cbj)
+                else if (name == (object)z0cbj)
                 {
                     font.Size = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0gsk)
+                else if (name == (object)z0gsk)
                 {
                     font.Underline = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ryj)
+                else if (name == (object)z0ryj)
                 {
                     font.Strikeout = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0buj)
+                else if (name == (object)z0buj)
                 {
                     font.Unit = (System.Drawing.GraphicsUnit)z0ZzZzcmk.z0zfk(reader.Value, z0huj);
                 }
@@ -104,199 +104,199 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0ptk)
+                if (name == (object)z0ptk)
                 {
                     ((XTextElement)row).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     row.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0fqk)
+                else if (name == (object)z0fqk)
                 {
                     row.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0cgj)
+                else if (name == (object)z0cgj)
                 {
                     row.z0hdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     row.z0idk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0jpk)
+                else if (name == (object)z0jpk)
                 {
                     row.CanSplitByPageLine = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0hyk)
+                else if (name == (object)z0hyk)
                 {
                     row.CloneType = (TableRowCloneType)z0ZzZzcmk.z0zfk(reader.Value, z0djj);
                 }
-                else if ((object)name == (object)z0loj)
+                else if (name == (object)z0loj)
                 {
                     row.z0zfk(XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     row.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
                 }
-                else if ((object)name == (object)z0itj)
+                else if (name == (object)z0itj)
                 {
                     row.EnablePermission = (DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
                 }
-                else if ((object)name == (object)z0oik)
+                else if (name == (object)z0oik)
                 {
                     row.AcceptChildElementTypes2 = z0ZzZzgpj<ElementType>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0wrk)
+                else if (name == (object)z0wrk)
                 {
                     row.AllowInsertRowDownUseHotKey = (DCInsertRowDownUseHotKeys)z0ZzZzcmk.z0zfk(reader.Value, z0cij);
                 }
-                else if ((object)name == (object)z0xuk)
+                else if (name == (object)z0xuk)
                 {
                     row.AllowUserPressTabKeyToInsertRowDown = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0oyk)
+                else if (name == (object)z0oyk)
                 {
                     row.AllowUserToResizeHeight = (DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
                 }
-                else if ((object)name == (object)z0dxk)
+                else if (name == (object)z0dxk)
                 {
                     row.AutoFixTextMode = (DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
                 }
-                else if ((object)name == (object)z0xvk)
+                else if (name == (object)z0xvk)
                 {
                     row.AutoHideMode = (ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
                 }
-                else if ((object)name == (object)z0ayk)
+                else if (name == (object)z0ayk)
                 {
                     row.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0txk)
+                else if (name == (object)z0txk)
                 {
                     row.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0vsj)
+                else if (name == (object)z0vsj)
                 {
                     row.CloneMultipleBaseForBindingDataSource = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0gfj)
+                else if (name == (object)z0gfj)
                 {
                     row.ContentReadonlyExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dtk)
+                else if (name == (object)z0dtk)
                 {
                     row.DataName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0uqk)
+                else if (name == (object)z0uqk)
                 {
                     row.DataSourceRowSpan = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0zpj)
+                else if (name == (object)z0zpj)
                 {
                     row.DefaultValueForValueBinding = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     row.Deleteable = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0uck)
+                else if (name == (object)z0uck)
                 {
                     row.ElementIDForEditableDependent = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     row.EmitDataFieldName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0rnj)
+                else if (name == (object)z0rnj)
                 {
                     row.EnableValueValidate = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     row.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0toj)
+                else if (name == (object)z0toj)
                 {
                     row.ExpendForDataBinding = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0oqk)
+                else if (name == (object)z0oqk)
                 {
                     row.ExpendForDataBinding = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0opj)
+                else if (name == (object)z0opj)
                 {
                     row.GroupName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0lwj)
+                else if (name == (object)z0lwj)
                 {
                     row.HiddenPrintWhenEmpty = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     row.JavaScriptForClick = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     row.JavaScriptForDoubleClick = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0fkj)
+                else if (name == (object)z0fkj)
                 {
                     row.LimitedInputChars = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0czk)
+                else if (name == (object)z0czk)
                 {
                     row.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0lgj)
+                else if (name == (object)z0lgj)
                 {
                     row.NewPage = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0wrj)
+                else if (name == (object)z0wrj)
                 {
                     row.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0tak)
+                else if (name == (object)z0tak)
                 {
                     row.PrintCellBackground = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0tck)
+                else if (name == (object)z0tck)
                 {
                     row.PrintCellBorder = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                else if (name == (object)z0gbj_caldavel20250110151206)
                 {
                     row.PrintVisibility = (ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0rbj)
+                else if (name == (object)z0rbj)
                 {
                     row.PrintVisibilityExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ksj)
+                else if (name == (object)z0ksj)
                 {
                     row.ReferencedDataName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     row.ToolTip = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yqk)
+                else if (name == (object)z0yqk)
                 {
                     row.TransparentEncryptMode = (DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     row.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     row.ValueExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     row.Visible = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0unk)
+                else if (name == (object)z0unk)
                 {
                     row.VisibleExpression = source.z0zfk(reader.Value);
                 }
@@ -315,7 +315,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0uuk)
+                    if (elementName == (object)z0uuk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -326,7 +326,7 @@ namespace zzz
                             row.Attributes = z0qdk(source, new XAttributeList());
                         }
                     }
-                    else if ((object)elementName == (object)z0tvk)
+                    else if (elementName == (object)z0tvk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -343,13 +343,13 @@ namespace zzz
                             {
                                 if (cellNodeType == XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)z0paj)
+                                    if (reader.LocalName == (object)z0paj)
                                     {
                                         cells.Add(z0qdk(source, new XTextTableCellElement()));
                                     }
                                     else
                                     {
-                                        source.z0zfk((object)cells, reader.LocalName);
+                                        source.z0zfk(cells, reader.LocalName);
                                     }
                                 }
                                 reader.MoveToContent();
@@ -358,7 +358,7 @@ namespace zzz
                             reader.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0pgj)
+                    else if (elementName == (object)z0pgj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -369,7 +369,7 @@ namespace zzz
                             row.z0ddk(z0qdk(source, new DCContentLockInfo()));
                         }
                     }
-                    else if ((object)elementName == (object)z0ptj)
+                    else if (elementName == (object)z0ptj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -380,7 +380,7 @@ namespace zzz
                             row.CopySource = z0qdk(source, new CopySourceInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0vwj)
+                    else if (elementName == (object)z0vwj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -391,7 +391,7 @@ namespace zzz
                             row.DataFeedback = z0qdk(source, new RenraNia.Writer.Data.DataFeedbackInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0ppk)
+                    else if (elementName == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -402,7 +402,7 @@ namespace zzz
                             row.EmitDataSource = z0qdk(source, new RenraNia.Writer.Data.DCEmitDataSource());
                         }
                     }
-                    else if ((object)elementName == (object)z0dvj)
+                    else if (elementName == (object)z0dvj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -413,7 +413,7 @@ namespace zzz
                             row.Expressions = z0qdk(source, new RenraNia.Writer.Script.DomExpressionList());
                         }
                     }
-                    else if ((object)elementName == (object)z0mnj)
+                    else if (elementName == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -424,7 +424,7 @@ namespace zzz
                             row.PropertyExpressions = z0qdk(source, new PropertyExpressionInfoList());
                         }
                     }
-                    else if ((object)elementName == (object)z0nej_caldavel20250110151206)
+                    else if (elementName == (object)z0nej_caldavel20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -435,7 +435,7 @@ namespace zzz
                             row.z0ddk(z0qdk(source, new RenraNia.Writer.Script.VBScriptItemList()));
                         }
                     }
-                    else if ((object)elementName == (object)z0xyk)
+                    else if (elementName == (object)z0xyk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -446,7 +446,7 @@ namespace zzz
                             row.ValidateStyle = z0qdk(source, new RenraNia.Common.ValueValidateStyle());
                         }
                     }
-                    else if ((object)elementName == (object)z0luj)
+                    else if (elementName == (object)z0luj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -767,11 +767,11 @@ namespace zzz
             writer.z0ldk(z0ksj, element.ReferencedDataName);
             if ((int)element.z0gsk() != 2)
             {
-                writer.z0ldk(z0cwk, z0qdk((DCBooleanValue)element.z0gsk()));
+                writer.z0ldk(z0cwk, z0qdk(element.z0gsk()));
             }
             if (element.z0ask() != 0)
             {
-                writer.z0ldk(z0fpj, z0qdk((TableSubfieldMode)element.z0ask()));
+                writer.z0ldk(z0fpj, z0qdk(element.z0ask()));
             }
             if (element.z0lsk() != 1) { writer.z0ldk(z0oek, element.z0lsk()); }
             writer.z0ldk(z0xoj, element.ToolTip);
@@ -800,10 +800,10 @@ namespace zzz
                 }
                 writer.z0gdk();
             }
-            if (((XTextContainerElement)element).z0ksk() != null)
+            if (element.z0ksk() != null)
             {
                 writer.z0ldk(z0pgj);
-                z0qdk(writer, ((XTextContainerElement)element).z0ksk());
+                z0qdk(writer, element.z0ksk());
                 writer.z0hdk();
             }
             if (element.CopySource != null)

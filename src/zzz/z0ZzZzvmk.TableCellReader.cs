@@ -27,206 +27,206 @@ namespace zzz
                 // reader's LocalName and the name field are the same atomized string instance, so
                 // the name fields must come from the reader's NameTable. An equal but separately
                 // built string never matches and falls through to the final else.
-                if ((object)name == (object)z0ptk)
+                if (name == (object)z0ptk)
                 {
                     ((XTextElement)cell).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0agj)
+                else if (name == (object)z0agj)
                 {
                     cell.StyleIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0rwk)
+                else if (name == (object)z0rwk)
                 {
                     cell.ColSpan = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0rzk)
+                else if (name == (object)z0rzk)
                 {
                     // The second argument differs for each enum-typed attribute. The integer
                     // result is set directly, or cast to the property's enum in the branches
                     // below.
                     cell.z0ddk(z0ZzZzcmk.z0zfk(reader.Value, z0gpj));
                 }
-                else if ((object)name == (object)z0esk)
+                else if (name == (object)z0esk)
                 {
                     // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", and throws
                     // FormatException for any other text.
                     cell.StressBorder = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0jwj)
+                else if (name == (object)z0jwj)
                 {
                     cell.RowSpan = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0cgj)
+                else if (name == (object)z0cgj)
                 {
                     // String-valued attributes go through source.z0zfk rather than using
                     // reader.Value directly.
                     cell.z0hdk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0vbk)
+                else if (name == (object)z0vbk)
                 {
                     cell.Expression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0kyj)
+                else if (name == (object)z0kyj)
                 {
                     cell.ValueExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tek)
+                else if (name == (object)z0tek)
                 {
                     cell.AutoFixFontSize = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0uyj)
+                else if (name == (object)z0uyj)
                 {
                     cell.AutoFixFontSizeMode = (ContentAutoFixFontSizeMode)z0ZzZzcmk.z0zfk(reader.Value, z0qvk);
                 }
-                else if ((object)name == (object)z0qaj)
+                else if (name == (object)z0qaj)
                 {
                     cell.SlantSplitLineStyle = (RectangleSlantSplitStyle)z0ZzZzcmk.z0zfk(reader.Value, z0aoj);
                 }
-                else if ((object)name == (object)z0oik)
+                else if (name == (object)z0oik)
                 {
                     cell.AcceptChildElementTypes2 = z0ZzZzgpj<ElementType>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dxk)
+                else if (name == (object)z0dxk)
                 {
                     cell.AutoFixTextMode = (DCAutoFixTextMode)z0ZzZzcmk.z0zfk(reader.Value, z0wbk);
                 }
-                else if ((object)name == (object)z0xvk)
+                else if (name == (object)z0xvk)
                 {
                     cell.AutoHideMode = (ContainerAutoHideMode)z0ZzZzcmk.z0zfk(reader.Value, z0ghj);
                 }
-                else if ((object)name == (object)z0kmj)
+                else if (name == (object)z0kmj)
                 {
                     cell.BorderPrintedWhenJumpPrint = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ayk)
+                else if (name == (object)z0ayk)
                 {
                     cell.BringoutToSave = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0txk)
+                else if (name == (object)z0txk)
                 {
                     cell.CanBeReferenced = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0hyk)
+                else if (name == (object)z0hyk)
                 {
                     cell.CloneType = (TableRowCloneType)z0ZzZzcmk.z0zfk(reader.Value, z0djj);
                 }
-                else if ((object)name == (object)z0gfj)
+                else if (name == (object)z0gfj)
                 {
                     cell.ContentReadonlyExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dtk)
+                else if (name == (object)z0dtk)
                 {
                     cell.DataName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0zpj)
+                else if (name == (object)z0zpj)
                 {
                     cell.DefaultValueForValueBinding = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yuj)
+                else if (name == (object)z0yuj)
                 {
                     cell.Deleteable = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0iyk)
+                else if (name == (object)z0iyk)
                 {
                     cell.DesignColIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0qek)
+                else if (name == (object)z0qek)
                 {
                     cell.DesignRowIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0uck)
+                else if (name == (object)z0uck)
                 {
                     cell.ElementIDForEditableDependent = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cik)
+                else if (name == (object)z0cik)
                 {
                     cell.EmitDataFieldName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0itj)
+                else if (name == (object)z0itj)
                 {
                     cell.EnablePermission = (DCBooleanValue)z0ZzZzcmk.z0zfk(reader.Value, z0ook);
                 }
-                else if ((object)name == (object)z0rnj)
+                else if (name == (object)z0rnj)
                 {
                     cell.EnableValueValidate = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0jfj)
+                else if (name == (object)z0jfj)
                 {
                     cell.EnabledTransprentEncrypt = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0gbk)
+                else if (name == (object)z0gbk)
                 {
                     cell.z0cdk(System.Xml.XmlConvert.ToBoolean(reader.Value));
                 }
-                else if ((object)name == (object)z0qmk)
+                else if (name == (object)z0qmk)
                 {
                     cell.z0idk(source.z0zfk(reader.Value));
                 }
-                else if ((object)name == (object)z0lwj)
+                else if (name == (object)z0lwj)
                 {
                     cell.HiddenPrintWhenEmpty = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0xfj)
+                else if (name == (object)z0xfj)
                 {
                     cell.JavaScriptForClick = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tzk)
+                else if (name == (object)z0tzk)
                 {
                     cell.JavaScriptForDoubleClick = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0fkj)
+                else if (name == (object)z0fkj)
                 {
                     cell.LimitedInputChars = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0czk)
+                else if (name == (object)z0czk)
                 {
                     cell.MaxInputLength = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0nik)
+                else if (name == (object)z0nik)
                 {
                     cell.MirrorViewForCrossPage = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0hej)
+                else if (name == (object)z0hej)
                 {
                     cell.MoveFocusHotKey = z0ZzZzgpj<MoveFocusHotKeys>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0wrj)
+                else if (name == (object)z0wrj)
                 {
                     cell.z0edk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
-                else if ((object)name == (object)z0gbj_caldavel20250110151206)
+                else if (name == (object)z0gbj_caldavel20250110151206)
                 {
                     cell.PrintVisibility = (ElementVisibility)z0ZzZzcmk.z0zfk(reader.Value, z0fej);
                 }
-                else if ((object)name == (object)z0rbj)
+                else if (name == (object)z0rbj)
                 {
                     cell.PrintVisibilityExpression = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ksj)
+                else if (name == (object)z0ksj)
                 {
                     cell.ReferencedDataName = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0syk)
+                else if (name == (object)z0syk)
                 {
-                    ((XTextContentElement)cell).z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
+                    cell.z0kdk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
-                else if ((object)name == (object)z0bmj)
+                else if (name == (object)z0bmj)
                 {
                     cell.TabStop = XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0xoj)
+                else if (name == (object)z0xoj)
                 {
                     cell.ToolTip = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0yqk)
+                else if (name == (object)z0yqk)
                 {
                     cell.TransparentEncryptMode = (DCEncryptMode)z0ZzZzcmk.z0zfk(reader.Value, z0eij);
                 }
-                else if ((object)name == (object)z0dvk)
+                else if (name == (object)z0dvk)
                 {
                     cell.UserFlags = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0unk)
+                else if (name == (object)z0unk)
                 {
                     cell.VisibleExpression = source.z0zfk(reader.Value);
                 }
@@ -261,7 +261,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0uuk)
+                    if (elementName == (object)z0uuk)
                     {
                         // List-valued children are skipped whenever the tag is self-closing. The
                         // shown list readers pair ReadStartElement with ReadEndElement, and an
@@ -276,7 +276,7 @@ namespace zzz
                             cell.Attributes = z0qdk(source, new XAttributeList());
                         }
                     }
-                    else if ((object)elementName == (object)z0ysk)
+                    else if (elementName == (object)z0ysk)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -287,7 +287,7 @@ namespace zzz
                             cell.Elements = z0qdk(source, new XTextElementList());
                         }
                     }
-                    else if ((object)elementName == (object)z0yaj)
+                    else if (elementName == (object)z0yaj)
                     {
                         // Object-valued children are skipped only when the tag is self-closing and
                         // has no attributes. An empty tag that carries attributes still holds
@@ -301,7 +301,7 @@ namespace zzz
                             cell.GridLine = z0qdk(source, new DCGridLineInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0mnj)
+                    else if (elementName == (object)z0mnj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -312,7 +312,7 @@ namespace zzz
                             cell.PropertyExpressions = z0qdk(source, new PropertyExpressionInfoList());
                         }
                     }
-                    else if ((object)elementName == (object)z0pgj)
+                    else if (elementName == (object)z0pgj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -323,7 +323,7 @@ namespace zzz
                             cell.z0ddk(z0qdk(source, new DCContentLockInfo()));
                         }
                     }
-                    else if ((object)elementName == (object)z0ptj)
+                    else if (elementName == (object)z0ptj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -334,7 +334,7 @@ namespace zzz
                             cell.CopySource = z0qdk(source, new CopySourceInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0vwj)
+                    else if (elementName == (object)z0vwj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -345,7 +345,7 @@ namespace zzz
                             cell.DataFeedback = z0qdk(source, new DataFeedbackInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0ppk)
+                    else if (elementName == (object)z0ppk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -356,7 +356,7 @@ namespace zzz
                             cell.EmitDataSource = z0qdk(source, new DCEmitDataSource());
                         }
                     }
-                    else if ((object)elementName == (object)z0dvj)
+                    else if (elementName == (object)z0dvj)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -367,7 +367,7 @@ namespace zzz
                             cell.Expressions = z0qdk(source, new DomExpressionList());
                         }
                     }
-                    else if ((object)elementName == (object)z0nej_caldavel20250110151206)
+                    else if (elementName == (object)z0nej_caldavel20250110151206)
                     {
                         if (reader.IsEmptyElement)
                         {
@@ -378,7 +378,7 @@ namespace zzz
                             cell.z0ddk(z0qdk(source, new VBScriptItemList()));
                         }
                     }
-                    else if ((object)elementName == (object)z0xyk)
+                    else if (elementName == (object)z0xyk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -389,7 +389,7 @@ namespace zzz
                             cell.ValidateStyle = z0qdk(source, new ValueValidateStyle());
                         }
                     }
-                    else if ((object)elementName == (object)z0luj)
+                    else if (elementName == (object)z0luj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -404,7 +404,7 @@ namespace zzz
                     {
                         // Child elements with names not listed here are handed to the source along
                         // with the cell. The loop expects that call to have consumed the element.
-                        source.z0zfk((object)cell, elementName);
+                        source.z0zfk(cell, elementName);
                     }
                 }
                 reader.MoveToContent();
@@ -451,15 +451,15 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0ssj)
+                if (name == (object)z0ssj)
                 {
                     info.Reference = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tbj)
+                else if (name == (object)z0tbj)
                 {
                     info.Title = source.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0gaj)
+                else if (name == (object)z0gaj)
                 {
                     info.Target = source.z0zfk(reader.Value);
                 }
@@ -498,7 +498,7 @@ namespace zzz
             {
                 if (nodeType == XmlNodeType.Element)
                 {
-                    if ((object)reader.LocalName == (object)z0hsk)
+                    if (reader.LocalName == (object)z0hsk)
                     {
                         list.Add(z0qdk(source, new DCChartDataItem()));
                     }
@@ -506,7 +506,7 @@ namespace zzz
                     {
                         // Children with other names are not added to the list. They are handed to
                         // the source with the list.
-                        source.z0zfk((object)list, reader.LocalName);
+                        source.z0zfk(list, reader.LocalName);
                     }
                 }
                 reader.MoveToContent();
@@ -532,23 +532,23 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string name = reader.LocalName;
-                    if ((object)name == (object)z0quj)
+                    if (name == (object)z0quj)
                     {
                         // Order in the list follows document order. Callers that index styles by
                         // position, as the cell's StyleIndex suggests, depend on this.
                         list.Add(z0qdk(source, new DocumentContentStyle()));
                     }
-                    else if ((object)name == (object)z0jgj)
+                    else if (name == (object)z0jgj)
                     {
                         list.Add(z0qdk(source, new PageBorderBackgroundStyle()));
                     }
-                    else if ((object)name == (object)z0eak)
+                    else if (name == (object)z0eak)
                     {
                         list.Add(z0qdk(source, new RenraNia.Drawing.ContentStyle()));
                     }
                     else
                     {
-                        source.z0zfk((object)list, name);
+                        source.z0zfk(list, name);
                     }
                 }
                 reader.MoveToContent();

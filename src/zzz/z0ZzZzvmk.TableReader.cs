@@ -26,213 +26,213 @@ namespace zzz
                 // is the very instance the reader returns for LocalName. A constant with equal
                 // text but a different instance never matches, and the attribute is then silently
                 // ignored.
-                if ( (object)_attName == (object)z0ptk)
+                if (_attName == (object)z0ptk)
                 {
                     table.z0kdk( z0ZzZzcmk.z0jdk( _xmlReader.Value));
                 }
-                else if ( (object)_attName == (object)z0ink)
+                else if (_attName == (object)z0ink)
                 {
                     table.NumOfColumns = z0ZzZzcmk.z0jdk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0wjj)
+                else if (_attName == (object)z0wjj)
                 {
                     table.NumOfRows = z0ZzZzcmk.z0jdk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0cgj)
+                else if (_attName == (object)z0cgj)
                 {
                     table.z0hdk( reader.z0zfk( _xmlReader.Value));
                 }
-                else if ( (object)_attName == (object)z0agj)
+                else if (_attName == (object)z0agj)
                 {
                     table.StyleIndex = z0ZzZzcmk.z0jdk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0qmk)
+                else if (_attName == (object)z0qmk)
                 {
                     // z0sdk is also called from the integer attribute further down, and z0gdk from
                     // two attributes. If both of a pair are present, the calls run in the order
                     // the attributes appear.
                     table.z0idk( reader.z0zfk( _xmlReader.Value));
                 }
-                else if ( (object)_attName == (object)z0hmk)
+                else if (_attName == (object)z0hmk)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other value, including "True", throws
                     // FormatException and aborts the load.
                     table.CompressOwnerLineSpacing = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0yuj)
+                else if (_attName == (object)z0yuj)
                 {
                     table.Deleteable = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0jhj)
+                else if (_attName == (object)z0jhj)
                 {
                     table.AllowUserToResizeColumns = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0rkj)
+                else if (_attName == (object)z0rkj)
                 {
                     table.AllowUserToResizeRows = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0ndk)
+                else if (_attName == (object)z0ndk)
                 {
                     table.LeftIndent = z0ZzZzcmk.z0ldk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0oik)
+                else if (_attName == (object)z0oik)
                 {
                     table.AcceptChildElementTypes2 = z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0itj)
+                else if (_attName == (object)z0itj)
                 {
                     table.EnablePermission = (RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk( _xmlReader.Value, z0ook);
                 }
-                else if ( (object)_attName == (object)z0zej)
+                else if (_attName == (object)z0zej)
                 {
                     table.Alignment = (RenraNia.Writer.Dom.DCTableAlignment) z0ZzZzcmk.z0zfk( _xmlReader.Value, z0kzk);
                 }
-                else if ( (object)_attName == (object)z0hbj)
+                else if (_attName == (object)z0hbj)
                 {
                     table.AllowReBindingDataSource = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0mdk)
+                else if (_attName == (object)z0mdk)
                 {
                     table.AllowUserDeleteRow = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0cwj)
+                else if (_attName == (object)z0cwj)
                 {
                     table.AllowUserInsertRow = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0jij)
+                else if (_attName == (object)z0jij)
                 {
                     table.AllowUserToResizeEvenInFormViewMode = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0dxk)
+                else if (_attName == (object)z0dxk)
                 {
                     table.AutoFixTextMode = (RenraNia.Writer.Dom.DCAutoFixTextMode)z0ZzZzcmk.z0zfk( _xmlReader.Value, z0wbk);
                 }
-                else if ( (object)_attName == (object)z0xvk)
+                else if (_attName == (object)z0xvk)
                 {
                     table.AutoHideMode = (RenraNia.Writer.Dom.ContainerAutoHideMode)z0ZzZzcmk.z0zfk( _xmlReader.Value, z0ghj);
                 }
-                else if ( (object)_attName == (object)z0ayk)
+                else if (_attName == (object)z0ayk)
                 {
                     table.BringoutToSave = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0txk)
+                else if (_attName == (object)z0txk)
                 {
                     table.CanBeReferenced = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0rzk)
+                else if (_attName == (object)z0rzk)
                 {
-                    ( (RenraNia.Writer.Dom.XTextContainerElement)table).z0ddk( z0ZzZzcmk.z0zfk( _xmlReader.Value, z0gpj));
+                    table.z0ddk( z0ZzZzcmk.z0zfk( _xmlReader.Value, z0gpj));
                 }
-                else if ( (object)_attName == (object)z0gfj)
+                else if (_attName == (object)z0gfj)
                 {
                     table.ContentReadonlyExpression = reader.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0vyk)
+                else if (_attName == (object)z0vyk)
                 {
                     table.z0gdk( reader.z0zfk( _xmlReader.Value));
                 }
-                else if ( (object)_attName == (object)z0dtk)
+                else if (_attName == (object)z0dtk)
                 {
                     table.DataName = reader.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0zpj)
+                else if (_attName == (object)z0zpj)
                 {
                     table.DefaultValueForValueBinding = reader.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0uck)
+                else if (_attName == (object)z0uck)
                 {
                     table.ElementIDForEditableDependent = reader.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0cik)
+                else if (_attName == (object)z0cik)
                 {
                     table.EmitDataFieldName = reader.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0rnj)
+                else if (_attName == (object)z0rnj)
                 {
                     table.EnableValueValidate = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0gbk)
+                else if (_attName == (object)z0gbk)
                 {
                     table.z0cdk(System.Xml.XmlConvert.ToBoolean(_xmlReader.Value));
                 }
-                else if ( (object)_attName == (object)z0lwj)
+                else if (_attName == (object)z0lwj)
                 {
                     table.HiddenPrintWhenEmpty = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0egj)
+                else if (_attName == (object)z0egj)
                 {
                     table.HoldWholeLine = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0xfj)
+                else if (_attName == (object)z0xfj)
                 {
                     table.JavaScriptForClick = reader.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0tzk)
+                else if (_attName == (object)z0tzk)
                 {
                     table.JavaScriptForDoubleClick = reader.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0fkj)
+                else if (_attName == (object)z0fkj)
                 {
                     table.LimitedInputChars = reader.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0czk)
+                else if (_attName == (object)z0czk)
                 {
                     table.MaxInputLength = z0ZzZzcmk.z0jdk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0wrj)
+                else if (_attName == (object)z0wrj)
                 {
                     table.z0edk( z0ZzZzcmk.z0jdk( _xmlReader.Value));
                 }
-                else if ( (object)_attName == (object)z0pjj)
+                else if (_attName == (object)z0pjj)
                 {
                     table.PrintBothBorderWhenJumpPrint = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0gbj_caldavel20250110151206)
+                else if (_attName == (object)z0gbj_caldavel20250110151206)
                 {
                     table.PrintVisibility = (RenraNia.Writer.ElementVisibility)z0ZzZzcmk.z0zfk( _xmlReader.Value, z0fej);
                 }
-                else if ( (object)_attName == (object)z0rbj)
+                else if (_attName == (object)z0rbj)
                 {
                     table.PrintVisibilityExpression = reader.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0ksj)
+                else if (_attName == (object)z0ksj)
                 {
                     table.ReferencedDataName = reader.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0cwk)
+                else if (_attName == (object)z0cwk)
                 {
                     table.ShowCellNoneBorder = (RenraNia.Writer.DCBooleanValue)z0ZzZzcmk.z0zfk( _xmlReader.Value, z0ook);
                 }
-                else if ( (object)_attName == (object)z0fpj)
+                else if (_attName == (object)z0fpj)
                 {
                     table.SubfieldMode = (RenraNia.Writer.Dom.TableSubfieldMode)z0ZzZzcmk.z0zfk( _xmlReader.Value, z0gsj);
                 }
-                else if ( (object)_attName == (object)z0oek)
+                else if (_attName == (object)z0oek)
                 {
                     table.SubfieldNumber = z0ZzZzcmk.z0jdk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0xoj)
+                else if (_attName == (object)z0xoj)
                 {
                     table.ToolTip = reader.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0yqk)
+                else if (_attName == (object)z0yqk)
                 {
                     table.TransparentEncryptMode = (RenraNia.Writer.Dom.DCEncryptMode)z0ZzZzcmk.z0zfk( _xmlReader.Value, z0eij);
                 }
-                else if ( (object)_attName == (object)z0dvk)
+                else if (_attName == (object)z0dvk)
                 {
                     table.UserFlags = z0ZzZzcmk.z0jdk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0kyj)
+                else if (_attName == (object)z0kyj)
                 {
                     table.ValueExpression = reader.z0zfk( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0nck)
+                else if (_attName == (object)z0nck)
                 {
                     table.Visible = System.Xml.XmlConvert.ToBoolean( _xmlReader.Value);
                 }
-                else if ( (object)_attName == (object)z0unk)
+                else if (_attName == (object)z0unk)
                 {
                     table.VisibleExpression = reader.z0zfk( _xmlReader.Value);
                 }
@@ -259,7 +259,7 @@ namespace zzz
                 if ( _nodeType == System.Xml.XmlNodeType.Element)
                 {
                     string _localName = _xmlReader.LocalName;
-                    if ( (object)_localName == (object)z0uuk)
+                    if (_localName == (object)z0uuk)
                     {
                         // An empty list element is skipped, and the existing value of the property
                         // is left unchanged rather than cleared.
@@ -272,7 +272,7 @@ namespace zzz
                             table.Attributes = z0qdk( reader, new RenraNia.Writer.Dom.XAttributeList());
                         }
                     }
-                    else if ( (object)_localName == (object)z0rek)
+                    else if (_localName == (object)z0rek)
                     {
                         if ( _xmlReader.IsEmptyElement)
                         {
@@ -293,7 +293,7 @@ namespace zzz
                                 {
                                     // Each column child is read by the column overload, which
                                     // consumes its end tag.
-                                    if ( (object)_xmlReader.LocalName == (object)z0aqj)
+                                    if (_xmlReader.LocalName == (object)z0aqj)
                                     {
                                         _columnList.Add( z0qdk( reader, new RenraNia.Writer.Dom.XTextTableColumnElement()));
                                     }
@@ -302,7 +302,7 @@ namespace zzz
                                         // Other children of the column list go to the shared
                                         // handler, with the list as their owner. That handler must
                                         // consume the child.
-                                        reader.z0zfk( (object)_columnList, _xmlReader.LocalName);
+                                        reader.z0zfk(_columnList, _xmlReader.LocalName);
                                     }
                                 }
                                 // Skips whitespace, comments and processing instructions between
@@ -314,7 +314,7 @@ namespace zzz
                             _xmlReader.ReadEndElement();
                         }
                     }
-                    else if ( (object)_localName == (object)z0pgj)
+                    else if (_localName == (object)z0pgj)
                     {
                         // For these single-object children, an empty element is still read when it
                         // has attributes, because the attributes alone carry the data. Only a bare
@@ -328,7 +328,7 @@ namespace zzz
                             table.z0ddk( z0qdk( reader, new RenraNia.Writer.Dom.DCContentLockInfo()));
                         }
                     }
-                    else if ( (object)_localName == (object)z0ptj)
+                    else if (_localName == (object)z0ptj)
                     {
                         if ( _xmlReader.IsEmptyElement && _xmlReader.AttributeCount == 0)
                         {
@@ -339,7 +339,7 @@ namespace zzz
                             table.CopySource = z0qdk( reader, new RenraNia.Writer.Dom.CopySourceInfo());
                         }
                     }
-                    else if ( (object)_localName == (object)z0vwj)
+                    else if (_localName == (object)z0vwj)
                     {
                         if ( _xmlReader.IsEmptyElement && _xmlReader.AttributeCount == 0)
                         {
@@ -350,7 +350,7 @@ namespace zzz
                             table.DataFeedback = z0qdk( reader, new RenraNia.Writer.Data.DataFeedbackInfo());
                         }
                     }
-                    else if ( (object)_localName == (object)z0ppk)
+                    else if (_localName == (object)z0ppk)
                     {
                         if ( _xmlReader.IsEmptyElement && _xmlReader.AttributeCount == 0)
                         {
@@ -361,7 +361,7 @@ namespace zzz
                             table.EmitDataSource = z0qdk( reader, new RenraNia.Writer.Data.DCEmitDataSource());
                         }
                     }
-                    else if ( (object)_localName == (object)z0dvj)
+                    else if (_localName == (object)z0dvj)
                     {
                         // List-valued children are skipped whenever the element is empty, since an
                         // empty list has no attributes to read.
@@ -374,7 +374,7 @@ namespace zzz
                             table.Expressions = z0qdk( reader, new RenraNia.Writer.Script.DomExpressionList());
                         }
                     }
-                    else if ( (object)_localName == (object)z0mnj)
+                    else if (_localName == (object)z0mnj)
                     {
                         if ( _xmlReader.IsEmptyElement)
                         {
@@ -385,7 +385,7 @@ namespace zzz
                             table.PropertyExpressions = z0qdk( reader, new RenraNia.Writer.Dom.PropertyExpressionInfoList());
                         }
                     }
-                    else if ( (object)_localName == (object)z0daj)
+                    else if (_localName == (object)z0daj)
                     {
                         if ( _xmlReader.IsEmptyElement)
                         {
@@ -404,7 +404,7 @@ namespace zzz
                             {
                                 if ( _rowNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ( (object)_xmlReader.LocalName == (object)z0ydj)
+                                    if (_xmlReader.LocalName == (object)z0ydj)
                                     {
                                         _rows.Add( z0qdk( reader, new RenraNia.Writer.Dom.XTextTableRowElement()));
                                     }
@@ -412,7 +412,7 @@ namespace zzz
                                     {
                                         // Unknown children of the row list are handed to the
                                         // shared handler with the row list as owner.
-                                        reader.z0zfk( (object)_rows, _xmlReader.LocalName);
+                                        reader.z0zfk(_rows, _xmlReader.LocalName);
                                     }
                                 }
                                 _xmlReader.MoveToContent();
@@ -423,7 +423,7 @@ namespace zzz
                             _xmlReader.ReadEndElement();
                         }
                     }
-                    else if ( (object)_localName == (object)z0nej_caldavel20250110151206)
+                    else if (_localName == (object)z0nej_caldavel20250110151206)
                     {
                         if ( _xmlReader.IsEmptyElement)
                         {
@@ -434,7 +434,7 @@ namespace zzz
                             table.z0ddk( z0qdk( reader, new RenraNia.Writer.Script.VBScriptItemList()));
                         }
                     }
-                    else if ( (object)_localName == (object)z0xyk)
+                    else if (_localName == (object)z0xyk)
                     {
                         if ( _xmlReader.IsEmptyElement && _xmlReader.AttributeCount == 0)
                         {
@@ -445,7 +445,7 @@ namespace zzz
                             table.ValidateStyle = z0qdk( reader, new RenraNia.Common.ValueValidateStyle());
                         }
                     }
-                    else if ( (object)_localName == (object)z0luj)
+                    else if (_localName == (object)z0luj)
                     {
                         if ( _xmlReader.IsEmptyElement && _xmlReader.AttributeCount == 0)
                         {
@@ -460,7 +460,7 @@ namespace zzz
                     {
                         // Any other table child goes to the shared handler, which must consume it
                         // so the loop can advance.
-                        reader.z0zfk( (object)table, _localName);
+                        reader.z0zfk(table, _localName);
                     }
                 }
                 _xmlReader.MoveToContent();
@@ -484,27 +484,27 @@ namespace zzz
                 string localName = xmlReader.LocalName;
                 // This uses the same reference comparison as the table reader, so the name
                 // constants must be the reader's own string instances.
-                if ( (object)localName == (object)z0cgj)
+                if (localName == (object)z0cgj)
                 {
                     element.z0hdk( reader.z0zfk( xmlReader.Value));
                 }
-                else if ( (object)localName == (object)z0ptk)
+                else if (localName == (object)z0ptk)
                 {
                     element.z0kdk( z0ZzZzcmk.z0jdk( xmlReader.Value));
                 }
-                else if ( (object)localName == (object)z0agj)
+                else if (localName == (object)z0agj)
                 {
                     element.StyleIndex = z0ZzZzcmk.z0jdk( xmlReader.Value);
                 }
-                else if ( (object)localName == (object)z0xsk)
+                else if (localName == (object)z0xsk)
                 {
                     element.TextValue = reader.z0zfk( xmlReader.Value);
                 }
-                else if ( (object)localName == (object)z0iok)
+                else if (localName == (object)z0iok)
                 {
                     element.WhitespaceCount = z0ZzZzcmk.z0jdk( xmlReader.Value);
                 }
-                else if ( (object)localName == (object)z0koj)
+                else if (localName == (object)z0koj)
                 {
                     element.WhiteSpaceLength = z0ZzZzcmk.z0jdk( xmlReader.Value);
                 }
@@ -525,7 +525,7 @@ namespace zzz
                 // Only the attribute-list child is acted on here. Whitespace and comments before
                 // it are skipped by MoveToContent.
                 if ( nodeType == System.Xml.XmlNodeType.Element
-                    && (object)xmlReader.LocalName == (object)z0uuk)
+                    && xmlReader.LocalName == (object)z0uuk)
                 {
                     // An empty attribute list is skipped and the scan continues.
                     if ( xmlReader.IsEmptyElement == false)

@@ -18,7 +18,7 @@ public static partial class z0ZzZzvmk
         // Values are written only when they differ from their defaults (0, 1F, 20F for Height, -1
         // for StyleIndex, Inherit, or the enum's default), so a reader must supply the same
         // defaults for missing entries.
-        writer.z0ldk(z0cgj, ((XTextElement)element).z0mdk());
+        writer.z0ldk(z0cgj, element.z0mdk());
         if (((XTextElement)element).z0kdk() != 0)
         {
             writer.z0ldk(z0ptk, ((XTextElement)element).z0kdk());
@@ -43,9 +43,9 @@ public static partial class z0ZzZzvmk
         }
 
         writer.z0ldk(z0cik, ((XTextObjectElement)element).z0kdk());
-        if (!((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+        if (!element.z0ydk())
         {
-            writer.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk());
+            writer.z0kdk(z0unj, element.z0ydk());
         }
 
         writer.z0ldk(z0gbk, element.z0ddk());
@@ -105,7 +105,7 @@ public static partial class z0ZzZzvmk
         if (element.ZOrderStyle != 0)
         {
             // The integer is cast to ElementZOrderStyle for its text form; 0 is omitted.
-            writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.ZOrderStyle));
+            writer.z0ldk(z0mqk, z0qdk(element.ZOrderStyle));
         }
 
         var attributes = element.Attributes;
@@ -157,7 +157,7 @@ public static partial class z0ZzZzvmk
     /// </summary>
     internal static void z0qdk(z0ZzZzzmk writer, XTextFileBlockElement element)
     {
-        writer.z0ldk(z0cgj, ((XTextElement)element).z0mdk());
+        writer.z0ldk(z0cgj, element.z0mdk());
         if (((XTextElement)element).z0kdk() != 0)
         {
             writer.z0ldk(z0ptk, ((XTextElement)element).z0kdk());
@@ -342,7 +342,7 @@ public static partial class z0ZzZzvmk
 
         if (row.z0ldk() != 0)
         {
-            writer.z0ldk(z0hyk, z0qdk((TableRowCloneType)row.z0ldk()));
+            writer.z0ldk(z0hyk, z0qdk(row.z0ldk()));
         }
 
         if (row.z0odk())
@@ -352,9 +352,9 @@ public static partial class z0ZzZzvmk
 
         // 2 is the state that is left out; any other value is cast to ContentReadonlyState and
         // written.
-        if (((XTextContainerElement)row).z0tdk() != 2)
+        if (row.z0tdk() != 2)
         {
-            writer.z0ldk(z0rzk, z0qdk((ContentReadonlyState)((XTextContainerElement)row).z0tdk()));
+            writer.z0ldk(z0rzk, z0qdk((ContentReadonlyState)row.z0tdk()));
         }
 
         if (row.EnablePermission != DCBooleanValue.Inherit)
@@ -370,7 +370,7 @@ public static partial class z0ZzZzvmk
         // 1 is the value left out here, as for z0hdk and z0idk below.
         if ((int)row.z0ydk() != 1)
         {
-            writer.z0ldk(z0wrk, z0qdk((DCInsertRowDownUseHotKeys)row.z0ydk()));
+            writer.z0ldk(z0wrk, z0qdk(row.z0ydk()));
         }
 
         if (row.AllowUserPressTabKeyToInsertRowDown)

@@ -26,221 +26,221 @@ namespace zzz
 				// to be the same string instance as the field, which holds when both come atomized
 				// from the reader's name table. An attribute spelled the same but not atomized
 				// falls through every branch and is ignored.
-				if ( ( object ) attrName == ( object ) z0vdk )
+				if (attrName == ( object ) z0vdk )
 				{
 					// GridLineColor and ForeColor pass the same second argument, z0wyk. BackColor
 					// and GridBackColor share z0tfj.
 					p1.GridLineColor = z0ZzZzxbj.z0zfk( reader.Value , z0wyk );
 				}
-				else if ( ( object ) attrName == ( object ) z0uik_caldavel20250110151206 )
+				else if (attrName == ( object ) z0uik_caldavel20250110151206 )
 				{
 					p1.NumOfDaysInOnePage = z0ZzZzcmk.z0jdk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0nok )
+				else if (attrName == ( object ) z0nok )
 				{
 					p1.PageIndexText = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0zuk )
+				else if (attrName == ( object ) z0zuk )
 				{
 					p1.SymbolSize = z0ZzZzcmk.z0ldk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0tbj )
+				else if (attrName == ( object ) z0tbj )
 				{
 					p1.Title = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0kbj )
+				else if (attrName == ( object ) z0kbj )
 				{
 					// XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
 					// surrounding whitespace allowed. Any other text throws FormatException and
 					// ends the whole read.
 					p1.AllowUserCollapseZone = System.Xml.XmlConvert.ToBoolean( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0bwj )
+				else if (attrName == ( object ) z0bwj )
 				{
 					p1.BackColor = z0ZzZzxbj.z0zfk( reader.Value , z0tfj );
 				}
-				else if ( ( object ) attrName == ( object ) z0rmk )
+				else if (attrName == ( object ) z0rmk )
 				{
 					p1.BigTitleFontSize = z0ZzZzcmk.z0ldk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0ykj )
+				else if (attrName == ( object ) z0ykj )
 				{
 					p1.BigVerticalGridLineColor = z0ZzZzxbj.z0zfk( reader.Value , z0izk );
 				}
-				else if ( ( object ) attrName == ( object ) z0rlj )
+				else if (attrName == ( object ) z0rlj )
 				{
 					p1.BigVerticalGridLineWidth = z0ZzZzcmk.z0ldk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0juj )
+				else if (attrName == ( object ) z0juj )
 				{
 					p1.BothBlackWhenPrint = System.Xml.XmlConvert.ToBoolean( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0zqk )
+				else if (attrName == ( object ) z0zqk )
 				{
 					p1.DataGridBottomPadding = z0ZzZzcmk.z0ldk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0kij )
+				else if (attrName == ( object ) z0kij )
 				{
 					p1.DataGridTopPadding = z0ZzZzcmk.z0ldk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0bhj )
+				else if (attrName == ( object ) z0bhj )
 				{
 					p1.DateFormatString = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0uij )
+				else if (attrName == ( object ) z0uij )
 				{
 					p1.DateFormatStringForCrossMonth = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0cej )
+				else if (attrName == ( object ) z0cej )
 				{
 					p1.DateFormatStringForCrossWeek = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0qgj )
+				else if (attrName == ( object ) z0qgj )
 				{
 					p1.DateFormatStringForCrossYear = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0guj )
+				else if (attrName == ( object ) z0guj )
 				{
 					p1.DateFormatStringForFirstIndexFirstPage = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0wmj )
+				else if (attrName == ( object ) z0wmj )
 				{
 					p1.DateFormatStringForFirstIndexOtherPage = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0xaj )
+				else if (attrName == ( object ) z0xaj )
 				{
 					p1.DebugMode = System.Xml.XmlConvert.ToBoolean( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0dek )
+				else if (attrName == ( object ) z0dek )
 				{
 					// The parsed value is cast straight to the enum type. z0wej is the second
 					// argument, as z0xok, z0oqj, z0pak and z0hsj are for the other enum
 					// properties.
 					p1.EditValuePointMode = ( RenraNia.TemperatureChart.EditValuePointEventHandleMode ) z0ZzZzcmk.z0zfk( reader.Value , z0wej );
 				}
-				else if ( ( object ) attrName == ( object ) z0cbk )
+				else if (attrName == ( object ) z0cbk )
 				{
 					p1.EnableCustomValuePointSymbol = System.Xml.XmlConvert.ToBoolean( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0kfj )
+				else if (attrName == ( object ) z0kfj )
 				{
 					p1.EnableDataGridLinearAxisMode = System.Xml.XmlConvert.ToBoolean( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0bqk )
+				else if (attrName == ( object ) z0bqk )
 				{
 					p1.EnableExtMouseMoveEvent = System.Xml.XmlConvert.ToBoolean( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0auk )
+				else if (attrName == ( object ) z0auk )
 				{
 					p1.ExtendDaysForTimeLine = z0ZzZzcmk.z0ldk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0mnk )
+				else if (attrName == ( object ) z0mnk )
 				{
 					p1.FontName = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0qvj )
+				else if (attrName == ( object ) z0qvj )
 				{
 					p1.FontSize = z0ZzZzcmk.z0ldk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0frj )
+				else if (attrName == ( object ) z0frj )
 				{
 					p1.FooterDescription = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0jok )
+				else if (attrName == ( object ) z0jok )
 				{
 					p1.ForeColor = z0ZzZzxbj.z0zfk( reader.Value , z0wyk );
 				}
-				else if ( ( object ) attrName == ( object ) z0tgj )
+				else if (attrName == ( object ) z0tgj )
 				{
 					p1.GridBackColor = z0ZzZzxbj.z0zfk( reader.Value , z0tfj );
 				}
-				else if ( ( object ) attrName == ( object ) z0dtj )
+				else if (attrName == ( object ) z0dtj )
 				{
 					p1.GridYSplitNum = z0ZzZzcmk.z0jdk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0drj_caldavel20250110151206 )
+				else if (attrName == ( object ) z0drj_caldavel20250110151206 )
 				{
 					p1.HeaderLabelLineAlignment = ( System.Drawing.StringAlignment ) z0ZzZzcmk.z0zfk( reader.Value , z0xok );
 				}
-				else if ( ( object ) attrName == ( object ) z0ejj )
+				else if (attrName == ( object ) z0ejj )
 				{
 					p1.IllegalTextEndCharForLinux = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0apk )
+				else if (attrName == ( object ) z0apk )
 				{
 					p1.ImagePixelHeight = z0ZzZzcmk.z0jdk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0umk )
+				else if (attrName == ( object ) z0umk )
 				{
 					p1.ImagePixelWidth = z0ZzZzcmk.z0jdk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0yqj )
+				else if (attrName == ( object ) z0yqj )
 				{
 					p1.LineWidthZoomRateWhenPrint = z0ZzZzcmk.z0ldk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0fyj )
+				else if (attrName == ( object ) z0fyj )
 				{
 					p1.LinkVisualStyle = ( RenraNia.TemperatureChart.DocumentLinkVisualStyle ) z0ZzZzcmk.z0zfk( reader.Value , z0oqj );
 				}
-				else if ( ( object ) attrName == ( object ) z0fpk )
+				else if (attrName == ( object ) z0fpk )
 				{
 					p1.PageBackColor = z0ZzZzxbj.z0zfk( reader.Value , z0hwj );
 				}
-				else if ( ( object ) attrName == ( object ) z0myk )
+				else if (attrName == ( object ) z0myk )
 				{
 					// PageTitlePosition is parsed by the generic helper for its enum type. It does
 					// not use the cast pattern the other enum properties follow.
 					p1.PageTitlePosition = z0ZzZzgpj<RenraNia.Drawing.PageTitlePosition>.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0kwj )
+				else if (attrName == ( object ) z0kwj )
 				{
 					p1.Readonly = System.Xml.XmlConvert.ToBoolean( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0kuj )
+				else if (attrName == ( object ) z0kuj )
 				{
 					p1.SQLTextForHeaderLabel = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0ypj )
+				else if (attrName == ( object ) z0ypj )
 				{
 					p1.SelectionMode = ( RenraNia.TemperatureChart.DCTimeLineSelectionMode ) z0ZzZzcmk.z0zfk( reader.Value , z0pak );
 				}
-				else if ( ( object ) attrName == ( object ) z0hqj )
+				else if (attrName == ( object ) z0hqj )
 				{
 					p1.ShadowPointDetectSeconds = z0ZzZzcmk.z0jdk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0lej )
+				else if (attrName == ( object ) z0lej )
 				{
 					p1.ShowIcon = System.Xml.XmlConvert.ToBoolean( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0iwj )
+				else if (attrName == ( object ) z0iwj )
 				{
 					p1.ShowTooltip = System.Xml.XmlConvert.ToBoolean( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0ixk )
+				else if (attrName == ( object ) z0ixk )
 				{
 					p1.SpecifyEndDate = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0qwk )
+				else if (attrName == ( object ) z0qwk )
 				{
 					p1.SpecifyStartDate = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0tdj )
+				else if (attrName == ( object ) z0tdj )
 				{
 					p1.SpecifyTickWidth = z0ZzZzcmk.z0ldk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0eik )
+				else if (attrName == ( object ) z0eik )
 				{
 					p1.SpecifyTitleHeight = z0ZzZzcmk.z0ldk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0dbk )
+				else if (attrName == ( object ) z0dbk )
 				{
 					p1.TickUnit = ( RenraNia.TemperatureChart.DCTimeUnit ) z0ZzZzcmk.z0zfk( reader.Value , z0hsj );
 				}
-				else if ( ( object ) attrName == ( object ) z0zak )
+				else if (attrName == ( object ) z0zak )
 				{
 					p1.TitleForToolTip = p0.z0zfk( reader.Value );
 				}
-				else if ( ( object ) attrName == ( object ) z0zmj )
+				else if (attrName == ( object ) z0zmj )
 				{
 					p1.Version = p0.z0zfk( reader.Value );
 				}
@@ -266,7 +266,7 @@ namespace zzz
 				if ( nodeType == XmlNodeType.Element )
 				{
 					string elementName = reader.LocalName;
-					if ( ( object ) elementName == ( object ) z0yuk )
+					if (elementName == ( object ) z0yuk )
 					{
 						// An empty element with no attributes is skipped, so PageSettings keeps
 						// its existing object. An empty element that carries attributes still
@@ -282,7 +282,7 @@ namespace zzz
 							p1.PageSettings = z0qdk( p0 , new DocumentPageSettings() );
 						}
 					}
-					else if ( ( object ) elementName == ( object ) z0zrj )
+					else if (elementName == ( object ) z0zrj )
 					{
 						// An empty list element keeps the existing list. A non-empty one always
 						// replaces it, even when it holds no recognised items.
@@ -306,7 +306,7 @@ namespace zzz
 									// The same item element name is used for header lines and
 									// footer lines. The enclosing list element decides which list
 									// receives it.
-									if ( ( object ) reader.LocalName == ( object ) z0ohj )
+									if (reader.LocalName == ( object ) z0ohj )
 									{
 										// Items are added in document order.
 										footerLines.Add( z0qdk( p0 , new TitleLineInfo() ) );
@@ -314,7 +314,7 @@ namespace zzz
 									else
 									{
 										// 忽略该子节点
-										p0.z0zfk( ( object ) footerLines , reader.LocalName );
+										p0.z0zfk(footerLines, reader.LocalName );
 									}
 								}
 								// Every element branch must leave the reader past the child it
@@ -327,7 +327,7 @@ namespace zzz
 							reader.ReadEndElement();
 						}
 					}
-					else if ( ( object ) elementName == ( object ) z0stk )
+					else if (elementName == ( object ) z0stk )
 					{
 						if ( reader.IsEmptyElement && reader.AttributeCount == 0 )
 						{
@@ -338,7 +338,7 @@ namespace zzz
 							p1.GridYSplitInfo = z0qdk( p0 , new GridYSplitInfo() );
 						}
 					}
-					else if ( ( object ) elementName == ( object ) z0fsk )
+					else if (elementName == ( object ) z0fsk )
 					{
 						if ( reader.IsEmptyElement )
 						{
@@ -358,14 +358,14 @@ namespace zzz
 									// This item name is shared with the Labels list. Here it
 									// builds a HeaderLabelInfo, and under Labels it builds a
 									// DCTimeLineLabel.
-									if ( ( object ) reader.LocalName == ( object ) z0mtj )
+									if (reader.LocalName == ( object ) z0mtj )
 									{
 										headerLabels.Add( z0qdk( p0 , new HeaderLabelInfo() ) );
 									}
 									else
 									{
 										// 忽略该子节点
-										p0.z0zfk( ( object ) headerLabels , reader.LocalName );
+										p0.z0zfk(headerLabels, reader.LocalName );
 									}
 								}
 								reader.MoveToContent();
@@ -375,7 +375,7 @@ namespace zzz
 							reader.ReadEndElement();
 						}
 					}
-					else if ( ( object ) elementName == ( object ) z0fck )
+					else if (elementName == ( object ) z0fck )
 					{
 						if ( reader.IsEmptyElement )
 						{
@@ -392,14 +392,14 @@ namespace zzz
 							{
 								if ( childType == XmlNodeType.Element )
 								{
-									if ( ( object ) reader.LocalName == ( object ) z0ohj )
+									if (reader.LocalName == ( object ) z0ohj )
 									{
 										headerLines.Add( z0qdk( p0 , new TitleLineInfo() ) );
 									}
 									else
 									{
 										// 忽略该子节点
-										p0.z0zfk( ( object ) headerLines , reader.LocalName );
+										p0.z0zfk(headerLines, reader.LocalName );
 									}
 								}
 								reader.MoveToContent();
@@ -409,7 +409,7 @@ namespace zzz
 							reader.ReadEndElement();
 						}
 					}
-					else if ( ( object ) elementName == ( object ) z0lbj )
+					else if (elementName == ( object ) z0lbj )
 					{
 						if ( reader.IsEmptyElement )
 						{
@@ -426,14 +426,14 @@ namespace zzz
 							{
 								if ( childType == XmlNodeType.Element )
 								{
-									if ( ( object ) reader.LocalName == ( object ) z0rdk )
+									if (reader.LocalName == ( object ) z0rdk )
 									{
 										images.Add( z0qdk( p0 , new DCTimeLineImage() ) );
 									}
 									else
 									{
 										// 忽略该子节点
-										p0.z0zfk( ( object ) images , reader.LocalName );
+										p0.z0zfk(images, reader.LocalName );
 									}
 								}
 								else
@@ -447,7 +447,7 @@ namespace zzz
 							reader.ReadEndElement();
 						}
 					}
-					else if ( ( object ) elementName == ( object ) z0ask )
+					else if (elementName == ( object ) z0ask )
 					{
 						if ( reader.IsEmptyElement )
 						{
@@ -464,14 +464,14 @@ namespace zzz
 							{
 								if ( childType == XmlNodeType.Element )
 								{
-									if ( ( object ) reader.LocalName == ( object ) z0mtj )
+									if (reader.LocalName == ( object ) z0mtj )
 									{
 										labels.Add( z0qdk( p0 , new DCTimeLineLabel() ) );
 									}
 									else
 									{
 										// 忽略该子节点
-										p0.z0zfk( ( object ) labels , reader.LocalName );
+										p0.z0zfk(labels, reader.LocalName );
 									}
 								}
 								reader.MoveToContent();
@@ -481,7 +481,7 @@ namespace zzz
 							reader.ReadEndElement();
 						}
 					}
-					else if ( ( object ) elementName == ( object ) z0zdj )
+					else if (elementName == ( object ) z0zdj )
 					{
 						if ( reader.IsEmptyElement && reader.AttributeCount == 0 )
 						{
@@ -495,7 +495,7 @@ namespace zzz
 							p1.PageIndexFont = z0qdk( p0 , new RenraNia.Drawing.XFontValue() );
 						}
 					}
-					else if ( ( object ) elementName == ( object ) z0xmj )
+					else if (elementName == ( object ) z0xmj )
 					{
 						if ( reader.IsEmptyElement )
 						{
@@ -512,14 +512,14 @@ namespace zzz
 							{
 								if ( childType == XmlNodeType.Element )
 								{
-									if ( ( object ) reader.LocalName == ( object ) z0xqk )
+									if (reader.LocalName == ( object ) z0xqk )
 									{
 										ticks.Add( z0qdk( p0 , new TickInfo() ) );
 									}
 									else
 									{
 										// 忽略该子节点
-										p0.z0zfk( ( object ) ticks , reader.LocalName );
+										p0.z0zfk(ticks, reader.LocalName );
 									}
 								}
 								reader.MoveToContent();
@@ -529,7 +529,7 @@ namespace zzz
 							reader.ReadEndElement();
 						}
 					}
-					else if ( ( object ) elementName == ( object ) z0ewk )
+					else if (elementName == ( object ) z0ewk )
 					{
 						if ( reader.IsEmptyElement )
 						{
@@ -546,14 +546,14 @@ namespace zzz
 							{
 								if ( childType == XmlNodeType.Element )
 								{
-									if ( ( object ) reader.LocalName == ( object ) z0dmj )
+									if (reader.LocalName == ( object ) z0dmj )
 									{
 										yAxisInfos.Add( z0qdk( p0 , new YAxisInfo() ) );
 									}
 									else
 									{
 										// 忽略该子节点
-										p0.z0zfk( ( object ) yAxisInfos , reader.LocalName );
+										p0.z0zfk(yAxisInfos, reader.LocalName );
 									}
 								}
 								reader.MoveToContent();
@@ -563,7 +563,7 @@ namespace zzz
 							reader.ReadEndElement();
 						}
 					}
-					else if ( ( object ) elementName == ( object ) z0mmk )
+					else if (elementName == ( object ) z0mmk )
 					{
 						if ( reader.IsEmptyElement )
 						{
@@ -580,14 +580,14 @@ namespace zzz
 							{
 								if ( childType == XmlNodeType.Element )
 								{
-									if ( ( object ) reader.LocalName == ( object ) z0flj )
+									if (reader.LocalName == ( object ) z0flj )
 									{
 										zones.Add( z0qdk( p0 , new TimeLineZoneInfo() ) );
 									}
 									else
 									{
 										// 忽略该子节点
-										p0.z0zfk( ( object ) zones , reader.LocalName );
+										p0.z0zfk(zones, reader.LocalName );
 									}
 								}
 								reader.MoveToContent();
@@ -600,7 +600,7 @@ namespace zzz
 					else
 					{
 						// 忽略该子节点
-						p0.z0zfk( ( object ) p1 , elementName );
+						p0.z0zfk(p1, elementName );
 					}
 				}
 				//循环控制变量

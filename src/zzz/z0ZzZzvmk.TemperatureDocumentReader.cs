@@ -329,7 +329,7 @@ namespace zzz
                 string name = reader.LocalName;
                 if (name == z0ptk)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement) element).z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.z0kdk(z0ZzZzcmk.z0jdk(reader.Value));
                 }
                 else if (name == z0yek)
                 {

@@ -96,7 +96,7 @@ namespace zzz
                     }
                     else
                     {
-                        p0.z0zfk( ( object ) p1 , lreader.LocalName );
+                        p0.z0zfk(p1, lreader.LocalName );
                     }
                 }
                 lreader.MoveToContent();

@@ -17,54 +17,54 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0zej)
+                if (name == (object)z0zej)
                 {
                     p1.Alignment = z0ZzZzgpj<System.Drawing.ContentAlignment>.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0rck)
+                else if (name == (object)z0rck)
                 {
                     p1.Color = z0ZzZzxbj.z0zfk(reader.Value, z0wyk);
                 }
-                else if ((object)name == (object)z0gij)
+                else if (name == (object)z0gij)
                 {
                     p1.GridStep = z0ZzZzcmk.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0zwj)
+                else if (name == (object)z0zwj)
                 {
                     p1.Height = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0lok)
+                else if (name == (object)z0lok)
                 {
                     // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", ignoring
                     // surrounding whitespace. "True" or "yes" throws a FormatException and stops
                     // the whole load.
                     p1.LeftSide = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0guk)
+                else if (name == (object)z0guk)
                 {
                     p1.MaxMinValueStyle = (RenraNia.Chart.RangeCalculateStyle)z0ZzZzcmk.z0zfk(reader.Value, z0yoj);
                 }
-                else if ((object)name == (object)z0jjj)
+                else if (name == (object)z0jjj)
                 {
                     p1.MaxValue = z0ZzZzcmk.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0lik)
+                else if (name == (object)z0lik)
                 {
                     p1.MinValue = z0ZzZzcmk.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ock)
+                else if (name == (object)z0ock)
                 {
                     p1.Name = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0xsk)
+                else if (name == (object)z0xsk)
                 {
                     p1.Text = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0mbk)
+                else if (name == (object)z0mbk)
                 {
                     p1.TickTextList = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     p1.Visible = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
@@ -86,7 +86,7 @@ namespace zzz
             // ReadEndElement throw.
             while (nodeType != System.Xml.XmlNodeType.EndElement && nodeType != System.Xml.XmlNodeType.None)
             {
-                if (nodeType == System.Xml.XmlNodeType.Element && (object)reader.LocalName == (object)z0rxk)
+                if (nodeType == System.Xml.XmlNodeType.Element && reader.LocalName == (object)z0rxk)
                 {
                     // An empty font element with no attributes carries no settings. Skipping it
                     // keeps the current Font instead of replacing it with a default XFontValue.
@@ -104,7 +104,7 @@ namespace zzz
                 }
                 else if (nodeType == System.Xml.XmlNodeType.Element)
                 {
-                    p0.z0zfk((object)p1, reader.LocalName);
+                    p0.z0zfk(p1, reader.LocalName);
                 }
                 reader.MoveToContent();
                 nodeType = reader.NodeType;
@@ -122,35 +122,35 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0grk)
+                if (name == (object)z0grk)
                 {
                     p1.FieldNameForID = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0gvk)
+                else if (name == (object)z0gvk)
                 {
                     p1.FieldNameForLanternValue = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0zsj)
+                else if (name == (object)z0zsj)
                 {
                     p1.FieldNameForLink = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0fmk)
+                else if (name == (object)z0fmk)
                 {
                     p1.FieldNameForText = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0avk)
+                else if (name == (object)z0avk)
                 {
                     p1.FieldNameForTime = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0kck)
+                else if (name == (object)z0kck)
                 {
                     p1.FieldNameForTitle = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0laj)
+                else if (name == (object)z0laj)
                 {
                     p1.FieldNameForValue = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0qej)
+                else if (name == (object)z0qej)
                 {
                     p1.SQLText = p0.z0zfk(reader.Value);
                 }
@@ -181,181 +181,181 @@ namespace zzz
             while (reader.MoveToNextAttribute())
             {
                 string name = reader.LocalName;
-                if ((object)name == (object)z0ock)
+                if (name == (object)z0ock)
                 {
                     p1.Name = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tbj)
+                else if (name == (object)z0tbj)
                 {
                     p1.Title = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ndj)
+                else if (name == (object)z0ndj)
                 {
                     // Enum settings are parsed as numbers with a fallback argument and then cast.
                     // A number outside the enum's defined members still casts without error.
                     p1.LayoutType = (RenraNia.TemperatureChart.TitleLineLayoutType)z0ZzZzcmk.z0zfk(reader.Value, z0prj);
                 }
-                else if ((object)name == (object)z0opk)
+                else if (name == (object)z0opk)
                 {
                     p1.ValueType = (RenraNia.TemperatureChart.TitleLineValueType)z0ZzZzcmk.z0zfk(reader.Value, z0udk);
                 }
-                else if ((object)name == (object)z0xmk)
+                else if (name == (object)z0xmk)
                 {
                     p1.AfterOperaDaysBeginOne = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0trj)
+                else if (name == (object)z0trj)
                 {
                     p1.AfterOperaDaysFromZero = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0urk)
+                else if (name == (object)z0urk)
                 {
                     p1.AutoHeight = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0rpk)
+                else if (name == (object)z0rpk)
                 {
                     p1.BlankDateWhenNoData = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0iuj)
+                else if (name == (object)z0iuj)
                 {
                     p1.BlockWidth = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0kqk)
+                else if (name == (object)z0kqk)
                 {
                     p1.CircleText = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0cqk)
+                else if (name == (object)z0cqk)
                 {
                     p1.DataSourceName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0jsj)
+                else if (name == (object)z0jsj)
                 {
                     p1.EnableEndTime = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0ywj)
+                else if (name == (object)z0ywj)
                 {
                     p1.EndDateKeyword = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0dmk)
+                else if (name == (object)z0dmk)
                 {
                     p1.ExtendGridLineType = (RenraNia.TemperatureChart.DCExtendGridLineType)z0ZzZzcmk.z0zfk(reader.Value, z0htj);
                 }
-                else if ((object)name == (object)z0iik)
+                else if (name == (object)z0iik)
                 {
                     p1.ForceUpWhenPageFirstPoint = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0opj)
+                else if (name == (object)z0opj)
                 {
                     p1.GroupName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0lnk)
+                else if (name == (object)z0lnk)
                 {
                     p1.HiddenOnPageViewWhenNoValuePoints = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0tnk)
+                else if (name == (object)z0tnk)
                 {
                     p1.InputTimePrecision = (RenraNia.TemperatureChart.DateTimePrecisionMode)z0ZzZzcmk.z0zfk(reader.Value, z0lwk);
                 }
-                else if ((object)name == (object)z0yhj)
+                else if (name == (object)z0yhj)
                 {
                     p1.LoopTextList = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ovk_caldavel20250110151206)
+                else if (name == (object)z0ovk_caldavel20250110151206)
                 {
                     // MaxValueForDayIndex and TickStep use z0jdk, while the size settings use
                     // z0ldk and StartDate uses z0kdk. Each setting must keep the parser that
                     // matches its property type.
                     p1.MaxValueForDayIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0bek)
+                else if (name == (object)z0bek)
                 {
                     p1.NormalMaxValue = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0ifj)
+                else if (name == (object)z0ifj)
                 {
                     p1.NormalMinValue = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0udj)
+                else if (name == (object)z0udj)
                 {
                     p1.OutofNormalRangeTextColor = z0ZzZzxbj.z0zfk(reader.Value, z0izk);
                 }
-                else if ((object)name == (object)z0dij)
+                else if (name == (object)z0dij)
                 {
                     p1.PageTitleTexts = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0euk)
+                else if (name == (object)z0euk)
                 {
                     p1.PreserveStartKeywordOrder = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0mgj)
+                else if (name == (object)z0mgj)
                 {
                     p1.ShowBackColor = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0fqk)
+                else if (name == (object)z0fqk)
                 {
                     p1.SpecifyHeight = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0ojj)
+                else if (name == (object)z0ojj)
                 {
                     p1.SpecifyTitleWidth = z0ZzZzcmk.z0ldk(reader.Value);
                 }
-                else if ((object)name == (object)z0yrj)
+                else if (name == (object)z0yrj)
                 {
                     p1.StartDate = z0ZzZzcmk.z0kdk(reader.Value);
                 }
-                else if ((object)name == (object)z0ljj)
+                else if (name == (object)z0ljj)
                 {
                     p1.StartDateKeyword = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0waj)
+                else if (name == (object)z0waj)
                 {
                     p1.TextColor = z0ZzZzxbj.z0zfk(reader.Value, z0wyk);
                 }
-                else if ((object)name == (object)z0aaj)
+                else if (name == (object)z0aaj)
                 {
                     p1.TickLineVisible = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0szk)
+                else if (name == (object)z0szk)
                 {
                     p1.TickStep = z0ZzZzcmk.z0jdk(reader.Value);
                 }
-                else if ((object)name == (object)z0muj)
+                else if (name == (object)z0muj)
                 {
                     p1.TimeFieldName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0tij)
+                else if (name == (object)z0tij)
                 {
                     // TitleAlign and ValueAlign share the same fallback argument z0xok.
                     p1.TitleAlign = (System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
                 }
-                else if ((object)name == (object)z0vck)
+                else if (name == (object)z0vck)
                 {
                     p1.TitleColor = z0ZzZzxbj.z0zfk(reader.Value, z0wyk);
                 }
-                else if ((object)name == (object)z0svj)
+                else if (name == (object)z0svj)
                 {
                     p1.UpAndDownTextType = (RenraNia.TemperatureChart.UpAndDownTextType)z0ZzZzcmk.z0zfk(reader.Value, z0psk);
                 }
-                else if ((object)name == (object)z0wqk)
+                else if (name == (object)z0wqk)
                 {
                     p1.ValueAlign = (System.Drawing.StringAlignment)z0ZzZzcmk.z0zfk(reader.Value, z0xok);
                 }
-                else if ((object)name == (object)z0xpj)
+                else if (name == (object)z0xpj)
                 {
                     p1.ValueDisplayFormat = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0ltj)
+                else if (name == (object)z0ltj)
                 {
                     p1.ValueFieldName = p0.z0zfk(reader.Value);
                 }
-                else if ((object)name == (object)z0onj)
+                else if (name == (object)z0onj)
                 {
                     p1.ValueTextMultiLine = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0nck)
+                else if (name == (object)z0nck)
                 {
                     p1.Visible = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
-                else if ((object)name == (object)z0zlj)
+                else if (name == (object)z0zlj)
                 {
                     p1.VisibleWhenNoValuePoint = System.Xml.XmlConvert.ToBoolean(reader.Value);
                 }
@@ -376,7 +376,7 @@ namespace zzz
                 if (nodeType == System.Xml.XmlNodeType.Element)
                 {
                     string elementName = reader.LocalName;
-                    if ((object)elementName == (object)z0ztj)
+                    if (elementName == (object)z0ztj)
                     {
                         // As with fonts, an empty DataSource element without attributes leaves the
                         // existing DataSource in place.
@@ -391,7 +391,7 @@ namespace zzz
                             p1.DataSource = z0qdk(p0, new RenraNia.TemperatureChart.ValuePointDataSourceInfo());
                         }
                     }
-                    else if ((object)elementName == (object)z0rxk)
+                    else if (elementName == (object)z0rxk)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -402,7 +402,7 @@ namespace zzz
                             p1.Font = z0qdk(p0, new RenraNia.Drawing.XFontValue());
                         }
                     }
-                    else if ((object)elementName == (object)z0zwk)
+                    else if (elementName == (object)z0zwk)
                     {
                         // An empty Scales element keeps the existing list. Attributes on it are
                         // never read, unlike the font and data-source elements.
@@ -424,7 +424,7 @@ namespace zzz
                             {
                                 if (scaleNodeType == System.Xml.XmlNodeType.Element)
                                 {
-                                    if ((object)reader.LocalName == (object)z0mtk)
+                                    if (reader.LocalName == (object)z0mtk)
                                     {
                                         scales.Add(z0qdk(p0, new RenraNia.TemperatureChart.YAxisScaleInfo()));
                                     }
@@ -432,7 +432,7 @@ namespace zzz
                                     {
                                         // Unknown children inside Scales go to the shared handler
                                         // with the list as the target, not the title line.
-                                        p0.z0zfk((object)scales, reader.LocalName);
+                                        p0.z0zfk(scales, reader.LocalName);
                                     }
                                 }
                                 reader.MoveToContent();
@@ -443,7 +443,7 @@ namespace zzz
                             reader.ReadEndElement();
                         }
                     }
-                    else if ((object)elementName == (object)z0wtj)
+                    else if (elementName == (object)z0wtj)
                     {
                         if (reader.IsEmptyElement && reader.AttributeCount == 0)
                         {
@@ -459,7 +459,7 @@ namespace zzz
                         // Unknown child elements of the title line go to the shared handler with
                         // the title line as the target. The handler must move the reader past the
                         // element.
-                        p0.z0zfk((object)p1, elementName);
+                        p0.z0zfk(p1, elementName);
                     }
                 }
                 reader.MoveToContent();

@@ -28,7 +28,7 @@ namespace zzz
                     // Names are compared by reference. A match needs z0hsk to be the same string
                     // instance that the reader's name table returns for LocalName. An equal string
                     // built separately falls through to the else branch.
-                    if ((object)xmlReader.LocalName == (object)z0hsk)
+                    if (xmlReader.LocalName == (object)z0hsk)
                     {
                         // The loop only re-reads the node type, so every branch must move the
                         // reader past the child element, or the loop never advances.
@@ -36,7 +36,7 @@ namespace zzz
                     }
                     else
                     {
-                        reader.z0zfk((object)list, xmlReader.LocalName);
+                        reader.z0zfk(list, xmlReader.LocalName);
                     }
                 }
                 // MoveToContent skips whitespace, comments and processing instructions that sit
@@ -77,113 +77,113 @@ namespace zzz
             while (xmlReader.MoveToNextAttribute())
             {
                 string name = xmlReader.LocalName;
-                if ((object)name == (object)z0cgj)
+                if (name == (object)z0cgj)
                 {
                     point.ID = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0rck)
+                else if (name == (object)z0rck)
                 {
                     point.Color = z0ZzZzxbj.z0zfk(xmlReader.Value, z0ubk);
                 }
-                else if ((object)name == (object)z0lyk)
+                else if (name == (object)z0lyk)
                 {
                     point.EndTime = z0ZzZzcmk.z0kdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0hpk)
+                else if (name == (object)z0hpk)
                 {
                     point.IntLanternCharSymbol = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0jmj)
+                else if (name == (object)z0jmj)
                 {
                     point.IntCharSymbol = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0fzk)
+                else if (name == (object)z0fzk)
                 {
                     point.LanternValue = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0vmk)
+                else if (name == (object)z0vmk)
                 {
                     point.Link = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0xnk)
+                else if (name == (object)z0xnk)
                 {
                     point.LinkTarget = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0grj)
+                else if (name == (object)z0grj)
                 {
                     point.SpecifyLanternSymbolStyle = (ValuePointSymbolStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0bmk);
                 }
-                else if ((object)name == (object)z0pbk)
+                else if (name == (object)z0pbk)
                 {
                     point.SpecifySymbolStyle = (ValuePointSymbolStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0bmk);
                 }
-                else if ((object)name == (object)z0hhj)
+                else if (name == (object)z0hhj)
                 {
                     point.SymbolOffsetX = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0hpj)
+                else if (name == (object)z0hpj)
                 {
                     point.SymbolOffsetY = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0usj)
+                else if (name == (object)z0usj)
                 {
                     point.TagValue = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0xsk)
+                else if (name == (object)z0xsk)
                 {
                     point.Text = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0tsj)
+                else if (name == (object)z0tsj)
                 {
                     point.TextAlign = (StringAlignment)z0ZzZzcmk.z0zfk(xmlReader.Value, z0xok);
                 }
-                else if ((object)name == (object)z0waj)
+                else if (name == (object)z0waj)
                 {
                     point.TextColor = z0ZzZzxbj.z0zfk(xmlReader.Value, z0ubk);
                 }
-                else if ((object)name == (object)z0glj)
+                else if (name == (object)z0glj)
                 {
                     point.Date = z0ZzZzcmk.z0kdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0tbj)
+                else if (name == (object)z0tbj)
                 {
                     point.Title = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0mrj)
+                else if (name == (object)z0mrj)
                 {
                     point.z0ldk(z0ZzZzcmk.z0zfk(xmlReader.Value, z0boj));
                 }
-                else if ((object)name == (object)z0jwk)
+                else if (name == (object)z0jwk)
                 {
                     // XmlConvert.ToBoolean accepts "true", "false", "1" or "0" (surrounding
                     // whitespace trimmed) and throws FormatException for anything else.
                     point.UseAdvVerticalStyle = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0smj_jiejie20250110151206)
+                else if (name == (object)z0smj_jiejie20250110151206)
                 {
                     point.UseAdvVerticalStyle2 = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0uoj)
+                else if (name == (object)z0uoj)
                 {
                     point.Value = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0akj)
+                else if (name == (object)z0akj)
                 {
                     point.ValueTextTopPadding = z0ZzZzcmk.z0ldk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0nfj)
+                else if (name == (object)z0nfj)
                 {
                     point.Verified = XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0cak)
+                else if (name == (object)z0cak)
                 {
                     point.VerifiedAlignment = (StringAlignment)z0ZzZzcmk.z0zfk(xmlReader.Value, z0xok);
                 }
-                else if ((object)name == (object)z0dyj)
+                else if (name == (object)z0dyj)
                 {
                     point.VerifiedColor = z0ZzZzxbj.z0zfk(xmlReader.Value, z0ubk);
                 }
-                else if ((object)name == (object)z0jqk)
+                else if (name == (object)z0jqk)
                 {
                     point.VerticalLine = (DCTimeLineBooleanValue)z0ZzZzcmk.z0zfk(xmlReader.Value, z0wnk);
                 }
@@ -206,7 +206,7 @@ namespace zzz
                 if (nodeType == XmlNodeType.Element)
                 {
                     string localName = xmlReader.LocalName;
-                    if ((object)localName == (object)z0clj)
+                    if (localName == (object)z0clj)
                     {
                         // An empty child with no attributes keeps CustomImage's current value
                         // instead of replacing it with a fresh XImageValue. An empty child that
@@ -220,7 +220,7 @@ namespace zzz
                             point.CustomImage = z0qdk(reader, new XImageValue());
                         }
                     }
-                    else if ((object)localName == (object)z0rxk)
+                    else if (localName == (object)z0rxk)
                     {
                         if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
                         {
@@ -231,7 +231,7 @@ namespace zzz
                             point.Font = z0qdk(reader, new XFontValue());
                         }
                     }
-                    else if ((object)localName == (object)z0rdk)
+                    else if (localName == (object)z0rdk)
                     {
                         if (xmlReader.IsEmptyElement && xmlReader.AttributeCount == 0)
                         {
@@ -244,7 +244,7 @@ namespace zzz
                     }
                     else
                     {
-                        reader.z0zfk((object)point, localName);
+                        reader.z0zfk(point, localName);
                     }
                 }
                 xmlReader.MoveToContent();
@@ -265,7 +265,7 @@ namespace zzz
             // names called on element return other things: element.z0gdk() is an int compared with
             // 1, while the object element's z0gdk() is a bool. Dropping a cast changes which value
             // gets written.
-            writer.z0ldk(z0cgj, ((XTextElement)element).z0mdk());
+            writer.z0ldk(z0cgj, element.z0mdk());
             if (((XTextElement)element).z0kdk() != 0)
             {
                 writer.z0ldk(z0ptk, ((XTextElement)element).z0kdk());
@@ -278,7 +278,7 @@ namespace zzz
             {
                 // The stored int is cast to DCCASignMode so z0qdk writes it in enum form. The
                 // value 1 is the one left out.
-                writer.z0ldk(z0wik, z0qdk((RenraNia.Common.DCCASignMode)element.z0gdk()));
+                writer.z0ldk(z0wik, z0qdk(element.z0gdk()));
             }
             if (!((XTextObjectElement)element).z0gdk())
             {
@@ -338,7 +338,7 @@ namespace zzz
                 writer.z0ldk(z0dvk, ((XTextObjectElement)element).z0rdk());
             }
 
-            writer.z0ldk(z0kyj, ((XTextObjectElement)element).z0udk());
+            writer.z0ldk(z0kyj, element.z0udk());
             if (!element.Visible)
             {
                 writer.z0kdk(z0nck, element.Visible);
@@ -347,7 +347,7 @@ namespace zzz
 
             if (element.ZOrderStyle != 0)
             {
-                writer.z0ldk(z0mqk, z0qdk((ElementZOrderStyle)element.ZOrderStyle));
+                writer.z0ldk(z0mqk, z0qdk(element.ZOrderStyle));
             }
             XAttributeList attributes = element.Attributes;
             // The attribute list is written only when it exists and z0isk() is positive, so no
@@ -359,10 +359,10 @@ namespace zzz
                 writer.z0gdk();
             }
             writer.z0ldk(z0fyk, element.z0tdk());
-            if (((XTextObjectElement)element).z0wdk() != null)
+            if (element.z0wdk() != null)
             {
                 writer.z0ldk(z0ppk);
-                z0qdk(writer, ((XTextObjectElement)element).z0wdk());
+                z0qdk(writer, element.z0wdk());
                 writer.z0hdk();
             }
             writer.z0ldk(z0bij, element.z0edk());

@@ -59,88 +59,88 @@ namespace zzz
                 // z0ibj and the other name fields are the same string instances that the reader's
                 // name table hands back as LocalName. An equal but separate string would be
                 // skipped silently.
-                if ((object)name == (object)z0ibj)
+                if (name == (object)z0ibj)
                 {
                     value.MaxLength = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0cmk)
+                else if (name == (object)z0cmk)
                 {
                     value.CheckMaxValue = global::System.Xml.XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0opk)
+                else if (name == (object)z0opk)
                 {
                     value.ValueType = (global::RenraNia.Common.ValueTypeStyle)z0ZzZzcmk.z0zfk(xmlReader.Value, z0ruj);
                 }
-                else if ((object)name == (object)z0qxk)
+                else if (name == (object)z0qxk)
                 {
                     value.CustomMessage = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0lck)
+                else if (name == (object)z0lck)
                 {
                     // This flag is set through a method rather than a property setter.
                     value.z0zfk(global::System.Xml.XmlConvert.ToBoolean(xmlReader.Value));
                 }
-                else if ((object)name == (object)z0jjj)
+                else if (name == (object)z0jjj)
                 {
                     value.MaxValue = z0ZzZzcmk.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0epj)
+                else if (name == (object)z0epj)
                 {
                     value.ExcludeKeywords = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0zbk)
+                else if (name == (object)z0zbk)
                 {
                     value.ValueName = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0lik)
+                else if (name == (object)z0lik)
                 {
                     value.MinValue = z0ZzZzcmk.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0dqj)
+                else if (name == (object)z0dqj)
                 {
                     value.RegExpression = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0gdj)
+                else if (name == (object)z0gdj)
                 {
                     value.CheckMinValue = global::System.Xml.XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0lsk)
+                else if (name == (object)z0lsk)
                 {
                     value.MinLength = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0asj)
+                else if (name == (object)z0asj)
                 {
                     value.BinaryLength = global::System.Xml.XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0bfj)
+                else if (name == (object)z0bfj)
                 {
                     value.CheckDecimalDigits = global::System.Xml.XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0pnk)
+                else if (name == (object)z0pnk)
                 {
                     value.DateTimeMaxValue = z0ZzZzcmk.z0kdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0kbk)
+                else if (name == (object)z0kbk)
                 {
                     value.DateTimeMinValue = z0ZzZzcmk.z0kdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0kpj)
+                else if (name == (object)z0kpj)
                 {
                     value.IncludeKeywords = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0tok)
+                else if (name == (object)z0tok)
                 {
                     value.Level = (global::RenraNia.Common.ValueValidateLevel)z0ZzZzcmk.z0zfk(xmlReader.Value, z0ddj);
                 }
-                else if ((object)name == (object)z0oaj)
+                else if (name == (object)z0oaj)
                 {
                     value.MaxDecimalDigits = z0ZzZzcmk.z0jdk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0hok)
+                else if (name == (object)z0hok)
                 {
                     value.Range = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0yej)
+                else if (name == (object)z0yej)
                 {
                     value.RequiredInvalidateFlag = global::System.Xml.XmlConvert.ToBoolean(xmlReader.Value);
                 }
@@ -213,7 +213,7 @@ namespace zzz
             // by name. The value 1 is omitted.
             if ((int)value.SpecifySymbolStyle != 1)
             {
-                writer.z0ldk(z0pbk, z0qdk((global::RenraNia.TemperatureChart.ValuePointSymbolStyle)value.SpecifySymbolStyle));
+                writer.z0ldk(z0pbk, z0qdk(value.SpecifySymbolStyle));
             }
             if (!(value.SymbolOffsetX == 0f))
             {
@@ -264,7 +264,7 @@ namespace zzz
             writer.z0ldk(z0dyj, value.VerifiedColor);
             if (value.VerticalLine != 0)
             {
-                writer.z0ldk(z0jqk, z0qdk((global::RenraNia.TemperatureChart.DCTimeLineBooleanValue)value.VerticalLine));
+                writer.z0ldk(z0jqk, z0qdk(value.VerticalLine));
             }
             // Each of the nested objects is written only when it is non-null, inside its own
             // paired element calls.
@@ -298,31 +298,31 @@ namespace zzz
             while (xmlReader.MoveToNextAttribute())
             {
                 string name = xmlReader.LocalName;
-                if ((object)name == (object)z0btk)
+                if (name == (object)z0btk)
                 {
                     value.AutoSetFirstItems = global::System.Xml.XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0mij)
+                else if (name == (object)z0mij)
                 {
                     value.AutoUpdateTargetElement = global::System.Xml.XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0lak)
+                else if (name == (object)z0lak)
                 {
                     value.IsRoot = global::System.Xml.XmlConvert.ToBoolean(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0eqk)
+                else if (name == (object)z0eqk)
                 {
                     value.NextTarget = (global::RenraNia.Writer.Expression.EventExpressionTarget)z0ZzZzcmk.z0zfk(xmlReader.Value, z0wbj);
                 }
-                else if ((object)name == (object)z0pij)
+                else if (name == (object)z0pij)
                 {
                     value.NextTargetID = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0yzk_caldavel20250110151206)
+                else if (name == (object)z0yzk_caldavel20250110151206)
                 {
                     value.ProviderName = reader.z0zfk(xmlReader.Value);
                 }
-                else if ((object)name == (object)z0iaj)
+                else if (name == (object)z0iaj)
                 {
                     value.UserFlag = reader.z0zfk(xmlReader.Value);
                 }
@@ -454,7 +454,7 @@ namespace zzz
             {
                 if (nodeType == global::System.Xml.XmlNodeType.Element)
                 {
-                    if ((object)xmlReader.LocalName == (object)z0hsk)
+                    if (xmlReader.LocalName == (object)z0hsk)
                     {
                         // The ValuePoint reader has to move past its own element. Otherwise this
                         // loop would see the same node again.
@@ -462,7 +462,7 @@ namespace zzz
                     }
                     else
                     {
-                        reader.z0zfk((object)value, xmlReader.LocalName);
+                        reader.z0zfk(value, xmlReader.LocalName);
                     }
                 }
                 xmlReader.MoveToContent();
@@ -551,12 +551,12 @@ namespace zzz
             while (xmlReader.MoveToNextAttribute())
             {
                 string name = xmlReader.LocalName;
-                if ((object)name == (object)z0ock)
+                if (name == (object)z0ock)
                 {
                     value.Name = reader.z0zfk(xmlReader.Value);
                     continue;
                 }
-                if ((object)name == (object)z0opk)
+                if (name == (object)z0opk)
                 {
                     value.ValueType = z0ZzZzgpj<global::RenraNia.Writer.Data.DCEmitDataSourceFieldInfoValueType>.z0zfk(xmlReader.Value);
                 }

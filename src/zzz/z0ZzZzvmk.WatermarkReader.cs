@@ -149,7 +149,7 @@ namespace zzz
                         {
                             // Unknown child elements are passed to the context and then skipped,
                             // so reading carries on at the next sibling.
-                            context.z0zfk((object)item, name);
+                            context.z0zfk(item, name);
                             reader.Skip();
                         }
                     }

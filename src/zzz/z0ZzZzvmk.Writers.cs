@@ -26,7 +26,7 @@ namespace zzz
 		{
             // The cast to XTextElement calls the base-class member even if the derived type
             // declares one with the same name.
-            writer .z0ldk ( z0cgj , ((RenraNia.Writer.Dom.XTextElement) element) .z0mdk ());
+            writer .z0ldk ( z0cgj , element.z0mdk ());
             if ( ((RenraNia.Writer.Dom.XTextElement) element) .z0kdk () != 0 )
 			{
 				writer .z0ldk ( z0ptk , ((RenraNia.Writer.Dom.XTextElement) element) .z0kdk ());
@@ -48,9 +48,9 @@ namespace zzz
 			}
             writer .z0ldk ( z0bbj , element .DrawContentHandlerName );
             writer .z0ldk ( z0cik , element .z0kdk ());
-            if ( ! ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ydk())
+            if ( !element.z0ydk())
 			{
-				writer .z0ldk ( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
+				writer .z0ldk ( z0unj , element.z0adk());
 			}
             writer .z0ldk ( z0gbk , element .z0ddk ());
             writer .z0ldk ( z0qmk , element .z0odk ());
@@ -92,7 +92,7 @@ namespace zzz
 			{
 				// z0adk() is cast to ElementZOrderStyle so that the enum overload of the
 				// conversion is chosen.
-				writer .z0ldk ( z0mqk , z0qdk ( (RenraNia.Writer.Dom.ElementZOrderStyle) element.ZOrderStyle));
+				writer .z0ldk ( z0mqk , z0qdk (element.ZOrderStyle));
 			}
             // Nested parts and lists come after every attribute.
             if ( attributes != null && attributes.z0isk () > 0 )
@@ -140,7 +140,7 @@ namespace zzz
             int PieIndex = 0;
             PropertyExpressionInfoList Expressions = null;
             RenraNia.Writer.Script.VBScriptItemList Scripts = null;
-            p0.z0ldk( z0cgj , ((XTextElement)p1).z0mdk() );
+            p0.z0ldk( z0cgj , p1.z0mdk() );
             // Zero is the default and is not written.
             if( ((XTextElement)p1).z0kdk() != 0 )
             {
@@ -166,10 +166,10 @@ namespace zzz
             {
                 p0.z0ldk( z0yuj , p1 . z0gdk ()  );
             }
-            p0.z0ldk( z0cik , ((XTextObjectElement)p1).z0kdk() );
-            if( ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk() == false )
+            p0.z0ldk( z0cik , p1.z0kdk() );
+            if(p1.z0ydk() == false )
             {
-                p0.z0ldk( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0adk() );
+                p0.z0ldk( z0unj , p1.z0adk() );
             }
             p0 . z0ldk ( z0gbk , p1 . z0ddk () );
             p0 . z0ldk ( z0qmk , p1 . z0odk () );
@@ -178,9 +178,9 @@ namespace zzz
             p0 . z0ldk ( z0tzk , p1 . z0fdk () );
             p0 . z0ldk ( z0ock , p1 . z0pdk () );
             // Zero-valued sizes are omitted.
-            if( ((XTextObjectElement)p1).z0zfk() != 0f )
+            if(p1.z0zfk() != 0f )
             {
-                p0.z0ldk( z0sdj , ((XTextObjectElement)p1).z0zfk() );
+                p0.z0ldk( z0sdj , p1.z0zfk() );
             }
             if( p1.OffsetY != 0f )
             {
@@ -215,7 +215,7 @@ namespace zzz
             // written.
             if( p1 .ZOrderStyle != 0 )
             {
-                p0.z0ldk( z0mqk , z0qdk( ( ElementZOrderStyle )p1.ZOrderStyle ));
+                p0.z0ldk( z0mqk , z0qdk(p1.ZOrderStyle));
             }
             // Nested parts and lists come after every attribute.
             if( HasAttr )

@@ -21,7 +21,7 @@ namespace zzz
             XAttributeList attrs;
             PropertyExpressionInfoList pelist;
             VBScriptItemList scripts;
-            p0.z0ldk(z0cgj, ((XTextElement) p1).z0mdk());
+            p0.z0ldk(z0cgj, p1.z0mdk());
             // The casts pick the members declared on XTextElement and XTextObjectElement. The
             // button's own z0kdk, z0mdk, z0gdk and z0zfk are different members: z0kdk here is
             // compared with 0, while p1.z0kdk() is a nested object further down. Dropping a cast
@@ -46,15 +46,15 @@ namespace zzz
                 p0.z0kdk(z0yuj, ((XTextObjectElement) p1).z0gdk());
             }
             p0.z0ldk(z0cik, ((XTextObjectElement) p1).z0kdk());
-            if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk() != true)
+            if (p1.z0ydk() != true)
             {
-                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk());
+                p0.z0kdk(z0unj, p1.z0ydk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());
             p0.z0ldk(z0zwj, p1.Height);
             p0.z0ldk(z0xfj, p1.z0sdk());
-            p0.z0ldk(z0tzk, ((XTextObjectElement) p1).z0fdk());
+            p0.z0ldk(z0tzk, p1.z0fdk());
             p0.z0ldk(z0ock, p1.z0pdk());
             if (((XTextObjectElement) p1).z0zfk() != 0f)
             {
@@ -96,7 +96,7 @@ namespace zzz
             // value of 0 is left out.
             if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0mqk, z0qdk((ElementZOrderStyle) p1.ZOrderStyle));
+                p0.z0ldk(z0mqk, z0qdk(p1.ZOrderStyle));
             }
             // Nested blocks follow all simple values, so add new simple values above this point.
             attrs = p1.Attributes;
@@ -163,7 +163,7 @@ namespace zzz
             VBScriptItemList scripts;
             // Writes a blank line with the same left-out rules as the button. It has no Text,
             // Width, PrintAsText, z0krk or z0nbk values and no z0rdk, z0mok or z0ayj blocks.
-            p0.z0ldk(z0cgj, ((XTextElement) p1).z0mdk());
+            p0.z0ldk(z0cgj, p1.z0mdk());
             if (((XTextElement) p1).z0kdk() != 0)
             {
                 p0.z0ldk(z0ptk, ((XTextElement) p1).z0kdk());
@@ -177,9 +177,9 @@ namespace zzz
                 p0.z0kdk(z0yuj, p1.z0gdk());
             }
             p0.z0ldk(z0cik, p1.z0kdk());
-            if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk() != true)
+            if (p1.z0ydk() != true)
             {
-                p0.z0kdk(z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0ydk());
+                p0.z0kdk(z0unj, p1.z0ydk());
             }
             p0.z0ldk(z0gbk, p1.z0ddk());
             p0.z0ldk(z0qmk, p1.z0odk());
@@ -221,7 +221,7 @@ namespace zzz
             }
             if (p1.ZOrderStyle != 0)
             {
-                p0.z0ldk(z0mqk, z0qdk((ElementZOrderStyle) p1.ZOrderStyle));
+                p0.z0ldk(z0mqk, z0qdk(p1.ZOrderStyle));
             }
             XAttributeList attrs = p1.Attributes;
             if ((attrs != null) && (attrs.z0isk() > 0))
@@ -284,12 +284,12 @@ namespace zzz
             // gives.
             if ((int)p1.SymbolStyle != 2)
             {
-                p0.z0ldk(z0qyj, z0qdk((ValuePointSymbolStyle) p1.SymbolStyle));
+                p0.z0ldk(z0qyj, z0qdk(p1.SymbolStyle));
             }
             p0.z0ldk(z0saj, p1.ShadowName);
             if (p1.Style != 0)
             {
-                p0.z0ldk(z0dsj, z0qdk((YAxisInfoStyle) p1.Style));
+                p0.z0ldk(z0dsj, z0qdk(p1.Style));
             }
             p0.z0ldk(z0rfj, p1.ValueFormatString);
             if (!p1.AllowInterrupt)

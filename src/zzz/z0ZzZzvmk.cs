@@ -92,7 +92,7 @@ namespace zzz
                 }
                 else if (localName == z0aik)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeRectangleElement)item).z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    item.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
                 }
                 else if (localName == z0pok)
                 {
@@ -108,7 +108,7 @@ namespace zzz
                 }
                 else if (localName == z0nck)
                 {
-                    ((RenraNia.ShapeEditor.Dom.ShapeElement)item).z0kdk(XmlConvert.ToBoolean(reader.Value));
+                    item.z0kdk(XmlConvert.ToBoolean(reader.Value));
                 }
                 hasAttibutes = reader.MoveToNextAttribute();
             }

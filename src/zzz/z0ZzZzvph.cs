@@ -649,7 +649,7 @@ namespace zzz
         public double z0hdk()
         {
             double rate = GraphicsUnitConvert.GetRate(this.z0oe(), GraphicsUnit.Pixel);
-            return (rate / ((double)this.ee));
+            return (rate / ee);
         }
 
         protected internal void z0gdk()
@@ -765,7 +765,7 @@ namespace zzz
         internal double z0fdk()
         {
             double rate = GraphicsUnitConvert.GetRate(this.z0oe(), GraphicsUnit.Pixel);
-            return (rate / ((double)this.dx));
+            return (rate / dx);
         }
 
         internal bool z0ddk()
@@ -995,7 +995,7 @@ namespace zzz
                 clipBounds.Y = visibleBounds.Top;
                 clipBounds.Height = visibleBounds.Height;
             }
-            viewBounds = p1.z0zfk((float) clipBounds.Left, (float) clipBounds.Top, (float) clipBounds.Width, (float) clipBounds.Height);
+            viewBounds = p1.z0zfk(clipBounds.Left, clipBounds.Top, clipBounds.Width, (float) clipBounds.Height);
             // Floor and ceiling make the integer clip fully enclose the converted area.
             clipBounds.X = (int) Math.Floor((double) viewBounds.Left);
             clipBounds.Y = (int) Math.Floor((double) viewBounds.Top);
@@ -1225,16 +1225,16 @@ namespace zzz
             }
             this.z0kq(96f);
             context.Capturer = new z0jaj(this);
-            ((z0ZzZzmmh)context.Capturer).z0ldk(zslist);
+            context.Capturer.z0ldk(zslist);
             if (!clipBounds.IsEmpty)
             {
                 clipBounds = this.ej.z0zfk(clipBounds);
-                ((z0ZzZzmmh)context.Capturer).z0zfk(clipBounds);
+                context.Capturer.z0zfk(clipBounds);
             }
-            ((z0ZzZzmmh)context.Capturer).z0zfk((z0ZzZzimh) 4);
+            context.Capturer.z0zfk((z0ZzZzimh) 4);
             if (zoomList != null)
             {
-                ((z0ZzZzmmh)context.Capturer).z0ldk(zoomList);
+                context.Capturer.z0ldk(zoomList);
             }
             if (context.Callback != null)
             {
@@ -1486,7 +1486,7 @@ namespace zzz
         public double z0fsk()
         {
             double rate = GraphicsUnitConvert.GetRate(this.z0oe(), GraphicsUnit.Pixel);
-            return (rate / ((double)this.dx));
+            return (rate / dx);
         }
 
         public bool z0dsk()

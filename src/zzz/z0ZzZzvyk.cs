@@ -19,7 +19,7 @@ namespace zzz
             // A null array and an empty array both leave out the size suffix.
             if (z0rdk != null && z0rdk.Length > 0)
             {
-                text = text + z0ZzZzmxg.z0lak + Convert.ToDouble((double)z0rdk.Length / 1024.0).ToString(z0ZzZzrlf.z0cdk) + z0ZzZznxg.z0dsk;
+                text = text + z0ZzZzmxg.z0lak + Convert.ToDouble(z0rdk.Length / 1024.0).ToString(z0ZzZzrlf.z0cdk) + z0ZzZznxg.z0dsk;
             }
             return text;
         }

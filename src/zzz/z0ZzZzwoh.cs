@@ -40,7 +40,7 @@ namespace zzz
 			// A fixed 72-point size; the result is built with 72.0 and the screen dpi to scale it.
 			this.font = new Font(source.FontFamily, 72f, source.Style);
 			this.fontHandle = this.font.ToHfont();
-			this.dpi = (double)this.graphics.DpiX;
+			this.dpi = graphics.DpiX;
 		}
 		
 		/// <summary>
@@ -98,7 +98,7 @@ namespace zzz
 				// Retries with larger buffers. For a length of 5 the step is 3, so the buffers
 				// hold 8, 11, then 14 entries; after three failures the default result is
 				// returned.
-				int step = Math.Max(1, (int)Math.Ceiling((double)length / 2.0));
+				int step = Math.Max(1, (int)Math.Ceiling(length / 2.0));
 				int extra = step;
 				for (int attempt = 0; attempt < 3; attempt++)
 				{

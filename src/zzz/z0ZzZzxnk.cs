@@ -1735,7 +1735,7 @@ namespace zzz
         /// <returns>资源对象</returns>
         public z0ZzZzjbk z0jdk ( System.Drawing.Image image , string fileName )
         {
-            return this.z0jdk( image, (byte[])null, fileName, (object)null, (System.Drawing.Imaging.ImageFormat)null );
+            return this.z0jdk( image, null, fileName, null, null);
         }
 
         /// <summary>
@@ -1758,12 +1758,12 @@ namespace zzz
             {
                 // Reuse needs both the same image object and the same file name; an equal image
                 // under another name is added again.
-                if ( item.z0jdk() == (object)image && item.z0ldk() == fileName )
+                if ( item.z0jdk() == image && item.z0ldk() == fileName )
                     return item;
             }
             z0ZzZzjbk resource = new z0ZzZzjbk();
             resource.z0ldk( tag );
-            resource.z0zfk( (object)image );
+            resource.z0zfk(image);
             resource.z0zfk( fileName );
             System.Drawing.Imaging.ImageFormat imageFormat = format;
             if ( imageFormat == null )

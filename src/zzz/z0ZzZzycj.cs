@@ -86,7 +86,7 @@ namespace zzz
             ShapeRenderer shape = new ShapeRenderer();
             // this.size / 2 is integer division done before the float cast, so an odd size is not
             // exactly centred: size 51 gives half 25, and the square spans x-25 to x+26.
-            shape.Bounds = new RectangleF( (float)(x - (float)( this.size / 2 )) , (float)(y - (float)( this.size / 2 )) , (float)this.size , (float)this.size );
+            shape.Bounds = new RectangleF( (float)(x - this.size / 2) , (float)(y - this.size / 2) , size, size);
             shape.Pen = new Pen( this.borderColor );
             shape.Brush = new SolidBrush( this.backColor );
             // The rectangle, pen and brush are all passed in before this draw call.

@@ -112,13 +112,13 @@ namespace zzz
         {
             if (p0 == null)
             {
-                this.z0zfk((byte)0);
+                this.z0zfk(0);
                 return;
             }
             int len = p0.Length;
             if (len == 0)
             {
-                this.z0zfk((byte)1);
+                this.z0zfk(1);
                 return;
             }
             if (len < 32)
@@ -127,17 +127,17 @@ namespace zzz
             }
             else if (len <= byte.MaxValue)
             {
-                this.z0zfk((byte)3);
+                this.z0zfk(3);
                 this.z0zfk((byte)len);
             }
             else if (len <= short.MaxValue)
             {
-                this.z0zfk((byte)4);
+                this.z0zfk(4);
                 this.z0zfk((short)len);
             }
             else
             {
-                this.z0zfk((byte)5);
+                this.z0zfk(5);
                 this.z0ldk(len);
             }
             this.WriteBytes(p0, len);
@@ -147,7 +147,7 @@ namespace zzz
         {
             if (p0 == null)
             {
-                this.z0zfk((byte[])null);
+                this.z0zfk(null);
             }
             else
             {

@@ -20,7 +20,7 @@ namespace zzz
             string text = z0ZzZzalf.z0osk + z0ldk().ToString() + z0ZzZzvlf.z0uak + z0hdk().ToString();
             if (z0odk != null && z0odk.Length > 0)
             {
-                text = text + z0ZzZzmxg.z0lak + Convert.ToDouble((double)z0odk.Length / 1024.0).ToString(z0ZzZzrlf.z0cdk) + z0ZzZznxg.z0dsk;
+                text = text + z0ZzZzmxg.z0lak + Convert.ToDouble(z0odk.Length / 1024.0).ToString(z0ZzZzrlf.z0cdk) + z0ZzZznxg.z0dsk;
             }
             return text;
         }
