@@ -72,11 +72,11 @@ namespace TrueTypeFonts
 			stream.WriteInt16(this.caretSlopeRise);
 			stream.WriteInt16(this.caretSlopeRun);
 			// Five reserved 16-bit fields, always written as zero.
-			stream.WriteInt16((short)0);
-			stream.WriteInt16((short)0);
-			stream.WriteInt16((short)0);
-			stream.WriteInt16((short)0);
-			stream.WriteInt16((short)0);
+			stream.WriteInt16(0);
+			stream.WriteInt16(0);
+			stream.WriteInt16(0);
+			stream.WriteInt16(0);
+			stream.WriteInt16(0);
 			stream.WriteInt16(this.metricDataFormat);
 			// Written as 16 bits; counts up to 65535 keep their bit pattern through the cast.
 			stream.WriteInt16((short)this.numberOfHMetrics);

@@ -123,10 +123,10 @@ namespace TrueTypeFonts
 				stream.WriteInt16(count);
 				// Largest power of two not above the table count: 9 tables give 8, so searchRange
 				// 128, entrySelector 3 and rangeShift 16.
-				short power = Convert.ToInt16(Math.Pow(2.0, Math.Floor(Math.Log((double)count, 2.0))));
+				short power = Convert.ToInt16(Math.Pow(2.0, Math.Floor(Math.Log(count, 2.0))));
 				short searchRange = (short)(power * 16);
 				stream.WriteInt16(searchRange);
-				stream.WriteInt16(Convert.ToInt16(Math.Log((double)power, 2.0)));
+				stream.WriteInt16(Convert.ToInt16(Math.Log(power, 2.0)));
 				stream.WriteInt16((short)(count * 16 - searchRange));
 				foreach (KeyValuePair<string, FontTable> current in this.tables)
 				{
