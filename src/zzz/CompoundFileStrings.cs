@@ -343,7 +343,7 @@ namespace zzz
                 int num4 = i + num3 << 1;
                 // The first byte of each pair is the high byte. The key can exceed 65535 near the
                 // end of a long entry, and the char cast keeps only its low 16 bits.
-                array[i] = (char)((ushort)(data[num4] << 8 | data[num4 + 1]) ^ num);
+                array[i] = (char)((int)((ushort)((int)data[num4] << 8 | (int)data[num4 + 1])) ^ num);
                 // The key advances per char. Each position therefore needs its own key, and
                 // entries cannot be decoded from the middle without knowing the index.
                 num++;
@@ -566,7 +566,7 @@ namespace zzz
                 // This is (i + num3) * 2, because + binds tighter than <<.
                 int num4 = i + num3 << 1;
                 // The pairs are big-endian. The char cast drops any key bits above 16.
-                array[i] = (char)((ushort)(data[num4] << 8 | data[num4 + 1]) ^ num);
+                array[i] = (char)((int)((ushort)((int)data[num4] << 8 | (int)data[num4 + 1])) ^ num);
                 num++;
             }
 

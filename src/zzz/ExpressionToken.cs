@@ -284,7 +284,7 @@ internal class ExpressionTokenList : System.Collections.Generic.List<ExpressionT
 		{
 			return value[index+1];
 		}
-		return '\0'; 
+		return (char)('\0'); 
 	}
 	/// <summary>
 	/// -1 is before the first token, so MoveNext must be called once before Current returns a

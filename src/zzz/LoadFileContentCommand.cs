@@ -47,7 +47,7 @@ namespace zzz
 			String message = String.Empty ;
 			String html = String.Empty ;
 			Boolean success = false ;
-			z0ZzZzabk writer = p0.z0zfk(null) ;
+			z0ZzZzabk writer = p0.z0zfk( ( string ) null ) ;
 			if( writer == null )
 			{
 				success = false ;
@@ -78,7 +78,7 @@ namespace zzz
 						{
 							try
 							{
-								document.Load(stream, null) ;
+								document.Load( ( Stream ) stream , ( string ) null ) ;
 								success = true ;
 							}
 							catch( Exception ex )

@@ -47,15 +47,15 @@ namespace zzz
 
             // The integer division is exact: 133986 / 3 = 44662, so the target text is "44662".
             int total = 133986;
-            string targetName = (total / 3).ToString();
-            System.Reflection.FieldInfo[] fs = ((System.Type)Type1).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
+            string targetName = ((int)(total / 3)).ToString();
+            System.Reflection.FieldInfo[] fs = ((System.Type)(object)Type1).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
             int k_1 = 0;
             while (k_1 < fs.Length)
             {
                 System.Reflection.FieldInfo fi = fs[k_1];
                 // Every attribute of every field is checked. The first field in GetFields order
                 // with a match wins, and later matches are never seen.
-                System.Attribute[] atts = System.Attribute.GetCustomAttributes(fi);
+                System.Attribute[] atts = System.Attribute.GetCustomAttributes((System.Reflection.MemberInfo)(fi));
                 int Loop1 = 0;
                 while (Loop1 < atts.Length)
                 {
@@ -91,10 +91,10 @@ namespace zzz
         [System.Diagnostics.DebuggerHidden()]
         public static void setMinVersion(object Type1, object m_Value)
         {
-            System.Reflection.FieldInfo field = (System.Reflection.FieldInfo)findMinVersion(Type1);
+            System.Reflection.FieldInfo field = (System.Reflection.FieldInfo)findMinVersion((object)Type1);
             if (field != null)
             {
-                field.SetValue(Type1 is System.Type ? null : Type1 , m_Value);
+                field.SetValue((Type1 is System.Type ? null : Type1) as object , m_Value);
             }
         }
 
@@ -105,12 +105,12 @@ namespace zzz
         [System.Diagnostics.DebuggerHidden()]
         public static object getMinVersion(object Type1)
         {
-            System.Reflection.FieldInfo field = (System.Reflection.FieldInfo)findMinVersion(Type1);
+            System.Reflection.FieldInfo field = (System.Reflection.FieldInfo)findMinVersion((object)Type1);
             if (field == null)
             {
                 return null;
             }
-            return field.GetValue(Type1 is System.Type ? null : Type1);
+            return field.GetValue((Type1 is System.Type ? null : Type1) as object);
         }
     }
 
@@ -127,7 +127,7 @@ namespace zzz
         public override string ToString()
         {
             int baseValue = 60423;
-            string targetName = (baseValue / 3).ToString();
+            string targetName = ((int)(baseValue / 3)).ToString();
             return targetName;
         }
     }
@@ -159,13 +159,13 @@ namespace zzz
 
             // 142587 / 3 = 47529, so the target text is "47529".
             int temp = 142587;
-            string targetName = (temp / 3).ToString();
-            System.Reflection.FieldInfo[] fields = ((System.Type)Type1).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
+            string targetName = ((int)(temp / 3)).ToString();
+            System.Reflection.FieldInfo[] fields = ((System.Type)(object)Type1).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
             int Loop1 = 0;
             while (Loop1 < fields.Length)
             {
                 System.Reflection.FieldInfo field = fields[Loop1];
-                System.Attribute[] attrs = System.Attribute.GetCustomAttributes(field);
+                System.Attribute[] attrs = System.Attribute.GetCustomAttributes((System.Reflection.MemberInfo)(field));
                 int k_1 = 0;
                 while (k_1 < attrs.Length)
                 {
@@ -188,13 +188,13 @@ namespace zzz
                 Loop1++;
             }
             // This result is not cached, so the scan above runs again next time.
-            return null;
+            return (null as object);
         }
 
         [System.Diagnostics.DebuggerHidden()]
         public static void setMinVersion(object Type1, object m_Value)
         {
-            System.Reflection.FieldInfo targetField = (System.Reflection.FieldInfo)findMinVersion(Type1);
+            System.Reflection.FieldInfo targetField = (System.Reflection.FieldInfo)findMinVersion((object)Type1);
             if (targetField == null)
             {
                 return;
@@ -209,7 +209,7 @@ namespace zzz
         [System.Diagnostics.DebuggerHidden()]
         public static object getMinVersion(object Type1)
         {
-            System.Reflection.FieldInfo targetField = (System.Reflection.FieldInfo)findMinVersion(Type1);
+            System.Reflection.FieldInfo targetField = (System.Reflection.FieldInfo)findMinVersion((object)Type1);
             if (targetField == null)
             {
                 return null;
@@ -230,7 +230,7 @@ namespace zzz
         {
             // 31665 / 3 = 10555, so this marker reports "10555".
             int baseValue = 31665;
-            string targetName = (baseValue / 3).ToString();
+            string targetName = ((int)(baseValue / 3)).ToString();
             return targetName;
         }
     }
@@ -265,13 +265,13 @@ namespace zzz
 
             // 86436 / 3 = 28812, so the target text is "28812".
             int total = 86436;
-            string targetName = (total / 3).ToString();
-            System.Reflection.FieldInfo[] fs = ((System.Type)Type1).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
+            string targetName = ((int)(total / 3)).ToString();
+            System.Reflection.FieldInfo[] fs = ((System.Type)(object)Type1).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
             int k_1 = 0;
             while (k_1 < fs.Length)
             {
                 System.Reflection.FieldInfo fi = fs[k_1];
-                System.Attribute[] atts = System.Attribute.GetCustomAttributes(fi);
+                System.Attribute[] atts = System.Attribute.GetCustomAttributes((System.Reflection.MemberInfo)(fi));
                 int Loop1 = 0;
                 while (Loop1 < atts.Length)
                 {
@@ -299,22 +299,22 @@ namespace zzz
         [System.Diagnostics.DebuggerHidden()]
         public static void setMinVersion(object Type1, object m_Value)
         {
-            System.Reflection.FieldInfo field = (System.Reflection.FieldInfo)findMinVersion(Type1);
+            System.Reflection.FieldInfo field = (System.Reflection.FieldInfo)findMinVersion((object)Type1);
             if (field != null)
             {
-                field.SetValue(Type1 is System.Type ? null : Type1, m_Value);
+                field.SetValue((Type1 is System.Type ? null : Type1) as object, m_Value);
             }
         }
 
         [System.Diagnostics.DebuggerHidden()]
         public static object getMinVersion(object Type1)
         {
-            System.Reflection.FieldInfo field = (System.Reflection.FieldInfo)findMinVersion(Type1);
+            System.Reflection.FieldInfo field = (System.Reflection.FieldInfo)findMinVersion((object)Type1);
             if (field == null)
             {
                 return null;
             }
-            return field.GetValue(Type1 is System.Type ? null : Type1);
+            return field.GetValue((Type1 is System.Type ? null : Type1) as object);
         }
     }
 }

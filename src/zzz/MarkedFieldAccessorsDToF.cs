@@ -19,7 +19,7 @@ namespace zzz
         public override string ToString()
         {
             int _1 = 74829;
-            string _2 = (_1 / 3).ToString();
+            string _2 = ((int)(_1 / 3)).ToString();
             string result = _2;
             return result;
         }
@@ -67,12 +67,12 @@ namespace zzz
                 // 116061 / 3 = 38687 exactly. The (int) cast changes nothing because the division
                 // is already integral.
                 int _1 = 116061;
-                string _2 = (_1 / 3).ToString();
-                System.Reflection.FieldInfo[] _4 = ((System.Type)Type1).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
+                string _2 = ((int)(_1 / 3)).ToString();
+                System.Reflection.FieldInfo[] _4 = ((System.Type)(object)Type1).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
                 for (int _5 = 0; _5 < _4.Length; _5++)
                 {
                     System.Reflection.FieldInfo _6 = _4[_5];
-                    System.Attribute[] _7 = System.Attribute.GetCustomAttributes(_6);
+                    System.Attribute[] _7 = System.Attribute.GetCustomAttributes((System.Reflection.MemberInfo)(_6));
                     for (int _8 = 0; _8 < _7.Length; _8++)
                     {
                         System.Attribute _9 = _7[_8];
@@ -107,10 +107,10 @@ namespace zzz
         [System.Diagnostics.DebuggerHidden()]
         public static void setMinVersion(object Type1, object m_Value)
         {
-            System.Reflection.FieldInfo _12 = (System.Reflection.FieldInfo)findMinVersion(Type1);
+            System.Reflection.FieldInfo _12 = (System.Reflection.FieldInfo)findMinVersion((object)Type1);
             if (_12 != null)
             {
-                _12.SetValue(Type1 is System.Type ? null : Type1, m_Value);
+                _12.SetValue((Type1 is System.Type ? null : Type1) as object, m_Value);
             }
         }
 
@@ -120,13 +120,13 @@ namespace zzz
         [System.Diagnostics.DebuggerHidden()]
         public static object getMinVersion(object Type1)
         {
-            System.Reflection.FieldInfo _12 = (System.Reflection.FieldInfo)findMinVersion(Type1);
+            System.Reflection.FieldInfo _12 = (System.Reflection.FieldInfo)findMinVersion((object)Type1);
             if (_12 == null)
             {
                 return null;
             }
             // With a Type argument the target is null, which only works for a static field.
-            return _12.GetValue(Type1 is System.Type ? null : Type1);
+            return _12.GetValue((Type1 is System.Type ? null : Type1) as object);
         }
     }
 
@@ -140,7 +140,7 @@ namespace zzz
         {
             // Returns "35742" (107226 / 3).
             int _1 = 107226;
-            string _2 = (_1 / 3).ToString();
+            string _2 = ((int)(_1 / 3)).ToString();
             string result = _2;
             return result;
         }
@@ -182,12 +182,12 @@ namespace zzz
             {
                 // 90252 / 3 = 30084, so the target text is "30084".
                 int _1 = 90252;
-                string _3 = (_1 / 3).ToString();
-                System.Reflection.FieldInfo[] _4 = ((System.Type)Type1).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
+                string _3 = ((int)(_1 / 3)).ToString();
+                System.Reflection.FieldInfo[] _4 = ((System.Type)(object)Type1).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
                 for (int _5 = 0; _5 < _4.Length; _5++)
                 {
                     System.Reflection.FieldInfo _6 = _4[_5];
-                    System.Attribute[] _7 = System.Attribute.GetCustomAttributes(_6);
+                    System.Attribute[] _7 = System.Attribute.GetCustomAttributes((System.Reflection.MemberInfo)_6);
                     for (int _8 = 0; _8 < _7.Length; _8++)
                     {
                         System.Attribute _9 = _7[_8];
@@ -218,10 +218,10 @@ namespace zzz
         public static void setMinVersion(object Type1, object m_Value)
         {
             System.Reflection.FieldInfo _2;
-            _2 = (System.Reflection.FieldInfo)findMinVersion(Type1);
+            _2 = (System.Reflection.FieldInfo)findMinVersion((object)Type1);
             if (_2 != null)
             {
-                _2.SetValue(Type1 is System.Type ? null : Type1, m_Value);
+                _2.SetValue((Type1 is System.Type ? null : Type1) as object, m_Value);
             }
         }
 
@@ -232,12 +232,12 @@ namespace zzz
         public static object getMinVersion(object Type1)
         {
             System.Reflection.FieldInfo _2;
-            _2 = (System.Reflection.FieldInfo)findMinVersion(Type1);
+            _2 = (System.Reflection.FieldInfo)findMinVersion((object)Type1);
             if (_2 == null)
             {
                 return null;
             }
-            return _2.GetValue(Type1 is System.Type ? null : Type1);
+            return _2.GetValue((Type1 is System.Type ? null : Type1) as object);
         }
     }
 
@@ -276,12 +276,12 @@ namespace zzz
             {
                 // 98592 / 3 = 32864, so the target text is "32864".
                 int _1 = 98592;
-                string _3 = (_1 / 3).ToString();
-                System.Reflection.FieldInfo[] _4 = ((System.Type)Type1).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
+                string _3 = ((int)(_1 / 3)).ToString();
+                System.Reflection.FieldInfo[] _4 = ((System.Type)(object)Type1).GetFields((System.Reflection.BindingFlags)z0ZzZzmvg.z0iak);
                 for (int _5 = 0; _5 < _4.Length; _5++)
                 {
                     System.Reflection.FieldInfo _6 = _4[_5];
-                    System.Attribute[] _7 = System.Attribute.GetCustomAttributes(_6);
+                    System.Attribute[] _7 = System.Attribute.GetCustomAttributes((System.Reflection.MemberInfo)_6);
                     for (int _8 = 0; _8 < _7.Length; _8++)
                     {
                         System.Attribute _9 = _7[_8];
@@ -313,10 +313,10 @@ namespace zzz
         public static void setMinVersion(object Type1, object m_Value)
         {
             System.Reflection.FieldInfo _2;
-            _2 = (System.Reflection.FieldInfo)findMinVersion(Type1);
+            _2 = (System.Reflection.FieldInfo)findMinVersion((object)Type1);
             if (_2 != null)
             {
-                _2.SetValue(Type1 is System.Type ? null : Type1, m_Value);
+                _2.SetValue((Type1 is System.Type ? null : Type1) as object, m_Value);
             }
         }
 
@@ -327,12 +327,12 @@ namespace zzz
         public static object getMinVersion(object Type1)
         {
             System.Reflection.FieldInfo _2;
-            _2 = (System.Reflection.FieldInfo)findMinVersion(Type1);
+            _2 = (System.Reflection.FieldInfo)findMinVersion((object)Type1);
             if (_2 == null)
             {
                 return null;
             }
-            return _2.GetValue(Type1 is System.Type ? null : Type1);
+            return _2.GetValue((Type1 is System.Type ? null : Type1) as object);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace zzz
 			{
 				// The getter rejects a null key, and returns default(TValue) for a missing key
 				// instead of throwing.
-				if (key == null) 
+				if ((object)key==null) 
 				{
 					throw new System.ArgumentNullException(z0ZzZzzzg.z0odk);
 				}

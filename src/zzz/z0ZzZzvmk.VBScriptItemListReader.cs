@@ -28,7 +28,7 @@ namespace zzz
                     {
                         // Reference comparison, so this matches only when z0hsk is the very string
                         // instance the reader's name table returns.
-                        if(reader.LocalName == (object)z0hsk )
+                        if( (object)reader.LocalName == (object)z0hsk )
                         {
                             list.Add( z0qdk( data , new RenraNia.Writer.Script.VBScriptItem() ) );
                         }

@@ -139,11 +139,11 @@ namespace RenraNia.Common
         {
             get
             {
-                return zzz.z0ZzZzbij.z0wdk().z0zfk(this);
+                return zzz.z0ZzZzbij.z0wdk().z0zfk((TraceListener)this);
             }
             set
             {
-                zzz.z0ZzZzbij.z0wdk().z0zfk(this, value);
+                zzz.z0ZzZzbij.z0wdk().z0zfk((TraceListener)this, value);
             }
         }
 

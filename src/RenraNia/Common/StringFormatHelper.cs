@@ -23,7 +23,7 @@ namespace RenraNia.Common
             {
                 // The capacity leaves room for the extra spaces and line breaks; 10% is only an
                 // estimate.
-                System.Text.StringBuilder sb = new StringBuilder((int)(strData.Length * 1.1));
+                System.Text.StringBuilder sb = new StringBuilder((int)((double)strData.Length * 1.1));
                 int dataLength = strData.Length;
                 int index = 0;
                 // Converted from groups per line to characters per line. A value of 0 means no

@@ -55,7 +55,7 @@ namespace RenraNia.ShapeEditor.Dom
             }
         }
 
-        [DefaultValue(null)]
+        [DefaultValue((string)null)]
         public
         XImageValue Image
         {
@@ -103,7 +103,7 @@ namespace RenraNia.ShapeEditor.Dom
             {
                 // The image dimensions are in pixels and are converted to the document's unit. The
                 // size is applied before the base call, so the base already sees the image size.
-                SizeF size = GraphicsUnitConvert.Convert(new SizeF(this.GetImage().z0rdk(), this.GetImage().z0kdk()), GraphicsUnit.Pixel, this.OwnerDocument.z0hdk());
+                SizeF size = GraphicsUnitConvert.Convert(new SizeF((float) this.GetImage().z0rdk(), (float) this.GetImage().z0kdk()), GraphicsUnit.Pixel, this.OwnerDocument.z0hdk());
                 this.z0kdk(size.Width);
                 this.z0jdk(size.Height);
             }

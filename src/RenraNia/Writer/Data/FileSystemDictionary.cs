@@ -146,7 +146,7 @@ namespace RenraNia.Writer.Data
         {
         }
 
-        [DefaultValue(null)]
+        [DefaultValue((string)null)]
         public string Content
         {
             get
@@ -159,7 +159,7 @@ namespace RenraNia.Writer.Data
             }
         }
 
-        [DefaultValue(null)]
+        [DefaultValue((string)null)]
         public string KBID
         {
             get

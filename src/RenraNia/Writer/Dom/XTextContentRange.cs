@@ -48,7 +48,7 @@ namespace RenraNia.Writer.Dom
 		/// <returns>列表的枚举器</returns>
         public IEnumerator<XTextContentRange> GetEnumerator()
 		{
-			return _Values.GetEnumerator();
+			return ( IEnumerator<XTextContentRange>)_Values.GetEnumerator() ;
 		}
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 		{
