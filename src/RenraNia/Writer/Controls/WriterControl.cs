@@ -279,7 +279,7 @@ namespace RenraNia.Writer.Controls
                 return this.z0pek.CurrentLineIndex;
             }
         }
-#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.OpenFileDialogAndKBEvents.cs (OnLoad override)
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.19.cs (OnLoad override)
         protected void OnLoad(EventArgs p0)
         {
             base.OnLoad(p0);

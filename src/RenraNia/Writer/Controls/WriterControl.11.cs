@@ -339,7 +339,7 @@ namespace RenraNia.Writer.Controls
             z0dak().z0ddk();
         }
 
-#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.WndProcAndSync.cs (RaiseWriterEvent through EventRaiser)
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.17.cs (RaiseWriterEvent through EventRaiser)
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void RaiseWriterEvent(WriterEventArgs args)
         {
@@ -589,7 +589,7 @@ namespace RenraNia.Writer.Controls
             this.AttachElementEvent("Expression", idList, handler);
         }
 
-#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.SaveFileNameAndDialogForms.cs (GetCustomCursor)
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.5.cs (GetCustomCursor)
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static Cursor GetCustomCursor()
         {

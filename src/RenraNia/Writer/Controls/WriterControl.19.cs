@@ -376,7 +376,7 @@ namespace RenraNia.Writer.Controls
 			}
 		}
 
-#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.ViewModeAndSearch.cs (OnElementMouseEvent through InnerAppHost)
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.10.cs (OnElementMouseEvent through InnerAppHost)
 		internal virtual void OnElementMouseEvent(ElementMouseEventArgs args)
 		{
 			z0adk().z0zfk(args);

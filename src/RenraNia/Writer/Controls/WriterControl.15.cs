@@ -417,7 +417,7 @@ namespace RenraNia.Writer.Controls
             }
         }
 
-#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.AutoSaveAndFastLoad.cs (RaiseMouseEvent through the inner editor)
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.12.cs (RaiseMouseEvent through the inner editor)
         internal void RaiseMouseEvent(System.Windows.Forms.MouseEventArgs args)
         {
             this.GetEventRaiser().RaiseMouseEvent(args);

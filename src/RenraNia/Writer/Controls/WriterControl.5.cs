@@ -367,7 +367,7 @@ namespace RenraNia.Writer.Controls
             return true;
         }
 
-#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.WndProcAndSync.cs (OnElementEvent through EventRaiser)
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.17.cs (OnElementEvent through EventRaiser)
         /// <summary>
         /// 元素事件最先被调用的函数
         /// </summary>

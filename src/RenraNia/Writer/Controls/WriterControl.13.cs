@@ -98,7 +98,7 @@ namespace RenraNia.Writer.Controls
 				return null;
 			}
 		}
-#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.DataSourceAndValidation.cs (GetCustomContextMenu with its handler field)
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.4.cs (GetCustomContextMenu with its handler field)
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public event WriterGetCustomContextMenuEventHandler GetCustomContextMenu;
 #endif

@@ -249,7 +249,7 @@ namespace RenraNia.Writer.Controls
         [DCDescription( typeof( WriterControl ) , "EventContentChanged" )]
         public event ContentChangedEventHandler EventContentChanged;
 
-#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.ReadFileContentAndMenus.cs (OnKeyPress override)
+#if DUPLICATE_MEMBER // a second version of this member; the one built stands in WriterControl.14.cs (OnKeyPress override)
         internal void OnKeyPress( System.Windows.Forms.KeyPressEventArgs args )
         {
             this.InnerAppHost.OnKeyPress( args );
