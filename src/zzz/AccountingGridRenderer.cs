@@ -130,7 +130,7 @@ public class AccountingGridRenderer
                 // 2 below the top.
                 float y = bounds.Top + (bounds.Height / 
                     2f - fontHeight) / 2f;
-                graphics.z0zfk(units[index].ToString(), 
+                graphics.DrawString(units[index].ToString(), 
                     this.GetFont(), this.GetColor(), x, y);
             }
         }

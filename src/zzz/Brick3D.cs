@@ -99,8 +99,8 @@ namespace zzz
             #endregion
             if (shadowBrush != null)
             {
-                g.z0zfk( shadowBrush , shadep1);
-                g.z0zfk (shadowBrush , shadep2);
+                g.FillPath( shadowBrush , shadep1);
+                g.FillPath (shadowBrush , shadep2);
             }
             #endregion
             // The front face is filled after the back lines and shadow faces so it covers them;

@@ -436,7 +436,7 @@ internal class Chart3DRectangle
                 try
                 {
                         path = z0ZzZzjcj.z0zfk(this.bounds.Left, this.bounds.Top, this.bounds.Left, this.bounds.Bottom, dx, dy);
-                        g.z0zfk(brush2, path);
+                        g.FillPath(brush2, path);
                 }
                 finally
                 {
@@ -449,7 +449,7 @@ internal class Chart3DRectangle
                 SolidBrush bottomBrush = new SolidBrush(z0ZzZzmvj.z0zfk_jiejie20250110151206(this.fillStyle.z0zfk(), 30f));
                 try
                 {
-                        g.z0zfk(bottomBrush, path);
+                        g.FillPath(bottomBrush, path);
                 }
                 finally
                 {
@@ -580,7 +580,7 @@ internal class Chart3DRectangle
             // The outline is drawn after the fill so the fill does not cover it.
             if (brush != null)
             {
-                g.z0zfk(brush, path);
+                g.FillPath(brush, path);
             }
             if (pen != null)
             {
@@ -595,7 +595,7 @@ internal class Chart3DRectangle
         {
             if (this.depth == 0f)
             {
-                g.z0zfk(color, x1, y1, x2, y2);
+                g.DrawLine(color, x1, y1, x2, y2);
                 return;
             }
             SolidBrush brush = new SolidBrush(color);
@@ -604,7 +604,7 @@ internal class Chart3DRectangle
                 z0ZzZzcij path = z0ZzZzjcj.z0zfk(new PointF(x1, y1), new PointF(x2, y2), this.OffsetX, this.OffsetY);
                 try
                 {
-                    g.z0zfk(brush, path);
+                    g.FillPath(brush, path);
                     if (this.borderStyle != null)
                     {
                         XPenStyle penStyle = this.LineStyle.Clone();

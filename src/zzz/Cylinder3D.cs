@@ -45,7 +45,7 @@ namespace zzz
                         cb.Colors = new Color[] { color2, color1, color2 };
                         cb.Positions = new float[] { 0.0f, 0.5f, 1.0f };
                         shadeBrush.InterpolationColors = cb;
-                        g.z0zfk(shadeBrush, poly);
+                        g.FillPath(shadeBrush, poly);
                         g.z0zfk(penStyle, poly);
                     }
                 }
@@ -64,7 +64,7 @@ namespace zzz
                         cb.Colors = new Color[] { color2, color1, color2 };
                         cb.Positions = new float[] { 0.0f, 0.5f, 1.0f };
                         shadeBrush.InterpolationColors = cb;
-                        g.z0zfk(shadeBrush, poly);
+                        g.FillPath(shadeBrush, poly);
                         g.z0zfk(penStyle, poly);
                     }
                 }

@@ -1089,7 +1089,7 @@ namespace zzz
                 {
                     args.z0zfk(Cursors.Hand);
                     WriterLinkEventArgs linkArgs = new WriterLinkEventArgs(element.WriterControl, element.OwnerDocument, element, element.LinkInfo.z0zfk(), element.LinkInfo.Target);
-                    element.WriterControl.z0kdk(linkArgs);
+                    element.WriterControl.PerformLinkClick(linkArgs);
                     args.z0ldk(true);
                     return;
                 }

@@ -243,7 +243,7 @@ namespace zzz
 
 		public void DrawString(string text, XFontValue font, Rectangle layoutRectangle, Color textColor, int alignMode)
 		{
-			this.canvas.z0zfk(text, font, layoutRectangle, textColor, alignMode);
+			this.canvas.DrawText(text, font, layoutRectangle, textColor, alignMode);
 		}
 
 		internal PrintPage GetPrintPageInternal()
@@ -470,7 +470,7 @@ namespace zzz
 			{
 				return z0ZzZzyqj.z0ldk(this.graphics, text, font, 100000, z0ZzZzqvj.z0idk);
 			}
-			return this.canvas.z0zfk(text, font);
+			return this.canvas.MeasureString(text, font);
 		}
 
 		public SizeF MeasureString(string text, XFontValue font, int width, z0ZzZzqvj format)
@@ -484,7 +484,7 @@ namespace zzz
 
 		public void DrawString(string text)
 		{
-			this.canvas.z0zfk(text);
+			this.canvas.WriteLog(text);
 		}
 
 		public PageViewMode GetPageViewMode()
@@ -520,14 +520,14 @@ namespace zzz
 		{
 			if (this.interpolationMode != mode)
 			{
-				this.canvas.z0zfk(mode);
+				this.canvas.SetInterpolationMode(mode);
 				this.interpolationMode = mode;
 			}
 		}
 
 		internal void SetInterpolationModeInternal(InterpolationMode mode)
 		{
-			this.canvas.z0zfk(mode);
+			this.canvas.SetInterpolationMode(mode);
 			this.interpolationMode = mode;
 		}
 
@@ -759,7 +759,7 @@ namespace zzz
 
 		public void SetInterpolationMode(InterpolationMode mode)
 		{
-			this.canvas.z0zfk(mode);
+			this.canvas.SetInterpolationMode(mode);
 			this.interpolationMode = mode;
 		}
 

@@ -62,7 +62,7 @@ namespace zzz
 				array[3] = array[0];
 				// The previous smoothing mode is handed back after the arrow, so anti-aliasing
 				// does not carry over to later drawing.
-				SmoothingMode smoothingMode = graphics.z0qdk();
+				SmoothingMode smoothingMode = graphics.GetSmoothingMode();
 				graphics.SetSmoothingMode(SmoothingMode.AntiAlias);
 				graphics.FillPolygon(Brushes.Black, array);
 				graphics.SetSmoothingMode(smoothingMode);

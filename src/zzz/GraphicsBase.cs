@@ -329,7 +329,7 @@ public class GraphicsBase
 	public DCGraphics CreateDCGraphics()
 	{
 		DCGraphics result = new DCGraphics(_Graphics);
-		result.z0zfk(false);
+		result.SetAutoDisposeGraphics(false);
 		return result;
 	}
 

@@ -103,7 +103,7 @@ namespace zzz
             RenraNia.Writer.Dom.XTextElement current;
             RenraNia.Writer.Dom.XTextContainerElement childContainer;
             bool hasElements;
-            enumerator = ((IEnumerable<RenraNia.Writer.Dom.XTextElement>)container.Elements.z0xsk()).GetEnumerator();
+            enumerator = ((IEnumerable<RenraNia.Writer.Dom.XTextElement>)container.Elements.ToArray()).GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())

@@ -268,11 +268,11 @@ namespace zzz
 				z0ZzZzfnj<string> firstValues = new z0ZzZzfnj<string>();
 				z0ZzZzfnj<string> secondValues = new z0ZzZzfnj<string>();
 				z0ZzZzfnj<string> thirdValues = new z0ZzZzfnj<string>();
-				foreach (z0ZzZzlrk child in element.z0hkk().z0xsk())
+				foreach (z0ZzZzlrk child in element.z0hkk().ToArray())
 				{
 					if (child.z0ylk() == z0ZzZzbxg.z0csk)
 					{
-						foreach (z0ZzZzpek childAttribute in child.z0xlk().z0xsk())
+						foreach (z0ZzZzpek childAttribute in child.z0xlk().ToArray())
 						{
 							if (childAttribute.z0jdk() == z0ZzZzqzg.z0rsk)
 							{
@@ -315,7 +315,7 @@ namespace zzz
 				{
 					element.z0zfk(z0ZzZzagf.z0vsk, thirdValue);
 				}
-				foreach (z0ZzZzlrk child in element.z0hkk().z0xsk())
+				foreach (z0ZzZzlrk child in element.z0hkk().ToArray())
 				{
 					if (child.z0ylk() == z0ZzZzbxg.z0csk)
 					{

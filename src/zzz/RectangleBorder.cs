@@ -251,7 +251,7 @@ namespace zzz
 						rectangle.Height - space2),
 						space))
 				{
-					g.z0zfk(brush, path);
+					g.FillPath(brush, path);
 				}
 			}
 			// 绘制边线

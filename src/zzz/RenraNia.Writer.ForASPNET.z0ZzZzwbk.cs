@@ -809,7 +809,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		XTextElementList containers = p0.GetElementsBySpecifyType<XTextContainerElement>();
 		if (containers.z0isk() > 0)
 		{
-			foreach (XTextElement element in containers.z0xsk())
+			foreach (XTextElement element in containers.ToArray())
 			{
 				XTextContainerElement container = (XTextContainerElement)element;
 				if (!container.EnableValueValidate)
@@ -2429,7 +2429,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			bool allDeleted = true;
 			if (p0 != null && p0.z0isk() > 0)
 			{
-				foreach (XTextElement element in p0.z0xsk())
+				foreach (XTextElement element in p0.ToArray())
 				{
 					if (!element.IsLogicDeleted)
 					{
@@ -2447,7 +2447,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				return true;
 			}
 		}
-		foreach (XTextElement element in p0.z0xsk())
+		foreach (XTextElement element in p0.ToArray())
 		{
 			// Any non-empty value ends the scan as not empty. An input field child recurses with
 			// its own text, and a live image makes the content not empty.

@@ -414,7 +414,7 @@ namespace zzz
                 // 只收集信息时清空已有的数据
                 this.info.Clear();
                 this.fontTable.Clear();
-                this.colorTable.z0zfk();
+                this.colorTable.Clear();
                 // The default font name is handed to the cleared font table before anything else
                 // is gathered in this pass.
                 this.fontTable.z0ldk(RenraNia.Drawing.XFontValue.DefaultFontName);

@@ -8,11 +8,6 @@ namespace zzz
     /// </summary>
     internal partial class z0ZzZzxtk
     {
-        /// <summary>A copy (Clone).</summary>
-        public z0ZzZzxtk z0tsk() { return this.Clone(); }
-
-        /// <summary>Whether the other state formats text the same (EqualsValue).</summary>
-        public bool z0zfk(z0ZzZzxtk other) { return this.EqualsValue(other); }
 
         /// <summary>Whether a page break comes before the paragraph (PageBreak).</summary>
         public bool z0jdk() { return this.PageBreak; }
@@ -68,20 +63,12 @@ namespace zzz
     /// </summary>
     internal partial class z0ZzZzlyk
     {
-        /// <summary>Takes the token's text (Accept).</summary>
-        public bool z0zfk(z0ZzZzhyk token, z0ZzZzkyk reader) { return this.Accept(token, reader); }
-
-        /// <summary>Appends text (Append).</summary>
-        public void z0zfk(string text) { this.Append(text); }
 
         /// <summary>The text gathered (Text).</summary>
         public string z0hdk() { return this.Text; }
 
         /// <summary>Whether any text is gathered (HasContent).</summary>
         public bool z0ldk() { return this.HasContent; }
-
-        /// <summary>Drops the text gathered (Clear).</summary>
-        public void z0jdk() { this.Clear(); }
 
         /// <summary>The group depth the text was read at (Level).</summary>
         public int z0kdk() { return this.Level; }

@@ -197,7 +197,7 @@ namespace zzz
 				return;
 			}
 			// Existing names keep their value unless overwrite is true; new names are appended.
-			foreach (z0ZzZzaik item in source.GetList().z0xsk())
+			foreach (z0ZzZzaik item in source.GetList().ToArray())
 			{
 				int index = this.items.z0zfk(item.z0hdk_caldavel20250110151206(), count);
 				if (index < 0)
@@ -253,7 +253,7 @@ namespace zzz
 		{
 			get
 			{
-				foreach (z0ZzZzaik item in this.items.z0xsk())
+				foreach (z0ZzZzaik item in this.items.ToArray())
 				{
 					if (item.z0hdk_caldavel20250110151206() == z0ZzZzplf.z0nsk)
 					{

@@ -44,7 +44,7 @@ namespace zzz
 		    try
 		    {
 		        if ( sf.z0odk() == false ) 
-                    size = z0edk().MeasureString( text , font.Value , width , format );
+                    size = GetMeasureGraphics().MeasureString( text , font.Value , width , format );
                 else
 		        {
 		            SizeF paintSize = new SizeF();
@@ -56,7 +56,7 @@ namespace zzz
 		            {
 		                for ( int i = 0 ; i < lines.Length ; i++ )
 		                {
-		                    SizeF measureTextSize = z0edk().MeasureString( lines[i] , font.Value , width , format );
+		                    SizeF measureTextSize = GetMeasureGraphics().MeasureString( lines[i] , font.Value , width , format );
 		                    // Height grows by tempSpace per line, so the total height is lines ×
 		                    // tempSpace.
 		                    paintSize.Height += tempSpace;
@@ -97,7 +97,7 @@ namespace zzz
 		{
             z0ZzZztrk info = new z0ZzZztrk();
             {
-                Graphics g = z0edk();
+                Graphics g = GetMeasureGraphics();
                 Font f = font.Value;
                 StringFormat sformat = format.z0wdk() ;
 			    SizeF firstRowStringSize = g.MeasureString("一" , f , 100 , sformat ) ; 
@@ -166,17 +166,17 @@ namespace zzz
                                 float lineHeight;
                                 SizeF sizef;
                                 line = strs[iCount];
-                                lineHeight = font.GetHeight(this.z0edk());
-                                sizef = this.z0edk().MeasureString(line, font.Value, (int) rect.Width, sf.z0wdk());
+                                lineHeight = font.GetHeight(this.GetMeasureGraphics());
+                                sizef = this.GetMeasureGraphics().MeasureString(line, font.Value, (int) rect.Width, sf.z0wdk());
                                 lineRect.Height = sizef.Height;
                                 if (this.GetTransformInternal() == null)
                                 {
-                                    this.z0edk().DrawString(line, font.Value, z0ZzZzgcj.z0ldk(color), lineRect, sf.z0wdk());
+                                    this.GetMeasureGraphics().DrawString(line, font.Value, z0ZzZzgcj.z0ldk(color), lineRect, sf.z0wdk());
                                 }
                                 else
                                 {
                                     rectangle = this.GetTransformInternal().TransformRect(lineRect);
-                                    this.z0edk().DrawString(line, font.Value, z0ZzZzgcj.z0ldk(color), rectangle, sf.z0wdk());
+                                    this.GetMeasureGraphics().DrawString(line, font.Value, z0ZzZzgcj.z0ldk(color), rectangle, sf.z0wdk());
                                 }
                                 // Lines advance by font height, not by the measured height stored
                                 // in lineRect.Height, so spacing stays uniform.
@@ -187,12 +187,12 @@ namespace zzz
                     }
                     else if (this.GetTransformInternal() == null)
                     {
-                        this.z0edk().DrawString(str, font.Value, z0ZzZzgcj.z0ldk(color), rect, format.z0wdk());
+                        this.GetMeasureGraphics().DrawString(str, font.Value, z0ZzZzgcj.z0ldk(color), rect, format.z0wdk());
                     }
                     else
                     {
                         RectangleF rectangleF2 = this.GetTransformInternal().TransformRect(rect);
-                        this.z0edk().DrawString(str, font.Value, z0ZzZzgcj.z0ldk(color), rectangleF2, format.z0wdk());
+                        this.GetMeasureGraphics().DrawString(str, font.Value, z0ZzZzgcj.z0ldk(color), rectangleF2, format.z0wdk());
                     }
                 }
             }
@@ -301,7 +301,7 @@ namespace zzz
             if ( s == null || s.Length == 0 ) 
                 cch = 0;
 			else 
-                cch = z0ZzZzyqj.z0ldk( this.z0edk() , s , fi , 100000 , z0ZzZzqvj.z0pdk).Width;
+                cch = z0ZzZzyqj.z0ldk( this.GetMeasureGraphics() , s , fi , 100000 , z0ZzZzqvj.z0pdk).Width;
 		    return cch;
 		}
 

@@ -39,7 +39,7 @@ namespace zzz
             // Attributes are applied in the order the reader yields them. Names with no case below
             // are ignored here but can still be applied by the generic property copy after the
             // loop.
-            foreach (z0ZzZzaik item in reader.z0gdk().z0xsk())
+            foreach (z0ZzZzaik item in reader.z0gdk().ToArray())
             {
                 current = item;
                 string name = current.z0hdk_caldavel20250110151206();

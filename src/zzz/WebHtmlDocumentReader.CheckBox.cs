@@ -31,7 +31,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
         var hasComment = node.z0sdk(z0ZzZzxkf.z0pqk) == z0ZzZzbhf.z0adk;
         var document = element.OwnerDocument;
         var checkedValue = string.Empty;
-        foreach (var attribute in node.z0gdk().z0xsk())
+        foreach (var attribute in node.z0gdk().ToArray())
         {
             var attributeName = attribute.z0hdk_caldavel20250110151206();
             // The name is hashed once, and nested range tests narrow the hash down to one leaf.

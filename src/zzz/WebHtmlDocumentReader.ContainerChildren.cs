@@ -60,7 +60,7 @@ namespace zzz
                 if (node.z0fdk())
                 {
                     bool skip = false;
-                    foreach (z0ZzZzaik attribute in node.z0gdk().z0xsk())
+                    foreach (z0ZzZzaik attribute in node.z0gdk().ToArray())
                     {
                         if (attribute.z0hdk_caldavel20250110151206() == z0ZzZzyjf.z0wsk)
                         {

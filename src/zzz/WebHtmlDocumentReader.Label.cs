@@ -21,7 +21,7 @@ namespace zzz
 			z0ZzZzbik attributeReader = reader.z0ldk();
 			// Each attribute matches at most one branch, and unknown names are ignored. If an
 			// attribute repeats, the last value wins for plain properties.
-			foreach (z0ZzZzaik attribute in attributeReader.z0gdk().z0xsk())
+			foreach (z0ZzZzaik attribute in attributeReader.z0gdk().ToArray())
 			{
 				string name = attribute.z0hdk_caldavel20250110151206();
 				if (name == z0ZzZzgdf.z0nsk)

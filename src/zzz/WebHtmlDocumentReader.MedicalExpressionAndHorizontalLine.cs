@@ -126,7 +126,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
 
             z0ZzZzbik attributes = p1.z0ldk( ) ;
             float lengthInMillimeter = 0;
-            foreach( z0ZzZzaik item in attributes.z0gdk( ).z0xsk( ) )
+            foreach( z0ZzZzaik item in attributes.z0gdk( ).ToArray( ) )
             {
                 string name = item.z0hdk_caldavel20250110151206( );
                 if( name == z0ZzZzcxg.z0ask )

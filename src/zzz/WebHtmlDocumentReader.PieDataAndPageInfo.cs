@@ -138,7 +138,7 @@ namespace zzz
             {
                 throw new ArgumentNullException(z0ZzZzhdf.z0sqk);
             }
-            foreach (z0ZzZzaik attr in reader.z0ldk().z0gdk().z0xsk())
+            foreach (z0ZzZzaik attr in reader.z0ldk().z0gdk().ToArray())
             {
                 string name = attr.z0hdk_caldavel20250110151206();
                 if (name == zzz.z0ZzZzfgf.z0ksk)

@@ -309,7 +309,7 @@ namespace zzz
             z0ZzZzbik node = context.z0ldk();
             // Attributes are applied in document order and unknown ones are ignored. Most cases
             // skip empty values, so an empty attribute keeps the value the element already has.
-            foreach (z0ZzZzaik att in node.z0gdk().z0xsk())
+            foreach (z0ZzZzaik att in node.z0gdk().ToArray())
             {
                 String tag = att.z0hdk_caldavel20250110151206();
                 switch (tag)

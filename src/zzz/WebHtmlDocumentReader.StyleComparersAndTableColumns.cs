@@ -91,7 +91,7 @@ namespace zzz
 				int num = 0;
                 if (obj.z0kdk() != null)
 				{
-                    foreach (z0ZzZzaik item in obj.z0kdk().z0xsk())
+                    foreach (z0ZzZzaik item in obj.z0kdk().ToArray())
                     {
                         num += item.z0zfk();
                     }

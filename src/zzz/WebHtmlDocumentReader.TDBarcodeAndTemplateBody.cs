@@ -31,7 +31,7 @@ namespace zzz
                     z0ZzZzhdf.z0sqk);
             }
             z0ZzZzbik xtype = context.z0ldk();
-            foreach (z0ZzZzaik att in xtype.z0gdk().z0xsk())
+            foreach (z0ZzZzaik att in xtype.z0gdk().ToArray())
             {
                 string name = att.z0hdk_caldavel20250110151206();
                 switch (name)

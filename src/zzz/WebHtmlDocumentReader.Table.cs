@@ -26,7 +26,7 @@ namespace zzz
             List<z0ZzZzbik> rowNodes = new List<z0ZzZzbik>();
             if (context.z0fdk() != null)
             {
-                foreach (z0ZzZzbik node in context.z0fdk().z0xsk())
+                foreach (z0ZzZzbik node in context.z0fdk().ToArray())
                 {
                     if (node.z0ex() == z0ZzZzggf.z0gsk)
                     {
@@ -34,7 +34,7 @@ namespace zzz
                     }
                     else if (node.z0dz() != null)
                     {
-                        rowNodes.AddRange(node.z0dz().z0xsk().Where(child => child.z0ex() == z0ZzZzggf.z0gsk));
+                        rowNodes.AddRange(node.z0dz().ToArray().Where(child => child.z0ex() == z0ZzZzggf.z0gsk));
                     }
                 }
             }
@@ -43,7 +43,7 @@ namespace zzz
                 XTextTableRowElement row = table.CreateRowInstance();
                 row.z0ldk(document, table);
                 table.z0fdk().Add(row);
-                foreach (z0ZzZzbik cellNode in rowNode.z0dz().z0xsk())
+                foreach (z0ZzZzbik cellNode in rowNode.z0dz().ToArray())
                 {
                     if (cellNode.z0ex() == z0ZzZzbxg.z0csk)
                     {
@@ -68,12 +68,12 @@ namespace zzz
             int lrw = table.z0fdk().z0isk();
             // 计算最大列数
             int lclm = 0;
-            foreach (XTextTableRowElement row in table.z0fdk().z0xsk())
+            foreach (XTextTableRowElement row in table.z0fdk().ToArray())
             {
                 int l = 0;
                 // A span below 1 is raised to 1, so each cell takes at least one slot in the width
                 // sum and in the matrix.
-                foreach (XTextTableCellElement cell in row.z0ddk().z0xsk())
+                foreach (XTextTableCellElement cell in row.z0ddk().ToArray())
                 {
                     // 防止没有设置跨行跨列
                     if (cell.z0udk() < 1)
@@ -99,7 +99,7 @@ namespace zzz
             for (int rowIndex = 0; rowIndex < lcounts; rowIndex++)
             {
                 XTextTableRowElement lrow = (XTextTableRowElement)table.z0fdk()[rowIndex];
-                foreach (XTextTableCellElement lc in lrow.z0ddk().z0xsk())
+                foreach (XTextTableCellElement lc in lrow.z0ddk().ToArray())
                 {
                     int lccol = 0;
                     // The cell goes to the first free slot in this row, after slots already taken
@@ -194,7 +194,7 @@ namespace zzz
             {
                 XTextTableColumnElement cell = (XTextTableColumnElement)table.z0wdk()[colIndex];
                 // 取各行单元格的最大宽度作为列宽
-                foreach (XTextTableRowElement row in table.z0fdk().z0xsk())
+                foreach (XTextTableRowElement row in table.z0fdk().ToArray())
                 {
                     // Rows with fewer cells than this column index are skipped.
                     if (colIndex >= row.z0ddk().z0isk())

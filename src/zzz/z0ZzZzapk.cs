@@ -106,7 +106,7 @@ namespace zzz
         {
             z0ZzZzvik footnoteList = new z0ZzZzvik();
             z0ZzZzvik paragraphs = new z0ZzZzvik();
-            foreach (z0ZzZzbik element in this.z0dz().z0xsk())
+            foreach (z0ZzZzbik element in this.z0dz().ToArray())
             {
                 if (element is z0ZzZzipk)
                 {
@@ -115,7 +115,7 @@ namespace zzz
                 else if (element is z0ZzZzqpk)
                 {
                     z0ZzZzqpk section = (z0ZzZzqpk)element;
-                    foreach (z0ZzZzbik child in section.z0dz().z0xsk())
+                    foreach (z0ZzZzbik child in section.z0dz().ToArray())
                     {
                         if (child is z0ZzZzyik)
                         {
@@ -130,7 +130,7 @@ namespace zzz
                 else if (element is z0ZzZzuik)
                 {
                     z0ZzZzuik container = (z0ZzZzuik)element;
-                    foreach (z0ZzZzbik child in container.z0dz().z0xsk())
+                    foreach (z0ZzZzbik child in container.z0dz().ToArray())
                     {
                         if (child is z0ZzZzyik)
                         {
@@ -139,7 +139,7 @@ namespace zzz
                     }
                 }
             }
-            foreach (z0ZzZzbik element in this.paragraphList.z0xsk())
+            foreach (z0ZzZzbik element in this.paragraphList.ToArray())
             {
                 if (element is z0ZzZzyik)
                 {
@@ -149,7 +149,7 @@ namespace zzz
             this.bd = footnoteList;
             this.paragraphList = paragraphs;
             // Recurses only after the new lists are in place.
-            foreach (z0ZzZzbik element in this.z0dz().z0xsk())
+            foreach (z0ZzZzbik element in this.z0dz().ToArray())
             {
                 element.FixDom();
             }

@@ -493,7 +493,7 @@ namespace zzz
 		{
 			Graphics value = ((z0ZzZzvph)this).z0qdk();
 			DCGraphics dCGraphics = new DCGraphics(value);
-			dCGraphics.z0zfk(true);
+			dCGraphics.SetAutoDisposeGraphics(true);
 			return dCGraphics;
 		}
 

@@ -583,7 +583,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 		{
 			// Lines stack by font height. With a height of 20 and no scroll they sit at 50, 70 and
 			// 90.
-			paintArgs.z0ldk().z0zfk(z0ZzZzxdj.z0tak(), font, Color.FromArgb(alpha, Color.Red), (float)(10 + point.X), 50 + point.Y + index * lineHeight);
+			paintArgs.z0ldk().DrawString(z0ZzZzxdj.z0tak(), font, Color.FromArgb(alpha, Color.Red), (float)(10 + point.X), 50 + point.Y + index * lineHeight);
 		}
 		paintArgs.z0ldk().z0co(transform);
 	}

@@ -198,7 +198,7 @@ namespace zzz
                         {
                             // The handle is used only when it is non-zero. Otherwise the invert
                             // highlight is skipped for this paint.
-                            var oldRop2 = paintArgs.z0ldk().z0hdk();
+                            var oldRop2 = paintArgs.z0ldk().GetHdc();
                             if (oldRop2 != IntPtr.Zero)
                             {
                                 using (var dc2 = z0ZzZzvmh.z0zfk(this.Handle))
@@ -233,7 +233,7 @@ namespace zzz
                                     }
                                 }
                                 // The handle is handed back after dc2 has been disposed.
-                                paintArgs.z0ldk().z0zfk(oldRop2);
+                                paintArgs.z0ldk().ReleaseHdc(oldRop2);
                             }
                         }
                         else if (printingEnvironment.SelectionHighlight == RenraNia.Writer.SelectionHighlightStyle.MaskColor)

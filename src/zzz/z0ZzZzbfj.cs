@@ -65,7 +65,7 @@ namespace zzz
                 this._embedSourceDocument = true;
                 pdf.z0zfk(_pendingOption);
                 _pendingOption = false;
-                RenraNia.Drawing.DCGraphics dCGraphics = RenraNia.Drawing.DCGraphics.z0zfk(pdf);
+                RenraNia.Drawing.DCGraphics dCGraphics = RenraNia.Drawing.DCGraphics.FromRecorder(pdf);
                 this.z0ldk(dCGraphics, pdf, z0ZzZznaj.UsePrintPage);
             }
         }
@@ -637,7 +637,7 @@ namespace zzz
                     e.Element = document;
                     // Anti-aliasing is off for the document's closing paint and then restored, so
                     // the setting carries over to the next page.
-                    bool antiAlias = paintArgs.z0yqk.z0pdk();
+                    bool antiAlias = paintArgs.z0yqk.GetImageFlag();
                     paintArgs.z0yqk.z0ldk_jiejie20250110151206(false);
                     document.z0qdk(e);
                     paintArgs.z0yqk.z0ldk_jiejie20250110151206(antiAlias);
@@ -1071,7 +1071,7 @@ namespace zzz
                     e.ClientViewBounds = e.Bounds;
                     e.PageClipRectangle = e.ViewBounds;
                     e.Element = document;
-                    bool antiAlias = graphics.z0pdk();
+                    bool antiAlias = graphics.GetImageFlag();
                     graphics.z0ldk_jiejie20250110151206(false);
                     document.z0qdk(e);
                     graphics.z0ldk_jiejie20250110151206(antiAlias);
@@ -1122,7 +1122,7 @@ namespace zzz
             {
                 pdf.z0zfk(_pendingOption);
                 _pendingOption = false;
-                RenraNia.Drawing.DCGraphics dCGraphics = RenraNia.Drawing.DCGraphics.z0zfk(pdf);
+                RenraNia.Drawing.DCGraphics dCGraphics = RenraNia.Drawing.DCGraphics.FromRecorder(pdf);
                 this.z0ldk(dCGraphics, pdf, z0ZzZznaj.UsePrintPage);
             }
         }

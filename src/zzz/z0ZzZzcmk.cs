@@ -129,7 +129,7 @@ var imageDatas=document.z0rdk();
 RenraNia.Writer.Dom.XTextElementList elementList=document.GetElementsBySpecifyType< RenraNia.Writer.Dom.XTextImageElement >() ;
 if(elementList != null)
 {
-foreach(RenraNia.Writer.Dom.XTextElement element in elementList.z0xsk())
+foreach(RenraNia.Writer.Dom.XTextElement element in elementList.ToArray())
 {
 RenraNia.Writer.Dom.XTextImageElement image=(RenraNia.Writer.Dom.XTextImageElement)element;
 // An index outside the list leaves that image's data unchanged; the index is set to -1 on every

@@ -56,7 +56,7 @@ namespace zzz {
                         this.z0ldk(z0ZzZzukf.z0wak);
                         this.z0ldk(z0ZzZzolf.z0dsk);
                         this.z0ldk(z0ZzZzdzg.z0lsk);
-                        int colorIndex = this.z0ddk().z0odk().z0kdk(Color.Black);
+                        int colorIndex = this.z0ddk().z0odk().GetOneBasedIndex(Color.Black);
                         this.z0ldk(z0ZzZztff.z0hsk + colorIndex.ToString());
                     }
                     if (ownerCell != null)
@@ -278,7 +278,7 @@ namespace zzz {
                 }
                 // A negative index writes no background. This lookup's result is written plus one,
                 // while the z0kdk lookups used for border colours are written unchanged.
-                int colorIndex = this.z0ddk().z0odk().z0ldk(runtimeStyle.BackgroundColor);
+                int colorIndex = this.z0ddk().z0odk().IndexOf(runtimeStyle.BackgroundColor);
                 if (colorIndex >= 0)
                 {
                     this.z0ldk(z0ZzZzwkf.z0dak + Convert.ToString(colorIndex + 1));
@@ -497,7 +497,7 @@ namespace zzz {
                 {
                     this.z0ldk(z0ZzZzwgf.z0fak + num.ToString());
                 }
-                this.z0ldk(z0ZzZztff.z0hsk + this.z0ddk().z0odk().z0kdk(runtimeStyle.BorderLeftColor).ToString());
+                this.z0ldk(z0ZzZztff.z0hsk + this.z0ddk().z0odk().GetOneBasedIndex(runtimeStyle.BorderLeftColor).ToString());
                 this.z0ddk().z0zfk(runtimeStyle.BorderStyle);
             }
             if (runtimeStyle.BorderTop && runtimeStyle.BorderTopColor.A != 0)
@@ -507,7 +507,7 @@ namespace zzz {
                 {
                     this.z0ldk(z0ZzZzwgf.z0fak + num.ToString());
                 }
-                this.z0ldk(z0ZzZztff.z0hsk + this.z0ddk().z0odk().z0kdk(runtimeStyle.BorderTopColor).ToString());
+                this.z0ldk(z0ZzZztff.z0hsk + this.z0ddk().z0odk().GetOneBasedIndex(runtimeStyle.BorderTopColor).ToString());
                 this.z0ddk().z0zfk(runtimeStyle.BorderStyle);
             }
             if (runtimeStyle.BorderRight && runtimeStyle.BorderRightColor.A != 0)
@@ -517,7 +517,7 @@ namespace zzz {
                 {
                     this.z0ldk(z0ZzZzwgf.z0fak + num.ToString());
                 }
-                this.z0ldk(z0ZzZztff.z0hsk + this.z0ddk().z0odk().z0kdk(runtimeStyle.BorderRightColor).ToString());
+                this.z0ldk(z0ZzZztff.z0hsk + this.z0ddk().z0odk().GetOneBasedIndex(runtimeStyle.BorderRightColor).ToString());
                 this.z0ddk().z0zfk(runtimeStyle.BorderStyle);
             }
             if (runtimeStyle.BorderBottom && runtimeStyle.BorderBottomColor.A != 0)
@@ -527,7 +527,7 @@ namespace zzz {
                 {
                     this.z0ldk(z0ZzZzwgf.z0fak + num.ToString());
                 }
-                this.z0ldk(z0ZzZztff.z0hsk + this.z0ddk().z0odk().z0kdk(runtimeStyle.BorderBottomColor).ToString());
+                this.z0ldk(z0ZzZztff.z0hsk + this.z0ddk().z0odk().GetOneBasedIndex(runtimeStyle.BorderBottomColor).ToString());
                 this.z0ddk().z0zfk(runtimeStyle.BorderStyle);
             }
         }
@@ -875,10 +875,10 @@ namespace zzz {
             {
                 RenraNia.Writer.DocumentOptions options = current.Options;
                 this.z0ddk().z0jdk().z0zfk(current.z0psk().z0nsk(), Encoding.Default);
-                this.z0ddk().z0odk().z0zfk(Color.Black);
-                this.z0ddk().z0odk().z0zfk(Color.White);
-                this.z0ddk().z0odk().z0zfk(((ContentStyle) current.z0psk()).z0ksk());
-                this.z0ddk().z0odk().z0zfk(options.z0fdk().BackgroundTextColor);
+                this.z0ddk().z0odk().Add(Color.Black);
+                this.z0ddk().z0odk().Add(Color.White);
+                this.z0ddk().z0odk().Add(((ContentStyle) current.z0psk()).z0ksk());
+                this.z0ddk().z0odk().Add(options.z0fdk().BackgroundTextColor);
                 using (List<ContentStyle>.Enumerator enumerator2 = current.ContentStyles.Styles.GetEnumerator())
                 {
                     while (enumerator2.MoveNext())
@@ -888,13 +888,13 @@ namespace zzz {
                         {
                             this.z0ddk().z0jdk().z0zfk(current2.z0nsk(), Encoding.Default);
                         }
-                        this.z0ddk().z0odk().z0zfk(((ContentStyle) current2).z0ksk());
-                        this.z0ddk().z0odk().z0zfk(current2.z0bdk());
-                        this.z0ddk().z0odk().z0zfk(current2.z0zak());
-                        this.z0ddk().z0odk().z0zfk(current2.z0isk());
-                        this.z0ddk().z0odk().z0zfk(current2.z0xdk_jiejie20250110151206());
-                        this.z0ddk().z0odk().z0zfk(((ContentStyle) current2).z0jdk());
-                        this.z0ddk().z0odk().z0zfk(current2.PrintColor);
+                        this.z0ddk().z0odk().Add(((ContentStyle) current2).z0ksk());
+                        this.z0ddk().z0odk().Add(current2.z0bdk());
+                        this.z0ddk().z0odk().Add(current2.z0zak());
+                        this.z0ddk().z0odk().Add(current2.z0isk());
+                        this.z0ddk().z0odk().Add(current2.z0xdk_jiejie20250110151206());
+                        this.z0ddk().z0odk().Add(((ContentStyle) current2).z0jdk());
+                        this.z0ddk().z0odk().Add(current2.PrintColor);
                     }
                 }
                 DCList<XTextElement>.z0rkj j = current.Elements.z0vsk();
@@ -995,7 +995,7 @@ namespace zzz {
             float num = (p2 > 0f) ? p2 : p1.FontSize;
             this.z0ddk().z0zfk(z0ZzZzixg.z0iak + Convert.ToInt32(num * 2f).ToString());
             // A negative index is skipped; otherwise the index is written plus one.
-            index = this.z0ddk().z0odk().z0ldk(p1.BackgroundColor);
+            index = this.z0ddk().z0odk().IndexOf(p1.BackgroundColor);
             if (index >= 0)
             {
                 this.z0ddk().z0zfk(z0ZzZzrgf.z0ksk + Convert.ToString(index + 1));
@@ -1011,7 +1011,7 @@ namespace zzz {
             {
                 color = p1.z0tdk;
             }
-            index = this.z0ddk().z0odk().z0ldk(color);
+            index = this.z0ddk().z0odk().IndexOf(color);
             if (index >= 0)
             {
                 this.z0ddk().z0zfk(z0ZzZzxjf.z0wdk + Convert.ToString(index + 1));
@@ -1431,7 +1431,7 @@ namespace zzz {
             {
                 return;
             }
-            this.z0ddk().z0zfk(z0ZzZztff.z0hsk + Convert.ToString(this.z0ddk().z0odk().z0ldk(p0.BorderColor) + 1));
+            this.z0ddk().z0zfk(z0ZzZztff.z0hsk + Convert.ToString(this.z0ddk().z0odk().IndexOf(p0.BorderColor) + 1));
             if (p1)
             {
                 if (p0.BorderLeft)

@@ -350,7 +350,7 @@ namespace zzz
 				{
 					return;
 				}
-				foreach (XTextImageElement xtextImageElement in images.z0xsk())
+				foreach (XTextImageElement xtextImageElement in images.ToArray())
 				{
 					// An index outside the list leaves that image's data untouched. Every image's
 					// index is then reset to -1, whether or not it matched.

@@ -52,7 +52,7 @@ namespace zzz
 				{
 					if (brush != null)
 					{
-						e.z0adk().z0zfk(brush, path);
+						e.z0adk().FillPath(brush, path);
 					}
 				}
 				finally
@@ -92,7 +92,7 @@ namespace zzz
 			// Otherwise nothing is drawn.
 			if (style.HasVisibleBorder)
 			{
-				fld.z0adk().z0zfk(
+				fld.z0adk().DrawPath(
 					style.z0isk(),
 					style.z0gsk(),
 					style.z0eak(),

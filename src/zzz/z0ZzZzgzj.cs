@@ -118,7 +118,7 @@ namespace zzz
                         Rectangle clip = args.z0zfk();
                         if (y >= clip.Top && y <= clip.Bottom)
                         {
-                            args.z0ldk().z0zfk(pen, 0, y, base.z0adk(), y);
+                            args.z0ldk().DrawLine(pen, 0, y, base.z0adk(), y);
                         }
                     }
                 }
@@ -318,7 +318,7 @@ namespace zzz
             {
                 labelFont = new RenraNia.Drawing.XFontValue(RenraNia.Drawing.XFontValue.DefaultFontName, 10f);
             }
-            SizeF textSize = graphics.z0zfk(text, labelFont);
+            SizeF textSize = graphics.MeasureString(text, labelFont);
             Size labelSize = new Size((int)textSize.Width + 10, (int)textSize.Height + 10);
             using (Pen pen = new Pen(Color.FromArgb(155, 187, 227)))
             {
@@ -746,7 +746,7 @@ namespace zzz
             Point scroll = this.AutoScrollPosition;
             // Area positions are refreshed for the target graphics' DPI before anything is
             // measured.
-            this.z0kq(args.z0ldk().z0rdk());
+            this.z0kq(args.z0ldk().GetDpiX());
             if (this.GetAreas() == null || this.GetAreas().z0kdk() == 0)
             {
                 return;
@@ -1291,7 +1291,7 @@ namespace zzz
                             {
                                 offset = 0f;
                             }
-                            graphics.z0zfk(index.ToString() + z0ZzZznzg.z0wak, font, Color.Red, rulerX + step, y + offset);
+                            graphics.DrawString(index.ToString() + z0ZzZznzg.z0wak, font, Color.Red, rulerX + step, y + offset);
                         }
                     }
                 }

@@ -356,7 +356,7 @@ namespace zzz
 					{
 						return false;
 					}
-					context.z0yqk.z0zfk( backColor , bounds );
+					context.z0yqk.FillRectangle( backColor , bounds );
 					return true;
 				}
 			}
@@ -467,7 +467,7 @@ namespace zzz
 			{
 				if( config.z0ldk().A != 0)
 				{
-					context.z0yqk.z0zfk( config.z0ldk() , rect );
+					context.z0yqk.FillRectangle( config.z0ldk() , rect );
 					result = true;
 				}
 			}
@@ -592,7 +592,7 @@ namespace zzz
 			else
 			{
 				// The last argument is minus 3 pixels, converted into the graphics unit.
-				z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , y , (float)( bounds.Left + element.Width + element.z0edk()) , y , -GraphicsUnitConvert.Convert(3, GraphicsUnit.Pixel, context.z0yqk.z0tdk()));
+				z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , y , (float)( bounds.Left + element.Width + element.z0edk()) , y , -GraphicsUnitConvert.Convert(3, GraphicsUnit.Pixel, context.z0yqk.GetPageUnit()));
 			}
 		}
 		
@@ -621,7 +621,7 @@ namespace zzz
 				}
 				if( s.UnderLineStyle == TextUnderlineStyle.Single )
 				{
-					context.z0yqk.z0zfk(
+					context.z0yqk.DrawLine(
 						clrLine ,
 						bounds.Left ,
 						(float)( bounds.Top + y ) ,
@@ -630,7 +630,7 @@ namespace zzz
 				}
 				else
 				{
-					z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , (float)( bounds.Top + y ) , (float)( bounds.Left + element.Width + element.z0edk()) , (float)( bounds.Top + y ) , -GraphicsUnitConvert.Convert(3, GraphicsUnit.Pixel, context.z0yqk.z0tdk()));
+					z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , (float)( bounds.Top + y ) , (float)( bounds.Left + element.Width + element.z0edk()) , (float)( bounds.Top + y ) , -GraphicsUnitConvert.Convert(3, GraphicsUnit.Pixel, context.z0yqk.GetPageUnit()));
 				}
 			}
 		}

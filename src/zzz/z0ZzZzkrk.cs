@@ -29,7 +29,7 @@ namespace zzz
                 throw new System.ArgumentNullException( z0ZzZzklf.z0jak );
             }
             var comparison = ignoreCase ? System.StringComparison.CurrentCultureIgnoreCase : System.StringComparison.CurrentCulture;
-            foreach( z0ZzZzlrk item in this.z0xsk() )
+            foreach( z0ZzZzlrk item in this.ToArray() )
             {
                 // A node is checked before its own children, so the first match in depth-first
                 // order wins. A deep match inside an earlier sibling beats a later top-level

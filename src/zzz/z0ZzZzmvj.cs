@@ -54,15 +54,15 @@ namespace zzz
 		     
 		    // Both modes are saved before being changed and restored after drawing, so the
 		    // caller's settings on g are unchanged afterwards.
-		    System.Drawing.Drawing2D.InterpolationMode oldInterpolationMode = g.z0sdk();
-            System.Drawing.Drawing2D.PixelOffsetMode oldPixelOffsetMode = g.z0kdk();
+		    System.Drawing.Drawing2D.InterpolationMode oldInterpolationMode = g.GetInterpolationMode();
+            System.Drawing.Drawing2D.PixelOffsetMode oldPixelOffsetMode = g.GetPixelOffsetMode();
 		    // Nearest-neighbor sampling with a half-pixel offset keeps image pixels sharp and
 		    // aligned instead of blended with their neighbors.
-		    g.z0zfk(System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor);
-		    g.z0zfk(System.Drawing.Drawing2D.PixelOffsetMode.Half);
-            g.z0zfk(image, (int)dispRect.Left, (int)dispRect.Top);
-		    g.z0zfk(oldInterpolationMode);
-		    g.z0zfk(oldPixelOffsetMode);
+		    g.SetInterpolationMode(System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor);
+		    g.SetPixelOffsetMode(System.Drawing.Drawing2D.PixelOffsetMode.Half);
+            g.DrawImageUnscaled(image, (int)dispRect.Left, (int)dispRect.Top);
+		    g.SetInterpolationMode(oldInterpolationMode);
+		    g.SetPixelOffsetMode(oldPixelOffsetMode);
 	    }
       
         private static int resolutionValue = 0;
@@ -509,13 +509,13 @@ namespace zzz
         {
             // Stretches the whole image into rect; nearest-neighbor keeps hard pixel edges when
             // scaling up.
-            System.Drawing.Drawing2D.InterpolationMode oldInterpolationMode = g.z0sdk();
-            System.Drawing.Drawing2D.PixelOffsetMode oldPixelOffsetMode = g.z0kdk();
-            g.z0zfk(System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor);
-            g.z0zfk(System.Drawing.Drawing2D.PixelOffsetMode.Half);
-            g.z0zfk(image , rect , new RectangleF(0 , 0 , image .Width , image .Height) , GraphicsUnit.Pixel);
-            g.z0zfk(oldInterpolationMode);
-            g.z0zfk(oldPixelOffsetMode);
+            System.Drawing.Drawing2D.InterpolationMode oldInterpolationMode = g.GetInterpolationMode();
+            System.Drawing.Drawing2D.PixelOffsetMode oldPixelOffsetMode = g.GetPixelOffsetMode();
+            g.SetInterpolationMode(System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor);
+            g.SetPixelOffsetMode(System.Drawing.Drawing2D.PixelOffsetMode.Half);
+            g.DrawImage(image , rect , new RectangleF(0 , 0 , image .Width , image .Height) , GraphicsUnit.Pixel);
+            g.SetInterpolationMode(oldInterpolationMode);
+            g.SetPixelOffsetMode(oldPixelOffsetMode);
 
         }
 
@@ -530,7 +530,7 @@ namespace zzz
 					new System.Drawing.PointF(rect.Left, rect.Bottom) ,
 					new System.Drawing.PointF(rect.Left, rect.Top) 
                 };
-            g.z0zfk(points);
+            g.TransformPoints(points);
             return points;
         }
 
@@ -603,13 +603,13 @@ namespace zzz
         // 20160925
         public static void z0zfk_caldavel20250110151206( RenraNia.Drawing.DCGraphics g , System.Drawing.Image image , int x, int y)
         {
-            System.Drawing.Drawing2D.InterpolationMode oldInterpolationMode = g.z0sdk();
-            System.Drawing.Drawing2D.PixelOffsetMode oldPixelOffsetMode = g.z0kdk();
-            g.z0zfk(System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor);
-            g.z0zfk(System.Drawing.Drawing2D.PixelOffsetMode.Half);
-            g.z0zfk(image , x , y);
-            g.z0zfk(oldInterpolationMode);
-            g.z0zfk(oldPixelOffsetMode);
+            System.Drawing.Drawing2D.InterpolationMode oldInterpolationMode = g.GetInterpolationMode();
+            System.Drawing.Drawing2D.PixelOffsetMode oldPixelOffsetMode = g.GetPixelOffsetMode();
+            g.SetInterpolationMode(System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor);
+            g.SetPixelOffsetMode(System.Drawing.Drawing2D.PixelOffsetMode.Half);
+            g.DrawImageUnscaled(image , x , y);
+            g.SetInterpolationMode(oldInterpolationMode);
+            g.SetPixelOffsetMode(oldPixelOffsetMode);
         }
 
          
@@ -626,8 +626,8 @@ namespace zzz
 	    public static RectangleF z0zfk_caldavel20250110151206( RenraNia.Drawing.DCGraphics g , float x , float y , float width , float height )
 	    {
 		    // 适应图面微小尺寸的优化过程
-		    double stepX = g.z0rdk();
-		    double stepY = g.z0zfk();
+		    double stepX = g.GetDpiX();
+		    double stepY = g.GetDpiY();
 		    switch (g.z0po())
 		    {
 			    // Each constant is the number of units per inch for that GraphicsUnit, so after
@@ -657,8 +657,8 @@ namespace zzz
 		    }
 
 		    // 如果图面不是缩放过的，那么缩放比例总是1 
-		    stepX /= g.z0rdk();
-		    stepY /= g.z0zfk();
+		    stepX /= g.GetDpiX();
+		    stepY /= g.GetDpiY();
 
 		    // Ceiling, then stepping back one step when x is off the grid, gives the grid line at
 		    // or below x. Example: step 0.25 and x 1.1 give ceiling 1.25, stepped back to 1.0.

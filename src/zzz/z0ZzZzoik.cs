@@ -471,7 +471,7 @@ namespace zzz
         {
             if (bd != null)
             {
-                foreach (z0ZzZzbik child in bd.z0xsk())
+                foreach (z0ZzZzbik child in bd.ToArray())
                 {
                     child.FixDom();
                 }

@@ -1323,7 +1323,7 @@ namespace zzz
 												System.Drawing.SolidBrush fillBrush = new System.Drawing.SolidBrush(item.z0zfk());
 												try
 												{
-													p0.z0zfk(fillBrush, path);
+													p0.FillPath(fillBrush, path);
 												}
 												finally
 												{

@@ -95,7 +95,7 @@ namespace zzz
 
         private float GetFontHeight(RenraNia.Drawing.DCGraphics g, RenraNia.Drawing.XFontValue font)
         {
-            return z0ZzZzyqj.z0ldk(g.z0edk(), font);
+            return z0ZzZzyqj.z0ldk(g.GetMeasureGraphics(), font);
         }
 
         internal RenraNia.Drawing.XFontValue GetFont()
@@ -117,7 +117,7 @@ namespace zzz
                 g.z0ldk_jiejie20250110151206(color, penWidth, x1, y1, x2, y2);
                 return;
             }
-            g.z0zfk(color, x1, y1, x2, y2);
+            g.DrawLine(color, x1, y1, x2, y2);
         }
 
         internal System.Drawing.Color GetLineColor()
@@ -279,7 +279,7 @@ namespace zzz
 
         private System.Drawing.SizeF MeasureString(RenraNia.Drawing.DCGraphics g, string text, RenraNia.Drawing.XFontValue font, int maxWidth, z0ZzZzqvj format)
         {
-            return z0ZzZzyqj.z0ldk(g.z0edk(), text, font, maxWidth, format);
+            return z0ZzZzyqj.z0ldk(g.GetMeasureGraphics(), text, font, maxWidth, format);
         }
 
         private SizeF MeasureSubText(string text, RenraNia.Drawing.DCGraphics g)

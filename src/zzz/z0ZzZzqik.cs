@@ -125,7 +125,7 @@ namespace zzz
         public object z0hak()
         {
             z0ZzZzqik list = new z0ZzZzqik();
-            foreach (z0ZzZzaik item in this.z0xsk())
+            foreach (z0ZzZzaik item in this.ToArray())
             {
                 list.Add(item.z0kdk());
             }

@@ -31,7 +31,7 @@ namespace zzz
             int R = -1;
             int G = -1;
             int B = -1;
-            z0wak.z0zfk();
+            z0wak.Clear();
             z0wak.z0zfk(false);
             while (reader.z0kdk() != null)
             {
@@ -58,7 +58,7 @@ namespace zzz
                             Color clr;
                             // Alpha is always 255, so every table colour is opaque.
                             clr = System.Drawing.Color.FromArgb(255, R, G, B);
-                            z0wak.z0zfk(clr);
+                            z0wak.Add(clr);
                             R = -1;
                             G = -1;
                             B = -1;
@@ -71,7 +71,7 @@ namespace zzz
             {
                 Color clr;
                 clr = System.Drawing.Color.FromArgb(255, R, G, B);
-                z0wak.z0zfk(clr);
+                z0wak.Add(clr);
             }
         }
         private CultureInfo z0kdk(int lcid)

@@ -230,7 +230,7 @@ namespace zzz
                 builder.Append(Environment.NewLine + zzz.z0ZzZzfgf.z0ndk + this.z0edk());
                 builder.Append(Environment.NewLine + zzz.z0ZzZzxlf.z0qsk);
             }
-            this.z0zfk(base.z0hdk(), builder, 1);
+            this.DumpNodes(base.z0hdk(), builder, 1);
             return builder.ToString();
         }
 
@@ -298,7 +298,7 @@ namespace zzz
             {
                 item.z0fdk(num);
                 num++;
-                result.z0zfk(item);
+                result.AppendChild(item);
             }
             p0.Clear();
             foreach (z0ZzZzauk item2 in result.z0hdk())
@@ -528,7 +528,7 @@ namespace zzz
                     if (this.z0aak != null)
                     {
                         paragraph.z0zfk(this.z0aak);
-                        this.z0aak = this.z0aak.z0tsk();
+                        this.z0aak = this.z0aak.Clone();
                     }
                     else
                     {

@@ -111,7 +111,7 @@ namespace zzz
                         {
                             z0ZzZzuyk field = new z0ZzZzuyk();
                             field.z0zfk(z0ZzZzikf.z0udk);
-                            paragraph.z0zfk(field);
+                            paragraph.AppendChild(field);
                             // The field is added to the paragraph before its content is read, and
                             // it is flagged only after that read.
                             this.z0ldk(p0, p1);
@@ -220,7 +220,7 @@ namespace zzz
                 }
                 // A group closes on the item's own flag, on the last child, or when the next child
                 // is not a list item.
-                bool closeGroup = item.z0zfk(z0ZzZzrgf.z0lsk);
+                bool closeGroup = item.HasAttribute(z0ZzZzrgf.z0lsk);
                 if (!closeGroup)
                 {
                     int position = p0.z0hdk().z0ldk(element);
@@ -243,12 +243,12 @@ namespace zzz
                 else
                 {
                     int level = 0;
-                    if (item.z0zfk(z0ZzZzdkf.z0sqk))
+                    if (item.HasAttribute(z0ZzZzdkf.z0sqk))
                     {
                         // An explicit level minus an optional offset, for example 3 - 1 = 2.
                         // Without an explicit level, the deepest cell level is used.
                         level = ((z0ZzZzyyk)item).z0ldk().z0kdk(z0ZzZzdkf.z0sqk);
-                        if (item.z0zfk(z0ZzZzilf.z0osk))
+                        if (item.HasAttribute(z0ZzZzilf.z0osk))
                         {
                             level -= ((z0ZzZzyyk)item).z0ldk().z0kdk(z0ZzZzilf.z0osk);
                         }
@@ -257,7 +257,7 @@ namespace zzz
                     {
                         foreach (z0ZzZzduk cell in ((z0ZzZzyyk)item).z0hdk())
                         {
-                            if (cell.z0zfk(z0ZzZzshf.z0wdk))
+                            if (cell.HasAttribute(z0ZzZzshf.z0wdk))
                             {
                                 level = Math.Max(level, ((z0ZzZzyyk)cell).z0ldk().z0kdk(z0ZzZzshf.z0wdk));
                             }
@@ -287,7 +287,7 @@ namespace zzz
             foreach (object obj in result)
             {
                 z0ZzZzyyk element = (z0ZzZzyyk)obj;
-                p0.z0zfk(element);
+                p0.AppendChild(element);
             }
         }
         public void z0hdk(bool p0)
@@ -307,7 +307,7 @@ namespace zzz
         {
             int depth = 0;
             z0ZzZzlyk builder = new z0ZzZzlyk(this);
-            builder.z0zfk(p1, p0);
+            builder.Accept(p1, p0);
             while (true)
             {
                 z0ZzZzgyk nodeType = p0.z0ydk();
@@ -336,10 +336,10 @@ namespace zzz
                 // With p4 set, nodes with this name become line breaks instead of their content.
                 if (p4 && p0.z0sdk() == z0ZzZzclf.z0bdk)
                 {
-                    builder.z0zfk(Environment.NewLine);
+                    builder.Append(Environment.NewLine);
                     continue;
                 }
-                bool handled = builder.z0zfk(p0.z0tdk_jiejie20250110151206(), p0);
+                bool handled = builder.Accept(p0.z0tdk_jiejie20250110151206(), p0);
                 // With p3 set, the first node the builder does not handle stops the read.
                 if (!handled && p3)
                 {
@@ -379,7 +379,7 @@ namespace zzz
                     // Only the first element of a run passes its value to the new paragraph.
                     if (element is z0ZzZzquk)
                     {
-                        paragraph.z0zfk(((z0ZzZzquk)element).z0ldk().z0tsk());
+                        paragraph.z0zfk(((z0ZzZzquk)element).z0ldk().Clone());
                     }
                 }
                 paragraph.z0hdk().z0zfk(element);
@@ -423,13 +423,13 @@ namespace zzz
             }
             // The text is taken before the builder is reset on the next line.
             string text = p0.z0hdk();
-            p0.z0jdk();
+            p0.Clear();
             z0ZzZzvyk element = (z0ZzZzvyk)this.z0ldk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fsh));
             bool useElement = element != null && !((z0ZzZzyyk)element).z0jdk();
             if (useElement)
             {
                 element.z0zfk(this.z0kdk(text));
-                element.z0zfk(p2.z0tsk());
+                element.z0zfk(p2.Clone());
                 // These are percentage scalings done with integer arithmetic, so 250 * 50 / 100 =
                 // 125 and 3 * 50 / 100 = 1.
                 element.z0ldk(element.z0adk() * element.z0sdk() / 100);
@@ -447,7 +447,7 @@ namespace zzz
             {
                 z0ZzZzquk textElement = new z0ZzZzquk();
                 textElement.z0ydk = p0.z0kdk();
-                textElement.z0zfk(p2.z0tsk());
+                textElement.z0zfk(p2.Clone());
                 // A value equal to z0tuk is reset to 0 on the new text element.
                 if (textElement.z0ldk().z0idk() == z0ZzZzfyk.z0tuk)
                 {

@@ -39,13 +39,13 @@ namespace zzz
                     // Cell positions are measured from the start of each row, so this resets per
                     // row.
                     int left = 0;
-                    if( row.z0zfk( z0ZzZzvhf.z0rdk ) )
+                    if( row.HasAttribute( z0ZzZzvhf.z0rdk ) )
                     {
                         row.z0fdk( ( ( z0ZzZzyyk )row ).z0ldk().z0kdk( z0ZzZzvhf.z0rdk ) );
                     }
-                    row.z0zfk( row.z0zfk( z0ZzZzrgf.z0lsk ) );
-                    row.z0ldk( row.z0zfk( z0ZzZzqjf.z0hsk ) );
-                    if( row.z0zfk( z0ZzZzbxg.z0rak ) )
+                    row.z0zfk( row.HasAttribute( z0ZzZzrgf.z0lsk ) );
+                    row.z0ldk( row.HasAttribute( z0ZzZzqjf.z0hsk ) );
+                    if( row.HasAttribute( z0ZzZzbxg.z0rak ) )
                     {
                         row.z0kdk( ( ( z0ZzZzyyk )row ).z0ldk().z0kdk( z0ZzZzbxg.z0rak ) );
                         // A stored value of zero falls back to z0vdk(), and a negative value is
@@ -63,7 +63,7 @@ namespace zzz
                     {
                         row.z0kdk( z0vdk() );
                     }
-                    if( row.z0zfk( z0ZzZzeff.z0mdk ) )
+                    if( row.HasAttribute( z0ZzZzeff.z0mdk ) )
                     {
                         row.z0hdk( ( ( z0ZzZzyyk )row ).z0ldk().z0kdk( z0ZzZzeff.z0mdk ) );
                     }
@@ -73,7 +73,7 @@ namespace zzz
                         // present with the value zero.
                         row.z0hdk( int.MinValue );
                     }
-                    if( row.z0zfk( z0ZzZzcff.z0xdk ) )
+                    if( row.HasAttribute( z0ZzZzcff.z0xdk ) )
                     {
                         row.z0ddk( ( ( z0ZzZzyyk )row ).z0ldk().z0kdk( z0ZzZzcff.z0xdk ) );
                     }
@@ -81,7 +81,7 @@ namespace zzz
                     {
                         row.z0ddk( int.MinValue );
                     }
-                    if( row.z0zfk( z0ZzZzklf.z0sdk ) )
+                    if( row.HasAttribute( z0ZzZzklf.z0sdk ) )
                     {
                         row.z0ldk( ( ( z0ZzZzyyk )row ).z0ldk().z0kdk( z0ZzZzklf.z0sdk ) );
                     }
@@ -89,7 +89,7 @@ namespace zzz
                     {
                         row.z0ldk( int.MinValue );
                     }
-                    if( row.z0zfk( z0ZzZzdjf.z0dak ) )
+                    if( row.HasAttribute( z0ZzZzdjf.z0dak ) )
                     {
                         row.z0zfk( ( ( z0ZzZzyyk )row ).z0ldk().z0kdk( z0ZzZzdjf.z0dak ) );
                     }
@@ -97,13 +97,13 @@ namespace zzz
                     {
                         row.z0zfk( int.MinValue );
                     }
-                    if( row.z0zfk( z0ZzZzelf.z0edk_jiejie20250110151206 ) )
+                    if( row.HasAttribute( z0ZzZzelf.z0edk_jiejie20250110151206 ) )
                     {
                         firstColumnOffset = ( ( z0ZzZzyyk )row ).z0ldk().z0kdk( z0ZzZzelf.z0edk_jiejie20250110151206 );
                     }
-                    if( row.z0zfk( z0ZzZzshf.z0odk ) )
+                    if( row.HasAttribute( z0ZzZzshf.z0odk ) )
                     {
-                        row.z0fdk().z0ldk( this.z0adk().z0zfk( ( ( z0ZzZzyyk )row ).z0ldk().z0kdk( z0ZzZzshf.z0odk ), Color.Transparent ) );
+                        row.z0fdk().z0ldk( this.z0adk().GetColor( ( ( z0ZzZzyyk )row ).z0ldk().z0kdk( z0ZzZzshf.z0odk ), Color.Transparent ) );
                     }
 
                     // Sum of the final, snapped cell widths in this row.
@@ -116,15 +116,15 @@ namespace zzz
                             z0ZzZzduk cell = ( z0ZzZzduk )cellEnumerator.Current;
                             // Either attribute forces the padding and merge passes below, even
                             // when every row already has enough cells.
-                            if( cell.z0zfk( z0ZzZzqgf.z0ask ) )
+                            if( cell.HasAttribute( z0ZzZzqgf.z0ask ) )
                             {
                                 needFix = true;
                             }
-                            if( cell.z0zfk( z0ZzZzkgf.z0bsk ) )
+                            if( cell.HasAttribute( z0ZzZzkgf.z0bsk ) )
                             {
                                 needFix = true;
                             }
-                            if( cell.z0zfk( z0ZzZzxgf.z0ksk ) )
+                            if( cell.HasAttribute( z0ZzZzxgf.z0ksk ) )
                             {
                                 cell.z0fdk( ( ( z0ZzZzyyk )cell ).z0ldk().z0kdk( z0ZzZzxgf.z0ksk ) );
                             }
@@ -132,7 +132,7 @@ namespace zzz
                             {
                                 cell.z0fdk( int.MinValue );
                             }
-                            if( cell.z0zfk( z0ZzZzzxg.z0ksk ) )
+                            if( cell.HasAttribute( z0ZzZzzxg.z0ksk ) )
                             {
                                 cell.z0sdk( ( ( z0ZzZzyyk )cell ).z0ldk().z0kdk( z0ZzZzzxg.z0ksk ) );
                             }
@@ -140,7 +140,7 @@ namespace zzz
                             {
                                 cell.z0sdk( int.MinValue );
                             }
-                            if( cell.z0zfk( z0ZzZzulf.z0jsk ) )
+                            if( cell.HasAttribute( z0ZzZzulf.z0jsk ) )
                             {
                                 cell.z0kdk( ( ( z0ZzZzyyk )cell ).z0ldk().z0kdk( z0ZzZzulf.z0jsk ) );
                             }
@@ -148,7 +148,7 @@ namespace zzz
                             {
                                 cell.z0kdk( int.MinValue );
                             }
-                            if( cell.z0zfk( z0ZzZzhdf.z0aqk ) )
+                            if( cell.HasAttribute( z0ZzZzhdf.z0aqk ) )
                             {
                                 cell.z0jdk( ( ( z0ZzZzyyk )cell ).z0ldk().z0kdk( z0ZzZzhdf.z0aqk ) );
                             }
@@ -158,13 +158,13 @@ namespace zzz
                             }
                             // Each border side starts on when its side attribute is present. The
                             // loop below may turn some of them off again.
-                            cell.z0ddk().z0adk( cell.z0zfk( z0ZzZzejf.z0odk ) );
-                            cell.z0ddk().z0edk( cell.z0zfk( z0ZzZzcgf.z0psk ) );
-                            cell.z0ddk().z0qdk( cell.z0zfk( z0ZzZzxgf.z0jdk ) );
-                            cell.z0ddk().z0tdk( cell.z0zfk( z0ZzZzeff.z0edk ) );
-                            if( cell.z0zfk( z0ZzZztff.z0hsk ) )
+                            cell.z0ddk().z0adk( cell.HasAttribute( z0ZzZzejf.z0odk ) );
+                            cell.z0ddk().z0edk( cell.HasAttribute( z0ZzZzcgf.z0psk ) );
+                            cell.z0ddk().z0qdk( cell.HasAttribute( z0ZzZzxgf.z0jdk ) );
+                            cell.z0ddk().z0tdk( cell.HasAttribute( z0ZzZzeff.z0edk ) );
+                            if( cell.HasAttribute( z0ZzZztff.z0hsk ) )
                             {
-                                cell.z0ddk().z0kdk( this.z0adk().z0zfk( cell.z0zfk( z0ZzZztff.z0hsk, 1 ), Color.Black ) );
+                                cell.z0ddk().z0kdk( this.z0adk().GetColor( cell.GetAttributeValue( z0ZzZztff.z0hsk, 1 ), Color.Black ) );
                             }
                             // Scans attributes from last to first. Each hiding attribute turns off
                             // only the nearest side attribute before it, so attribute order
@@ -207,34 +207,34 @@ namespace zzz
                             }
                             // The first matching attribute wins. A cell with none of them keeps
                             // its current alignment.
-                            if( cell.z0zfk( z0ZzZzijf.z0jak ) )
+                            if( cell.HasAttribute( z0ZzZzijf.z0jak ) )
                             {
                                 cell.z0zfk( z0ZzZzkik.Top );
                             }
-                            else if( cell.z0zfk( z0ZzZzphf.z0tsk ) )
+                            else if( cell.HasAttribute( z0ZzZzphf.z0tsk ) )
                             {
                                 cell.z0zfk( z0ZzZzkik.Middle );
                             }
-                            else if( cell.z0zfk( z0ZzZzejf.z0isk ) )
+                            else if( cell.HasAttribute( z0ZzZzejf.z0isk ) )
                             {
                                 cell.z0zfk( z0ZzZzkik.Bottom );
                             }
-                            if( cell.z0zfk( z0ZzZzwkf.z0dak ) )
+                            if( cell.HasAttribute( z0ZzZzwkf.z0dak ) )
                             {
-                                cell.z0ddk().z0ldk( this.z0adk().z0zfk( ( ( z0ZzZzyyk )cell ).z0ldk().z0kdk( z0ZzZzwkf.z0dak ), Color.Transparent ) );
+                                cell.z0ddk().z0ldk( this.z0adk().GetColor( ( ( z0ZzZzyyk )cell ).z0ldk().z0kdk( z0ZzZzwkf.z0dak ), Color.Transparent ) );
                             }
                             else
                             {
                                 cell.z0ddk().z0ldk( Color.Transparent );
                             }
-                            if( cell.z0zfk( z0ZzZzqjf.z0hdk ) )
+                            if( cell.HasAttribute( z0ZzZzqjf.z0hdk ) )
                             {
-                                cell.z0ddk().z0kdk( this.z0adk().z0zfk( ( ( z0ZzZzyyk )cell ).z0ldk().z0kdk( z0ZzZzqjf.z0hdk ), Color.Black ) );
+                                cell.z0ddk().z0kdk( this.z0adk().GetColor( ( ( z0ZzZzyyk )cell ).z0ldk().z0kdk( z0ZzZzqjf.z0hdk ), Color.Black ) );
                             }
 
                             // Width used when the cell has no width attribute.
                             int width = 2763;
-                            if( cell.z0zfk( z0ZzZzshf.z0wdk ) )
+                            if( cell.HasAttribute( z0ZzZzshf.z0wdk ) )
                             {
                                 // The attribute holds the cell's right edge measured from the row
                                 // start, not its width, so the width is the edge minus the current
@@ -409,7 +409,7 @@ namespace zzz
                             int startIndex = positions.IndexOf( cell.z0ldk() );
                             int endIndex = positions.IndexOf( cell.z0ldk() + cell.z0jdk() );
                             int span = endIndex - startIndex;
-                            bool merged = cell.z0zfk( z0ZzZzkgf.z0bsk );
+                            bool merged = cell.HasAttribute( z0ZzZzkgf.z0bsk );
                             // Cells carrying the merge-continuation attribute do not take the
                             // computed span.
                             if( ! merged )
@@ -480,7 +480,7 @@ namespace zzz
                                 z0ZzZzduk cell = ( z0ZzZzduk )mergeCellEnumerator.Current;
                                 // A vertical merge starts only at cells with this attribute. It
                                 // grows downward over continuation cells at the same index.
-                                if( ! cell.z0zfk( z0ZzZzqgf.z0ask ) )
+                                if( ! cell.HasAttribute( z0ZzZzqgf.z0ask ) )
                                 {
                                     continue;
                                 }
@@ -490,7 +490,7 @@ namespace zzz
                                 {
                                     z0ZzZzauk nextRow = ( z0ZzZzauk )table.z0hdk().z0zfk( nextRowIndex );
                                     z0ZzZzduk cellBelow = ( z0ZzZzduk )( ( z0ZzZzyyk )nextRow ).z0hdk().z0zfk( cellIndex );
-                                    if( ! cellBelow.z0zfk( z0ZzZzkgf.z0bsk ) )
+                                    if( ! cellBelow.HasAttribute( z0ZzZzkgf.z0bsk ) )
                                     {
                                         break;
                                     }

@@ -48,7 +48,7 @@ namespace zzz
             bool top = startLevel == 0;
             // A call for a group its caller opened (a field's instruction or result) keeps the
             // group's format changes to the group.
-            z0ZzZzxtk state = top ? p1 : p1.z0tsk();
+            z0ZzZzxtk state = top ? p1 : p1.Clone();
             if (top)
             {
                 if (!state.Initialized)
@@ -59,11 +59,11 @@ namespace zzz
                 {
                     this.z0fak = z0rak;
                 }
-                this.z0aak = state.z0tsk();
+                this.z0aak = state.Clone();
             }
             else if (this.z0aak == null)
             {
-                this.z0aak = state.z0tsk();
+                this.z0aak = state.Clone();
             }
             z0ZzZzlyk text = new z0ZzZzlyk(this);
             // The row whose header (definition words) is being read, and the cell definition
@@ -82,7 +82,7 @@ namespace zzz
                         this.z0psk = true;
                     }
                     this.stack.Push(state);
-                    state = state.z0tsk();
+                    state = state.Clone();
                     continue;
                 }
                 if (kind == z0ZzZzgyk.GroupEnd)
@@ -101,7 +101,7 @@ namespace zzz
                     headerRow = null;
                     cellDefinition = null;
                 }
-                if (text.z0zfk(p0.z0tdk_caldavel20250110151206(), p0))
+                if (text.Accept(p0.z0tdk_caldavel20250110151206(), p0))
                 {
                     continue;
                 }
@@ -333,10 +333,10 @@ namespace zzz
                         state.Superscript = false;
                         break;
                     case z0ZzZzxjf.z0wdk:
-                        state.TextColor = this.z0wak.z0zfk(value, Color.Black);
+                        state.TextColor = this.z0wak.GetColor(value, Color.Black);
                         break;
                     case z0ZzZzrgf.z0ksk:
-                        state.BackColor = this.z0wak.z0zfk(value, Color.Empty);
+                        state.BackColor = this.z0wak.GetColor(value, Color.Empty);
                         break;
                     // Paragraph format.
                     case string k when k == z0ZzZzwxg.z0tsk:
@@ -398,7 +398,7 @@ namespace zzz
                 }
                 if (paragraphFormat)
                 {
-                    this.z0aak = state.z0tsk();
+                    this.z0aak = state.Clone();
                 }
                 if (!handled)
                 {

@@ -47,10 +47,10 @@ namespace zzz {
                     if ((previous.z0zfk().Length == 0) || (text.z0zfk().Length == 0)) {
                         bool previousEmpty = previous.z0zfk().Length == 0;
                         if (previousEmpty) {
-                            previous.z0zfk(text.z0ldk().z0tsk());
+                            previous.z0zfk(text.z0ldk().Clone());
                         }
                         previous.z0zfk(previous.z0zfk() + text.z0zfk());
-                    } else if (previous.z0ldk().z0zfk(text.z0ldk())) {
+                    } else if (previous.z0ldk().EqualsValue(text.z0ldk())) {
                         previous.z0zfk(previous.z0zfk() + text.z0zfk());
                     } else {
                         elements.Add(text);
@@ -70,7 +70,7 @@ namespace zzz {
             try {
                 while (listEnumerator.MoveNext()) {
                     z0ZzZzyyk item = (z0ZzZzyyk) (listEnumerator.Current);
-                    p0.z0zfk(item);
+                    p0.AppendChild(item);
                 }
             }
             finally {
@@ -162,7 +162,7 @@ namespace zzz {
                 bool inline = (p0 is z0ZzZzquk) || (p0 is z0ZzZzvyk) || (p0 is z0ZzZzzyk) || (p0 is z0ZzZzhuk) || (p0 is z0ZzZzguk);
                 if (inline) {
                     if (z0fsk) {
-                        last.z0zfk(p0);
+                        last.AppendChild(p0);
                         return;
                     }
                     z0ZzZzjuk paragraph = new z0ZzZzjuk();
@@ -176,7 +176,7 @@ namespace zzz {
                     if (z0aak != null) {
                         paragraph.z0zfk(z0aak);
                     }
-                    last.z0zfk(paragraph);
+                    last.AppendChild(paragraph);
                     paragraph.z0hdk().z0zfk(p0);
                     return;
                 }
@@ -228,20 +228,20 @@ namespace zzz {
             if (container is z0ZzZzauk) {
                 z0ZzZzyyk row = new z0ZzZzduk();
                 row.z0ydk = container.z0ydk;
-                container.z0zfk(row);
+                container.AppendChild(row);
                 if (p0 is z0ZzZzauk) {
                     row.z0hdk().z0zfk(p0);
                     return;
                 }
                 z0ZzZzjuk cell = new z0ZzZzjuk();
-                cell.z0zfk(z0aak.z0tsk());
+                cell.z0zfk(z0aak.Clone());
                 cell.z0ydk = row.z0ydk;
-                row.z0zfk(cell);
+                row.AppendChild(cell);
                 // With a null p0, only the row and the cell are created.
                 if (p0 == null) {
                     return;
                 }
-                cell.z0zfk(p0);
+                cell.AppendChild(p0);
                 return;
             }
             // Outside a table, a null p0 adds nothing.
@@ -252,10 +252,10 @@ namespace zzz {
             // marked, and p0 goes to container.z0kdk() instead.
             if ((container is z0ZzZzjuk) && ((p0 is z0ZzZzjuk) || (p0 is z0ZzZzauk))) {
                 container.z0zfk(true);
-                container.z0kdk().z0zfk(p0);
+                container.z0kdk().AppendChild(p0);
                 return;
             }
-            container.z0zfk(p0);
+            container.AppendChild(p0);
         }
 
         public new int z0xdk() {
@@ -300,7 +300,7 @@ namespace zzz {
                 } else if (keyword == z0ZzZzqzg.z0hdk) {
                     z0ZzZzuyk instruction = new z0ZzZzuyk();
                     instruction.z0zfk(z0ZzZzqzg.z0hdk);
-                    field.z0zfk(instruction);
+                    field.AppendChild(instruction);
                     // The subgroup is read into its container, and then the container is marked
                     // with z0zfk(true).
                     z0ldk(p0, p1);
@@ -308,7 +308,7 @@ namespace zzz {
                 } else if (keyword == z0ZzZzyxg.z0yak) {
                     z0ZzZzuyk result = new z0ZzZzuyk();
                     result.z0zfk(z0ZzZzyxg.z0yak);
-                    field.z0zfk(result);
+                    field.AppendChild(result);
                     z0ldk(p0, p1);
                     result.z0zfk(true);
                     z0ZzZzuyk instructionPart = field.z0zfk();

@@ -42,7 +42,7 @@ namespace zzz
             System.Text.StringBuilder builder = new System.Text.StringBuilder();
             if (this._children != null)
             {
-                foreach (z0ZzZzlrk node in this._children.z0xsk())
+                foreach (z0ZzZzlrk node in this._children.ToArray())
                 {
                     if (node is z0ZzZzzek || node is z0ZzZzhrk)
                     {
@@ -97,7 +97,7 @@ namespace zzz
         {
             if (this._children != null)
             {
-                foreach (z0ZzZzlrk node in this._children.z0xsk())
+                foreach (z0ZzZzlrk node in this._children.ToArray())
                 {
                     if (node is z0ZzZzzek)
                     {
@@ -129,7 +129,7 @@ namespace zzz
         {
             if (this._children != null)
             {
-                foreach (z0ZzZzlrk node in this._children.z0xsk())
+                foreach (z0ZzZzlrk node in this._children.ToArray())
                 {
                     node.z0plk();
                 }

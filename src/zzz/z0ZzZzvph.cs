@@ -404,7 +404,7 @@ namespace zzz
         protected internal DCGraphics z0kdk()
         {
             DCGraphics graphics = new DCGraphics(this.CreateGraphics());
-            graphics.z0zfk(true);
+            graphics.SetAutoDisposeGraphics(true);
             return graphics;
         }
 
@@ -736,7 +736,7 @@ namespace zzz
         {
             if (dc != null)
             {
-                GraphicsUnitConvert.SetDPI(dc.z0rdk());
+                GraphicsUnitConvert.SetDPI(dc.GetDpiX());
             }
             else
             {

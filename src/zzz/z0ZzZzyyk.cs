@@ -9,9 +9,6 @@ namespace zzz
         /// <summary>The child elements (GetNodes).</summary>
         public z0ZzZziyk z0hdk() { return this.GetNodes(); }
 
-        /// <summary>Appends a child (AppendChild); returns its index.</summary>
-        public int z0zfk(z0ZzZzyyk node) { return this.AppendChild(node); }
-
         /// <summary>Locks or unlocks the element for new children (Locked).</summary>
         public void z0zfk(bool locked) { this.Locked = locked; }
 
@@ -26,15 +23,6 @@ namespace zzz
 
         /// <summary>Replaces the element's attributes (Attributes).</summary>
         public void z0zfk(z0ZzZzsyk attributes) { this.Attributes = attributes; }
-
-        /// <summary>Whether the element has the attribute (HasAttribute).</summary>
-        public bool z0zfk(string name) { return this.HasAttribute(name); }
-
-        /// <summary>The attribute's value, or the default when it is missing (GetAttributeValue).</summary>
-        public int z0zfk(string name, int defaultValue) { return this.GetAttributeValue(name, defaultValue); }
-
-        /// <summary>Writes the elements of the list, one a line indented by level (DumpNodes).</summary>
-        protected void z0zfk(z0ZzZziyk nodeList, System.Text.StringBuilder builder, int level) { this.DumpNodes(nodeList, builder, level); }
 
         /// <summary>
         /// The group depth at which the reader opened the element.

@@ -136,7 +136,7 @@ namespace zzz
 		/// </summary>
 		public string z0zfk( string name )
 		{
-			foreach( z0ZzZzpek attr in this._attributes.z0xsk() )
+			foreach( z0ZzZzpek attr in this._attributes.ToArray() )
 			{
 				if( attr.z0jdk() == name )
 				{
@@ -176,7 +176,7 @@ namespace zzz
 		{
             if( _attributes != null )
             {
-                foreach( z0ZzZzpek attr in _attributes.z0xsk() )
+                foreach( z0ZzZzpek attr in _attributes.ToArray() )
                 {
                     if( attr.z0jdk() == name )
                     {

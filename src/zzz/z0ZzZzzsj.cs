@@ -1283,7 +1283,7 @@ namespace zzz
             bool sizeProperties = z0ZzZzzaj.z0zfk(126);
             if (list1 != null && list1.z0isk() > 0)
             {
-                foreach (RenraNia.Writer.Dom.XTextElement element in list1.z0xsk())
+                foreach (RenraNia.Writer.Dom.XTextElement element in list1.ToArray())
                 {
                     // Each listed element contributes only its own expressions; children are not
                     // visited.
@@ -1292,7 +1292,7 @@ namespace zzz
             }
             if (list2 != null && list2.z0isk() > 0)
             {
-                foreach (RenraNia.Writer.Dom.XTextElement element in list2.z0xsk())
+                foreach (RenraNia.Writer.Dom.XTextElement element in list2.ToArray())
                 {
                     CollectExpressions(element, allProperties, sizeProperties, false);
                 }

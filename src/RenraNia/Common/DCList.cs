@@ -384,22 +384,6 @@ namespace RenraNia.Common
         }
 
         /// <summary>
-        /// The items as a new array.
-        /// </summary>
-        public T[] z0idk()
-        {
-            return ToArray();
-        }
-
-        /// <summary>
-        /// The items as a new array, to run over while the list itself may change.
-        /// </summary>
-        public T[] z0xsk()
-        {
-            return ToArray();
-        }
-
-        /// <summary>
         /// Sorts the items.
         /// </summary>
         public void Sort(IComparer<T> comparer)

@@ -14,14 +14,8 @@ namespace RenraNia.Drawing
 		/// </summary>
 		public static bool z0fsk = false;
 
-		/// <summary>The Graphics text is measured with.</summary>
-		public Graphics z0edk() { return this.GetMeasureGraphics(); }
-
 		/// <summary>Draws a line in the colour and pen width.</summary>
 		public void z0ldk_jiejie20250110151206(Color color, float width, float x1, float y1, float x2, float y2) { this.DrawLine(color, width, x1, y1, x2, y2); }
-
-		/// <summary>Draws a thin line in the colour.</summary>
-		public void z0zfk(Color color, float x1, float y1, float x2, float y2) { this.DrawLine(color, x1, y1, x2, y2); }
 
 		/// <summary>
 		/// Measures text within a width; measureTrailingSpaces counts spaces at the end of the text

@@ -8,8 +8,6 @@ namespace RenraNia.Drawing
 	/// </summary>
 	public partial class DCGraphics
 	{
-		/// <summary>A graphics that draws into the recorder.</summary>
-		public static DCGraphics z0zfk(zzz.z0ZzZzbvj recorder) { return FromRecorder(recorder); }
 
 		/// <summary>Sets the origin: the transform is reset, then moved by dx, dy.</summary>
 		public virtual void z0ap(float dx, float dy) { this.ResetTransform(); this.TranslateTransform(dx, dy); }

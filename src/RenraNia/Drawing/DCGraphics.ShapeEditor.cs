@@ -10,11 +10,6 @@ namespace RenraNia.Drawing
 	/// </summary>
 	public partial class DCGraphics
 	{
-		/// <summary>Fills a path with a brush.</summary>
-		public void z0zfk(Brush brush, z0ZzZzcij shape)
-		{
-			this.FillPath(brush, shape);
-		}
 
 		/// <summary>Draws a path with a pen style.</summary>
 		public void z0zfk(XPenStyle style, z0ZzZzcij shape)
@@ -25,22 +20,10 @@ namespace RenraNia.Drawing
 			}
 		}
 
-		/// <summary>Draws a path with a colour, width and dash style.</summary>
-		public void z0zfk(Color color, float width, DashStyle dashStyle, z0ZzZzcij shape)
-		{
-			this.DrawPath(color, width, dashStyle, shape);
-		}
-
 		/// <summary>Fills a rectangle with a brush.</summary>
 		public void z0zfk(Brush brush, RectangleF rect)
 		{
 			this.FillRectangle(brush, rect);
-		}
-
-		/// <summary>Fills a rectangle with a colour.</summary>
-		public void z0zfk(Color color, RectangleF rect)
-		{
-			this.FillRectangle(color, rect);
 		}
 
 		/// <summary>Draws a rectangle outline.</summary>
@@ -83,26 +66,6 @@ namespace RenraNia.Drawing
 		public virtual void z0to(XImageValue image, RectangleF destRect, RectangleF srcRect, GraphicsUnit srcUnit)
 		{
 			this.DrawImage(image, destRect, srcRect, srcUnit);
-		}
-
-		public PixelOffsetMode z0kdk()
-		{
-			return this.GetPixelOffsetMode();
-		}
-
-		public InterpolationMode z0sdk()
-		{
-			return this.GetInterpolationMode();
-		}
-
-		public void z0zfk(InterpolationMode mode)
-		{
-			this.SetInterpolationMode(mode);
-		}
-
-		public void z0zfk(PixelOffsetMode mode)
-		{
-			this.SetPixelOffsetMode(mode);
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace RenraNia.LANMEFEN
         /// The page is drawn into the PDF recorder through a graphics over it.
         /// </summary>
         public WriterPrintPDFPageEventArgs(RenraNia.Writer.Dom.XTextDocument document, zzz.z0ZzZzbvj recorder, int pageIndex, zzz.z0ZzZzjzj pageSettings)
-            : this(document, RenraNia.Drawing.DCGraphics.z0zfk(recorder), pageIndex, pageSettings)
+            : this(document, RenraNia.Drawing.DCGraphics.FromRecorder(recorder), pageIndex, pageSettings)
         {
         }
 

@@ -513,7 +513,7 @@ namespace RenraNia.Writer
         {
             get 
             { 
-                return this._graphics.z0pdk() ;
+                return this._graphics.GetImageFlag() ;
             }
             set 
             {
@@ -530,7 +530,7 @@ namespace RenraNia.Writer
 
         public void GraphicsDrawPDFImage(Image img, RectangleF rect, bool autoDisposeImage, byte[] nativeImageData)
         {
-            this._graphics.z0zfk(img, rect, autoDisposeImage, nativeImageData);
+            this._graphics.DrawImageToRecorder(img, rect, autoDisposeImage, nativeImageData);
         }
 
         public void GraphicsDrawImageUnscaled(Image image, int x, int y)
@@ -580,11 +580,11 @@ namespace RenraNia.Writer
         {
             get
             {
-                return this._graphics.z0sdk() ;
+                return this._graphics.GetInterpolationMode() ;
             }
             set
             {
-                this._graphics.z0zfk(value);
+                this._graphics.SetInterpolationMode(value);
             }
         }
 
@@ -592,11 +592,11 @@ namespace RenraNia.Writer
         {
             get
             {
-                return this._graphics.z0kdk() ;
+                return this._graphics.GetPixelOffsetMode() ;
             }
             set
             {
-                this._graphics.z0zfk(value);
+                this._graphics.SetPixelOffsetMode(value);
             }
         }
 
@@ -873,7 +873,7 @@ namespace RenraNia.Writer
 
         public void NativeDrawString(string text, XFontValue font , Rectangle rect, Color color, int format )
         {
-            this._graphics.z0zfk(text, font, rect, color, format);
+            this._graphics.DrawText(text, font, rect, color, format);
         }
         #endregion
  

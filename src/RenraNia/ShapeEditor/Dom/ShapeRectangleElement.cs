@@ -233,7 +233,7 @@ namespace RenraNia.ShapeEditor.Dom
 					{
 						RectangleF clipBounds;
 						clipBounds = z0ZzZzddf.z0utk (rectangleF, sizeF.Width, sizeF.Height + 10f, drfj.z0zfk_jiejie20250110151206 (), drfj.z0sdk ());
-						p0.z0adk ().z0zfk (this.OwnerDocument.z0qdk (), clipBounds);
+						p0.z0adk ().FillRectangle (this.OwnerDocument.z0qdk (), clipBounds);
 					}
 					p0.z0adk ().z0qo (this.z0jdk (), font, contentStyle.z0ksk (), rectangleF, drfj);
 				}

@@ -97,15 +97,15 @@ namespace RenraNia.ShapeEditor.Dom
                             {
                                 // Nearest-neighbor with half pixel offset keeps enlarged pixels as
                                 // sharp blocks.
-                                System.Drawing.Drawing2D.PixelOffsetMode oldMode1 = p0.z0adk().z0kdk();
-                                System.Drawing.Drawing2D.InterpolationMode oldMode = p0.z0adk().z0sdk();
-                                p0.z0adk().z0zfk( System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor );
-                                p0.z0adk().z0zfk( System.Drawing.Drawing2D.PixelOffsetMode.Half );
+                                System.Drawing.Drawing2D.PixelOffsetMode oldMode1 = p0.z0adk().GetPixelOffsetMode();
+                                System.Drawing.Drawing2D.InterpolationMode oldMode = p0.z0adk().GetInterpolationMode();
+                                p0.z0adk().SetInterpolationMode( System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor );
+                                p0.z0adk().SetPixelOffsetMode( System.Drawing.Drawing2D.PixelOffsetMode.Half );
                                 p0.z0adk().z0to( xvalue , interSection , sourceRect , System.Drawing.GraphicsUnit.Pixel );
                                 // Restores the previous modes, so later drawing on the same
                                 // surface is unaffected.
-                                p0.z0adk().z0zfk( oldMode );
-                                p0.z0adk().z0zfk( oldMode1 );
+                                p0.z0adk().SetInterpolationMode( oldMode );
+                                p0.z0adk().SetPixelOffsetMode( oldMode1 );
                             }
                         }
                     }

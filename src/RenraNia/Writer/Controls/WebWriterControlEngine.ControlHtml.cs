@@ -214,7 +214,7 @@ namespace RenraNia.Writer.Controls
             // Object and paragraph-flag checks come before the container check. An element
             // matching both kinds lands in one list only and is not descended into. The lists are
             // appended to, never cleared.
-            foreach (XTextElement element in container.Elements.z0xsk())
+            foreach (XTextElement element in container.Elements.ToArray())
             {
                 if (element is XTextObjectElement)
                 {

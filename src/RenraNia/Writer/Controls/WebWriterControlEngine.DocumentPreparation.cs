@@ -82,7 +82,7 @@ namespace RenraNia.Writer.Controls
             // paragraph flags lose elements from their parents.
             CollectElements(doc, containerList , objectList , paragraphFlagList);
 
-            foreach(XTextElement item in objectList.z0xsk())
+            foreach(XTextElement item in objectList.ToArray())
             {
                 XTextObjectElement obj = (XTextObjectElement)item;
                 // None drops the element from print and skips the other steps. Hidden keeps its
@@ -112,7 +112,7 @@ namespace RenraNia.Writer.Controls
                 }
             }
 
-            foreach(XTextElement item in containerList.z0xsk())
+            foreach(XTextElement item in containerList.ToArray())
             {
                 XTextContainerElement container = (XTextContainerElement)item;
                 if(container.PrintVisibility == ElementVisibility.None)
@@ -295,7 +295,7 @@ namespace RenraNia.Writer.Controls
             bool removeWhiteChars = pfstyles.Count > 0 && option.RemoveWhiteCharBeforePWhenPrint;
             if(removeWhiteChars)
             {
-                foreach(XTextElement item in paragraphFlagList.z0xsk())
+                foreach(XTextElement item in paragraphFlagList.ToArray())
                 {
                     XTextParagraphFlagElement flag = (XTextParagraphFlagElement)item;
                     XTextElementList elements = flag.Parent.Elements;

@@ -37,14 +37,6 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
-        /// A hyperlink of an element followed (Ctrl and click): raises the link click event.
-        /// </summary>
-        internal void z0kdk(WriterLinkEventArgs args)
-        {
-            this.PerformLinkClick(args);
-        }
-
-        /// <summary>
         /// Cursor over the left edge of a row's first cell, where a click selects the row.
         /// </summary>
         internal static Cursor z0odk()

@@ -587,7 +587,7 @@ namespace RenraNia.Writer.Dom
             {
                 return;
             }
-            foreach (XTextElement element in z0kak.z0xsk())
+            foreach (XTextElement element in z0kak.ToArray())
             {
                 if (element == null)
                 {
@@ -614,7 +614,7 @@ namespace RenraNia.Writer.Dom
             {
                 return;
             }
-            foreach (XTextElement element in z0kak.z0xsk())
+            foreach (XTextElement element in z0kak.ToArray())
             {
                 if (element != null)
                 {
@@ -1332,7 +1332,7 @@ namespace RenraNia.Writer.Dom
             base.Dispose();
             if (z0kak != null)
             {
-                foreach (XTextElement element in z0kak.z0xsk())
+                foreach (XTextElement element in z0kak.ToArray())
                 {
                     if (element != null)
                     {

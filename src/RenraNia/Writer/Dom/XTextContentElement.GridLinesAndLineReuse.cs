@@ -325,7 +325,7 @@ namespace RenraNia.Writer.Dom
                 {
                     // When z0kak is set, the y value is written in blue 100 units to the left of
                     // the bounds.
-                    graphics.z0zfk( y.ToString(), new XFontValue(), Color.Blue, bounds.Left - 100f, y );
+                    graphics.DrawString( y.ToString(), new XFontValue(), Color.Blue, bounds.Left - 100f, y );
                 }
             }
         }

@@ -82,7 +82,7 @@ namespace RenraNia.Writer.Dom
                 lineClipBounds = RectangleF.Intersect(lineClipBounds, vs.z0cdk());
             }
             int lineCount = this.cz.z0isk();
-            XTextLine[] lines = this.cz.z0idk();
+            XTextLine[] lines = this.cz.ToArray();
             float baseLeft = AbsoluteBoundsClipRect.Left;
             float baseTop = AbsoluteBoundsClipRect.Top;
 
@@ -200,12 +200,12 @@ namespace RenraNia.Writer.Dom
                     lineClip.Height += 3f;
                 }
                 // The stamp lets the clip be reset after the line only if something changed it.
-                int clipStamp = vs.z0yqk.z0udk();
+                int clipStamp = vs.z0yqk.GetClipVersion();
                 // The clip is replaced only when the intersection cut the line vertically.
                 bool setLineClip = lineClip.Top != lineTop || lineClip.Height != lineHeight;
                 if (setLineClip)
                 {
-                    vs.z0yqk.z0zfk(lineClip, CombineMode.Replace);
+                    vs.z0yqk.SetClip(lineClip, CombineMode.Replace);
                 }
 
                 // 绘制行内元素
@@ -400,7 +400,7 @@ namespace RenraNia.Writer.Dom
                             {
                                 // The clip is put back to lineClip before each non-text element
                                 // paints.
-                                vs.z0yqk.z0zfk(lineClip, CombineMode.Replace);
+                                vs.z0yqk.SetClip(lineClip, CombineMode.Replace);
                             }
                             if (element.z0rsk)
                             {
@@ -467,7 +467,7 @@ namespace RenraNia.Writer.Dom
                 }
                 this.z0ldk(vs);
                 // The clip is reset only if its stamp moved during the line.
-                bool clipChanged = vs.z0yqk.z0udk() != clipStamp;
+                bool clipChanged = vs.z0yqk.GetClipVersion() != clipStamp;
                 if (clipChanged)
                 {
                     vs.z0yqk.z0dp();

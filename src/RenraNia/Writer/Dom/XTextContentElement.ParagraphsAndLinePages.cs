@@ -33,7 +33,7 @@ namespace RenraNia.Writer.Dom
             item.OwnerDocument = this.OwnerDocument;
             item.Parent = this;
 			results.Add( item );
-			foreach( XTextElement ele in srcElements.z0xsk() )
+			foreach( XTextElement ele in srcElements.ToArray() )
 			{
 				if( ele is XTextParagraphFlagElement )
 				{
@@ -52,7 +52,7 @@ namespace RenraNia.Writer.Dom
 					item.Elements.Add( ele );
 				}
 			}
-			foreach( XTextParagraphElement p2 in results.z0xsk() )
+			foreach( XTextParagraphElement p2 in results.ToArray() )
 			{
 				XTextElementList fixedList = XTextElement.FixElements( p2.Elements , false , null );
 				p2.Elements.Clear();
@@ -388,7 +388,7 @@ namespace RenraNia.Writer.Dom
             // The point is made relative to this element, the frame that line positions use.
             float locX = imageX - ((XTextElement)this).z0wdk();
             float locY = imageY - this.z0hsk();
-            XTextLine[] lines = lineList.z0idk();
+            XTextLine[] lines = lineList.ToArray();
             int lineCount = lineList.z0isk();
             if (needFind)
             {
@@ -611,12 +611,12 @@ namespace RenraNia.Writer.Dom
                 {
                     XTextTableElement tableEle = line.z0hsk();
                     foreach (RenraNia.Writer.Dom.XTextTableRowElement row 
-                        in tableEle.z0fdk().z0xsk() )
+                        in tableEle.z0fdk().ToArray() )
                     {
                         if (row.z0rsk)
                         {
                             int tempIndex = index;
-                            foreach (XTextTableCellElement cell in row.z0ddk().z0xsk() )
+                            foreach (XTextTableCellElement cell in row.z0ddk().ToArray() )
                             {
                                 if (cell.RuntimeVisible == false)
                                 {

@@ -92,7 +92,7 @@ namespace RenraNia.Writer.Dom
             {
                 List<XTextElement> list = null;
                 int count = content.z0isk();
-                XTextElement[] elements = content.z0idk();
+                XTextElement[] elements = content.ToArray();
                 for (int index = 0; index < count; index++)
                 {
                     if (this.z0ldk(elements[index]))

@@ -195,7 +195,7 @@ namespace RenraNia.Writer.Dom
             }
             else if (lockAlgin)
             {
-                foreach (XTextLine line in lines.z0xsk())
+                foreach (XTextLine line in lines.ToArray())
                 {
                     if (line.z0jsk())
                     {
@@ -259,7 +259,7 @@ namespace RenraNia.Writer.Dom
                     if (line.z0rdk() != bkfhs[i * 2]
                        || line.z0pdk() != bkfhs[i * 2 + 1])
                     {
-                        foreach (XTextElement ele in line.z0xsk())
+                        foreach (XTextElement ele in line.ToArray())
                         {
                             ownerDoc.z0rdk(ele);
                         }
@@ -322,7 +322,7 @@ namespace RenraNia.Writer.Dom
                     }
                 }
                 // Line positions are reset from z0rdk, so repeated calls do not add up shifts.
-                foreach (XTextLine line in Lines.z0xsk())
+                foreach (XTextLine line in Lines.ToArray())
                 {
                     line.z0kdk_jiejie20250110151206(line.z0rdk());
                 }

@@ -380,7 +380,7 @@ namespace RenraNia.Writer.Dom
 				int startIndex = 0;
 				int count = m_rawElements.z0isk();
 				List<int> indexList = new List<int>();
-				XTextElement[] elements = m_rawElements.z0idk();
+				XTextElement[] elements = m_rawElements.ToArray();
 				List<XTextElement> objects = null;
 				// In one pass, each element gets its position in the flattened list, flags are
 				// indexed and surround objects are collected.
@@ -473,7 +473,7 @@ namespace RenraNia.Writer.Dom
             if ( cz != null )
             {
                 // True as soon as any line fails z0odk. False when there are no lines.
-                foreach ( XTextLine line in cz.z0xsk() )
+                foreach ( XTextLine line in cz.ToArray() )
                 {
                     if ( ! line.z0odk() )
                     {
@@ -494,7 +494,7 @@ namespace RenraNia.Writer.Dom
             }
             element.z0jak = null;
             ( ( XTextContainerElement ) element ).z0msk++;
-            XTextElement[] children = element.Elements.z0idk();
+            XTextElement[] children = element.Elements.ToArray();
             int count = element.Elements.z0isk();
             for ( int index = 0 ; index < count ; index++ )
             {
@@ -509,9 +509,9 @@ namespace RenraNia.Writer.Dom
                 {
                     XTextTableElement table = ( XTextTableElement ) child;
                     table.z0nsk = true;
-                    foreach ( XTextElement row in table.z0fdk().z0xsk() )
+                    foreach ( XTextElement row in table.z0fdk().ToArray() )
                     {
-                        foreach ( XTextElement cell in row.Elements.z0xsk() )
+                        foreach ( XTextElement cell in row.Elements.ToArray() )
                         {
                             // Every child of a table row is cast to a cell. A child of any other
                             // type throws InvalidCastException.
@@ -638,7 +638,7 @@ namespace RenraNia.Writer.Dom
                 XTextElement lastElement = null;
                 z0ZzZzrqj lastBorderArea = null;
                 int length = line.z0isk();
-                XTextElement[] elements = line.z0idk();
+                XTextElement[] elements = line.ToArray();
                 for ( int index2 = 0 ; index2 < length ; index2 ++ )
                 {
                     XTextElement current = elements[ index2 ];
@@ -780,7 +780,7 @@ namespace RenraNia.Writer.Dom
                 {
                     tru = null;
                 }
-                foreach( XTextElement e in this.Elements.z0xsk() )
+                foreach( XTextElement e in this.Elements.ToArray() )
                 {
                     if( e == tru )
                         continue;

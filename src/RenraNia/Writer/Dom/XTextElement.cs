@@ -1359,7 +1359,7 @@ namespace RenraNia.Writer.Dom
             XTextContainerElement container = this as XTextContainerElement;
             if (container != null && container.HasElements())
             {
-                foreach (XTextElement element in container.Elements.z0xsk())
+                foreach (XTextElement element in container.Elements.ToArray())
                 {
                     if (element != null)
                     {

@@ -120,9 +120,9 @@ namespace RenraNia.Writer.Dom
                                     // mouse exactly.
                                     ch
 = ( this._RulerValue - this.GetScaleList()[i].z0ldk() ) / ( this.GetScaleList()[i - 1].z0ldk() - this.GetScaleList()[i].z0ldk() ) * ( this.GetScaleList()[i - 1].z0zfk() - this.GetScaleList()[i].z0zfk() ) + this.GetScaleList()[i].z0zfk();
-                                    args.z0yqk.z0zfk( zzz.z0ZzZzmlf.z0ddk , this._TextFont , Color.Red , this.ViewBounds.X + ch * width + (float)( this.ClientWidth * 0.05 ) - size0.Width / 2 , this.ViewBounds.Y + markTop + pen0.Width );
+                                    args.z0yqk.DrawString( zzz.z0ZzZzmlf.z0ddk , this._TextFont , Color.Red , this.ViewBounds.X + ch * width + (float)( this.ClientWidth * 0.05 ) - size0.Width / 2 , this.ViewBounds.Y + markTop + pen0.Width );
                                     args.z0yqk.z0bo( pen1 , this.ViewBounds.X + ch * width + (float)( this.ClientWidth * 0.05 ) , this.ViewBounds.Y + y3 , this.ViewBounds.X + ch * width + (float)( this.ClientWidth * 0.05 ) , this.ViewBounds.Y + y3 + this._PointerHeight );
-                                    args.z0yqk.z0zfk( _RulerValue.ToString() , this._TextFont , color0 , this.ViewBounds.X + ch * width + (float)( this.ClientWidth * 0.05 ) - args.z0zfk( _RulerValue.ToString() , this._TextFont ).Width / 2 , this.ViewBounds.Y + y2 );
+                                    args.z0yqk.DrawString( _RulerValue.ToString() , this._TextFont , color0 , this.ViewBounds.X + ch * width + (float)( this.ClientWidth * 0.05 ) - args.z0zfk( _RulerValue.ToString() , this._TextFont ).Width / 2 , this.ViewBounds.Y + y2 );
                                 }
                                 if( rate <= this.GetScaleList()[i].z0zfk() && rate >= this.GetScaleList()[i - 1].z0zfk() )
                                 {
@@ -131,9 +131,9 @@ namespace RenraNia.Writer.Dom
                                     this._RulerValue = float.Parse( ce.ToString( this._Precision ) );
                                     ch
 = ( this._RulerValue - this.GetScaleList()[i - 1].z0ldk() ) / ( this.GetScaleList()[i].z0ldk() - this.GetScaleList()[i - 1].z0ldk() ) * ( this.GetScaleList()[i].z0zfk() - this.GetScaleList()[i - 1].z0zfk() ) + this.GetScaleList()[i - 1].z0zfk();
-                                    args.z0yqk.z0zfk( zzz.z0ZzZzmlf.z0ddk , this._TextFont , Color.Red , this.ViewBounds.X + ch * width + (float)( this.ClientWidth * 0.05 ) - size0.Width / 2 , this.ViewBounds.Y + markTop + pen0.Width );
+                                    args.z0yqk.DrawString( zzz.z0ZzZzmlf.z0ddk , this._TextFont , Color.Red , this.ViewBounds.X + ch * width + (float)( this.ClientWidth * 0.05 ) - size0.Width / 2 , this.ViewBounds.Y + markTop + pen0.Width );
                                     args.z0yqk.z0bo( pen1 , this.ViewBounds.X + ch * width + (float)( this.ClientWidth * 0.05 ) , this.ViewBounds.Y + y3 , this.ViewBounds.X + ch * width + (float)( this.ClientWidth * 0.05 ) , this.ViewBounds.Y + y3 + this._PointerHeight );
-                                    args.z0yqk.z0zfk( _RulerValue.ToString() , this._TextFont , color0 , this.ViewBounds.X + ch * width + (float)( this.ClientWidth * 0.05 ) - args.z0zfk( _RulerValue.ToString() , this._TextFont ).Width / 2 , this.ViewBounds.Y + y2 );
+                                    args.z0yqk.DrawString( _RulerValue.ToString() , this._TextFont , color0 , this.ViewBounds.X + ch * width + (float)( this.ClientWidth * 0.05 ) - args.z0zfk( _RulerValue.ToString() , this._TextFont ).Width / 2 , this.ViewBounds.Y + y2 );
                                 }
                             }
                         }
@@ -145,23 +145,23 @@ namespace RenraNia.Writer.Dom
                             {
                                 float ratio = ( this.GetRulerValue() - this.GetScaleList()[i - 1].z0ldk() ) / ( this.GetScaleList()[i].z0ldk() - this.GetScaleList()[i - 1].z0ldk() );
                                 float pos = ratio * ( this.GetScaleList()[i].z0zfk() - this.GetScaleList()[i - 1].z0zfk() ) + this.GetScaleList()[i - 1].z0zfk();
-                                args.z0yqk.z0zfk( zzz.z0ZzZzmlf.z0ddk , this._TextFont , Color.Red , this.ViewBounds.X + pos * width + (float)( this.ClientWidth * 0.05 ) - size0.Width / 2 , this.ViewBounds.Y + markTop + pen0.Width );
-                                args.z0yqk.z0zfk( this.GetRulerValue().ToString() , this._TextFont , color0 , this.ViewBounds.X + pos * width + (float)( this.ClientWidth * 0.05 ) - args.z0zfk( this.GetRulerValue().ToString() , this._TextFont ).Width / 2 , this.ViewBounds.Y + y2 );
+                                args.z0yqk.DrawString( zzz.z0ZzZzmlf.z0ddk , this._TextFont , Color.Red , this.ViewBounds.X + pos * width + (float)( this.ClientWidth * 0.05 ) - size0.Width / 2 , this.ViewBounds.Y + markTop + pen0.Width );
+                                args.z0yqk.DrawString( this.GetRulerValue().ToString() , this._TextFont , color0 , this.ViewBounds.X + pos * width + (float)( this.ClientWidth * 0.05 ) - args.z0zfk( this.GetRulerValue().ToString() , this._TextFont ).Width / 2 , this.ViewBounds.Y + y2 );
                                 args.z0yqk.z0bo( pen1 , this.ViewBounds.X + pos * width + (float)( this.ClientWidth * 0.05 ) , this.ViewBounds.Y + y3 , this.ViewBounds.X + pos * width + (float)( this.ClientWidth * 0.05 ) , this.ViewBounds.Y + y3 + this._PointerHeight );
                             }
                             if( this.GetRulerValue() >= this.GetScaleList()[i - 1].z0ldk() && this.GetRulerValue() <= this.GetScaleList()[i].z0ldk() )
                             {
                                 float ratio = ( this.GetRulerValue() - this.GetScaleList()[i - 1].z0ldk() ) / ( this.GetScaleList()[i].z0ldk() - this.GetScaleList()[i - 1].z0ldk() );
                                 float pos = ratio * ( this.GetScaleList()[i].z0zfk() - this.GetScaleList()[i - 1].z0zfk() ) + this.GetScaleList()[i - 1].z0zfk();
-                                args.z0yqk.z0zfk( zzz.z0ZzZzmlf.z0ddk , this._TextFont , Color.Red , this.ViewBounds.X + pos * width + (float)( this.ClientWidth * 0.05 ) - size0.Width / 2 , this.ViewBounds.Y + markTop + pen0.Width );
-                                args.z0yqk.z0zfk( this.GetRulerValue().ToString() , this._TextFont , color0 , this.ViewBounds.X + pos * width + (float)( this.ClientWidth * 0.05 ) - args.z0zfk( this.GetRulerValue().ToString() , this._TextFont ).Width / 2 , this.ViewBounds.Y + y2 );
+                                args.z0yqk.DrawString( zzz.z0ZzZzmlf.z0ddk , this._TextFont , Color.Red , this.ViewBounds.X + pos * width + (float)( this.ClientWidth * 0.05 ) - size0.Width / 2 , this.ViewBounds.Y + markTop + pen0.Width );
+                                args.z0yqk.DrawString( this.GetRulerValue().ToString() , this._TextFont , color0 , this.ViewBounds.X + pos * width + (float)( this.ClientWidth * 0.05 ) - args.z0zfk( this.GetRulerValue().ToString() , this._TextFont ).Width / 2 , this.ViewBounds.Y + y2 );
                                 args.z0yqk.z0bo( pen1 , this.ViewBounds.X + pos * width + (float)( this.ClientWidth * 0.05 ) , this.ViewBounds.Y + y3 , this.ViewBounds.X + pos * width + (float)( this.ClientWidth * 0.05 ) , this.ViewBounds.Y + y3 + this._PointerHeight );
                             }
 
                         }
                     }
                     args.z0yqk.z0bo( pen0 , this.ViewBounds.X + width * sp.z0zfk() + (float)( this.ClientWidth * 0.05 ) , this.ViewBounds.Y + tickTop , this.ViewBounds.X + width * sp.z0zfk() + (float)( this.ClientWidth * 0.05 ) , this.ViewBounds.Y + tickTop + this._TickHeight );
-                    args.z0yqk.z0zfk( this.GetScaleList()[i].z0ldk().ToString() , this._TextFont , color1 , this.ViewBounds.X + width * sp.z0zfk() + (float)( this.ClientWidth * 0.05 ) - args.z0zfk( this.GetScaleList()[i].z0ldk().ToString() , this._TextFont ).Width / 2 , this.ViewBounds.Y + y1 );
+                    args.z0yqk.DrawString( this.GetScaleList()[i].z0ldk().ToString() , this._TextFont , color1 , this.ViewBounds.X + width * sp.z0zfk() + (float)( this.ClientWidth * 0.05 ) - args.z0zfk( this.GetScaleList()[i].z0ldk().ToString() , this._TextFont ).Width / 2 , this.ViewBounds.Y + y1 );
                 }
                 args.z0yqk.z0bo( pen0 , this.ViewBounds.X + (float)( this.ClientWidth * 0.05 ) , this.ViewBounds.Y + scaleTop + this._ScaleHeight , this.ViewBounds.X + (float)( this.ClientWidth * 0.05 ) + width , this.ViewBounds.Y + scaleTop + this._ScaleHeight );
 
@@ -196,7 +196,7 @@ namespace RenraNia.Writer.Dom
                     // A drag past either end draws no marker and keeps the previous value.
                     if( ce >= this._MinScale && ce <= this._MaxScale )
                     {
-                        args.z0yqk.z0zfk( zzz.z0ZzZzmlf.z0ddk , this._TextFont , color0 , this.ViewBounds.X + x + valueRate * stepWidth * scaleCount - size0.Width / 2 , this.ViewBounds.Y + markTop + pen0.Width );
+                        args.z0yqk.DrawString( zzz.z0ZzZzmlf.z0ddk , this._TextFont , color0 , this.ViewBounds.X + x + valueRate * stepWidth * scaleCount - size0.Width / 2 , this.ViewBounds.Y + markTop + pen0.Width );
                         pen0.Width = this._LineWidth;
                         // Ticks and baseline are already drawn with pen0 by this point. Drawing
                         // them after this line would colour them red too.
@@ -205,17 +205,17 @@ namespace RenraNia.Writer.Dom
                         // The value changes only here during painting, and always after rounding
                         // with Precision.
                         this._RulerValue = float.Parse( ce.ToString( this._Precision ) );
-                        args.z0yqk.z0zfk( _RulerValue.ToString() , this._TextFont , color0 , this.ViewBounds.X + x + valueRate * stepWidth * scaleCount - args.z0zfk( _RulerValue.ToString() , this._TextFont ).Width / 2 , this.ViewBounds.Y + y2 );
+                        args.z0yqk.DrawString( _RulerValue.ToString() , this._TextFont , color0 , this.ViewBounds.X + x + valueRate * stepWidth * scaleCount - args.z0zfk( _RulerValue.ToString() , this._TextFont ).Width / 2 , this.ViewBounds.Y + y2 );
                     }
                 }
                 else
                 {
-                    args.z0yqk.z0zfk( zzz.z0ZzZzmlf.z0ddk , this._TextFont , color0 , this.ViewBounds.X + markX , this.ViewBounds.Y + markTop + pen0.Width );
+                    args.z0yqk.DrawString( zzz.z0ZzZzmlf.z0ddk , this._TextFont , color0 , this.ViewBounds.X + markX , this.ViewBounds.Y + markTop + pen0.Width );
                     float zx = x + valueOffset;
                     // The value text is centred using the width measured before drawing from the
                     // same _RulerValue.
                     float zy = x + valueOffset - size1.Width / 2;
-                    args.z0yqk.z0zfk( _RulerValue.ToString() , this._TextFont , color0 , this.ViewBounds.X + zy , this.ViewBounds.Y + y2 );
+                    args.z0yqk.DrawString( _RulerValue.ToString() , this._TextFont , color0 , this.ViewBounds.X + zy , this.ViewBounds.Y + y2 );
                     pen0.Width = this._LineWidth;
                     pen0.Color = Color.Red;
                     args.z0yqk.z0bo( pen0 , this.ViewBounds.X + zx , this.ViewBounds.Y + y3 , this.ViewBounds.X + zx , this.ViewBounds.Y + y3 + this._PointerHeight );
@@ -226,7 +226,7 @@ namespace RenraNia.Writer.Dom
                 // ticks drawn above one to one.
                 for( int index = this._MinScale ; index <= this._MaxScale ; index++ )
                 {
-                    args.z0yqk.z0zfk( index.ToString() , this._ScaleFont , color1 , this.ViewBounds.X + x1 + labelIndex * stepWidth , this.ViewBounds.Y + y1 );
+                    args.z0yqk.DrawString( index.ToString() , this._ScaleFont , color1 , this.ViewBounds.X + x1 + labelIndex * stepWidth , this.ViewBounds.Y + y1 );
                     labelIndex++;
                 }
                 MouseDragging = false;

@@ -57,7 +57,7 @@ namespace RenraNia.Writer.Dom
                 view.Inflate(4, 4);
                 clip = RectangleF.Intersect(clip, view);
             }
-            args.z0yqk.z0zfk(clip, System.Drawing.Drawing2D.CombineMode.Replace);
+            args.z0yqk.SetClip(clip, System.Drawing.Drawing2D.CombineMode.Replace);
             foreach (XTextTableRowElement row in this.Rows)
             {
                 if (row.Visible == false)
