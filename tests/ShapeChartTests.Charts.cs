@@ -417,9 +417,9 @@ namespace RenraNia.Writer.Tests
             ChartItemCollection items = binder.GetItems().z0fdk();
             Assert.Equal(2, items.Count);
             // Every series gets one value per axis text; B never had a Q1 row, so Q1 stays 0.
-            Assert.Equal(new[] { "Q1", "Q2" }, new[] { items["A"].z0ldk()[0].AxisText, items["A"].z0ldk()[1].AxisText });
-            Assert.Equal(new[] { 10d, 20d }, new[] { items["A"].z0ldk()[0].z0fdk(), items["A"].z0ldk()[1].z0fdk() });
-            Assert.Equal(new[] { 0d, 5d }, new[] { items["B"].z0ldk()[0].z0fdk(), items["B"].z0ldk()[1].z0fdk() });
+            Assert.Equal(new[] { "Q1", "Q2" }, new[] { items["A"].GetValues()[0].AxisText, items["A"].GetValues()[1].AxisText });
+            Assert.Equal(new[] { 10d, 20d }, new[] { items["A"].GetValues()[0].GetValue(), items["A"].GetValues()[1].GetValue() });
+            Assert.Equal(new[] { 0d, 5d }, new[] { items["B"].GetValues()[0].GetValue(), items["B"].GetValues()[1].GetValue() });
         }
 
         [Fact]
@@ -428,7 +428,7 @@ namespace RenraNia.Writer.Tests
             ChartItemCollection items = ((zzz.z0ZzZzphj)BindRows(
                 new string[] { "", "Q1", "Q2" },
                 new string[] { "A", "10", null })).z0fdk();
-            Assert.Equal(new[] { 10d, 0d }, new[] { items["A"].z0ldk()[0].z0fdk(), items["A"].z0ldk()[1].z0fdk() });
+            Assert.Equal(new[] { 10d, 0d }, new[] { items["A"].GetValues()[0].GetValue(), items["A"].GetValues()[1].GetValue() });
         }
 
         [Fact]

@@ -57,7 +57,7 @@ namespace RenraNia
                                 while ( enumerator . MoveNext ( ) )
                                 {
                                     XTextTableCellElement cell = ( XTextTableCellElement ) enumerator . Current ;
-                                    if ( selection . z0ldk ( cell ) )
+                                    if ( selection . Contains ( cell ) )
                                     {
                                         hasSelected = true ;
                                     }
@@ -82,7 +82,7 @@ namespace RenraNia
                                 while ( enumerator . MoveNext ( ) )
                                 {
                                     XTextTableCellElement cell = ( XTextTableCellElement ) enumerator . Current ;
-                                    if ( selection . z0ldk ( cell ) )
+                                    if ( selection . Contains ( cell ) )
                                     {
                                         hasSelected = true ;
                                     }
@@ -142,7 +142,7 @@ namespace RenraNia
                         // counts as partly selected.
                         if ( container is XTextTableCellElement )
                         {
-                            if ( ! selection . z0ldk ( ( XTextTableCellElement ) container ) )
+                            if ( ! selection . Contains ( ( XTextTableCellElement ) container ) )
                             {
                                 result = z0cbk . z0ldk ;
                             }
@@ -157,7 +157,7 @@ namespace RenraNia
                                     // A row counts as fully selected only if every cell is
                                     // selected. Where z0jdk() returns a cell, that cell is tested
                                     // in place of this one.
-                                    if ( ! selection . z0ldk ( cell . z0jdk ( ) == null ? cell : cell . z0jdk ( ) ) )
+                                    if ( ! selection . Contains ( cell . z0jdk ( ) == null ? cell : cell . z0jdk ( ) ) )
                                     {
                                         result = z0cbk . z0ldk ;
                                         break ;
@@ -456,7 +456,7 @@ namespace RenraNia
                         changingArgs . Element = container ;
                         changingArgs . ElementIndex = startIndex ;
                         changingArgs . DeletingElements = deletingElements ;
-                        container . z0ddk ( changingArgs ) ;
+                        container . RaiseBubbleOnContentChanging ( changingArgs ) ;
                         // A cancelled change returns 0 before the removal. The list-number refresh
                         // above has already been marked and logged by then.
                         if ( changingArgs . z0zfk ( ) )

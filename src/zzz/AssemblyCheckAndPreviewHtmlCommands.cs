@@ -63,7 +63,7 @@ namespace zzz
 			{
 				// The engine call runs before the reply is written, and neither happens when the
 				// assemblies match.
-				WebWriterControlEngine.z0ydk();
+				WebWriterControlEngine.CheckReleaseDay();
 				p0.z0jdk().ResponseWrite(z0ZzZzgdf.z0ddk);
 			}
 		}
@@ -149,7 +149,7 @@ namespace zzz
 							if (checkBox.z0fdk() != null)
 							{
 								checkBox.z0fdk().Clear();
-								checkBox.z0zfk((UserHistoryInfoList)null);
+								checkBox.SetUserTrace((UserHistoryInfoList)null);
 							}
 						}
 					}

@@ -124,10 +124,10 @@ namespace zzz
                 for (int j = 1; j < p0.Columns.Count; j++)
                 {
                     RenraNia.Chart.ChartItemValue value2 = new RenraNia.Chart.ChartItemValue();
-                    value2.z0zfk(System.DBNull.Value.Equals(row[j]) ? 0.0 : System.Convert.ToDouble(row[j]));
-                    value2.z0zfk(item.Text + zzz.z0ZzZzmxg.z0lak + System.Convert.ToString(row[j]));
+                    value2.SetValue(System.DBNull.Value.Equals(row[j]) ? 0.0 : System.Convert.ToDouble(row[j]));
+                    value2.SetText(item.Text + zzz.z0ZzZzmxg.z0lak + System.Convert.ToString(row[j]));
                     value2.AxisText = System.Convert.ToString(p0.Rows[0][j]);
-                    item.z0ldk().Add(value2);
+                    item.GetValues().Add(value2);
                 }
                 this.GetItems().z0fdk().Add(item);
             }
@@ -235,18 +235,18 @@ namespace zzz
                     // Null or DBNull values are stored as 0.
                     if ((obj3 == null) || System.DBNull.Value.Equals(obj3))
                     {
-                        value2.z0zfk(0.0);
+                        value2.SetValue(0.0);
                     }
                     else
                     {
-                        value2.z0zfk(System.Convert.ToDouble(obj3));
+                        value2.SetValue(System.Convert.ToDouble(obj3));
                     }
                     // Text, tip text and link are set only when their expression has content.
                     // Otherwise they keep the values a new ChartItemValue starts with.
                     bool flag3 = this.HasContent(this.GetTextExpression());
                     if (flag3)
                     {
-                        value2.z0zfk(z0ZzZzddf.z0prk(obj2, this.GetTextExpression(), this.GetTextFormat()));
+                        value2.SetText(z0ZzZzddf.z0prk(obj2, this.GetTextExpression(), this.GetTextFormat()));
                     }
                     if (this.HasContent(this.GetTipTextExpression()))
                     {
@@ -279,7 +279,7 @@ namespace zzz
                         value4 = new RenraNia.Chart.ChartItemValue();
                     }
                     value4.AxisText = (string)arrayList[k];
-                    item3.z0ldk().Add(value4);
+                    item3.GetValues().Add(value4);
                 }
                 item3.Tag = null;
             }

@@ -85,7 +85,7 @@ namespace zzz
             bool result = false;
             string message = string.Empty;
             string input = context.z0jdk().ReadAllInputString();
-            System.Collections.Generic.Dictionary<string, string> dictionary = this.z0ldk(input);
+            System.Collections.Generic.Dictionary<string, string> dictionary = this.ParseParameters(input);
             if (dictionary == null)
             {
                 result = false;
@@ -199,7 +199,7 @@ namespace zzz
             bool result = false;
             string message = string.Empty;
             string input = context.z0jdk().ReadAllInputString();
-            System.Collections.Generic.Dictionary<string, string> dictionary = this.z0ldk(input);
+            System.Collections.Generic.Dictionary<string, string> dictionary = this.ParseParameters(input);
             if (dictionary == null)
             {
                 result = false;
@@ -289,7 +289,7 @@ namespace zzz
             bool result = false;
             string message = string.Empty;
             string input = context.z0jdk().ReadAllInputString();
-            System.Collections.Generic.Dictionary<string, string> dictionary = this.z0ldk(input);
+            System.Collections.Generic.Dictionary<string, string> dictionary = this.ParseParameters(input);
             if (dictionary == null)
             {
                 result = false;
@@ -379,7 +379,7 @@ namespace zzz
                 if (usePost)
                 {
                     string input = context.z0jdk().ReadAllInputString();
-                    System.Collections.Generic.Dictionary<string, string> dictionary = this.z0ldk(input);
+                    System.Collections.Generic.Dictionary<string, string> dictionary = this.ParseParameters(input);
                     if (dictionary == null)
                     {
                         failed = true;
@@ -517,7 +517,7 @@ namespace zzz
                 if (usePost)
                 {
                     string input = context.z0jdk().ReadAllInputString();
-                    System.Collections.Generic.Dictionary<string, string> dictionary = this.z0ldk(input);
+                    System.Collections.Generic.Dictionary<string, string> dictionary = this.ParseParameters(input);
                     if (dictionary == null)
                     {
                         failed = true;
@@ -655,7 +655,7 @@ namespace zzz
             bool success = false;
             string message = string.Empty;
             string input = context.z0jdk().ReadAllInputString();
-            System.Collections.Generic.Dictionary<string, string> dictionary = this.z0ldk(input);
+            System.Collections.Generic.Dictionary<string, string> dictionary = this.ParseParameters(input);
             if (dictionary == null)
             {
                 success = false;
@@ -698,7 +698,7 @@ namespace zzz
                     }
                     else if (useNew)
                     {
-                        result = temperatureDocument.z0ldk();
+                        result = temperatureDocument.SaveToString();
                         success = true;
                     }
                     else

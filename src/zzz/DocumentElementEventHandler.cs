@@ -628,7 +628,7 @@ namespace zzz
                 moveArgs.z0zfk(element.OwnerDocument);
                 XTextContainerElement moveParent = element.Parent;
                 moveArgs.z0zfk(moveParent);
-                moveParent.z0tr(moveArgs);
+                moveParent.RaiseBubbleOnContentChanged(moveArgs);
                 element.OwnerDocument.OnDocumentContentChanged();
                 return true;
             }
@@ -673,7 +673,7 @@ namespace zzz
             resizeArgs.z0zfk(element.OwnerDocument);
             XTextContainerElement resizeParent = element.Parent;
             resizeArgs.z0zfk(resizeParent);
-            resizeParent.z0tr(resizeArgs);
+            resizeParent.RaiseBubbleOnContentChanged(resizeArgs);
             element.OwnerDocument.OnDocumentContentChanged();
             return true;
         }

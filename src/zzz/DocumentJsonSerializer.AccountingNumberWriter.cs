@@ -283,7 +283,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0lvj, p1.z0vdk());
             }
-            p0.z0ldk(z0ZzZzvmk.z0thj, ((XTextFieldElementBase)p1).z0jdk());
+            p0.z0ldk(z0ZzZzvmk.z0thj, ((XTextFieldElementBase)p1).GetStartText());
             // -1 is the default style index and is left out. Index 0 is a real value and is
             // written.
             if (p1.StyleIndex != -1)

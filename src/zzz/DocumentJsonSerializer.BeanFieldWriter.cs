@@ -317,7 +317,7 @@ namespace zzz
 			#endregion
 			writer.z0ldk( 
 			z0ZzZzvmk.z0thj 
-				, text.z0jdk() 
+				, text.GetStartText() 
 				);
 			// A StyleIndex of -1 means no style and is not stored.
 			bool hasStyleIndex = 

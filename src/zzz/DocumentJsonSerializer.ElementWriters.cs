@@ -120,7 +120,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0ksj, element.ReferencedDataName);
             writer.z0ldk(z0ZzZzvmk.z0jik, element.z0ydk());
             writer.z0ldk(z0ZzZzvmk.z0dnk, element.ShowPageIndex);
-            writer.z0ldk(z0ZzZzvmk.z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
+            writer.z0ldk(z0ZzZzvmk.z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).GetStartText());
             writer.z0ldk(z0ZzZzvmk.z0agj, element.StyleIndex);
             writer.z0ldk(z0ZzZzvmk.z0waj, element.TextColor);
             writer.z0ldk(z0ZzZzvmk.z0xoj, element.ToolTip);
@@ -234,7 +234,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0ksj, field.ReferencedDataName);
             writer.z0ldk(z0ZzZzvmk.z0wij, field.ReplaceUpdateMode);
             writer.z0ldk(z0ZzZzvmk.z0zuj, field.SaveLinkedContent);
-            writer.z0ldk(z0ZzZzvmk.z0thj, field.z0jdk());
+            writer.z0ldk(z0ZzZzvmk.z0thj, field.GetStartText());
             writer.z0ldk(z0ZzZzvmk.z0agj, field.StyleIndex);
             writer.z0ldk(z0ZzZzvmk.z0waj, field.TextColor);
             writer.z0ldk(z0ZzZzvmk.z0xoj, field.ToolTip);

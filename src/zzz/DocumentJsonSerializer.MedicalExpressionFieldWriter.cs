@@ -278,7 +278,7 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0lvj, p1.z0vdk());
 			}
-			p0.z0ldk(z0ZzZzvmk.z0thj, ((XTextFieldElementBase)p1).z0jdk());
+			p0.z0ldk(z0ZzZzvmk.z0thj, ((XTextFieldElementBase)p1).GetStartText());
 			if (p1.z0bdk() != 0)
 			{
 				p0.z0ldk(z0ZzZzvmk.z0gjj, p1.z0bdk());

@@ -119,7 +119,7 @@ namespace zzz
 			{
 				throw new ArgumentNullException(z0ZzZzdjf.z0iak);
 			}
-			this.documentFlag = document.z0cek();
+			this.documentFlag = document.IsLoadingDocument();
 			this.behaviorFlag = document.z0ai().z0gdk();
 			this.singleSelectedElement = document.SingleSelectedElement;
 			try
@@ -344,7 +344,7 @@ namespace zzz
 			{
 				return cell.IsSelected;
 			}
-			return this.selection != null && this.selection.z0ldk(cell);
+			return this.selection != null && this.selection.Contains(cell);
 		}
 
 		public void SetDrawScale(float value)

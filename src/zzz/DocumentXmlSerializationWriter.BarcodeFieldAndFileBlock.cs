@@ -637,7 +637,7 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.z0edk()));
             }
 
-            this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0jdk());
+            this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).GetStartText());
             // The cast reaches the member declared on XTextFieldElementBase. The call cast to
             // XTextInputFieldElementBase further down, and the uncast p2.z0zfk() compared with 31
             // near the end, reach other members of the same name. Each cast decides which value

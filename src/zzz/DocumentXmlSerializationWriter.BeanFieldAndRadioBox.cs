@@ -462,7 +462,7 @@ namespace zzz
 			{
 				z0ldk(global::zzz.z0ZzZzrxg.z0psk, global::System.Xml.XmlConvert.ToString(o.z0edk()));
 			}
-			z0zfk(global::zzz.z0ZzZzwxg.z0ldk, o.z0jdk());
+			z0zfk(global::zzz.z0ZzZzwxg.z0ldk, o.GetStartText());
 			z0zfk(global::zzz.z0ZzZzkhf.z0qdk, o.z0zfk());
 			z0zfk(global::zzz.z0ZzZzhjf.z0vsk, string.Empty, o.BorderColor, false);
 			z0zfk(global::zzz.z0ZzZzclf.z0zdk, o.BorderElementColorValue);

@@ -209,7 +209,7 @@ namespace zzz {
             if (p2.z0edk()) {
                 z0ldk(@"IsStart", System.Xml.XmlConvert.ToString(p2.z0edk()));
             }
-            z0zfk(@"ElementTypeName", p2.z0jdk());
+            z0zfk(@"ElementTypeName", p2.GetStartText());
             z0zfk(z0ZzZzkhf.z0qdk, p2.z0zfk());
             z0zfk(z0ZzZzhjf.z0vsk, @"", p2.BorderColor, false);
             z0zfk(z0ZzZzclf.z0zdk, p2.BorderElementColorValue);

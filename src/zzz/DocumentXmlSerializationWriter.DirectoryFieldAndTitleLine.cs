@@ -221,7 +221,7 @@ namespace zzz
             {
                 this.z0ldk("Enabled", XmlConvert.ToString(element.z0edk()));
             }
-            this.z0zfk("Name", ((XTextFieldElementBase)element).z0jdk());
+            this.z0zfk("Name", ((XTextFieldElementBase)element).GetStartText());
             this.z0zfk(z0ZzZzkhf.z0qdk, element.z0zfk());
             this.z0zfk(z0ZzZzhjf.z0vsk, string.Empty, element.BorderColor, false);
             this.z0zfk(z0ZzZzclf.z0zdk, element.BorderElementColorValue);

@@ -216,7 +216,7 @@ namespace zzz
 			{
 				this.z0ldk(z0ZzZzrxg.z0psk, System.Xml.XmlConvert.ToString(o.z0edk()));
 			}
-			this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0jdk());
+			this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)o).GetStartText());
 			this.z0zfk(z0ZzZzkhf.z0qdk, ((RenraNia.Writer.Dom.XTextFieldElementBase)o).z0zfk());
 			this.z0zfk(z0ZzZzhjf.z0vsk, string.Empty, o.BorderColor, false);
 			this.z0zfk(z0ZzZzclf.z0zdk, o.BorderElementColorValue);

@@ -215,7 +215,7 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzrxg.z0psk, System.Xml.XmlConvert.ToString(p2.z0edk()));
 	            }
-	            this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0jdk());
+	            this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).GetStartText());
 	            this.z0zfk(z0ZzZzkhf.z0qdk, p2.z0zfk());
 	            this.z0zfk(z0ZzZzhjf.z0vsk, "", p2.BorderColor, false);
 	            this.z0zfk(z0ZzZzclf.z0zdk, p2.BorderElementColorValue);
@@ -562,7 +562,7 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzrxg.z0psk, System.Xml.XmlConvert.ToString(p2.z0edk()));
 	            }
-	            this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).z0jdk());
+	            this.z0zfk(z0ZzZzwxg.z0ldk, ((RenraNia.Writer.Dom.XTextFieldElementBase)(p2)).GetStartText());
 	            this.z0zfk(z0ZzZzkhf.z0qdk, p2.z0zfk());
 	            this.z0zfk(z0ZzZzhjf.z0vsk, "", p2.BorderColor, false);
 	            this.z0zfk(z0ZzZzclf.z0zdk, p2.BorderElementColorValue);

@@ -393,16 +393,16 @@ namespace zzz
             if ((item.z0ddk() != 0D)) {
                 this.z0ldk(z0ZzZzaxg.z0ldk, System.Xml.XmlConvert.ToString(item.z0ddk()));
             }
-            if ((item.z0wdk() != 0)) {
-                z0kdk.WriteElementString(z0ZzZzclf.z0xsk, null, this.z0zfk(((RenraNia.Chart.RangeCalculateStyle)(item.z0wdk()))));
+            if ((item.GetMaxMinValueStyle() != 0)) {
+                z0kdk.WriteElementString(z0ZzZzclf.z0xsk, null, this.z0zfk(((RenraNia.Chart.RangeCalculateStyle)(item.GetMaxMinValueStyle()))));
             }
             if ((item.z0kdk() != 10D)) {
                 this.z0ldk(z0ZzZzexg.z0esk, System.Xml.XmlConvert.ToString(item.z0kdk()));
             }
             this.z0zfk(z0ZzZzpjf.z0uak, item.TickTextList);
             this.z0zfk(z0ZzZzthf.z0zsk, item.z0ldk());
-            if ((item.z0rdk() != 100F)) {
-                this.z0ldk(z0ZzZzfhf.z0odk, System.Xml.XmlConvert.ToString(item.z0rdk()));
+            if ((item.GetUsedHeight() != 100F)) {
+                this.z0ldk(z0ZzZzfhf.z0odk, System.Xml.XmlConvert.ToString(item.GetUsedHeight()));
             }
             this.z0zfk(z0ZzZzpkf.z0zsk, @"", item.Font, false, false);
             // MiddleCenter is the default alignment and is never written.

@@ -293,7 +293,7 @@ namespace zzz {
                     System.Xml.XmlConvert.ToString(element.z0edk()));
             }
             z0zfk(z0ZzZzwxg.z0ldk,
-                ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
+                ((RenraNia.Writer.Dom.XTextFieldElementBase)element).GetStartText());
             z0zfk(z0ZzZzkhf.z0qdk,
                 element.z0zfk());
             z0zfk(z0ZzZzhjf.z0vsk,

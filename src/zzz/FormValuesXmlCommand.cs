@@ -235,7 +235,7 @@ namespace zzz
 				}
 			}
 			rest = ok.ToString().ToLower() + z0ZzZzskf.z0tqk + message + z0ZzZzhjf.z0jak + rest;
-			context.z0kdk();
+			context.WriteElapsedTimeHeader();
 			context.z0jdk().ResponseWrite(rest);
 		}
 

@@ -22,7 +22,7 @@ namespace zzz
                 dialog.GridLineInfo = value as RenraNia.Printing.DCGridLineInfo;
                 if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    return dialog.GridLineInfo.z0qdk();
+                    return dialog.GridLineInfo.Clone();
                 }
             }
             finally

@@ -275,7 +275,7 @@ namespace zzz
                     }
                     RenraNia.Writer.Dom.XTextElementList contentElements = elements[0].ContentElement.PrivateContent;
                     int contentCount = contentElements.z0isk();
-                    for (int index = contentElements.z0sdk((RenraNia.Writer.Dom.XTextElement)mergedElement.GetPreviousCharElement()) + 1; index < contentCount; index++)
+                    for (int index = contentElements.FastIndexOf((RenraNia.Writer.Dom.XTextElement)mergedElement.GetPreviousCharElement()) + 1; index < contentCount; index++)
                     {
                         if (contentElements[index] is RenraNia.Writer.Dom.XTextParagraphFlagElement)
                         {

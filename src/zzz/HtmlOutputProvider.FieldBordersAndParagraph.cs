@@ -150,7 +150,7 @@ namespace zzz
                             readonlyText = z0ZzZzmxg.z0lak;
                         }
                         // 输出域左侧元素
-                        style = field.RuntimeStyle.z0fdk();
+                        style = field.RuntimeStyle.CloneAsDocumentContentStyle();
                         style.z0zdk(0f);
                         style.z0ldk(System.Drawing.Color.Empty);
                         z0kdk(readonlyText, style.z0odk(), field, widthNumber, true, false, false, false);
@@ -183,7 +183,7 @@ namespace zzz
                             readonlyText = z0ZzZzmxg.z0lak;
                         }
                         // 输出域右侧元素
-                        style = field.RuntimeStyle.z0fdk();
+                        style = field.RuntimeStyle.CloneAsDocumentContentStyle();
                         style.z0zdk(0f);
                         style.z0ldk(System.Drawing.Color.Empty);
                         // While Options.z0fak() returns true, the right label is written with
@@ -234,7 +234,7 @@ namespace zzz
                             readonlyText = z0ZzZzmxg.z0lak;
                         }
                         // 输出域左侧元素
-                        style = field.RuntimeStyle.z0fdk();
+                        style = field.RuntimeStyle.CloneAsDocumentContentStyle();
                         style.z0zdk(0f);
                         style.z0ldk(System.Drawing.Color.Empty);
                         z0kdk(readonlyText, style.z0odk(), field, labelWidth, true, false, false, false);
@@ -269,7 +269,7 @@ namespace zzz
                             readonlyText = z0ZzZzmxg.z0lak;
                         }
                         // 输出域右侧元素
-                        style = field.RuntimeStyle.z0fdk();
+                        style = field.RuntimeStyle.CloneAsDocumentContentStyle();
                         style.z0zdk(0f);
                         style.z0ldk(System.Drawing.Color.Empty);
                         // Unlike the other branch, the right label here keeps its measured width.

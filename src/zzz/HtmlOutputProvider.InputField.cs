@@ -181,7 +181,7 @@ namespace zzz
                     {
                         // The graphics object is released in the finally block even when measuring
                         // throws.
-                        RenraNia.Drawing.DCGraphics g = element.OwnerDocument.z0fi();
+                        RenraNia.Drawing.DCGraphics g = element.OwnerDocument.CreateGraphics();
                         try
                         {
                             int maxTextLength = 0;

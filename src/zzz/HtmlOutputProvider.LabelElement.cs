@@ -175,7 +175,7 @@ namespace zzz
 			}
 			else
 			{
-				DocumentContentStyle style = p0.RuntimeStyle.z0fdk ( ) ;
+				DocumentContentStyle style = p0.RuntimeStyle.CloneAsDocumentContentStyle ( ) ;
 				// Only the horizontal part of the alignment is kept. A value outside these nine
 				// cases leaves the style's alignment unchanged.
 				switch (p0.z0ddk())

@@ -283,7 +283,7 @@ namespace zzz
             page.z0edk().Clear();
             // Header and footer appear only when both the per-page setting for this index and the
             // page setting allow it.
-            bool showHeaderFooter = page.z0gdk().z0sdk(page.PageIndex) && pageSettings.z0rdk();
+            bool showHeaderFooter = page.z0gdk().ShowHeaderFooter(page.PageIndex) && pageSettings.z0rdk();
             // Items are added with the region being edited first. Header and footer are added only
             // when showHeaderFooter is true; header rows and body are always added. Any other
             // style adds nothing, which leaves the page with no items after the Clear above.

@@ -1735,7 +1735,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			return 0;
 		}
 		int result = 0;
-		p0.z0vdk();
+		p0.UpdateCellSpanState();
 		DataSourceTreeNode tableNode = GetBindingNode(p0, binding, p1, null);
 		if (document.z0ddk(binding))
 		{
@@ -1744,7 +1744,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		((XTextContainerElement)p0).z0ddk((object)tableNode);
 		p0.FixDomState();
 		XTextElementList rows = p0.z0fdk();
-		p0.z0vdk();
+		p0.UpdateCellSpanState();
 		XTextElementList newRows = new XTextElementList();
 		for (int rowIndex = 0; rowIndex < rows.z0isk(); rowIndex++)
 		{
@@ -1995,7 +1995,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			}
 			((DCList<XTextElement>)p0.z0fdk()).AddRange(newRows);
 			p0.Subfield(false);
-			p0.z0vdk();
+			p0.UpdateCellSpanState();
 			if (!p1.z0jdk())
 			{
 				p0.EditorRefreshView();
@@ -2105,7 +2105,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 						while (enumerator.MoveNext())
 						{
 							XTextElement element = enumerator.Current;
-							DocumentContentStyle style = element.RuntimeStyle.z0fdk();
+							DocumentContentStyle style = element.RuntimeStyle.CloneAsDocumentContentStyle();
 							style.z0jdk(-1);
 							style.z0hdk(-1);
 							element.StyleIndex = document.ContentStyles.GetStyleIndex(style);
@@ -2149,7 +2149,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				p0.SetInnerTextFast(p1); XTextElementList newElements = p0.Elements;
 				if (newElements != null && newElements.z0isk() > 0)
 				{
-					DocumentContentStyle style = newElements[0].RuntimeStyle.z0fdk();
+					DocumentContentStyle style = newElements[0].RuntimeStyle.CloneAsDocumentContentStyle();
 					style.z0jdk(-1);
 					style.z0hdk(-1);
 					int styleIndex = document.ContentStyles.GetStyleIndex(style);
@@ -2171,14 +2171,14 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		}
 		p0.UpdateContentVersion(true);
 		p0.DataBindingContentVersion = p0.ContentVersion;
-		if (document != null && !document.z0cek() && document.z0ytk() != null)
+		if (document != null && !document.IsLoadingDocument() && document.z0ytk() != null)
 		{
 			document.z0ytk().z0fx(p0);
 		}
 		if (changed)
 		{
 			ContentChangedEventArgs args = new ContentChangedEventArgs(p0.OwnerDocument, (XTextElement)p0, ContentChangedEventSource.DataBinding);
-			p0.z0vy(args);
+			p0.RaiseBubbleOnContentChanged(args);
 			p0.z0kdk(p2);
 		}
 		return true;
@@ -2597,7 +2597,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 					while (enumerator.MoveNext())
 					{
 						XTextElement element = enumerator.Current;
-						DocumentContentStyle style = element.RuntimeStyle.z0fdk();
+						DocumentContentStyle style = element.RuntimeStyle.CloneAsDocumentContentStyle();
 						style.z0jdk(-1);
 						style.z0hdk(-1);
 						element.StyleIndex = p0.OwnerDocument.ContentStyles.GetStyleIndex(style);

@@ -129,7 +129,7 @@ namespace zzz
                     ServiceInfo service_info2 = new ServiceInfo();
                     service_info2.Version = serverVersion;
                     service_info2.ServerName = z0ZzZzujf.z0odk;
-                    service_info2.ProductVersion = RenraNia.Writer.Dom.XTextDocument.z0zak();
+                    service_info2.ProductVersion = RenraNia.Writer.Dom.XTextDocument.GetRunTimeVersion();
                     service_info2.ServiceUrl = z0ZzZzlsj.z0sdk( p0.z0jdk().AbsoluteUri );
                     RenraNia.Writer.Controls.GetParallelServicePageUrlListEventArgs args_local = new RenraNia.Writer.Controls.GetParallelServicePageUrlListEventArgs();
                     args_local.AddServicePageUrlStartsWithHttpHttps( service_info2.ServiceUrl );

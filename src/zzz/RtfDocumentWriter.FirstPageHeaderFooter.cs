@@ -31,8 +31,5 @@ namespace zzz
             this.writer.z0qdk();
             this.writer.z0ldk("footerf");
         }
-
-        /// <summary>Writes the border line style (WriteBorderStyle).</summary>
-        public void z0zfk(DashStyle style) { this.WriteBorderStyle(style); }
     }
 }

@@ -29,8 +29,6 @@ namespace zzz
         internal RenraNia.Writer.Dom.XTextDocumentList z0zfk() { return this._documents; }
         /// <summary>创建控件对象</summary>
         internal z0ZzZzabk z0zfk(string controlID) { return CreateResult(controlID); }
-        /// <summary>输出执行时间响应头</summary>
-        internal void z0kdk() { WriteElapsedTimeHeader(); }
         /// <summary>累加在宿主事件中花费的时间（毫秒）</summary>
         internal void z0zfk(int milliseconds) { AddEventTicks(milliseconds); }
 

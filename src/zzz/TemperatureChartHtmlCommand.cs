@@ -139,7 +139,7 @@ namespace zzz
                 if (isPostData)
                 {
                     string s = p0.z0jdk().ReadAllInputString();
-                    Dictionary<string, string> dictionary = this.z0ldk(s);
+                    Dictionary<string, string> dictionary = this.ParseParameters(s);
                     if (dictionary == null)
                     {
                         loaded = false;
@@ -248,7 +248,7 @@ namespace zzz
                         // context.
                         string mapName = z0ZzZzoxg.z0aqk + Convert.ToString(mapNameCounter++);
                         stringBuilder.AppendLine(z0ZzZzbhf.z0kdk + next.ToString()
-                            + z0ZzZzixg.z0uqk + temperatureDocument.z0hdk().ToString()
+                            + z0ZzZzixg.z0uqk + temperatureDocument.GetPageCount().ToString()
                             + z0ZzZzwff.z0qak + height + z0ZzZzpjf.z0isk);
                         stringBuilder.AppendLine(z0ZzZzdjf.z0cak + imgSource
                             + z0ZzZzohf.z0usk + mapName + z0ZzZzlff.z0ask);

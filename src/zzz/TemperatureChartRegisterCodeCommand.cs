@@ -36,7 +36,7 @@ namespace zzz
             // The registration code arrives in the request body, not in the query string.
             string input = context.z0jdk().ReadAllInputString();
             Dictionary<string, string> dictionary =
-                this.z0ldk(input);
+                this.ParseParameters(input);
             if (dictionary == null)
             {
                 b = false;

@@ -39,16 +39,16 @@ namespace zzz
 	{
 		public SizeF MeasureText( string text , RenraNia.Drawing.XFontValue font , int width , z0ZzZzyvj sf )
 		{
-			StringFormat format = sf.z0ldk();
+			StringFormat format = sf.CreateStringFormat();
 		    SizeF size;
 		    try
 		    {
-		        if ( sf.z0odk() == false ) 
+		        if ( sf.GetUserFlag() == false ) 
                     size = GetMeasureGraphics().MeasureString( text , font.Value , width , format );
                 else
 		        {
 		            SizeF paintSize = new SizeF();
-		            String[] lines = this.SplitText( text , sf.z0ddk() );
+		            String[] lines = this.SplitText( text , sf.GetExtraFlag() );
 		            float tempSpace = font.z0zfk( this );
 		            // Without lines, paintSize stays 0×0 before the z0gdk() step.
 		            bool hasLines = lines != null && lines.Length > 0;
@@ -99,7 +99,7 @@ namespace zzz
             {
                 Graphics g = GetMeasureGraphics();
                 Font f = font.Value;
-                StringFormat sformat = format.z0wdk() ;
+                StringFormat sformat = format.GetStringFormat() ;
 			    SizeF firstRowStringSize = g.MeasureString("一" , f , 100 , sformat ) ; 
 			    SizeF firstStringSize = g.MeasureString("国" , f , 100 , sformat ) ;
 			    SizeF titleRowStringSize = g.MeasureString("Wら" , f , 100 , sformat ) ; 
@@ -141,18 +141,18 @@ namespace zzz
             {
                 if (this.z0ldk_jiejie20250110151206() != null)
                 {
-                    if (format.z0odk())
+                    if (format.GetUserFlag())
                     {
-                        string[] strs = this.SplitText(str, format.z0ddk());
-                        z0ZzZzyvj sf = format.z0gdk();
+                        string[] strs = this.SplitText(str, format.GetExtraFlag());
+                        z0ZzZzyvj sf = format.Clone();
                         // OR-ing in the flag leaves the value unchanged only when the flag is
                         // already set.
-                        if ((format.z0adk() | StringFormatFlags.DirectionVertical) == format.z0adk())
+                        if ((format.GetFormatFlags() | StringFormatFlags.DirectionVertical) == format.GetFormatFlags())
                         {
                             // Subtracting the flag clears it only because the check above proved
                             // it is set. Each line is then drawn horizontally, and the vertical
                             // effect comes from stacking the lines.
-                            sf.z0zfk((StringFormatFlags)(sf.z0adk() - StringFormatFlags.DirectionVertical));
+                            sf.SetFormatFlags((StringFormatFlags)(sf.GetFormatFlags() - StringFormatFlags.DirectionVertical));
                         }
                         // Empty text gives null from SplitText, so nothing is drawn.
                         if (strs != null && strs.Length != 0)
@@ -167,16 +167,16 @@ namespace zzz
                                 SizeF sizef;
                                 line = strs[iCount];
                                 lineHeight = font.GetHeight(this.GetMeasureGraphics());
-                                sizef = this.GetMeasureGraphics().MeasureString(line, font.Value, (int) rect.Width, sf.z0wdk());
+                                sizef = this.GetMeasureGraphics().MeasureString(line, font.Value, (int) rect.Width, sf.GetStringFormat());
                                 lineRect.Height = sizef.Height;
                                 if (this.GetTransformInternal() == null)
                                 {
-                                    this.GetMeasureGraphics().DrawString(line, font.Value, z0ZzZzgcj.z0ldk(color), lineRect, sf.z0wdk());
+                                    this.GetMeasureGraphics().DrawString(line, font.Value, z0ZzZzgcj.z0ldk(color), lineRect, sf.GetStringFormat());
                                 }
                                 else
                                 {
                                     rectangle = this.GetTransformInternal().TransformRect(lineRect);
-                                    this.GetMeasureGraphics().DrawString(line, font.Value, z0ZzZzgcj.z0ldk(color), rectangle, sf.z0wdk());
+                                    this.GetMeasureGraphics().DrawString(line, font.Value, z0ZzZzgcj.z0ldk(color), rectangle, sf.GetStringFormat());
                                 }
                                 // Lines advance by font height, not by the measured height stored
                                 // in lineRect.Height, so spacing stays uniform.
@@ -187,12 +187,12 @@ namespace zzz
                     }
                     else if (this.GetTransformInternal() == null)
                     {
-                        this.GetMeasureGraphics().DrawString(str, font.Value, z0ZzZzgcj.z0ldk(color), rect, format.z0wdk());
+                        this.GetMeasureGraphics().DrawString(str, font.Value, z0ZzZzgcj.z0ldk(color), rect, format.GetStringFormat());
                     }
                     else
                     {
                         RectangleF rectangleF2 = this.GetTransformInternal().TransformRect(rect);
-                        this.GetMeasureGraphics().DrawString(str, font.Value, z0ZzZzgcj.z0ldk(color), rectangleF2, format.z0wdk());
+                        this.GetMeasureGraphics().DrawString(str, font.Value, z0ZzZzgcj.z0ldk(color), rectangleF2, format.GetStringFormat());
                     }
                 }
             }
@@ -333,10 +333,10 @@ namespace zzz
                             ll.Add(ch.ToString());
                         }
                         string[] lines = ll.ToArray();
-                        z0ZzZzyvj sformat = format.z0gdk();
+                        z0ZzZzyvj sformat = format.Clone();
                         // 当有垂直排版的标志时，清除该标志。
-                        if ((format.z0adk() | System.Drawing.StringFormatFlags.DirectionVertical) == format.z0adk())
-                            sformat.z0zfk((System.Drawing.StringFormatFlags)(sformat.z0adk() - System.Drawing.StringFormatFlags.DirectionVertical));
+                        if ((format.GetFormatFlags() | System.Drawing.StringFormatFlags.DirectionVertical) == format.GetFormatFlags())
+                            sformat.SetFormatFlags((System.Drawing.StringFormatFlags)(sformat.GetFormatFlags() - System.Drawing.StringFormatFlags.DirectionVertical));
                         bool useScript = lines != null && lines.Length > 0;
 
                         if (useScript)
@@ -361,7 +361,7 @@ namespace zzz
                                 {
                                     drawrect = this.GetTransformInternal().TransformRect(lineRect);
                                 }
-                                this.DrawString(line, font.Value, brush, drawrect, sformat.z0wdk());
+                                this.DrawString(line, font.Value, brush, drawrect, sformat.GetStringFormat());
                                 lineRect.Y += lineRect.Height;
                             }
                         }
@@ -387,7 +387,7 @@ namespace zzz
             {
                 if ( VerticalScriptMode )
                 {
-                    if ( format.z0odk() )
+                    if ( format.GetUserFlag() )
                     {
                         // 后台脚本，需要绘制每一个字符。
                         // 重新计算文本框宽度。

@@ -695,7 +695,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                             var value = attribute.z0gdk();
                             // No empty check here either, so a null or empty value is passed to
                             // z0sdk unchanged.
-                            element.z0zfk(z0sdk(value));
+                            element.SetUserTrace(z0sdk(value));
                         }
                         continue;
                     }

@@ -252,7 +252,7 @@ namespace zzz
                 table.z0ddk(true);
                 table.z0odk();
                 float fixedWidth = 0f;
-                using (DCGraphics graphics = document.z0fi())
+                using (DCGraphics graphics = document.CreateGraphics())
                 {
                     z0ZzZzbaj layoutArgs = new z0ZzZzbaj(document, graphics, RectangleF.Empty, z0ZzZznaj.z0ack);
                     for (int i = 0; i < table.z0wdk().z0isk(); i++)

@@ -338,7 +338,7 @@ namespace zzz
             {
                 return z0cdk[document];
             }
-            XImageValue image = pageSettings.z0jdk(0, true);
+            XImageValue image = pageSettings.GetBackgroundImage(0, true);
             bool clearImage = false;
             if (image == null)
             {

@@ -159,7 +159,7 @@ namespace zzz
                     ContentChangedEventArgs eventArgs = new ContentChangedEventArgs();
                     eventArgs.z0zfk(container.OwnerDocument);
                     eventArgs.z0zfk(container);
-                    container.z0vy(eventArgs);
+                    container.RaiseBubbleOnContentChanged(eventArgs);
                     return true;
                 }
                 else
@@ -518,7 +518,7 @@ namespace zzz
             ContentChangedEventArgs eventArgs = new ContentChangedEventArgs();
             eventArgs.z0zfk(container.OwnerDocument);
             eventArgs.z0zfk(container);
-            container.z0vy(eventArgs);
+            container.RaiseBubbleOnContentChanged(eventArgs);
             return true;
         }
 

@@ -368,7 +368,7 @@ namespace zzz
                                 rectangle.Y += this.z0jsk();
                                 if (rectangle.IntersectsWith(p2.z0zfk()))
                                 {
-                                    watermarkInfo.z0zfk((RectangleF)rectangle, p1.z0ldk(), (RectangleF)p2.z0zfk());
+                                    watermarkInfo.Draw((RectangleF)rectangle, p1.z0ldk(), (RectangleF)p2.z0zfk());
                                 }
                             }
                         }

@@ -215,7 +215,7 @@ namespace zzz
             bool isFocused = this.z0fak();
             if (isFocused)
             {
-                this.z0qwk().z0hdk();
+                this.z0qwk().CancelValueEditing();
             }
             // Only Control on its own selects the zoom path. With Shift or Alt also held, the
             // wheel just scrolls. A Delta of zero takes the negative branch.
@@ -786,7 +786,7 @@ namespace zzz
                 this.z0jsk();
                 if (this.z0fak() == true)
                 {
-                    this.z0qwk().z0hdk();
+                    this.z0qwk().CancelValueEditing();
                 }
             }
         }

@@ -29,7 +29,7 @@ namespace zzz
             }
             // The time is recorded only for Back or ProcessKey, and only while z0mak().z0iak()
             // holds.
-            bool backOrProcessKey = (e.KeyCode == System.Windows.Forms.Keys.Back || e.KeyCode == System.Windows.Forms.Keys.ProcessKey) && z0mak() != null && z0mak().z0iak();
+            bool backOrProcessKey = (e.KeyCode == System.Windows.Forms.Keys.Back || e.KeyCode == System.Windows.Forms.Keys.ProcessKey) && z0mak() != null && z0mak().IsInsideHostContainer();
             if (backOrProcessKey)
             {
                 z0vuk = System.DateTime.Now;
@@ -373,7 +373,7 @@ namespace zzz
                 document.z0vqk().Width = document.PageSettings.ViewClientWidth;
                 document.Width = document.PageSettings.ViewClientWidth;
             }
-            document.z0by();
+            document.ExecuteLayout();
             // Only Page mode runs z0ksk().
             if (((z0ZzZzgzj)this).z0rdk() != RenraNia.Printing.PageViewMode.Page)
             {

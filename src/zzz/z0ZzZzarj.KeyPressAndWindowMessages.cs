@@ -349,7 +349,7 @@ namespace zzz
                     return;
                 }
             }
-            if (this.z0mak().z0iak())
+            if (this.z0mak().IsInsideHostContainer())
             {
                 if (p0.Msg == 7) // WM_SETFOCUS
                 {

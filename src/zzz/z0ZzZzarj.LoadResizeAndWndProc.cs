@@ -201,7 +201,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 	{
 		if (z0wek() != null)
 		{
-			z0wek().z0hdk().AddService(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyk), p0);
+			z0wek().GetService().AddService(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyk), p0);
 		}
 		z0zik = false;
 	}
@@ -323,7 +323,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 			}
 			return;
 		}
-		bool flag = z0kok == 0 && z0mak().z0iak();
+		bool flag = z0kok == 0 && z0mak().IsInsideHostContainer();
 		if (flag && IsHandleCreated)
 		{
 			BeginInvoke(voidEventHandler);
@@ -495,7 +495,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 
 	public bool z0nak()
 	{
-		CurrentUserInfo currentUserInfo = (CurrentUserInfo)z0wek().z0hdk().GetService(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dvk));
+		CurrentUserInfo currentUserInfo = (CurrentUserInfo)z0wek().GetService().GetService(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dvk));
 		// With no current-user service registered, no login is attempted.
 		if (currentUserInfo == null)
 		{

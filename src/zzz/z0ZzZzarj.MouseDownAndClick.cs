@@ -275,7 +275,7 @@ namespace zzz
                     {
                         RenraNia.Writer.Dom.XTextElement element = z0qrk();
                         element.Select();
-                        z0ttk.z0pdk(element);
+                        z0ttk.InvalidateElement(element);
                         // Update runs any pending paint before z0psk is called.
                         Update();
                         if (z0ZzZzmmh.z0zfk(Handle))

@@ -102,8 +102,8 @@ namespace zzz
                                 break;
                             }
                             RenraNia.Writer.Dom.XTextContent content = z0ttk.z0bwk();
-                            int startIndex = content.z0sdk(field.StartElement);
-                            int endIndex = content.z0sdk(field.EndElement);
+                            int startIndex = content.FastIndexOf(field.StartElement);
+                            int endIndex = content.FastIndexOf(field.EndElement);
 
                             // Field content is selected as a whole only when both borders are
                             // found in order and at most 298 elements lie between them. For
@@ -188,7 +188,7 @@ namespace zzz
                 {
                     return;
                 }
-                control.z0tdk();
+                control.PerformPendingEvents();
                 z0hek().z0zfk();
                 if (z0mok != null)
                 {
@@ -479,7 +479,7 @@ namespace zzz
             {
                 z0syk = true;
             }
-            z0mak().z0nak();
+            z0mak().ResetInnerState();
             z0zsk();
             using (z0ZzZzncj graphicsPack = this.z0zfk(true, null, 500))
             {
@@ -504,7 +504,7 @@ namespace zzz
                     {
                         document.z0tdk(true);
                     }
-                    z0mak().z0nak();
+                    z0mak().ResetInnerState();
                     document.FileName = state;
                     z0kek();
                     // FixDomState is called here only while there is no window handle yet.

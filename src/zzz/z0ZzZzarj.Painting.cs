@@ -430,7 +430,7 @@ namespace zzz
             {
                 return;
             }
-            container.z0tr(args);
+            container.RaiseBubbleOnContentChanged(args);
         }
 
         public void z0zfk(System.Windows.Forms.KeyPressEventArgs e)

@@ -120,7 +120,7 @@ namespace zzz
             {
                 return base.PreProcessMessage(ref msg);
             }
-            if (!this.z0mak().z0iak())
+            if (!this.z0mak().IsInsideHostContainer())
             {
                 return base.PreProcessMessage(ref msg);
             }
@@ -359,7 +359,7 @@ namespace zzz
                         rectangle2.Y += this.z0jsk();
                         if (rectangle2.IntersectsWith(p2))
                         {
-                            info.z0zfk(rectangle2, p1, p2);
+                            info.Draw(rectangle2, p1, p2);
                         }
                         p1.z0co(obj2);
                     }
@@ -606,7 +606,7 @@ namespace zzz
             {
                 return;
             }
-            if ((e.KeyCode == Keys.Back) && (this.z0mak() != null) && this.z0mak().z0iak())
+            if ((e.KeyCode == Keys.Back) && (this.z0mak() != null) && this.z0mak().IsInsideHostContainer())
             {
                 // If Backspace comes more than 1000 ms after z0vuk, the matching command runs, and
                 // key handling ends here even when no command is found. With z0vuk 1.2 s ago, the

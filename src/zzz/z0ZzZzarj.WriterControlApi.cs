@@ -1715,7 +1715,7 @@ namespace zzz
         {
             if (instance != null && this.z0wek() != null)
             {
-                this.z0wek().z0hdk().AddService(instance.GetType(), instance);
+                this.z0wek().GetService().AddService(instance.GetType(), instance);
             }
         }
 

@@ -207,7 +207,7 @@ namespace zzz
 			{
 				z0syk = true;
 			}
-			this.z0mak().z0nak();
+			this.z0mak().ResetInnerState();
 			this.z0zsk();
 			XTextDocument document = this.z0vrk();
 			z0ZzZzncj waiting = this.z0zfk( true , fileName , 500 );

@@ -226,7 +226,7 @@ namespace zzz
                 {
                     document.RefreshInnerView(false);
                 }
-                document.z0ydk(false);
+                document.SetNeedRefresh(false);
                 if(pdf != null)
                 {
                     // If the z0rek handler reports work and z0qtk is true, layout is refreshed
@@ -352,7 +352,7 @@ namespace zzz
                     }
                     // A watermark is drawn only if the settings have one, it reports z0udk, and
                     // the settings enable it for this page index.
-                    bool drawWatermark = (pageSettings.z0hak() != null) && pageSettings.z0hak().z0udk() && pageSettings.z0kdk(page.PageIndex, true);
+                    bool drawWatermark = (pageSettings.z0hak() != null) && pageSettings.z0hak().HasContent() && pageSettings.z0kdk(page.PageIndex, true);
                     if(drawWatermark)
                     {
                         // When embedding, the watermark image is cached per document, so the first
@@ -386,7 +386,7 @@ namespace zzz
                             {
                                 watermarkBounds = new System.Drawing.RectangleF(0f, 0f, pageInfo.z0kdk(), pageInfo.z0jdk());
                             }
-                            pageSettings.z0hak().z0zfk(watermarkBounds, graphics, watermarkBounds);
+                            pageSettings.z0hak().Draw(watermarkBounds, graphics, watermarkBounds);
                         }
                     }
                     if(pdf != null)
@@ -412,7 +412,7 @@ namespace zzz
                     bool drawContent = true;
                     // This only suppresses header and footer content. The body and the z0ydk
                     // region are still painted.
-                    if(!pageSettings.z0sdk(page.PageIndex))
+                    if(!pageSettings.ShowHeaderFooter(page.PageIndex))
                     {
                         drawContent = false;
                     }
@@ -673,7 +673,7 @@ namespace zzz
                 foreach(RenraNia.Writer.Dom.XTextDocument element in this.z0hdk())
                 {
                     element.GlobalPages = null;
-                    element.z0ydk(false);
+                    element.SetNeedRefresh(false);
                     element.z0qwk().z0zfk(0);
                     element.z0qwk().z0zfk(false);
                     if((pdf != null) && element.z0hi(z0ZzZzvdj.z0hek, null, false))
@@ -831,7 +831,7 @@ namespace zzz
                 {
                     document.RefreshInnerView(false);
                 }
-                document.z0ydk(false);
+                document.SetNeedRefresh(false);
                 if(pdfGraphics != null)
                 {
                     bool painted = document.z0hi(z0ZzZzvdj.z0rek, paintArgs, false);
@@ -879,7 +879,7 @@ namespace zzz
                     graphics.z0vo(document.z0lwk());
                     graphics.z0eo(pageInfo.z0kdk(), pageInfo.z0jdk());
                     graphics.z0jp();
-                    RenraNia.Drawing.XImageValue backgroundImage = pageSettings.z0jdk(printPage.PageIndex, true);
+                    RenraNia.Drawing.XImageValue backgroundImage = pageSettings.GetBackgroundImage(printPage.PageIndex, true);
                     if(backgroundImage != null)
                     {
                         RenraNia.Drawing.XImageValue pageBackground = backgroundImage;
@@ -915,14 +915,14 @@ namespace zzz
                         }
                     }
                     graphics.z0vo(document.z0lwk());
-                    if((pageSettings.z0hak() != null) && pageSettings.z0hak().z0udk() && pageSettings.z0kdk(printPage.PageIndex, true))
+                    if((pageSettings.z0hak() != null) && pageSettings.z0hak().HasContent() && pageSettings.z0kdk(printPage.PageIndex, true))
                     {
                         System.Drawing.RectangleF watermarkBounds = new System.Drawing.RectangleF(pageInfo.z0zfk(), pageInfo.z0rdk(), pageInfo.z0kdk() - pageInfo.z0zfk() - pageInfo.z0sdk(), pageInfo.z0jdk() - pageInfo.z0rdk() - pageInfo.z0gdk());
                         if(pageSettings.z0hak().z0ddk())
                         {
                             watermarkBounds = new System.Drawing.RectangleF(0f, 0f, pageInfo.z0kdk(), pageInfo.z0jdk());
                         }
-                        pageSettings.z0hak().z0zfk(watermarkBounds, graphics, watermarkBounds);
+                        pageSettings.z0hak().Draw(watermarkBounds, graphics, watermarkBounds);
                     }
                     if(pdfGraphics != null)
                     {
@@ -937,7 +937,7 @@ namespace zzz
                     paintArgs.z0zfk(printPage);
                     float top = 0f;
                     bool drawContent = true;
-                    if(!pageSettings.z0sdk(printPage.PageIndex))
+                    if(!pageSettings.ShowHeaderFooter(printPage.PageIndex))
                     {
                         drawContent = false;
                     }
@@ -1090,7 +1090,7 @@ namespace zzz
                 resetCommand.z0ldk();
                 foreach(RenraNia.Writer.Dom.XTextDocument element2 in this.z0hdk())
                 {
-                    element2.z0ydk(false);
+                    element2.SetNeedRefresh(false);
                     element2.z0qwk().z0zfk(0);
                     element2.z0qwk().z0zfk(false);
                     if((pdfGraphics != null) && element2.z0hi(z0ZzZzvdj.z0hek, null, false))

@@ -144,7 +144,7 @@ namespace zzz
 		
 		private z0ZzZzfoh CreateImage(z0ZzZztih image)
 		{
-			return new z0ZzZzhoh(image.z0ldk(), image.z0kdk(), this.context.z0hdk().z0zfk().z0hdk(image.z0dh()));
+			return new z0ZzZzhoh(image.z0ldk(), image.z0kdk(), this.context.z0hdk().z0zfk().Register(image.z0dh()));
 		}
 		
 		private z0ZzZzfoh GetOrCreate(z0ZzZzgih key, DCFunc<z0ZzZztih> factory)

@@ -498,7 +498,7 @@ namespace zzz {
                     this.z0ldk(z0ZzZzwgf.z0fak + num.ToString());
                 }
                 this.z0ldk(z0ZzZztff.z0hsk + this.z0ddk().z0odk().GetOneBasedIndex(runtimeStyle.BorderLeftColor).ToString());
-                this.z0ddk().z0zfk(runtimeStyle.BorderStyle);
+                this.z0ddk().WriteBorderStyle(runtimeStyle.BorderStyle);
             }
             if (runtimeStyle.BorderTop && runtimeStyle.BorderTopColor.A != 0)
             {
@@ -508,7 +508,7 @@ namespace zzz {
                     this.z0ldk(z0ZzZzwgf.z0fak + num.ToString());
                 }
                 this.z0ldk(z0ZzZztff.z0hsk + this.z0ddk().z0odk().GetOneBasedIndex(runtimeStyle.BorderTopColor).ToString());
-                this.z0ddk().z0zfk(runtimeStyle.BorderStyle);
+                this.z0ddk().WriteBorderStyle(runtimeStyle.BorderStyle);
             }
             if (runtimeStyle.BorderRight && runtimeStyle.BorderRightColor.A != 0)
             {
@@ -518,7 +518,7 @@ namespace zzz {
                     this.z0ldk(z0ZzZzwgf.z0fak + num.ToString());
                 }
                 this.z0ldk(z0ZzZztff.z0hsk + this.z0ddk().z0odk().GetOneBasedIndex(runtimeStyle.BorderRightColor).ToString());
-                this.z0ddk().z0zfk(runtimeStyle.BorderStyle);
+                this.z0ddk().WriteBorderStyle(runtimeStyle.BorderStyle);
             }
             if (runtimeStyle.BorderBottom && runtimeStyle.BorderBottomColor.A != 0)
             {
@@ -528,7 +528,7 @@ namespace zzz {
                     this.z0ldk(z0ZzZzwgf.z0fak + num.ToString());
                 }
                 this.z0ldk(z0ZzZztff.z0hsk + this.z0ddk().z0odk().GetOneBasedIndex(runtimeStyle.BorderBottomColor).ToString());
-                this.z0ddk().z0zfk(runtimeStyle.BorderStyle);
+                this.z0ddk().WriteBorderStyle(runtimeStyle.BorderStyle);
             }
         }
 
@@ -639,7 +639,7 @@ namespace zzz {
             string startBorderText = field.z0fdk();
             string endBorderText = field.z0adk();
             RenraNia.Writer.DocumentOptions options = field.OwnerDocument.Options;
-            DocumentContentStyle style = field.RuntimeStyle.z0fdk();
+            DocumentContentStyle style = field.RuntimeStyle.CloneAsDocumentContentStyle();
             style.z0ddk(options.z0fdk().FieldBorderColor);
             string text = string.Empty;
             if (p0 == field.StartElement)
@@ -650,7 +650,7 @@ namespace zzz {
                 {
                     borderText = startBorderText;
                 }
-                string fieldPrefix = ((XTextFieldElementBase) field).z0jdk();
+                string fieldPrefix = ((XTextFieldElementBase) field).GetStartText();
                 if ((fieldPrefix != null) && (fieldPrefix.Length > 0))
                 {
                     prefix = fieldPrefix;
@@ -1201,7 +1201,7 @@ namespace zzz {
         private void WriteInputField(XTextInputFieldElementBase p0)
         {
             string startText = p0.z0fdk();
-            string prefix = ((XTextFieldElementBase) p0).z0jdk();
+            string prefix = ((XTextFieldElementBase) p0).GetStartText();
             if (!string.IsNullOrEmpty(prefix))
             {
                 startText = prefix + startText;

@@ -758,7 +758,7 @@ namespace zzz
                 z0ZzZzocj area = this.GetAreas().z0zfk(0);
                 RenraNia.Printing.PrintPage page = (RenraNia.Printing.PrintPage)area.z0zfk();
                 RenraNia.Printing.XPageSettings settings = page.z0gdk();
-                RenraNia.Drawing.XImageValue backgroundImage = settings.z0jdk(0, false);
+                RenraNia.Drawing.XImageValue backgroundImage = settings.GetBackgroundImage(0, false);
                 if (backgroundImage != null && backgroundImage.HasContent)
                 {
                     using (TextureBrush brush = new TextureBrush(backgroundImage.Value))
@@ -1132,7 +1132,7 @@ namespace zzz
             info.z0kdk(this.GetPageBackColor());
             if (drawBackground && page.z0gdk().z0kdk(page.PageIndex, false))
             {
-                info.z0zfk(page.z0gdk().z0jdk(page.PageIndex, false));
+                info.z0zfk(page.z0gdk().GetBackgroundImage(page.PageIndex, false));
                 info.z0zfk(page.z0gdk().z0lak());
             }
             info.z0zfk(this.CommentSettings);

@@ -27,7 +27,7 @@ namespace zzz
 			bool flag = false;
 			string errorText = string.Empty;
 			string input = context.z0jdk().ReadAllInputString();
-			Dictionary<string, string> dictionary = z0ldk(input);
+			Dictionary<string, string> dictionary = ParseParameters(input);
 			if (dictionary == null)
 			{
 				flag = false;

@@ -69,7 +69,7 @@ namespace zzz
         {
             // Characters are keyed by glyph name, so two characters giving the same name share one
             // code.
-            var key = z0ZzZzyeh.z0zfk( ( Int16 )character );
+            var key = z0ZzZzyeh.GetLanguageName( ( Int16 )character );
             Int32 code;
             // A known character keeps its code, and the width passed now is ignored.
             if( this.codes.TryGetValue( key , out code ) )

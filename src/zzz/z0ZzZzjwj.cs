@@ -457,7 +457,7 @@ namespace zzz
 			// RectangleF is a struct, so changing the width below does not alter the context's
 			// rectangle.
 			RectangleF rect = context.z0swk;
-			rect.Width = element.Width + element.z0edk();
+			rect.Width = element.Width + element.GetCharSpacing();
 			if (element is XTextParagraphFlagElement)
 			{
 				// A paragraph flag uses its view width instead of width plus z0edk().
@@ -544,11 +544,11 @@ namespace zzz
 			{
 				return;
 			}
-			PointF pf = element.z0ty();
+			PointF pf = element.__GetAbsPosition();
 			RectangleF bounds = new RectangleF(
 				pf.X,
 				pf.Y ,
-				element.Width + element.z0edk() ,
+				element.Width + element.GetCharSpacing() ,
 				element.Height );
 			if ( element is XTextSectionElement )
 			{
@@ -586,13 +586,13 @@ namespace zzz
 			{
 				using( Pen p = new Pen( clrLine ) )
 				{
-					context.z0yqk.z0bo( p,(float)(bounds.Left), y, (float)( bounds.Left + element.Width + element.z0edk()), y );
+					context.z0yqk.z0bo( p,(float)(bounds.Left), y, (float)( bounds.Left + element.Width + element.GetCharSpacing()), y );
 				}
 			}
 			else
 			{
 				// The last argument is minus 3 pixels, converted into the graphics unit.
-				z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , y , (float)( bounds.Left + element.Width + element.z0edk()) , y , -GraphicsUnitConvert.Convert(3, GraphicsUnit.Pixel, context.z0yqk.GetPageUnit()));
+				z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , y , (float)( bounds.Left + element.Width + element.GetCharSpacing()) , y , -GraphicsUnitConvert.Convert(3, GraphicsUnit.Pixel, context.z0yqk.GetPageUnit()));
 			}
 		}
 		
@@ -625,12 +625,12 @@ namespace zzz
 						clrLine ,
 						bounds.Left ,
 						(float)( bounds.Top + y ) ,
-						(float)( bounds.Left + element.Width + element.z0edk()) ,
+						(float)( bounds.Left + element.Width + element.GetCharSpacing()) ,
 						(float)( bounds.Top + y ) );
 				}
 				else
 				{
-					z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , (float)( bounds.Top + y ) , (float)( bounds.Left + element.Width + element.z0edk()) , (float)( bounds.Top + y ) , -GraphicsUnitConvert.Convert(3, GraphicsUnit.Pixel, context.z0yqk.GetPageUnit()));
+					z0ZzZzmvj.z0zfk_caldavel20250110151206( context.z0yqk , s.UnderLineStyle , clrLine , (float)( bounds.Left ) , (float)( bounds.Top + y ) , (float)( bounds.Left + element.Width + element.GetCharSpacing()) , (float)( bounds.Top + y ) , -GraphicsUnitConvert.Convert(3, GraphicsUnit.Pixel, context.z0yqk.GetPageUnit()));
 				}
 			}
 		}

@@ -136,7 +136,7 @@ public class z0ZzZzmdj
             z0ZzZzncj.z0kdk(CallbackID.LoadWorkbookSelectors);
             WriterControl.EnsureStaticInit();
             z0ZzZzarj.z0hrk();
-            DCStdImageList imageList = DCStdImageList.z0gdk();
+            DCStdImageList imageList = DCStdImageList.GetCurrentList();
         }
         string styleName = ContentStyle.z0wwk;
         // Registers an instance of this base class, so the list is never empty once the type is

@@ -99,7 +99,7 @@ namespace zzz
 				{
 					// In percent style a value is divided by the total at its index, so 30 of 120
 					// gives 0.25. This result is not clamped.
-					return p0 / (axis.z0fdk() - axis.z0jdk());
+					return p0 / (axis.GetDrawMaxValue() - axis.GetDrawMinValue());
 				}
 				RenraNia.Chart.ChartItemValueCollection values = z0zfk(p1.Index);
 				double total = values.TotalValue;
@@ -107,13 +107,13 @@ namespace zzz
 			}
 			// An empty or inverted axis range yields 0 instead of dividing by zero or a negative
 			// span.
-			if (axis.z0fdk() <= axis.z0jdk())
+			if (axis.GetDrawMaxValue() <= axis.GetDrawMinValue())
 			{
 				return 0.0;
 			}
 			// Maps p0 linearly between z0jdk() and z0fdk() and clamps the result to 0..1. With
 			// 0..200, p0 = 50 gives 0.25 and p0 = 250 gives 1.
-			double rate = (p0 - axis.z0jdk()) / (axis.z0fdk() - axis.z0jdk());
+			double rate = (p0 - axis.GetDrawMinValue()) / (axis.GetDrawMaxValue() - axis.GetDrawMinValue());
 			if (rate < 0.0)
 			{
 				rate = 0.0;
@@ -167,7 +167,7 @@ namespace zzz
 			{
 				return;
 			}
-			System.Drawing.PointF point = p0.z0ldk();
+			System.Drawing.PointF point = p0.GetSymbolLocation();
 			if (float.IsNaN(point.Y))
 			{
 				return;
@@ -190,12 +190,12 @@ namespace zzz
 			// z0hdk() path and the brush-fill path.
 			if (p0.z0wdk.SymbolType == RenraNia.Drawing.ShapeTypes.Cross || p0.z0wdk.SymbolType == RenraNia.Drawing.ShapeTypes.XCross)
 			{
-				shape.Pen = p0.z0wdk.z0hdk();
+				shape.Pen = p0.z0wdk.GetPen();
 				shape.DrawBorder(p1);
 			}
 			else
 			{
-				shape.Brush = p0.z0wdk.z0kdk();
+				shape.Brush = p0.z0wdk.GetSolidBrush();
 				shape.FillShape(p1);
 			}
 		}
@@ -229,12 +229,12 @@ namespace zzz
 			_clientBounds.Y = _clientBounds.Y + z0sdk().z0pdk();
 			_clientBounds.Width = _clientBounds.Width - z0sdk().z0jsk() - z0sdk().z0cdk();
 			_clientBounds.Height = _clientBounds.Height - z0sdk().z0pdk() - z0sdk().z0ldk();
-			bool titleVisible = z0sdk().z0vdk().z0zfk();
+			bool titleVisible = z0sdk().z0vdk().GetIsVisible();
 			if (titleVisible)
 			{
-				z0sdk().z0vdk().Bounds = new System.Drawing.RectangleF(_clientBounds.Left, _clientBounds.Top, _clientBounds.Width, z0sdk().z0vdk().z0rdk());
-				_clientBounds.Y += z0sdk().z0vdk().z0rdk();
-				_clientBounds.Height -= z0sdk().z0vdk().z0rdk();
+				z0sdk().z0vdk().Bounds = new System.Drawing.RectangleF(_clientBounds.Left, _clientBounds.Top, _clientBounds.Width, z0sdk().z0vdk().GetUsedHeight());
+				_clientBounds.Y += z0sdk().z0vdk().GetUsedHeight();
+				_clientBounds.Height -= z0sdk().z0vdk().GetUsedHeight();
 			}
 			_legend.SetStyle(z0sdk().z0hdk());
 			if (z0adk() != null && z0adk().GetStyle().z0kdk())
@@ -270,7 +270,7 @@ namespace zzz
 					{
 						legendItem.Symbol = RenraNia.Drawing.ShapeTypes.Rectangle;
 					}
-					legendItem.Color = item.z0zfk();
+					legendItem.Color = item.GetColor();
 					legendItem.LineWidth = item.LineWidth;
 					z0adk().GetItems().Add(legendItem);
 				}
@@ -280,33 +280,33 @@ namespace zzz
 			}
 			foreach (RenraNia.Chart.ChartCaptionStyle axis in z0sdk().z0tdk())
 			{
-				if (!axis.z0zfk())
+				if (!axis.GetIsVisible())
 				{
 					continue;
 				}
 				if (axis.z0qdk())
 				{
-					axis.Bounds = new System.Drawing.RectangleF(_clientBounds.X, _clientBounds.Y, axis.z0rdk(), _clientBounds.Height);
-					_clientBounds.X += axis.z0rdk();
-					_clientBounds.Width -= axis.z0rdk();
+					axis.Bounds = new System.Drawing.RectangleF(_clientBounds.X, _clientBounds.Y, axis.GetUsedHeight(), _clientBounds.Height);
+					_clientBounds.X += axis.GetUsedHeight();
+					_clientBounds.Width -= axis.GetUsedHeight();
 				}
 				else
 				{
-					axis.Bounds = new System.Drawing.RectangleF(_clientBounds.X + _clientBounds.Width - axis.z0rdk(), _clientBounds.Y, axis.z0rdk(), _clientBounds.Height);
-					_clientBounds.Width -= axis.z0rdk();
+					axis.Bounds = new System.Drawing.RectangleF(_clientBounds.X + _clientBounds.Width - axis.GetUsedHeight(), _clientBounds.Y, axis.GetUsedHeight(), _clientBounds.Height);
+					_clientBounds.Width -= axis.GetUsedHeight();
 				}
 			}
-			if (z0sdk().z0ydk().z0zfk())
+			if (z0sdk().z0ydk().GetIsVisible())
 			{
-				z0sdk().z0ydk().Bounds = new System.Drawing.RectangleF(_clientBounds.Left, _clientBounds.Bottom - z0sdk().z0ydk().z0rdk(), _clientBounds.Width, z0sdk().z0ydk().z0rdk());
-				_clientBounds.Height -= z0sdk().z0ydk().z0rdk();
+				z0sdk().z0ydk().Bounds = new System.Drawing.RectangleF(_clientBounds.Left, _clientBounds.Bottom - z0sdk().z0ydk().GetUsedHeight(), _clientBounds.Width, z0sdk().z0ydk().GetUsedHeight());
+				_clientBounds.Height -= z0sdk().z0ydk().GetUsedHeight();
 			}
 			// The bottom caption shrank the client height after the side axes were placed, so
 			// every visible axis is trimmed to the final height here. Moving this loop above the
 			// caption step would leave axes hanging below the plot.
 			foreach (RenraNia.Chart.ChartCaptionStyle axis in z0sdk().z0tdk())
 			{
-				if (!axis.z0zfk())
+				if (!axis.GetIsVisible())
 				{
 					continue;
 				}
@@ -331,16 +331,16 @@ namespace zzz
 			foreach (RenraNia.Chart.ChartItem item in z0fdk())
 			{
 				item.z0tdk = this;
-				foreach (RenraNia.Chart.ChartItemValue value in item.z0ldk())
+				foreach (RenraNia.Chart.ChartItemValue value in item.GetValues())
 				{
 					value.z0ydk = z0ZzZzxij.z0ldk;
-					if (z0ZzZzxij.z0zfk(_maxValue) || _maxValue < value.z0fdk())
+					if (z0ZzZzxij.z0zfk(_maxValue) || _maxValue < value.GetValue())
 					{
-						_maxValue = value.z0fdk();
+						_maxValue = value.GetValue();
 					}
-					if (z0ZzZzxij.z0zfk(_minValue) || _minValue > value.z0fdk())
+					if (z0ZzZzxij.z0zfk(_minValue) || _minValue > value.GetValue())
 					{
-						_minValue = value.z0fdk();
+						_minValue = value.GetValue();
 					}
 					value.z0wdk = item;
 				}
@@ -354,9 +354,9 @@ namespace zzz
 					itemStyle = RenraNia.Chart.ChartStyleConsts.Bar;
 				}
 				item.z0idk = itemStyle;
-				if (_maxValueCount < item.z0ldk().Count)
+				if (_maxValueCount < item.GetValues().Count)
 				{
-					_maxValueCount = item.z0ldk().Count;
+					_maxValueCount = item.GetValues().Count;
 				}
 				if (itemStyle == RenraNia.Chart.ChartStyleConsts.Bar)
 				{
@@ -374,7 +374,7 @@ namespace zzz
 					double baseValue = z0ZzZzxij.z0ldk;
 					foreach (RenraNia.Chart.ChartItem item in z0fdk())
 					{
-						if (!(item.z0ldk().Count > index))
+						if (!(item.GetValues().Count > index))
 						{
 							continue;
 						}
@@ -383,8 +383,8 @@ namespace zzz
 						// 10, 20 and 5 at one index, the bases are the start marker, 10 and 30,
 						// and the total is 35. Values that z0ZzZzxij.z0zfk accepts are left out of
 						// the base and the total, but they still receive a base.
-						item.z0ldk()[index].z0ydk = baseValue;
-						double value = item.z0ldk()[index].z0fdk();
+						item.GetValues()[index].z0ydk = baseValue;
+						double value = item.GetValues()[index].GetValue();
 						if (z0ZzZzxij.z0zfk(baseValue))
 						{
 							baseValue = value;
@@ -408,36 +408,36 @@ namespace zzz
 
 			foreach (RenraNia.Chart.ChartCaptionStyle axis in z0sdk().z0tdk())
 			{
-				if (axis.z0wdk() == 0)
+				if (axis.GetMaxMinValueStyle() == 0)
 				{
-					axis.z0ldk(axis.z0gdk());
-					axis.z0zfk(axis.z0ddk());
-					if (z0ZzZzxij.z0zfk(axis.z0fdk()))
+					axis.SetDrawMaxValue(axis.z0gdk());
+					axis.SetDrawMinValue(axis.z0ddk());
+					if (z0ZzZzxij.z0zfk(axis.GetDrawMaxValue()))
 					{
-						axis.z0ldk(100.0);
+						axis.SetDrawMaxValue(100.0);
 					}
-					if (z0ZzZzxij.z0zfk(axis.z0fdk()))
+					if (z0ZzZzxij.z0zfk(axis.GetDrawMaxValue()))
 					{
-						axis.z0zfk(0.0);
+						axis.SetDrawMinValue(0.0);
 					}
 				}
 				else
 				{
-					if (z0ZzZzxij.z0zfk(axis.z0fdk()))
+					if (z0ZzZzxij.z0zfk(axis.GetDrawMaxValue()))
 					{
-						axis.z0ldk(axis.z0gdk());
+						axis.SetDrawMaxValue(axis.z0gdk());
 					}
-					else if (axis.z0wdk() != 3 && !(axis.z0wdk() == 1))
+					else if (axis.GetMaxMinValueStyle() != 3 && !(axis.GetMaxMinValueStyle() == 1))
 					{
-						axis.z0ldk(axis.z0gdk());
+						axis.SetDrawMaxValue(axis.z0gdk());
 					}
-					if (z0ZzZzxij.z0zfk(axis.z0jdk()))
+					if (z0ZzZzxij.z0zfk(axis.GetDrawMinValue()))
 					{
-						axis.z0zfk(axis.z0ddk());
+						axis.SetDrawMinValue(axis.z0ddk());
 					}
-					else if (axis.z0wdk() != 3 && axis.z0wdk() != 2)
+					else if (axis.GetMaxMinValueStyle() != 3 && axis.GetMaxMinValueStyle() != 2)
 					{
-						axis.z0zfk(axis.z0ddk());
+						axis.SetDrawMinValue(axis.z0ddk());
 					}
 					double margin = 0.0;
 					bool hasValueLabel = p0 != null && z0sdk().VerticalStyle && !z0sdk().CascadeStyle && z0sdk().z0ndk().z0jdk() && _barItems.Count > 0;
@@ -447,7 +447,7 @@ namespace zzz
 						// from pixels to axis units. With a range of 0..100, a label of 15 and a
 						// client height of 300, the margin is 5.
 						double labelSize = z0sdk().z0ndk().z0kdk().z0zfk(p0) + z0sdk().z0odk();
-						margin = (axis.z0fdk() - axis.z0jdk()) * labelSize / _clientBounds.Height;
+						margin = (axis.GetDrawMaxValue() - axis.GetDrawMinValue()) * labelSize / _clientBounds.Height;
 					}
 					// Adds room for half of nothing more than one symbol size. Only the first line
 					// or point item counts, because of the break.
@@ -455,21 +455,21 @@ namespace zzz
 					{
 						if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line || item.z0idk == RenraNia.Chart.ChartStyleConsts.Point)
 						{
-							margin += (axis.z0fdk() - axis.z0jdk()) * item.SymbolSize / _clientBounds.Height;
+							margin += (axis.GetDrawMaxValue() - axis.GetDrawMinValue()) * item.SymbolSize / _clientBounds.Height;
 							break;
 						}
 					}
-					RangeCalculator range = new RangeCalculator(axis.z0fdk() + margin, axis.z0jdk(), (RenraNia.Chart.RangeCalculateStyle)axis.z0wdk());
+					RangeCalculator range = new RangeCalculator(axis.GetDrawMaxValue() + margin, axis.GetDrawMinValue(), (RenraNia.Chart.RangeCalculateStyle)axis.GetMaxMinValueStyle());
 					range.Calculate();
-					axis.z0ldk(range.MaxValue);
-					axis.z0zfk(range.MinValue);
+					axis.SetDrawMaxValue(range.MaxValue);
+					axis.SetDrawMinValue(range.MinValue);
 					axis.GridStep = range.Step;
 				}
 				// Percent style always overrides the computed range with 0..100 in steps of 10.
 				if (z0sdk().PercentStyle)
 				{
-					axis.z0ldk(100.0);
-					axis.z0zfk(0.0);
+					axis.SetDrawMaxValue(100.0);
+					axis.SetDrawMinValue(0.0);
 					axis.GridStep = 10.0;
 				}
 			}
@@ -483,9 +483,9 @@ namespace zzz
 					// values each give A0,B0,A1,B1,A2,B2, which is the order the bars are painted.
 					foreach (RenraNia.Chart.ChartItem item in _barItems)
 					{
-						if (index < item.z0ldk().Count)
+						if (index < item.GetValues().Count)
 						{
-							_orderedValues.Add(item.z0ldk()[index]);
+							_orderedValues.Add(item.GetValues()[index]);
 						}
 					}
 				}
@@ -540,9 +540,9 @@ namespace zzz
 				{
 					position += plotBounds.Top;
 				}
-				foreach (RenraNia.Chart.ChartItemValue value in item.z0ldk())
+				foreach (RenraNia.Chart.ChartItemValue value in item.GetValues())
 				{
-					int valueIndex = item.z0ldk().IndexOf(value);
+					int valueIndex = item.GetValues().IndexOf(value);
 					if (z0sdk().CascadeStyle && item.z0idk == RenraNia.Chart.ChartStyleConsts.Bar)
 					{
 						// Stacked bars take their position from the value index rather than from
@@ -551,15 +551,15 @@ namespace zzz
 						position = z0sdk().z0zfk() / 2 + valueIndex * (z0sdk().z0sdk() + z0sdk().z0zfk()) + (z0sdk().VerticalStyle ? plotBounds.Left : plotBounds.Top);
 					}
 					double startRate = GetValueRate(value.z0ydk, value);
-					double lengthRate = GetValueRate(value.z0fdk(), value);
+					double lengthRate = GetValueRate(value.GetValue(), value);
 					// Clamps the bar so that start plus length never passes the top of the axis.
 					// With start 0.8 and length 0.5, the length becomes 0.2.
 					if (lengthRate + startRate > 1.0)
 					{
 						lengthRate = 1.0 - startRate;
 					}
-					value.z0zfk(System.Drawing.RectangleF.Empty);
-					value.z0zfk(System.Drawing.PointF.Empty);
+					value.SetLabelRectangle(System.Drawing.RectangleF.Empty);
+					value.SetSymbolLocation(System.Drawing.PointF.Empty);
 					value.ChartStyle = item.z0idk;
 					if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Bar)
 					{
@@ -567,46 +567,46 @@ namespace zzz
 						{
 							// Vertical bars grow up from the plot bottom. With height 200, start
 							// 0.25 and length 0.5, the top is bottom-150 and the height is 100.
-							value.z0zfk(new System.Drawing.RectangleF((float)position, (float)(plotBounds.Bottom - plotBounds.Height * (lengthRate + startRate)), z0sdk().z0sdk(), (float)(plotBounds.Height * lengthRate)));
-							if (_contentLength < value.z0zfk().Right)
+							value.SetLabelRectangle(new System.Drawing.RectangleF((float)position, (float)(plotBounds.Bottom - plotBounds.Height * (lengthRate + startRate)), z0sdk().z0sdk(), (float)(plotBounds.Height * lengthRate)));
+							if (_contentLength < value.GetLabelRectangle().Right)
 							{
-								_contentLength = value.z0zfk().Right;
+								_contentLength = value.GetLabelRectangle().Right;
 							}
 						}
 						else
 						{
-							value.z0zfk(new System.Drawing.RectangleF((float)(plotBounds.Left + plotBounds.Width * startRate), (float)position, (float)(plotBounds.Width * lengthRate), z0sdk().z0sdk()));
-							if (_contentLength < value.z0zfk().Bottom)
+							value.SetLabelRectangle(new System.Drawing.RectangleF((float)(plotBounds.Left + plotBounds.Width * startRate), (float)position, (float)(plotBounds.Width * lengthRate), z0sdk().z0sdk()));
+							if (_contentLength < value.GetLabelRectangle().Bottom)
 							{
-								_contentLength = value.z0zfk().Bottom;
+								_contentLength = value.GetLabelRectangle().Bottom;
 							}
 						}
 						value.Color = item.Color;
 						value.z0zfk(new z0ZzZzcij());
-						AddRectangle(value.z0kdk(), value.z0zfk());
+						AddRectangle(value.z0kdk(), value.GetLabelRectangle());
 					}
 					else if (item.z0idk == RenraNia.Chart.ChartStyleConsts.Line || item.z0idk == RenraNia.Chart.ChartStyleConsts.Point)
 					{
-						if (z0ZzZzxij.z0zfk(value.z0fdk()))
+						if (z0ZzZzxij.z0zfk(value.GetValue()))
 						{
 							// A NaN point marks a gap. The drawing code skips line segments and
 							// symbols whose Y is NaN.
-							value.z0zfk(new System.Drawing.PointF(float.NaN, float.NaN));
+							value.SetSymbolLocation(new System.Drawing.PointF(float.NaN, float.NaN));
 						}
 						else if (z0sdk().VerticalStyle)
 						{
-							value.z0zfk(new System.Drawing.PointF((float)position, (float)(plotBounds.Bottom - plotBounds.Height * (lengthRate + startRate))));
-							if (_contentLength < value.z0ldk().X)
+							value.SetSymbolLocation(new System.Drawing.PointF((float)position, (float)(plotBounds.Bottom - plotBounds.Height * (lengthRate + startRate))));
+							if (_contentLength < value.GetSymbolLocation().X)
 							{
-								_contentLength = value.z0ldk().X;
+								_contentLength = value.GetSymbolLocation().X;
 							}
 						}
 						else
 						{
-							value.z0zfk(new System.Drawing.PointF((float)(plotBounds.Left + plotBounds.Width * (lengthRate + startRate)), (float)position));
-							if (_contentLength < value.z0ldk().Y)
+							value.SetSymbolLocation(new System.Drawing.PointF((float)(plotBounds.Left + plotBounds.Width * (lengthRate + startRate)), (float)position));
+							if (_contentLength < value.GetSymbolLocation().Y)
 							{
-								_contentLength = value.z0ldk().Y;
+								_contentLength = value.GetSymbolLocation().Y;
 							}
 						}
 						value.Color = item.Color;
@@ -672,12 +672,12 @@ namespace zzz
 			{
 				foreach (RenraNia.Chart.ChartItem item in z0xdk)
 				{
-					foreach (RenraNia.Chart.ChartItemValue value in item.z0ldk())
+					foreach (RenraNia.Chart.ChartItemValue value in item.GetValues())
 					{
 						// Only the category direction is scaled, relative to the plot origin. Bar
 						// rectangles were reset to Empty for lines and points, so those values
 						// fall through to the point branch.
-						System.Drawing.RectangleF valueBounds = value.z0zfk();
+						System.Drawing.RectangleF valueBounds = value.GetLabelRectangle();
 						if (!valueBounds.IsEmpty)
 						{
 							if (z0sdk().VerticalStyle)
@@ -690,11 +690,11 @@ namespace zzz
 								valueBounds.Y = (float)(plotBounds.Top + (valueBounds.Y - plotBounds.Top) * _zoomRate);
 								valueBounds.Height = (float)(valueBounds.Height * _zoomRate);
 							}
-							value.z0zfk(valueBounds);
+							value.SetLabelRectangle(valueBounds);
 						}
 						else
 						{
-							System.Drawing.PointF point = value.z0ldk();
+							System.Drawing.PointF point = value.GetSymbolLocation();
 							if (!point.IsEmpty)
 							{
 								if (z0sdk().VerticalStyle)
@@ -706,7 +706,7 @@ namespace zzz
 									point.Y = (float)(plotBounds.Top + (point.Y - plotBounds.Top) * _zoomRate);
 								}
 							}
-							value.z0zfk(point);
+							value.SetSymbolLocation(point);
 						}
 					}
 				}
@@ -716,13 +716,13 @@ namespace zzz
 			foreach (RenraNia.Chart.ChartItem item in z0xdk)
 			{
 				RenraNia.Chart.ChartItemValue lastValue = null;
-				foreach (RenraNia.Chart.ChartItemValue value in item.z0ldk())
+				foreach (RenraNia.Chart.ChartItemValue value in item.GetValues())
 				{
 					if (lastValue != null)
 					{
 						// Each value is handed the point of the value after it in the same item.
 						// The last value of an item receives nothing.
-						lastValue.z0ldk(value.z0ldk());
+						lastValue.SetLineLocation(value.GetSymbolLocation());
 					}
 					lastValue = value;
 				}
@@ -804,9 +804,9 @@ namespace zzz
 			RenraNia.Chart.ChartItemValueCollection result = new RenraNia.Chart.ChartItemValueCollection();
 			foreach (RenraNia.Chart.ChartItem item in z0fdk())
 			{
-				if (item.z0ldk().Count > p0)
+				if (item.GetValues().Count > p0)
 				{
-					result.Add(item.z0ldk()[p0]);
+					result.Add(item.GetValues()[p0]);
 				}
 			}
 			return result;
@@ -840,14 +840,14 @@ namespace zzz
 					{
 						foreach (RenraNia.Chart.ChartCaptionStyle axis in z0sdk().z0tdk())
 						{
-							if (!axis.z0zfk())
+							if (!axis.GetIsVisible())
 							{
 								continue;
 							}
 							// Rounding to 4 places keeps accumulated float error from stepping
 							// past the maximum. Without it, 0 to 1 by 0.1 can lose its last tick.
-							double minValue = System.Math.Round(axis.z0jdk(), 4);
-							double maxValue = System.Math.Round(axis.z0fdk(), 4);
+							double minValue = System.Math.Round(axis.GetDrawMinValue(), 4);
+							double maxValue = System.Math.Round(axis.GetDrawMaxValue(), 4);
 							double step = System.Math.Round(axis.z0kdk(), 4);
 							for (double value = minValue; value <= maxValue; value += step)
 							{
@@ -869,7 +869,7 @@ namespace zzz
 								{
 									text = z0zfk(value, z0sdk().GridValueFormat);
 								}
-								double rate = (value - axis.z0jdk()) / (axis.z0fdk() - axis.z0jdk());
+								double rate = (value - axis.GetDrawMinValue()) / (axis.GetDrawMaxValue() - axis.GetDrawMinValue());
 								if (z0sdk().VerticalStyle)
 								{
 									int y = (int)_plotArea.z0zfk(rate, 1.0);
@@ -878,7 +878,7 @@ namespace zzz
 										format.z0zfk_caldavel20250110151206(z0sdk().z0gdk());
 										format.z0ldk(System.Drawing.StringAlignment.Center);
 										System.Drawing.RectangleF axisBounds = axis.Bounds;
-										System.Drawing.RectangleF textBounds = new System.Drawing.RectangleF(axisBounds.Left, y - z0sdk().z0xdk() / 2, axis.z0rdk(), z0sdk().z0xdk());
+										System.Drawing.RectangleF textBounds = new System.Drawing.RectangleF(axisBounds.Left, y - z0sdk().z0xdk() / 2, axis.GetUsedHeight(), z0sdk().z0xdk());
 										if (clipBounds.IsEmpty || clipBounds.IntersectsWith(textBounds))
 										{
 											p0.DrawString(text, z0sdk().z0wdk().Value, textBrush, textBounds, format.z0jdk());
@@ -892,7 +892,7 @@ namespace zzz
 									{
 										// The text cell spans from this tick to the next tick, so
 										// the label width follows the scale.
-										double nextRate = (value + axis.z0kdk() - axis.z0jdk()) / (axis.z0fdk() - axis.z0jdk());
+										double nextRate = (value + axis.z0kdk() - axis.GetDrawMinValue()) / (axis.GetDrawMaxValue() - axis.GetDrawMinValue());
 										int nextX = (int)_plotArea.z0ldk(nextRate, 1.0);
 										DrawXAxisText(p0, text, x, z0sdk().z0rdk(), plotBounds, nextX - x);
 									}
@@ -917,11 +917,11 @@ namespace zzz
 								// items at this index.
 								foreach (RenraNia.Chart.ChartItem item in z0xdk)
 								{
-									if (!(index < item.z0ldk().Count))
+									if (!(index < item.GetValues().Count))
 									{
 										continue;
 									}
-									text = item.z0ldk()[index].AxisText;
+									text = item.GetValues()[index].AxisText;
 									if (text != null && text.Length > 0)
 									{
 										break;
@@ -948,11 +948,11 @@ namespace zzz
 								string text = null;
 								foreach (RenraNia.Chart.ChartItem item in z0fdk())
 								{
-									if (!(index < item.z0ldk().Count))
+									if (!(index < item.GetValues().Count))
 									{
 										continue;
 									}
-									text = item.z0ldk()[index].AxisText;
+									text = item.GetValues()[index].AxisText;
 									if (text != null && text.Length > 0)
 									{
 										break;
@@ -1054,7 +1054,7 @@ namespace zzz
 				// colour. Blue is used when the value has no item.
 				if (p0.Color.A == 0)
 				{
-					color = p0.z0wdk.z0zfk();
+					color = p0.z0wdk.GetColor();
 				}
 				else
 				{
@@ -1182,20 +1182,20 @@ namespace zzz
 				if (borderPen != null) z0ZzZzpvg.z0zfk(borderPen);
 			}
 			z0zfk(p0, p1);
-			if (z0sdk().z0vdk().z0zfk() && z0sdk().z0vdk().z0tdk())
+			if (z0sdk().z0vdk().GetIsVisible() && z0sdk().z0vdk().ContainsDrawText())
 			{
-				z0sdk().z0vdk().z0ldk(p0, p1);
+				z0sdk().z0vdk().DrawHorizontal(p0, p1);
 			}
 			foreach (RenraNia.Chart.ChartCaptionStyle axis in z0sdk().z0tdk())
 			{
-				if (axis.z0zfk() && axis.z0tdk())
+				if (axis.GetIsVisible() && axis.ContainsDrawText())
 				{
-					axis.z0zfk(p0, p1);
+					axis.DrawVertical(p0, p1);
 				}
 			}
-			if (z0sdk().z0ydk().z0zfk() && z0sdk().z0ydk().z0tdk())
+			if (z0sdk().z0ydk().GetIsVisible() && z0sdk().z0ydk().ContainsDrawText())
 			{
-				z0sdk().z0ydk().z0ldk(p0, p1);
+				z0sdk().z0ydk().DrawHorizontal(p0, p1);
 			}
 			if (z0adk() != null && z0adk().GetStyle().z0kdk())
 			{
@@ -1208,9 +1208,9 @@ namespace zzz
 			{
 				foreach (RenraNia.Chart.ChartItemValue value in _orderedValues)
 				{
-					System.Drawing.RectangleF valueBounds = value.z0zfk();
+					System.Drawing.RectangleF valueBounds = value.GetLabelRectangle();
 					// Zero-sized bars are skipped entirely, labels included.
-					if (!(value.z0gdk() && valueBounds.Width > 0f && valueBounds.Height > 0f))
+					if (!(value.HaveValue() && valueBounds.Width > 0f && valueBounds.Height > 0f))
 					{
 						continue;
 					}
@@ -1226,18 +1226,18 @@ namespace zzz
 					{
 						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds);
 					}
-					if (z0sdk().z0ndk().z0jdk() && value.z0hdk() != null && value.z0hdk().Length > 0)
+					if (z0sdk().z0ndk().z0jdk() && value.GetText() != null && value.GetText().Length > 0)
 					{
 						if (z0sdk().CascadeStyle)
 						{
-							labels.Add(new LabelInfo(value.z0hdk(), new System.Drawing.RectangleF(valueBounds.Left, valueBounds.Top, valueBounds.Width, valueBounds.Height)));
+							labels.Add(new LabelInfo(value.GetText(), new System.Drawing.RectangleF(valueBounds.Left, valueBounds.Top, valueBounds.Width, valueBounds.Height)));
 						}
 						else
 						{
 							// Non-stacked labels are anchored above a vertical bar or to the right
 							// of a horizontal one. Stacked labels are placed inside the bar's
 							// rectangle.
-							labels.Add(new LabelInfo(value.z0hdk(), valueBounds.Left, valueBounds.Top - labelHeight - z0sdk().z0odk()));
+							labels.Add(new LabelInfo(value.GetText(), valueBounds.Left, valueBounds.Top - labelHeight - z0sdk().z0odk()));
 						}
 					}
 				}
@@ -1249,8 +1249,8 @@ namespace zzz
 				for (int index = _orderedValues.Count - 1; index >= 0; index--)
 				{
 					RenraNia.Chart.ChartItemValue value = _orderedValues[index];
-					System.Drawing.RectangleF valueBounds = value.z0zfk();
-					if (!value.z0gdk())
+					System.Drawing.RectangleF valueBounds = value.GetLabelRectangle();
+					if (!value.HaveValue())
 					{
 						continue;
 					}
@@ -1266,15 +1266,15 @@ namespace zzz
 					{
 						_plotArea.z0zfk(valueBounds, p0, GetValueColor(value), clipBounds);
 					}
-					if (z0sdk().z0ndk().z0jdk() && value.z0hdk() != null && value.z0hdk().Length > 0)
+					if (z0sdk().z0ndk().z0jdk() && value.GetText() != null && value.GetText().Length > 0)
 					{
 						if (z0sdk().CascadeStyle)
 						{
-							labels.Add(new LabelInfo(value.z0hdk(), new System.Drawing.RectangleF(valueBounds.Left, valueBounds.Top, valueBounds.Width, valueBounds.Height)));
+							labels.Add(new LabelInfo(value.GetText(), new System.Drawing.RectangleF(valueBounds.Left, valueBounds.Top, valueBounds.Width, valueBounds.Height)));
 						}
 						else
 						{
-							labels.Add(new LabelInfo(value.z0hdk(), valueBounds.Right + z0sdk().z0odk(), valueBounds.Top - (labelHeight - valueBounds.Height) / 2f));
+							labels.Add(new LabelInfo(value.GetText(), valueBounds.Right + z0sdk().z0odk(), valueBounds.Top - (labelHeight - valueBounds.Height) / 2f));
 						}
 					}
 				}
@@ -1293,16 +1293,16 @@ namespace zzz
 				{
 					continue;
 				}
-				System.Drawing.Pen itemPen = item.z0hdk();
+				System.Drawing.Pen itemPen = item.GetPen();
 				RenraNia.Chart.ChartItemValue lastValue = null;
 				if (z0sdk().VerticalStyle)
 				{
-					foreach (RenraNia.Chart.ChartItemValue value in item.z0ldk())
+					foreach (RenraNia.Chart.ChartItemValue value in item.GetValues())
 					{
 						if (lastValue != null)
 						{
-							System.Drawing.PointF startPoint = lastValue.z0ldk();
-							System.Drawing.PointF endPoint = value.z0ldk();
+							System.Drawing.PointF startPoint = lastValue.GetSymbolLocation();
+							System.Drawing.PointF endPoint = value.GetSymbolLocation();
 							// A segment is drawn only when both ends hold a value. Gaps marked
 							// with NaN break the line.
 							if (!float.IsNaN(startPoint.Y) && !float.IsNaN(endPoint.Y))
@@ -1320,7 +1320,7 @@ namespace zzz
 											path.z0ldk(new System.Drawing.PointF[] { new System.Drawing.PointF(startPoint.X, areaBounds.Bottom), startPoint, endPoint, new System.Drawing.PointF(endPoint.X, areaBounds.Bottom), new System.Drawing.PointF(startPoint.X, areaBounds.Bottom) });
 											if (clipBounds.IsEmpty || clipBounds.IntersectsWith(path.z0kdk()))
 											{
-												System.Drawing.SolidBrush fillBrush = new System.Drawing.SolidBrush(item.z0zfk());
+												System.Drawing.SolidBrush fillBrush = new System.Drawing.SolidBrush(item.GetColor());
 												try
 												{
 													p0.FillPath(fillBrush, path);
@@ -1348,24 +1348,24 @@ namespace zzz
 							}
 						}
 						DrawSymbol(value, p0, p1);
-						if (value.z0gdk() && z0sdk().z0ndk().z0jdk() && value.z0hdk() != null && value.z0hdk().Length > 0)
+						if (value.HaveValue() && z0sdk().z0ndk().z0jdk() && value.GetText() != null && value.GetText().Length > 0)
 						{
-							System.Drawing.PointF point = value.z0ldk();
-							labels.Add(new LabelInfo(value.z0hdk(), point.X, point.Y - labelHeight));
+							System.Drawing.PointF point = value.GetSymbolLocation();
+							labels.Add(new LabelInfo(value.GetText(), point.X, point.Y - labelHeight));
 						}
 						lastValue = value;
 					}
 				}
 				else
 				{
-					for (int index = item.z0ldk().Count - 1; index >= 0; index--)
+					for (int index = item.GetValues().Count - 1; index >= 0; index--)
 					{
-						RenraNia.Chart.ChartItemValue value = item.z0ldk()[index];
+						RenraNia.Chart.ChartItemValue value = item.GetValues()[index];
 						if (lastValue != null)
 						{
 							// The points already lie in the plot, as the symbols drawn on them do.
-							System.Drawing.PointF startPoint = lastValue.z0ldk();
-							System.Drawing.PointF endPoint = value.z0ldk();
+							System.Drawing.PointF startPoint = lastValue.GetSymbolLocation();
+							System.Drawing.PointF endPoint = value.GetSymbolLocation();
 							if (z0sdk().z0odk() == 0f)
 							{
 								if (z0sdk().FillArea)
@@ -1379,7 +1379,7 @@ namespace zzz
 										path.z0ldk(new System.Drawing.PointF[] { new System.Drawing.PointF(areaBounds.Left, startPoint.Y), startPoint, endPoint, new System.Drawing.PointF(areaBounds.Left, endPoint.Y), new System.Drawing.PointF(areaBounds.Left, startPoint.Y) });
 										if (clipBounds.IsEmpty || clipBounds.IntersectsWith(path.z0kdk()))
 										{
-											p0.FillPath(item.z0zfk(), path);
+											p0.FillPath(item.GetColor(), path);
 										}
 									}
 									finally
@@ -1398,10 +1398,10 @@ namespace zzz
 							}
 						}
 						DrawSymbol(value, p0, p1);
-						if (value.z0gdk() && z0sdk().z0ndk().z0jdk() && value.z0hdk() != null && value.z0hdk().Length > 0)
+						if (value.HaveValue() && z0sdk().z0ndk().z0jdk() && value.GetText() != null && value.GetText().Length > 0)
 						{
-							System.Drawing.PointF point = value.z0ldk();
-							labels.Add(new LabelInfo(value.z0hdk(), point.X, point.Y - labelHeight / 2f));
+							System.Drawing.PointF point = value.GetSymbolLocation();
+							labels.Add(new LabelInfo(value.GetText(), point.X, point.Y - labelHeight / 2f));
 						}
 						lastValue = value;
 					}

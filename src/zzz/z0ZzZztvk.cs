@@ -269,7 +269,7 @@ namespace zzz
             templateRow.NewPage = false;
             templateRow.Parent = table;
             templateRow.OwnerDocument = document;
-            RenraNia.Drawing.DCGraphics graphics = document.z0fi();
+            RenraNia.Drawing.DCGraphics graphics = document.CreateGraphics();
             try
             {
                 z0ZzZzlsj.z0zfk(graphics, document, templateRow.z0ddk(), false);

@@ -189,7 +189,7 @@ namespace zzz
             {
                 writer.z0ldk(z0lvj, element.z0vdk());
             }
-            writer.z0ldk(z0thj, ((XTextFieldElementBase) element).z0jdk());
+            writer.z0ldk(z0thj, ((XTextFieldElementBase) element).GetStartText());
             // A StyleIndex of -1 is the value treated as the default and is not written.
             if (element.StyleIndex != -1)
             {

@@ -187,7 +187,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0lvj, element.z0vdk());
 			}
-			writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
+			writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).GetStartText());
 			if (element.StyleIndex != -1)
 			{
 				writer.z0ldk(z0agj, element.StyleIndex);

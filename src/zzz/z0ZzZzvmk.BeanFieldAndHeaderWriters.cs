@@ -128,7 +128,7 @@ namespace zzz
             }
             writer.z0ldk(z0rbj, element.PrintVisibilityExpression);
             writer.z0ldk(z0ksj, element.ReferencedDataName);
-            writer.z0ldk(z0thj, element.z0jdk());
+            writer.z0ldk(z0thj, element.GetStartText());
             // This uses the flag computed at the top, not the colour variable, which by now holds
             // a different colour.
             if (writeColor)

@@ -115,7 +115,7 @@ namespace zzz
             writer.z0ldk(z0ksj, p1.ReferencedDataName);
             writer.z0ldk(z0wij, p1.ReplaceUpdateMode);
             writer.z0ldk(z0zuj, p1.SaveLinkedContent);
-            writer.z0ldk(z0thj, p1.z0jdk());
+            writer.z0ldk(z0thj, p1.GetStartText());
             writer.z0ldk(z0agj, p1.StyleIndex);
             writer.z0ldk(z0waj, p1.TextColor);
             writer.z0ldk(z0xoj, p1.ToolTip);
@@ -349,7 +349,7 @@ namespace zzz
             writer.z0ldk(z0ksj, element.ReferencedDataName);
             writer.z0ldk(z0jik, element.z0ydk());
             writer.z0ldk(z0dnk, element.ShowPageIndex);
-            writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0jdk());
+            writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).GetStartText());
             writer.z0ldk(z0agj, element.StyleIndex);
             writer.z0ldk(z0waj, element.TextColor);
             writer.z0ldk(z0xoj, element.ToolTip);

@@ -471,7 +471,7 @@ namespace zzz
             {
                 p0.z0ldk(z0lvj, p1.z0vdk());
             }
-            p0.z0ldk(z0thj, ((XTextFieldElementBase)p1).z0jdk());
+            p0.z0ldk(z0thj, ((XTextFieldElementBase)p1).GetStartText());
             if (p1.z0bdk() != 0)
             {
                 p0.z0ldk(z0gjj, p1.z0bdk());

@@ -376,7 +376,7 @@ namespace zzz
             }
             p0.z0ldk(z0kyj, p1.ValueExpression);
             p0.z0ldk(z0rtj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0zfk());
-            p0.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0jdk());
+            p0.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)p1).GetStartText());
             // Unlike the negated checks, only true is written here, so an absent entry stands for
             // false. BringoutToSave, CanBeReferenced and the other positive checks follow this
             // rule.

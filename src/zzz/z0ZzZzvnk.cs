@@ -168,7 +168,7 @@ namespace zzz
 			WebHtmlDocumentReader reader;
 			document.z0ddk(DomReadyStates.Loading);
 			document.z0trk();
-			document.z0ydk(data.z0fdk());
+			document.SetNeedRefresh(data.z0fdk());
 			document.z0qdk(z0ZzZzvdj.z0msk);
 			document.z0wsk().z0ldk_caldavel20250110151206(data.GetHeaderValue());
 			document.Clear();

@@ -394,7 +394,7 @@ namespace zzz
                 // Updates are suspended only when z0cek() is false and a writer control exists.
                 // The finally block repeats the same test so that EndUpdate and z0wdk(true) pair
                 // with it.
-                if (GetDocument().z0cek() == false
+                if (GetDocument().IsLoadingDocument() == false
                     && GetDocument().WriterControl != null)
                 {
                     GetDocument().WriterControl.BeginUpdate();
@@ -431,13 +431,13 @@ namespace zzz
                         elementsByName.Clear();
                         elementsByName = null;
                     }
-                    if (GetDocument().z0cek() == false
+                    if (GetDocument().IsLoadingDocument() == false
                         && GetDocument().WriterControl != null)
                     {
                         GetDocument().WriterControl.EndUpdate();
-                        GetDocument().z0wdk(true);
+                        GetDocument().RefreshInnerView(true);
                     }
-                    GetDocument().z0prk();
+                    GetDocument().InvalidateCache();
                 }
             }
             return count;
@@ -847,7 +847,7 @@ namespace zzz
                         elementsByName = null;
                     }
                     runState = RunState.Normal;
-                    GetDocument().z0prk();
+                    GetDocument().InvalidateCache();
                 }
             }
             // A single document-level z0ddk(false) replaces the per-item refreshes, and only when
@@ -896,7 +896,7 @@ namespace zzz
             if (executingItems.Count == 0)
             {
                 // 最外层调用
-                GetDocument().z0prk();
+                GetDocument().InvalidateCache();
                 outermost = true;
                 foreach (z0ZzZzkaj item in z0hdk())
                 {
@@ -1027,7 +1027,7 @@ namespace zzz
             }
             if (outermost)
             {
-                GetDocument().z0prk();
+                GetDocument().InvalidateCache();
             }
             // This always returns 0, however many items ran.
             return 0;

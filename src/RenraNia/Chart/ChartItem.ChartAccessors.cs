@@ -9,35 +9,12 @@ namespace RenraNia.Chart
 	/// </summary>
 	public partial class ChartItem
 	{
-		/// <summary>GetValues</summary>
-		internal ChartItemValueCollection z0ldk()
-		{
-			return this.GetValues();
-		}
 
 		/// <summary>The style the chart resolved for this item (InnerStyle)</summary>
 		internal ChartStyleConsts z0idk
 		{
 			get { return this.InnerStyle; }
 			set { this.InnerStyle = value; }
-		}
-
-		/// <summary>GetColor</summary>
-		internal Color z0zfk()
-		{
-			return this.GetColor();
-		}
-
-		/// <summary>GetPen (the caller disposes it)</summary>
-		internal Pen z0hdk()
-		{
-			return this.GetPen();
-		}
-
-		/// <summary>GetSolidBrush (the caller disposes it)</summary>
-		internal SolidBrush z0kdk()
-		{
-			return this.GetSolidBrush();
 		}
 	}
 
@@ -58,66 +35,6 @@ namespace RenraNia.Chart
 		{
 			get { return this.InnerRealValue; }
 			set { this.InnerRealValue = value; }
-		}
-
-		internal double z0fdk()
-		{
-			return this.GetValue();
-		}
-
-		internal void z0zfk(double p0)
-		{
-			this.SetValue(p0);
-		}
-
-		internal void z0zfk(string p0)
-		{
-			this.SetText(p0);
-		}
-
-		/// <summary>The label text</summary>
-		internal string z0hdk()
-		{
-			return this.GetText();
-		}
-
-		/// <summary>Whether the value counts (HaveValue)</summary>
-		internal bool z0gdk()
-		{
-			return this.HaveValue();
-		}
-
-		/// <summary>The bar rectangle</summary>
-		internal RectangleF z0zfk()
-		{
-			return this.GetLabelRectangle();
-		}
-
-		internal void z0zfk(RectangleF p0)
-		{
-			this.SetLabelRectangle(p0);
-		}
-
-		/// <summary>The point of a line or point value</summary>
-		internal PointF z0ldk()
-		{
-			return this.GetSymbolLocation();
-		}
-
-		internal void z0zfk(PointF p0)
-		{
-			this.SetSymbolLocation(p0);
-		}
-
-		/// <summary>The point of the next value of the same item</summary>
-		internal void z0ldk(PointF p0)
-		{
-			this.SetLineLocation(p0);
-		}
-
-		internal void z0zfk(float p0, float p1)
-		{
-			this.OffsetLabel(p0, p1);
 		}
 
 		/// <summary>

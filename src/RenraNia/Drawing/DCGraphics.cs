@@ -43,16 +43,16 @@ namespace RenraNia.Drawing
 			{
 				return;
 			}
-			using (StringFormat format = layout.z0ldk())
+			using (StringFormat format = layout.CreateStringFormat())
 			{
-				SolidBrush textBrush = zzz.z0ZzZzgcj.z0ldk(layout.z0zfk());
-				XFontValue font = layout.z0mdk();
+				SolidBrush textBrush = zzz.z0ZzZzgcj.z0ldk(layout.GetColor());
+				XFontValue font = layout.GetFont();
 				if (font == null)
 				{
 					font = new XFontValue();
 				}
-				RectangleF bounds = new RectangleF(layout.z0tdk(), layout.z0rdk(), layout.z0bdk(), layout.z0idk());
-				Color backColor = layout.z0qdk();
+				RectangleF bounds = new RectangleF(layout.GetLeft(), layout.GetTop(), layout.GetWidth(), layout.GetHeight());
+				Color backColor = layout.GetBackColor();
 				// The background is filled only for a non-transparent color. It is painted before
 				// the text so the text lands on top.
 				if (backColor.A > 0)
@@ -62,14 +62,14 @@ namespace RenraNia.Drawing
 					// extends past bounds.
 					SizeF size = this.GetMeasureGraphics().MeasureString(text, font.Value, 10000, format);
 					RectangleF backBounds = zzz.z0ZzZzddf.z0ftk(bounds, size.Width, size.Height, format);
-					backBounds = RectangleF.Intersect(backBounds, new RectangleF(layout.z0tdk(), layout.z0rdk(), layout.z0bdk(), layout.z0idk()));
+					backBounds = RectangleF.Intersect(backBounds, new RectangleF(layout.GetLeft(), layout.GetTop(), layout.GetWidth(), layout.GetHeight()));
 					// The background rectangle is mapped after intersecting, in untransformed
 					// space. In this overload the recorder gets the mapped rectangles.
 					if (this.transform != null)
 					{
 						backBounds = this.transform.TransformRect(backBounds);
 					}
-					using (SolidBrush backBrush = new SolidBrush(layout.z0qdk()))
+					using (SolidBrush backBrush = new SolidBrush(layout.GetBackColor()))
 					{
 						if (this.recorder != null)
 						{
@@ -106,7 +106,7 @@ namespace RenraNia.Drawing
 			// output is split into parts.
 			if (this.recorder != null)
 			{
-				this.recorder.z0zfk(text, font.z0edk(), font.z0tdk(), font.Style, zzz.z0ZzZzgcj.z0ldk(color), bounds, format.z0wdk());
+				this.recorder.z0zfk(text, font.z0edk(), font.z0tdk(), font.Style, zzz.z0ZzZzgcj.z0ldk(color), bounds, format.GetStringFormat());
 			}
 			Type type = zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0abk);
 			zzz.z0ZzZzpvg.z0zfk(type);
@@ -116,18 +116,18 @@ namespace RenraNia.Drawing
 			{
 				if (this.graphics != null)
 				{
-					if (format.z0odk())
+					if (format.GetUserFlag())
 					{
-						string[] parts = this.SplitText(text, format.z0ddk());
-						zzz.z0ZzZzyvj partFormat = format.z0gdk();
+						string[] parts = this.SplitText(text, format.GetExtraFlag());
+						zzz.z0ZzZzyvj partFormat = format.Clone();
 						// The flags OR'd with DirectionVertical equal themselves only when that
 						// bit is already set, so this tests the bit.
-						bool vertical = (format.z0adk() | StringFormatFlags.DirectionVertical) == format.z0adk();
+						bool vertical = (format.GetFormatFlags() | StringFormatFlags.DirectionVertical) == format.GetFormatFlags();
 						if (vertical)
 						{
 							// Each part is laid out horizontally. The vertical effect comes from
 							// stacking the parts top to bottom in the loop below.
-							partFormat.z0zfk(partFormat.z0adk() & ~StringFormatFlags.DirectionVertical);
+							partFormat.SetFormatFlags(partFormat.GetFormatFlags() & ~StringFormatFlags.DirectionVertical);
 						}
 						if (parts != null && parts.Length != 0)
 						{
@@ -135,19 +135,19 @@ namespace RenraNia.Drawing
 							for (int i = 0; i < parts.Length; i++)
 							{
 								string part = parts[i];
-								SizeF size = this.graphics.MeasureString(part, font.Value, (int)bounds.Width, partFormat.z0wdk());
+								SizeF size = this.graphics.MeasureString(part, font.Value, (int)bounds.Width, partFormat.GetStringFormat());
 								// Each part's rectangle is only as tall as its own measured
 								// height, and its width stays at the full bounds width, truncated
 								// to int for measuring.
 								partBounds.Height = size.Height;
 								if (this.transform == null)
 								{
-									this.GdiDrawString(part, font.Value, zzz.z0ZzZzgcj.z0ldk(color), partBounds, partFormat.z0wdk());
+									this.GdiDrawString(part, font.Value, zzz.z0ZzZzgcj.z0ldk(color), partBounds, partFormat.GetStringFormat());
 								}
 								else
 								{
 									RectangleF transformed = this.transform.TransformRect(partBounds);
-									this.GdiDrawString(part, font.Value, zzz.z0ZzZzgcj.z0ldk(color), transformed, partFormat.z0wdk());
+									this.GdiDrawString(part, font.Value, zzz.z0ZzZzgcj.z0ldk(color), transformed, partFormat.GetStringFormat());
 								}
 								// The next part starts right under this one. For example, starting
 								// at Y = 100 with measured heights 12 and 14, the parts are drawn
@@ -160,11 +160,11 @@ namespace RenraNia.Drawing
 					else if (this.transform != null)
 					{
 						RectangleF layoutRectangle = this.transform.TransformRect(bounds);
-						this.GdiDrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), layoutRectangle, format.z0wdk());
+						this.GdiDrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), layoutRectangle, format.GetStringFormat());
 					}
 					else
 					{
-						this.GdiDrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), bounds, format.z0wdk());
+						this.GdiDrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), bounds, format.GetStringFormat());
 					}
 				}
 			}
@@ -721,7 +721,7 @@ namespace RenraNia.Drawing
 			{
 				// Point-based text has no layout box, so the recorder gets a 10000 by 1000
 				// rectangle at (x, y) that stands in for unbounded layout.
-				this.recorder.z0zfk(text, font.z0edk(), font.z0tdk(), font.Style, zzz.z0ZzZzgcj.z0ldk(color), new RectangleF(x, y, 10000f, 1000f), (format == null) ? null : format.z0wdk());
+				this.recorder.z0zfk(text, font.z0edk(), font.z0tdk(), font.Style, zzz.z0ZzZzgcj.z0ldk(color), new RectangleF(x, y, 10000f, 1000f), (format == null) ? null : format.GetStringFormat());
 			}
 			Type type = zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0abk);
 			zzz.z0ZzZzpvg.z0zfk(type);
@@ -733,7 +733,7 @@ namespace RenraNia.Drawing
 					{
 						this.transform.TransformPoint(ref x, ref y);
 					}
-					this.GdiDrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), x, y, (format == null) ? null : format.z0wdk());
+					this.GdiDrawString(text, font.Value, zzz.z0ZzZzgcj.z0ldk(color), x, y, (format == null) ? null : format.GetStringFormat());
 				}
 			}
 			finally
@@ -1615,7 +1615,7 @@ namespace RenraNia.Drawing
 
 		public SizeF MeasureString(string text, XFontValue font, int width, zzz.z0ZzZzyvj format)
 		{
-			return this.MeasureString(text, font, width, format.z0pdk());
+			return this.MeasureString(text, font, width, format.ToFormatValue());
 		}
 
 		public void DrawImageToRecorder(Image image, RectangleF rect, bool flag, byte[] data)

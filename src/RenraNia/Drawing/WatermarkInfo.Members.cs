@@ -6,8 +6,6 @@ namespace RenraNia.Drawing
 	/// </summary>
 	public partial class WatermarkInfo
 	{
-		/// <summary>HasContent(): there is text or a picture to draw.</summary>
-		public bool z0udk() { return this.HasContent(); }
 
 		/// <summary>The watermark type as its integer value.</summary>
 		public int z0wdk() { return this.GetTypeValue(); }
@@ -35,11 +33,5 @@ namespace RenraNia.Drawing
 		public float z0edk() { return this.GetDensityForRepeat(); }
 
 		public XFontValue z0gdk() { return this.GetFontValue(); }
-
-		/// <summary>Draw(bounds, g, clip).</summary>
-		public bool z0zfk(System.Drawing.RectangleF bounds, DCGraphics g, System.Drawing.RectangleF clipRectangle)
-		{
-			return this.Draw(bounds, g, clipRectangle);
-		}
 	}
 }

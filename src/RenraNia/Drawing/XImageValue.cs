@@ -490,11 +490,6 @@ namespace RenraNia.Drawing
 			}
 		}
 
-		public void z0zfk(Stream stream, ImageFormat format)
-		{
-			this.Save(stream, format);
-		}
-
 		/// <summary>
 		/// 从文件或 URL 加载图像数据
 		/// </summary>

@@ -300,11 +300,6 @@ namespace RenraNia.Printing
 				&& this.bolPrintable == true;
 		}
 
-		public DCGridLineInfo z0qdk()
-		{
-			return this.Clone();
-		}
-
 		public DCGridLineInfo Clone()
 		{
 			DCGridLineInfo info = (DCGridLineInfo)this.MemberwiseClone();

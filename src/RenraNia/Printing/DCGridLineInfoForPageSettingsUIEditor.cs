@@ -21,7 +21,7 @@ namespace RenraNia.Printing
                 {
                     // Only OK returns a new value: the result of z0qdk on the object returned by
                     // GetGridLineInfo.
-                    return dialog.GetGridLineInfo().z0qdk();
+                    return dialog.GetGridLineInfo().Clone();
                 }
             }
             finally

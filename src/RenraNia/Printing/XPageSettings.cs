@@ -1022,11 +1022,6 @@ namespace RenraNia.Printing
 			return !ContainsPageIndex(this.myPageIndexsForHideHeaderFooter, pageIndex);
 		}
 
-		public bool z0sdk(int pageIndex)
-		{
-			return this.ShowHeaderFooter(pageIndex);
-		}
-
 		/// <summary>
 		/// 指定页面是否显示（或打印）背景图片和水印：页码列表为空时每页都显示
 		/// </summary>
@@ -1051,11 +1046,6 @@ namespace RenraNia.Printing
 				return null;
 			}
 			return this.z0kdk(pageIndex, forPrint) ? image : null;
-		}
-
-		public XImageValue z0jdk(int pageIndex, bool forPrint)
-		{
-			return this.GetBackgroundImage(pageIndex, forPrint);
 		}
 
 		public Image z0ldk(int pageIndex, bool forPrint)

@@ -234,15 +234,6 @@ namespace RenraNia.TemperatureChart
         }
 
         /// <summary>
-        /// 获得页数
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0hdk()
-        {
-            return GetPageCount();
-        }
-
-        /// <summary>
         /// 可见的Y轴
         /// </summary>
         private List<YAxisInfo> GetVisibleYAxes()

@@ -740,15 +740,6 @@ namespace RenraNia.TemperatureChart
         }
 
         /// <summary>
-        /// 以XML文本保存文档
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0ldk()
-        {
-            return SaveToString();
-        }
-
-        /// <summary>
         /// 把所有页面保存为PDF文件，返回其BASE64字符串
         /// </summary>
         /// <returns>BASE64字符串</returns>

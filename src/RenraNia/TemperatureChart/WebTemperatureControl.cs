@@ -835,7 +835,7 @@ public class WebTemperatureControl : WebControl
         {
             // A page index out of range leaves the response unended and empty, yet still reports
             // the request as handled.
-            if (intPageIndex >= 0 && intPageIndex < doc.z0hdk())
+            if (intPageIndex >= 0 && intPageIndex < doc.GetPageCount())
             {
                 MemoryStream stream = new MemoryStream();
                 using (Bitmap targetImage = doc.CreatePageBmp(intPageIndex))

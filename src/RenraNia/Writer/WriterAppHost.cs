@@ -152,14 +152,6 @@ namespace RenraNia.Writer
         }
 
         /// <summary>
-        /// GetService under the name the editor view calls it
-        /// </summary>
-        internal IServiceContainer z0hdk()
-        {
-            return this.GetService();
-        }
-
-        /// <summary>
         /// The directory a file browser starts in: the process's current directory.
         /// </summary>
         public string GetCurrentDirectory()

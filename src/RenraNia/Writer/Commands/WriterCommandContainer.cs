@@ -161,7 +161,7 @@ namespace RenraNia.Writer.Commands
                     return command;
                 }
             }
-            bool skipSpecialCommand = control.z0iak();
+            bool skipSpecialCommand = control.IsInsideHostContainer();
             zzz.z0ZzZzstj moduleCommands = null;
 
             int index = 0;

@@ -251,7 +251,7 @@ namespace RenraNia.Writer.Commands
 			{
 				eargs.Document.ScriptEngine.UpdateScriptText();
 			}
-			eargs.Document.z0usk();
+			eargs.Document.UpdateContentVersion();
 			using (var elementEnumerator = eargs.Elements.z0vsk())
 			{
 				while (elementEnumerator.MoveNext())
@@ -385,11 +385,11 @@ namespace RenraNia.Writer.Commands
 						changedArgs.LoadingDocument = false;
 						if (element is Dom.XTextContainerElement)
 						{
-							((Dom.XTextContainerElement)element).z0tr(changedArgs);
+							((Dom.XTextContainerElement)element).RaiseBubbleOnContentChanged(changedArgs);
 						}
 						else
 						{
-							element.Parent.z0tr(changedArgs);
+							element.Parent.RaiseBubbleOnContentChanged(changedArgs);
 						}
 					}
 				}

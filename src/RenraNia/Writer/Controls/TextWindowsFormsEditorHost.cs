@@ -68,14 +68,6 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
-        /// 关闭下拉框，放弃编辑
-        /// </summary>
-        internal void z0hdk()
-        {
-            this.CancelValueEditing();
-        }
-
-        /// <summary>
         /// 是否正在编辑元素值
         /// </summary>
         public bool IsInValueEditing()

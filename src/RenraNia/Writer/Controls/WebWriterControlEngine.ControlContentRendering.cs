@@ -108,7 +108,7 @@ namespace RenraNia.Writer.Controls
                 bool hasOptionValue = options != null && !(options.z0osk() < 0);
                 if (hasOptionValue)
                 {
-                    XTextDocument.z0wdk(options.z0osk());
+                    XTextDocument.SetRegisterCodeIndex(options.z0osk());
                 }
                 XTextDocument.z0htk();
 

@@ -308,7 +308,7 @@ namespace RenraNia.Writer.Controls
         {
             // The flags are combined; the result is None when neither condition holds.
             WebWriterControlLoadDocumentOptions result = WebWriterControlLoadDocumentOptions.None;
-            if (z0jdk())
+            if (IsDoubleCompressWhitespace())
             {
                 result |= WebWriterControlLoadDocumentOptions.DoubleCompressWhitespace;
             }

@@ -299,7 +299,7 @@ namespace RenraNia.Writer.Controls
                 {
                     XTextParagraphFlagElement flag = (XTextParagraphFlagElement)item;
                     XTextElementList elements = flag.Parent.Elements;
-                    int index = elements.z0sdk(flag);
+                    int index = elements.FastIndexOf(flag);
                     if(index > 0)
                     {
                         // Walking backwards keeps RemoveAt correct, because removing at index

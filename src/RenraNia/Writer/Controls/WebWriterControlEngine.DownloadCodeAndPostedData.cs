@@ -155,7 +155,7 @@ namespace RenraNia.Writer.Controls
             // A negative value leaves the static setting on XTextDocument unchanged.
             if (options != null && options.z0osk() >= 0)
             {
-                RenraNia.Writer.Dom.XTextDocument.z0wdk(options.z0osk());
+                RenraNia.Writer.Dom.XTextDocument.SetRegisterCodeIndex(options.z0osk());
             }
             // When z0udk() is true nothing is registered, and no default document is created.
             if (z0udk())

@@ -58,14 +58,6 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
-        /// 在发布日执行检查（同CheckReleaseDay()）
-        /// </summary>
-        internal static void z0ydk()
-        {
-            CheckReleaseDay();
-        }
-
-        /// <summary>
         /// 页面输出引擎设置页面标题的事件：文档内容前后的注释已写出标题，此处不再设置其他内容
         /// </summary>
         private void fmt_SetPageTitle(object sender, string title)

@@ -24,14 +24,6 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
-        /// IsDoubleCompressWhitespace（加载选项按此名称读取）
-        /// </summary>
-        internal bool z0jdk()
-        {
-            return this.IsDoubleCompressWhitespace();
-        }
-
-        /// <summary>
         /// 最后一次请求的查询字符串（“?”之后的部分，没有时为空字符串），与LastRequestText一同记录，供错误日志使用
         /// </summary>
         internal static string LastRequestQueryString;

@@ -257,7 +257,7 @@ namespace RenraNia.Writer.Controls
             // load. The finally block restores that state on every exit. Any load exception is
             // reported through ReportException and the method returns false. In the other branch, exceptions
             // reach the caller.
-            if (z0iak())
+            if (IsInsideHostContainer())
             {
                 bool back = this.IsEventEnabled();
                 this.SetEventEnabled(false);
@@ -552,7 +552,7 @@ namespace RenraNia.Writer.Controls
 
         internal bool IsRestrictedMode()
         {
-            if (z0iak())
+            if (IsInsideHostContainer())
             {
                 return true;
             }

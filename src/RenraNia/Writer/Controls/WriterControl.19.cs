@@ -715,13 +715,13 @@ namespace RenraNia.Writer.Controls
 			// The first setup pass runs with z0qwk still false and the second with it true. Keep
 			// this order, since code called from here can see which pass is running.
 			z0kdk(e);
-			z0rdk();
+			OnLoad();
 			OnResize(null);
 			z0qwk = true;
 			try
 			{
 				z0kdk(e);
-				z0rdk();
+				OnLoad();
 				OnResize(null);
 				WinFormUtils.CallSyn(new EventHandler(z0adk), 300);
 				// This call is skipped while the control is hosted in a designer.

@@ -90,14 +90,6 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
-        /// 视图的状态定时器每次触发时调用：执行挂起的事件
-        /// </summary>
-        internal void z0tdk()
-        {
-            this.PerformPendingEvents();
-        }
-
-        /// <summary>
         /// 是否有 EventUpdateToolarState 事件的处理器，没有则视图不必创建事件参数
         /// </summary>
         internal bool z0pdk()
@@ -279,14 +271,6 @@ namespace RenraNia.Writer.Controls
             this.SaveElement(null);
             this.SetBrainBrickObjectModel(null);
             this.z0osk();
-        }
-
-        /// <summary>
-        /// 加载新文档前后清除内部记录
-        /// </summary>
-        internal void z0nak()
-        {
-            this.ResetInnerState();
         }
 
         /// <summary>

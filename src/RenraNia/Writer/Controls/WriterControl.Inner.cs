@@ -424,14 +424,6 @@ namespace RenraNia.Writer.Controls
         internal XTextDocument ActiveEditor { get { return this.Document; } }
 
         /// <summary>
-        /// 控件是否位于宿主容器(ActiveX宿主)中
-        /// </summary>
-        internal bool z0iak()
-        {
-            return this.IsInsideHostContainer();
-        }
-
-        /// <summary>
         /// 是否正在批量更新，此时不刷新分页和光标
         /// </summary>
         internal bool z0qak()

@@ -78,7 +78,7 @@ namespace RenraNia.Writer.Controls
                     // handler is attached, and always before that handler, so the handler sees its
                     // effect. Hoisting it above the check would run it on every matching
                     // notification, including ones nobody listens to.
-                    z0xak().z0aek();
+                    z0xak().CheckPageRefreshed();
                     z0qtk();
                 }
             }
@@ -211,7 +211,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0ctk != null)
                 {
-                    z0xak().z0aek();
+                    z0xak().CheckPageRefreshed();
                     z0ctk();
                 }
             }
@@ -233,7 +233,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0dyk != null)
                 {
-                    z0xak().z0aek();
+                    z0xak().CheckPageRefreshed();
                     z0dyk(this, (WriterEventArgs)arg1);
                 }
             }
@@ -608,7 +608,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0ork != null)
                 {
-                    z0xak().z0aek();
+                    z0xak().CheckPageRefreshed();
                     z0ork(this, (WriterEventArgs)arg1);
                 }
             }
@@ -698,7 +698,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0bek != null)
                 {
-                    z0xak().z0aek();
+                    z0xak().CheckPageRefreshed();
                     z0bek(this, (WriterEventArgs)arg1);
                 }
             }
@@ -706,7 +706,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (EventDrawPageFrameContent != null)
                 {
-                    z0xak().z0aek();
+                    z0xak().CheckPageRefreshed();
                     EventDrawPageFrameContent(this, (RenraNia.Writer.Dom.DocumentPaintEventArgs)arg1);
                 }
             }
@@ -736,7 +736,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0srk != null)
                 {
-                    z0xak().z0aek();
+                    z0xak().CheckPageRefreshed();
                     // z0aek runs first and only when this print handler is attached.
                     z0srk(this, (WriterPrintEventEventArgs)arg1);
                 }
@@ -752,7 +752,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0xqk != null)
                 {
-                    z0xak().z0aek();
+                    z0xak().CheckPageRefreshed();
                     z0xqk(this, (WriterDocumentPrintedEventArgs)arg1);
                 }
             }
@@ -804,7 +804,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0atk != null)
                 {
-                    z0xak().z0aek();
+                    z0xak().CheckPageRefreshed();
                     // The last recognised branch also uses z0aek before its handler. Adding a new
                     // name means inserting a branch above the final else, otherwise the name falls
                     // through to NotSupportedException.

@@ -110,14 +110,6 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
-        /// 加载控件时的宿主相关设置(OnLoad())
-        /// </summary>
-        private void z0rdk()
-        {
-            this.OnLoad();
-        }
-
-        /// <summary>
         /// 控件加载后延时执行：刷新视图
         /// </summary>
         private void z0adk(object sender, EventArgs e)

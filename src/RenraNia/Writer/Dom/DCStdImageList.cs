@@ -36,14 +36,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// 当前使用的图片列表（GetCurrentList 在启动代码中的名称）
-        /// </summary>
-        public static DCStdImageList z0gdk()
-        {
-            return GetCurrentList();
-        }
-
-        /// <summary>
         /// 创建默认图片，使设计器中能显示编辑标记
         /// </summary>
         public static void InitializeDefaultImages()

@@ -613,13 +613,13 @@ namespace RenraNia.Writer.Dom
                 // members ConvertDeletedElements reads as deleter ID and name.
                 if (_CurrentUserHistory != null && t0.z0hdk() != t1.z0hdk())
                 {
-                    t1.z0zfk(t0.z0fdk());
-                    t1.z0zfk(_CurrentUserHistory.z0hdk(), _CurrentUserHistory.z0zfk());
+                    t1.SetUserTrace(t0.z0fdk());
+                    t1.SetModifier(_CurrentUserHistory.z0hdk(), _CurrentUserHistory.z0zfk());
                     return t1;
                 }
                 if (t0.z0fsk())
                 {
-                    t1.z0zfk(t0.z0fdk());
+                    t1.SetUserTrace(t0.z0fdk());
                     return t1;
                 }
             }

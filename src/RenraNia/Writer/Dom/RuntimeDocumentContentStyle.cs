@@ -637,14 +637,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// A document content style with the settings read here (CloneAsDocumentContentStyle).
-        /// </summary>
-        public DocumentContentStyle z0fdk()
-        {
-            return CloneAsDocumentContentStyle();
-        }
-
-        /// <summary>
         /// A document content style with the settings read here.
         /// </summary>
         public DocumentContentStyle CloneAsDocumentContentStyle()

@@ -443,15 +443,15 @@ namespace RenraNia.Writer.Dom
 							cv.AxisText = item.GroupName;
 							cv.ChartStyle = item.ChartStyle;
 							cv.Color = item.GetColor();
-							cv.z0zfk( item.z0zfk() );
+							cv.SetValue( item.z0zfk() );
 							cv.Link = item.Link;
 							// Converts through int, so the two enums must keep matching numeric
 							// values.
 							cv.SymbolType = (RenraNia.Drawing.ShapeTypes)( (int)item.z0ldk() );
 							cv.NewSymbolSize = item.SymbolSize;
-							cv.z0zfk( item.Text );
+							cv.SetText( item.Text );
 							cv.TipText = item.TipText;
-							citem.z0ldk().Add( cv );
+							citem.GetValues().Add( cv );
 						}
 					}
 				}

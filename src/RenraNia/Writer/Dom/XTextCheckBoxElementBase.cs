@@ -1061,15 +1061,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// SetUserTrace (the storage readers and the content merger call it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(UserHistoryInfoList list)
-        {
-            this.SetUserTrace(list);
-        }
-
-        /// <summary>
         /// True/false value the serializers keep under the attribute key z0ztk, false by default
         /// (the check box and radio box writers read it as their z0pdk())
         /// </summary>
@@ -1106,15 +1097,6 @@ namespace RenraNia.Writer.Dom
                 return isChecked ? zzz.z0ZzZztjf.z0xdk : zzz.z0ZzZzixg.z0bdk;
             }
             return isChecked ? zzz.z0ZzZzwlf.z0yak : zzz.z0ZzZzegf.z0osk;
-        }
-
-        /// <summary>
-        /// SetModifier (the content merger calls it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(string userID, string userName)
-        {
-            this.SetModifier(userID, userName);
         }
 
         /// <summary>

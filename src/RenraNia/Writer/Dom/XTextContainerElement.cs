@@ -1189,30 +1189,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Asks the container and those above it whether a change may happen.
-        /// </summary>
-        public void z0ddk(ContentChangingEventArgs args)
-        {
-            RaiseBubbleOnContentChanging(args);
-        }
-
-        /// <summary>
-        /// Raises the content-changed event for the container.
-        /// </summary>
-        public void z0tr(ContentChangedEventArgs args)
-        {
-            RaiseBubbleOnContentChanged(args);
-        }
-
-        /// <summary>
-        /// Raises the content-changed event for the container.
-        /// </summary>
-        public void z0vy(ContentChangedEventArgs args)
-        {
-            RaiseBubbleOnContentChanged(args);
-        }
-
-        /// <summary>
         /// Raises the content-changed event for the container.
         /// </summary>
         public void DocumentContentChanged(ContentChangedEventArgs args)

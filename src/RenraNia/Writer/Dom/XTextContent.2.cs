@@ -331,7 +331,7 @@ namespace RenraNia.Writer.Dom
                 index = 0;
                 forward = false;
             }
-            index = base.z0sdk(index);
+            index = base.FixIndex(index);
             int step = 0;
             // When z0fdk() is false, the caret stays at the current z0wdk() position and the
             // target becomes a relative step from there.

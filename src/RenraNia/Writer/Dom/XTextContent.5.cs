@@ -88,7 +88,7 @@ namespace RenraNia.Writer.Dom
             // never overrides where the caret now sits.
             if ((this.z0esk <= 0f) || !this._FixedCaretMode || (this.OwnerDocument.WriterControl.FormView == FormViewMode.Strict))
             {
-                XTextElement currentElement = this[base.z0sdk(this.z0zdk())];
+                XTextElement currentElement = this[base.FixIndex(this.z0zdk())];
                 this.z0esk = currentElement.z0wdk();
             }
             XTextElement targetElement = null;
@@ -233,7 +233,7 @@ namespace RenraNia.Writer.Dom
                 return index;
             }
             XTextInputFieldElementBase previousField = null;
-            XTextElementList elements = this.z0lsk();
+            XTextElementList elements = this.GetViewElementList();
             int startIndex = this.z0kdk(element);
             // Searches backward from the element for the nearest field. The forward search runs
             // only when the direction is not Forward or nothing was found behind.
@@ -375,7 +375,7 @@ namespace RenraNia.Writer.Dom
                     }
                 }
             }
-            XTextElementList elements = this.z0lsk();
+            XTextElementList elements = this.GetViewElementList();
             int startIndex = this.z0kdk(element);
             // The first element in the list has no predecessor, so null is returned.
             bool hasPrevious = startIndex > 0;
@@ -538,7 +538,7 @@ namespace RenraNia.Writer.Dom
                                 {
                                     continue;
                                 }
-                                bool hit = (x >= element.Left) && (x <= (element.Left + element.z0mt() + element.z0edk()));
+                                bool hit = (x >= element.Left) && (x <= (element.Left + element.z0mt() + element.GetCharSpacing()));
                                 if (hit)
                                 {
                                     return element;
@@ -591,7 +591,7 @@ namespace RenraNia.Writer.Dom
                                 {
                                     continue;
                                 }
-                                bool hit = (x >= element.Left) && (x <= (element.Left + element.z0mt() + element.z0edk()));
+                                bool hit = (x >= element.Left) && (x <= (element.Left + element.z0mt() + element.GetCharSpacing()));
                                 if (hit)
                                 {
                                     return element;

@@ -69,7 +69,7 @@ namespace RenraNia.Writer.Dom
             // it is always read again.
             if (z0esk <= 0 || IsHeadOrTail)
             {
-                XTextElement tempElement = this[base.z0sdk(CurrentIndex)];
+                XTextElement tempElement = this[base.FixIndex(CurrentIndex)];
                 z0esk = tempElement.X;
             }
             XTextElement result = null;

@@ -74,7 +74,7 @@ namespace RenraNia.Writer.Dom
 					return next;
 				}
 			}
-			XTextElementList list = z0lsk();
+			XTextElementList list = GetViewElementList();
 			int index = this.z0kdk(element);
 			if (index >= 0 && index < list.z0isk() - 1)
 			{
@@ -96,7 +96,7 @@ namespace RenraNia.Writer.Dom
         private bool z0kdk(XTextContainerElement container, XTextElement element, bool raiseEvent, ref ContentChangedEventArgs args, ref bool logicDeleted)
 		{
 			XTextDocument document = OwnerDocument;
-			int index = container.Elements.z0sdk(element);
+			int index = container.Elements.FastIndexOf(element);
 			// The changing event runs before anything is touched, so a cancelled event leaves the
 			// document and undo history unchanged.
 			if (raiseEvent)
@@ -107,7 +107,7 @@ namespace RenraNia.Writer.Dom
 				changingArgs.ElementIndex = index;
 				changingArgs.DeletingElements = new XTextElementList();
 				changingArgs.DeletingElements.Add(element);
-				container.z0ddk(changingArgs);
+				container.RaiseBubbleOnContentChanging(changingArgs);
 				if (changingArgs.z0zfk())
 				{
 					return false;
@@ -119,7 +119,7 @@ namespace RenraNia.Writer.Dom
 			// deleted; the logicDeleted flag tells the caller it is still present.
 			if (z0jdk(element))
 			{
-				DocumentContentStyle style = element.RuntimeStyle.z0fdk();
+				DocumentContentStyle style = element.RuntimeStyle.CloneAsDocumentContentStyle();
 				style.z0zfk_jiejie20250110151206(true);
 				style.z0hdk(document.z0nek().z0zfk());
 				int styleIndex = document.ContentStyles.GetStyleIndex(style);
@@ -322,7 +322,7 @@ namespace RenraNia.Writer.Dom
 			XTextParagraphFlagElement currentFlag = z0gdk(CurrentElement);
 			XTextContainerElement parent = element.Parent;
 			int newPosition = z0adk_jiejie20250110151206().z0hdk() - 1;
-			int privateIndex = content.PrivateContent.z0rdk(element);
+			int privateIndex = content.PrivateContent.FastIndexOf(element);
 			// For a check box whose first public content element is a different element, the
 			// private index and fallback caret position come from that first element.
 			if (element is XTextCheckBoxElementBase)
@@ -330,7 +330,7 @@ namespace RenraNia.Writer.Dom
 				XTextElement firstContent = element.FirstContentElementInPublicContent;
 				if (firstContent != element)
 				{
-					privateIndex = content.PrivateContent.z0rdk(firstContent);
+					privateIndex = content.PrivateContent.FastIndexOf(firstContent);
 					newPosition = firstContent.z0pdk();
 				}
 			}
@@ -403,7 +403,7 @@ namespace RenraNia.Writer.Dom
 				{
 					commentManager.z0pm(true);
 				}
-				parent.z0tr(args);
+				parent.RaiseBubbleOnContentChanged(args);
 				if (this[z0adk_jiejie20250110151206().z0hdk()] is XTextFieldBorderElement)
 				{
 					XTextFieldBorderElement border = (XTextFieldBorderElement)this[z0adk_jiejie20250110151206().z0hdk()];

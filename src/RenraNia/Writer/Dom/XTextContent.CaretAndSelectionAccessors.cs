@@ -227,21 +227,13 @@ namespace RenraNia.Writer.Dom
                     return previous;
                 }
             }
-            XTextElementList list = this.z0lsk();
+            XTextElementList list = this.GetViewElementList();
             int index = this.z0kdk(element);
             if (index > 0 && index < list.Count)
             {
                 return list[index - 1];
             }
             return null;
-        }
-
-        /// <summary>
-        /// The list the caret walks: the view elements (GetViewElementList).
-        /// </summary>
-        internal XTextElementList z0lsk()
-        {
-            return this.GetViewElementList();
         }
 
         /// <summary>

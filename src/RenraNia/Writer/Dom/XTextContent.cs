@@ -58,7 +58,7 @@ namespace RenraNia.Writer.Dom
                         return false;
                     }
                     this.z0hdk();
-                    index = base.z0sdk(index);
+                    index = base.FixIndex(index);
                     index = this.z0kdk(index, FixIndexDirection.Both, true);
                     delatIndex = 0;
                 }
@@ -261,7 +261,7 @@ namespace RenraNia.Writer.Dom
                     {
                         firstElement = lastElement;
                     }
-                    int contentIndex = content.z0rdk(firstElement.FirstContentElement);
+                    int contentIndex = content.FastIndexOf(firstElement.FirstContentElement);
                     if (contentIndex >= 0 && minIndex > contentIndex)
                     {
                         minIndex = contentIndex;
@@ -357,7 +357,7 @@ namespace RenraNia.Writer.Dom
             // Flush the run still open when the loop ends.
             if (firstElement != null)
             {
-                int contentIndex = content.z0rdk(firstElement);
+                int contentIndex = content.FastIndexOf(firstElement);
                 if (contentIndex >= 0 && minIndex > contentIndex)
                 {
                     minIndex = contentIndex;
@@ -438,7 +438,7 @@ namespace RenraNia.Writer.Dom
         private int z0kdk( XTextElement element )
         {
             int i = -1;
-            XTextElementList list = this.z0lsk();
+            XTextElementList list = this.GetViewElementList();
             if (list == this)
             {
                 // Try the index cached on the element first and fall back to a linear IndexOf when
@@ -515,7 +515,7 @@ namespace RenraNia.Writer.Dom
             }
 
             container = element.Parent;
-            index = container.Elements.z0rdk(element);
+            index = container.Elements.FastIndexOf(element);
             if (container is XTextFieldElementBase)
             {
                 XTextFieldElementBase f1 = (XTextFieldElementBase)container;
@@ -532,7 +532,7 @@ namespace RenraNia.Writer.Dom
                 if (start == element)
                 {
                     container = f1.Parent;
-                    index = container.Elements.z0rdk(f1);
+                    index = container.Elements.FastIndexOf(f1);
                     return;
                 }
                 // Inserting at the end marker means appending inside the field.
@@ -568,11 +568,11 @@ namespace RenraNia.Writer.Dom
                     if (fb.EndElement == previous)
                     {
                         container = fb.Parent;
-                        index = container.Elements.z0rdk(fb) + 1;
+                        index = container.Elements.FastIndexOf(fb) + 1;
                         return;
                     }
                 }
-                index = container.Elements.z0rdk(previous) + 1;
+                index = container.Elements.FastIndexOf(previous) + 1;
             }
         }
 
@@ -587,7 +587,7 @@ namespace RenraNia.Writer.Dom
             for (i = startIndex; i <= endIndex; i++)
             {
                 element = container.Elements[i];
-                DocumentContentStyle = element.RuntimeStyle.z0fdk();
+                DocumentContentStyle = element.RuntimeStyle.CloneAsDocumentContentStyle();
                 DocumentContentStyle.z0zfk_jiejie20250110151206(true);
                 DocumentContentStyle.z0hdk(document.z0nek().z0zfk());
                 int index = document.ContentStyles.GetStyleIndex(DocumentContentStyle);

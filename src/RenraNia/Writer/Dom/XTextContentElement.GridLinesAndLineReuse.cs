@@ -360,7 +360,7 @@ namespace RenraNia.Writer.Dom
             item.z0msk = null;
             if( this.z0lsk != null )
             {
-                item.z0lsk = this.z0lsk.z0qdk();
+                item.z0lsk = this.z0lsk.Clone();
             }
             return item;
         }

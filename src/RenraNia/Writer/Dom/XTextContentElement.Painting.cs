@@ -245,12 +245,12 @@ namespace RenraNia.Writer.Dom
                             if (element is XTextParagraphListItemElement)
                             {
                                 XTextElement nextElement = line.GetNextElement(element);
-                                if (!sel.z0ldk(nextElement))
+                                if (!sel.Contains(nextElement))
                                 {
                                     continue;
                                 }
                             }
-                            else if (!sel.z0ldk(element))
+                            else if (!sel.Contains(element))
                             {
                                 continue;
                             }
@@ -386,7 +386,7 @@ namespace RenraNia.Writer.Dom
                                     newInputPen,
                                     element.Left + lineLeft,
                                     lineBottom - 1f,
-                                    element.Right + element.z0edk() + lineLeft,
+                                    element.Right + element.GetCharSpacing() + lineLeft,
                                     lineBottom - 1f);
                             }
                             if (isTextLike || element is XTextSectionElement)

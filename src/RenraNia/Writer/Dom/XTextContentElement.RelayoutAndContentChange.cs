@@ -46,7 +46,7 @@ namespace RenraNia.Writer.Dom
             bool keepPosition = p0 != -10000;
             z0zsk = false;
             XTextElementList content = PrivateContent;
-            p0 = content.z0sdk(p0);
+            p0 = content.FixIndex(p0);
             XTextDocument document = OwnerDocument;
             // Layout normally starts one element before the given index so that the element before
             // the edit is laid out again. The step back is skipped only when the start element
@@ -79,7 +79,7 @@ namespace RenraNia.Writer.Dom
             }
             // The index passes through content.z0sdk again because the decrement may have changed
             // it.
-            p0 = content.z0sdk(p0);
+            p0 = content.FixIndex(p0);
             // The flag is cleared before use, so the full relayout from index 0 with an emptied
             // line list happens once per setting.
             if (z0ssk)
@@ -504,7 +504,7 @@ namespace RenraNia.Writer.Dom
             XTextDocument ownerDocument = this.OwnerDocument;
             if (ownerDocument != null)
             {
-                if (!ownerDocument.z0cek())
+                if (!ownerDocument.IsLoadingDocument())
                 {
                     ownerDocument.UpdateContentVersion();
                     ownerDocument.z0oak();
@@ -588,14 +588,14 @@ namespace RenraNia.Writer.Dom
             }
             if (z0xsk)
             {
-                cz[0].z0zdk();
+                cz[0].RefreshOwnerLine();
                 return;
             }
             int count = cz.z0isk();
             for (int index = 0; index < count; index++)
             {
                 XTextLine line = cz.z0hsk(index);
-                line.z0zdk();
+                line.RefreshOwnerLine();
                 if (line.z0jsk())
                 {
                     line.z0hsk().z0xdk();

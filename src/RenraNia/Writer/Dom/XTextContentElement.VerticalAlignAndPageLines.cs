@@ -183,7 +183,7 @@ namespace RenraNia.Writer.Dom
                 line.z0jdk(tembottom6);
                 line.z0kdk_jiejie20250110151206(tembottom6);
                 tembottom6 += line.z0pdk();
-                line.z0zdk();
+                line.RefreshOwnerLine();
             }
 
             bool bo = false;
@@ -367,7 +367,7 @@ namespace RenraNia.Writer.Dom
                             XTextLine refline = Lines[j];
                             refline.z0kdk_jiejie20250110151206(
                                 refline.z0tdk() + t3);
-                            refline.z0zdk();
+                            refline.RefreshOwnerLine();
                             zBshift = true;
                         }
                     }
@@ -385,7 +385,7 @@ namespace RenraNia.Writer.Dom
                             XTextLine refline = Lines[j];
                             refline.z0kdk_jiejie20250110151206(
                                 refline.z0tdk() - t3);
-                            refline.z0zdk();
+                            refline.RefreshOwnerLine();
                             zBshift = true;
                         }
                     }

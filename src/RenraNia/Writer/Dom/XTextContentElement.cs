@@ -245,7 +245,7 @@ namespace RenraNia.Writer.Dom
                     {
                         while ( enumerator.MoveNext() )
                         {
-                            if ( DocumentContentElement.z0bdk().z0ldk( enumerator.Current ) )
+                            if ( DocumentContentElement.z0bdk().Contains( enumerator.Current ) )
                             {
                                 matched = true;
                                 break;
@@ -370,7 +370,7 @@ namespace RenraNia.Writer.Dom
 				if ( list.z0isk() > 0 && ! ( ( m_rawElements.LastElement ) is XTextParagraphFlagElement ) )
 				{
 					elementLast = list.LastElement;
-					flag0003 = m_rawElements.z0ldk( elementLast ) < 0;
+					flag0003 = m_rawElements.FastIndexOf( elementLast ) < 0;
 				}
 				if ( flag0003 )
 				{
@@ -443,7 +443,7 @@ namespace RenraNia.Writer.Dom
         public float z0ldk( PrintPage page )
         {
             RuntimeDocumentContentStyle style = RuntimeStyle;
-            using ( DCGraphics graphics = OwnerDocument.z0fi() )
+            using ( DCGraphics graphics = OwnerDocument.CreateGraphics() )
             {
                 // Measuring uses Designer mode with an empty rectangle. The graphics object is
                 // disposed when the method returns.

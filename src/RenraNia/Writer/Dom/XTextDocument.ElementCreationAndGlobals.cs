@@ -664,11 +664,6 @@ namespace RenraNia.Writer.Dom
             return this.CreateGraphics();
         }
 
-        internal DCGraphics z0fi()
-        {
-            return this.CreateGraphics();
-        }
-
         /// <summary>
         /// 默认字体: the font of the default style.
         /// </summary>

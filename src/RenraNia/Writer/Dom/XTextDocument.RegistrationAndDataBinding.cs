@@ -216,11 +216,6 @@ namespace RenraNia.Writer.Dom
             return typeof(XTextDocument).Assembly.GetName().Version.ToString();
         }
 
-        internal static string z0zak()
-        {
-            return GetRunTimeVersion();
-        }
-
         /// <summary>
         /// The editor type and version line sent to clients.
         /// </summary>

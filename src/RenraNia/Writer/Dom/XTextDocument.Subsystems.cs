@@ -435,18 +435,6 @@ namespace RenraNia.Writer.Dom
             return this._CommentManager;
         }
 
-        #endregion
-
-        #region editing state
-
-        /// <summary>
-        /// Whether the document is loading; content changes then raise no change handling.
-        /// </summary>
-        internal bool z0cek()
-        {
-            return this.IsLoadingDocument();
-        }
-
         /// <summary>
         /// The content changed (raised by the containers up to the document): outside loading
         /// the document is modified and raises its content-changed event; while loading only
@@ -494,14 +482,6 @@ namespace RenraNia.Writer.Dom
         internal new void z0msk()
         {
             this.FixDomState();
-        }
-
-        /// <summary>
-        /// Before a batch of element properties is changed.
-        /// </summary>
-        internal new void z0usk()
-        {
-            this.UpdateContentVersion();
         }
 
         /// <summary>

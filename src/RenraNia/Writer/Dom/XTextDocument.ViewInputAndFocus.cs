@@ -52,14 +52,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Lays the document out again (as z0by lays out a table or a section).
-        /// </summary>
-        internal void z0by()
-        {
-            this.ExecuteLayout();
-        }
-
-        /// <summary>
         /// Throws away a document the view kept for painting.
         /// </summary>
         internal void z0uk()
@@ -73,45 +65,6 @@ namespace RenraNia.Writer.Dom
         internal string z0yek()
         {
             return this.XMLText;
-        }
-
-        #endregion
-
-        #region host events
-
-        /// <summary>
-        /// Brings the pages up to date before a handler of the host sees the document (load,
-        /// print and page painting events): pages are laid out again when the content changed.
-        /// </summary>
-        internal void z0aek()
-        {
-            this.CheckPageRefreshed();
-        }
-
-        /// <summary>
-        /// Repaints the view after a batch of changes made while the editor control did not
-        /// update (see RefreshInnerView).
-        /// </summary>
-        internal void z0wdk(bool fastMode)
-        {
-            this.RefreshInnerView(fastMode);
-        }
-
-        /// <summary>
-        /// Before and after a run of the property expressions: cached style data is dropped and
-        /// the content counts as changed, so pages are laid out again when next checked.
-        /// </summary>
-        internal void z0prk()
-        {
-            this.InvalidateCache();
-        }
-
-        /// <summary>
-        /// Repaints the element (InvalidateElement).
-        /// </summary>
-        internal void z0pdk(XTextElement element)
-        {
-            this.InvalidateElement(element);
         }
 
         /// <summary>
@@ -347,19 +300,6 @@ namespace RenraNia.Writer.Dom
         internal XTextElement z0wrk()
         {
             return this.CurrentElement;
-        }
-
-        #endregion
-
-        #region painting
-
-        /// <summary>
-        /// Whether the document needs a new layout (SetNeedRefresh); the exporters call it with
-        /// false once the pages are laid out for them and again when they are done.
-        /// </summary>
-        internal void z0ydk(bool needRefresh)
-        {
-            this.SetNeedRefresh(needRefresh);
         }
 
         /// <summary>
@@ -618,15 +558,6 @@ namespace RenraNia.Writer.Dom
         internal void z0adk(bool serializeParameterValue)
         {
             this._SerializeParameterValue = serializeParameterValue;
-        }
-
-        /// <summary>
-        /// Sets the register code index (SetRegisterCodeIndex), as the web control's options give
-        /// it.
-        /// </summary>
-        internal static void z0wdk(int registerCodeIndex)
-        {
-            SetRegisterCodeIndex(registerCodeIndex);
         }
 
         /// <summary>

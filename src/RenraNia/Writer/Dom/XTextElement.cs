@@ -1129,14 +1129,6 @@ namespace RenraNia.Writer.Dom
             return style == null ? 0f : style.LetterSpacing;
         }
 
-        /// <summary>
-        /// Space after the element, from its style.
-        /// </summary>
-        public float z0edk()
-        {
-            return GetCharSpacing();
-        }
-
         private float _PaddingTop = float.NaN;
         private float _PaddingBottom = float.NaN;
 
@@ -1921,14 +1913,6 @@ namespace RenraNia.Writer.Dom
         public virtual PointF __GetAbsPosition()
         {
             return new PointF(AbsLeft, AbsTop);
-        }
-
-        /// <summary>
-        /// Absolute position of the top-left corner.
-        /// </summary>
-        public PointF z0ty()
-        {
-            return __GetAbsPosition();
         }
 
         /// <summary>

@@ -401,38 +401,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Position of the element, or -1.
-        /// </summary>
-        public int z0ldk(XTextElement element)
-        {
-            return FastIndexOf(element);
-        }
-
-        /// <summary>
-        /// Position of the element, or -1.
-        /// </summary>
-        public int z0rdk(XTextElement element)
-        {
-            return FastIndexOf(element);
-        }
-
-        /// <summary>
-        /// Position of the element, or -1.
-        /// </summary>
-        public int z0sdk(XTextElement element)
-        {
-            return FastIndexOf(element);
-        }
-
-        /// <summary>
-        /// Keeps an index inside the list: below 0 gives 0, past the end gives the last index.
-        /// </summary>
-        public int z0sdk(int index)
-        {
-            return FixIndex(index);
-        }
-
-        /// <summary>
         /// Keeps an index inside the list: below 0 gives 0, past the end gives the last index
         /// (or 0 when the list is empty).
         /// </summary>

@@ -322,16 +322,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Text of the start border element (GetStartText under the name the writers use; an
-        /// element's own z0jdk is its line)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new string z0jdk()
-        {
-            return this.GetStartText();
-        }
-
-        /// <summary>
         /// Whether the element is the one that stands for the field's background text: a char
         /// of an empty field's own content marked as background text.
         /// </summary>

@@ -983,14 +983,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Position the line's elements after the line moved: each element belongs to this line
-        /// </summary>
-        public void z0zdk()
-        {
-            this.RefreshOwnerLine();
-        }
-
-        /// <summary>
         /// Make this line the owner line of each of its elements
         /// </summary>
         public void RefreshOwnerLine()

@@ -196,14 +196,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Whether the element is selected or lies inside a selected element (Contains).
-        /// </summary>
-        internal bool z0ldk(XTextElement element)
-        {
-            return Contains(element);
-        }
-
-        /// <summary>
         /// The paragraph flags of the paragraphs the range touches.
         /// </summary>
         public XTextElementList SelectionParagraphFlags

@@ -338,11 +338,6 @@ namespace RenraNia.Writer.Controls.Web
         protected void WriteExecuteResult(WebServerCommandContext context, bool succeed, string error, string result, string extra) { z0zfk(context, succeed, error, result, extra); }
 
         /// <summary>
-        /// 将提交的"名称=值&amp;..."文本拆为参数表（ParseParameters），空文本返回null
-        /// </summary>
-        internal Dictionary<string, string> z0ldk(string query) { return ParseParameters(query); }
-
-        /// <summary>
         /// 由提交的JSON对象创建体温单文档（BuildTemperatureDocument 读取它的JSON文本）；没有对象时为null
         /// </summary>
         internal RenraNia.TemperatureChart.TemperatureDocument z0fdk(zzz.z0ZzZzuwk json)

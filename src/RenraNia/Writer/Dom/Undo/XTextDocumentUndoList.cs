@@ -296,14 +296,6 @@ namespace RenraNia.Writer.Dom.Undo
             this.AddUndo(new zzz.z0ZzZziwj(container, index, elements, null));
         }
 
-        /// <summary>
-        /// Adds a step made by the editor.
-        /// </summary>
-        internal void z0zfk(IUndoable undo)
-        {
-            this.AddUndo(undo);
-        }
-
         #endregion
 
         /// <summary>
