@@ -77,7 +77,7 @@ namespace RenraNia
                         else if ( container is XTextTableRowElement )
                         {
                             XTextTableRowElement row = ( XTextTableRowElement ) container ;
-                            using ( DCList<XTextElement> . z0rkj enumerator = row . z0ddk ( ) . z0vsk ( ) )
+                            using ( DCList<XTextElement> . z0rkj enumerator = row . Cells . z0vsk ( ) )
                             {
                                 while ( enumerator . MoveNext ( ) )
                                 {
@@ -347,7 +347,7 @@ namespace RenraNia
                         {
                             return null ;
                         }
-                        XTextSelection selection = z0tsk . z0bdk ( ) ;
+                        XTextSelection selection = z0tsk . SelectionRange ;
                         if ( selection == null )
                         {
                             // With no selection, the last element is reported.
@@ -369,9 +369,9 @@ namespace RenraNia
                         {
                             if ( selection . z0ldk ( ) > 0 )
                             {
-                                return selection . z0udk ( ) . LastElement ;
+                                return selection . ContentElements . LastElement ;
                             }
-                            return selection . z0udk ( ) . z0hdk ( ) ;
+                            return selection . ContentElements . z0hdk ( ) ;
                         }
                         return SafeGet ( selection . z0hdk ( ) + selection . z0ldk ( ) ) ;
                     }

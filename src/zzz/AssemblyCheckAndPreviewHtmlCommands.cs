@@ -146,9 +146,9 @@ namespace zzz
 							XTextCheckBoxElementBase checkBox = (XTextCheckBoxElementBase)enumerator.Current;
 							// Check boxes that hold history have it cleared, and their history
 							// list is set to null.
-							if (checkBox.z0fdk() != null)
+							if (checkBox.UserTrace != null)
 							{
-								checkBox.z0fdk().Clear();
+								checkBox.UserTrace.Clear();
 								checkBox.SetUserTrace((UserHistoryInfoList)null);
 							}
 						}

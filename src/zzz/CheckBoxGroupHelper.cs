@@ -40,7 +40,7 @@ namespace zzz
                 if (elementType.IsInstanceOfType(element))
                 {
                     XTextCheckBoxElementBase item = (XTextCheckBoxElementBase)element;
-                    if (name == item.z0wdk())
+                    if (name == item.GroupName)
                     {
                         result.Add(item);
                     }
@@ -69,7 +69,7 @@ namespace zzz
                 Invalidate();
             }
             CheckState();
-            string itemName = element.z0wdk();
+            string itemName = element.GroupName;
             // Null names join the empty-string group, matching how CheckState files unnamed items.
             if ( itemName == null )
             {
@@ -141,7 +141,7 @@ namespace zzz
                     in docItems)
                 {
                     item.z0kdk(_Version);
-                    string name = item.z0wdk();
+                    string name = item.GroupName;
                     if (string.IsNullOrEmpty(name))
                     {
                         name = string.Empty;

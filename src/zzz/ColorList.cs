@@ -8,13 +8,8 @@ namespace zzz
     /// </summary>
     internal partial class ColorList
     {
-        /// <summary>Whether a colour already in the table is not added again (NoDuplicate).</summary>
-        public void z0zfk(bool noDuplicate) { this.NoDuplicate = noDuplicate; }
 
         /// <summary>The colour at the zero-based index.</summary>
         public Color z0zfk(int index) { return this[index]; }
-
-        /// <summary>Number of colours.</summary>
-        public int z0ldk() { return this.Count; }
     }
 }

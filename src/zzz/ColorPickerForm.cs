@@ -37,7 +37,7 @@ namespace zzz
             // colorPicker
             // 
             this.colorPicker.Location = new System.Drawing.Point( 0, 0 );
-            this.colorPicker.z0zfk( System.Drawing.Color.Empty );
+            this.colorPicker.CurrentColor = System.Drawing.Color.Empty;
             this.colorPicker.Size = new System.Drawing.Size( 190, 215 );
             this.colorPicker.TabIndex = 0;
             this.colorPicker.z0ldk( new EventHandler( OnColorSelected ) );
@@ -223,11 +223,11 @@ namespace zzz
         private void AdjustSize()
         {
             colorPicker.z0ldk();
-            Size newSize = colorPicker.z0qdk();
+            Size newSize = colorPicker.LayoutSize;
             colorPicker.Size = new Size( newSize.Width + 2, newSize.Height + 2 );
             // The form is 5 pixels wider and 3 taller than the size z0qdk reports after the picker
             // is resized.
-            this.Size = new Size( colorPicker.z0qdk().Width + 5, colorPicker.z0qdk().Height + 3 );
+            this.Size = new Size( colorPicker.LayoutSize.Width + 5, colorPicker.LayoutSize.Height + 3 );
         }
 
 
@@ -287,7 +287,7 @@ namespace zzz
         {
             using ( ColorDialog dlg = new ColorDialog() )
             {
-                dlg.Color = colorPicker.z0kdk();
+                dlg.Color = colorPicker.CurrentColor;
 
                 Control owner = this;
                 if ( this.ownerControl != null )
@@ -300,7 +300,7 @@ namespace zzz
                 {
                     // OK passes the chosen colour back through the event arguments; cancel passes
                     // true instead.
-                    e.z0zfk( dlg.Color );
+                    e.Color = dlg.Color;
                 }
                 else
                 {
@@ -319,7 +319,7 @@ namespace zzz
         {
             // While the picker's z0ddk reports true, losing activation never hides the window,
             // even when it is not pinned.
-            if ( this.z0hdk().z0ddk() )
+            if ( this.z0hdk().IsActived )
             {
                 return;
             }

@@ -15,7 +15,7 @@ namespace zzz
 			{
 				throw new ArgumentNullException(z0ZzZzdjf.z0iak);
 			}
-			RenraNia.Writer.Security.DocumentSecurityOptions options = document.z0si();
+			RenraNia.Writer.Security.DocumentSecurityOptions options = document.SecurityOptions;
 			// Cleared first so that a refusal from an earlier call does not survive an allowed
 			// result.
 			SetMessage(null);
@@ -89,7 +89,7 @@ namespace zzz
 			{
 				throw new ArgumentNullException(z0ZzZzdjf.z0iak);
 			}
-			if(!document.z0si().z0hdk())
+			if(!document.SecurityOptions.z0hdk())
 			{
 				return true;
 			}
@@ -111,7 +111,7 @@ namespace zzz
 			int currentLevel = document.z0nek().CurrentPermissionLevel;
 			if(currentLevel == creatorLevel)
 			{
-				bool restrictSameLevel = !document.z0si().z0ddk();
+				bool restrictSameLevel = !document.SecurityOptions.z0ddk();
 				if(restrictSameLevel)
 				{
 					SetMessage(z0ZzZzxdj.z0vak());

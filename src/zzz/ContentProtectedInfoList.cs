@@ -70,9 +70,9 @@ namespace zzz
                     else if ((info.GetElement() is XTextInputFieldElementBase)==true)
                     {
                         XTextInputFieldElementBase field = (XTextInputFieldElementBase)info.GetElement();
-                        if (String.IsNullOrEmpty( field.z0fsk()) == false)
+                        if (String.IsNullOrEmpty( field.Name) == false)
                         {
-                            text.Append(field.z0fsk());
+                            text.Append(field.Name);
                         }
                         else
                         {

@@ -161,7 +161,7 @@ namespace zzz
             search.ExcludeBackgroundText = true;
             // 这个操作很重要，需要全局的记录每一个撤消操作
             this.GetDocument( ).BeginLogUndo();
-            RenraNia.Writer.Dom.XTextDocumentContentElement cee = this.GetDocument( ).z0jtk();
+            RenraNia.Writer.Dom.XTextDocumentContentElement cee = this.GetDocument( ).CurrentContentElement;
             while( true )
             {
                 // Replace returns -1 at once, so the loop ends on its first pass and ReplaceAll

@@ -64,7 +64,7 @@ namespace zzz
                         // the order in the preview commands.
                         document.LoadFromBase64String(content, z0ZzZzhzg.z0wsk);
                         document.z0qdk(z0ZzZzhzg.z0wsk);
-                        DocumentOptions options = document.z0di();
+                        DocumentOptions options = document.Options;
                         options.z0gdk().z0zfk(false);
                         bool hideEmptyFields = !options.z0fdk().z0hdk() && !options.z0fdk().z0gdk();
                         if (hideEmptyFields)
@@ -76,7 +76,7 @@ namespace zzz
                                 while (enumerator.MoveNext())
                                 {
                                     XTextInputFieldElement field = (XTextInputFieldElement)enumerator.Current;
-                                    if (field.Elements.z0isk() == 0 && field.z0vdk() == 0f)
+                                    if (field.Elements.z0isk() == 0 && field.SpecifyWidth == 0f)
                                     {
                                         field.Visible = false;
                                     }

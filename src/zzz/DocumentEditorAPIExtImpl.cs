@@ -32,7 +32,7 @@ namespace zzz
                 element.FieldSettings.z0zfk(1);
                 if (element.FieldSettings.ListSource == null)
                 {
-                    element.FieldSettings.z0zfk(new RenraNia.Writer.Data.ListSourceInfo());
+                    element.FieldSettings.ListSource = new RenraNia.Writer.Data.ListSourceInfo();
                 }
 
                 if (clear)
@@ -71,7 +71,7 @@ namespace zzz
             {
                 return true;
             }
-            int max = doc.z0ai().MaxTextLengthForPaste;
+            int max = doc.BehaviorOptions.MaxTextLengthForPaste;
             if (max == 0)
             {
                 return true;
@@ -154,7 +154,7 @@ namespace zzz
             System.Text.StringBuilder textValue = new System.Text.StringBuilder();
             foreach (RenraNia.Writer.Dom.XTextCheckBoxElementBase ele in list)
             {
-                if (ele.z0hdk())
+                if (ele.Checked)
                 {
                     if (getValueOfCheckBox == false && ele is RenraNia.Writer.Dom.XTextCheckBoxElement)
                     {
@@ -181,7 +181,7 @@ namespace zzz
                     }
                     if (getValueUnchecked)
                     {
-                        textValue.Append(((RenraNia.Writer.Dom.XTextObjectElement)ele).z0pdk());
+                        textValue.Append(((RenraNia.Writer.Dom.XTextObjectElement)ele).Name);
                     }
                 }
             }
@@ -280,7 +280,7 @@ namespace zzz
         /// </summary>
         public override void ClearPasteContentFormat ( RenraNia.Writer.Dom.XTextDocument doc , RenraNia.Writer.Dom.XTextElementList list )
         {
-            if (doc.z0ai().AutoClearTextFormatWhenPasteOrInsertContent == false)
+            if (doc.BehaviorOptions.AutoClearTextFormatWhenPasteOrInsertContent == false)
             {
                 return;
             }
@@ -388,9 +388,9 @@ namespace zzz
             else if (ele is RenraNia.Writer.Dom.XTextCheckBoxElementBase)
             {
                 RenraNia.Writer.Dom.XTextCheckBoxElementBase cele = (RenraNia.Writer.Dom.XTextCheckBoxElementBase)ele;
-                if (cele.z0zdk() != text)
+                if (cele.CheckValue != text)
                 {
-                    cele.z0zfk(text);
+                    cele.CheckValue = text;
                     cele.EditorRefreshView();
                 }
                 return true;
@@ -447,7 +447,7 @@ namespace zzz
         {
             if (!string.IsNullOrEmpty(text))
             {
-                int absMax = doc.z0ai().MaxTextLengthForPaste;
+                int absMax = doc.BehaviorOptions.MaxTextLengthForPaste;
                 if (absMax > 0)
                 {   
                     // A positive limit applies only while z0ZzZzzaj.z0zfk(146) is true. Text whose

@@ -254,8 +254,8 @@ namespace zzz
                 if ((cellsWithoutOverried != null) && (cellsWithoutOverried.z0isk() == 1))
                 {
                     selectedCell = (XTextTableCellElement) cellsWithoutOverried[0];
-                    XTextTableRowElement row = selectedCell.z0kdk();
-                    targetCell = (XTextTableCellElement) row.z0ddk()[column.Index];
+                    XTextTableRowElement row = selectedCell.OwnerRow;
+                    targetCell = (XTextTableCellElement) row.Cells[column.Index];
                     // A non-null z0jdk() replaces the cell found at column.Index.
                     if (targetCell.z0jdk() != null)
                     {
@@ -265,12 +265,12 @@ namespace zzz
                     {
                         // No single-cell resize when z0gdk() + z0ddk() equals the z0wdk() count,
                         // e.g. 3 + 2 in a table with 5 entries.
-                        bool isLastColumn = (targetCell.z0gdk() + targetCell.z0ddk()) == cell.OwnerTable.z0wdk().z0isk();
+                        bool isLastColumn = (targetCell.ColIndex + targetCell.ColSpan) == cell.OwnerTable.z0wdk().z0isk();
                         if (isLastColumn)
                         {
                             targetCell = null;
                         }
-                        else if ((cell.z0fdk() < targetCell.z0fdk()) || (cell.z0fdk() >= (targetCell.z0fdk() + targetCell.z0udk())))
+                        else if ((cell.RowIndex < targetCell.RowIndex) || (cell.RowIndex >= (targetCell.RowIndex + targetCell.z0udk())))
                         {
                             // The dragged cell's z0fdk() must lie in [target z0fdk(), target
                             // z0fdk() + z0udk()); with 2 and 3 that means 2, 3 or 4.
@@ -335,7 +335,7 @@ namespace zzz
                 section.Select();
                 args.z0ldk(true);
             }
-            else if ((args.z0kdk() == 5) && (args.z0zfk() == MouseButtons.Left) && section.EnableCollapse && section.z0wdk())
+            else if ((args.z0kdk() == 5) && (args.z0zfk() == MouseButtons.Left) && section.EnableCollapse && section.IsCollapsed)
             {
                 args.z0ldk(true);
                 section.Expand();
@@ -388,13 +388,13 @@ namespace zzz
                 // Without z0gdk() the only action is at ClientX 0 of a cell whose z0gdk() is 0.
                 // There the cursor changes and code 1 selects the row from z0kdk(). Every other
                 // position is dropped.
-                bool selectRow = (args.ClientX == 0) && (cell.z0gdk() == 0);
+                bool selectRow = (args.ClientX == 0) && (cell.ColIndex == 0);
                 if (selectRow)
                 {
                     args.z0zfk(WriterControl.z0odk());
                     if (args.z0kdk() == 1)
                     {
-                        cell.z0kdk().Select();
+                        cell.OwnerRow.Select();
                     }
                     args.z0ldk(true);
                 }
@@ -412,7 +412,7 @@ namespace zzz
             // drags and cell selection.
             if ((cell.WriterControl.FormView == FormViewMode.Normal) || (cell.WriterControl.FormView == FormViewMode.Strict))
             {
-                if (cell.OwnerTable.z0qdk())
+                if (cell.OwnerTable.AllowUserToResizeEvenInFormViewMode)
                 {
                     normal &= ~DomAccessFlags.CheckFormView;
                 }
@@ -422,7 +422,7 @@ namespace zzz
             // The tests are tried in order and only the first match acts. Near a corner, the
             // left-border column resize wins over the top and bottom row resize. Inside the select
             // band, no border test is tried.
-            bool nearLeft = (Math.Abs(args.z0adk()) <= num2) && (Math.Abs(args.z0adk()) > num);
+            bool nearLeft = (Math.Abs(args.ClientX) <= num2) && (Math.Abs(args.ClientX) > num);
             if (nearLeft)
             {
                 if (controler.CanModify(cell, normal))
@@ -435,7 +435,7 @@ namespace zzz
                     }
                 }
             }
-            else if (Math.Abs(args.z0adk()) <= num)
+            else if (Math.Abs(args.ClientX) <= num)
             {
                 // A left-border drag resizes the previous column. On the first column there is
                 // none, and the event is dropped without reaching HandleContainerEvent.
@@ -454,10 +454,10 @@ namespace zzz
                     }
                 }
             }
-            else if (Math.Abs(args.z0fdk()) <= num)
+            else if (Math.Abs(args.ClientY) <= num)
             {
                 // A top-border drag resizes the row above, whose table lets the user resize rows.
-                XTextTableRowElement row = cell.z0kdk().PreviousElement as XTextTableRowElement;
+                XTextTableRowElement row = cell.OwnerRow.PreviousElement as XTextTableRowElement;
                 if ((row != null) && row.OwnerTable.AllowUserToResizeRows && controler.CanModify(cell, normal))
                 {
                     args.z0zfk(WriterControl.z0ask());
@@ -468,7 +468,7 @@ namespace zzz
                     }
                 }
             }
-            else if (Math.Abs(args.z0fdk() - cell.Height) <= num)
+            else if (Math.Abs(args.ClientY - cell.Height) <= num)
             {
                 // The bottom border uses LastOwnerRow, so a cell spanning several rows resizes its
                 // last row.
@@ -482,7 +482,7 @@ namespace zzz
                     }
                 }
             }
-            else if (Math.Abs(args.z0adk() - cell.Width) <= num)
+            else if (Math.Abs(args.ClientX - cell.Width) <= num)
             {
                 // The right border uses LastOwnerColumn, for the same reason with spanned columns.
                 if (cell.OwnerTable.z0jsk() && controler.CanModify(cell, normal))
@@ -520,7 +520,7 @@ namespace zzz
                 {
                     return;
                 }
-                if ((field.WriterControl != null) && field.WriterControl.z0fdk())
+                if ((field.WriterControl != null) && field.WriterControl.Readonly)
                 {
                     return;
                 }
@@ -535,7 +535,7 @@ namespace zzz
                 }
                 if (field.z0ldk())
                 {
-                    z0ZzZzxph handle = field.z0zfk(args.z0adk(), args.z0fdk());
+                    z0ZzZzxph handle = field.z0zfk(args.ClientX, args.ClientY);
                     // A negative handle means none was hit; the event is then dropped without
                     // being marked handled.
                     if (((int) handle) >= 0)
@@ -569,7 +569,7 @@ namespace zzz
                 if (field.z0hdk() && !field.z0jdk() && field.z0ldk())
                 {
                     SelectionFrame handles = field.z0gdk();
-                    z0ZzZzxph handle = handles.HitTest((int) args.z0adk(), (int) args.z0fdk());
+                    z0ZzZzxph handle = handles.HitTest((int) args.ClientX, (int) args.ClientY);
                     if (((int) handle) >= 0)
                     {
                         args.z0zfk(SelectionFrame.GetCursor(handle));
@@ -1034,11 +1034,11 @@ namespace zzz
             if ((args.z0kdk() == 1) && element.z0ydk())
             {
                 // No action while WriterControl.z0fdk() is true.
-                if ((element.WriterControl != null) && element.WriterControl.z0fdk())
+                if ((element.WriterControl != null) && element.WriterControl.Readonly)
                 {
                     return;
                 }
-                z0ZzZzxph handle = element.z0zfk(args.z0adk(), args.z0fdk());
+                z0ZzZzxph handle = element.z0zfk(args.ClientX, args.ClientY);
                 if (element.z0idk())
                 {
                     if (((int) handle) >= 0)
@@ -1067,11 +1067,11 @@ namespace zzz
                 {
                     return;
                 }
-                if ((element.WriterControl != null) && element.WriterControl.z0fdk())
+                if ((element.WriterControl != null) && element.WriterControl.Readonly)
                 {
                     return;
                 }
-                z0ZzZzxph handle = element.z0zfk(args.z0adk(), args.z0fdk());
+                z0ZzZzxph handle = element.z0zfk(args.ClientX, args.ClientY);
                 if (element.z0idk() && (((int) handle) >= 0))
                 {
                     DragObject(element, handle);
@@ -1131,7 +1131,7 @@ namespace zzz
                 if (element.z0idk())
                 {
                     SelectionFrame handles = element.z0hdk();
-                    z0ZzZzxph hoverHandle = handles.HitTest((int) args.z0adk(), (int) args.z0fdk());
+                    z0ZzZzxph hoverHandle = handles.HitTest((int) args.ClientX, (int) args.ClientY);
                     if (((int) hoverHandle) >= 0)
                     {
                         args.z0zfk(SelectionFrame.GetCursor(hoverHandle));

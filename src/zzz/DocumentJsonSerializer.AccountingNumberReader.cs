@@ -43,7 +43,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0cgj)
 				{
-					((RenraNia.Writer.Dom.XTextElement)element).z0hdk(reader.z0wdk());
+					((RenraNia.Writer.Dom.XTextElement)element).ID = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0ptk)
 				{
@@ -155,7 +155,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0imk)
 				{
-					element.z0fdk(reader.z0wdk());
+					element.DefaultValue = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0zpj)
 				{
@@ -283,7 +283,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0ock)
 				{
-					element.z0gdk(reader.z0wdk());
+					element.Name = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0wrj)
 				{
@@ -333,7 +333,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0lvj)
 				{
-                    element.z0zfk(reader.z0qdk());
+                    element.SpecifyWidth = reader.z0qdk();
 				}
 				else if (name == z0ZzZzvmk.z0thj)
 				{
@@ -345,7 +345,7 @@ namespace zzz {
 				}
 				else if (name == z0ZzZzvmk.z0gjj)
 				{
-					element.z0fdk(reader.z0gdk());
+					element.TabIndex = reader.z0gdk();
 				}
 				else if (name == z0ZzZzvmk.z0bmj)
 				{

@@ -72,7 +72,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(p1.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
             }
-            p0.z0ldk(z0ZzZzvmk.z0iwk, ((XTextInputFieldElementBase)p1).z0jdk());
+            p0.z0ldk(z0ZzZzvmk.z0iwk, ((XTextInputFieldElementBase)p1).BackgroundText);
 
             // A colour is written only when its ARGB integer differs from 16777215, the default
             // tested here. A colour with the same ARGB value but a different name is still
@@ -137,7 +137,7 @@ namespace zzz
                 p0.z0hdk();
             }
             p0.z0ldk(z0ZzZzvmk.z0dtk, p1.DataName);
-            p0.z0ldk(z0ZzZzvmk.z0imk, p1.z0zdk());
+            p0.z0ldk(z0ZzZzvmk.z0imk, p1.DefaultValue);
             p0.z0ldk(z0ZzZzvmk.z0zpj, p1.DefaultValueForValueBinding);
             writeDeleteable = !p1.Deleteable;
             if (writeDeleteable)
@@ -204,9 +204,9 @@ namespace zzz
                 z0qdk(p0, expressions);
                 p0.z0fdk();
             }
-            if ((int)p1.z0dsk() != 1)
+            if ((int)p1.FastInputMode != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk(p1.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk(p1.FastInputMode), z0ZzZzvij.z0ylj.z0kdk);
             }
             // This is an exact float comparison. 125f is skipped, but 125.0001f is written. Width
             // works the same way against 600f.
@@ -279,9 +279,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0brj, p1.ShowGrid);
             }
-            if (p1.z0vdk() != 0f)
+            if (p1.SpecifyWidth != 0f)
             {
-                p0.z0ldk(z0ZzZzvmk.z0lvj, p1.z0vdk());
+                p0.z0ldk(z0ZzZzvmk.z0lvj, p1.SpecifyWidth);
             }
             p0.z0ldk(z0ZzZzvmk.z0thj, ((XTextFieldElementBase)p1).GetStartText());
             // -1 is the default style index and is left out. Index 0 is a real value and is
@@ -290,13 +290,13 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0agj, p1.StyleIndex);
             }
-            if (p1.z0bdk() != 0)
+            if (p1.TabIndex != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0gjj, p1.z0bdk());
+                p0.z0ldk(z0ZzZzvmk.z0gjj, p1.TabIndex);
             }
-            if (!p1.z0hsk())
+            if (!p1.TabStop)
             {
-                p0.z0ldk(z0ZzZzvmk.z0bmj, p1.z0hsk());
+                p0.z0ldk(z0ZzZzvmk.z0bmj, p1.TabStop);
             }
             p0.z0ldk(z0ZzZzvmk.z0xsk, p1.Text);
             if (p1.TextColor.ToArgb() != 16777215)

@@ -32,7 +32,7 @@ namespace zzz
                 // matching branch wins.
                 if (propertyName == z0ZzZzvmk.z0cgj)
                 {
-                    ((XTextElement)element).z0hdk(reader.z0wdk());
+                    ((XTextElement)element).ID = reader.z0wdk();
                 }
                 else if (propertyName == z0ZzZzvmk.z0ptk)
                 {
@@ -144,7 +144,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0fik)
                 {
-                    element.z0zfk(reader.z0edk());
+                    element.ShowText = reader.z0edk();
                 }
                 else if (propertyName == z0ZzZzvmk.z0fbj)
                 {

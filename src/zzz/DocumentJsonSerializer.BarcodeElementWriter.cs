@@ -346,9 +346,9 @@ namespace zzz
                 writer.z0fdk();
             }
             // Written only when false.
-            if (!element.z0ldk())
+            if (!element.ShowText)
             {
-                writer.z0ldk(z0ZzZzvmk.z0fik, element.z0ldk());
+                writer.z0ldk(z0ZzZzvmk.z0fik, element.ShowText);
             }
             // Unlike the flags above, this one is written only when true.
             if (((RenraNia.Writer.Dom.XTextLabelElementBase)element).z0ldk())
@@ -363,9 +363,9 @@ namespace zzz
             }
             writer.z0ldk(z0ZzZzvmk.z0xsk, element.Text);
             // Center is omitted; any other alignment is written through the conversion.
-            if (element.z0zfk() != System.Drawing.StringAlignment.Center)
+            if (element.TextAlignment != System.Drawing.StringAlignment.Center)
             {
-                writer.z0ldk(z0ZzZzvmk.z0ckj, z0ZzZzvmk.z0qdk(element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0ckj, z0ZzZzvmk.z0qdk(element.TextAlignment), z0ZzZzvij.z0ylj.z0kdk);
             }
             writer.z0ldk(z0ZzZzvmk.z0xoj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk());
             if (element.z0rdk() != 0)

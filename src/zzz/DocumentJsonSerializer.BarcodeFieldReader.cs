@@ -54,7 +54,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0cgj)
 				{
-					((XTextElement)p1).z0hdk(p0.z0wdk());
+					((XTextElement)p1).ID = p0.z0wdk();
 				}
 				else if (b == z0ZzZzvmk.z0ptk)
 				{
@@ -170,7 +170,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0imk)
 				{
-					p1.z0fdk(p0.z0wdk());
+					p1.DefaultValue = p0.z0wdk();
 				}
 				else if (b == z0ZzZzvmk.z0zpj)
 				{
@@ -301,7 +301,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0ock)
 				{
-					p1.z0gdk(p0.z0wdk());
+					p1.Name = p0.z0wdk();
 				}
 				else if (b == z0ZzZzvmk.z0wrj)
 				{
@@ -347,7 +347,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0lvj)
 				{
-                    p1.z0zfk(p0.z0qdk());
+                    p1.SpecifyWidth = p0.z0qdk();
 				}
 				else if (b == z0ZzZzvmk.z0thj)
 				{
@@ -359,7 +359,7 @@ namespace zzz
 				}
 				else if (b == z0ZzZzvmk.z0gjj)
 				{
-					p1.z0fdk(p0.z0gdk());
+					p1.TabIndex = p0.z0gdk();
 				}
 				else if (b == z0ZzZzvmk.z0bmj)
 				{

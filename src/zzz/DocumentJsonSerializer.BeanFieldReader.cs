@@ -40,7 +40,7 @@ element . Elements = z0qdk ( reader  , new RenraNia.Writer.Dom.XTextElementList 
 }
 else if ( name == z0ZzZzvmk.z0cgj )
 {
-element . z0hdk ( reader . z0wdk (  )  )  ;
+element . ID = reader . z0wdk (  )  ;
 }
 else if ( name == z0ZzZzvmk.z0ptk )
 {
@@ -368,7 +368,7 @@ if ( name == z0ZzZzvmk.z0nrj )
 {
 if ( tokens . z0idk (  ) == z0ZzZzfsk.z0tsk )
 {
-settings . z0zfk ( z0qdk ( reader  , new RenraNia.Writer.Data.ListSourceInfo  ( ) )  )  ;
+settings . ListSource = z0qdk ( reader  , new RenraNia.Writer.Data.ListSourceInfo  ( ) )  ;
 }
 }
 else if ( name == z0ZzZzvmk.z0enj )

@@ -31,7 +31,7 @@ namespace zzz
 					{
 						if(name==z0ZzZzvmk.z0cgj)
 						{
-							((XTextElement)element).z0hdk(reader.z0wdk());
+							((XTextElement)element).ID = reader.z0wdk();
 						}
 						else if(name==z0ZzZzvmk.z0ptk)
 						{

@@ -101,7 +101,7 @@ namespace zzz
                 }
                 if (name == z0ZzZzvmk.z0cgj)
                 {
-                    ((XTextElement)element).z0hdk(reader.z0wdk());
+                    ((XTextElement)element).ID = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {
@@ -167,7 +167,7 @@ namespace zzz
                 {
                     if (reader.z0idk() == z0ZzZzfsk.z0vwc)
                     {
-                        element.z0zfk(z0qdk(reader, new RenraNia.Drawing.XImageValue()));
+                        element.Image = z0qdk(reader, new RenraNia.Drawing.XImageValue());
                     }
                 }
                 else if (name == z0ZzZzvmk.z0mok)
@@ -369,7 +369,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0cgj)
                 {
-                    element.z0hdk(reader.z0wdk());
+                    element.ID = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {

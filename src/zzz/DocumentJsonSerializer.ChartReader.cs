@@ -28,7 +28,7 @@ namespace zzz
                 }
                 if (name == z0ZzZzvmk.z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)chart).z0hdk(reader.z0wdk());
+                    ((RenraNia.Writer.Dom.XTextElement)chart).ID = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {
@@ -344,29 +344,29 @@ namespace zzz
         {
             // These flags are written only when they return true, so an absent flag has to read
             // back as false.
-            if (font.z0qdk())
+            if (font.Bold)
             {
-                writer.z0ldk(z0ZzZzvmk.z0omj, font.z0qdk());
+                writer.z0ldk(z0ZzZzvmk.z0omj, font.Bold);
             }
-            if (font.z0ydk())
+            if (font.Italic)
             {
-                writer.z0ldk(z0ZzZzvmk.z0jck, font.z0ydk());
+                writer.z0ldk(z0ZzZzvmk.z0jck, font.Italic);
             }
             // The name is written every time, unlike the optional values around it.
-            writer.z0ldk(z0ZzZzvmk.z0ock, font.z0edk());
+            writer.z0ldk(z0ZzZzvmk.z0ock, font.Name);
             // A size of exactly 9 is never written, so the reading side has to treat a missing
             // size as 9. Changing this constant changes what an absent size means.
-            if (font.z0tdk() != 9f)
+            if (font.Size != 9f)
             {
-                writer.z0ldk(z0ZzZzvmk.z0cbj, font.z0tdk());
+                writer.z0ldk(z0ZzZzvmk.z0cbj, font.Size);
             }
-            if (font.z0jdk())
+            if (font.Underline)
             {
-                writer.z0ldk(z0ZzZzvmk.z0gsk, font.z0jdk());
+                writer.z0ldk(z0ZzZzvmk.z0gsk, font.Underline);
             }
-            if (font.z0adk())
+            if (font.Strikeout)
             {
-                writer.z0ldk(z0ZzZzvmk.z0ryj, font.z0adk());
+                writer.z0ldk(z0ZzZzvmk.z0ryj, font.Strikeout);
             }
             // Point is the unit left out. Any other unit is written as text through the z0ZzZzvmk
             // conversion.

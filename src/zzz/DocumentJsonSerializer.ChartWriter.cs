@@ -49,7 +49,7 @@ namespace zzz
             p0.z0ldk(z0ZzZzvmk.z0zwj, p1.Height);
             p0.z0ldk(z0ZzZzvmk.z0xfj, p1.z0sdk());
             p0.z0ldk(z0ZzZzvmk.z0tzk, p1.z0fdk());
-            p0.z0ldk(z0ZzZzvmk.z0ock, p1.z0pdk());
+            p0.z0ldk(z0ZzZzvmk.z0ock, p1.Name);
             if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk() != 0f)
             {
                 p0.z0ldk(z0ZzZzvmk.z0sdj, ((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk());
@@ -339,7 +339,7 @@ namespace zzz
                 }
                 if (name == z0ZzZzvmk.z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(reader.z0wdk());
+                    ((RenraNia.Writer.Dom.XTextElement)element).ID = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {

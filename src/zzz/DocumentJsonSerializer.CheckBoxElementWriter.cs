@@ -279,9 +279,9 @@ namespace zzz
             RenraNia.Writer.Expression.EventExpressionInfoList eventExpressions;
             RenraNia.Writer.Dom.PropertyExpressionInfoList propertyExpressions;
             RenraNia.Writer.Script.VBScriptItemList scriptItems;
-            if (p1.z0sdk())
+            if (p1.DefaultCheckedForValueBinding)
             {
-                p0.z0ldk(z0ZzZzvmk.z0vrk, p1.z0sdk());
+                p0.z0ldk(z0ZzZzvmk.z0vrk, p1.DefaultCheckedForValueBinding);
             }
             // The casts choose the XTextObjectElement member where the check box has a member with
             // the same name. Here z0kdk() reads a different member than p1.z0kdk() further down.
@@ -316,9 +316,9 @@ namespace zzz
                 z0qdk(p0, p1.LinkInfo);
                 p0.z0hdk();
             }
-            if (p1.z0jdk())
+            if (p1.Multiline)
             {
-                p0.z0ldk(z0ZzZzvmk.z0vej, p1.z0jdk());
+                p0.z0ldk(z0ZzZzvmk.z0vej, p1.Multiline);
             }
             if (((XTextObjectElement)p1).z0zfk() != 0)
             {
@@ -329,7 +329,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0iak, p1.OffsetY);
             }
-            p0.z0ldk(z0ZzZzvmk.z0jvk, p1.z0ydk());
+            p0.z0ldk(z0ZzZzvmk.z0jvk, p1.PrintTextForChecked);
             // Attributes are written only when z0isk() is positive. A null or empty attribute list
             // writes nothing.
             RenraNia.Writer.Dom.XAttributeList attributes = p1.Attributes;
@@ -343,15 +343,15 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0yuj, ((XTextObjectElement)p1).z0gdk());
             }
-            if (p1.z0cdk() == false)
+            if (p1.CheckAlignLeft == false)
             {
-                p0.z0ldk(z0ZzZzvmk.z0qtk, p1.z0cdk());
+                p0.z0ldk(z0ZzZzvmk.z0qtk, p1.CheckAlignLeft);
             }
             p0.z0ldk(z0ZzZzvmk.z0ctj,
-                p1.z0kdk());
-            if (p1.z0hdk())
+                p1.Caption);
+            if (p1.Checked)
             {
-                p0.z0ldk(z0ZzZzvmk.z0jek, p1.z0hdk());
+                p0.z0ldk(z0ZzZzvmk.z0jek, p1.Checked);
             }
             if (p1.ValueBinding != null)
             {
@@ -374,9 +374,9 @@ namespace zzz
                 z0qdk(p0, eventExpressions);
                 p0.z0fdk();
             }
-            if (p1.z0adk())
+            if (p1.AutoHeightForMultiline)
             {
-                p0.z0ldk(z0ZzZzvmk.z0syj, p1.z0adk());
+                p0.z0ldk(z0ZzZzvmk.z0syj, p1.AutoHeightForMultiline);
             }
             if (p1.z0dsk())
             {
@@ -387,30 +387,30 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0txk, p1.z0ssk());
             }
             // Center alignment is the default and is not written.
-            if (p1.z0hsk() != StringAlignment.Center)
+            if (p1.CaptionAlign != StringAlignment.Center)
             {
                 p0.z0ldk(z0ZzZzvmk.z0vaj,
-                    z0ZzZzvmk.z0qdk(p1.z0hsk()),
+                    z0ZzZzvmk.z0qdk(p1.CaptionAlign),
                     z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.z0pdk() != false)
             {
                 p0.z0ldk(z0ZzZzvmk.z0ztk, p1.z0pdk());
             }
-            if (!p1.z0ddk())
+            if (!p1.CheckBoxVisible)
             {
-                p0.z0ldk(z0ZzZzvmk.z0qtj, p1.z0ddk());
+                p0.z0ldk(z0ZzZzvmk.z0qtj, p1.CheckBoxVisible);
             }
-            if ((RenderVisibility)p1.z0udk() != RenderVisibility.Display)
+            if ((RenderVisibility)p1.CheckboxVisibility != RenderVisibility.Display)
             {
                 p0.z0ldk(
                      z0ZzZzvmk.z0epk,
-                    z0ZzZzgpj<RenderVisibility>.z0ldk((RenderVisibility)p1.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
+                    z0ZzZzgpj<RenderVisibility>.z0ldk((RenderVisibility)p1.CheckboxVisibility), z0ZzZzvij.z0ylj.z0kdk);
             }
             // The history list writes its list brackets inline between z0kdk(name) and z0fdk(),
             // matching the layout the list helpers produce. A null or empty history list writes
             // nothing.
-            if (p1.z0fdk() != null)
+            if (p1.UserTrace != null)
             {
                 UserHistoryInfoList histories = p1.UserTrace;
                 int historyCount = histories.Count;
@@ -458,27 +458,27 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0agj, p1.StyleIndex);
             }
-            p0.z0ldk(z0ZzZzvmk.z0ftk, p1.z0zdk());
+            p0.z0ldk(z0ZzZzvmk.z0ftk, p1.CheckValue);
             p0.z0ldk(z0ZzZzvmk.z0opj, p1.GroupName);
-            p0.z0ldk(z0ZzZzvmk.z0ock, ((XTextObjectElement)p1).z0pdk());
+            p0.z0ldk(z0ZzZzvmk.z0ock, ((XTextObjectElement)p1).Name);
             p0.z0ldk(z0ZzZzvmk.z0xoj, ((XTextObjectElement)p1).z0ldk());
             if (((XTextObjectElement)p1).z0rdk() != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0dvk, ((XTextObjectElement)p1).z0rdk());
             }
             p0.z0ldk(z0ZzZzvmk.z0kyj, ((XTextObjectElement)p1).z0udk());
-            p0.z0ldk(z0ZzZzvmk.z0qsk, p1.z0rdk());
+            p0.z0ldk(z0ZzZzvmk.z0qsk, p1.PrintTextForUnChecked);
             if (p1.PrintVisibility != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0gbj_caldavel20250110151206,
                     z0ZzZzvmk.z0qdk(p1.PrintVisibility),
                     z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (p1.z0tdk() != 0)
+            if (p1.PrintVisibilityWhenUnchecked != 0)
             {
                 p0.z0ldk(
                      z0ZzZzvmk.z0dwj,
-                    z0ZzZzvmk.z0qdk((PrintVisibilityModeWhenUnchecked)p1.z0tdk()),
+                    z0ZzZzvmk.z0qdk((PrintVisibilityModeWhenUnchecked)p1.PrintVisibilityWhenUnchecked),
                     z0ZzZzvij.z0ylj.z0kdk);
             }
             propertyExpressions = ((XTextObjectElement)p1).z0edk();
@@ -495,9 +495,9 @@ namespace zzz
                     p1.z0bdk_caldavel20250110151206());
             }
             p0.z0ldk(z0ZzZzvmk.z0ksj, p1.z0odk());
-            if (p1.z0idk())
+            if (p1.Requried)
             {
-                p0.z0ldk(z0ZzZzvmk.z0fnk, p1.z0idk());
+                p0.z0ldk(z0ZzZzvmk.z0fnk, p1.Requried);
             }
             scriptItems = p1.ScriptItems;
             if (scriptItems != null && scriptItems.Count > 0)

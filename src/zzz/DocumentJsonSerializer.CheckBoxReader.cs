@@ -40,7 +40,7 @@ namespace zzz
                 }
                 if (text == z0ZzZzvmk.z0cgj)
                 {
-                    ((XTextElement)obj).z0hdk(input.z0wdk());
+                    ((XTextElement)obj).ID = input.z0wdk();
                 }
                 else if (text == z0ZzZzvmk.z0ptk)
                 {
@@ -52,7 +52,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0ftk)
                 {
-                    obj.z0zfk(input.z0wdk());
+                    obj.CheckValue = input.z0wdk();
                 }
                 else if (text == z0ZzZzvmk.z0opj)
                 {
@@ -81,7 +81,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0ctj)
                 {
-                    obj.z0ldk(input.z0wdk());
+                    obj.Caption = input.z0wdk();
                 }
                 else if (text == z0ZzZzvmk.z0jek)
                 {
@@ -225,7 +225,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0vej)
                 {
-                    obj.z0ldk(input.z0edk());
+                    obj.Multiline = input.z0edk();
                 }
                 else if (text == z0ZzZzvmk.z0sdj)
                 {

@@ -29,7 +29,7 @@ namespace zzz
                 if (!reader.z0cfk())
                     continue;
                 if (name == z0ZzZzvmk.z0cgj)
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(reader.z0wdk());
+                    ((RenraNia.Writer.Dom.XTextElement)element).ID = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0ptk)
                     element.z0kdk(reader.z0gdk());
                 else if (name == z0ZzZzvmk.z0lkj)
@@ -111,7 +111,7 @@ namespace zzz
                     }
                 }
                 else if (name == z0ZzZzvmk.z0wkj)
-                    element.z0zfk(reader.z0rdk());
+                    element.PreviewImageData = reader.z0rdk();
                 else if (name == z0ZzZzvmk.z0gbj_caldavel20250110151206)
                     element.PrintVisibility = (RenraNia.Writer.ElementVisibility)reader.z0kdk(z0ZzZzvmk.z0fej);
                 else if (name == z0ZzZzvmk.z0mnj)
@@ -290,7 +290,7 @@ namespace zzz
                 if (!reader.z0cfk())
                     continue;
                 if (name == z0ZzZzvmk.z0cgj)
-                    bookmark.z0hdk(reader.z0wdk());
+                    bookmark.ID = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0ptk)
                     bookmark.z0kdk(reader.z0gdk());
                 else if (name == z0ZzZzvmk.z0uuk)
@@ -351,7 +351,7 @@ namespace zzz
                 if (!reader.z0cfk())
                     continue;
                 if (name == z0ZzZzvmk.z0cgj)
-                    element.z0hdk(reader.z0wdk());
+                    element.ID = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0ptk)
                     ((RenraNia.Writer.Dom.XTextElement)element).z0kdk(reader.z0gdk());
                 else if (name == z0ZzZzvmk.z0uuk)

@@ -80,9 +80,9 @@ public static partial class DocumentJsonSerializer
     if (!element.z0ydk())
       writer.z0ldk(z0ZzZzvmk.z0unj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0adk());
     // Same rule as above: only a false value is written.
-    bool isFlagCleared = !element.z0sdk();
+    bool isFlagCleared = !element.EnableViewState;
     if (isFlagCleared)
-      writer.z0ldk(z0ZzZzvmk.z0bdj, element.z0sdk());
+      writer.z0ldk(z0ZzZzvmk.z0bdj, element.EnableViewState);
     writer.z0ldk(z0ZzZzvmk.z0gbk, objectElement.z0ddk());
     writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
 
@@ -92,7 +92,7 @@ public static partial class DocumentJsonSerializer
     if (hasVAlign)
       writer.z0ldk(z0ZzZzvmk.z0gnj_caldavel20250110151206, z0ZzZzvmk.z0qdk(element.VAlign), z0ZzZzvij.z0ylj.z0kdk);
     writer.z0ldk(z0ZzZzvmk.z0kyj, objectElement.z0udk());
-    writer.z0ldk(z0ZzZzvmk.z0erj, element.z0ddk());
+    writer.z0ldk(z0ZzZzvmk.z0erj, element.ValuePropertyName);
 
     RenraNia.Writer.Data.XMLViewStateBag viewStates = element.z0adk();
     if (viewStates != null)
@@ -134,7 +134,7 @@ public static partial class DocumentJsonSerializer
       writer.z0ldk(z0ZzZzvmk.z0sdj, objectElement.z0zfk());
     if (element.OffsetY != 0f)
       writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
-    writer.z0ldk(z0ZzZzvmk.z0okj, element.z0edk());
+    writer.z0ldk(z0ZzZzvmk.z0okj, element.OptionsPropertyName);
     if (element.Parameters != null)
     {
       RenraNia.Writer.Dom.ObjectParameterList parameters = element.Parameters;

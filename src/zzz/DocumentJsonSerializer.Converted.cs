@@ -44,22 +44,22 @@ namespace zzz
                 writer.z0ldk(z0ZzZzvmk.z0enj, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.InputFieldEditStyle)settings.z0ddk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             writer.z0ldk(z0ZzZzvmk.z0abk_jiejie20250110151206, settings.ListValueFormatString);
-            bool saveWidth = settings.z0fdk();
+            bool saveWidth = settings.MultiSelect;
             // The flag written is the same value that was tested, so this attribute only ever
             // appears as true.
             if (saveWidth == true)
             {
-                writer.z0ldk(z0ZzZzvmk.z0wyj, settings.z0fdk());
+                writer.z0ldk(z0ZzZzvmk.z0wyj, settings.MultiSelect);
             }
-            writer.z0ldk(z0ZzZzvmk.z0sak, settings.z0sdk());
-            if( settings.z0wdk())
-                writer.z0ldk(z0ZzZzvmk.z0hik, settings.z0wdk());
-            if( settings.z0hdk())
-                writer.z0ldk(z0ZzZzvmk.z0euj, settings.z0hdk());
+            writer.z0ldk(z0ZzZzvmk.z0sak, settings.ListValueSeparatorChar);
+            if( settings.DynamicListItems)
+                writer.z0ldk(z0ZzZzvmk.z0hik, settings.DynamicListItems);
+            if( settings.GetValueOrderByTime)
+                writer.z0ldk(z0ZzZzvmk.z0euj, settings.GetValueOrderByTime);
             if( settings.MultiColumn == true)
                 writer.z0ldk(z0ZzZzvmk.z0yrk, settings.MultiColumn);
-            if (settings.z0adk() != false)
-                writer.z0ldk(z0ZzZzvmk.z0rmj, settings.z0adk());
+            if (settings.RepulsionForGroup != false)
+                writer.z0ldk(z0ZzZzvmk.z0rmj, settings.RepulsionForGroup);
 
             if (settings.ListSource != null)
             {
@@ -381,7 +381,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(element.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			writer.z0ldk(z0ZzZzvmk.z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+			writer.z0ldk(z0ZzZzvmk.z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
 			color = element.BackgroundTextColor;
 			// 16777215 is 0x00FFFFFF, which is alpha 0 with white RGB, the ARGB of
 			// Color.Transparent. ToArgb compares only the value, so a named color and an equal
@@ -396,9 +396,9 @@ namespace zzz
 				// cast to the enum so they get its text name.
 				writer.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			if ((int)element.z0zfk() != 31)
+			if ((int)element.BarcodeStyle != 31)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0hwk, z0ZzZzvmk.z0qdk(element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0hwk, z0ZzZzvmk.z0qdk(element.BarcodeStyle), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			color = element.BorderColor;
 			// ARGB 0 is fully transparent black, the value of Color.Empty. Only other colors are
@@ -429,7 +429,7 @@ namespace zzz
 			}
 			writer.z0ldk(z0ZzZzvmk.z0gfj, element.ContentReadonlyExpression);
 			writer.z0ldk(z0ZzZzvmk.z0dtk, element.DataName);
-			writer.z0ldk(z0ZzZzvmk.z0imk, element.z0zdk());
+			writer.z0ldk(z0ZzZzvmk.z0imk, element.DefaultValue);
 			writer.z0ldk(z0ZzZzvmk.z0zpj, element.DefaultValueForValueBinding);
 			if (!element.Deleteable)
 			{
@@ -460,9 +460,9 @@ namespace zzz
 				writer.z0ldk(z0ZzZzvmk.z0rsj, element.z0edk());
 			}
 			writer.z0ldk(z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
-			if ((int)element.z0dsk() != 1)
+			if ((int)element.FastInputMode != 1)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk(element.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk(element.FastInputMode), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			// Exact float comparison. Any height other than exactly 125 is written, even one that
 			// differs only by rounding.
@@ -515,26 +515,26 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0fik, element.z0jdk());
 			}
-			if (element.z0vdk() != 0f)
+			if (element.SpecifyWidth != 0f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0lvj, element.z0vdk());
+				writer.z0ldk(z0ZzZzvmk.z0lvj, element.SpecifyWidth);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).GetStartText());
 			if (element.StyleIndex != -1)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0agj, element.StyleIndex);
 			}
-			if (element.z0bdk() != 0)
+			if (element.TabIndex != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0gjj, element.z0bdk());
+				writer.z0ldk(z0ZzZzvmk.z0gjj, element.TabIndex);
 			}
 			if (!element.TabStop)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0bmj, element.TabStop);
 			}
-			if (element.z0ldk() != System.Drawing.StringAlignment.Center)
+			if (element.TextAlignment != System.Drawing.StringAlignment.Center)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0ckj, z0ZzZzvmk.z0qdk(element.z0ldk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0ckj, z0ZzZzvmk.z0qdk(element.TextAlignment), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			color = element.TextColor;
 			if (color.ToArgb() != 16777215)

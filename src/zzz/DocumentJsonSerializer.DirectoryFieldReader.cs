@@ -56,7 +56,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0cgj)
                 {
-                    ((XTextElement)element).z0hdk(reader.z0wdk());
+                    ((XTextElement)element).ID = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {
@@ -145,7 +145,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0imk)
                 {
-                    element.z0fdk(reader.z0wdk());
+                    element.DefaultValue = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0zpj)
                 {
@@ -257,7 +257,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0ock)
                 {
-                    element.z0gdk(reader.z0wdk());
+                    element.Name = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
@@ -303,7 +303,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0lvj)
                 {
-                    element.z0zfk(reader.z0qdk());
+                    element.SpecifyWidth = reader.z0qdk();
                 }
                 else if (name == z0ZzZzvmk.z0thj)
                 {
@@ -315,7 +315,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0gjj)
                 {
-                    element.z0fdk(reader.z0gdk());
+                    element.TabIndex = reader.z0gdk();
                 }
                 else if (name == z0ZzZzvmk.z0bmj)
                 {

@@ -187,7 +187,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0cgj)
                 {
-                    instance.z0hdk(reader.z0wdk());
+                    instance.ID = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0xfj)
                 {

@@ -123,8 +123,8 @@ namespace zzz{
             if (p1.z0zak().ToArgb() != System.Drawing.Color.Black.ToArgb())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0hek, p1.z0zak());
 
-            if (p1.z0lsk() != -1)
-                p0.z0ldk(zzz.z0ZzZzvmk.z0kjj, p1.z0lsk());
+            if (p1.DeleterIndex != -1)
+                p0.z0ldk(zzz.z0ZzZzvmk.z0kjj, p1.DeleterIndex);
             if (((RenraNia.Drawing.ContentStyle)p1).z0jdk().ToArgb() != System.Drawing.Color.Black.ToArgb())
                 p0.z0ldk(zzz.z0ZzZzvmk.z0fhj, ((RenraNia.Drawing.ContentStyle)p1).z0jdk());
 

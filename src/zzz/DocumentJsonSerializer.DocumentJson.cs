@@ -61,7 +61,7 @@ namespace zzz
 				}
 				else if( name == z0ZzZzvmk.z0cgj )
 				{
-					((RenraNia.Writer.Dom.XTextElement)element).z0hdk( reader.z0wdk() );
+					((RenraNia.Writer.Dom.XTextElement)element).ID = reader.z0wdk();
 				}
 				else if( name == z0ZzZzvmk.z0ptk )
 				{

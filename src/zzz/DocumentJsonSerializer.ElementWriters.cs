@@ -84,10 +84,10 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0oik, z0ZzZzgpj<ElementType>.z0ldk(element.AcceptChildElementTypes2), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0dyk, element.AcceptTab);
             writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(element.Alignment), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0tek, element.z0tdk());
+            writer.z0ldk(z0ZzZzvmk.z0tek, element.AutoFixFontSize);
             writer.z0ldk(z0ZzZzvmk.z0dxk, z0ZzZzvmk.z0qdk(element.AutoFixTextMode), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(element.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
-            writer.z0ldk(z0ZzZzvmk.z0iwk, element.z0jdk());
+            writer.z0ldk(z0ZzZzvmk.z0iwk, element.BackgroundText);
             writer.z0ldk(z0ZzZzvmk.z0kvk, element.BackgroundTextColor);
             writer.z0ldk(z0ZzZzvmk.z0eok, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0tmk_caldavel20250110151206, element.BorderColor);
@@ -113,7 +113,7 @@ namespace zzz
             writer.z0ldk(z0ZzZzvmk.z0bvk, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)element.z0idk()), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0fkj, element.LimitedInputChars);
             writer.z0ldk(z0ZzZzvmk.z0czk, element.MaxInputLength);
-            writer.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(element.z0udk()));
+            writer.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(element.MoveFocusHotKey));
             writer.z0ldk(z0ZzZzvmk.z0wrj, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0edk());
             writer.z0ldk(z0ZzZzvmk.z0gbj_caldavel20250110151206, z0ZzZzvmk.z0qdk(element.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
             writer.z0ldk(z0ZzZzvmk.z0rbj, element.PrintVisibilityExpression);

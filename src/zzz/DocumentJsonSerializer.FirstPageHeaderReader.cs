@@ -152,7 +152,7 @@ namespace zzz
                         }
                         else if (name == z0ZzZzvmk.z0cgj)
                         {
-                            element.z0hdk(reader.z0wdk());
+                            element.ID = reader.z0wdk();
                         }
                         else if (name == z0ZzZzvmk.z0xfj)
                         {
@@ -378,7 +378,7 @@ namespace zzz
                 z0qdk(writer, element.LinkInfo);
                 writer.z0hdk();
             }
-            writer.z0ldk(z0ZzZzvmk.z0ock, element.z0pdk());
+            writer.z0ldk(z0ZzZzvmk.z0ock, element.Name);
             // This is an exact float comparison, so a tiny nonzero value such as 1e-7f is still
             // written.
             if (element.z0zfk() != 0f)

@@ -152,7 +152,7 @@ namespace zzz
 				}
 				else if (text == z0ZzZzvmk.z0cgj)
 				{
-					element.z0hdk(reader.z0wdk());
+					element.ID = reader.z0wdk();
 				}
 				else if (text == z0ZzZzvmk.z0xfj)
 				{

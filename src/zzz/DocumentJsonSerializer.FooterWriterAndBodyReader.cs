@@ -220,7 +220,7 @@ namespace zzz
                 else if (name == z0ZzZzvmk.z0lwj)
                     element.HiddenPrintWhenEmpty = reader.z0edk();
                 else if (name == z0ZzZzvmk.z0cgj)
-                    element.z0hdk(reader.z0wdk());
+                    element.ID = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0xfj)
                     element.JavaScriptForClick = reader.z0wdk();
                 else if (name == z0ZzZzvmk.z0tzk)

@@ -326,7 +326,7 @@ namespace zzz
 				}
 				if (text == z0ZzZzvmk.z0cgj)
 				{
-					p1.z0hdk(p0.z0wdk());
+					p1.ID = p0.z0wdk();
 				}
 				else if (text == z0ZzZzvmk.z0ptk)
 				{

@@ -159,7 +159,7 @@ namespace zzz
 				z0qdk(writer, element.LinkInfo);
 				writer.z0hdk();
 			}
-			writer.z0ldk(z0ZzZzvmk.z0ock, element.z0pdk());
+			writer.z0ldk(z0ZzZzvmk.z0ock, element.Name);
 			if (element.z0zfk() != 0f)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0sdj, element.z0zfk());
@@ -227,9 +227,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0ptk, textElement.z0kdk());
 			}
-			if (element.z0kdk() != 1f)
+			if (element.LineWidth != 1f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0fvj, element.z0kdk());
+				writer.z0ldk(z0ZzZzvmk.z0fvj, element.LineWidth);
 			}
 			XAttributeList attributes = element.Attributes;
 			if (attributes != null && attributes.z0isk() > 0)
@@ -265,13 +265,13 @@ namespace zzz
 			}
 			writer.z0ldk(z0ZzZzvmk.z0xfj, element.z0sdk());
 			writer.z0ldk(z0ZzZzvmk.z0tzk, element.z0fdk());
-			if (element.z0ldk() != 0f)
+			if (element.LineLengthInCM != 0f)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0tlj, element.z0ldk());
+				writer.z0ldk(z0ZzZzvmk.z0tlj, element.LineLengthInCM);
 			}
-			if (element.z0zfk() != System.Drawing.Drawing2D.DashStyle.Solid)
+			if (element.LineStyle != System.Drawing.Drawing2D.DashStyle.Solid)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0fsj, z0ZzZzvmk.z0qdk(element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0fsj, z0ZzZzvmk.z0qdk(element.LineStyle), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (element.LinkInfo != null)
 			{
@@ -451,7 +451,7 @@ namespace zzz
 				}
 				if (name == z0ZzZzvmk.z0cgj)
 				{
-					((XTextElement)element).z0hdk(reader.z0wdk());
+					((XTextElement)element).ID = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0ptk)
 				{
@@ -459,7 +459,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0fvj)
 				{
-					element.z0zfk(reader.z0qdk());
+					element.LineWidth = reader.z0qdk();
 				}
 				else if (name == z0ZzZzvmk.z0uuk)
 				{

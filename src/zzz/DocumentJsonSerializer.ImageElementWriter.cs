@@ -46,7 +46,7 @@ namespace zzz
                 }
             }
             p0.z0ldk(z0ZzZzvmk.z0cgj, p1.z0mdk());
-            p0.z0ldk(z0ZzZzvmk.z0ock, p1.z0pdk());
+            p0.z0ldk(z0ZzZzvmk.z0ock, p1.Name);
 
             // Only false is written for this flag; true is left out.
             if (!p1.z0gdk())
@@ -60,9 +60,9 @@ namespace zzz
                 z0qdk(p0, p1.z0wdk());
                 p0.z0hdk();
             }
-            if (!p1.z0bdk())
+            if (!p1.EnableEditImageAdditionShape)
             {
-                p0.z0ldk(z0ZzZzvmk.z0bjj, p1.z0bdk());
+                p0.z0ldk(z0ZzZzvmk.z0bjj, p1.EnableEditImageAdditionShape);
             }
             // Only true is written for this flag; false is left out.
             if (p1.z0qdk())
@@ -112,19 +112,19 @@ namespace zzz
             }
             // Color.Transparent has ARGB 0x00FFFFFF, so transparent is skipped, while opaque white
             // (ToArgb() == -1) is still written.
-            if (p1.z0zfk().ToArgb() != 0xFFFFFF)
+            if (p1.TransparentColor.ToArgb() != 0xFFFFFF)
             {
-                p0.z0ldk(z0ZzZzvmk.z0roj, p1.z0zfk());
+                p0.z0ldk(z0ZzZzvmk.z0roj, p1.TransparentColor);
             }
             if (p1.ZOrderStyle != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0mqk, z0ZzZzvmk.z0qdk(p1.ZOrderStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (p1.z0vdk())
+            if (p1.AdditionShapeFixSize)
             {
-                p0.z0ldk(z0ZzZzvmk.z0rsk, p1.z0vdk());
+                p0.z0ldk(z0ZzZzvmk.z0rsk, p1.AdditionShapeFixSize);
             }
-            p0.z0ldk(z0ZzZzvmk.z0uek, p1.z0sdk());
+            p0.z0ldk(z0ZzZzvmk.z0uek, p1.Alt);
             XAttributeList attributes = p1.Attributes;
             // The list is tested with z0isk() before the property is opened, so an empty list
             // leaves no property behind.
@@ -170,9 +170,9 @@ namespace zzz
                 z0qdk(p0, expressions);
                 p0.z0fdk();
             }
-            if (!p1.z0edk())
+            if (!p1.SaveContentInFile)
             {
-                p0.z0ldk(z0ZzZzvmk.z0nlj, p1.z0edk());
+                p0.z0ldk(z0ZzZzvmk.z0nlj, p1.SaveContentInFile);
             }
             VBScriptItemList scriptItems = p1.ScriptItems;
             if ((scriptItems != null) && (scriptItems.Count > 0))
@@ -185,7 +185,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0rrk, p1.z0jdk());
             }
-            p0.z0ldk(z0ZzZzvmk.z0vqj, p1.z0kdk());
+            p0.z0ldk(z0ZzZzvmk.z0vqj, p1.Source);
             p0.z0ldk(z0ZzZzvmk.z0hyj, ((XTextObjectElement) p1).z0qdk());
             p0.z0ldk(z0ZzZzvmk.z0tbj, p1.Title);
             p0.z0ldk(z0ZzZzvmk.z0xoj, p1.z0ldk());
@@ -209,9 +209,9 @@ namespace zzz
                 p0.z0hdk();
             }
             p0.z0ldk(z0ZzZzvmk.z0kyj, p1.z0udk());
-            if (p1.z0zdk() != -1)
+            if (p1.ValueIndexOfRepeatedImage != -1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0bsj, p1.z0zdk());
+                p0.z0ldk(z0ZzZzvmk.z0bsj, p1.ValueIndexOfRepeatedImage);
             }
             if (!p1.Visible)
             {

@@ -41,7 +41,7 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0agj, p1.StyleIndex);
             }
             p0.z0ldk(z0ZzZzvmk.z0lvk, p1.InnerValue);
-            p0.z0ldk(z0ZzZzvmk.z0iwk, p1.z0jdk());
+            p0.z0ldk(z0ZzZzvmk.z0iwk, p1.BackgroundText);
             // Nested objects are written only when non-null, so a null setting leaves no entry.
             if (p1.FieldSettings != null)
             {
@@ -49,7 +49,7 @@ namespace zzz
                 z0qdk(p0, p1.FieldSettings);
                 p0.z0hdk();
             }
-            p0.z0ldk(z0ZzZzvmk.z0ock, p1.z0fsk());
+            p0.z0ldk(z0ZzZzvmk.z0ock, p1.Name);
             if (p1.ValidateStyle != null)
             {
                 p0.z0jdk(z0ZzZzvmk.z0xyk);
@@ -82,9 +82,9 @@ namespace zzz
             p0.z0ldk(z0ZzZzvmk.z0xoj, p1.ToolTip);
             // This is an exact float comparison, so only exactly 0 is skipped. A NaN fails the
             // test and is written.
-            if (p1.z0vdk() != 0f)
+            if (p1.SpecifyWidth != 0f)
             {
-                p0.z0ldk(z0ZzZzvmk.z0lvj, p1.z0vdk());
+                p0.z0ldk(z0ZzZzvmk.z0lvj, p1.SpecifyWidth);
             }
             if (p1.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)
             {
@@ -94,9 +94,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0ibk, p1.UserEditable);
             }
-            if ((int)p1.z0udk() != 1)
+            if ((int)p1.MoveFocusHotKey != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(p1.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(p1.MoveFocusHotKey), z0ZzZzvij.z0ylj.z0kdk);
             }
             // This reads the container base's z0tdk(), not p1's own z0tdk(). The value 2 is left
             // out.
@@ -114,9 +114,9 @@ namespace zzz
                 p0.z0ldk(z0ZzZzvmk.z0jbj, z0ZzZzvmk.z0qdk((RenraNia.Writer.DCVisibleState)p1.z0xdk()), z0ZzZzvij.z0ylj.z0kdk);
             }
             // This is p1's own z0tdk(), a boolean, unlike the container read above.
-            if (!p1.z0tdk())
+            if (!p1.EnableFieldTextColor)
             {
-                p0.z0ldk(z0ZzZzvmk.z0mlj, p1.z0tdk());
+                p0.z0ldk(z0ZzZzvmk.z0mlj, p1.EnableFieldTextColor);
             }
             if (!p1.z0hsk())
             {
@@ -132,7 +132,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0nck, p1.Visible);
             }
-            p0.z0ldk(z0ZzZzvmk.z0imk, p1.z0zdk());
+            p0.z0ldk(z0ZzZzvmk.z0imk, p1.DefaultValue);
             System.Drawing.Color color = p1.BackgroundTextColor;
             // 16777215 is 0x00FFFFFF: alpha 0 with R, G and B at 255, the ARGB of
             // Color.Transparent. Opaque white has a ToArgb() of -1, so it is still written. The
@@ -182,17 +182,17 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0dyk, p1.AcceptTab);
             }
-            if (p1.z0qdk() != 0)
+            if (p1.AdornTextType != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0gqk, z0ZzZzvmk.z0qdk(p1.z0qdk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0gqk, z0ZzZzvmk.z0qdk(p1.AdornTextType), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.Alignment != 0)
             {
                 p0.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk(p1.Alignment), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0tdk())
+            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).AutoFixFontSize)
             {
-                p0.z0ldk(z0ZzZzvmk.z0tek, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0tdk());
+                p0.z0ldk(z0ZzZzvmk.z0tek, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).AutoFixFontSize);
             }
             if (p1.AutoFixTextMode != 0)
             {
@@ -202,9 +202,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(p1.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (p1.z0fdk())
+            if (p1.AutoSetSpellCodeInDropdownList)
             {
-                p0.z0ldk(z0ZzZzvmk.z0awk, p1.z0fdk());
+                p0.z0ldk(z0ZzZzvmk.z0awk, p1.AutoSetSpellCodeInDropdownList);
             }
             if (((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk() != 2)
             {
@@ -242,9 +242,9 @@ namespace zzz
 
             p0.z0ldk(z0ZzZzvmk.z0rok, p1.DefaultSelectedIndexs);
             p0.z0ldk(z0ZzZzvmk.z0zpj, p1.DefaultValueForValueBinding);
-            if (p1.z0rdk() != 0)
+            if (p1.DefaultValueType != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0abj, z0ZzZzvmk.z0qdk(p1.z0rdk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0abj, z0ZzZzvmk.z0qdk(p1.DefaultValueType), z0ZzZzvij.z0ylj.z0kdk);
             }
             p0.z0ldk(z0ZzZzvmk.z0vtj, p1.EditorControlTypeName);
             p0.z0ldk(z0ZzZzvmk.z0uck, p1.ElementIDForEditableDependent);
@@ -264,17 +264,17 @@ namespace zzz
             {
                 p0.z0ldk(z0ZzZzvmk.z0itj, z0ZzZzvmk.z0qdk(p1.EnablePermission), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (!p1.z0zfk())
+            if (!p1.EnableUserEditInnerValue)
             {
-                p0.z0ldk(z0ZzZzvmk.z0uwk, p1.z0zfk());
+                p0.z0ldk(z0ZzZzvmk.z0uwk, p1.EnableUserEditInnerValue);
             }
             if (!p1.EnableValueValidate)
             {
                 p0.z0ldk(z0ZzZzvmk.z0rnj, p1.EnableValueValidate);
             }
-            if (p1.z0ldk())
+            if (p1.EnabledTransprentEncrypt)
             {
-                p0.z0ldk(z0ZzZzvmk.z0jfj, p1.z0ldk());
+                p0.z0ldk(z0ZzZzvmk.z0jfj, p1.EnabledTransprentEncrypt);
             }
             p0.z0ldk(z0ZzZzvmk.z0gbk, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0cdk());
             if (p1.z0edk())
@@ -288,13 +288,13 @@ namespace zzz
                 z0qdk(p0, expressions);
                 p0.z0fdk();
             }
-            if ((int)p1.z0dsk() != 1)
+            if ((int)p1.FastInputMode != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk(p1.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk(p1.FastInputMode), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if ((int)p1.z0ydk() != 1)
+            if ((int)p1.FormButtonStyle != 1)
             {
-                p0.z0ldk(z0ZzZzvmk.z0nhj, z0ZzZzvmk.z0qdk(p1.z0ydk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0nhj, z0ZzZzvmk.z0qdk(p1.FormButtonStyle), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (p1.HiddenPrintWhenEmpty)
             {
@@ -356,17 +356,17 @@ namespace zzz
                 p0.z0fdk();
             }
             p0.z0ldk(z0ZzZzvmk.z0jik, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ydk());
-            if ((int)p1.z0ddk() != 2)
+            if ((int)p1.ShowFormButton != 2)
             {
-                p0.z0ldk(z0ZzZzvmk.z0snk, z0ZzZzvmk.z0qdk(p1.z0ddk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0snk, z0ZzZzvmk.z0qdk(p1.ShowFormButton), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if ((int)p1.z0gdk() != 2)
+            if ((int)p1.ShowInputFieldStateTag != 2)
             {
-                p0.z0ldk(z0ZzZzvmk.z0lsj, z0ZzZzvmk.z0qdk(p1.z0gdk()), z0ZzZzvij.z0ylj.z0kdk);
+                p0.z0ldk(z0ZzZzvmk.z0lsj, z0ZzZzvmk.z0qdk(p1.ShowInputFieldStateTag), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (p1.z0bdk() != 0)
+            if (p1.TabIndex != 0)
             {
-                p0.z0ldk(z0ZzZzvmk.z0gjj, p1.z0bdk());
+                p0.z0ldk(z0ZzZzvmk.z0gjj, p1.TabIndex);
             }
             if (p1.TransparentEncryptMode != 0)
             {

@@ -269,7 +269,7 @@ namespace zzz{
                 }
                 if ( propertyName == z0ZzZzvmk.z0cgj )
                 {
-                    ((XTextElement)label).z0hdk( reader.z0wdk() );
+                    ((XTextElement)label).ID = reader.z0wdk();
                 }
                 else if ( propertyName == z0ZzZzvmk.z0ptk )
                 {
@@ -335,7 +335,7 @@ namespace zzz{
                 }
                 else if ( propertyName == z0ZzZzvmk.z0vuj )
                 {
-                    label.z0zfk( reader.z0gdk() );
+                    label.TitleStyleIndex = reader.z0gdk();
                 }
                 else if ( propertyName == z0ZzZzvmk.z0nak )
                 {

@@ -102,9 +102,9 @@ namespace zzz
          {
             writer.z0ldk( z0ZzZzvmk.z0agj , label.StyleIndex ) ;
          }
-         if ( label.z0ldk() == false )
+         if ( label.Multiline == false )
          {
-            writer.z0ldk( z0ZzZzvmk.z0vej , label.z0ldk() ) ;
+            writer.z0ldk( z0ZzZzvmk.z0vej , label.Multiline ) ;
          }
          if ( (label.z0gdk() == false ) )
          {
@@ -112,9 +112,9 @@ namespace zzz
          }
          // MiddleCenter is the default and is omitted. Other alignments go through the generic
          // converter, with the same third argument used for the other enum values.
-         if ( label.z0ddk() != RenraNia.Drawing.DCContentAlignment.MiddleCenter )
+         if ( label.Alignment != RenraNia.Drawing.DCContentAlignment.MiddleCenter )
          {
-            writer.z0ldk( z0ZzZzvmk.z0zej , z0ZzZzgpj<RenraNia.Drawing.DCContentAlignment>.z0ldk( label.z0ddk() ) , z0ZzZzvij.z0ylj.z0kdk );
+            writer.z0ldk( z0ZzZzvmk.z0zej , z0ZzZzgpj<RenraNia.Drawing.DCContentAlignment>.z0ldk( label.Alignment ) , z0ZzZzvij.z0ylj.z0kdk );
          }
          writer.z0ldk( z0ZzZzvmk.z0qmk , label.z0odk() ) ;
          XAttributeList list = label.Attributes ;
@@ -126,9 +126,9 @@ namespace zzz
             DocumentJsonSerializer.z0qdk( writer , list ) ;
             writer.z0fdk();
          }
-         if ( label.z0sdk() == false )
+         if ( label.AutoSize == false )
          {
-            writer.z0ldk( z0ZzZzvmk.z0krk , label.z0sdk() ) ;
+            writer.z0ldk( z0ZzZzvmk.z0krk , label.AutoSize ) ;
          }
          if ( label.LinkInfo != null )
          {
@@ -140,18 +140,18 @@ namespace zzz
          {
             writer.z0ldk( z0ZzZzvmk.z0vuj , label.TitleStyleIndex );
          }
-         writer.z0ldk( z0ZzZzvmk.z0nak , label.z0hdk() );
-         writer.z0ldk( z0ZzZzvmk.z0ntk , label.z0kdk() );
-         if ( label.z0fdk() != RenraNia.Writer.Dom.LabelTextContactActionMode.Disable )
+         writer.z0ldk( z0ZzZzvmk.z0nak , label.AttributeNameForContactAction );
+         writer.z0ldk( z0ZzZzvmk.z0ntk , label.LinkTextForContactAction );
+         if ( label.ContactAction != RenraNia.Writer.Dom.LabelTextContactActionMode.Disable )
          {
-            writer.z0ldk( z0ZzZzvmk.z0lek , z0ZzZzvmk.z0qdk( label.z0fdk() ) , z0ZzZzvij.z0ylj.z0kdk ) ;
+            writer.z0ldk( z0ZzZzvmk.z0lek , z0ZzZzvmk.z0qdk( label.ContactAction ) , z0ZzZzvij.z0ylj.z0kdk ) ;
          }
          // Unlike the other flags, this one is written only when true, so its default is false.
          // EnabledTransprentEncrypt and the base z0ldk flag follow the same rule.
-         bool flag4 = label.z0zfk() ;
+         bool flag4 = label.AllowUserEditCurrentPageLabelText ;
          if ( flag4 == true )
          {
-            writer.z0ldk( z0ZzZzvmk.z0mej , label.z0zfk() ) ;
+            writer.z0ldk( z0ZzZzvmk.z0mej , label.AllowUserEditCurrentPageLabelText ) ;
          }
          if ( label.ContentReadonly != ContentReadonlyState.Inherit )
          {

@@ -54,7 +54,7 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == z0ZzZzvmk.z0cgj)
             {
-                column.z0hdk(reader.z0wdk());
+                column.ID = reader.z0wdk();
             }
             else if (name == z0ZzZzvmk.z0agj)
             {
@@ -212,7 +212,7 @@ public static partial class DocumentJsonSerializer
 
             if (name == z0ZzZzvmk.z0cgj)
             {
-                ((XTextElement)element).z0hdk(reader.z0wdk());
+                ((XTextElement)element).ID = reader.z0wdk();
             }
             else if (name == z0ZzZzvmk.z0ptk)
             {
@@ -363,7 +363,7 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == z0ZzZzvmk.z0wkj)
             {
-                element.z0zfk(reader.z0rdk());
+                element.PreviewImageData = reader.z0rdk();
             }
             else if (name == z0ZzZzvmk.z0gbj_caldavel20250110151206)
             {

@@ -45,7 +45,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0cgj)
 				{
-					((XTextElement)element).z0hdk(reader.z0wdk());
+					((XTextElement)element).ID = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0mrk)
 				{
@@ -129,7 +129,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0imk)
 				{
-					element.z0fdk(reader.z0wdk());
+					element.DefaultValue = reader.z0wdk();
 				}
 				else if (name == z0ZzZzvmk.z0zpj)
 				{
@@ -249,7 +249,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0lvj)
 				{
-                    element.z0zfk(reader.z0qdk());
+                    element.SpecifyWidth = reader.z0qdk();
 				}
 				else if (name == z0ZzZzvmk.z0thj)
 				{
@@ -257,7 +257,7 @@ namespace zzz
 				}
 				else if (name == z0ZzZzvmk.z0gjj)
 				{
-					element.z0fdk(reader.z0gdk());
+					element.TabIndex = reader.z0gdk();
 				}
 				else if (name == z0ZzZzvmk.z0bmj)
 				{

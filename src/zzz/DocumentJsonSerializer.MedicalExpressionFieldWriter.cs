@@ -56,9 +56,9 @@ namespace zzz
 				p0.z0ldk(z0ZzZzvmk.z0qkj, z0ZzZzvmk.z0qdk(p1.EnableHighlight), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			p0.z0ldk(z0ZzZzvmk.z0cgj, p1.z0mdk());
-			if (p1.z0zfk() != 0)
+			if (p1.ExpressionStyle != 0)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0mrk, z0ZzZzvmk.z0qdk(p1.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0mrk, z0ZzZzvmk.z0qdk(p1.ExpressionStyle), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (p1.StyleIndex != -1)
 			{
@@ -108,7 +108,7 @@ namespace zzz
 			{
 				p0.z0ldk(z0ZzZzvmk.z0xvk, z0ZzZzvmk.z0qdk(p1.AutoHideMode), z0ZzZzvij.z0ylj.z0kdk);
 			}
-			p0.z0ldk(z0ZzZzvmk.z0iwk, ((XTextInputFieldElementBase)p1).z0jdk());
+			p0.z0ldk(z0ZzZzvmk.z0iwk, ((XTextInputFieldElementBase)p1).BackgroundText);
 			Color color = p1.BackgroundTextColor;
 			// ToArgb puts alpha in the top byte, so 16777215 is 0x00FFFFFF, a fully transparent
 			// white. Opaque white gives -1 and is still written.
@@ -169,7 +169,7 @@ namespace zzz
 				p0.z0hdk();
 			}
 			p0.z0ldk(z0ZzZzvmk.z0dtk, p1.DataName);
-			p0.z0ldk(z0ZzZzvmk.z0imk, p1.z0zdk());
+			p0.z0ldk(z0ZzZzvmk.z0imk, p1.DefaultValue);
 			p0.z0ldk(z0ZzZzvmk.z0zpj, p1.DefaultValueForValueBinding);
 			if (!p1.Deleteable)
 			{
@@ -226,9 +226,9 @@ namespace zzz
 				z0qdk(p0, expressions);
 				p0.z0fdk();
 			}
-			if ((int)p1.z0dsk() != 1)
+			if ((int)p1.FastInputMode != 1)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk(p1.z0dsk()), z0ZzZzvij.z0ylj.z0kdk);
+				p0.z0ldk(z0ZzZzvmk.z0nvk, z0ZzZzvmk.z0qdk(p1.FastInputMode), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			p0.z0ldk(z0ZzZzvmk.z0zwj, p1.Height);
 			p0.z0ldk(z0ZzZzvmk.z0oij, p1.z0cdk());
@@ -274,18 +274,18 @@ namespace zzz
 				p0.z0fdk();
 			}
 			p0.z0ldk(z0ZzZzvmk.z0jik, p1.z0ydk());
-			if (p1.z0vdk() != 0f)
+			if (p1.SpecifyWidth != 0f)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0lvj, p1.z0vdk());
+				p0.z0ldk(z0ZzZzvmk.z0lvj, p1.SpecifyWidth);
 			}
 			p0.z0ldk(z0ZzZzvmk.z0thj, ((XTextFieldElementBase)p1).GetStartText());
-			if (p1.z0bdk() != 0)
+			if (p1.TabIndex != 0)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0gjj, p1.z0bdk());
+				p0.z0ldk(z0ZzZzvmk.z0gjj, p1.TabIndex);
 			}
-			if (!p1.z0hsk())
+			if (!p1.TabStop)
 			{
-				p0.z0ldk(z0ZzZzvmk.z0bmj, p1.z0hsk());
+				p0.z0ldk(z0ZzZzvmk.z0bmj, p1.TabStop);
 			}
 			color = p1.TextColor;
 			if (color.ToArgb() != 16777215)

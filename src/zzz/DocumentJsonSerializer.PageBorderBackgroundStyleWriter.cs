@@ -401,9 +401,9 @@ namespace zzz
                 z0qdk( writer, attributes );
                 writer.z0fdk();
             }
-            if( element.z0jdk() )
+            if( element.ResetListIndexFlag )
             {
-                writer.z0ldk( z0ZzZzvmk.z0bak, element.z0jdk() );
+                writer.z0ldk( z0ZzZzvmk.z0bak, element.ResetListIndexFlag );
             }
         }
         /// <summary>

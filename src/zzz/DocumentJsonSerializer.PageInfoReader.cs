@@ -102,7 +102,7 @@ namespace zzz
                 }
                 else if (propertyName == z0ZzZzvmk.z0cgj)
                 {
-                    ((XTextElement)element).z0hdk(reader.z0wdk());
+                    ((XTextElement)element).ID = reader.z0wdk();
                 }
                 else if (propertyName == z0ZzZzvmk.z0xfj)
                 {

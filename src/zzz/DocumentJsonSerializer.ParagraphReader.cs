@@ -40,7 +40,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0cgj)
                 {
-                    p1.z0hdk(p0.z0wdk());
+                    p1.ID = p0.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {
@@ -292,7 +292,7 @@ namespace zzz
                 // calls further down.
                 if (name == z0ZzZzvmk.z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0wdk());
+                    ((RenraNia.Writer.Dom.XTextElement)p1).ID = p0.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {

@@ -113,7 +113,7 @@ namespace zzz
                 z0qdk( p0 , p1 . LinkInfo );
                 p0.z0hdk();
             }
-            p0 . z0ldk ( z0ZzZzvmk . z0ock , p1 . z0pdk () );
+            p0 . z0ldk ( z0ZzZzvmk . z0ock , p1 . Name );
 
             // Zero-valued sizes are omitted.
             if(p1.z0zfk() != 0f )
@@ -212,7 +212,7 @@ namespace zzz
                 }
                 if( DataName == z0ZzZzvmk.z0cgj )
                 {
-                    ((XTextElement)p1).z0hdk( p0 . z0wdk () );
+                    ((XTextElement)p1).ID = p0 . z0wdk ();
                 }
                 else if( DataName == z0ZzZzvmk.z0ptk )
                 {

@@ -35,7 +35,7 @@ namespace zzz
                 }
                 if ( propertyName == z0ZzZzvmk.z0cgj )
                 {
-                    element.z0hdk( reader.z0wdk() );
+                    element.ID = reader.z0wdk();
                 }
                 else if ( propertyName == z0ZzZzvmk.z0ptk )
                 {
@@ -307,19 +307,19 @@ namespace zzz
             {
                 writer.z0ldk( z0ZzZzvmk.z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() );
             }
-            if ( ! mediaElement.z0kdk() )
+            if ( ! mediaElement.EnableMediaContextMenu )
             {
-                writer.z0ldk( z0ZzZzvmk.z0twk , mediaElement.z0kdk() );
+                writer.z0ldk( z0ZzZzvmk.z0twk , mediaElement.EnableMediaContextMenu );
             }
-            if ( ! hostElement.z0sdk() )
+            if ( ! hostElement.EnableViewState )
             {
-                writer.z0ldk( z0ZzZzvmk.z0bdj , hostElement.z0sdk() );
+                writer.z0ldk( z0ZzZzvmk.z0bdj , hostElement.EnableViewState );
             }
             writer.z0ldk( z0ZzZzvmk.z0gbk , objectElement.z0ddk() );
             writer.z0ldk( z0ZzZzvmk.z0qmk , mediaElement.z0odk() );
             writer.z0ldk( z0ZzZzvmk.z0ikj , mediaElement.z0hdk() );
-            writer.z0ldk( z0ZzZzvmk.z0pek , mediaElement.z0jdk() );
-            writer.z0ldk( z0ZzZzvmk.z0iij , mediaElement.z0adk() );
+            writer.z0ldk( z0ZzZzvmk.z0pek , mediaElement.FileName );
+            writer.z0ldk( z0ZzZzvmk.z0iij , mediaElement.FileSystemName );
             writer.z0ldk( z0ZzZzvmk.z0zwj , mediaElement.Height );
             // Dynamic is the default host mode and is skipped.
             bool showHost = mediaElement.HostMode != RenraNia.Writer.Dom.ObjectHostMode.Dynamic;
@@ -336,10 +336,10 @@ namespace zzz
                 writer.z0hdk();
             }
             // Unlike the flags above, this one is written only when true.
-            bool showPara = mediaElement.z0ddk();
+            bool showPara = mediaElement.LoopPlay;
             if ( showPara )
             {
-                writer.z0ldk( z0ZzZzvmk.z0yik , mediaElement.z0ddk() );
+                writer.z0ldk( z0ZzZzvmk.z0yik , mediaElement.LoopPlay );
             }
             writer.z0ldk( z0ZzZzvmk.z0ock , mediaElement.z0pdk() );
             // A zero value is treated as unset and is not written.
@@ -351,7 +351,7 @@ namespace zzz
             {
                 writer.z0ldk( z0ZzZzvmk.z0iak , mediaElement.OffsetY );
             }
-            writer.z0ldk( z0ZzZzvmk.z0okj , mediaElement.z0edk() );
+            writer.z0ldk( z0ZzZzvmk.z0okj , mediaElement.OptionsPropertyName );
             if ( mediaElement.Parameters != null )
             {
                 RenraNia.Writer.Dom.ObjectParameterList parameters = mediaElement.Parameters;
@@ -373,9 +373,9 @@ namespace zzz
             }
             // The stored int is cast to WindowsMediaPlayerUIMode for writing. The value 2 is
             // treated as the default and is skipped.
-            if ( (int)mediaElement.z0gdk() != 2 )
+            if ( (int)mediaElement.PlayerUIMode != 2 )
             {
-                writer.z0ldk( z0ZzZzvmk.z0qlj , z0ZzZzvmk.z0qdk(mediaElement.z0gdk()) , z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk( z0ZzZzvmk.z0qlj , z0ZzZzvmk.z0qdk(mediaElement.PlayerUIMode) , z0ZzZzvij.z0ylj.z0kdk );
             }
             writer.z0ldk( z0ZzZzvmk.z0wkj , mediaElement.PreviewImageData );
             // default of the enum is its zero value, so only nonzero visibilities are written.
@@ -426,7 +426,7 @@ namespace zzz
                 writer.z0ldk( z0ZzZzvmk.z0gnj_jiejie20250110151206 , z0ZzZzvmk.z0qdk(mediaElement.VAlign) , z0ZzZzvij.z0ylj.z0kdk );
             }
             writer.z0ldk( z0ZzZzvmk.z0kyj , objectElement.z0udk() );
-            writer.z0ldk( z0ZzZzvmk.z0erj , hostElement.z0ddk() );
+            writer.z0ldk( z0ZzZzvmk.z0erj , hostElement.ValuePropertyName );
             if ( hostElement.z0adk() != null )
             {
                 RenraNia.Writer.Data.XMLViewStateBag map = hostElement.z0adk();

@@ -84,7 +84,7 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0ptk, ((XTextElement) element).z0kdk());
             }
-            writer.z0ldk(z0ZzZzvmk.z0ock, ((XTextObjectElement) element).z0pdk());
+            writer.z0ldk(z0ZzZzvmk.z0ock, ((XTextObjectElement) element).Name);
             XAttributeList attributes = element.Attributes;
             // A null or empty attribute list writes nothing, not an empty collection.
             if (attributes != null && attributes.z0isk() > 0)
@@ -93,11 +93,11 @@ namespace zzz
                 z0qdk(writer, attributes);
                 writer.z0fdk();
             }
-            if (element.z0hdk())
+            if (element.Checked)
             {
-                writer.z0ldk(z0ZzZzvmk.z0jek, element.z0hdk());
+                writer.z0ldk(z0ZzZzvmk.z0jek, element.Checked);
             }
-            writer.z0ldk(z0ZzZzvmk.z0ftk, element.z0zdk());
+            writer.z0ldk(z0ZzZzvmk.z0ftk, element.CheckValue);
             // -1 means no style index and is left out.
             if (element.StyleIndex != -1)
             {
@@ -109,12 +109,12 @@ namespace zzz
                 // CheckBoxVisualStyle and written as text.
                 writer.z0ldk(z0ZzZzvmk.z0lhj, z0ZzZzvmk.z0qdk((CheckBoxVisualStyle) element.z0ask()), z0ZzZzvij.z0ylj.z0kdk);
             }
-            writer.z0ldk(z0ZzZzvmk.z0ctj, element.z0kdk());
+            writer.z0ldk(z0ZzZzvmk.z0ctj, element.Caption);
 
             writer.z0ldk(z0ZzZzvmk.z0hyj, element.z0qdk());
-            if (element.z0adk())
+            if (element.AutoHeightForMultiline)
             {
-                writer.z0ldk(z0ZzZzvmk.z0syj, element.z0adk());
+                writer.z0ldk(z0ZzZzvmk.z0syj, element.AutoHeightForMultiline);
             }
             if (element.z0dsk())
             {
@@ -125,27 +125,27 @@ namespace zzz
                 writer.z0ldk(z0ZzZzvmk.z0txk, element.z0ssk());
             }
             // Center is the default alignment and is not written.
-            if (element.z0hsk() != StringAlignment.Center)
+            if (element.CaptionAlign != StringAlignment.Center)
             {
-                writer.z0ldk(z0ZzZzvmk.z0vaj, z0ZzZzvmk.z0qdk(element.z0hsk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0vaj, z0ZzZzvmk.z0qdk(element.CaptionAlign), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (element.z0pdk())
             {
                 writer.z0ldk(z0ZzZzvmk.z0ztk, element.z0pdk());
             }
-            if (!element.z0cdk())
+            if (!element.CheckAlignLeft)
             {
-                writer.z0ldk(z0ZzZzvmk.z0qtk, element.z0cdk());
+                writer.z0ldk(z0ZzZzvmk.z0qtk, element.CheckAlignLeft);
             }
-            if (!element.z0ddk())
+            if (!element.CheckBoxVisible)
             {
-                writer.z0ldk(z0ZzZzvmk.z0qtj, element.z0ddk());
+                writer.z0ldk(z0ZzZzvmk.z0qtj, element.CheckBoxVisible);
             }
             // 7 is the default here; any other value is cast to RenderVisibility and converted
             // through the enum helper.
-            if ((int)element.z0udk() != 7)
+            if ((int)element.CheckboxVisibility != 7)
             {
-                writer.z0ldk(z0ZzZzvmk.z0epk, z0ZzZzgpj<RenderVisibility>.z0ldk(element.z0udk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0epk, z0ZzZzgpj<RenderVisibility>.z0ldk(element.CheckboxVisibility), z0ZzZzvij.z0ylj.z0kdk);
             }
             UserHistoryInfoList histories = element.UserTrace;
             if (histories != null)
@@ -181,9 +181,9 @@ namespace zzz
                 writer.z0hdk();
             }
             writer.z0ldk(z0ZzZzvmk.z0dtk, element.DataName);
-            if (element.z0sdk())
+            if (element.DefaultCheckedForValueBinding)
             {
-                writer.z0ldk(z0ZzZzvmk.z0vrk, element.z0sdk());
+                writer.z0ldk(z0ZzZzvmk.z0vrk, element.DefaultCheckedForValueBinding);
             }
             writer.z0ldk(z0ZzZzvmk.z0cik, ((XTextObjectElement) element).z0kdk());
             if (((XTextObjectElement) element).z0wdk() != null)
@@ -219,9 +219,9 @@ namespace zzz
                 z0qdk(writer, element.LinkInfo);
                 writer.z0hdk();
             }
-            if (element.z0jdk())
+            if (element.Multiline)
             {
-                writer.z0ldk(z0ZzZzvmk.z0vej, element.z0jdk());
+                writer.z0ldk(z0ZzZzvmk.z0vej, element.Multiline);
             }
             // Zero is the default and is skipped.
             if (element.z0zfk() != 0f)
@@ -232,16 +232,16 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0iak, element.OffsetY);
             }
-            writer.z0ldk(z0ZzZzvmk.z0jvk, element.z0ydk());
-            writer.z0ldk(z0ZzZzvmk.z0qsk, element.z0rdk());
+            writer.z0ldk(z0ZzZzvmk.z0jvk, element.PrintTextForChecked);
+            writer.z0ldk(z0ZzZzvmk.z0qsk, element.PrintTextForUnChecked);
             // A PrintVisibility of 0 is the default and writes nothing.
             if (element.PrintVisibility != 0)
             {
                 writer.z0ldk(z0ZzZzvmk.z0gbj_jiejie20250110151206, z0ZzZzvmk.z0qdk(element.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (element.z0tdk() != 0)
+            if (element.PrintVisibilityWhenUnchecked != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0dwj, z0ZzZzvmk.z0qdk(element.z0tdk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0dwj, z0ZzZzvmk.z0qdk(element.PrintVisibilityWhenUnchecked), z0ZzZzvij.z0ylj.z0kdk);
             }
             PropertyExpressionInfoList expressions = element.z0edk();
             if (expressions != null && expressions.Count > 0)
@@ -255,9 +255,9 @@ namespace zzz
                 writer.z0ldk(z0ZzZzvmk.z0kwj, element.z0bdk_jiejie20250110151206());
             }
             writer.z0ldk(z0ZzZzvmk.z0ksj, element.z0odk());
-            if (element.z0idk())
+            if (element.Requried)
             {
-                writer.z0ldk(z0ZzZzvmk.z0fnk, element.z0idk());
+                writer.z0ldk(z0ZzZzvmk.z0fnk, element.Requried);
             }
             VBScriptItemList scripts = element.ScriptItems;
             if (scripts != null && scripts.Count > 0)

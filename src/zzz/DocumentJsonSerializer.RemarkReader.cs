@@ -324,7 +324,7 @@ namespace zzz
                 }
                 else if (text == z0ZzZzvmk.z0cgj)
                 {
-                    ((XTextElement)element).z0hdk(reader.z0wdk());
+                    ((XTextElement)element).ID = reader.z0wdk();
                 }
                 else if (text == z0ZzZzvmk.z0rzk)
                 {

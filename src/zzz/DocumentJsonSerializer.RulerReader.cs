@@ -34,8 +34,7 @@ public static partial class DocumentJsonSerializer
             // exactly, including case.
             if (name == global::zzz.z0ZzZzvmk.z0cgj)
             {
-                ((global::RenraNia.Writer.Dom.XTextElement)p1).z0hdk(
-                    p0.z0wdk());
+                ((global::RenraNia.Writer.Dom.XTextElement)p1).ID = p0.z0wdk();
             }
             else if (name == global::zzz.z0ZzZzvmk.z0ptk)
             {

@@ -89,9 +89,9 @@ namespace zzz
 				z0qdk(writer, attributes);
 				writer.z0fdk();
 			}
-			if (element.z0kdk() != 0)
+			if (element.BarcodeType != 0)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0zoj, z0ZzZzvmk.z0qdk(element.z0kdk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0zoj, z0ZzZzvmk.z0qdk(element.BarcodeType), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			if (element.ContentReadonly != ContentReadonlyState.Inherit)
 			{
@@ -116,9 +116,9 @@ namespace zzz
 			writer.z0ldk(z0ZzZzvmk.z0gbk, element.z0ddk());
 			// The default level here is 1, not 0. Only other levels are written, after conversion
 			// by z0ZzZzvmk.z0qdk.
-			if ((int)element.z0zfk() != 1)
+			if ((int)element.ErroeCorrectionLevel != 1)
 			{
-				writer.z0ldk(z0ZzZzvmk.z0jej, z0ZzZzvmk.z0qdk(element.z0zfk()), z0ZzZzvij.z0ylj.z0kdk);
+				writer.z0ldk(z0ZzZzvmk.z0jej, z0ZzZzvmk.z0qdk(element.ErroeCorrectionLevel), z0ZzZzvij.z0ylj.z0kdk);
 			}
 			writer.z0ldk(z0ZzZzvmk.z0qmk, element.z0odk());
 			// Unlike the ruler, the barcode always writes its height and width, even when they are
@@ -352,7 +352,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0ZzZzvmk.z0ijj, element.z0zfk());
 			}
-			writer.z0ldk(z0ZzZzvmk.z0ock, element.z0pdk());
+			writer.z0ldk(z0ZzZzvmk.z0ock, element.Name);
 			if (element.z0zfk() != 0f)
 			{
 				writer.z0ldk(z0ZzZzvmk.z0sdj, element.z0zfk());

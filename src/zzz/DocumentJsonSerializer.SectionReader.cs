@@ -72,7 +72,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0cgj)
                 {
-                    p1.z0hdk(p0.z0wdk());
+                    p1.ID = p0.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {
@@ -264,7 +264,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0lgj)
                 {
-                    p1.z0ldk(p0.z0edk());
+                    p1.NewPage = p0.z0edk();
                 }
                 else if (name == z0ZzZzvmk.z0wrj)
                 {
@@ -310,7 +310,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0tbj)
                 {
-                    p1.z0zfk(p0.z0wdk());
+                    p1.Title = p0.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0xoj)
                 {
@@ -402,7 +402,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0wdk());
+                    ((RenraNia.Writer.Dom.XTextElement)p1).ID = p0.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0ptk)
                 {

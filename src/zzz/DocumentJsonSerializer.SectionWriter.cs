@@ -54,7 +54,7 @@ namespace zzz{
             {
                 writer.z0ldk (z0ZzZzvmk.z0ptk,((RenraNia.Writer.Dom.XTextElement)element).z0kdk ());
             }
-            writer.z0ldk (z0ZzZzvmk.z0aak,element.z0zfk ());
+            writer.z0ldk (z0ZzZzvmk.z0aak,element.FormatString);
             if (element.StyleIndex !=-1)
             {
                 writer.z0ldk (z0ZzZzvmk.z0agj,element.StyleIndex );
@@ -93,10 +93,10 @@ namespace zzz{
                 writer.z0ldk (z0ZzZzvmk.z0yuj, element.z0gdk ());
             }
             // The default list style value that is left out is 1, not 0.
-            bool hasListStyle = (int)element.z0jdk ()!=1;
+            bool hasListStyle = (int)element.DisplayFormat!=1;
             if (hasListStyle)
             {
-                writer.z0ldk (z0ZzZzvmk.z0wgj,z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk(element.z0jdk()),z0ZzZzvij.z0ylj.z0kdk );
+                writer.z0ldk (z0ZzZzvmk.z0wgj,z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk(element.DisplayFormat),z0ZzZzvij.z0ylj.z0kdk );
             }
             writer.z0ldk (z0ZzZzvmk.z0cik, element.z0kdk ());
             if (element.z0wdk ()!=null)
@@ -127,10 +127,10 @@ namespace zzz{
             {
                 writer.z0ldk (z0ZzZzvmk.z0iak,element.OffsetY);
             }
-            bool hasPageIndexValue = element.z0hdk ()!=0;
+            bool hasPageIndexValue = element.PageIndexFix!=0;
             if (hasPageIndexValue)
             {
-                writer.z0ldk (z0ZzZzvmk.z0cck,element.z0hdk ());
+                writer.z0ldk (z0ZzZzvmk.z0cck,element.PageIndexFix);
             }
             if (element.PrintVisibility!=0)
             {
@@ -241,7 +241,7 @@ namespace zzz{
             {
                 writer.z0ldk (z0ZzZzvmk.z0ptk,((RenraNia.Writer.Dom.XTextElement)element).z0kdk ());
             }
-            writer.z0ldk (z0ZzZzvmk.z0ock,element.z0zfk ());
+            writer.z0ldk (z0ZzZzvmk.z0ock,element.Name);
             if (element.StyleIndex !=-1)
             {
                 writer.z0ldk (z0ZzZzvmk.z0agj,element.StyleIndex );
@@ -311,9 +311,9 @@ namespace zzz{
                 z0qdk(writer,element.EmitDataSource );
                 writer.z0hdk();
             }
-            if (element.z0qdk ())
+            if (element.EnableCollapse)
             {
-                writer.z0ldk (z0ZzZzvmk.z0jak,element.z0qdk ());
+                writer.z0ldk (z0ZzZzvmk.z0jak,element.EnableCollapse);
             }
             if (element.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit)
             {
@@ -323,15 +323,15 @@ namespace zzz{
             {
                 writer.z0ldk (z0ZzZzvmk.z0rnj,element.EnableValueValidate );
             }
-            if (element.z0gdk ())
+            if (element.EnabledTransprentEncrypt)
             {
-                writer.z0ldk (z0ZzZzvmk.z0jfj,element.z0gdk ());
+                writer.z0ldk (z0ZzZzvmk.z0jfj,element.EnabledTransprentEncrypt);
             }
             writer.z0ldk (z0ZzZzvmk.z0gbk,element.z0cdk ());
             writer.z0ldk (z0ZzZzvmk.z0qmk,((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk ());
-            if (!element.z0ddk ())
+            if (!element.ExpendForDataBinding)
             {
-                writer.z0ldk (z0ZzZzvmk.z0toj,element.z0ddk ());
+                writer.z0ldk (z0ZzZzvmk.z0toj,element.ExpendForDataBinding);
             }
             RenraNia.Writer.Script.DomExpressionList expressions=element.Expressions ;
             if (expressions!=null && expressions.Count > 0)
@@ -340,12 +340,12 @@ namespace zzz{
                 z0qdk(writer,expressions);
                 writer.z0fdk();
             }
-            System.Drawing.Color color = element.z0jdk ();
+            System.Drawing.Color color = element.ForeColorForCollapsed;
             // Compared as packed ARGB, so a color whose components equal the default but which
             // carries a name or known-color identity still counts as the default and is left out.
             if (color.ToArgb() != -8355712)
             {
-                writer.z0ldk (z0ZzZzvmk.z0baj,element.z0jdk ());
+                writer.z0ldk (z0ZzZzvmk.z0baj,element.ForeColorForCollapsed);
             }
             if (element.GridLine!=null)
             {
@@ -357,13 +357,13 @@ namespace zzz{
             {
                 writer.z0ldk (z0ZzZzvmk.z0lwj,element.HiddenPrintWhenEmpty );
             }
-            if (element.z0kdk ())
+            if (element.InsertEmptyPageForNewPage)
             {
-                writer.z0ldk (z0ZzZzvmk.z0ngj,element.z0kdk ());
+                writer.z0ldk (z0ZzZzvmk.z0ngj,element.InsertEmptyPageForNewPage);
             }
-            if (element.z0wdk ())
+            if (element.IsCollapsed)
             {
-                writer.z0ldk (z0ZzZzvmk.z0shj,element.z0wdk ());
+                writer.z0ldk (z0ZzZzvmk.z0shj,element.IsCollapsed);
             }
             writer.z0ldk (z0ZzZzvmk.z0xfj,element.JavaScriptForClick );
             writer.z0ldk (z0ZzZzvmk.z0tzk,element.JavaScriptForDoubleClick );
@@ -373,9 +373,9 @@ namespace zzz{
             {
                 writer.z0ldk (z0ZzZzvmk.z0czk,element.MaxInputLength );
             }
-            if (element.z0rdk ())
+            if (element.NewPage)
             {
-                writer.z0ldk (z0ZzZzvmk.z0lgj,element.z0rdk ());
+                writer.z0ldk (z0ZzZzvmk.z0lgj,element.NewPage);
             }
             bool hasContainerValue = ((RenraNia.Writer.Dom.XTextContainerElement)element).z0edk ()!=0;
             if (hasContainerValue)
@@ -406,10 +406,10 @@ namespace zzz{
             {
                 writer.z0ldk (z0ZzZzvmk.z0syk,((RenraNia.Writer.Dom.XTextContentElement)element).z0kdk ());
             }
-            bool hasSpacing = element.z0sdk ()!=0f;
+            bool hasSpacing = element.SpecifyHeight!=0f;
             if (hasSpacing)
             {
-                writer.z0ldk (z0ZzZzvmk.z0fqk,element.z0sdk ());
+                writer.z0ldk (z0ZzZzvmk.z0fqk,element.SpecifyHeight);
             }
             writer.z0ldk (z0ZzZzvmk.z0tbj,element.z0edk ());
             writer.z0ldk (z0ZzZzvmk.z0xoj,element.ToolTip );

@@ -26,11 +26,11 @@ public static partial class DocumentJsonSerializer
             }
             if (name == global::zzz.z0ZzZzvmk.z0omj)
             {
-                font.z0kdk(reader.z0edk());
+                font.Bold = reader.z0edk();
             }
             else if (name == global::zzz.z0ZzZzvmk.z0jck)
             {
-                font.z0ldk(reader.z0edk());
+                font.Italic = reader.z0edk();
             }
             else if (name == global::zzz.z0ZzZzvmk.z0ock)
             {
@@ -42,11 +42,11 @@ public static partial class DocumentJsonSerializer
             }
             else if (name == global::zzz.z0ZzZzvmk.z0gsk)
             {
-                font.z0zfk(reader.z0edk());
+                font.Underline = reader.z0edk();
             }
             else if (name == global::zzz.z0ZzZzvmk.z0ryj)
             {
-                font.z0jdk(reader.z0edk());
+                font.Strikeout = reader.z0edk();
             }
             else if (name == global::zzz.z0ZzZzvmk.z0buj)
             {
@@ -151,7 +151,7 @@ public static partial class DocumentJsonSerializer
             }
             if (name == global::zzz.z0ZzZzvmk.z0cgj)
             {
-                element.z0hdk(reader.z0wdk());
+                element.ID = reader.z0wdk();
             }
             else if (name == global::zzz.z0ZzZzvmk.z0ptk)
             {

@@ -23,9 +23,9 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0rzk, z0ZzZzvmk.z0qdk(element.ContentReadonly), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if ((int)element.z0gdk() != 1)
+            if ((int)element.DefaultSignMode != 1)
             {
-                writer.z0ldk(z0ZzZzvmk.z0wik, z0ZzZzvmk.z0qdk(element.z0gdk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0wik, z0ZzZzvmk.z0qdk(element.DefaultSignMode), z0ZzZzvij.z0ylj.z0kdk);
             }
             if (!((XTextObjectElement)element).z0gdk())
             {
@@ -54,7 +54,7 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0gbj_jiejie20250110151206, z0ZzZzvmk.z0qdk(element.PrintVisibility), z0ZzZzvij.z0ylj.z0kdk);
             }
-            writer.z0ldk(z0ZzZzvmk.z0rgj, element.z0rdk());
+            writer.z0ldk(z0ZzZzvmk.z0rgj, element.SignClientName);
             writer.z0ldk(z0ZzZzvmk.z0esj, element.SignErrorMessage);
             writer.z0ldk(z0ZzZzvmk.z0eaj, element.SignMessage);
             writer.z0ldk(z0ZzZzvmk.z0bnk, element.SignProviderName);
@@ -62,9 +62,9 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0jrj, z0ZzZzvmk.z0qdk(element.SignRange), z0ZzZzvij.z0ylj.z0kdk);
             }
-            writer.z0ldk(z0ZzZzvmk.z0mxk, element.z0zfk());
-            writer.z0ldk(z0ZzZzvmk.z0hnk, element.z0sdk());
-            writer.z0ldk(z0ZzZzvmk.z0xej, element.z0idk());
+            writer.z0ldk(z0ZzZzvmk.z0mxk, element.SignTime);
+            writer.z0ldk(z0ZzZzvmk.z0hnk, element.SignUserID);
+            writer.z0ldk(z0ZzZzvmk.z0xej, element.SignUserName);
             writer.z0ldk(z0ZzZzvmk.z0hyj, ((XTextObjectElement)element).z0qdk());
             if (element.StyleIndex != -1)
             {
@@ -72,9 +72,9 @@ namespace zzz
             }
             writer.z0ldk(z0ZzZzvmk.z0tbj, element.Title);
             writer.z0ldk(z0ZzZzvmk.z0xoj, ((XTextObjectElement)element).z0ldk());
-            if (element.z0ldk())
+            if (element.UseInnerSignProvider)
             {
-                writer.z0ldk(z0ZzZzvmk.z0btj, element.z0ldk());
+                writer.z0ldk(z0ZzZzvmk.z0btj, element.UseInnerSignProvider);
             }
             if (((XTextObjectElement)element).z0rdk() != 0)
             {
@@ -97,7 +97,7 @@ namespace zzz
                 z0qdk(writer, attributes);
                 writer.z0fdk();
             }
-            writer.z0ldk(z0ZzZzvmk.z0fyk, element.z0tdk());
+            writer.z0ldk(z0ZzZzvmk.z0fyk, element.DataForSelfCheck);
             if (element.z0wdk() != null)
             {
                 writer.z0jdk(z0ZzZzvmk.z0ppk);
@@ -105,9 +105,9 @@ namespace zzz
                 writer.z0hdk();
             }
             writer.z0ldk(z0ZzZzvmk.z0bij, element.z0edk());
-            if (element.z0ydk() != null)
+            if (element.LastVerifyResult != null)
             {
-                writer.z0ldk(z0ZzZzvmk.z0ytk, element.z0ydk());
+                writer.z0ldk(z0ZzZzvmk.z0ytk, element.LastVerifyResult);
             }
             if (element.LinkInfo != null)
             {

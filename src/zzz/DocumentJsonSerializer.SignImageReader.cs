@@ -30,7 +30,7 @@ namespace zzz
 				}
 				if (text == z0ZzZzvmk.z0cgj)
 				{
-					((XTextElement)element).z0hdk(reader.z0wdk());
+					((XTextElement)element).ID = reader.z0wdk();
 				}
 				else if (text == z0ZzZzvmk.z0ptk)
 				{

@@ -152,7 +152,7 @@ namespace zzz{
                         subDocElement.ToolTip = reader.z0wdk();
                     }
                     else if (name == z0ZzZzvmk.z0tbj) {
-                        subDocElement.z0zfk(reader.z0wdk());
+                        subDocElement.Title = reader.z0wdk();
                     }
                     else if (name == z0ZzZzvmk.z0syk) {
                         subDocElement.z0kdk(reader.z0qdk());
@@ -167,7 +167,7 @@ namespace zzz{
                         subDocElement.z0idk(reader.z0wdk());
                     }
                     else if (name == z0ZzZzvmk.z0cgj) {
-                        subDocElement.z0hdk(reader.z0wdk());
+                        subDocElement.ID = reader.z0wdk();
                     }
                     else if (name == z0ZzZzvmk.z0rzk) {
                         subDocElement.z0ddk(reader.z0kdk(z0ZzZzvmk.z0gpj));

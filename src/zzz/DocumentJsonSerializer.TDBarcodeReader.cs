@@ -40,7 +40,7 @@ namespace zzz
                 // assignments.
                 if( memberName == z0ZzZzvmk.z0cgj )
                 {
-                    ( ( XTextElement )e ).z0hdk( rd.z0wdk() );
+                    ( ( XTextElement )e ).ID = rd.z0wdk();
                 }
                 else if( memberName == z0ZzZzvmk.z0ptk )
                 {

@@ -74,7 +74,7 @@ namespace zzz
                 z0qdk(writer, element.LinkInfo);
                 writer.z0hdk();
             }
-            writer.z0ldk(z0ZzZzvmk.z0ock, element.z0pdk());
+            writer.z0ldk(z0ZzZzvmk.z0ock, element.Name);
             // A zero value is omitted. This is an exact float comparison, so a tiny non-zero value
             // is still written.
             if (element.z0zfk() != 0f)
@@ -205,7 +205,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0cgj)
                 {
-                    table.z0hdk(reader.z0wdk());
+                    table.ID = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0agj)
                 {

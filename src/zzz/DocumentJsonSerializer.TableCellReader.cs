@@ -112,7 +112,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0cgj)
                 {
-                    element.z0hdk(reader.z0wdk());
+                    element.ID = reader.z0wdk();
                 }
                 else
                 {
@@ -285,7 +285,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0cgj)
                 {
-                    cell.z0hdk(reader.z0wdk());
+                    cell.ID = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0vbk)
                 {

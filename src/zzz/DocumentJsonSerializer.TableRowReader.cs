@@ -61,11 +61,11 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0fqk)
                 {
-                    row.z0zfk(reader.z0qdk());
+                    row.SpecifyHeight = reader.z0qdk();
                 }
                 else if (name == z0ZzZzvmk.z0cgj)
                 {
-                    row.z0hdk(reader.z0wdk());
+                    row.ID = reader.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0qmk)
                 {

@@ -30,23 +30,23 @@ namespace zzz
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0agj, row.StyleIndex);
             }
             // Exact comparison with 0f, so any nonzero float is written, however small.
-            if (row.z0edk() != 0f)
+            if (row.SpecifyHeight != 0f)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0fqk, row.z0edk());
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0fqk, row.SpecifyHeight);
             }
             // These two values are written with no default check.
             writer.z0ldk(global::zzz.z0ZzZzvmk.z0cgj, ((RenraNia.Writer.Dom.XTextElement)row).z0mdk());
             writer.z0ldk(global::zzz.z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)row).z0idk());
             // False is the non-default value here, so this attribute appears only when false.
-            if (row.z0gdk() == false)
+            if (row.CanSplitByPageLine == false)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0jpk, row.z0gdk());
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0jpk, row.CanSplitByPageLine);
             }
-            if (row.z0ldk() != 0)
+            if (row.CloneType != 0)
             {
                 // Enum-typed values are converted by z0qdk before writing. The stored int is cast
                 // to its enum type first.
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0hyk, global::zzz.z0ZzZzvmk.z0qdk(row.z0ldk()), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0hyk, global::zzz.z0ZzZzvmk.z0qdk(row.CloneType), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }
             if (row.z0odk() == true)
             {
@@ -67,9 +67,9 @@ namespace zzz
             {
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0oik, global::zzz.z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk(row.AcceptChildElementTypes2), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }
-            if ((int)row.z0ydk() != 1)
+            if ((int)row.AllowInsertRowDownUseHotKey != 1)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0wrk, global::zzz.z0ZzZzvmk.z0qdk(row.z0ydk()), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0wrk, global::zzz.z0ZzZzvmk.z0qdk(row.AllowInsertRowDownUseHotKey), global::zzz.z0ZzZzvij.z0ylj.z0kdk);
             }
             if (row.AllowUserPressTabKeyToInsertRowDown == true)
             {
@@ -98,9 +98,9 @@ namespace zzz
             // Cells are written as a nested list. z0kdk/z0jdk open it and z0ddk/z0fdk close it in
             // reverse order. Each cell is wrapped in z0ldk/z0adk. A null or empty cell list writes
             // nothing.
-            if (row.z0ddk() != null)
+            if (row.Cells != null)
             {
-                RenraNia.Writer.Dom.XTextElementList cells = row.z0ddk();
+                RenraNia.Writer.Dom.XTextElementList cells = row.Cells;
                 int cellCount = cells.z0isk();
                 if (cellCount > 0)
                 {
@@ -119,9 +119,9 @@ namespace zzz
                 }
             }
             // Like z0idk further down, this is left out when it equals 1.
-            if (row.z0hdk() != 1)
+            if (row.CloneMultipleBaseForBindingDataSource != 1)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0vsj, row.z0hdk());
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0vsj, row.CloneMultipleBaseForBindingDataSource);
             }
             // Nested objects are wrapped in z0jdk/z0hdk pairs and are omitted when null.
             if (row.z0ksk() != null)
@@ -146,9 +146,9 @@ namespace zzz
                 writer.z0hdk();
             }
             writer.z0ldk(global::zzz.z0ZzZzvmk.z0dtk, row.DataName);
-            if (row.z0idk() != 1)
+            if (row.DataSourceRowSpan != 1)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0uqk, row.z0idk());
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0uqk, row.DataSourceRowSpan);
             }
             writer.z0ldk(global::zzz.z0ZzZzvmk.z0zpj, row.DefaultValueForValueBinding);
             if (row.Deleteable == false)
@@ -168,9 +168,9 @@ namespace zzz
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0rnj, row.EnableValueValidate);
             }
             writer.z0ldk(global::zzz.z0ZzZzvmk.z0gbk, row.z0cdk());
-            if (row.z0sdk() != true)
+            if (row.ExpendForDataBinding != true)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0toj, row.z0sdk());
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0toj, row.ExpendForDataBinding);
             }
             // Expressions, property expressions and script items are each written as a list only
             // when non-null and non-empty.
@@ -197,9 +197,9 @@ namespace zzz
             {
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0czk, row.MaxInputLength);
             }
-            if (row.z0mdk() == true)
+            if (row.NewPage == true)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0lgj, row.z0mdk());
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0lgj, row.NewPage);
             }
             // This is the container-level value, not the row's own z0edk float checked earlier.
             if (((RenraNia.Writer.Dom.XTextContainerElement)row).z0edk() != 0)
@@ -207,13 +207,13 @@ namespace zzz
                 writer.z0ldk(global::zzz.z0ZzZzvmk.z0wrj, ((RenraNia.Writer.Dom.XTextContainerElement)row).z0edk());
             }
             // Like z0adk below, this bool is written only when false.
-            if (row.z0kdk() == false)
+            if (row.PrintCellBackground == false)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0tak, row.z0kdk());
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0tak, row.PrintCellBackground);
             }
-            if (row.z0adk() == false)
+            if (row.PrintCellBorder == false)
             {
-                writer.z0ldk(global::zzz.z0ZzZzvmk.z0tck, row.z0adk());
+                writer.z0ldk(global::zzz.z0ZzZzvmk.z0tck, row.PrintCellBorder);
             }
             if (row.PrintVisibility != 0)
             {

@@ -39,13 +39,13 @@ namespace zzz
             bool write = !(element.StyleIndex == -1);
             if (write) { writer.z0ldk(z0ZzZzvmk.z0agj, element.StyleIndex); }
             writer.z0ldk(z0ZzZzvmk.z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
-            if (element.z0sdk())
+            if (element.CompressOwnerLineSpacing)
             {
-                writer.z0ldk(z0ZzZzvmk.z0hmk, element.z0sdk());
+                writer.z0ldk(z0ZzZzvmk.z0hmk, element.CompressOwnerLineSpacing);
             }
             if (!element.Deleteable) { writer.z0ldk(z0ZzZzvmk.z0yuj, element.Deleteable); }
-            if (!element.z0idk()) { writer.z0ldk(z0ZzZzvmk.z0jhj, element.z0idk()); }
-            if (!element.z0hsk()) { writer.z0ldk(z0ZzZzvmk.z0rkj, element.z0hsk()); }
+            if (!element.AllowUserToResizeColumns) { writer.z0ldk(z0ZzZzvmk.z0jhj, element.AllowUserToResizeColumns); }
+            if (!element.AllowUserToResizeRows) { writer.z0ldk(z0ZzZzvmk.z0rkj, element.AllowUserToResizeRows); }
             if (element.LeftIndent != 0f) { writer.z0ldk(z0ZzZzvmk.z0ndk, element.LeftIndent); }
             if (element.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)
             {
@@ -61,10 +61,10 @@ namespace zzz
             {
                 writer.z0ldk(z0ZzZzvmk.z0zej, z0ZzZzvmk.z0qdk((RenraNia.Writer.Dom.DCTableAlignment)element.z0cdk()), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (element.z0edk()) { writer.z0ldk(z0ZzZzvmk.z0hbj, element.z0edk()); }
-            if (!element.z0ddk()) { writer.z0ldk(z0ZzZzvmk.z0mdk, element.z0ddk()); }
-            if (!element.z0tdk()) { writer.z0ldk(z0ZzZzvmk.z0cwj, element.z0tdk()); }
-            if (element.z0qdk()) { writer.z0ldk(z0ZzZzvmk.z0jij, element.z0qdk()); }
+            if (element.AllowReBindingDataSource) { writer.z0ldk(z0ZzZzvmk.z0hbj, element.AllowReBindingDataSource); }
+            if (!element.AllowUserDeleteRow) { writer.z0ldk(z0ZzZzvmk.z0mdk, element.AllowUserDeleteRow); }
+            if (!element.AllowUserInsertRow) { writer.z0ldk(z0ZzZzvmk.z0cwj, element.AllowUserInsertRow); }
+            if (element.AllowUserToResizeEvenInFormViewMode) { writer.z0ldk(z0ZzZzvmk.z0jij, element.AllowUserToResizeEvenInFormViewMode); }
             if (element.AutoFixTextMode != 0)
             {
                 writer.z0ldk(z0ZzZzvmk.z0dxk, z0ZzZzvmk.z0qdk(element.AutoFixTextMode), z0ZzZzvij.z0ylj.z0kdk);
@@ -145,7 +145,7 @@ namespace zzz
                 writer.z0fdk();
             }
             if (element.HiddenPrintWhenEmpty) { writer.z0ldk(z0ZzZzvmk.z0lwj, element.HiddenPrintWhenEmpty); }
-            if (!element.z0mdk()) { writer.z0ldk(z0ZzZzvmk.z0egj, element.z0mdk()); }
+            if (!element.HoldWholeLine) { writer.z0ldk(z0ZzZzvmk.z0egj, element.HoldWholeLine); }
             writer.z0ldk(z0ZzZzvmk.z0xfj, element.JavaScriptForClick);
             writer.z0ldk(z0ZzZzvmk.z0tzk, element.JavaScriptForDoubleClick);
             writer.z0ldk(z0ZzZzvmk.z0fkj, element.LimitedInputChars);
@@ -165,9 +165,9 @@ namespace zzz
                 writer.z0fdk();
             }
             writer.z0ldk(z0ZzZzvmk.z0ksj, element.ReferencedDataName);
-            if (element.z0fdk() != null)
+            if (element.Rows != null)
             {
-                RenraNia.Writer.Dom.XTextElementList rows = element.z0fdk();
+                RenraNia.Writer.Dom.XTextElementList rows = element.Rows;
                 int rc = rows.z0isk();
                 if (rc > 0)
                 {
@@ -192,16 +192,16 @@ namespace zzz
                 z0qdk(writer, scriptItems);
                 writer.z0fdk();
             }
-            if ((int)element.z0gsk() != 2)
+            if ((int)element.ShowCellNoneBorder != 2)
             {
-                writer.z0ldk(z0ZzZzvmk.z0cwk, z0ZzZzvmk.z0qdk(element.z0gsk()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0cwk, z0ZzZzvmk.z0qdk(element.ShowCellNoneBorder), z0ZzZzvij.z0ylj.z0kdk);
             }
-            if (element.z0ask() != 0)
+            if (element.SubfieldMode != 0)
             {
-                writer.z0ldk(z0ZzZzvmk.z0fpj, z0ZzZzvmk.z0qdk(element.z0ask()), z0ZzZzvij.z0ylj.z0kdk);
+                writer.z0ldk(z0ZzZzvmk.z0fpj, z0ZzZzvmk.z0qdk(element.SubfieldMode), z0ZzZzvij.z0ylj.z0kdk);
             }
             // The default here is 1 rather than 0, so zero is written.
-            if (element.z0lsk() != 1) { writer.z0ldk(z0ZzZzvmk.z0oek, element.z0lsk()); }
+            if (element.SubfieldNumber != 1) { writer.z0ldk(z0ZzZzvmk.z0oek, element.SubfieldNumber); }
             writer.z0ldk(z0ZzZzvmk.z0xoj, element.ToolTip);
             if (element.TransparentEncryptMode != 0)
             {
@@ -251,7 +251,7 @@ namespace zzz
 
                 if (tagName == z0ZzZzvmk.z0cgj)
                 {
-                    element.z0hdk(reader.z0wdk());
+                    element.ID = reader.z0wdk();
                 }
                 else if (tagName == z0ZzZzvmk.z0ptk)
                 {

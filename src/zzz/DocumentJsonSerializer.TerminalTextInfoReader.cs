@@ -180,7 +180,7 @@ namespace zzz
                 }
                 else if (name == z0ZzZzvmk.z0cgj)
                 {
-                    p1.z0hdk(p0.z0wdk());
+                    p1.ID = p0.z0wdk();
                 }
                 else if (name == z0ZzZzvmk.z0agj)
                 {

@@ -46,15 +46,15 @@ namespace zzz
                 p0.z0fdk();
             }
             // Only a true value is written, so a false one leaves no entry.
-            if (p1.z0gdk())
+            if (p1.AutoSize)
             {
                 p0.z0ldk(
                     z0ZzZzvmk.z0krk, 
-                    p1.z0gdk());
+                    p1.AutoSize);
             }
             p0.z0ldk(
                 z0ZzZzvmk.z0idj, 
-                p1.z0zfk());
+                p1.CommandName);
             // Inherit is never written. Other states go through the z0ZzZzvmk.z0qdk conversion
             // rather than being written as raw numbers.
             bool hasContentReadonly = p1.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit;
@@ -102,12 +102,12 @@ namespace zzz
             p0.z0ldk(
                 z0ZzZzvmk.z0zwj, 
                 p1.Height);
-            if (p1.z0kdk() != null)
+            if (p1.Image != null)
             {
                 p0.z0jdk(z0ZzZzvmk.z0rdk);
                 z0qdk(
                     p0, 
-                    p1.z0kdk());
+                    p1.Image);
                 p0.z0hdk();
             }
             if (p1.z0hdk() != null)
@@ -196,7 +196,7 @@ namespace zzz
             }
             p0.z0ldk(
                 z0ZzZzvmk.z0nbk, 
-                p1.z0ldk());
+                p1.ScriptTextForClick);
             p0.z0ldk(
                 z0ZzZzvmk.z0hyj, 
                 p1.z0qdk());

@@ -183,7 +183,7 @@ namespace zzz
 		internal static void z0qdk(z0ZzZzbmk writer, CopySourceInfo info)
 		{
 			writer.z0ldk(z0ZzZzvmk.z0ack, info.DescPropertyName);
-			writer.z0ldk(z0ZzZzvmk.z0muk, info.z0zfk());
+			writer.z0ldk(z0ZzZzvmk.z0muk, info.SourceID);
 			writer.z0ldk(z0ZzZzvmk.z0adj, info.SourcePropertyName);
 			if (!info.IgnoreChildElements)
 			{

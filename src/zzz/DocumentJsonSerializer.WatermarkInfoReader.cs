@@ -64,7 +64,7 @@ namespace zzz
                         }
                         else if ( name == "FileName" )
                         {
-                            p1.z0zfk( p0.z0qdk( ) );
+                            p1.Angle = p0.z0qdk( );
                         }
                         else if ( name == z0ZzZzvmk.z0bwj )
                         {
@@ -100,7 +100,7 @@ namespace zzz
                         }
                         else if ( name == "Text" )
                         {
-                            p1.z0ldk( p0.z0wdk( ) );
+                            p1.Text = p0.z0wdk( );
                         }
                         else if ( name == "BackgroundColorString" )
                         {

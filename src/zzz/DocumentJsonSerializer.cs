@@ -133,7 +133,7 @@ namespace zzz
                     }
                     else if (name == z0ZzZzvmk.z0cgj)
                     {
-                        field.z0hdk(reader.z0wdk());
+                        field.ID = reader.z0wdk();
                     }
                     else if (name == z0ZzZzvmk.z0ptk)
                     {

@@ -80,7 +80,7 @@ namespace zzz
 		{
 			// No print options means neither selection printing nor a bound selection, so this
 			// returns false.
-			return this.GetPrintOptionsInternal() != null && this.GetPrintOptionsInternal().z0sdk() == PrintRange.Selection;
+			return this.GetPrintOptionsInternal() != null && this.GetPrintOptionsInternal().PrintRange == PrintRange.Selection;
 		}
 
 		public DocumentRenderContext CloneContext()
@@ -120,7 +120,7 @@ namespace zzz
 				throw new ArgumentNullException(z0ZzZzdjf.z0iak);
 			}
 			this.documentFlag = document.IsLoadingDocument();
-			this.behaviorFlag = document.z0ai().z0gdk();
+			this.behaviorFlag = document.BehaviorOptions.z0gdk();
 			this.singleSelectedElement = document.SingleSelectedElement;
 			try
 			{
@@ -148,9 +148,9 @@ namespace zzz
 				// instead.
 				this.flagImageSize = GraphicsUnitConvert.Convert(new Size(9, 12), GraphicsUnit.Pixel, document.z0lwk());
 			}
-			this.securityOptions = document.z0si();
+			this.securityOptions = document.SecurityOptions;
 			this.document = document;
-			this.viewOptions = document.z0ji();
+			this.viewOptions = document.ViewOptions;
 			this.hiddenFieldBorderWhenLostFocus = this.viewOptions.HiddenFieldBorderWhenLostFocus;
 			// The pen is cleared first so a pen from an earlier call does not survive. It is
 			// created only when the colour's alpha is above zero, so a fully transparent colour
@@ -164,14 +164,14 @@ namespace zzz
 			this.enableEncryptView = this.viewOptions.EnableEncryptView;
 			this.showParagraphFlag = this.viewOptions.ShowParagraphFlag;
 			this.highlightProtectedContent = this.viewOptions.HighlightProtectedContent;
-			this.securityEnabled = document.z0si().z0gdk();
+			this.securityEnabled = document.SecurityOptions.z0gdk();
 			// Security stays on only when the document enables it and this check also passes.
 			if (this.securityEnabled && !z0ZzZzzaj.z0zfk(119))
 			{
 				this.securityEnabled = false;
 			}
-			this.securityFlag = document.z0si().z0ldk();
-			this.showSelectionMarks = this.viewOptions.z0idk() && (document.z0qwk().z0zfk() || document.z0qwk().z0ldk() || this.renderTarget == z0ZzZznaj.PDF);
+			this.securityFlag = document.SecurityOptions.z0ldk();
+			this.showSelectionMarks = this.viewOptions.z0idk() && (document.z0qwk().z0zfk() || document.z0qwk().PrintPreviewing || this.renderTarget == z0ZzZznaj.PDF);
 			this.render = document.Render;
 			this.documentHelper = document.z0qrk();
 			this.commentManager = document.z0nsk();
@@ -194,14 +194,14 @@ namespace zzz
 			bool isPrint = this.renderTarget == z0ZzZznaj.Print;
 			if (isPrint)
 			{
-				this.forceBlackText = document.z0ji().z0idk();
+				this.forceBlackText = document.ViewOptions.z0idk();
 			}
-			this.viewOptionValue = document.z0ji().z0qdk();
+			this.viewOptionValue = document.ViewOptions.z0qdk();
 			this.renderFormat = document.Render.z0gdk_caldavel20250110151206();
 			this.stringFormat = document.Render.z0adk();
 			this.renderEngine = document.Render.z0sdk();
 			this.measureValue = this.renderEngine.z0jdk();
-			DocumentBehaviorOptions behaviorOptions = document.z0ai();
+			DocumentBehaviorOptions behaviorOptions = document.BehaviorOptions;
 			this.behaviorOption = behaviorOptions.z0ydk();
 			this.pixelRate = (float)GraphicsUnitConvert.GetRate(document.z0lwk(), GraphicsUnit.Pixel);
 			// Each script method name sets at most one flag: keywords are tested in order A, B, C,
@@ -393,11 +393,11 @@ namespace zzz
 			bool useFont = false;
 			if (font != null && !ReferenceEquals(style.Font, font))
 			{
-				useFont = style.FontSize != font.z0tdk()
-					|| style.Bold != font.z0qdk()
-					|| style.Italic != font.z0ydk()
-					|| style.Strikeout != font.z0jdk()
-					|| style.Underline != font.z0adk();
+				useFont = style.FontSize != font.Size
+					|| style.Bold != font.Bold
+					|| style.Italic != font.Italic
+					|| style.Strikeout != font.Underline
+					|| style.Underline != font.Strikeout;
 			}
 			// Without the secondary drawing object, the text is drawn through the canvas.
 			// Otherwise it goes to that object with the font name, size and style spelled out and
@@ -416,7 +416,7 @@ namespace zzz
 			}
 			if (useFont)
 			{
-				this.canvas.z0ddk().z0zfk(text, font.z0edk(), font.z0tdk(), font.Style, z0ZzZzgcj.z0ldk(color), bounds, format.z0jdk());
+				this.canvas.z0ddk().z0zfk(text, font.Name, font.Size, font.Style, z0ZzZzgcj.z0ldk(color), bounds, format.z0jdk());
 			}
 			else
 			{
@@ -612,7 +612,7 @@ namespace zzz
 			this.currentElement = element.CurrentElement;
 			this.contentElementActive = this.document.z0sdk(element);
 			this.content = element.Content;
-			this.selection = element.z0bdk();
+			this.selection = element.SelectionRange;
 			this.bodyPaintFlag = false;
 			if (this.renderTarget == z0ZzZznaj.Paint
 				&& this.contentElement is XTextDocumentBodyElement

@@ -111,7 +111,7 @@ namespace zzz {
                         }
                     }
                     else if (((tag == (System.Object)(z0hfj)))) {
-                        ((RenraNia.Writer.Dom.XTextElement)(o)).z0hdk(this.z0pdk(reader.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)(o)).ID = this.z0pdk(reader.ReadElementString());
                     }
                     else if (((tag == (System.Object)(z0rxj)))) {
                         o.Name = this.z0pdk(reader.ReadElementString());
@@ -571,7 +571,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            o.z0fdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            o.TabIndex = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
                     else if (((tag == (System.Object)(z0lej)))) {
@@ -579,7 +579,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            o.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            o.SpecifyWidth = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if (((tag == (System.Object)(z0jbk)))) {
@@ -599,7 +599,7 @@ namespace zzz {
                         }
                     }
                     else if (((tag == (System.Object)(z0foj)))) {
-                        o.z0fdk(this.z0pdk(reader.ReadElementString()));
+                        o.DefaultValue = this.z0pdk(reader.ReadElementString());
                     }
                     else if (((tag == (System.Object)(z0pxj)))) {
                         if ((reader.IsEmptyElement == true)) {
@@ -657,7 +657,7 @@ namespace zzz {
                         }
                     }
                     else if (((tag == (System.Object)(z0oyj)))) {
-                        o.z0gdk(this.z0pdk(reader.ReadElementString()));
+                        o.Name = this.z0pdk(reader.ReadElementString());
                     }
                     else if (((tag == (System.Object)(z0mvj)))) {
                         o.DisplayFormat = this.z0zsk(false, true);

@@ -350,7 +350,7 @@ namespace zzz {
 							// barcode type's own member, so the two element names must stay
 							// distinct.
 							if ((elementName == this.z0hfj)) {
-								((RenraNia.Writer.Dom.XTextElement)o).z0hdk(this.z0pdk(reader.ReadElementString()));
+								((RenraNia.Writer.Dom.XTextElement)o).ID = this.z0pdk(reader.ReadElementString());
 							}
 							else {
 								if ((elementName == this.z0rxj)) {
@@ -665,7 +665,7 @@ namespace zzz {
 																																								reader.Skip();
 																																							}
 																																							else {
-																																								o.z0zfk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+																																								o.ShowText = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
 																																							}
 																																						}
 																																						else {

@@ -138,7 +138,7 @@ namespace zzz {
                         }
                     }
                     else if (elementName == (object)z0hfj) {
-                        ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(z0pdk(reader.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)element).ID = z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == (object)z0rxj) {
                         element.Name = z0pdk(reader.ReadElementString());
@@ -579,7 +579,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0fdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            element.TabIndex = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
                     else if (elementName == (object)z0lej) {
@@ -587,7 +587,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            element.SpecifyWidth = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if (elementName == (object)z0jbk) {
@@ -607,7 +607,7 @@ namespace zzz {
                         }
                     }
                     else if (elementName == (object)z0foj) {
-                        element.z0fdk(z0pdk(reader.ReadElementString()));
+                        element.DefaultValue = z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == (object)z0pxj) {
                         if (reader.IsEmptyElement) {
@@ -662,7 +662,7 @@ namespace zzz {
                         }
                     }
                     else if (elementName == (object)z0oyj) {
-                        element.z0gdk(z0pdk(reader.ReadElementString()));
+                        element.Name = z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == (object)z0mvj) {
                         element.DisplayFormat = z0zsk(false, true);

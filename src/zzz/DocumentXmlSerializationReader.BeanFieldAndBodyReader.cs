@@ -241,7 +241,7 @@ namespace zzz {
                                 // ReadElementString throws if the child holds elements of its own,
                                 // so these values must be plain text. Entity references and CDATA
                                 // inside the text are merged into one string.
-                                element.z0hdk(z0pdk(reader.ReadElementString()));
+                                element.ID = z0pdk(reader.ReadElementString());
                             }
                             else {
                                 if ((localName == z0rxj)) {
@@ -1105,7 +1105,7 @@ namespace zzz {
                             if ((localName == z0hfj)) {
                                 // This is a string value with no empty-tag check. <X/> passes ""
                                 // to z0pdk.
-                                element.z0hdk(z0pdk(reader.ReadElementString()));
+                                element.ID = z0pdk(reader.ReadElementString());
                             }
                             else {
                                 if ((localName == z0rxj)) {

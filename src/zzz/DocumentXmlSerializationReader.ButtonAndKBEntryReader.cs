@@ -107,7 +107,7 @@ namespace zzz {
                             xTextButtonElement.z0kdk(XmlConvert.ToInt32(xmlReader.ReadElementString()));
 						}
 					} else if (elementName == (this.z0hfj??"")) {
-						((XTextElement)xTextButtonElement).z0hdk(this.z0pdk(xmlReader.ReadElementString()));
+						((XTextElement)xTextButtonElement).ID = this.z0pdk(xmlReader.ReadElementString());
 					} else if (elementName == (this.z0rxj??"")) {
 						xTextButtonElement.z0hdk(this.z0pdk(xmlReader.ReadElementString()));
 					} else if (elementName == (this.z0suj??"")) {
@@ -271,7 +271,7 @@ namespace zzz {
 							xTextButtonElement.AutoSize = XmlConvert.ToBoolean(xmlReader.ReadElementString());
 						}
 					} else if (elementName == (this.z0uok??"")) {
-						xTextButtonElement.z0zfk(this.z0ask(false, true));
+						xTextButtonElement.Image = this.z0ask(false, true);
 					} else if (elementName == (this.z0mpj??"")) {
 						xTextButtonElement.z0ldk(this.z0ask(false, true));
 					} else if (elementName == (this.z0wrk_jiejie20250110151206??"")) {
@@ -587,7 +587,7 @@ namespace zzz {
                             xTextNewMedicalExpressionElement.z0kdk(XmlConvert.ToInt32(xmlReader.ReadElementString()));
 						}
 					} else if (elementName == (this.z0hfj??"")) {
-						((XTextElement)xTextNewMedicalExpressionElement).z0hdk(this.z0pdk(xmlReader.ReadElementString()));
+						((XTextElement)xTextNewMedicalExpressionElement).ID = this.z0pdk(xmlReader.ReadElementString());
 					} else if (elementName == (this.z0rxj??"")) {
 						xTextNewMedicalExpressionElement.z0hdk(this.z0pdk(xmlReader.ReadElementString()));
 					} else if (elementName == (this.z0suj??"")) {

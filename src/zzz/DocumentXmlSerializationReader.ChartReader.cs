@@ -533,7 +533,7 @@ namespace zzz {
                         }
                     }
                     else if (p == (object)(z0hfj)) {
-                        ((RenraNia.Writer.Dom.XTextElement)(b)).z0hdk(this.z0pdk(a.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)(b)).ID = this.z0pdk(a.ReadElementString());
                     }
                     else if (p == (object)(z0rxj)) {
                         b.z0hdk(this.z0pdk(a.ReadElementString()));

@@ -378,7 +378,7 @@ namespace zzz
                         // value to a different member.
                         case var case2 when case2 == (z0hfj ?? ""):
                             {
-                                ((RenraNia.Writer.Dom.XTextElement)o).z0hdk(z0pdk(reader.ReadElementString()));
+                                ((RenraNia.Writer.Dom.XTextElement)o).ID = z0pdk(reader.ReadElementString());
                                 break;
                             }
 
@@ -951,7 +951,7 @@ namespace zzz
 
                         case var case48 when case48 == (z0kfj ?? ""):
                             {
-                                o.z0ldk(z0pdk(reader.ReadElementString()));
+                                o.Caption = z0pdk(reader.ReadElementString());
                                 break;
                             }
 
@@ -1065,7 +1065,7 @@ namespace zzz
                                 }
                                 else
                                 {
-                                    o.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                                    o.Multiline = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                                 }
 
                                 break;

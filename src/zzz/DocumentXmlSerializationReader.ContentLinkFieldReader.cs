@@ -120,7 +120,7 @@ namespace zzz
                         // String-valued children are read even when the tag is empty.
                         // ReadElementString returns an empty string for an empty tag, and that
                         // string goes on to z0pdk.
-                        element.z0hdk(this.z0pdk(reader.ReadElementString()));
+                        element.ID = this.z0pdk(reader.ReadElementString());
                     }
                     else if(name == z0rxj)
                     {

@@ -124,7 +124,7 @@ namespace zzz
                     }
                     else if (elementName == (object)this.z0hfj)
                     {
-                        ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(this.z0pdk(reader.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)element).ID = this.z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == (object)this.z0rxj)
                     {
@@ -548,7 +548,7 @@ namespace zzz
                     else if (elementName == (object)this.z0zoj)
                     {
                         // Reads the element content as base64 text into a byte array.
-                        element.z0zfk(base.ToByteArrayBase64(false));
+                        element.PreviewImageData = base.ToByteArrayBase64(false);
                     }
                     else if (elementName == (object)this.z0kkh)
                     {

@@ -118,7 +118,7 @@ namespace zzz
 					}
 					else if ((r.LocalName == ((object)(this.z0hfj))))
 					{
-						((RenraNia.Writer.Dom.XTextElement)o).z0hdk(z0pdk(r.ReadElementString()));
+						((RenraNia.Writer.Dom.XTextElement)o).ID = z0pdk(r.ReadElementString());
 					}
 					else if ((r.LocalName == ((object)(this.z0rxj))))
 					{

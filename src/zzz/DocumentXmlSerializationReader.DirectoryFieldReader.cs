@@ -139,7 +139,7 @@ namespace zzz
                             }
                         }
                         else if (elementName == (object)z0hfj) {
-                            ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(z0pdk(reader.ReadElementString()));
+                            ((RenraNia.Writer.Dom.XTextElement)element).ID = z0pdk(reader.ReadElementString());
                         }
                         else if (elementName == (object)z0rxj) {
                             // Text values have no empty-element check. ReadElementString returns
@@ -577,7 +577,7 @@ namespace zzz
                                 reader.Skip();
                             }
                             else {
-                                element.z0fdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                                element.TabIndex = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                             }
                         }
                         else if (elementName == (object)z0lej) {
@@ -585,7 +585,7 @@ namespace zzz
                                 reader.Skip();
                             }
                             else {
-                                element.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                                element.SpecifyWidth = z0ZzZzknk.z0kdk(reader.ReadElementString());
                             }
                         }
                         else if (elementName == (object)z0jbk) {
@@ -605,7 +605,7 @@ namespace zzz
                             }
                         }
                         else if (elementName == (object)z0foj) {
-                            element.z0fdk(z0pdk(reader.ReadElementString()));
+                            element.DefaultValue = z0pdk(reader.ReadElementString());
                         }
                         else if (elementName == (object)z0pxj) {
                             if (reader.IsEmptyElement) {
@@ -663,7 +663,7 @@ namespace zzz
                             }
                         }
                         else if (elementName == (object)z0oyj) {
-                            element.z0gdk(z0pdk(reader.ReadElementString()));
+                            element.Name = z0pdk(reader.ReadElementString());
                         }
                         else if (elementName == (object)z0mvj) {
                             element.DisplayFormat = z0zsk(false, true);

@@ -528,7 +528,7 @@ namespace zzz
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
-							style.z0gdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+							style.CommentIndex = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
 					}
 					else if (elementName == (Object) this.z0puk)
 					{
@@ -572,7 +572,7 @@ namespace zzz
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
-							style.z0jdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+							style.CreatorIndex = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
 					}
 					else if (elementName == (Object) this.z0rik)
 						style.Cursor = z0pdk(reader.ReadElementString());
@@ -581,7 +581,7 @@ namespace zzz
 						if (reader.IsEmptyElement)
 							reader.Skip();
 						else
-							style.z0hdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+							style.DeleterIndex = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
 					}
 					else if (elementName == (Object) this.z0oyj)
 						style.Name = z0pdk(reader.ReadElementString());
@@ -700,7 +700,7 @@ namespace zzz
 							element.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
 					}
 					else if (elementName == (Object) this.z0hfj)
-						element.z0hdk(z0pdk(reader.ReadElementString()));
+						element.ID = z0pdk(reader.ReadElementString());
 					else if (elementName == (Object) this.z0csj)
 						element.TextValue = z0pdk(reader.ReadElementString());
 					else

@@ -165,7 +165,7 @@ namespace zzz
                         // String-valued elements have no empty check, so ReadElementString reads a
                         // self-closing element as an empty string. It throws XmlException if the
                         // element holds child elements instead of text.
-                        document.z0hdk( z0pdk( outerReader.ReadElementString() ) );
+                        document.ID = z0pdk( outerReader.ReadElementString() );
                     }
                     else if (elementName == (object) z0rxj)
                     {
@@ -878,7 +878,7 @@ namespace zzz
                     }
                     else if (elementName == (object) z0kmk)
                     {
-                        document.z0ddk( z0zak(false, true ) );
+                        document.ContentStyles = z0zak(false, true );
                     }
                     else if (elementName == (object) z0xtk)
                     {
@@ -978,8 +978,8 @@ namespace zzz
                         {
                             // The test and the read-back use z0fqk() and the assignment uses
                             // GlobalJavaScriptReferences, so both must reach the same list.
-                            if (document.z0fqk() == null) document.GlobalJavaScriptReferences = new System.Collections.Generic.List<string>();
-                            System.Collections.Generic.List<string> scriptReferences = document.z0fqk();
+                            if (document.GlobalJavaScriptReferences == null) document.GlobalJavaScriptReferences = new System.Collections.Generic.List<string>();
+                            System.Collections.Generic.List<string> scriptReferences = document.GlobalJavaScriptReferences;
                             outerReader.ReadStartElement();
                             outerReader.MoveToContent();
                             int referenceIterations = 0;
@@ -1057,8 +1057,8 @@ namespace zzz
                         {
                             // The test and the read-back use z0utk() and the list is installed
                             // through z0ddk, so both must reach the same list.
-                            if (document.z0utk() == null) document.z0ddk(new RenraNia.Writer.Dom.DocumentCommentList());
-                            RenraNia.Writer.Dom.DocumentCommentList comments = document.z0utk();
+                            if (document.Comments == null) document.z0ddk(new RenraNia.Writer.Dom.DocumentCommentList());
+                            RenraNia.Writer.Dom.DocumentCommentList comments = document.Comments;
                             outerReader.ReadStartElement();
                             outerReader.MoveToContent();
                             int commentIterations = 0;

@@ -360,7 +360,7 @@ namespace zzz {
                         // own type also declares members named z0hdk, z0kdk, z0ldk and z0zfk that
                         // take other argument types.
                         if (r.IsEmptyElement) {r.Skip();} else { o.z0kdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));} }
-                    else if (t == (object)z0hfj) {((RenraNia.Writer.Dom.XTextElement)o).z0hdk(this.z0pdk(r.ReadElementString()));}
+                    else if (t == (object)z0hfj) {((RenraNia.Writer.Dom.XTextElement)o).ID = this.z0pdk(r.ReadElementString());}
                     else if (t == (object)z0rxj) {o.Name = this.z0pdk(r.ReadElementString());}
                     else if (t == (object)z0ank) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.TransparentEncryptMode=this.z0tdk(r.ReadElementString());} }
@@ -496,14 +496,14 @@ namespace zzz {
                     else if (t == (object)z0lyk) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.MoveFocusHotKey = this.z0fsk(r.ReadElementString());} }
                     else if (t == (object)z0hxj) {
-                        if (r.IsEmptyElement) {r.Skip();} else {o.z0fdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));} }
+                        if (r.IsEmptyElement) {r.Skip();} else {o.TabIndex = System.Xml.XmlConvert.ToInt32(r.ReadElementString());} }
                     else if (t == (object)z0lej) {
-                        if (r.IsEmptyElement) {r.Skip();} else { o.z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));} }
+                        if (r.IsEmptyElement) {r.Skip();} else { o.SpecifyWidth = z0ZzZzknk.z0kdk(r.ReadElementString());} }
                     else if (t == (object)z0jbk) {
                         if (r.IsEmptyElement) {r.Skip();} else { o.Alignment = this.z0isk(r.ReadElementString());} }
                     else if (t == (object)z0tik) {
                         if (r.IsEmptyElement) {r.Skip();} else {o.z0jdk(System.Xml.XmlConvert.ToBoolean(r.ReadElementString()));} }
-                    else if (t == (object)z0foj) {o.z0fdk(this.z0pdk(r.ReadElementString()));}
+                    else if (t == (object)z0foj) {o.DefaultValue = this.z0pdk(r.ReadElementString());}
                     else if (t == (object)z0pxj) {
                         if (r.IsEmptyElement) {r.Skip();} else {
                             // The list is created only when missing. Items go through z0gwk with

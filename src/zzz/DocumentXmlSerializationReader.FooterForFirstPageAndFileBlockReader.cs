@@ -279,7 +279,7 @@ namespace zzz {
                         // Text elements have no empty check. For a self-closing element,
                         // ReadElementString returns an empty string, and that is what z0pdk
                         // receives.
-                        footer.z0hdk(this.z0pdk(reader.ReadElementString()));
+                        footer.ID = this.z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == (object)(z0rxj)) {
                         footer.Name = this.z0pdk(reader.ReadElementString());
@@ -773,7 +773,7 @@ namespace zzz {
                         }
                     }
                     else if (elementName == (object)(z0hfj)) {
-                        ((RenraNia.Writer.Dom.XTextElement)fileBlock).z0hdk(this.z0pdk(reader.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)fileBlock).ID = this.z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == (object)(z0rxj)) {
                         // The z0hfj branch above casts to XTextElement before calling z0hdk, but

@@ -137,7 +137,7 @@ namespace zzz {
                                 // String-valued children have no empty-element check. An empty tag
                                 // is read as "" and passed to the single-string z0pdk overload,
                                 // not treated as absent.
-                                o.z0hdk(this.z0pdk(r.ReadElementString()));
+                                o.ID = this.z0pdk(r.ReadElementString());
                             }
                             else {
                                 if ((object.ReferenceEquals(t1, this.z0rxj) == true)) {

@@ -137,7 +137,7 @@ namespace zzz
                     {
                         // String-valued children have no empty check. An empty tag yields an empty
                         // string, which goes through z0pdk like any other text.
-                        xTextDocumentHeaderElement.z0hdk(z0pdk(reader.ReadElementString()));
+                        xTextDocumentHeaderElement.ID = z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == z0rxj)
                     {
@@ -824,7 +824,7 @@ namespace zzz
                     }
                     else if (elementName == z0hfj)
                     {
-                        ((RenraNia.Writer.Dom.XTextElement)xTextPartitionImageElement).z0hdk(z0pdk(reader.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)xTextPartitionImageElement).ID = z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == z0rxj)
                     {

@@ -153,7 +153,7 @@ namespace zzz
                                 // returns an empty string for a self-closing element, and that is
                                 // what z0pdk receives. ReadElementString throws XmlException if
                                 // the element holds child elements instead of text.
-                                o.z0hdk(this.z0pdk(r.ReadElementString()));
+                                o.ID = this.z0pdk(r.ReadElementString());
                             }
                             else
                                 if (name == (object)this.z0rxj)

@@ -364,7 +364,7 @@ namespace zzz {
                     else if (objName == (object)z0hfj) {
                         // A line break has no typed fields of its own beyond these. Everything
                         // else goes to the unknown-node handling on the element.
-                        o.z0hdk(z0pdk(r.ReadElementString()));
+                        o.ID = z0pdk(r.ReadElementString());
                     } else {
                         UnknownNode(o, objName);
                     }
@@ -481,7 +481,7 @@ namespace zzz {
                         }
                     }
                     else if (objName == (object)z0hfj) {
-                        ((RenraNia.Writer.Dom.XTextElement)o).z0hdk(z0pdk(r.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)o).ID = z0pdk(r.ReadElementString());
                     }
                     else if (objName == (object)z0rxj) {
                         // z0hdk, z0jdk and z0gdk each take a string parsed by z0pdk. The element
@@ -684,7 +684,7 @@ namespace zzz {
                         if (r.IsEmptyElement) {
                             r.Skip();
                         } else {
-                            o.z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));
+                            o.LineWidth = z0ZzZzknk.z0kdk(r.ReadElementString());
                         }
                     }
                     else if (objName == (object)z0tvj) {

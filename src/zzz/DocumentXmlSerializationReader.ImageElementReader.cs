@@ -160,7 +160,7 @@ namespace zzz {
                         }
                     }
                     else if ((object)(state0) == (object)(z0hfj)) {
-                        ((RenraNia.Writer.Dom.XTextElement)(o)).z0hdk(this.z0pdk(r.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)(o)).ID = this.z0pdk(r.ReadElementString());
                     }
                     else if ((object)(state0) == (object)(z0rxj)) {
                         // String children have no empty check. An empty element passes an empty

@@ -106,7 +106,7 @@ namespace zzz
 						}
 					}
 					else if (tmp01 == (object)(z0hfj)) {
-						((RenraNia.Writer.Dom.XTextElement)o).z0hdk(z0pdk(r.ReadElementString()));
+						((RenraNia.Writer.Dom.XTextElement)o).ID = z0pdk(r.ReadElementString());
 					}
 					else if (tmp01 == (object)(z0rxj)) {
 						o.Name = z0pdk(r.ReadElementString());
@@ -539,7 +539,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-							o.z0fdk(System.Xml.XmlConvert.ToInt32(r.ReadElementString()));
+							o.TabIndex = System.Xml.XmlConvert.ToInt32(r.ReadElementString());
 						}
 					}
 					else if (tmp01 == (object)(z0lej)) {
@@ -547,7 +547,7 @@ namespace zzz
 							r.Skip();
 						}
 						else {
-                            o.z0zfk(z0ZzZzknk.z0kdk(r.ReadElementString()));
+                            o.SpecifyWidth = z0ZzZzknk.z0kdk(r.ReadElementString());
 						}
 					}
 					else if (tmp01 == (object)(z0jbk)) {
@@ -567,7 +567,7 @@ namespace zzz
 						}
 					}
 					else if (tmp01 == (object)(z0foj)) {
-						o.z0fdk(z0pdk(r.ReadElementString()));
+						o.DefaultValue = z0pdk(r.ReadElementString());
 					}
 					else if (tmp01 == (object)(z0pxj)) {
 						if (r.IsEmptyElement) {
@@ -620,7 +620,7 @@ namespace zzz
 						}
 					}
 					else if (tmp01 == (object)(z0oyj)) {
-						o.z0gdk(z0pdk(r.ReadElementString()));
+						o.Name = z0pdk(r.ReadElementString());
 					}
 					else if (tmp01 == (object)(z0mvj)) {
 						o.DisplayFormat = z0zsk(false, true);

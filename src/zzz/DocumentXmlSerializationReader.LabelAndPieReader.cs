@@ -129,7 +129,7 @@ namespace zzz
                     }
                     else if ((object)elementName == z0hfj)
                     {
-                        ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(z0pdk(reader.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)element).ID = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == z0rxj)
                     {
@@ -764,7 +764,7 @@ namespace zzz
                     }
                     else if ((object)elementName == z0hfj)
                     {
-                        ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(z0pdk(reader.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)element).ID = z0pdk(reader.ReadElementString());
                     }
                     else if ((object)elementName == z0rxj)
                     {

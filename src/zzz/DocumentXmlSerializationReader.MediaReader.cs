@@ -123,7 +123,7 @@ namespace zzz {
                         }
                     }
                     else if ((localName == ((object)(this.z0hfj)))) {
-                        ((RenraNia.Writer.Dom.XTextElement)(element)).z0hdk(this.z0pdk(r.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)(element)).ID = this.z0pdk(r.ReadElementString());
                     }
                     else if ((localName == ((object)(this.z0rxj)))) {
                         // This branch calls z0hdk on the element's own type, while the branch
@@ -484,7 +484,7 @@ namespace zzz {
                     else if ((localName == ((object)(this.z0zoj)))) {
                         // ToByteArrayBase64(false) decodes the element's text content as base64
                         // and consumes the element itself. Malformed base64 makes the read throw.
-                        element.z0zfk(this.ToByteArrayBase64(false));
+                        element.PreviewImageData = this.ToByteArrayBase64(false);
                     }
                     else if ((localName == ((object)(this.z0kkh)))) {
                         // Width and Height pass the text to the converter without an empty check,

@@ -379,7 +379,7 @@ namespace zzz {
                         }
                     }
                     else if (localName2 == (object)(this.z0hfj)) {
-                        ((global::RenraNia.Writer.Dom.XTextElement)(o)).z0hdk(this.z0pdk(reader.ReadElementString()));
+                        ((global::RenraNia.Writer.Dom.XTextElement)(o)).ID = this.z0pdk(reader.ReadElementString());
                     }
                     else if (localName2 == (object)(this.z0rxj)) {
                         // String settings are not guarded for self-closing elements.

@@ -102,7 +102,7 @@ namespace zzz {
                     else if ((t8 == this.z0hfj)) {
                         // String fields read the element directly with no empty check, because an
                         // empty element yields an empty string rather than an error.
-                        o.z0hdk(this.z0pdk(r.ReadElementString()));
+                        o.ID = this.z0pdk(r.ReadElementString());
                     }
                     else {
                         // Any element name that is not recognised goes to the standard

@@ -135,7 +135,7 @@ namespace zzz
                     }
                     else if (localName == this.z0hfj)
                     {
-                        ((RenraNia.Writer.Dom.XTextElement)target).z0hdk(this.z0pdk(reader.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)target).ID = this.z0pdk(reader.ReadElementString());
                     }
                     else if (localName == this.z0rxj)
                     {
@@ -623,7 +623,7 @@ namespace zzz
                     }
                     else if (localName == this.z0kfj)
                     {
-                        target.z0ldk(this.z0pdk(reader.ReadElementString()));
+                        target.Caption = this.z0pdk(reader.ReadElementString());
                     }
                     else if (localName == this.z0oyk)
                     {
@@ -729,7 +729,7 @@ namespace zzz
                         }
                         else
                         {
-                            target.z0ldk(XmlConvert.ToBoolean(reader.ReadElementString()));
+                            target.Multiline = XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else

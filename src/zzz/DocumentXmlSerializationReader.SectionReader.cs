@@ -112,7 +112,7 @@ namespace zzz {
                     else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0hfj)) {
                         // String-valued children have no empty check: an empty element still
                         // reaches z0pdk, since ReadElementString returns an empty string for it.
-                        o.z0hdk(this.z0pdk(reader.ReadElementString()));
+                        o.ID = this.z0pdk(reader.ReadElementString());
                     }
                     else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0rxj)) {
                         o.Name = this.z0pdk(reader.ReadElementString());
@@ -489,7 +489,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            o.z0ldk(System.Xml.XmlConvert.ToBoolean(reader.ReadElementString()));
+                            o.NewPage = System.Xml.XmlConvert.ToBoolean(reader.ReadElementString());
                         }
                     }
                     else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0ycj)) {
@@ -528,7 +528,7 @@ namespace zzz {
                         }
                     }
                     else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0fdj)) {
-                        o.z0zfk(this.z0pdk(reader.ReadElementString()));
+                        o.Title = this.z0pdk(reader.ReadElementString());
                     }
                     else if (id3_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0uxj)) {
                         if (reader.IsEmptyElement) {
@@ -775,7 +775,7 @@ namespace zzz {
                         }
                     }
                     else if (id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0hfj)) {
-                        o.z0hdk(this.z0pdk(reader.ReadElementString()));
+                        o.ID = this.z0pdk(reader.ReadElementString());
                     }
                     else if (id12_XTextSectionElement_Read_RenraNia_Writer_Dom_XTextSectionElement == (object)(this.z0wtk)) {
                         if (reader.IsEmptyElement) {

@@ -512,8 +512,8 @@ namespace zzz
                     }
                     else if (object.ReferenceEquals(h, z0hfj))
                     {
-                        o.z0hdk(z0pdk(
-                            reader.ReadElementString()));
+                        o.ID = z0pdk(
+                            reader.ReadElementString());
                     }
                     else if (object.ReferenceEquals(h, z0oyj))
                     {

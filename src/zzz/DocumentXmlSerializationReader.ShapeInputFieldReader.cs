@@ -115,7 +115,7 @@ namespace zzz {
                         }
                     }
                     else if (elementName == (object)(this.z0hfj)) {
-                        ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(z0pdk(reader.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)element).ID = z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == (object)(this.z0rxj)) {
                         // String fields have no empty-element test. An empty element passes an
@@ -542,7 +542,7 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0fdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
+                            element.TabIndex = System.Xml.XmlConvert.ToInt32(reader.ReadElementString());
                         }
                     }
                     else if (elementName == (object)(this.z0lej)) {
@@ -550,8 +550,8 @@ namespace zzz {
                             reader.Skip();
                         }
                         else {
-                            element.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()
-                                ));
+                            element.SpecifyWidth = z0ZzZzknk.z0kdk(reader.ReadElementString()
+                                );
                         }
                     }
                     else if (elementName == (object)(this.z0jbk)) {
@@ -571,7 +571,7 @@ namespace zzz {
                         }
                     }
                     else if (elementName == (object)(this.z0foj)) {
-                        element.z0fdk(z0pdk(reader.ReadElementString()));
+                        element.DefaultValue = z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == (object)(this.z0pxj)) {
                         if (reader.IsEmptyElement) {
@@ -622,7 +622,7 @@ namespace zzz {
                         }
                     }
                     else if (elementName == (object)(this.z0oyj)) {
-                        element.z0gdk(z0pdk(reader.ReadElementString()));
+                        element.Name = z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == (object)(this.z0mvj)) {
                         element.DisplayFormat = z0zsk(false, true

@@ -342,7 +342,7 @@ namespace zzz {
                             ((RenraNia.Writer.Dom.XTextElement)sign).z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
                         }
                     } else if (element == (object)this.z0hfj) {
-                        ((RenraNia.Writer.Dom.XTextElement)sign).z0hdk(this.z0pdk(reader.ReadElementString()));
+                        ((RenraNia.Writer.Dom.XTextElement)sign).ID = this.z0pdk(reader.ReadElementString());
                     } else if (element == (object)this.z0rxj) {
                         sign.z0hdk(this.z0pdk(reader.ReadElementString()));
                     } else if (element == (object)this.z0suj) {

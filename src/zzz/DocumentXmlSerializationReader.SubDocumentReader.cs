@@ -209,7 +209,7 @@ namespace zzz {
                                 // therefore replaces the current value, unlike an empty
                                 // value-typed child. ReadElementString throws XmlException if the
                                 // child itself contains elements.
-                                element.z0hdk(this.z0pdk(reader.ReadElementString()));
+                                element.ID = this.z0pdk(reader.ReadElementString());
                             }
                             else {
                                 if ((elementName == (object)(z0rxj))) {
@@ -763,7 +763,7 @@ namespace zzz {
                                                                                                                                                                                                                                     if ((elementName == (object)(z0fdj))) {
                                                                                                                                                                                                                                         // The string overload of z0zfk: an empty child
                                                                                                                                                                                                                                         // passes whatever z0pdk makes of an empty string.
-                                                                                                                                                                                                                                        element.z0zfk(this.z0pdk(reader.ReadElementString()));
+                                                                                                                                                                                                                                        element.Title = this.z0pdk(reader.ReadElementString());
                                                                                                                                                                                                                                     }
                                                                                                                                                                                                                                     else {
                                                                                                                                                                                                                                         if ((elementName == (object)(z0uxj))) {

@@ -124,7 +124,7 @@ namespace zzz
                         }
                         else if (elementName == this.z0hfj)
                         {
-                            ((XTextElement)element).z0hdk(this.z0pdk(reader.ReadElementString()));
+                            ((XTextElement)element).ID = this.z0pdk(reader.ReadElementString());
                         }
                         else if (elementName == this.z0rxj)
                         {
@@ -940,7 +940,7 @@ namespace zzz
                             }
                             else
                             {
-                                font.z0kdk(XmlConvert.ToBoolean(reader.ReadElementString()));
+                                font.Bold = XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
                         else if (localName == this.z0ffj)
@@ -951,7 +951,7 @@ namespace zzz
                             }
                             else
                             {
-                                font.z0ldk(XmlConvert.ToBoolean(reader.ReadElementString()));
+                                font.Italic = XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
                         else if (localName == this.z0lmj)
@@ -962,7 +962,7 @@ namespace zzz
                             }
                             else
                             {
-                                font.z0jdk(XmlConvert.ToBoolean(reader.ReadElementString()));
+                                font.Strikeout = XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
                         else if (localName == this.z0svj)
@@ -973,7 +973,7 @@ namespace zzz
                             }
                             else
                             {
-                                font.z0zfk(XmlConvert.ToBoolean(reader.ReadElementString()));
+                                font.Underline = XmlConvert.ToBoolean(reader.ReadElementString());
                             }
                         }
                         else

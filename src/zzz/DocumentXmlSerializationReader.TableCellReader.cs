@@ -165,7 +165,7 @@ namespace zzz {
                             // to z0pdk, unlike the int, bool and enum branches, which skip empty
                             // elements.
                             if (elementName == (object)this.z0hfj) {
-                                cell.z0hdk(this.z0pdk(reader.ReadElementString()));
+                                cell.ID = this.z0pdk(reader.ReadElementString());
                             }
                             else {
                                 if (elementName == (object)this.z0rxj) {
@@ -1179,7 +1179,7 @@ namespace zzz {
                         else {
                             if (elementName == (object)this.z0hfj) {
                                 // An empty element still reaches z0pdk as an empty string.
-                                column.z0hdk(this.z0pdk(reader.ReadElementString()));
+                                column.ID = this.z0pdk(reader.ReadElementString());
                             }
                             else {
                                 if (elementName == (object)this.z0mek) {

@@ -181,7 +181,7 @@ namespace zzz {
                                 // instead of leaving the default. o.z0hdk here is a member of the
                                 // table, not the reader's own z0hdk that converts element text
                                 // further down.
-                                o.z0hdk(this.z0pdk(r.ReadElementString()));
+                                o.ID = this.z0pdk(r.ReadElementString());
                             }
                             else {
                                 if ((s == this.z0rxj)) {
@@ -1069,7 +1069,7 @@ namespace zzz {
                                             // overload. z0dek receives the reader on this element
                                             // and must consume all of it.
                                             if ((s == this.z0wrj)) {
-                                                o.z0zfk(this.z0dek(false, true));
+                                                o.ListSource = this.z0dek(false, true);
                                             }
                                             else {
                                                 if ((s == this.z0myj)) {

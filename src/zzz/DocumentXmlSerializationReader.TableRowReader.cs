@@ -140,7 +140,7 @@ namespace zzz
                     {
                         // String settings need no empty check, because an empty element yields an
                         // empty string.
-                        row.z0hdk(z0pdk(reader.ReadElementString()));
+                        row.ID = z0pdk(reader.ReadElementString());
                     }
                     else if (elementName == (object)z0rxj)
                     {
@@ -730,7 +730,7 @@ namespace zzz
                             // The text is converted by a static member of another class, then
                             // passed to z0zfk. The next element passes a boolean to another
                             // overload of z0zfk.
-                            row.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+                            row.SpecifyHeight = z0ZzZzknk.z0kdk(reader.ReadElementString());
                         }
                     }
                     else if (elementName == (object)z0bxk)

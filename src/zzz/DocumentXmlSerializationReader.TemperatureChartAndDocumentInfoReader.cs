@@ -130,7 +130,7 @@ namespace zzz
 					}
 					else if (localName2 == this.z0hfj)
 					{
-						((RenraNia.Writer.Dom.XTextElement)xTextTemperatureChartElement).z0hdk(z0pdk(xmlReader.ReadElementString()));
+						((RenraNia.Writer.Dom.XTextElement)xTextTemperatureChartElement).ID = z0pdk(xmlReader.ReadElementString());
 					}
 					else if (localName2 == this.z0rxj)
 					{

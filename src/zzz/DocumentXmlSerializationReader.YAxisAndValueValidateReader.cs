@@ -399,7 +399,7 @@ namespace zzz
 								o.z0kdk(System.Xml.XmlConvert.ToInt32(reader.ReadElementString()));
 							}
 						}
-						else if ((object) (tmp1) == (object)(z0hfj)) {o.z0hdk(z0pdk(reader.ReadElementString()));}
+						else if ((object) (tmp1) == (object)(z0hfj)) {o.ID = z0pdk(reader.ReadElementString());}
 						else {
 							UnknownNode((object)o, tmp1);
 						}
@@ -745,7 +745,7 @@ namespace zzz
 							}
 						}
 						else if((object)(tmp0) == (object)(z0csj)) {
-							o.z0ldk(z0pdk(reader.ReadElementString()));
+							o.Text = z0pdk(reader.ReadElementString());
 						}
 						else if((object)(tmp0) == (object)(z0flh)) {
 							if(reader.IsEmptyElement) {
@@ -771,7 +771,7 @@ namespace zzz
 								reader.Skip();
 							}
 							else {
-								o.z0zfk(z0ZzZzknk.z0kdk(reader.ReadElementString()));
+								o.Angle = z0ZzZzknk.z0kdk(reader.ReadElementString());
 							}
 						}
 						else {

@@ -177,13 +177,13 @@ namespace zzz
                 }
                 // Center alignment is skipped, and only the other StringAlignment values produce
                 // an element.
-                if (p2.z0zfk() != StringAlignment.Center)
+                if (p2.TextAlignment != StringAlignment.Center)
                 {
-                    writer.WriteElementString(z0ZzZzflf.z0ydk, null, this.z0zfk(p2.z0zfk()));
+                    writer.WriteElementString(z0ZzZzflf.z0ydk, null, this.z0zfk(p2.TextAlignment));
                 }
-                if (!p2.z0ldk())
+                if (!p2.ShowText)
                 {
-                    this.z0ldk(z0ZzZzpxg.z0cdk, System.Xml.XmlConvert.ToString(p2.z0ldk()));
+                    this.z0ldk(z0ZzZzpxg.z0cdk, System.Xml.XmlConvert.ToString(p2.ShowText));
                 }
                 this.WriteEndElement(p2);
             }
@@ -445,14 +445,14 @@ namespace zzz
                 }
                 // The name is written only when it differs from the constant z0ZzZzhff.z0xdk. A
                 // name equal to it leaves no trace in the XML.
-                if (p2.z0edk() != z0ZzZzhff.z0xdk)
+                if (p2.Name != z0ZzZzhff.z0xdk)
                 {
-                    this.z0zfk(z0ZzZzwjf.z0cak, p2.z0edk());
+                    this.z0zfk(z0ZzZzwjf.z0cak, p2.Name);
                 }
                 // A size of exactly 9 is omitted. A value such as 10.5 is written as "10.5".
-                if (p2.z0tdk() != 9f)
+                if (p2.Size != 9f)
                 {
-                    this.z0ldk(z0ZzZzzhf.z0esk, System.Xml.XmlConvert.ToString(p2.z0tdk()));
+                    this.z0ldk(z0ZzZzzhf.z0esk, System.Xml.XmlConvert.ToString(p2.Size));
                 }
                 // Point is the unit left out. Any other GraphicsUnit gets an element.
                 if (p2.Unit != GraphicsUnit.Point)
@@ -460,21 +460,21 @@ namespace zzz
                     writer.WriteElementString(z0ZzZzikf.z0tdk, null, this.z0zfk(p2.Unit));
                 }
                 // These four flags are written only when true, as "true". False leaves nothing.
-                if (p2.z0qdk())
+                if (p2.Bold)
                 {
-                    this.z0ldk(z0ZzZzwkf.z0rdk, System.Xml.XmlConvert.ToString(p2.z0qdk()));
+                    this.z0ldk(z0ZzZzwkf.z0rdk, System.Xml.XmlConvert.ToString(p2.Bold));
                 }
-                if (p2.z0ydk())
+                if (p2.Italic)
                 {
-                    this.z0ldk(z0ZzZzbxg.z0psk, System.Xml.XmlConvert.ToString(p2.z0ydk()));
+                    this.z0ldk(z0ZzZzbxg.z0psk, System.Xml.XmlConvert.ToString(p2.Italic));
                 }
-                if (p2.z0adk())
+                if (p2.Strikeout)
                 {
-                    this.z0ldk(z0ZzZzhjf.z0tqk, System.Xml.XmlConvert.ToString(p2.z0adk()));
+                    this.z0ldk(z0ZzZzhjf.z0tqk, System.Xml.XmlConvert.ToString(p2.Strikeout));
                 }
-                if (p2.z0jdk())
+                if (p2.Underline)
                 {
-                    this.z0ldk(z0ZzZzhkf.z0nsk, System.Xml.XmlConvert.ToString(p2.z0jdk()));
+                    this.z0ldk(z0ZzZzhkf.z0nsk, System.Xml.XmlConvert.ToString(p2.Underline));
                 }
                 this.WriteEndElement(p2);
             }

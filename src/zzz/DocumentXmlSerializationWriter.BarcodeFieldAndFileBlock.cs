@@ -33,9 +33,9 @@ namespace zzz
             if (p4) this.WriteXsiType(z0ZzZzblf.z0edk, string.Empty);
             // The member z0odk counts as the default. Any other value is named by the overload for
             // its enum type.
-            if (p2.z0sdk() != z0ZzZzelf.z0odk)
+            if (p2.PaperSizeName != z0ZzZzelf.z0odk)
             {
-                this.z0zfk(z0ZzZzzlf.z0zsk, p2.z0sdk());
+                this.z0zfk(z0ZzZzzlf.z0zsk, p2.PaperSizeName);
             }
 
             // 827 is the default and leaves no element. A saved document therefore holds no trace
@@ -675,17 +675,17 @@ namespace zzz
                 p2.BorderTextPosition));
             }
 
-            if (!(p2.z0dsk() == RenraNia.Writer.DCFastInputMode.Default))
+            if (!(p2.FastInputMode == RenraNia.Writer.DCFastInputMode.Default))
             {
                 writer.WriteElementString(
                 z0ZzZzrhf.z0sak, null,
-                this.z0zfk(p2.z0dsk()));
+                this.z0zfk(p2.FastInputMode));
             }
 
-            if (!p2.z0hsk())
+            if (!p2.TabStop)
             {
                 this.z0ldk(z0ZzZzrjf.z0isk,
-                System.Xml.XmlConvert.ToString(p2.z0hsk()));
+                System.Xml.XmlConvert.ToString(p2.TabStop));
             }
 
             if (!(p2.z0udk() == RenraNia.Writer.MoveFocusHotKeys.Default))
@@ -695,16 +695,16 @@ namespace zzz
                 this.z0zfk(p2.z0udk()));
             }
 
-            if (p2.z0bdk() != 0)
+            if (p2.TabIndex != 0)
             {
                 this.z0ldk(z0ZzZzvjf.z0tdk,
-                System.Xml.XmlConvert.ToString(p2.z0bdk()));
+                System.Xml.XmlConvert.ToString(p2.TabIndex));
             }
 
-            if (!(p2.z0vdk() == 0f))
+            if (!(p2.SpecifyWidth == 0f))
             {
                 this.z0ldk(z0ZzZzskf.z0vdk,
-                System.Xml.XmlConvert.ToString(p2.z0vdk()));
+                System.Xml.XmlConvert.ToString(p2.SpecifyWidth));
             }
 
             // Near, the field alignment's default, is omitted; the reader reads the other
@@ -722,7 +722,7 @@ namespace zzz
                 System.Xml.XmlConvert.ToString(p2.z0tdk()));
             }
 
-            this.z0zfk(z0ZzZzfff.z0bdk, p2.z0zdk());
+            this.z0zfk(z0ZzZzfff.z0bdk, p2.DefaultValue);
             RenraNia.Writer.Expression.EventExpressionInfoList eventExpressions = p2.EventExpressions;
             if (eventExpressions != null
             && eventExpressions.Count > 0)
@@ -753,7 +753,7 @@ namespace zzz
             z0ZzZzehf.z0yqk, string.Empty,
             p2.DisplayFormat, false, false);
             this.z0zfk(z0ZzZzmlf.z0uak, p2.ValueListItems);
-            this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0hdk());
+            this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).InnerValue);
             if (!(p2.z0ndk() == 2))
             {
                 writer.WriteElementString(
@@ -763,7 +763,7 @@ namespace zzz
             }
 
             this.z0zfk(
-            z0ZzZzqkf.z0fqk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0jdk());
+            z0ZzZzqkf.z0fqk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).BackgroundText);
             // Zero is the default for this stored number and writes nothing.
             if (!(p2.z0qsk() == 0))
             {
@@ -811,19 +811,19 @@ namespace zzz
             }
 
             // Code128 is the property's default and is left out; the style is written by its text name.
-            if (!(p2.z0zfk() == RenraNia.Barcode.BarcodeStyle.Code128))
+            if (!(p2.BarcodeStyle == RenraNia.Barcode.BarcodeStyle.Code128))
             {
                 writer.WriteElementString(
                 z0ZzZzfhf.z0jak, null,
-                this.z0zfk(p2.z0zfk()));
+                this.z0zfk(p2.BarcodeStyle));
             }
 
             // Center is the default alignment and writes nothing.
-            if (!(p2.z0ldk() == System.Drawing.StringAlignment.Center))
+            if (!(p2.TextAlignment == System.Drawing.StringAlignment.Center))
             {
                 writer.WriteElementString(
                 z0ZzZzflf.z0ydk, null,
-                this.z0zfk(p2.z0ldk()));
+                this.z0zfk(p2.TextAlignment));
             }
 
             if (!p2.z0jdk())

@@ -104,9 +104,9 @@ namespace zzz
 				WriteXsiType(global::zzz.z0ZzZzrjf.z0zsk, string.Empty);
 			// Booleans are written only when true, so their XML text is always "true". A reader
 			// must treat an absent element as false.
-			if (o.z0hdk() != false)
+			if (o.GetValueOrderByTime != false)
 			{
-				z0ldk(global::zzz.z0ZzZzsjf.z0isk, global::System.Xml.XmlConvert.ToString(o.z0hdk()));
+				z0ldk(global::zzz.z0ZzZzsjf.z0isk, global::System.Xml.XmlConvert.ToString(o.GetValueOrderByTime));
 			}
 			// The raw value 0 is the default and is omitted. Any other value goes through the
 			// InputFieldEditStyle enum mapper, which throws on unnamed values.
@@ -118,17 +118,17 @@ namespace zzz
 			{
 				z0ldk(global::zzz.z0ZzZzgzg.z0zsk, global::System.Xml.XmlConvert.ToString(o.MultiColumn));
 			}
-			if (o.z0adk() != false)
+			if (o.RepulsionForGroup != false)
 			{
-				z0ldk(global::zzz.z0ZzZzdjf.z0dqk, global::System.Xml.XmlConvert.ToString(o.z0adk()));
+				z0ldk(global::zzz.z0ZzZzdjf.z0dqk, global::System.Xml.XmlConvert.ToString(o.RepulsionForGroup));
 			}
 			if (o.MultiSelect != false)
 			{
 				z0ldk(global::zzz.z0ZzZzhjf.z0fqk, global::System.Xml.XmlConvert.ToString(o.MultiSelect));
 			}
-			if (o.z0wdk() != false)
+			if (o.DynamicListItems != false)
 			{
-				z0ldk(global::zzz.z0ZzZzrff.z0vak, global::System.Xml.XmlConvert.ToString(o.z0wdk()));
+				z0ldk(global::zzz.z0ZzZzrff.z0vak, global::System.Xml.XmlConvert.ToString(o.DynamicListItems));
 			}
 			// Object-valued members pass isNullable false. A null member produces no element at
 			// all.
@@ -136,9 +136,9 @@ namespace zzz
 			z0zfk(global::zzz.z0ZzZznff.z0usk, o.ListValueFormatString);
 			// The value is written only when it differs from the z0ZzZzcjf.z0vdk constant, which
 			// serves as the omitted default.
-			if (o.z0sdk() != global::zzz.z0ZzZzcjf.z0vdk)
+			if (o.ListValueSeparatorChar != global::zzz.z0ZzZzcjf.z0vdk)
 			{
-				z0zfk(global::zzz.z0ZzZzplf.z0xdk, o.z0sdk());
+				z0zfk(global::zzz.z0ZzZzplf.z0xdk, o.ListValueSeparatorChar);
 			}
 			global::RenraNia.Writer.Dom.InputFieldListItemList listItems = o.ListItems;
 			// The wrapper element appears only for a non-empty list. A null list and an empty list
@@ -698,7 +698,7 @@ namespace zzz
 				z0ldk(global::zzz.z0ZzZzdjf.z0wqk, global::System.Xml.XmlConvert.ToString(((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0rdk()));
 			}
 			z0zfk(global::zzz.z0ZzZzphf.z0sak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0odk());
-			z0zfk(global::zzz.z0ZzZzwjf.z0cak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).z0pdk());
+			z0zfk(global::zzz.z0ZzZzwjf.z0cak, ((global::RenraNia.Writer.Dom.XTextObjectElement)o).Name);
 			if (((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk() == false)
 			{
 				z0ldk(global::zzz.z0ZzZzzlf.z0ndk, global::System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(o)).z0ydk()));
@@ -716,9 +716,9 @@ namespace zzz
 				writer.WriteEndElement();
 			}
 			z0zfk(global::zzz.z0ZzZzojf.z0qsk, string.Empty, o.z0ksk(), false, false);
-			if (o.z0idk() != false)
+			if (o.Requried != false)
 			{
-				z0ldk(global::zzz.z0ZzZzzkf.z0sak, global::System.Xml.XmlConvert.ToString(o.z0idk()));
+				z0ldk(global::zzz.z0ZzZzzkf.z0sak, global::System.Xml.XmlConvert.ToString(o.Requried));
 			}
 			z0zfk(global::zzz.z0ZzZzelf.z0ndk, o.DataName);
 			if (o.z0ssk() != false)
@@ -731,19 +731,19 @@ namespace zzz
 			}
 			z0zfk(global::zzz.z0ZzZzpjf.z0sak, o.z0odk());
 			// The raw value 7 is the omitted default for this RenderVisibility member.
-			if (((int)o.z0udk()) != 7)
+			if (((int)o.CheckboxVisibility) != 7)
 			{
-				WriteElementString(global::zzz.z0ZzZzyhf.z0cdk, string.Empty, z0zfk(o.z0udk()));
+				WriteElementString(global::zzz.z0ZzZzyhf.z0cdk, string.Empty, z0zfk(o.CheckboxVisibility));
 			}
-			if (o.z0tdk() != 0)
+			if (o.PrintVisibilityWhenUnchecked != 0)
 			{
-				writer.WriteElementString(global::zzz.z0ZzZzllf.z0hdk, null, z0zfk(o.z0tdk()));
+				writer.WriteElementString(global::zzz.z0ZzZzllf.z0hdk, null, z0zfk(o.PrintVisibilityWhenUnchecked));
 			}
-			z0zfk(global::zzz.z0ZzZzpzg.z0gdk, o.z0ydk());
-			z0zfk(global::zzz.z0ZzZztxg.z0isk, o.z0rdk());
-			if (o.z0cdk() == false)
+			z0zfk(global::zzz.z0ZzZzpzg.z0gdk, o.PrintTextForChecked);
+			z0zfk(global::zzz.z0ZzZztxg.z0isk, o.PrintTextForUnChecked);
+			if (o.CheckAlignLeft == false)
 			{
-				z0ldk(global::zzz.z0ZzZzbhf.z0dak, global::System.Xml.XmlConvert.ToString(o.z0cdk()));
+				z0ldk(global::zzz.z0ZzZzbhf.z0dak, global::System.Xml.XmlConvert.ToString(o.CheckAlignLeft));
 			}
 			z0zfk(global::zzz.z0ZzZzikf.z0usk, o.Caption);
 			if (o.Multiline != false)
@@ -751,14 +751,14 @@ namespace zzz
 				z0ldk(global::zzz.z0ZzZzihf.z0ask, global::System.Xml.XmlConvert.ToString(o.Multiline));
 			}
 			// StringAlignment.Center is the omitted default. Near and Far are written.
-			if (o.z0hsk() != global::System.Drawing.StringAlignment.Center)
+			if (o.CaptionAlign != global::System.Drawing.StringAlignment.Center)
 			{
-				writer.WriteElementString(global::zzz.z0ZzZzhkf.z0rak, null, z0zfk(o.z0hsk()));
+				writer.WriteElementString(global::zzz.z0ZzZzhkf.z0rak, null, z0zfk(o.CaptionAlign));
 			}
 			z0zfk(global::zzz.z0ZzZzwjf.z0cdk, string.Empty, o.ValueBinding, false, false);
-			if (o.z0adk() != false)
+			if (o.AutoHeightForMultiline != false)
 			{
-				z0ldk(global::zzz.z0ZzZzflf.z0mdk, global::System.Xml.XmlConvert.ToString(o.z0adk()));
+				z0ldk(global::zzz.z0ZzZzflf.z0mdk, global::System.Xml.XmlConvert.ToString(o.AutoHeightForMultiline));
 			}
 			// Width and Height are always written. XmlConvert.ToString never returns an empty
 			// string for a number, so z0ldk cannot skip them, and a width of 0 still produces the
@@ -770,15 +770,15 @@ namespace zzz
 			{
 				writer.WriteElementString(global::zzz.z0ZzZzzff.z0wdk, null, z0zfk(o.ControlStyle));
 			}
-			if (o.z0hdk() != false)
+			if (o.Checked != false)
 			{
-				z0ldk(global::zzz.z0ZzZzulf.z0bsk, global::System.Xml.XmlConvert.ToString(o.z0hdk()));
+				z0ldk(global::zzz.z0ZzZzulf.z0bsk, global::System.Xml.XmlConvert.ToString(o.Checked));
 			}
-			if (o.z0sdk() != false)
+			if (o.DefaultCheckedForValueBinding != false)
 			{
-				z0ldk(global::zzz.z0ZzZzulf.z0esk, global::System.Xml.XmlConvert.ToString(o.z0sdk()));
+				z0ldk(global::zzz.z0ZzZzulf.z0esk, global::System.Xml.XmlConvert.ToString(o.DefaultCheckedForValueBinding));
 			}
-			z0zfk(global::zzz.z0ZzZzdkf.z0pdk, o.z0kdk());
+			z0zfk(global::zzz.z0ZzZzdkf.z0pdk, o.Caption);
 			if (o.z0bdk_caldavel20250110151206() != false)
 			{
 				z0ldk(global::zzz.z0ZzZzoxg.z0rdk, global::System.Xml.XmlConvert.ToString(o.z0bdk_caldavel20250110151206()));
@@ -800,9 +800,9 @@ namespace zzz
 				writer.WriteEndElement();
 			}
 			// Written only when false, so the reader must default this flag to true.
-			if (o.z0ddk() == false)
+			if (o.CheckBoxVisible == false)
 			{
-				z0ldk(global::zzz.z0ZzZzmzg.z0vsk, global::System.Xml.XmlConvert.ToString(o.z0ddk()));
+				z0ldk(global::zzz.z0ZzZzmzg.z0vsk, global::System.Xml.XmlConvert.ToString(o.CheckBoxVisible));
 			}
 			// The raw value 0 is the omitted default. Other values are mapped as
 			// CheckBoxVisualStyle.
@@ -810,9 +810,9 @@ namespace zzz
 			{
 				writer.WriteElementString(global::zzz.z0ZzZzzhf.z0zak, null, z0zfk((RenraNia.Writer.Dom.CheckBoxVisualStyle)o.z0ask()));
 			}
-			if (o.z0jdk() != false)
+			if (o.Multiline != false)
 			{
-				z0ldk(global::zzz.z0ZzZzojf.z0ndk, global::System.Xml.XmlConvert.ToString(o.z0jdk()));
+				z0ldk(global::zzz.z0ZzZzojf.z0ndk, global::System.Xml.XmlConvert.ToString(o.Multiline));
 			}
 			WriteEndElement(o);
 		}

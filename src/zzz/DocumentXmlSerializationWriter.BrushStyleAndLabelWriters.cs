@@ -175,8 +175,8 @@ namespace zzz {
                 if ((-1 != o.OutlineLevel)) {
                     this.z0ldk(z0ZzZzmkf.z0ndk, global::System.Xml.XmlConvert.ToString(o.OutlineLevel));
                 }
-                if ((o.z0jdk() != false)) {
-                    this.z0ldk(z0ZzZzmgf.z0ndk, global::System.Xml.XmlConvert.ToString(o.z0jdk()));
+                if ((o.ResetListIndexFlag != false)) {
+                    this.z0ldk(z0ZzZzmgf.z0ndk, global::System.Xml.XmlConvert.ToString(o.ResetListIndexFlag));
                 }
                 if ((o.AutoCreate != false)) {
                     this.z0ldk(z0ZzZzskf.z0tdk, global::System.Xml.XmlConvert.ToString(o.AutoCreate));

@@ -135,7 +135,7 @@ namespace zzz {
                 z0ldk(@z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(value.z0rdk()));
             }
             z0zfk(@z0ZzZzphf.z0sak, value.z0odk());
-            z0zfk(@z0ZzZzwjf.z0cak, value.z0pdk());
+            z0zfk(@z0ZzZzwjf.z0cak, value.Name);
             if ((value.z0ydk() != true)) {
                 z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(value.z0ydk()));
             }
@@ -523,7 +523,7 @@ namespace zzz {
                 z0ldk(@z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0rdk()));
             }
             z0zfk(@z0ZzZzphf.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0odk());
-            z0zfk(@z0ZzZzwjf.z0cak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0pdk());
+            z0zfk(@z0ZzZzwjf.z0cak, ((RenraNia.Writer.Dom.XTextObjectElement)(value)).Name);
             if ((((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk() != true)) {
                 z0ldk(@z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(value)).z0ydk()));
             }
@@ -547,8 +547,8 @@ namespace zzz {
             z0zfk(@z0ZzZzojf.z0qsk, "", value.z0ksk(), false, false);
             // This flag and the other checkbox flags compared with false below default to false,
             // so they are written only when true.
-            if ((value.z0idk() != false)) {
-                z0ldk(@z0ZzZzzkf.z0sak, System.Xml.XmlConvert.ToString(value.z0idk()));
+            if ((value.Requried != false)) {
+                z0ldk(@z0ZzZzzkf.z0sak, System.Xml.XmlConvert.ToString(value.Requried));
             }
             z0zfk(@z0ZzZzelf.z0ndk, value.DataName);
             if ((value.z0ssk() != false)) {
@@ -562,29 +562,29 @@ namespace zzz {
             // literal. A value of 7 writes nothing; 0 or any other value writes the element.
             // Unlike the other enum children, this one goes through the base WriteElementString
             // with an empty namespace.
-            if (((int)value.z0udk() != 7)) {
-                WriteElementString(@z0ZzZzyhf.z0cdk, "", z0zfk(value.z0udk()));
+            if (((int)value.CheckboxVisibility != 7)) {
+                WriteElementString(@z0ZzZzyhf.z0cdk, "", z0zfk(value.CheckboxVisibility));
             }
-            if ((value.z0tdk() != 0)) {
-                writer.WriteElementString(@z0ZzZzllf.z0hdk, null, z0zfk(value.z0tdk()));
+            if ((value.PrintVisibilityWhenUnchecked != 0)) {
+                writer.WriteElementString(@z0ZzZzllf.z0hdk, null, z0zfk(value.PrintVisibilityWhenUnchecked));
             }
-            z0zfk(@z0ZzZzpzg.z0gdk, value.z0ydk());
-            z0zfk(@z0ZzZztxg.z0isk, value.z0rdk());
+            z0zfk(@z0ZzZzpzg.z0gdk, value.PrintTextForChecked);
+            z0zfk(@z0ZzZztxg.z0isk, value.PrintTextForUnChecked);
             // This flag defaults to true, so only false is written.
-            if ((value.z0cdk() != true)) {
-                z0ldk(@z0ZzZzbhf.z0dak, System.Xml.XmlConvert.ToString(value.z0cdk()));
+            if ((value.CheckAlignLeft != true)) {
+                z0ldk(@z0ZzZzbhf.z0dak, System.Xml.XmlConvert.ToString(value.CheckAlignLeft));
             }
             z0zfk(@z0ZzZzikf.z0usk, value.Caption);
             if ((value.Multiline != false)) {
                 z0ldk(@z0ZzZzihf.z0ask, System.Xml.XmlConvert.ToString(value.Multiline));
             }
             // Center is the default alignment. Near and Far are written.
-            if ((value.z0hsk() != System.Drawing.StringAlignment.Center)) {
-                writer.WriteElementString(@z0ZzZzhkf.z0rak, null, z0zfk(value.z0hsk()));
+            if ((value.CaptionAlign != System.Drawing.StringAlignment.Center)) {
+                writer.WriteElementString(@z0ZzZzhkf.z0rak, null, z0zfk(value.CaptionAlign));
             }
             z0zfk(@z0ZzZzwjf.z0cdk, "", value.ValueBinding, false, false);
-            if ((value.z0adk() != false)) {
-                z0ldk(@z0ZzZzflf.z0mdk, System.Xml.XmlConvert.ToString(value.z0adk()));
+            if ((value.AutoHeightForMultiline != false)) {
+                z0ldk(@z0ZzZzflf.z0mdk, System.Xml.XmlConvert.ToString(value.AutoHeightForMultiline));
             }
             // Width and Height are always written here too, even at zero.
             z0ldk(@z0ZzZzrlf.z0edk, System.Xml.XmlConvert.ToString(value.Width));
@@ -594,13 +594,13 @@ namespace zzz {
             if ((value.ControlStyle != 0)) {
                 writer.WriteElementString(@z0ZzZzzff.z0wdk, null, z0zfk(value.ControlStyle));
             }
-            if ((value.z0hdk() != false)) {
-                z0ldk(@z0ZzZzulf.z0bsk, System.Xml.XmlConvert.ToString(value.z0hdk()));
+            if ((value.Checked != false)) {
+                z0ldk(@z0ZzZzulf.z0bsk, System.Xml.XmlConvert.ToString(value.Checked));
             }
-            if ((value.z0sdk() != false)) {
-                z0ldk(@z0ZzZzulf.z0esk, System.Xml.XmlConvert.ToString(value.z0sdk()));
+            if ((value.DefaultCheckedForValueBinding != false)) {
+                z0ldk(@z0ZzZzulf.z0esk, System.Xml.XmlConvert.ToString(value.DefaultCheckedForValueBinding));
             }
-            z0zfk(@z0ZzZzdkf.z0pdk, value.z0kdk());
+            z0zfk(@z0ZzZzdkf.z0pdk, value.Caption);
             if ((value.z0bdk_caldavel20250110151206() != false)) {
                 z0ldk(@z0ZzZzoxg.z0rdk, System.Xml.XmlConvert.ToString(value.z0bdk_caldavel20250110151206()));
             }
@@ -624,15 +624,15 @@ namespace zzz {
             }
             // This checkbox member defaults to true, so only false is written. It is distinct from
             // the base member of the same name written through the cast.
-            if ((value.z0ddk() != true)) {
-                z0ldk(@z0ZzZzmzg.z0vsk, System.Xml.XmlConvert.ToString(value.z0ddk()));
+            if ((value.CheckBoxVisible != true)) {
+                z0ldk(@z0ZzZzmzg.z0vsk, System.Xml.XmlConvert.ToString(value.CheckBoxVisible));
             }
             // A visual style with numeric value 0 is left out.
             if ((value.z0ask() != 0)) {
                 writer.WriteElementString(@z0ZzZzzhf.z0zak, null, z0zfk(((RenraNia.Writer.Dom.CheckBoxVisualStyle)(value.z0ask()))));
             }
-            if ((value.z0jdk() != false)) {
-                z0ldk(@z0ZzZzojf.z0ndk, System.Xml.XmlConvert.ToString(value.z0jdk()));
+            if ((value.Multiline != false)) {
+                z0ldk(@z0ZzZzojf.z0ndk, System.Xml.XmlConvert.ToString(value.Multiline));
             }
             WriteEndElement(value);
         }

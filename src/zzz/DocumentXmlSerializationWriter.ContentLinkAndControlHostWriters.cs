@@ -488,13 +488,13 @@ namespace zzz {
                 a.WriteElementString(@"ControlTypeEnum", null, this.z0zfk(p2.ControlType));
             }
             z0zfk(z0ZzZzxhf.z0odk, p2.TypeFullName);
-            z0zfk(@"InterfaceID", p2.z0ddk());
+            z0zfk(@"InterfaceID", p2.ValuePropertyName);
             // Dynamic is the host mode that is left out.
             if ((p2.HostMode != RenraNia.Writer.Dom.ObjectHostMode.Dynamic)) {
                 a.WriteElementString(z0ZzZzqxg.z0ysk, null, this.z0zfk(p2.HostMode));
             }
-            if ((p2.z0sdk() == false)) {
-                z0ldk(z0ZzZzczg.z0ssk, System.Xml.XmlConvert.ToString(p2.z0sdk()));
+            if ((p2.EnableViewState == false)) {
+                z0ldk(z0ZzZzczg.z0ssk, System.Xml.XmlConvert.ToString(p2.EnableViewState));
             }
             // View state entries are written only when the bag exists and holds items. Each item
             // is written with its runtime type recorded.
@@ -537,7 +537,7 @@ namespace zzz {
             z0ldk(z0ZzZzfhf.z0odk, System.Xml.XmlConvert.ToString(p2.Height));
             // OriginalSize is written next to Width and Height, so the saved size and the stored
             // original size can differ.
-            z0zfk(z0ZzZzlff.z0vdk, p2.z0edk());
+            z0zfk(z0ZzZzlff.z0vdk, p2.OptionsPropertyName);
             z0zfk(z0ZzZzthf.z0zsk, p2.Text);
             WriteEndElement(p2);
         }

@@ -255,8 +255,8 @@ namespace zzz
 			if ((item.VerifiedColorValue != z0ZzZzyxg.z0bsk)) {
 				WriteAttribute(z0ZzZzmlf.z0tak, string.Empty, item.VerifiedColorValue);
 			}
-			if ((item.z0tdk() != global::System.Drawing.StringAlignment.Center)) {
-				writer.WriteAttributeString(z0ZzZzbff.z0odk, null, this.z0zfk(item.z0tdk()));
+			if ((item.VerifiedAlignment != global::System.Drawing.StringAlignment.Center)) {
+				writer.WriteAttributeString(z0ZzZzbff.z0odk, null, this.z0zfk(item.VerifiedAlignment));
 			}
 			// XmlSerializationWriter.WriteAttribute with a string value skips nulls, so an unset
 			// TagValue or ID adds no attribute.
@@ -270,11 +270,11 @@ namespace zzz
 			if ((((global::RenraNia.TemperatureChart.ValuePointSymbolStyle)(item.z0edk())) != global::RenraNia.TemperatureChart.ValuePointSymbolStyle.Cicle)) {
 				writer.WriteAttributeString(z0ZzZzuff.z0fsk, null, this.z0zfk(((global::RenraNia.TemperatureChart.ValuePointSymbolStyle)(item.z0edk()))));
 			}
-			if ((item.z0hdk() != 0)) {
-				writer.WriteAttributeString(z0ZzZzdgf.z0ssk, null, global::System.Xml.XmlConvert.ToString(item.z0hdk()));
+			if ((item.SymbolOffsetX != 0)) {
+				writer.WriteAttributeString(z0ZzZzdgf.z0ssk, null, global::System.Xml.XmlConvert.ToString(item.SymbolOffsetX));
 			}
-			if ((item.z0odk() != 0)) {
-				writer.WriteAttributeString(z0ZzZzwhf.z0vsk, null, global::System.Xml.XmlConvert.ToString(item.z0odk()));
+			if ((item.SymbolOffsetY != 0)) {
+				writer.WriteAttributeString(z0ZzZzwhf.z0vsk, null, global::System.Xml.XmlConvert.ToString(item.SymbolOffsetY));
 			}
 			// The default for this style is HollowCicle, not Cicle, so the two defaults differ.
 			if ((item.SpecifyLanternSymbolStyle != global::RenraNia.TemperatureChart.ValuePointSymbolStyle.HollowCicle)) {
@@ -295,11 +295,11 @@ namespace zzz
 			if ((((global::RenraNia.TemperatureChart.DCTimeLineBooleanValue)(item.z0ssk())) != global::RenraNia.TemperatureChart.DCTimeLineBooleanValue.Inherit)) {
 				writer.WriteAttributeString(z0ZzZzuff.z0vsk, null, this.z0zfk(((global::RenraNia.TemperatureChart.DCTimeLineBooleanValue)(item.z0ssk()))));
 			}
-			if ((item.z0xdk() != false)) {
-				writer.WriteAttributeString(z0ZzZzzhf.z0qsk, null, global::System.Xml.XmlConvert.ToString(item.z0xdk()));
+			if ((item.UseAdvVerticalStyle != false)) {
+				writer.WriteAttributeString(z0ZzZzzhf.z0qsk, null, global::System.Xml.XmlConvert.ToString(item.UseAdvVerticalStyle));
 			}
-			if ((item.z0ldk() != false)) {
-				writer.WriteAttributeString(z0ZzZzllf.z0lak, null, global::System.Xml.XmlConvert.ToString(item.z0ldk()));
+			if ((item.UseAdvVerticalStyle2 != false)) {
+				writer.WriteAttributeString(z0ZzZzllf.z0lak, null, global::System.Xml.XmlConvert.ToString(item.UseAdvVerticalStyle2));
 			}
 			// This timestamp is always written, even for DateTime.MinValue.
 			writer.WriteAttributeString(z0ZzZzylf.z0qak, null, global::System.Xml.Serialization.XmlSerializationWriter.FromDateTime(item.z0cdk()));
@@ -316,8 +316,8 @@ namespace zzz
 				writer.WriteAttributeString(z0ZzZzbxg.z0xdk, null, global::System.Xml.XmlConvert.ToString(item.z0fsk()));
 			}
 			WriteAttribute(z0ZzZzthf.z0zsk, string.Empty, item.z0zdk());
-			if ((item.z0hsk() != global::System.Drawing.StringAlignment.Center)) {
-				writer.WriteAttributeString(z0ZzZzclf.z0kqk, null, this.z0zfk(item.z0hsk()));
+			if ((item.TextAlign != global::System.Drawing.StringAlignment.Center)) {
+				writer.WriteAttributeString(z0ZzZzclf.z0kqk, null, this.z0zfk(item.TextAlign));
 			}
 			WriteAttribute(z0ZzZzskf.z0bak, string.Empty, item.ColorValue);
 			// The text colour is skipped when it equals its default constant. ColorValue above has
@@ -325,16 +325,16 @@ namespace zzz
 			if ((item.TextColorValue != z0ZzZzthf.z0usk)) {
 				WriteAttribute(z0ZzZzkhf.z0vak, string.Empty, item.TextColorValue);
 			}
-			if ((item.z0mdk() != false)) {
-				this.z0ldk(z0ZzZzvkf.z0ask, global::System.Xml.XmlConvert.ToString(item.z0mdk()));
+			if ((item.Verified != false)) {
+				this.z0ldk(z0ZzZzvkf.z0ask, global::System.Xml.XmlConvert.ToString(item.Verified));
 			}
 			this.z0zfk(z0ZzZzkdf.z0fak, string.Empty, item.VerifiedColor, false);
 			if ((item.ValueTextTopPadding != 0f)) {
 				this.z0ldk(z0ZzZzezg.z0tsk, global::System.Xml.XmlConvert.ToString(item.ValueTextTopPadding));
 			}
-			this.z0zfk(z0ZzZzpkf.z0zsk, string.Empty, item.z0ndk(), false, false);
+			this.z0zfk(z0ZzZzpkf.z0zsk, string.Empty, item.Font, false, false);
 			this.z0zfk(z0ZzZzbxg.z0adk, string.Empty, item.Image, false, false);
-			this.z0zfk(z0ZzZzqxg.z0bsk, string.Empty, item.z0ddk(), false, false);
+			this.z0zfk(z0ZzZzqxg.z0bsk, string.Empty, item.CustomImage, false, false);
 			// Normal is omitted. This element comes after every attribute call, because attributes
 			// cannot follow element content.
 			if ((((global::RenraNia.TemperatureChart.ValuePointUpAndDown)(item.z0adk())) != global::RenraNia.TemperatureChart.ValuePointUpAndDown.Normal)) {

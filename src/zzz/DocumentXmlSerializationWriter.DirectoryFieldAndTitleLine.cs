@@ -241,36 +241,36 @@ namespace zzz
             {
                 writer.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(element.BorderTextPosition));
             }
-            if (element.z0dsk() != DCFastInputMode.Default)
+            if (element.FastInputMode != DCFastInputMode.Default)
             {
-                writer.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(element.z0dsk()));
+                writer.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(element.FastInputMode));
             }
             if (!element.z0hsk())
             {
                 this.z0ldk("FastInputAcceptNumberInput", XmlConvert.ToString(element.z0hsk()));
             }
-            if (element.z0udk() != MoveFocusHotKeys.Default)
+            if (element.MoveFocusHotKey != MoveFocusHotKeys.Default)
             {
-                base.WriteElementString("MoveFocusHotKeys", string.Empty, this.z0zfk(element.z0udk()));
+                base.WriteElementString("MoveFocusHotKeys", string.Empty, this.z0zfk(element.MoveFocusHotKey));
             }
-            if (element.z0bdk() != 0)
+            if (element.TabIndex != 0)
             {
-                this.z0ldk(z0ZzZzvjf.z0tdk, XmlConvert.ToString(element.z0bdk()));
+                this.z0ldk(z0ZzZzvjf.z0tdk, XmlConvert.ToString(element.TabIndex));
             }
-            if (element.z0vdk() != 0f)
+            if (element.SpecifyWidth != 0f)
             {
-                this.z0ldk(z0ZzZzskf.z0vdk, XmlConvert.ToString(element.z0vdk()));
+                this.z0ldk(z0ZzZzskf.z0vdk, XmlConvert.ToString(element.SpecifyWidth));
             }
             // Near, the field alignment's default, is never written.
             if (element.Alignment != System.Drawing.StringAlignment.Near)
             {
                 writer.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(element.Alignment));
             }
-            if (element.z0tdk())
+            if (element.AutoFixFontSize)
             {
-                this.z0ldk(z0ZzZzeff.z0pdk, XmlConvert.ToString(element.z0tdk()));
+                this.z0ldk(z0ZzZzeff.z0pdk, XmlConvert.ToString(element.AutoFixFontSize));
             }
-            this.z0zfk(z0ZzZzfff.z0bdk, element.z0zdk());
+            this.z0zfk(z0ZzZzfff.z0bdk, element.DefaultValue);
             EventExpressionInfoList eventExpressions = element.EventExpressions;
             if ((eventExpressions != null) && (eventExpressions.Count > 0))
             {
@@ -288,16 +288,16 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzmgf.z0ssk, XmlConvert.ToString(element.CanBeViewEncryedText));
             }
-            this.z0zfk("InputHint", element.z0fsk());
+            this.z0zfk("InputHint", element.Name);
             this.z0zfk(z0ZzZzehf.z0yqk, string.Empty, element.DisplayFormat, false, false);
             this.z0zfk(z0ZzZzmlf.z0uak, element.ValueListItems);
-            this.z0zfk(z0ZzZzrzg.z0ask, element.z0hdk());
+            this.z0zfk(z0ZzZzrzg.z0ask, element.InnerValue);
             // EnableListItem defaults to Inherit. Both True and False are written.
             if ((DCBooleanValue)element.z0ndk() != DCBooleanValue.Inherit)
             {
                 writer.WriteElementString(z0ZzZzkdf.z0dsk, null, this.z0zfk((DCBooleanValue)element.z0ndk()));
             }
-            this.z0zfk(z0ZzZzqkf.z0fqk, element.z0jdk());
+            this.z0zfk(z0ZzZzqkf.z0fqk, element.BackgroundText);
             if (element.z0qsk() != ContentViewEncryptType.None)
             {
                 writer.WriteElementString("ContentViewEncrypt", null, this.z0zfk(element.z0qsk()));
@@ -605,7 +605,7 @@ namespace zzz
             }
             // String attributes written through base.WriteAttribute are skipped when the value is
             // null.
-            base.WriteAttribute(z0ZzZzwjf.z0cak, string.Empty, titleLine.z0wsk());
+            base.WriteAttribute(z0ZzZzwjf.z0cak, string.Empty, titleLine.Name);
             if (titleLine.VisibleOnPageView)
             {
                 writer.WriteAttributeString("VisibleOnPageView", null, XmlConvert.ToString(titleLine.VisibleOnPageView));
@@ -627,9 +627,9 @@ namespace zzz
                 writer.WriteAttributeString(z0ZzZzqxg.z0kdk, null, XmlConvert.ToString(titleLine.HiddenOnPageViewWhenNoValuePoints));
             }
             base.WriteAttribute("ValueBinding", string.Empty, titleLine.ValueBinding);
-            if (!titleLine.z0fdk())
+            if (!titleLine.Visible)
             {
-                writer.WriteAttributeString("Visible", null, XmlConvert.ToString(titleLine.z0fdk()));
+                writer.WriteAttributeString("Visible", null, XmlConvert.ToString(titleLine.Visible));
             }
             if (titleLine.ReadonlyOnInputEditor)
             {
@@ -709,9 +709,9 @@ namespace zzz
             {
                 writer.WriteAttributeString(z0ZzZzfjf.z0fdk, null, XmlConvert.ToString(titleLine.ShowBackColor));
             }
-            if (titleLine.z0cdk() != TitleLineLayoutType.Normal)
+            if (titleLine.LayoutType != TitleLineLayoutType.Normal)
             {
-                writer.WriteAttributeString(z0ZzZzjlf.z0hdk, null, this.z0zfk(titleLine.z0cdk()));
+                writer.WriteAttributeString(z0ZzZzjlf.z0hdk, null, this.z0zfk(titleLine.LayoutType));
             }
             if (titleLine.DrawInPercent != 1)
             {
@@ -730,9 +730,9 @@ namespace zzz
                 writer.WriteAttributeString(z0ZzZzzxg.z0rdk, null, this.z0zfk(titleLine.UpAndDownTextType));
             }
             // Value is the default value type. Other types are written by name.
-            if (titleLine.z0rdk() != TitleLineValueType.Value)
+            if (titleLine.ValueType != TitleLineValueType.Value)
             {
-                writer.WriteAttributeString(z0ZzZzejf.z0tsk, null, this.z0zfk(titleLine.z0rdk()));
+                writer.WriteAttributeString(z0ZzZzejf.z0tsk, null, this.z0zfk(titleLine.ValueType));
             }
             base.WriteAttribute("UpLegendTextListBinding", string.Empty, titleLine.UpLegendTextListBinding);
             base.WriteAttribute(z0ZzZzelf.z0esk, string.Empty, titleLine.ValueFieldName);

@@ -62,7 +62,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
         }
         // XmlSerializationWriter.WriteAttribute writes nothing for a null string, so these
         // attributes are absent when unset. An empty string still produces an empty attribute.
-        WriteAttribute(z0ZzZzczg.z0eak, string.Empty, document.z0wwk());
+        WriteAttribute(z0ZzZzczg.z0eak, string.Empty, document.DataEncryptProviderName);
         WriteAttribute(z0ZzZzmgf.z0lak, string.Empty, document.DataEncryptProviderName);
         WriteAttribute(z0ZzZznzg.z0gdk, string.Empty, document.EditorVersionString);
         RenraNia.Writer.Dom.XAttributeList attributes = document.Attributes;
@@ -228,7 +228,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
             // 0 is omitted. Any other number is cast to ScriptLanguageType and written by name.
             writer.WriteElementString(z0ZzZzahf.z0gsk, null, z0zfk(((RenraNia.Writer.ScriptLanguageType)(document.z0kwk()))));
         }
-        z0zfk(z0ZzZzeff.z0lak, document.z0awk());
+        z0zfk(z0ZzZzeff.z0lak, document.JavaScriptTextForWebClient);
         z0zfk(z0ZzZzjjf.z0zak, document.LocalExcludeKeywords);
         System.Collections.Generic.List<string> disabledParameterNames = document.DisabledParameterNames;
         int disabledParameterCount;
@@ -261,8 +261,8 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
             }
             writer.WriteEndElement();
         }
-        if (document.z0xtk()) {
-            z0ldk(z0ZzZzulf.z0wak, System.Xml.XmlConvert.ToString(document.z0xtk()));
+        if (document.DetectRepeatImageForSave) {
+            z0ldk(z0ZzZzulf.z0wak, System.Xml.XmlConvert.ToString(document.DetectRepeatImageForSave));
         }
         System.Collections.Generic.List<byte[]> binaryItems = document.z0rdk();
         int binaryItemCount;
@@ -311,7 +311,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
             }
             writer.WriteEndElement();
         }
-        z0zfk(z0ZzZzvlf.z0sdk, string.Empty, document.z0yqk(), false, false);
+        z0zfk(z0ZzZzvlf.z0sdk, string.Empty, document.MotherTemplate, false, false);
         RenraNia.Writer.Dom.PageContentVersionInfoList pageContentVersions = document.PageContentVersions;
         int pageContentVersionCount;
         int pageContentVersionIndex;
@@ -325,7 +325,7 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
             }
             writer.WriteEndElement();
         }
-        System.Collections.Generic.List<string> stringItems = document.z0fqk();
+        System.Collections.Generic.List<string> stringItems = document.GlobalJavaScriptReferences;
         int stringItemCount;
         int stringItemIndex;
         if (((stringItems != null) 
@@ -343,9 +343,9 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
         if ((document.DocumentContentVersion != 0)) {
             z0ldk(z0ZzZzdjf.z0sqk, System.Xml.XmlConvert.ToString(document.DocumentContentVersion));
         }
-        z0zfk(z0ZzZzihf.z0adk, string.Empty, document.z0wsk(), false, false);
+        z0zfk(z0ZzZzihf.z0adk, string.Empty, document.Info, false, false);
         z0zfk(z0ZzZzxxg.z0mak, document.BodyText);
-        RenraNia.Writer.Dom.DocumentCommentList comments = document.z0utk();
+        RenraNia.Writer.Dom.DocumentCommentList comments = document.Comments;
         if (((comments != null) 
                     && (comments.Count > 0))) {
             int commentCount = comments.Count;
@@ -390,12 +390,12 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
         WriteStartElement(name, ns, info, false, null);
         if ((needType == true)) WriteXsiType(z0ZzZzqlf.z0ysk, string.Empty);
         z0zfk(z0ZzZzthf.z0zsk, info.z0adk());
-        z0zfk(z0ZzZzvhf.z0nsk, info.z0jdk());
+        z0zfk(z0ZzZzvhf.z0nsk, info.TextInMiddlePage);
         z0zfk(z0ZzZzpkf.z0zsk, string.Empty, info.Font, false, false);
         z0zfk(z0ZzZzskf.z0bak, info.ColorValue);
         // z0fdk() defaults to 2 and is written only when different.
-        if ((info.z0fdk() != 2)) {
-            z0ldk(z0ZzZzujf.z0ydk, System.Xml.XmlConvert.ToString(info.z0fdk()));
+        if ((info.MinHeightInCMUnit != 2)) {
+            z0ldk(z0ZzZzujf.z0ydk, System.Xml.XmlConvert.ToString(info.MinHeightInCMUnit));
         }
         WriteEndElement(info);
     }
@@ -508,12 +508,12 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
             }
             writer.WriteEndElement();
         }
-        z0zfk(z0ZzZzwlf.z0udk_jiejie20250110151206, string.Empty, style.z0ydk(), false, false);
-        z0zfk(z0ZzZzikf.z0usk, string.Empty, style.z0vdk(), false, false);
+        z0zfk(z0ZzZzwlf.z0udk_jiejie20250110151206, string.Empty, style.XAxisCaption, false, false);
+        z0zfk(z0ZzZzikf.z0usk, string.Empty, style.Caption, false, false);
         z0zfk(z0ZzZzxjf.z0nak, string.Empty, style.z0hdk(), false, false);
         z0zfk(z0ZzZzakf.z0jsk, string.Empty, style.GridLineStyle, false, false);
         z0zfk(z0ZzZzrxg.z0isk, string.Empty, style.LabelStyle, false, false);
-        z0zfk(z0ZzZzpkf.z0zsk, string.Empty, style.z0wdk(), false, false);
+        z0zfk(z0ZzZzpkf.z0zsk, string.Empty, style.Font, false, false);
         if ((style.z0udk() != 0)) {
             z0ldk(z0ZzZzggf.z0osk, System.Xml.XmlConvert.ToString(style.z0udk()));
         }
@@ -550,14 +550,14 @@ public partial class DocumentXmlSerializationWriter : System.Xml.Serialization.X
         // z0ldk() defaults to true, so its attribute appears only when false. AutoClean is the
         // opposite and appears only when true. Both are attributes and must stay ahead of the
         // child elements.
-        if ((source.z0ldk() == false)) {
-            writer.WriteAttributeString(z0ZzZzzlf.z0ndk, null, System.Xml.XmlConvert.ToString(source.z0ldk()));
+        if ((source.Enabled == false)) {
+            writer.WriteAttributeString(z0ZzZzzlf.z0ndk, null, System.Xml.XmlConvert.ToString(source.Enabled));
         }
         if (source.AutoClean) {
             writer.WriteAttributeString(z0ZzZzvjf.z0wak, null, System.Xml.XmlConvert.ToString(source.AutoClean));
         }
         z0zfk(z0ZzZzcjf.z0adk, source.ConnectionName);
-        z0zfk(z0ZzZzehf.z0gsk, source.z0zfk());
+        z0zfk(z0ZzZzehf.z0gsk, source.CommandText);
         // Default is the default style and is omitted.
         if ((source.ParameterStyle != RenraNia.Data.ParameterStyle.Default)) {
             writer.WriteElementString(z0ZzZznxg.z0uak, null, z0zfk(source.ParameterStyle));

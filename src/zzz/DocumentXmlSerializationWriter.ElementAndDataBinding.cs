@@ -56,9 +56,9 @@ namespace zzz
             if (needType) this.WriteXsiType(z0ZzZzblf.z0fak, string.Empty);
             // Zero is left out, so an absent attribute means 0. Since -0f == 0f, negative zero is
             // left out too. NaN never equals 0, so it is written as "NaN".
-            if (!(item.z0ldk() == 0f))
+            if (!(item.Value == 0f))
             {
-                writer.WriteAttributeString(z0ZzZzvjf.z0gak, null, System.Xml.XmlConvert.ToString(item.z0ldk()));
+                writer.WriteAttributeString(z0ZzZzvjf.z0gak, null, System.Xml.XmlConvert.ToString(item.Value));
             }
             this.WriteAttribute(z0ZzZzthf.z0zsk, string.Empty, item.Text);
             this.WriteAttribute(z0ZzZzskf.z0bak, string.Empty, item.ColorValue);
@@ -214,15 +214,15 @@ namespace zzz
             }
             // 1 is the value left out here. For example, 3 is written as "3", while 1 produces no
             // element.
-            if (!(item.z0zfk() == 1))
+            if (!(item.ShadeCount == 1))
             {
-                this.z0ldk(z0ZzZzxzg.z0oak, System.Xml.XmlConvert.ToString(item.z0zfk()));
+                this.z0ldk(z0ZzZzxzg.z0oak, System.Xml.XmlConvert.ToString(item.ShadeCount));
             }
             // 0.5 is exactly representable as a float, so the equality test reliably leaves out
             // the default. Any other value, for example 0.25, is written as "0.25".
-            if (!(item.z0kdk() == (float)0.5))
+            if (!(item.LightCorrectionFactor == (float)0.5))
             {
-                this.z0ldk(z0ZzZzpjf.z0iqk, System.Xml.XmlConvert.ToString(item.z0kdk()));
+                this.z0ldk(z0ZzZzpjf.z0iqk, System.Xml.XmlConvert.ToString(item.LightCorrectionFactor));
             }
             this.WriteEndElement(item);
             return;
@@ -757,23 +757,23 @@ namespace zzz
             this.WriteStartElement(name, ns, item, false, null);
             if (needType) this.WriteXsiType(z0ZzZzkgf.z0lak, string.Empty);
             // Written only when false. Absence means true.
-            if (!item.z0hdk())
+            if (!item.Visible)
             {
-                this.z0ldk(z0ZzZzwxg.z0ksk, System.Xml.XmlConvert.ToString(item.z0hdk()));
+                this.z0ldk(z0ZzZzwxg.z0ksk, System.Xml.XmlConvert.ToString(item.Visible));
             }
-            this.z0zfk(z0ZzZzpkf.z0zsk, string.Empty, item.z0jdk(), false, false);
-            this.z0zfk(z0ZzZzrff.z0sdk, string.Empty, item.z0zfk(), false);
+            this.z0zfk(z0ZzZzpkf.z0zsk, string.Empty, item.Font, false, false);
+            this.z0zfk(z0ZzZzrff.z0sdk, string.Empty, item.Color, false);
             this.z0zfk(z0ZzZzdkf.z0zdk, string.Empty, item.BackColor, false);
             this.z0zfk(z0ZzZzigf.z0kqk, string.Empty, item.BorderColor, false);
             // 20 is left out. For example, 24 is written as "24".
-            if (!(item.z0kdk() == 20))
+            if (!(item.DownleadLength == 20))
             {
-                this.z0ldk(z0ZzZzaff.z0cdk, System.Xml.XmlConvert.ToString(item.z0kdk()));
+                this.z0ldk(z0ZzZzaff.z0cdk, System.Xml.XmlConvert.ToString(item.DownleadLength));
             }
             // 2 is left out.
-            if (!(item.z0gdk() == 2))
+            if (!(item.DownleadWidth == 2))
             {
-                this.z0ldk(z0ZzZzyzg.z0dak, System.Xml.XmlConvert.ToString(item.z0gdk()));
+                this.z0ldk(z0ZzZzyzg.z0dak, System.Xml.XmlConvert.ToString(item.DownleadWidth));
             }
             // 1 is left out. Any other number is cast to PieLabelType and written as that enum's
             // text.

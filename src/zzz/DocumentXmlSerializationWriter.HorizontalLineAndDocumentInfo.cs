@@ -157,11 +157,11 @@ namespace zzz {
             // Each value is left out when it equals its default: 8, 5, -1, 2 and 1. Whatever reads
             // the file must assume the same numbers for absent values. Changing a default here
             // alone changes how files saved without the value are read back.
-            if ((item.z0zfk() != ((int)(8)))) {
-                this.z0ldk(z0ZzZzalf.z0zsk, System.Xml.XmlConvert.ToString(item.z0zfk()));
+            if ((item.GridYSplitNum != ((int)(8)))) {
+                this.z0ldk(z0ZzZzalf.z0zsk, System.Xml.XmlConvert.ToString(item.GridYSplitNum));
             }
-            if ((item.z0jdk() != ((int)(5)))) {
-                this.z0ldk(z0ZzZzwhf.z0gsk, System.Xml.XmlConvert.ToString(item.z0jdk()));
+            if ((item.GridYSpaceNum != ((int)(5)))) {
+                this.z0ldk(z0ZzZzwhf.z0gsk, System.Xml.XmlConvert.ToString(item.GridYSpaceNum));
             }
             if ((item.GridYSpaceNumForBottomPadding != -1)) {
                 this.z0ldk(z0ZzZznhf.z0lsk, System.Xml.XmlConvert.ToString(item.GridYSpaceNumForBottomPadding));
@@ -169,11 +169,11 @@ namespace zzz {
             // Float defaults are compared exactly. A computed 1.9999999 is not equal to 2 and gets
             // written. XmlConvert formats the float culture-independently, so "2.5" never becomes
             // "2,5".
-            if ((item.z0ldk() != 2f)) {
-                this.z0ldk(z0ZzZzyxg.z0zak, System.Xml.XmlConvert.ToString(item.z0ldk()));
+            if ((item.ThickLineWidth != 2f)) {
+                this.z0ldk(z0ZzZzyxg.z0zak, System.Xml.XmlConvert.ToString(item.ThickLineWidth));
             }
-            if ((item.z0kdk() != 1f)) {
-                this.z0ldk(z0ZzZzxxg.z0ask, System.Xml.XmlConvert.ToString(item.z0kdk()));
+            if ((item.ThinLineWidth != 1f)) {
+                this.z0ldk(z0ZzZzxxg.z0ask, System.Xml.XmlConvert.ToString(item.ThinLineWidth));
             }
             this.WriteEndElement(item);
         }
@@ -516,16 +516,16 @@ namespace zzz {
             this.z0zfk(z0ZzZzgzg.z0sak, item.z0qdk());
             // This float is omitted at 0, while the z0kdk value below is omitted at 1. Each value
             // has its own default.
-            if ((item.z0ldk() != 0f)) {
-                this.z0ldk(z0ZzZzwkf.z0ndk, System.Xml.XmlConvert.ToString(item.z0ldk()));
+            if ((item.LineLengthInCM != 0f)) {
+                this.z0ldk(z0ZzZzwkf.z0ndk, System.Xml.XmlConvert.ToString(item.LineLengthInCM));
             }
             // The enum is compared through its integer value, so only member 0 is treated as the
             // default and left out.
-            if (((int)(item.z0zfk()) != 0)) {
-                writer.WriteElementString(z0ZzZztgf.z0gsk, null, this.z0zfk(item.z0zfk()));
+            if (((int)(item.LineStyle) != 0)) {
+                writer.WriteElementString(z0ZzZztgf.z0gsk, null, this.z0zfk(item.LineStyle));
             }
-            if ((item.z0kdk() != 1f)) {
-                this.z0ldk(z0ZzZzchf.z0ldk, System.Xml.XmlConvert.ToString(item.z0kdk()));
+            if ((item.LineWidth != 1f)) {
+                this.z0ldk(z0ZzZzchf.z0ldk, System.Xml.XmlConvert.ToString(item.LineWidth));
             }
             // The line height is saved only when it differs from 20. For example, a height of 20.5
             // writes "20.5", and 20 writes nothing.

@@ -48,9 +48,9 @@ namespace zzz
 			{
 				xmlWriter.WriteAttributeString(z0ZzZzixg.z0jdk, null, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContainerElement)o).z0edk()));
 			}
-			if (o.z0ldk())
+			if (o.EnabledTransprentEncrypt)
 			{
-				xmlWriter.WriteAttributeString(z0ZzZznff.z0wdk, null, System.Xml.XmlConvert.ToString(o.z0ldk()));
+				xmlWriter.WriteAttributeString(z0ZzZznff.z0wdk, null, System.Xml.XmlConvert.ToString(o.EnabledTransprentEncrypt));
 			}
 			RenraNia.Writer.Dom.XAttributeList attributeList = o.Attributes;
 			int i, l;
@@ -238,9 +238,9 @@ namespace zzz
 			{
 				xmlWriter.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(o.BorderTextPosition));
 			}
-			if (o.z0dsk() != RenraNia.Writer.DCFastInputMode.Default)
+			if (o.FastInputMode != RenraNia.Writer.DCFastInputMode.Default)
 			{
-				xmlWriter.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(o.z0dsk()));
+				xmlWriter.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(o.FastInputMode));
 			}
 			// The flag defaults to true and is written only when TabStop is False; the reader
 			// turns it back into TabStop through XTextInputFieldElementBase.z0zfk(bool).
@@ -250,27 +250,27 @@ namespace zzz
 			}
 			if (o.MoveFocusHotKey != RenraNia.Writer.MoveFocusHotKeys.Default)
 			{
-				this.WriteElementString(z0ZzZzkjf.z0fsk, string.Empty, this.z0zfk(o.z0udk()));
+				this.WriteElementString(z0ZzZzkjf.z0fsk, string.Empty, this.z0zfk(o.MoveFocusHotKey));
 			}
-			if ((o).z0bdk() != 0)
+			if ((o).TabIndex != 0)
 			{
-				this.z0ldk(z0ZzZzvjf.z0tdk, System.Xml.XmlConvert.ToString((o).z0bdk()));
+				this.z0ldk(z0ZzZzvjf.z0tdk, System.Xml.XmlConvert.ToString((o).TabIndex));
 			}
 			// A float is left out only when it equals 0f. NaN is never equal to 0f, so it is
 			// written, as "NaN".
-			if ((o).z0vdk() != 0f)
+			if ((o).SpecifyWidth != 0f)
 			{
-				this.z0ldk(z0ZzZzskf.z0vdk, System.Xml.XmlConvert.ToString((o).z0vdk()));
+				this.z0ldk(z0ZzZzskf.z0vdk, System.Xml.XmlConvert.ToString((o).SpecifyWidth));
 			}
 			if ((uint)o.Alignment != 0u)
 			{
 				xmlWriter.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(o.Alignment));
 			}
-			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0tdk())
+			if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).AutoFixFontSize)
 			{
-				this.z0ldk(z0ZzZzeff.z0pdk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).z0tdk()));
+				this.z0ldk(z0ZzZzeff.z0pdk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextInputFieldElementBase)o).AutoFixFontSize));
 			}
-			this.z0zfk(z0ZzZzfff.z0bdk, o.z0zdk());
+			this.z0zfk(z0ZzZzfff.z0bdk, o.DefaultValue);
 			RenraNia.Writer.Expression.EventExpressionInfoList chain = o.EventExpressions;
 			int n5, j5;
 			if (chain != null && chain.Count > 0)
@@ -289,15 +289,15 @@ namespace zzz
 			{
 				this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(o.CanBeViewEncryedText));
 			}
-			this.z0zfk(z0ZzZzwjf.z0cak, o.z0fsk());
+			this.z0zfk(z0ZzZzwjf.z0cak, o.Name);
 			this.z0zfk(z0ZzZzehf.z0yqk, string.Empty, o.DisplayFormat, false, false);
 			this.z0zfk(z0ZzZzmlf.z0uak, o.ValueListItems);
-			this.z0zfk(z0ZzZzrzg.z0ask, o.z0hdk());
+			this.z0zfk(z0ZzZzrzg.z0ask, o.InnerValue);
 			if ((o).z0ndk() != 2)
 			{
 				xmlWriter.WriteElementString(z0ZzZzkdf.z0dsk, null, this.z0zfk((RenraNia.Writer.DCBooleanValue)(o).z0ndk()));
 			}
-			this.z0zfk(z0ZzZzqkf.z0fqk, o.z0jdk());
+			this.z0zfk(z0ZzZzqkf.z0fqk, o.BackgroundText);
 			if ((o).z0qsk() != 0)
 			{
 				xmlWriter.WriteElementString(z0ZzZzvgf.z0yak_jiejie20250110151206, null, this.z0zfk((o).z0qsk()));
@@ -311,32 +311,32 @@ namespace zzz
 			{
 				xmlWriter.WriteElementString(z0ZzZznkf.z0zsk, null, this.z0zfk(o.EnableHighlight));
 			}
-			if (!(o).z0zfk())
+			if (!(o).EnableUserEditInnerValue)
 			{
-				this.z0ldk(z0ZzZzxxg.z0hqk, System.Xml.XmlConvert.ToString((o).z0zfk()));
+				this.z0ldk(z0ZzZzxxg.z0hqk, System.Xml.XmlConvert.ToString((o).EnableUserEditInnerValue));
 			}
 			if (((int)(o).ShowInputFieldStateTag) != 2)
 			{
-				xmlWriter.WriteElementString(z0ZzZzexg.z0xsk_jiejie20250110151206, null, this.z0zfk((o).z0gdk()));
+				xmlWriter.WriteElementString(z0ZzZzexg.z0xsk_jiejie20250110151206, null, this.z0zfk((o).ShowInputFieldStateTag));
 			}
-			if ((o).z0fdk())
+			if ((o).AutoSetSpellCodeInDropdownList)
 			{
-				this.z0ldk(z0ZzZztxg.z0lsk, System.Xml.XmlConvert.ToString((o).z0fdk()));
+				this.z0ldk(z0ZzZztxg.z0lsk, System.Xml.XmlConvert.ToString((o).AutoSetSpellCodeInDropdownList));
 			}
-			if ((o).z0rdk() != 0)
+			if ((o).DefaultValueType != 0)
 			{
-				xmlWriter.WriteElementString(z0ZzZzxjf.z0fak, null, this.z0zfk((o).z0rdk()));
+				xmlWriter.WriteElementString(z0ZzZzxjf.z0fak, null, this.z0zfk((o).DefaultValueType));
 			}
-			if ((o).z0qdk() != 0)
+			if ((o).AdornTextType != 0)
 			{
-				xmlWriter.WriteElementString(z0ZzZzqjf.z0ydk, null, this.z0zfk((o).z0qdk()));
+				xmlWriter.WriteElementString(z0ZzZzqjf.z0ydk, null, this.z0zfk((o).AdornTextType));
 			}
 			this.z0zfk(z0ZzZzugf.z0mak, o.CustomAdornText);
 			this.z0zfk(z0ZzZzhzg.z0jdk, o.EditorControlTypeName);
 			this.z0zfk(z0ZzZzzxg.z0qdk, string.Empty, (o).LinkListBinding, false, false);
-			if (!(o).z0tdk())
+			if (!(o).EnableFieldTextColor)
 			{
-				this.z0ldk(z0ZzZznhf.z0idk, System.Xml.XmlConvert.ToString((o).z0tdk()));
+				this.z0ldk(z0ZzZznhf.z0idk, System.Xml.XmlConvert.ToString((o).EnableFieldTextColor));
 			}
 			// Left out only when the raw value is 22, so a reader must treat absence as 22.
 			if ((int)o.EditorActiveMode != 22)
@@ -373,11 +373,11 @@ namespace zzz
 			}
 			if (((int)(o).ShowFormButton) != 2)
 			{
-				xmlWriter.WriteElementString(z0ZzZzszg.z0hdk, null, this.z0zfk((o).z0ddk()));
+				xmlWriter.WriteElementString(z0ZzZzszg.z0hdk, null, this.z0zfk((o).ShowFormButton));
 			}
 			if (((int)(o).FormButtonStyle) != 1)
 			{
-				xmlWriter.WriteElementString(z0ZzZztzg.z0tsk, null, this.z0zfk((o).z0ydk()));
+				xmlWriter.WriteElementString(z0ZzZztzg.z0tsk, null, this.z0zfk((o).FormButtonStyle));
 			}
 			// Closes the element opened by WriteStartElement above. Every early return happens
 			// before that call, so no path leaves an element unclosed.

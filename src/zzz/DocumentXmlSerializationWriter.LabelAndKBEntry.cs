@@ -221,10 +221,9 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
                         XTextLabelElementBase)value).z0ldk()));
             }
 
-            if (value.z0zfk())
+            if (value.AllowUserEditCurrentPageLabelText)
             {
-                z0ldk(z0ZzZzhgf.z0adk, XmlConvert.ToString(value.z0zfk
-                    ()));
+                z0ldk(z0ZzZzhgf.z0adk, XmlConvert.ToString(value.AllowUserEditCurrentPageLabelText));
             }
 
             // -1 is the default here, so zero is still written.
@@ -233,14 +232,14 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
                 z0ldk(z0ZzZzaff.z0esk, XmlConvert.ToString(value.TitleStyleIndex));
             }
 
-            if (value.z0fdk() != 0)
+            if (value.ContactAction != 0)
             {
                 writer.WriteElementString(z0ZzZzxgf.z0udk, null,
-                    z0zfk(value.z0fdk()));
+                    z0zfk(value.ContactAction));
             }
 
-            z0zfk(z0ZzZzxhf.z0qak, value.z0hdk());
-            z0zfk(z0ZzZzyzg.z0zsk, value.z0kdk());
+            z0zfk(z0ZzZzxhf.z0qak, value.AttributeNameForContactAction);
+            z0zfk(z0ZzZzyzg.z0zsk, value.LinkTextForContactAction);
             // 32 is left out, so a reader must assume 32 when this element is missing.
             if (value.Alignment != DCContentAlignment.MiddleCenter)
             {
@@ -249,14 +248,14 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
             }
 
             // Both of these flags are written only when false.
-            if (!value.z0ldk())
+            if (!value.Multiline)
             {
-                z0ldk(z0ZzZzojf.z0ndk, XmlConvert.ToString(value.z0ldk()));
+                z0ldk(z0ZzZzojf.z0ndk, XmlConvert.ToString(value.Multiline));
             }
 
-            if (!value.z0sdk())
+            if (!value.AutoSize)
             {
-                z0ldk(z0ZzZzxxg.z0qsk, XmlConvert.ToString(value.z0sdk()));
+                z0ldk(z0ZzZzxxg.z0qsk, XmlConvert.ToString(value.AutoSize));
             }
 
             WriteEndElement(value);
@@ -689,12 +688,12 @@ public partial class DocumentXmlSerializationWriter : XmlSerializationWriter
             WriteStartElement(name, ns, value, false, null);
             if (needType)
                 WriteXsiType(z0ZzZzdlf.z0lsk, string.Empty);
-            if (value.z0ldk() != 0)
+            if (value.PageIndex != 0)
             {
-                z0ldk(z0ZzZzwxg.z0rak, XmlConvert.ToString(value.z0ldk()));
+                z0ldk(z0ZzZzwxg.z0rak, XmlConvert.ToString(value.PageIndex));
             }
 
-            z0zfk(z0ZzZzbxg.z0adk, string.Empty, value.z0zfk(), false,
+            z0zfk(z0ZzZzbxg.z0adk, string.Empty, value.Image, false,
                 false);
             WriteEndElement(value);
         }

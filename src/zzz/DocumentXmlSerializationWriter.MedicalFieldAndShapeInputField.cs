@@ -236,42 +236,42 @@ namespace zzz
 	            } else {
 	                a.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(p2.BorderTextPosition));
 	            }
-	            if (((p2.z0dsk()) 
+	            if (((p2.FastInputMode) 
 	                        == RenraNia.Writer.DCFastInputMode.Default)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(p2.z0dsk()));
+	                a.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(p2.FastInputMode));
 	            }
 	            // The check is reversed here: this flag defaults to true and is written only when
 	            // false.
 	            if ((p2.TabStop == true)) {
 	            } else {
-	                this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(p2.z0hsk()));
+	                this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(p2.TabStop));
 	            }
-	            if ((((int)(p2.z0udk())) 
+	            if ((((int)(p2.MoveFocusHotKey)) 
 	                        == 1)) {
 	            } else {
-	                this.WriteElementString(z0ZzZzkjf.z0fsk, "", this.z0zfk(p2.z0udk()));
+	                this.WriteElementString(z0ZzZzkjf.z0fsk, "", this.z0zfk(p2.MoveFocusHotKey));
 	            }
-	            if ((p2.z0bdk() == 0)) {
+	            if ((p2.TabIndex == 0)) {
 	            } else {
-	                this.z0ldk(z0ZzZzvjf.z0tdk, System.Xml.XmlConvert.ToString(p2.z0bdk()));
+	                this.z0ldk(z0ZzZzvjf.z0tdk, System.Xml.XmlConvert.ToString(p2.TabIndex));
 	            }
 	            // A float equal to 0 is omitted, and so is -0, since it compares equal to 0. NaN
 	            // is not equal to 0, so it is written, as "NaN".
-	            if ((p2.z0vdk() == 0f)) {
+	            if ((p2.SpecifyWidth == 0f)) {
 	            } else {
-	                this.z0ldk(z0ZzZzskf.z0vdk, System.Xml.XmlConvert.ToString(p2.z0vdk()));
+	                this.z0ldk(z0ZzZzskf.z0vdk, System.Xml.XmlConvert.ToString(p2.SpecifyWidth));
 	            }
 	            if ((p2.Alignment 
 	                        == System.Drawing.StringAlignment.Near)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(p2.Alignment));
 	            }
-	            if ((p2.z0tdk() == false)) {
+	            if ((p2.AutoFixFontSize == false)) {
 	            } else {
-	                this.z0ldk(z0ZzZzeff.z0pdk, System.Xml.XmlConvert.ToString(p2.z0tdk()));
+	                this.z0ldk(z0ZzZzeff.z0pdk, System.Xml.XmlConvert.ToString(p2.AutoFixFontSize));
 	            }
-	            this.z0zfk(z0ZzZzfff.z0bdk, p2.z0zdk());
+	            this.z0zfk(z0ZzZzfff.z0bdk, p2.DefaultValue);
 	            // Same rule as the other lists: null or empty writes no wrapper element.
 	            RenraNia.Writer.Expression.EventExpressionInfoList fz = p2.EventExpressions;
 	            if ((((fz != null) 
@@ -290,16 +290,16 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(p2.CanBeViewEncryedText));
 	            }
-	            this.z0zfk(z0ZzZzwjf.z0cak, p2.z0fsk());
+	            this.z0zfk(z0ZzZzwjf.z0cak, p2.Name);
 	            this.z0zfk(z0ZzZzehf.z0yqk, "", p2.DisplayFormat, false, false);
 	            this.z0zfk(z0ZzZzmlf.z0uak, p2.ValueListItems);
-	            this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0hdk());
+	            this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).InnerValue);
 	            if ((p2.z0ndk()
                             == 2)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzkdf.z0dsk, null, this.z0zfk(((RenraNia.Writer.DCBooleanValue)(p2.z0ndk()))));
 	            }
-	            this.z0zfk(z0ZzZzqkf.z0fqk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0jdk());
+	            this.z0zfk(z0ZzZzqkf.z0fqk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).BackgroundText);
 	            if ((p2.z0qsk()
                             == 0)) {
 	            } else {
@@ -583,42 +583,42 @@ namespace zzz
 	            } else {
 	                a.WriteElementString(z0ZzZzxff.z0hsk, null, this.z0zfk(p2.BorderTextPosition));
 	            }
-	            if (((p2.z0dsk()) 
+	            if (((p2.FastInputMode) 
 	                        == RenraNia.Writer.DCFastInputMode.Default)) {
 	            } else {
-	                a.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(p2.z0dsk()));
+	                a.WriteElementString(z0ZzZzrhf.z0sak, null, this.z0zfk(p2.FastInputMode));
 	            }
 	            // The check is reversed here: this flag defaults to true and is written only when
 	            // false.
 	            if ((p2.TabStop == true)) {
 	            } else {
-	                this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(p2.z0hsk()));
+	                this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(p2.TabStop));
 	            }
-	            if ((((int)(p2.z0udk())) 
+	            if ((((int)(p2.MoveFocusHotKey)) 
 	                        == 1)) {
 	            } else {
-	                this.WriteElementString(z0ZzZzkjf.z0fsk, "", this.z0zfk(p2.z0udk()));
+	                this.WriteElementString(z0ZzZzkjf.z0fsk, "", this.z0zfk(p2.MoveFocusHotKey));
 	            }
-	            if ((p2.z0bdk() == 0)) {
+	            if ((p2.TabIndex == 0)) {
 	            } else {
-	                this.z0ldk(z0ZzZzvjf.z0tdk, System.Xml.XmlConvert.ToString(p2.z0bdk()));
+	                this.z0ldk(z0ZzZzvjf.z0tdk, System.Xml.XmlConvert.ToString(p2.TabIndex));
 	            }
 	            // A float equal to 0 is omitted, and so is -0, since it compares equal to 0. NaN
 	            // is not equal to 0, so it is written, as "NaN".
-	            if ((p2.z0vdk() == 0f)) {
+	            if ((p2.SpecifyWidth == 0f)) {
 	            } else {
-	                this.z0ldk(z0ZzZzskf.z0vdk, System.Xml.XmlConvert.ToString(p2.z0vdk()));
+	                this.z0ldk(z0ZzZzskf.z0vdk, System.Xml.XmlConvert.ToString(p2.SpecifyWidth));
 	            }
 	            if ((p2.Alignment 
 	                        == System.Drawing.StringAlignment.Near)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(p2.Alignment));
 	            }
-	            if ((p2.z0tdk() == false)) {
+	            if ((p2.AutoFixFontSize == false)) {
 	            } else {
-	                this.z0ldk(z0ZzZzeff.z0pdk, System.Xml.XmlConvert.ToString(p2.z0tdk()));
+	                this.z0ldk(z0ZzZzeff.z0pdk, System.Xml.XmlConvert.ToString(p2.AutoFixFontSize));
 	            }
-	            this.z0zfk(z0ZzZzfff.z0bdk, p2.z0zdk());
+	            this.z0zfk(z0ZzZzfff.z0bdk, p2.DefaultValue);
 	            // Same rule as the other lists: null or empty writes no wrapper element.
 	            RenraNia.Writer.Expression.EventExpressionInfoList fz = p2.EventExpressions;
 	            if ((((fz != null) 
@@ -637,16 +637,16 @@ namespace zzz
 	            } else {
 	                this.z0ldk(z0ZzZzmgf.z0ssk, System.Xml.XmlConvert.ToString(p2.CanBeViewEncryedText));
 	            }
-	            this.z0zfk(z0ZzZzwjf.z0cak, p2.z0fsk());
+	            this.z0zfk(z0ZzZzwjf.z0cak, p2.Name);
 	            this.z0zfk(z0ZzZzehf.z0yqk, "", p2.DisplayFormat, false, false);
 	            this.z0zfk(z0ZzZzmlf.z0uak, p2.ValueListItems);
-	            this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0hdk());
+	            this.z0zfk(z0ZzZzrzg.z0ask, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).InnerValue);
 	            if ((p2.z0ndk()
                             == 2)) {
 	            } else {
 	                a.WriteElementString(z0ZzZzkdf.z0dsk, null, this.z0zfk(((RenraNia.Writer.DCBooleanValue)(p2.z0ndk()))));
 	            }
-	            this.z0zfk(z0ZzZzqkf.z0fqk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).z0jdk());
+	            this.z0zfk(z0ZzZzqkf.z0fqk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)(p2)).BackgroundText);
 	            if ((p2.z0qsk()
                             == 0)) {
 	            } else {
@@ -792,7 +792,7 @@ namespace zzz
 	                this.z0ldk(z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(p2.z0rdk()));
 	            }
 	            this.z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
-	            this.z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
+	            this.z0zfk(z0ZzZzwjf.z0cak, p2.Name);
 	            if ((p2.z0ydk() == true)) {
 	            } else {
 	                this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(p2.z0ydk()));

@@ -304,20 +304,20 @@ namespace zzz
             // A null TextColorValue is skipped by WriteAttribute. This must stay the first output
             // after the start tag because it is an attribute.
             WriteAttribute(z0ZzZzkhf.z0vak, "", p2.TextColorValue);
-            z0zfk(z0ZzZzpkf.z0zsk, "", p2.z0jdk(), false, false);
+            z0zfk(z0ZzZzpkf.z0zsk, "", p2.Font, false, false);
             // The defaults are 40 for z0zfk, 0F for z0fdk and 40F for z0hdk. A z0hdk of 40.5F
             // differs from the default and is written as "40.5".
-            if ((p2.z0zfk() != 40)) {
-                z0ldk(z0ZzZzzhf.z0esk, System.Xml.XmlConvert.ToString(p2.z0zfk()));
+            if ((p2.Size != 40)) {
+                z0ldk(z0ZzZzzhf.z0esk, System.Xml.XmlConvert.ToString(p2.Size));
             }
             if ((p2.AutoSize != true)) {
                 z0ldk(z0ZzZzxxg.z0qsk, System.Xml.XmlConvert.ToString(p2.AutoSize));
             }
-            if ((p2.z0fdk() != 0F)) {
-                z0ldk(z0ZzZzmjf.z0sak, System.Xml.XmlConvert.ToString(p2.z0fdk()));
+            if ((p2.MaxSize != 0F)) {
+                z0ldk(z0ZzZzmjf.z0sak, System.Xml.XmlConvert.ToString(p2.MaxSize));
             }
-            if ((p2.z0hdk() != 40F)) {
-                z0ldk(z0ZzZzzkf.z0yak, System.Xml.XmlConvert.ToString(p2.z0hdk()));
+            if ((p2.SymbolSize != 40F)) {
+                z0ldk(z0ZzZzzkf.z0yak, System.Xml.XmlConvert.ToString(p2.SymbolSize));
             }
             z0zfk(z0ZzZzsff.z0cdk, "", p2.Background, false, false);
             // This flag defaults to false and is written only when true.
@@ -603,7 +603,7 @@ namespace zzz
                 z0ldk(z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)p2).z0rdk()));
             }
             z0zfk(z0ZzZzphf.z0sak, p2.z0odk());
-            z0zfk(z0ZzZzwjf.z0cak, p2.z0pdk());
+            z0zfk(z0ZzZzwjf.z0cak, p2.Name);
             if ((((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk() != true)) {
                 z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextObjectElement)(p2)).z0ydk()));
             }
@@ -613,35 +613,35 @@ namespace zzz
                 a.WriteElementString(z0ZzZzrff.z0zak, null, z0zfk(p2.TransparentEncryptMode));
             }
             z0zfk(z0ZzZzdlf.z0ysk, p2.TransparentColorValue);
-            if ((p2.z0bdk() != true)) {
-                z0ldk(z0ZzZzrxg.z0fdk, System.Xml.XmlConvert.ToString(p2.z0bdk()));
+            if ((p2.EnableEditImageAdditionShape != true)) {
+                z0ldk(z0ZzZzrxg.z0fdk, System.Xml.XmlConvert.ToString(p2.EnableEditImageAdditionShape));
             }
             if ((p2.z0qdk() != false)) {
                 z0ldk(z0ZzZzjlf.z0vdk_jiejie20250110151206, System.Xml.XmlConvert.ToString(p2.z0qdk()));
             }
             // -1 is the default and is omitted.
-            if ((p2.z0zdk() != -1)) {
-                z0ldk(z0ZzZzuzg.z0ysk, System.Xml.XmlConvert.ToString(p2.z0zdk()));
+            if ((p2.ValueIndexOfRepeatedImage != -1)) {
+                z0ldk(z0ZzZzuzg.z0ysk, System.Xml.XmlConvert.ToString(p2.ValueIndexOfRepeatedImage));
             }
             // 2 is the default. Other values are cast to VerticalAlignStyle and written by name.
             if ((((int)p2.VAlign) != 2)) {
                 a.WriteElementString(z0ZzZzakf.z0odk, null, z0zfk(p2.VAlign));
             }
             z0zfk(z0ZzZzjgf.z0udk, p2.Title);
-            z0zfk(z0ZzZzoxg.z0lsk, p2.z0sdk());
+            z0zfk(z0ZzZzoxg.z0lsk, p2.Alt);
             if ((p2.KeepWidthHeightRate != true)) {
                 z0ldk(z0ZzZzjff.z0zsk, System.Xml.XmlConvert.ToString(p2.KeepWidthHeightRate));
             }
-            z0zfk(z0ZzZzgff.z0eak, p2.z0kdk());
-            if ((p2.z0edk() != true)) {
-                z0ldk(z0ZzZzhlf.z0mqk_jiejie20250110151206, System.Xml.XmlConvert.ToString(p2.z0edk()));
+            z0zfk(z0ZzZzgff.z0eak, p2.Source);
+            if ((p2.SaveContentInFile != true)) {
+                z0ldk(z0ZzZzhlf.z0mqk_jiejie20250110151206, System.Xml.XmlConvert.ToString(p2.SaveContentInFile));
             }
             // Width and Height have no default check and are always written, even when zero.
             z0ldk(z0ZzZzrlf.z0edk, System.Xml.XmlConvert.ToString(p2.Width));
             z0ldk(z0ZzZzfhf.z0odk, System.Xml.XmlConvert.ToString(p2.Height));
             z0zfk(z0ZzZzrxg.z0edk, "", p2.AdditionShape, false, false);
-            if ((p2.z0vdk() != false)) {
-                z0ldk(z0ZzZzqzg.z0jdk, System.Xml.XmlConvert.ToString(p2.z0vdk()));
+            if ((p2.AdditionShapeFixSize != false)) {
+                z0ldk(z0ZzZzqzg.z0jdk, System.Xml.XmlConvert.ToString(p2.AdditionShapeFixSize));
             }
             if ((p2.z0ydk() != true)) {
                 z0ldk(z0ZzZzjlf.z0ask, System.Xml.XmlConvert.ToString(p2.z0ydk()));

@@ -32,13 +32,13 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.TemperatureC
             base.WriteXsiType(z0ZzZzrgf.z0xsk, "");
         }
         // Null and empty values are both left out, so on reading back they cannot be told apart.
-        if (((o.z0gdk() != null) 
-                    && (o.z0gdk().Length > 0))) {
-            base.WriteAttribute(z0ZzZzjgf.z0udk, "", o.z0gdk());
+        if (((o.Title != null) 
+                    && (o.Title.Length > 0))) {
+            base.WriteAttribute(z0ZzZzjgf.z0udk, "", o.Title);
         }
         // These three have no empty check, unlike the guarded attributes around them.
         base.WriteAttribute(z0ZzZzokf.z0fdk, "", o.DataSourceName);
-        base.WriteAttribute(z0ZzZzelf.z0esk, "", o.z0jdk());
+        base.WriteAttribute(z0ZzZzelf.z0esk, "", o.ValueFieldName);
         base.WriteAttribute(z0ZzZzlgf.z0vdk, "", o.ParameterName);
         if (((o.Value != null) 
                     && (o.Value.Length > 0))) {
@@ -46,7 +46,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.TemperatureC
         }
         // FromChar writes the character's numeric code rather than the character itself, so a
         // reader must parse a number. This attribute is always written.
-        xmlWriter.WriteAttributeString(z0ZzZzrgf.z0fdk, null, System.Xml.Serialization.XmlSerializationWriter.FromChar(o.z0sdk()));
+        xmlWriter.WriteAttributeString(z0ZzZzrgf.z0fdk, null, System.Xml.Serialization.XmlSerializationWriter.FromChar(o.SeperatorChar));
         base.WriteEndElement(o);
     }
     /// <summary>
@@ -206,7 +206,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Data.ValueFo
         if ((o.z0kdk() != 0)) {
             xmlWriter.WriteElementString(z0ZzZzizg.z0vdk, null, this.z0zfk(((global::RenraNia.Data.ValueFormatStyle)(o.z0kdk()))));
         }
-        this.z0zfk(z0ZzZzqff.z0wak, o.z0ldk());
+        this.z0zfk(z0ZzZzqff.z0wak, o.Format);
         this.z0zfk(z0ZzZzdjf.z0rak, o.NoneText);
         base.WriteEndElement(o);
     }
@@ -603,7 +603,7 @@ protected internal void z0zfk(string n, string ns, global::RenraNia.Writer.Dom.X
             this.z0ldk(z0ZzZzdjf.z0wqk, System.Xml.XmlConvert.ToString(o.z0rdk()));
         }
         this.z0zfk(z0ZzZzphf.z0sak, o.z0odk());
-        this.z0zfk(z0ZzZzwjf.z0cak, o.z0pdk());
+        this.z0zfk(z0ZzZzwjf.z0cak, o.Name);
         if ((o.z0ydk() != true)) {
             this.z0ldk(z0ZzZzzlf.z0ndk, System.Xml.XmlConvert.ToString(o.z0ydk()));
         }

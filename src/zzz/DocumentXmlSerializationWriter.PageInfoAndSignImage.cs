@@ -131,8 +131,8 @@ namespace zzz {
                 this.z0ldk(z0ZzZzvlf.z0wqk, System.Xml.XmlConvert.ToString(value.AutoHeight));
             }
             this.z0ldk(z0ZzZzfhf.z0odk, System.Xml.XmlConvert.ToString(value.Height));
-            if ((value.z0hdk() != 0)) {
-                this.z0ldk(z0ZzZzzhf.z0eak, System.Xml.XmlConvert.ToString(value.z0hdk()));
+            if ((value.PageIndexFix != 0)) {
+                this.z0ldk(z0ZzZzzhf.z0eak, System.Xml.XmlConvert.ToString(value.PageIndexFix));
             }
             // ChangePageIndexMidway defaults to true, so only false is written.
             if ((value.ChangePageIndexMidway == false)) {
@@ -147,7 +147,7 @@ namespace zzz {
             if ((value.DisplayFormat != RenraNia.Drawing.ParagraphListStyle.ListNumberStyle)) {
                 writer.WriteElementString(z0ZzZzehf.z0yqk, null, this.z0zfk(value.DisplayFormat));
             }
-            this.z0zfk(z0ZzZzylf.z0pdk, value.z0zfk());
+            this.z0zfk(z0ZzZzylf.z0pdk, value.FormatString);
             this.z0zfk(z0ZzZzkkf.z0bsk, value.SpecifyPageIndexTextList);
             this.WriteEndElement(value);
         }
@@ -210,8 +210,8 @@ namespace zzz {
             }
             // Every attribute of this element must be written here, before the Attributes wrapper
             // below, because XmlWriter rejects an attribute once a child element has started.
-            this.WriteAttribute(z0ZzZzalf.z0dsk, string.Empty, value.z0idk());
-            this.WriteAttribute(z0ZzZzhjf.z0jdk, string.Empty, value.z0rdk());
+            this.WriteAttribute(z0ZzZzalf.z0dsk, string.Empty, value.SignUserName);
+            this.WriteAttribute(z0ZzZzhjf.z0jdk, string.Empty, value.SignClientName);
             this.WriteAttribute(z0ZzZzqjf.z0usk_jiejie20250110151206, string.Empty, value.SignMessage);
             this.WriteAttribute(z0ZzZzmzg.z0wsk, string.Empty, value.SignErrorMessage);
             // The sign mode defaults to Default. Any other value is written as its DCCASignMode text.
@@ -221,10 +221,10 @@ namespace zzz {
             this.WriteAttribute(z0ZzZznff.z0csk, string.Empty, value.SignProviderName);
             // This time attribute has no default check. It is always written, in XML Schema
             // date-time form.
-            writer.WriteAttributeString(z0ZzZzcjf.z0odk, null, System.Xml.Serialization.XmlSerializationWriter.FromDateTime(value.z0zfk()));
+            writer.WriteAttributeString(z0ZzZzcjf.z0odk, null, System.Xml.Serialization.XmlSerializationWriter.FromDateTime(value.SignTime));
             // This flag is written only when true.
-            if ((value.z0ldk() == true)) {
-                writer.WriteAttributeString(z0ZzZzszg.z0jak, null, System.Xml.XmlConvert.ToString(value.z0ldk()));
+            if ((value.UseInnerSignProvider == true)) {
+                writer.WriteAttributeString(z0ZzZzszg.z0jak, null, System.Xml.XmlConvert.ToString(value.UseInnerSignProvider));
             }
             // The signature range defaults to None. Any other value is written as its
             // DCSignRange text.
@@ -302,11 +302,11 @@ namespace zzz {
             this.z0zfk(z0ZzZzgzg.z0sak, ((RenraNia.Writer.Dom.XTextObjectElement)value).z0qdk());
             this.z0ldk(z0ZzZzrlf.z0edk, System.Xml.XmlConvert.ToString(value.Width));
             this.z0ldk(z0ZzZzfhf.z0odk, System.Xml.XmlConvert.ToString(value.Height));
-            this.z0zfk(z0ZzZzajf.z0psk, value.z0sdk());
+            this.z0zfk(z0ZzZzajf.z0psk, value.SignUserID);
             // Each byte array is written as Base64 text. Raw writing skips escaping, which the
             // Base64 alphabet never needs.
-            this.WriteElementStringRaw(z0ZzZzjlf.z0tsk, string.Empty, System.Xml.Serialization.XmlSerializationWriter.FromByteArrayBase64(value.z0ydk()));
-            this.WriteElementStringRaw(z0ZzZzqxg.z0isk, string.Empty, System.Xml.Serialization.XmlSerializationWriter.FromByteArrayBase64(value.z0tdk()));
+            this.WriteElementStringRaw(z0ZzZzjlf.z0tsk, string.Empty, System.Xml.Serialization.XmlSerializationWriter.FromByteArrayBase64(value.LastVerifyResult));
+            this.WriteElementStringRaw(z0ZzZzqxg.z0isk, string.Empty, System.Xml.Serialization.XmlSerializationWriter.FromByteArrayBase64(value.DataForSelfCheck));
             this.WriteElementStringRaw(z0ZzZzhlf.z0rdk, string.Empty, System.Xml.Serialization.XmlSerializationWriter.FromByteArrayBase64(value.z0edk()));
             this.z0zfk(z0ZzZzjgf.z0udk, value.Title);
             this.WriteEndElement(value);

@@ -533,9 +533,9 @@ namespace zzz
                 this.WriteXsiType(z0ZzZzkgf.z0dak, "");
             }
             this.z0zfk(z0ZzZzrff.z0sdk, o.ColorString);
-            if (o.z0sdk() != 1f)
+            if (o.Width != 1f)
             {
-                this.z0ldk(z0ZzZzrlf.z0edk, System.Xml.XmlConvert.ToString(o.z0sdk()));
+                this.z0ldk(z0ZzZzrlf.z0edk, System.Xml.XmlConvert.ToString(o.Width));
             }
             if (o.DashStyle != 0)
             {
@@ -561,9 +561,9 @@ namespace zzz
             {
                 this.z0ldk(z0ZzZzjlf.z0gsk, System.Xml.XmlConvert.ToString(o.MiterLimit));
             }
-            if (o.z0gdk() != 0)
+            if (o.Alignment != 0)
             {
-                writer.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(o.z0gdk()));
+                writer.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk(o.Alignment));
             }
             this.WriteEndElement(o);
         }

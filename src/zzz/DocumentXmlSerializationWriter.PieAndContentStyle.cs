@@ -126,7 +126,7 @@ namespace zzz
                 z0ldk(z0ZzZzdjf.z0wqk, XmlConvert.ToString(((o)).z0rdk()));
             }
             z0zfk(z0ZzZzphf.z0sak, ((o)).z0odk());
-            z0zfk(z0ZzZzwjf.z0cak, ((o)).z0pdk());
+            z0zfk(z0ZzZzwjf.z0cak, ((o)).Name);
             if (o.z0ydk() != true)
             {
                 z0ldk(z0ZzZzzlf.z0ndk, XmlConvert.ToString(o.z0ydk()));
@@ -501,9 +501,9 @@ namespace zzz
             }
 
             z0zfk(z0ZzZzlzg.z0msk, ((o)).Cursor);
-            if (((o)).z0lsk() != -1)
+            if (((o)).DeleterIndex != -1)
             {
-                z0ldk(z0ZzZzrhf.z0dqk, XmlConvert.ToString(((o)).z0lsk()));
+                z0ldk(z0ZzZzrhf.z0dqk, XmlConvert.ToString(((o)).DeleterIndex));
             }
             z0zfk(z0ZzZzwjf.z0cak, ((o)).Name);
             z0zfk(z0ZzZzplf.z0psk, ((o)).Link);

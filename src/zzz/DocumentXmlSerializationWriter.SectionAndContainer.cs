@@ -48,8 +48,8 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextContainerElement)(element)).z0edk() != 0)) {
                 writer.WriteAttributeString(z0ZzZzixg.z0jdk, null, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContainerElement)(element)).z0edk()));
             }
-            if ((element.z0gdk() == true)) {
-                writer.WriteAttributeString(z0ZzZznff.z0wdk, null, System.Xml.XmlConvert.ToString(element.z0gdk()));
+            if ((element.EnabledTransprentEncrypt == true)) {
+                writer.WriteAttributeString(z0ZzZznff.z0wdk, null, System.Xml.XmlConvert.ToString(element.EnabledTransprentEncrypt));
             }
             // Null and empty lists both produce no wrapper element, so a reader cannot tell them
             // apart. The same holds for the other lists below.
@@ -202,30 +202,30 @@ namespace zzz {
             if ((((RenraNia.Writer.Dom.XTextContentElement)(element)).z0kdk() != 0F)) {
                 this.z0ldk(z0ZzZzrhf.z0vak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContentElement)(element)).z0kdk()));
             }
-            if ((element.z0rdk() == true)) {
-                this.z0ldk(z0ZzZzczg.z0sdk, System.Xml.XmlConvert.ToString(element.z0rdk()));
+            if ((element.NewPage == true)) {
+                this.z0ldk(z0ZzZzczg.z0sdk, System.Xml.XmlConvert.ToString(element.NewPage));
             }
-            if ((element.z0kdk() == true)) {
-                this.z0ldk(z0ZzZzrkf.z0kqk, System.Xml.XmlConvert.ToString(element.z0kdk()));
+            if ((element.InsertEmptyPageForNewPage == true)) {
+                this.z0ldk(z0ZzZzrkf.z0kqk, System.Xml.XmlConvert.ToString(element.InsertEmptyPageForNewPage));
             }
-            if ((element.z0ddk() == false)) {
-                this.z0ldk(z0ZzZzckf.z0tsk, System.Xml.XmlConvert.ToString(element.z0ddk()));
+            if ((element.ExpendForDataBinding == false)) {
+                this.z0ldk(z0ZzZzckf.z0tsk, System.Xml.XmlConvert.ToString(element.ExpendForDataBinding));
             }
             this.z0zfk(z0ZzZzbxg.z0sdk, element.ForeColorValueForCollapsed);
-            if ((element.z0qdk() == true)) {
-                this.z0ldk(z0ZzZzdkf.z0fak, System.Xml.XmlConvert.ToString(element.z0qdk()));
+            if ((element.EnableCollapse == true)) {
+                this.z0ldk(z0ZzZzdkf.z0fak, System.Xml.XmlConvert.ToString(element.EnableCollapse));
             }
-            if ((element.z0wdk() == true)) {
-                this.z0ldk(z0ZzZzrhf.z0odk, System.Xml.XmlConvert.ToString(element.z0wdk()));
+            if ((element.IsCollapsed == true)) {
+                this.z0ldk(z0ZzZzrhf.z0odk, System.Xml.XmlConvert.ToString(element.IsCollapsed));
             }
             this.z0zfk(z0ZzZzjgf.z0udk, element.z0edk());
             if ((element.CompressOwnerLineSpacing == true)) {
                 this.z0ldk(z0ZzZzvgf.z0mdk, System.Xml.XmlConvert.ToString(element.CompressOwnerLineSpacing));
             }
-            if ((element.z0sdk() != 0F)) {
-                this.z0ldk(z0ZzZzrkf.z0jqk, System.Xml.XmlConvert.ToString(element.z0sdk()));
+            if ((element.SpecifyHeight != 0F)) {
+                this.z0ldk(z0ZzZzrkf.z0jqk, System.Xml.XmlConvert.ToString(element.SpecifyHeight));
             }
-            this.z0zfk(z0ZzZzwjf.z0cak, element.z0zfk());
+            this.z0zfk(z0ZzZzwjf.z0cak, element.Name);
             // Closes the element opened by WriteStartElement above. Any early return after that
             // call would leave the output unbalanced.
             this.WriteEndElement(element);

@@ -44,8 +44,8 @@ namespace zzz {
                 if ((((RenraNia.Writer.Dom.XTextContainerElement)(o)).z0edk() != 0)) {
                     writer.WriteAttributeString(z0ZzZzixg.z0jdk, null, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContainerElement)(o)).z0edk()));
                 }
-                if ((o.z0gdk() != false)) {
-                    writer.WriteAttributeString(z0ZzZznff.z0wdk, null, System.Xml.XmlConvert.ToString(o.z0gdk()));
+                if ((o.EnabledTransprentEncrypt != false)) {
+                    writer.WriteAttributeString(z0ZzZznff.z0wdk, null, System.Xml.XmlConvert.ToString(o.EnabledTransprentEncrypt));
                 }
                 RenraNia.Writer.Dom.XAttributeList attributes = o.Attributes;
                 // A null list and an empty list both produce no Attributes wrapper, so a reader
@@ -210,22 +210,22 @@ namespace zzz {
                 if ((((RenraNia.Writer.Dom.XTextContentElement)(o)).z0kdk() != 0F)) {
                     this.z0ldk(z0ZzZzrhf.z0vak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContentElement)(o)).z0kdk()));
                 }
-                if ((o.z0rdk() != false)) {
-                    this.z0ldk(z0ZzZzczg.z0sdk, System.Xml.XmlConvert.ToString(o.z0rdk()));
+                if ((o.NewPage != false)) {
+                    this.z0ldk(z0ZzZzczg.z0sdk, System.Xml.XmlConvert.ToString(o.NewPage));
                 }
-                if ((o.z0kdk() != false)) {
-                    this.z0ldk(z0ZzZzrkf.z0kqk, System.Xml.XmlConvert.ToString(o.z0kdk()));
+                if ((o.InsertEmptyPageForNewPage != false)) {
+                    this.z0ldk(z0ZzZzrkf.z0kqk, System.Xml.XmlConvert.ToString(o.InsertEmptyPageForNewPage));
                 }
                 // UserCanEdit defaults to true, so it is written only when false.
-                if ((o.z0ddk() != true)) {
-                    this.z0ldk("UserCanEdit", System.Xml.XmlConvert.ToString(o.z0ddk()));
+                if ((o.ExpendForDataBinding != true)) {
+                    this.z0ldk("UserCanEdit", System.Xml.XmlConvert.ToString(o.ExpendForDataBinding));
                 }
                 this.z0zfk(z0ZzZzbxg.z0sdk, o.ForeColorValueForCollapsed);
-                if ((o.z0qdk() != false)) {
-                    this.z0ldk(z0ZzZzdkf.z0fak, System.Xml.XmlConvert.ToString(o.z0qdk()));
+                if ((o.EnableCollapse != false)) {
+                    this.z0ldk(z0ZzZzdkf.z0fak, System.Xml.XmlConvert.ToString(o.EnableCollapse));
                 }
-                if ((o.z0wdk() != false)) {
-                    this.z0ldk(z0ZzZzrhf.z0odk, System.Xml.XmlConvert.ToString(o.z0wdk()));
+                if ((o.IsCollapsed != false)) {
+                    this.z0ldk(z0ZzZzrhf.z0odk, System.Xml.XmlConvert.ToString(o.IsCollapsed));
                 }
                 this.z0zfk("BackImage", o.z0edk());
                 if ((o.CompressOwnerLineSpacing != false)) {
@@ -233,10 +233,10 @@ namespace zzz {
                 }
                 // XmlConvert formats numbers in the invariant culture, so a scale of 1.5 is
                 // written as "1.5" and not "1,5", whatever the current locale.
-                if ((o.z0sdk() != 0F)) {
-                    this.z0ldk(z0ZzZzrkf.z0jqk, System.Xml.XmlConvert.ToString(o.z0sdk()));
+                if ((o.SpecifyHeight != 0F)) {
+                    this.z0ldk(z0ZzZzrkf.z0jqk, System.Xml.XmlConvert.ToString(o.SpecifyHeight));
                 }
-                this.z0zfk("ToolTipForFirstLine", o.z0zfk());
+                this.z0zfk("ToolTipForFirstLine", o.Name);
                 this.z0zfk(z0ZzZzhdf.z0isk, o.DocumentID);
                 if ((o.Printed != false)) {
                     this.z0ldk(z0ZzZzmgf.z0cak, System.Xml.XmlConvert.ToString(o.Printed));
@@ -614,7 +614,7 @@ namespace zzz {
                 }
                 this.WriteStartElement(name, ns, o, false, null);
                 if ((needType == true)) this.WriteXsiType(@"cs", "");
-                this.z0zfk(z0ZzZzbxg.z0gak, o.z0zfk());
+                this.z0zfk(z0ZzZzbxg.z0gak, o.SourceID);
                 this.z0zfk(z0ZzZzfzg.z0osk, o.SourcePropertyName);
                 this.z0zfk("DescElement", o.DescPropertyName);
                 if ((o.IgnoreChildElements != true)) {

@@ -227,8 +227,8 @@ namespace zzz {
 				this.z0ldk(z0ZzZzcxg.z0xdk, global::System.Xml.XmlConvert.ToString(o.Deleteable));
 			}
 
-			if ((((o).z0edk()))) {
-				this.z0ldk(z0ZzZzaff.z0jqk, global::System.Xml.XmlConvert.ToString(((o).z0edk())));
+			if ((((o).AllowReBindingDataSource))) {
+				this.z0ldk(z0ZzZzaff.z0jqk, global::System.Xml.XmlConvert.ToString(((o).AllowReBindingDataSource)));
 			}
 
 			this.z0zfk(z0ZzZzxlf.z0kak, ((o).z0qsk()));
@@ -238,45 +238,45 @@ namespace zzz {
 				xmlWriter.WriteElementString(z0ZzZzmxg.z0eak, null, this.z0zfk((((global::RenraNia.Writer.Dom.DCTableAlignment)((o).z0cdk())))));
 			}
 
-			if ((((o).z0sdk()))) {
-				this.z0ldk(z0ZzZzvgf.z0mdk, global::System.Xml.XmlConvert.ToString(((o).z0sdk())));
+			if ((((o).CompressOwnerLineSpacing))) {
+				this.z0ldk(z0ZzZzvgf.z0mdk, global::System.Xml.XmlConvert.ToString(((o).CompressOwnerLineSpacing)));
 			}
 
 			// These flags are written only when false, while the flags above are written only when
 			// true. The direction of each test marks which value counts as the default for that
 			// field.
-			if (!((o).z0mdk())) {
-				this.z0ldk(z0ZzZzkhf.z0csk, global::System.Xml.XmlConvert.ToString(((o).z0mdk())));
+			if (!((o).HoldWholeLine)) {
+				this.z0ldk(z0ZzZzkhf.z0csk, global::System.Xml.XmlConvert.ToString(((o).HoldWholeLine)));
 			}
 
 			if (o.PrintBothBorderWhenJumpPrint) {
 				this.z0ldk(z0ZzZzsjf.z0idk, global::System.Xml.XmlConvert.ToString(o.PrintBothBorderWhenJumpPrint));
 			}
 
-			if (!((o).z0ddk())) {
-				this.z0ldk(z0ZzZzbhf.z0wak, global::System.Xml.XmlConvert.ToString(((o).z0ddk())));
+			if (!((o).AllowUserDeleteRow)) {
+				this.z0ldk(z0ZzZzbhf.z0wak, global::System.Xml.XmlConvert.ToString(((o).AllowUserDeleteRow)));
 			}
 
-			if (!((o).z0tdk())) {
-				this.z0ldk(z0ZzZzkhf.z0esk, global::System.Xml.XmlConvert.ToString(((o).z0tdk())));
+			if (!((o).AllowUserInsertRow)) {
+				this.z0ldk(z0ZzZzkhf.z0esk, global::System.Xml.XmlConvert.ToString(((o).AllowUserInsertRow)));
 			}
 
-			if ((((o).z0qdk()))) {
-				this.z0ldk(z0ZzZzpjf.z0rqk, global::System.Xml.XmlConvert.ToString(((o).z0qdk())));
+			if ((((o).AllowUserToResizeEvenInFormViewMode))) {
+				this.z0ldk(z0ZzZzpjf.z0rqk, global::System.Xml.XmlConvert.ToString(((o).AllowUserToResizeEvenInFormViewMode)));
 			}
 
-			if (!((o).z0idk())) {
-				this.z0ldk(z0ZzZzmhf.z0hdk, global::System.Xml.XmlConvert.ToString(((o).z0idk())));
+			if (!((o).AllowUserToResizeColumns)) {
+				this.z0ldk(z0ZzZzmhf.z0hdk, global::System.Xml.XmlConvert.ToString(((o).AllowUserToResizeColumns)));
 			}
 
-			if (!((o).z0hsk())) {
-				this.z0ldk(z0ZzZzixg.z0tsk, global::System.Xml.XmlConvert.ToString(((o).z0hsk())));
+			if (!((o).AllowUserToResizeRows)) {
+				this.z0ldk(z0ZzZzixg.z0tsk, global::System.Xml.XmlConvert.ToString(((o).AllowUserToResizeRows)));
 			}
 
 			// A value of 2 is left out. Any other value is cast to DCBooleanValue and must be a
 			// named member of it.
 			if (!(((int)o.ShowCellNoneBorder) == 2)) {
-				xmlWriter.WriteElementString(z0ZzZzijf.z0hdk, null, this.z0zfk(o.z0gsk()));
+				xmlWriter.WriteElementString(z0ZzZzijf.z0hdk, null, this.z0zfk(o.ShowCellNoneBorder));
 			}
 
 			// This is an exact float comparison. Only 0 and -0 are skipped; a tiny nonzero value
@@ -302,13 +302,13 @@ namespace zzz {
 			}
 			// Zero is left out. Any other value is cast to TableSubfieldMode before it is
 			// converted to text.
-			if ((((o).z0ask()) != 0)) {
-				xmlWriter.WriteElementString(z0ZzZzxlf.z0cdk_jiejie20250110151206, null, this.z0zfk((o).z0ask()));
+			if ((((o).SubfieldMode) != 0)) {
+				xmlWriter.WriteElementString(z0ZzZzxlf.z0cdk_jiejie20250110151206, null, this.z0zfk((o).SubfieldMode));
 			}
 
 			// The default is 1. Zero and every other value are written.
-			if (!(o.z0lsk() == 1)) {
-				this.z0ldk(z0ZzZzuzg.z0esk, global::System.Xml.XmlConvert.ToString(o.z0lsk()));
+			if (!(o.SubfieldNumber == 1)) {
+				this.z0ldk(z0ZzZzuzg.z0esk, global::System.Xml.XmlConvert.ToString(o.SubfieldNumber));
 			}
 
 			this.WriteEndElement(o);

@@ -39,8 +39,8 @@ namespace zzz
             // Zero is omitted because it is taken to be the reload default. Changing the default
             // on the item without changing this check would silently drop saved zeros or write
             // redundant ones.
-            if ((item.z0zfk() != 0)) {
-                z0kdk.WriteAttributeString(z0ZzZzvjf.z0gak, null, System.Xml.XmlConvert.ToString(item.z0zfk()));
+            if ((item.Value != 0)) {
+                z0kdk.WriteAttributeString(z0ZzZzvjf.z0gak, null, System.Xml.XmlConvert.ToString(item.Value));
             }
             this.WriteEndElement(item);
         }
@@ -234,17 +234,17 @@ namespace zzz
             if ((((RenraNia.Writer.Dom.XTextContentElement)(item)).z0kdk() != 0f)) {
                 this.z0ldk(z0ZzZzrhf.z0vak, System.Xml.XmlConvert.ToString(((RenraNia.Writer.Dom.XTextContentElement)(item)).z0kdk()));
             }
-            if ((item.z0pdk() != true)) {
-                this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(item.z0pdk()));
+            if ((item.TabStop != true)) {
+                this.z0ldk(z0ZzZzrjf.z0isk, System.Xml.XmlConvert.ToString(item.TabStop));
             }
             if ((item.BorderPrintedWhenJumpPrint == true)) {
                 this.z0ldk(z0ZzZzqff.z0yak, System.Xml.XmlConvert.ToString(item.BorderPrintedWhenJumpPrint));
             }
-            if ((item.z0mdk() == true)) {
-                this.z0ldk(z0ZzZzskf.z0sqk, System.Xml.XmlConvert.ToString(item.z0mdk()));
+            if ((item.StressBorder == true)) {
+                this.z0ldk(z0ZzZzskf.z0sqk, System.Xml.XmlConvert.ToString(item.StressBorder));
             }
-            if ((item.z0idk() != 0)) {
-                z0kdk.WriteElementString(z0ZzZzwgf.z0esk, null, this.z0zfk(item.z0idk()));
+            if ((item.AutoFixFontSizeMode != 0)) {
+                z0kdk.WriteElementString(z0ZzZzwgf.z0esk, null, this.z0zfk(item.AutoFixFontSizeMode));
             }
             if ((item.AutoFixFontSize == true)) {
                 this.z0ldk(z0ZzZzeff.z0pdk, System.Xml.XmlConvert.ToString(item.AutoFixFontSize));
@@ -254,15 +254,15 @@ namespace zzz
             if ((item.MoveFocusHotKey != RenraNia.Writer.MoveFocusHotKeys.Default)) {
                 this.WriteElementString(z0ZzZzkjf.z0fsk, @"", this.z0zfk(item.MoveFocusHotKey));
             }
-            if ((item.z0qdk() != 0)) {
-                z0kdk.WriteElementString(z0ZzZznff.z0cdk, null, this.z0zfk(item.z0qdk()));
+            if ((item.SlantSplitLineStyle != 0)) {
+                z0kdk.WriteElementString(z0ZzZznff.z0cdk, null, this.z0zfk(item.SlantSplitLineStyle));
             }
             // The default here is 1, not 0, for both this value and the next.
             if ((item.z0udk() != 1)) {
                 this.z0ldk(z0ZzZzuhf.z0yqk, System.Xml.XmlConvert.ToString(item.z0udk()));
             }
-            if ((item.z0ddk() != 1)) {
-                this.z0ldk(z0ZzZzcjf.z0usk, System.Xml.XmlConvert.ToString(item.z0ddk()));
+            if ((item.ColSpan != 1)) {
+                this.z0ldk(z0ZzZzcjf.z0usk, System.Xml.XmlConvert.ToString(item.ColSpan));
             }
             // Design row and column indexes are zero-based, so only a position other than the
             // first row or column is saved.
@@ -273,10 +273,10 @@ namespace zzz
                 this.z0ldk(z0ZzZzxhf.z0aqk, System.Xml.XmlConvert.ToString(item.DesignColIndex));
             }
             this.z0zfk(z0ZzZzzjf.z0dsk, item.Expression);
-            if ((item.z0sdk() == true)) {
-                this.z0ldk(z0ZzZzyff.z0sak, System.Xml.XmlConvert.ToString(item.z0sdk()));
+            if ((item.MirrorViewForCrossPage == true)) {
+                this.z0ldk(z0ZzZzyff.z0sak, System.Xml.XmlConvert.ToString(item.MirrorViewForCrossPage));
             }
-            if ((item.z0ldk() != 0)) {
+            if ((item.CloneType != 0)) {
                 z0kdk.WriteElementString(z0ZzZzegf.z0psk, null, this.z0zfk(item.CloneType));
             }
             this.WriteEndElement(item);
@@ -400,7 +400,7 @@ namespace zzz
                 this.z0ldk(z0ZzZzexg.z0esk, System.Xml.XmlConvert.ToString(item.z0kdk()));
             }
             this.z0zfk(z0ZzZzpjf.z0uak, item.TickTextList);
-            this.z0zfk(z0ZzZzthf.z0zsk, item.z0ldk());
+            this.z0zfk(z0ZzZzthf.z0zsk, item.Text);
             if ((item.GetUsedHeight() != 100F)) {
                 this.z0ldk(z0ZzZzfhf.z0odk, System.Xml.XmlConvert.ToString(item.GetUsedHeight()));
             }
@@ -561,15 +561,15 @@ namespace zzz
             this.WriteAttribute(z0ZzZzwjf.z0cak, @"", item.Name);
             // Both dates are left out when their ticks equal this fixed sentinel. Any other value
             // is written, including DateTime.MinValue, whose ticks are 0.
-            if ((item.z0wdk().Ticks != 599266080000000000L)) {
-                z0kdk.WriteAttributeString(z0ZzZzlgf.z0hdk, null, FromDateTime(item.z0wdk()));
+            if ((item.StartTime.Ticks != 599266080000000000L)) {
+                z0kdk.WriteAttributeString(z0ZzZzlgf.z0hdk, null, FromDateTime(item.StartTime));
             }
-            if ((item.z0ddk().Ticks != 599266080000000000L)) {
-                z0kdk.WriteAttributeString(z0ZzZzfgf.z0sqk, null, FromDateTime(item.z0ddk()));
+            if ((item.EndTime.Ticks != 599266080000000000L)) {
+                z0kdk.WriteAttributeString(z0ZzZzfgf.z0sqk, null, FromDateTime(item.EndTime));
             }
             // Written only when false. Reload treats a missing attribute as true.
-            if ((item.z0kdk() != true)) {
-                z0kdk.WriteAttributeString(z0ZzZzhjf.z0jsk, null, System.Xml.XmlConvert.ToString(item.z0kdk()));
+            if ((item.AlignToGrid != true)) {
+                z0kdk.WriteAttributeString(z0ZzZzhjf.z0jsk, null, System.Xml.XmlConvert.ToString(item.AlignToGrid));
             }
             // The grid line style is written as an attribute, not a child element, so it must stay
             // ahead of the Ticks list.
@@ -583,8 +583,8 @@ namespace zzz
             if ((item.z0rdk_jiejie20250110151206() != 0F)) {
                 z0kdk.WriteAttributeString(z0ZzZzoxg.z0bak, null, System.Xml.XmlConvert.ToString(item.z0rdk_jiejie20250110151206()));
             }
-            if ((item.z0tdk() != 0)) {
-                z0kdk.WriteAttributeString(z0ZzZzkzg.z0wsk, null, System.Xml.XmlConvert.ToString(item.z0tdk()));
+            if ((item.AutoTickStepSeconds != 0)) {
+                z0kdk.WriteAttributeString(z0ZzZzkzg.z0wsk, null, System.Xml.XmlConvert.ToString(item.AutoTickStepSeconds));
             }
             this.WriteAttribute(z0ZzZzvhf.z0ldk, @"", item.AutoTickFormatString);
             RenraNia.TemperatureChart.TickInfoList ticks = item.Ticks;

@@ -41,24 +41,24 @@ namespace zzz {
             if ((needType == true)) {
                 WriteXsiType(z0ZzZzmlf.z0dsk, string.Empty);
             }
-            if ((o.z0fdk() != 0)) {
-                z0ldk(z0ZzZzulf.z0oak, System.Xml.XmlConvert.ToString(o.z0fdk()));
+            if ((o.SubDocumentSpacing != 0)) {
+                z0ldk(z0ZzZzulf.z0oak, System.Xml.XmlConvert.ToString(o.SubDocumentSpacing));
             }
             // The default here is true, so the value is written only when it is false.
-            if ((o.z0hdk() != true)) {
-                z0ldk(z0ZzZzkkf.z0gdk, System.Xml.XmlConvert.ToString(o.z0hdk()));
+            if ((o.AllowSave != true)) {
+                z0ldk(z0ZzZzkkf.z0gdk, System.Xml.XmlConvert.ToString(o.AllowSave));
             }
-            if ((o.z0jdk() != false)) {
-                z0ldk(z0ZzZzoxg.z0rdk, System.Xml.XmlConvert.ToString(o.z0jdk()));
+            if ((o.Readonly != false)) {
+                z0ldk(z0ZzZzoxg.z0rdk, System.Xml.XmlConvert.ToString(o.Readonly));
             }
-            if ((o.z0zfk() != false)) {
-                z0ldk(z0ZzZzjlf.z0rdk, System.Xml.XmlConvert.ToString(o.z0zfk()));
+            if ((o.Locked != false)) {
+                z0ldk(z0ZzZzjlf.z0rdk, System.Xml.XmlConvert.ToString(o.Locked));
             }
-            if ((o.z0ddk() != false)) {
-                z0ldk(z0ZzZzgff.z0nak, System.Xml.XmlConvert.ToString(o.z0ddk()));
+            if ((o.EnablePermission != false)) {
+                z0ldk(z0ZzZzgff.z0nak, System.Xml.XmlConvert.ToString(o.EnablePermission));
             }
-            if ((o.z0ldk() != false)) {
-                z0ldk(z0ZzZzczg.z0sdk, System.Xml.XmlConvert.ToString(o.z0ldk()));
+            if ((o.NewPage != false)) {
+                z0ldk(z0ZzZzczg.z0sdk, System.Xml.XmlConvert.ToString(o.NewPage));
             }
             // The two colour values are passed on without any default check in this method.
             z0zfk(z0ZzZzmlf.z0wsk, o.BorderColorValue);
@@ -234,8 +234,8 @@ namespace zzz {
             if ((o.PrintAsText == true)) {
                 z0ldk(z0ZzZzslf.z0idk_jiejie20250110151206, System.Xml.XmlConvert.ToString(o.PrintAsText));
             }
-            if ((o.z0gdk() != false)) {
-                z0ldk(z0ZzZzxxg.z0qsk, System.Xml.XmlConvert.ToString(o.z0gdk()));
+            if ((o.AutoSize != false)) {
+                z0ldk(z0ZzZzxxg.z0qsk, System.Xml.XmlConvert.ToString(o.AutoSize));
             }
             // These nested objects go to their own overloads with isNullable false. Each overload
             // returns without writing when its object is null.
@@ -248,7 +248,7 @@ namespace zzz {
             z0ldk(z0ZzZzfhf.z0odk, System.Xml.XmlConvert.ToString(o.Height));
             z0zfk(z0ZzZzthf.z0zsk, o.Text);
             z0zfk(z0ZzZzrzg.z0xdk, o.ScriptTextForClick);
-            z0zfk(z0ZzZzlzg.z0wsk, o.z0zfk());
+            z0zfk(z0ZzZzlzg.z0wsk, o.CommandName);
             WriteEndElement(o);
         }
         
@@ -305,13 +305,13 @@ namespace zzz {
             if ((o.Readonly != false)) {
                 z0ldk(z0ZzZzoxg.z0rdk, System.Xml.XmlConvert.ToString(o.Readonly));
             }
-            if ((o.z0pdk() != 0)) {
-                z0ldk(z0ZzZztjf.z0osk, System.Xml.XmlConvert.ToString(o.z0pdk()));
+            if ((o.ExtendDaysForTimeLine != 0)) {
+                z0ldk(z0ZzZztjf.z0osk, System.Xml.XmlConvert.ToString(o.ExtendDaysForTimeLine));
             }
-            z0zfk(z0ZzZzxhf.z0jak, o.z0jdk());
+            z0zfk(z0ZzZzxhf.z0jak, o.IllegalTextEndCharForLinux);
             z0zfk(z0ZzZzklf.z0nsk, o.TitleForToolTip);
-            if ((o.z0zdk() != false)) {
-                z0ldk(z0ZzZzezg.z0dqk, System.Xml.XmlConvert.ToString(o.z0zdk()));
+            if ((o.EnableCustomValuePointSymbol != false)) {
+                z0ldk(z0ZzZzezg.z0dqk, System.Xml.XmlConvert.ToString(o.EnableCustomValuePointSymbol));
             }
             // Far is the default alignment here, not Near, so Near and Center are the values that
             // get written.
@@ -332,11 +332,11 @@ namespace zzz {
             if ((o.z0hdk() != 2)) {
                 writer.WriteElementString(z0ZzZzkkf.z0eak, null, z0zfk(((RenraNia.TemperatureChart.DCTimeUnit)(o.z0hdk()))));
             }
-            if ((o.z0vdk() != 0)) {
-                z0ldk(z0ZzZzikf.z0dak, System.Xml.XmlConvert.ToString(o.z0vdk()));
+            if ((o.DataGridTopPadding != 0)) {
+                z0ldk(z0ZzZzikf.z0dak, System.Xml.XmlConvert.ToString(o.DataGridTopPadding));
             }
-            if ((o.z0sdk() != 0)) {
-                z0ldk(z0ZzZzmff.z0vdk, System.Xml.XmlConvert.ToString(o.z0sdk()));
+            if ((o.DataGridBottomPadding != 0)) {
+                z0ldk(z0ZzZzmff.z0vdk, System.Xml.XmlConvert.ToString(o.DataGridBottomPadding));
             }
             z0zfk(z0ZzZzazg.z0mak, o.SQLTextForHeaderLabel);
             if ((o.SpecifyTickWidth != 0)) {
@@ -369,8 +369,8 @@ namespace zzz {
             z0zfk(z0ZzZzuhf.z0zsk, o.PageIndexText);
             z0zfk(z0ZzZzuff.z0lsk, o.SpecifyStartDate);
             z0zfk(z0ZzZzfff.z0nak_jiejie20250110151206, o.SpecifyEndDate);
-            z0zfk(z0ZzZzrlf.z0fqk, string.Empty, o.z0rdk(), false, false);
-            z0zfk(z0ZzZzpjf.z0zdk, o.z0idk());
+            z0zfk(z0ZzZzrlf.z0fqk, string.Empty, o.PageSettings, false, false);
+            z0zfk(z0ZzZzpjf.z0zdk, o.FooterDescription);
             // This call goes through WriteElementString with string.Empty as the namespace, not
             // through writer.WriteElementString with null like the other enumeration values.
             if ((o.PageTitlePosition != RenraNia.Drawing.PageTitlePosition.TopLeft)) {
@@ -397,7 +397,7 @@ namespace zzz {
             if ((o.GridYSplitNum != 8)) {
                 z0ldk(z0ZzZzalf.z0zsk, System.Xml.XmlConvert.ToString(o.GridYSplitNum));
             }
-            z0zfk(z0ZzZzujf.z0bsk, string.Empty, o.z0adk(), false, false);
+            z0zfk(z0ZzZzujf.z0bsk, string.Empty, o.GridYSplitInfo, false, false);
             RenraNia.TemperatureChart.TimeLineZoneInfoList zones = o.z0kdk();
             if (((zones != null) 
                         && (zones.Count > 0))) {
@@ -424,17 +424,17 @@ namespace zzz {
                 z0ldk(z0ZzZzzkf.z0yak, System.Xml.XmlConvert.ToString(o.SymbolSize));
             }
             z0zfk(z0ZzZzglf.z0zak, o.FontName);
-            if ((o.z0ldk() != 9f)) {
-                z0ldk(z0ZzZzvjf.z0qdk, System.Xml.XmlConvert.ToString(o.z0ldk()));
+            if ((o.FontSize != 9f)) {
+                z0ldk(z0ZzZzvjf.z0qdk, System.Xml.XmlConvert.ToString(o.FontSize));
             }
-            if ((o.z0tdk() != 27f)) {
-                z0ldk(z0ZzZzghf.z0rsk, System.Xml.XmlConvert.ToString(o.z0tdk()));
+            if ((o.BigTitleFontSize != 27f)) {
+                z0ldk(z0ZzZzghf.z0rsk, System.Xml.XmlConvert.ToString(o.BigTitleFontSize));
             }
             z0zfk(z0ZzZzkff.z0uak, string.Empty, o.PageIndexFont, false, false);
             z0zfk(z0ZzZzjlf.z0usk, o.ForeColorValue);
             // The default here is 2f.
-            if ((o.z0bdk() != 2f)) {
-                z0ldk(z0ZzZzbxg.z0lsk, System.Xml.XmlConvert.ToString(o.z0bdk()));
+            if ((o.BigVerticalGridLineWidth != 2f)) {
+                z0ldk(z0ZzZzbxg.z0lsk, System.Xml.XmlConvert.ToString(o.BigVerticalGridLineWidth));
             }
             z0zfk(z0ZzZzhff.z0zdk, o.BigVerticalGridLineColorValue);
             z0zfk(z0ZzZzldf.z0cdk, o.BackColorValue);
@@ -444,8 +444,8 @@ namespace zzz {
             // The format strings are compared by value with their default constants. Three of them
             // share the z0ZzZzglf.z0bak default, and two share z0ZzZzzff.z0ldk. A reader must
             // restore each one from its own constant.
-            if ((o.z0dsk() != z0ZzZzglf.z0bak)) {
-                z0zfk(z0ZzZzezg.z0pdk, o.z0dsk());
+            if ((o.DateFormatString != z0ZzZzglf.z0bak)) {
+                z0zfk(z0ZzZzezg.z0pdk, o.DateFormatString);
             }
             if ((o.DateFormatStringForCrossYear != z0ZzZzglf.z0bak)) {
                 z0zfk(z0ZzZzfzg.z0esk, o.DateFormatStringForCrossYear);
@@ -463,8 +463,8 @@ namespace zzz {
                 z0zfk(z0ZzZzhdf.z0hsk, o.DateFormatStringForFirstIndexOtherPage);
             }
             z0zfk(z0ZzZzjgf.z0udk, o.Title);
-            if ((o.z0gsk() != 0)) {
-                z0ldk(z0ZzZzgdf.z0mdk, System.Xml.XmlConvert.ToString(o.z0gsk()));
+            if ((o.SpecifyTitleHeight != 0)) {
+                z0ldk(z0ZzZzgdf.z0mdk, System.Xml.XmlConvert.ToString(o.SpecifyTitleHeight));
             }
             RenraNia.TemperatureChart.HeaderLabelInfoList headerLabels = o.z0wdk();
             if (((headerLabels != null) 
@@ -477,8 +477,8 @@ namespace zzz {
                 writer.WriteEndElement();
             }
             // The default here is 7, so only other values are written.
-            if ((o.z0edk() != 7)) {
-                z0ldk(z0ZzZzclf.z0csk, System.Xml.XmlConvert.ToString(o.z0edk()));
+            if ((o.NumOfDaysInOnePage != 7)) {
+                z0ldk(z0ZzZzclf.z0csk, System.Xml.XmlConvert.ToString(o.NumOfDaysInOnePage));
             }
             RenraNia.TemperatureChart.TitleLineInfoList titleLines = o.z0jsk();
             if (((titleLines != null) 

@@ -28,11 +28,11 @@ namespace zzz
             this.WriteStartElement(p0, p1, p2, false, null);
             if (p4)
                 base.WriteXsiType(z0ZzZzukf.z0tsk, string.Empty);
-            if (p2.z0hsk())
+            if (p2.MergeIntoLeft)
             {
-                writer.WriteAttributeString(z0ZzZzvzg.z0rdk, null, System.Xml.XmlConvert.ToString(p2.z0hsk()));
+                writer.WriteAttributeString(z0ZzZzvzg.z0rdk, null, System.Xml.XmlConvert.ToString(p2.MergeIntoLeft));
             }
-            this.WriteAttribute(z0ZzZzwjf.z0cak, string.Empty, p2.z0pdk());
+            this.WriteAttribute(z0ZzZzwjf.z0cak, string.Empty, p2.Name);
             if (!p2.HighlightOutofNormalRange)
             {
                 writer.WriteAttributeString(z0ZzZzhzg.z0gak, null, System.Xml.XmlConvert.ToString(p2.HighlightOutofNormalRange));
@@ -41,55 +41,55 @@ namespace zzz
             {
                 writer.WriteAttributeString(z0ZzZzmzg.z0ydk, null, this.z0zfk(p2.InputTimePrecision));
             }
-            if (!(p2.z0zdk() == 2))
+            if (!(p2.ValuePrecision == 2))
             {
-                writer.WriteAttributeString(z0ZzZzekf.z0odk, null, System.Xml.XmlConvert.ToString(p2.z0zdk()));
+                writer.WriteAttributeString(z0ZzZzekf.z0odk, null, System.Xml.XmlConvert.ToString(p2.ValuePrecision));
             }
-            if (!p2.z0ysk())
+            if (!p2.AllowInterrupt)
             {
-                writer.WriteAttributeString(z0ZzZzoxg.z0vak, null, System.Xml.XmlConvert.ToString(p2.z0ysk()));
+                writer.WriteAttributeString(z0ZzZzoxg.z0vak, null, System.Xml.XmlConvert.ToString(p2.AllowInterrupt));
             }
-            if (!(p2.z0psk() == 1))
+            if (!(p2.LineWidth == 1))
             {
-                writer.WriteAttributeString(z0ZzZzzzg.z0pdk, null, System.Xml.XmlConvert.ToString(p2.z0psk()));
+                writer.WriteAttributeString(z0ZzZzzzg.z0pdk, null, System.Xml.XmlConvert.ToString(p2.LineWidth));
             }
             this.WriteAttribute(z0ZzZzdlf.z0eak, string.Empty, p2.LanternValueColorForUpValue);
             this.WriteAttribute(z0ZzZzpxg.z0tdk, string.Empty, p2.LanternValueColorForDownValue);
-            if (!(p2.z0osk() == System.Drawing.Drawing2D.DashStyle.Dash))
+            if (!(p2.LineStyleForLanternValue == System.Drawing.Drawing2D.DashStyle.Dash))
             {
-                writer.WriteAttributeString(z0ZzZztff.z0xdk, null, this.z0zfk(p2.z0osk()));
+                writer.WriteAttributeString(z0ZzZztff.z0xdk, null, this.z0zfk(p2.LineStyleForLanternValue));
             }
-            if (!(p2.z0hdk() == 20))
+            if (!(p2.SymbolSize == 20))
             {
-                writer.WriteAttributeString(z0ZzZzzkf.z0yak, null, System.Xml.XmlConvert.ToString(p2.z0hdk()));
+                writer.WriteAttributeString(z0ZzZzzkf.z0yak, null, System.Xml.XmlConvert.ToString(p2.SymbolSize));
             }
-            if (!(p2.z0bdk() == 0))
+            if (!(p2.SpecifyTitleWidth == 0))
             {
-                writer.WriteAttributeString(z0ZzZzskf.z0tak, null, System.Xml.XmlConvert.ToString(p2.z0bdk()));
+                writer.WriteAttributeString(z0ZzZzskf.z0tak, null, System.Xml.XmlConvert.ToString(p2.SpecifyTitleWidth));
             }
-            if (p2.z0xsk())
+            if (p2.AllowOutofRange)
             {
-                writer.WriteAttributeString(z0ZzZzhlf.z0nqk, null, System.Xml.XmlConvert.ToString(p2.z0xsk()));
+                writer.WriteAttributeString(z0ZzZzhlf.z0nqk, null, System.Xml.XmlConvert.ToString(p2.AllowOutofRange));
             }
-            if (!p2.z0wsk())
+            if (!p2.SeparatorLineVisible)
             {
-                writer.WriteAttributeString(z0ZzZzqlf.z0xdk, null, System.Xml.XmlConvert.ToString(p2.z0wsk()));
+                writer.WriteAttributeString(z0ZzZzqlf.z0xdk, null, System.Xml.XmlConvert.ToString(p2.SeparatorLineVisible));
             }
             if (!p2.ClickToHide)
             {
                 writer.WriteAttributeString(z0ZzZztzg.z0mdk, null, System.Xml.XmlConvert.ToString(p2.ClickToHide));
             }
-            if (!p2.z0adk())
+            if (!p2.Visible)
             {
-                writer.WriteAttributeString(z0ZzZzwxg.z0ksk, null, System.Xml.XmlConvert.ToString(p2.z0adk()));
+                writer.WriteAttributeString(z0ZzZzwxg.z0ksk, null, System.Xml.XmlConvert.ToString(p2.Visible));
             }
-            if (!p2.z0isk())
+            if (!p2.ValueVisible)
             {
-                writer.WriteAttributeString(z0ZzZzpff.z0vdk, null, System.Xml.XmlConvert.ToString(p2.z0isk()));
+                writer.WriteAttributeString(z0ZzZzpff.z0vdk, null, System.Xml.XmlConvert.ToString(p2.ValueVisible));
             }
-            if (p2.z0gdk())
+            if (p2.EnableLanternValue)
             {
-                writer.WriteAttributeString(z0ZzZzfzg.z0vsk, null, System.Xml.XmlConvert.ToString(p2.z0gdk()));
+                writer.WriteAttributeString(z0ZzZzfzg.z0vsk, null, System.Xml.XmlConvert.ToString(p2.EnableLanternValue));
             }
             this.WriteAttribute(z0ZzZzukf.z0zdk, string.Empty, p2.LanternValueTitle);
             if (p2.z0ddk() != 0)
@@ -99,41 +99,41 @@ namespace zzz
             this.WriteAttribute(z0ZzZzoxg.z0pdk, string.Empty, p2.HollowCovertTargetName);
             this.WriteAttribute(z0ZzZzhdf.z0adk, string.Empty, p2.ShadowName);
             this.WriteAttribute(z0ZzZzzxg.z0bdk, string.Empty, p2.TitleValueDispalyFormat);
-            if (!p2.z0ssk())
+            if (!p2.TitleVisible)
             {
-                writer.WriteAttributeString(z0ZzZzblf.z0tsk, null, System.Xml.XmlConvert.ToString(p2.z0ssk()));
+                writer.WriteAttributeString(z0ZzZzblf.z0tsk, null, System.Xml.XmlConvert.ToString(p2.TitleVisible));
             }
-            this.WriteAttribute(z0ZzZzjgf.z0udk, string.Empty, p2.z0ask());
-            if (!(p2.z0jsk() == 8))
+            this.WriteAttribute(z0ZzZzjgf.z0udk, string.Empty, p2.Title);
+            if (!(p2.YSplitNum == 8))
             {
-                writer.WriteAttributeString(z0ZzZzrlf.z0qdk, null, System.Xml.XmlConvert.ToString(p2.z0jsk()));
+                writer.WriteAttributeString(z0ZzZzrlf.z0qdk, null, System.Xml.XmlConvert.ToString(p2.YSplitNum));
             }
             this.WriteAttribute(z0ZzZzegf.z0wdk, string.Empty, p2.ValueFormatString);
             this.WriteAttribute(z0ZzZzrff.z0iqk, string.Empty, p2.AlertLineColorValue);
-            if (!(p2.z0jak() == -10000))
+            if (!(p2.RedLineValue == -10000))
             {
-                writer.WriteAttributeString(z0ZzZzmxg.z0bdk, null, System.Xml.XmlConvert.ToString(p2.z0jak()));
+                writer.WriteAttributeString(z0ZzZzmxg.z0bdk, null, System.Xml.XmlConvert.ToString(p2.RedLineValue));
             }
             if (!(p2.RedLineWidth == 1))
             {
                 writer.WriteAttributeString(z0ZzZzdhf.z0ydk, null, System.Xml.XmlConvert.ToString(p2.RedLineWidth));
             }
             this.WriteAttribute(z0ZzZzvxg.z0kqk, string.Empty, p2.ValueTextBackColorValue);
-            if (!(p2.z0ydk() == 100))
+            if (!(p2.MaxValue == 100))
             {
-                writer.WriteAttributeString(z0ZzZzxgf.z0ask, null, System.Xml.XmlConvert.ToString(p2.z0ydk()));
+                writer.WriteAttributeString(z0ZzZzxgf.z0ask, null, System.Xml.XmlConvert.ToString(p2.MaxValue));
             }
-            if (!(p2.z0vdk() == 0))
+            if (!(p2.MinValue == 0))
             {
-                writer.WriteAttributeString(z0ZzZzaxg.z0ldk, null, System.Xml.XmlConvert.ToString(p2.z0vdk()));
+                writer.WriteAttributeString(z0ZzZzaxg.z0ldk, null, System.Xml.XmlConvert.ToString(p2.MinValue));
             }
-            if (!p2.z0msk())
+            if (!p2.ShowLegendInRule)
             {
-                writer.WriteAttributeString(z0ZzZzzjf.z0nsk, null, System.Xml.XmlConvert.ToString(p2.z0msk()));
+                writer.WriteAttributeString(z0ZzZzzjf.z0nsk, null, System.Xml.XmlConvert.ToString(p2.ShowLegendInRule));
             }
-            if (p2.z0lsk())
+            if (p2.ShowPointValue)
             {
-                writer.WriteAttributeString(z0ZzZzuhf.z0tak, null, System.Xml.XmlConvert.ToString(p2.z0lsk()));
+                writer.WriteAttributeString(z0ZzZzuhf.z0tak, null, System.Xml.XmlConvert.ToString(p2.ShowPointValue));
             }
             this.WriteAttribute(z0ZzZzjgf.z0bsk, string.Empty, p2.ColorValueForPointValue);
             this.WriteAttribute(z0ZzZzzxg.z0jak, string.Empty, p2.ColorValueForDownValue);
@@ -154,7 +154,7 @@ namespace zzz
             {
                 writer.WriteAttributeString(z0ZzZzpgf.z0odk, null, System.Xml.XmlConvert.ToString(p2.IntCharSymbol));
             }
-            this.WriteAttribute(z0ZzZzfzg.z0kdk, string.Empty, p2.z0kak());
+            this.WriteAttribute(z0ZzZzfzg.z0kdk, string.Empty, p2.BottomTitle);
             this.WriteAttribute(z0ZzZzfzg.z0kak, string.Empty, p2.TitleBackColorValue);
             this.WriteAttribute(z0ZzZzylf.z0gsk, string.Empty, p2.HiddenValueTitleBackColorValue);
             this.WriteAttribute(z0ZzZzcjf.z0tsk, string.Empty, p2.TitleColorValue);
@@ -174,34 +174,34 @@ namespace zzz
                 writer.WriteAttributeString(z0ZzZzulf.z0lqk, null, System.Xml.XmlConvert.ToString(p2.z0rsk()));
             }
             this.WriteAttribute(z0ZzZzmkf.z0sak, string.Empty, p2.TimeFieldName);
-            if (!(p2.z0bsk() == 0))
+            if (!(p2.MaxTextDisplayLength == 0))
             {
-                this.z0ldk(z0ZzZzaxg.z0gak, System.Xml.XmlConvert.ToString(p2.z0bsk()));
+                this.z0ldk(z0ZzZzaxg.z0gak, System.Xml.XmlConvert.ToString(p2.MaxTextDisplayLength));
             }
-            if (!(p2.z0jdk() == -10000))
+            if (!(p2.TopPadding == -10000))
             {
-                this.z0ldk(z0ZzZzfhf.z0dsk, System.Xml.XmlConvert.ToString(p2.z0jdk()));
+                this.z0ldk(z0ZzZzfhf.z0dsk, System.Xml.XmlConvert.ToString(p2.TopPadding));
             }
-            if (!(p2.z0ldk() == -10000))
+            if (!(p2.BottomPadding == -10000))
             {
-                this.z0ldk(z0ZzZzwlf.z0idk, System.Xml.XmlConvert.ToString(p2.z0ldk()));
+                this.z0ldk(z0ZzZzwlf.z0idk, System.Xml.XmlConvert.ToString(p2.BottomPadding));
             }
-            this.z0zfk(z0ZzZzpkf.z0zsk, string.Empty, p2.z0lak(), false, false);
+            this.z0zfk(z0ZzZzpkf.z0zsk, string.Empty, p2.Font, false, false);
             this.z0zfk(z0ZzZzldf.z0msk, string.Empty, p2.ValueFont, false, false);
-            this.z0zfk(z0ZzZzgjf.z0vdk, string.Empty, p2.z0sdk(), false, false);
-            if (!p2.z0edk())
+            this.z0zfk(z0ZzZzgjf.z0vdk, string.Empty, p2.DataSource, false, false);
+            if (!p2.ShadowPointVisible)
             {
-                this.z0ldk(z0ZzZzolf.z0nsk, System.Xml.XmlConvert.ToString(p2.z0edk()));
+                this.z0ldk(z0ZzZzolf.z0nsk, System.Xml.XmlConvert.ToString(p2.ShadowPointVisible));
             }
-            if (p2.z0qdk())
+            if (p2.VerticalLine)
             {
-                this.z0ldk(z0ZzZzuff.z0vsk, System.Xml.XmlConvert.ToString(p2.z0qdk()));
+                this.z0ldk(z0ZzZzuff.z0vsk, System.Xml.XmlConvert.ToString(p2.VerticalLine));
             }
             if (!p2.RedLinePrintVisible)
             {
                 this.z0ldk(z0ZzZzqxg.z0aak, System.Xml.XmlConvert.ToString(p2.RedLinePrintVisible));
             }
-            this.z0zfk(z0ZzZzxkf.z0nak, string.Empty, p2.z0ndk(), false, false);
+            this.z0zfk(z0ZzZzxkf.z0nak, string.Empty, p2.AbNormalRangeSettings, false, false);
             RenraNia.TemperatureChart.YAxisScaleInfoList scales = p2.z0ksk_jiejie20250110151206();
             if (scales != null)
             {
@@ -272,14 +272,14 @@ namespace zzz
             this.WriteStartElement(p0, p1, p2, false, null);
             if (p4)
                 base.WriteXsiType(z0ZzZzmxg.z0lsk, string.Empty);
-            this.WriteAttribute(z0ZzZzthf.z0zsk, string.Empty, p2.z0kdk());
-            if (!(p2.z0ldk() == 0))
+            this.WriteAttribute(z0ZzZzthf.z0zsk, string.Empty, p2.Text);
+            if (!(p2.Value == 0))
             {
-                writer.WriteAttributeString(z0ZzZzvjf.z0gak, null, System.Xml.XmlConvert.ToString(p2.z0ldk()));
+                writer.WriteAttributeString(z0ZzZzvjf.z0gak, null, System.Xml.XmlConvert.ToString(p2.Value));
             }
-            if (!(p2.z0zfk() == 0))
+            if (!(p2.ScaleRate == 0))
             {
-                writer.WriteAttributeString(z0ZzZzmgf.z0yak, null, System.Xml.XmlConvert.ToString(p2.z0zfk()));
+                writer.WriteAttributeString(z0ZzZzmgf.z0yak, null, System.Xml.XmlConvert.ToString(p2.ScaleRate));
             }
             this.WriteAttribute(z0ZzZzskf.z0bak, string.Empty, p2.ColorValue);
             this.WriteEndElement(p2);

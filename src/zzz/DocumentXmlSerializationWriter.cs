@@ -324,30 +324,30 @@ namespace zzz {
                     null,
                     z0zfk(element.BorderTextPosition));
             }
-            if (element.z0dsk() != RenraNia.Writer.DCFastInputMode.Default) {
+            if (element.FastInputMode != RenraNia.Writer.DCFastInputMode.Default) {
                 xmlWriter.WriteElementString(z0ZzZzrhf.z0sak,
                     null,
-                    z0zfk(element.z0dsk()));
+                    z0zfk(element.FastInputMode));
             }
             if (!element.TabStop) {
                 z0ldk(z0ZzZzrjf.z0isk,
-                    System.Xml.XmlConvert.ToString(element.z0hsk()));
+                    System.Xml.XmlConvert.ToString(element.TabStop));
             }
             if (element.MoveFocusHotKey != RenraNia.Writer.MoveFocusHotKeys.Default) {
                 WriteElementString(z0ZzZzkjf.z0fsk,
                     string.Empty,
                     z0zfk(element.z0udk()));
             }
-            if (element.z0bdk() != 0) {
+            if (element.TabIndex != 0) {
                 z0ldk(z0ZzZzvjf.z0tdk,
-                    System.Xml.XmlConvert.ToString(element.z0bdk()));
+                    System.Xml.XmlConvert.ToString(element.TabIndex));
             }
             // Float defaults are compared exactly, so any non-zero value is written, however
             // small. XmlConvert formats floats without regard to culture, so 12.5 is always
             // written as "12.5".
-            if (element.z0vdk() != 0f) {
+            if (element.SpecifyWidth != 0f) {
                 z0ldk(z0ZzZzskf.z0vdk,
-                    System.Xml.XmlConvert.ToString(element.z0vdk()));
+                    System.Xml.XmlConvert.ToString(element.SpecifyWidth));
             }
             if (element.Alignment != 0) {
                 xmlWriter.WriteElementString(z0ZzZzmxg.z0eak,
@@ -359,7 +359,7 @@ namespace zzz {
                     System.Xml.XmlConvert.ToString(element.z0tdk()));
             }
             z0zfk(z0ZzZzfff.z0bdk,
-                element.z0zdk());
+                element.DefaultValue);
             RenraNia.Writer.Expression.EventExpressionInfoList eventExpressions = element.EventExpressions;
             if (eventExpressions != null && eventExpressions.Count > 0) {
                 int count6 = eventExpressions.Count;
@@ -393,14 +393,14 @@ namespace zzz {
             z0zfk(z0ZzZzmlf.z0uak,
                 element.ValueListItems);
             z0zfk(z0ZzZzrzg.z0ask,
-                ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk());
+                ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).InnerValue);
             if (element.z0ndk() != 2) {
                 xmlWriter.WriteElementString(z0ZzZzkdf.z0dsk,
                     null,
                     z0zfk((RenraNia.Writer.DCBooleanValue)element.z0ndk()));
             }
             z0zfk(z0ZzZzqkf.z0fqk,
-                ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+                ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
             if (element.z0qsk() != 0) {
                 xmlWriter.WriteElementString(z0ZzZzvgf.z0yak_jiejie20250110151206,
                     null,

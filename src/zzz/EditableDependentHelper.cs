@@ -183,7 +183,7 @@ namespace zzz
                 throw new ArgumentNullException(z0ZzZzmhf.z0vsk);
             }
             // Returns 0 without touching any container when the document-level check is false.
-            if (document.z0ai().z0hdk() == false)
+            if (document.BehaviorOptions.z0hdk() == false)
             {
                 return 0;
             }
@@ -221,7 +221,7 @@ namespace zzz
                         {
                             // A checked box makes the plain dependent editable and the prefixed
                             // dependent read-only. An unchecked box does the reverse.
-                            if (((XTextCheckBoxElementBase)element).z0hdk())
+                            if (((XTextCheckBoxElementBase)element).Checked)
                             {
                                 if (negated)
                                 {

@@ -54,7 +54,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -64,7 +64,7 @@ namespace zzz
                 {
                     // The two content events report args.Element. The other events report
                     // args.GetInnerElement().
-                    _control.z0xak().z0ddk(args.Element, ex, z0ZzZzskf.z0hqk);
+                    _control.Document.z0ddk(args.Element, ex, z0ZzZzskf.z0hqk);
                 }
             }
             else
@@ -86,7 +86,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -94,7 +94,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzygf.z0hsk);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzygf.z0hsk);
                 }
             }
             else
@@ -109,7 +109,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -117,7 +117,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzilf.z0adk);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzilf.z0adk);
                 }
             }
             else
@@ -147,7 +147,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -155,7 +155,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzuff.z0psk);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzuff.z0psk);
                 }
             }
             else
@@ -181,7 +181,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -189,7 +189,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzsff.z0kak);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzsff.z0kak);
                 }
             }
             else
@@ -204,7 +204,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -212,7 +212,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzzkf.z0dsk);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzzkf.z0dsk);
                 }
             }
             else
@@ -237,7 +237,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzyzg.z0kdk);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzyzg.z0kdk);
                 }
             }
             else
@@ -265,7 +265,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzogf.z0ask);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzogf.z0ask);
                 }
             }
             else
@@ -284,7 +284,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -292,7 +292,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzxxg.z0odk);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzxxg.z0odk);
                 }
             }
             else
@@ -310,7 +310,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -318,7 +318,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.Element, ex, z0ZzZzkzg.z0adk);
+                    _control.Document.z0ddk(args.Element, ex, z0ZzZzkzg.z0adk);
                 }
             }
             else
@@ -369,7 +369,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -377,7 +377,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzcgf.z0aak);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzcgf.z0aak);
                 }
             }
             else
@@ -392,7 +392,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -400,7 +400,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzfgf.z0iak);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzfgf.z0iak);
                 }
             }
             else
@@ -415,7 +415,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -423,7 +423,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzakf.z0wqk);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzakf.z0wqk);
                 }
             }
             else
@@ -446,7 +446,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -454,7 +454,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzrlf.z0jdk);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzrlf.z0jdk);
                 }
             }
             else
@@ -516,7 +516,7 @@ namespace zzz
             {
                 return;
             }
-            if (_control.z0xak().z0eak())
+            if (_control.Document.z0eak())
             {
                 try
                 {
@@ -524,7 +524,7 @@ namespace zzz
                 }
                 catch (Exception ex)
                 {
-                    _control.z0xak().z0ddk(args.GetInnerElement(), ex, z0ZzZzvzg.z0fdk);
+                    _control.Document.z0ddk(args.GetInnerElement(), ex, z0ZzZzvzg.z0fdk);
                 }
             }
             else

@@ -26,9 +26,9 @@ namespace zzz
 			XmlDocument xmlDocument = new XmlDocument();
 			XmlElement rootElement = xmlDocument.CreateElement(z0ZzZzkjf.z0jsk);
 			XTextElementList handledElements = new XTextElementList();
-			XTextElementList headerElements = sourceDocument.z0rtk().GetAllElementsWithoutCharElement();
+			XTextElementList headerElements = sourceDocument.Header.GetAllElementsWithoutCharElement();
 			XTextElementList bodyElements = sourceDocument.z0vqk().GetAllElementsWithoutCharElement();
-			XTextElementList footerElements = sourceDocument.z0grk().GetAllElementsWithoutCharElement();
+			XTextElementList footerElements = sourceDocument.Footer.GetAllElementsWithoutCharElement();
 			XTextElementList allElements = new XTextElementList();
 			allElements.AddRangeRaw(headerElements);
 			allElements.AddRangeRaw(bodyElements);
@@ -78,7 +78,7 @@ namespace zzz
 			string innerText = field.Text;
 			XmlElement element = document.CreateElement(localName);
 			element.SetAttribute(z0ZzZzxhf.z0lak, field.z0mdk());
-			element.SetAttribute(z0ZzZzekf.z0hak, field.z0fsk());
+			element.SetAttribute(z0ZzZzekf.z0hak, field.Name);
 			bool hasAttributes = (field.Attributes != null) && (field.Attributes.z0isk() > 0);
 			if (hasAttributes)
 			{
@@ -125,7 +125,7 @@ namespace zzz
 			XmlElement element = document.CreateElement(z0ZzZzyhf.z0iak);
 			element.SetAttribute(z0ZzZzcxg.z0ask, checkBox.z0mdk());
 			element.SetAttribute(z0ZzZzklf.z0jak, checkBox.z0pdk());
-			element.SetAttribute(z0ZzZzxhf.z0ddk, checkBox.z0ydk());
+			element.SetAttribute(z0ZzZzxhf.z0ddk, checkBox.PrintTextForChecked);
 			if ((checkBox.Attributes != null) && (checkBox.Attributes.z0isk() > 0))
 			{
 				using (RenraNia.Common.DCList<XAttribute>.z0rkj attributes = checkBox.Attributes.z0vsk())
@@ -142,9 +142,9 @@ namespace zzz
 			for (int i = 0; i < elementsInSameGroup.z0isk(); i++)
 			{
 				XTextCheckBoxElementBase groupItem = elementsInSameGroup[i] as XTextCheckBoxElementBase;
-				if (groupItem.z0hdk())
+				if (groupItem.Checked)
 				{
-					string value = groupItem.z0zdk();
+					string value = groupItem.CheckValue;
 					// Positions are 1-based. With the first and third of three boxes checked, the
 					// index text is "1", separator, "3".
 					string index = (i + 1).ToString();

@@ -99,19 +99,19 @@ namespace zzz
 			// Null or empty keeps the current one, and invalid Base64 throws.
 			if (options != null && options.z0cdk() != null && options.z0cdk().Length > 0)
 			{
-				document.z0tqk().BmpCheckBoxChecked = Image.FromStream(new MemoryStream(Convert.FromBase64String(options.z0cdk()))) as Bitmap;
+				document.StdImages.BmpCheckBoxChecked = Image.FromStream(new MemoryStream(Convert.FromBase64String(options.z0cdk()))) as Bitmap;
 			}
 			if (options != null && options.z0ksk() != null && options.z0ksk().Length > 0)
 			{
-				document.z0tqk().BmpCheckBoxUnchecked = Image.FromStream(new MemoryStream(Convert.FromBase64String(options.z0ksk()))) as Bitmap;
+				document.StdImages.BmpCheckBoxUnchecked = Image.FromStream(new MemoryStream(Convert.FromBase64String(options.z0ksk()))) as Bitmap;
 			}
 			if (options != null && options.z0sdk() != null && options.z0sdk().Length > 0)
 			{
-				document.z0tqk().BmpRadioBoxChecked = Image.FromStream(new MemoryStream(Convert.FromBase64String(options.z0sdk()))) as Bitmap;
+				document.StdImages.BmpRadioBoxChecked = Image.FromStream(new MemoryStream(Convert.FromBase64String(options.z0sdk()))) as Bitmap;
 			}
 			if (options != null && options.z0xdk() != null && options.z0xdk().Length > 0)
 			{
-				document.z0tqk().BmpRadioBoxUnchecked = Image.FromStream(new MemoryStream(Convert.FromBase64String(options.z0xdk()))) as Bitmap;
+				document.StdImages.BmpRadioBoxUnchecked = Image.FromStream(new MemoryStream(Convert.FromBase64String(options.z0xdk()))) as Bitmap;
 			}
 			if (options != null && options.z0vsk() == false)
 			{
@@ -125,7 +125,7 @@ namespace zzz
 						// colour.
 						if (!(style.z0vdk() == -1))
 						{
-							style.z0gdk(-1);
+							style.CommentIndex = -1;
 							style.z0ldk(Color.Transparent);
 						}
 					}

@@ -117,8 +117,8 @@ namespace zzz
                             this.z0gdk( field.FirstChild );
                             ( (z0ZzZzxnk)this ).z0mdk();
                         }
-                        else if ( field.z0fsk() != null
-                            && field.z0fsk() != string.Empty )
+                        else if ( field.Name != null
+                            && field.Name != string.Empty )
                         {
                             // Same-name fields are all written when the first of them is met, so
                             // later ones are skipped here.
@@ -126,7 +126,7 @@ namespace zzz
                             {
                                 continue;
                             }
-                            XTextElementList sameNameFields = field.OwnerDocument.GetElementsByName( field.z0fsk() );
+                            XTextElementList sameNameFields = field.OwnerDocument.GetElementsByName( field.Name );
                             handledFields.AddRange( sameNameFields );
                             string fieldName = null;
                             // Uses the first non-empty name in the group; the group is still
@@ -135,10 +135,10 @@ namespace zzz
                             {
                                 XTextInputFieldElement item = sameNameFields[ index ] as XTextInputFieldElement;
                                 if ( item != null
-                                    && item.z0fsk() != null
-                                    && item.z0fsk().Length > 0 )
+                                    && item.Name != null
+                                    && item.Name.Length > 0 )
                                 {
-                                    fieldName = item.z0fsk();
+                                    fieldName = item.Name;
                                     break;
                                 }
                             }
@@ -189,7 +189,7 @@ namespace zzz
                         // gathered with others.
                         bool single = element is XTextRadioBoxElement
                             && ( (XTextRadioBoxElement)element ).z0ask() == 1
-                            && string.IsNullOrEmpty( ( (XTextObjectElement)element ).z0pdk() );
+                            && string.IsNullOrEmpty( ( (XTextObjectElement)element ).Name );
                         XTextElementList group;
                         if ( single )
                         {
@@ -209,10 +209,10 @@ namespace zzz
                             while ( items.MoveNext() )
                             {
                                 XTextCheckBoxElementBase item = (XTextCheckBoxElementBase)items.Current;
-                                if ( ( (XTextObjectElement)item ).z0pdk() != null
-                                    && ( (XTextObjectElement)item ).z0pdk().Length > 0 )
+                                if ( ( (XTextObjectElement)item ).Name != null
+                                    && ( (XTextObjectElement)item ).Name.Length > 0 )
                                 {
-                                    groupName = ( (XTextObjectElement)item ).z0pdk();
+                                    groupName = ( (XTextObjectElement)item ).Name;
                                     break;
                                 }
                             }

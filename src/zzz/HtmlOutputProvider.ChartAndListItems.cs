@@ -103,7 +103,7 @@ namespace zzz
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string> ();
 			dictionary [ z0ZzZzcxg.z0ask ] = ( ( XTextElement ) p0 ).z0mdk ();
-			dictionary [ z0ZzZzklf.z0jak ] = p0.z0pdk ();
+			dictionary [ z0ZzZzklf.z0jak ] = p0.Name;
 			dictionary [ z0ZzZznlf.z0lak ] = this.z0gdk ( p0.Height );
 			dictionary [ z0ZzZztgf.z0qdk ] = this.z0gdk ( p0.Width );
 			XTextChartData xTextChartData = new XTextChartData ();

@@ -46,7 +46,7 @@ namespace zzz
                 // check box falls through to the per-element tag at the end.
                 if (elements.z0isk() > 1)
                 {
-                    keyWORD = cb.z0wdk();
+                    keyWORD = cb.GroupName;
                     // The loop runs backwards so Remove does not shift entries not yet visited.
                     // Only members whose Parent is item are kept.
                     for (i = elements.z0isk() - 1; i >= 0; i--)
@@ -306,9 +306,9 @@ namespace zzz
                     this.z0hdk(z0ZzZzjzg.z0cdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0rlj), element.PrintVisibility));
                 }
                 this.z0kdk(element.Attributes);
-                if (element.z0zfk() != null && element.z0zfk().Length > 0)
+                if (element.CommandName != null && element.CommandName.Length > 0)
                 {
-                    this.z0hdk(z0ZzZzyxg.z0kdk, element.z0zfk());
+                    this.z0hdk(z0ZzZzyxg.z0kdk, element.CommandName);
                 }
                 if (element.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)
                 {
@@ -357,10 +357,10 @@ namespace zzz
                 {
                     this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)element.z0edk()).DCWriteString());
                 }
-                if (element.z0ldk() != null && element.z0ldk().Length > 0)
+                if (element.ScriptTextForClick != null && element.ScriptTextForClick.Length > 0)
                 {
                     // The same key is written under two attribute names.
-                    string key = element.z0ldk();
+                    string key = element.ScriptTextForClick;
                     this.z0hdk(z0ZzZzwkf.z0kdk, key);
                     this.z0hdk(z0ZzZzjdf.z0qsk, key);
                 }
@@ -399,11 +399,11 @@ namespace zzz
             {
                 this.z0hdk(z0ZzZzbzg.z0ydk, objElement.z0ldk());
             }
-            if (element.z0kdk() != null)
+            if (element.Image != null)
             {
-                element.z0kdk().z0ldk(false);
-                element.z0kdk().ChangeImageFormat(System.Drawing.Imaging.ImageFormat.Png);
-                this.z0hdk(z0ZzZzmxg.z0fdk, element.z0kdk().ImageDataBase64String);
+                element.Image.z0ldk(false);
+                element.Image.ChangeImageFormat(System.Drawing.Imaging.ImageFormat.Png);
+                this.z0hdk(z0ZzZzmxg.z0fdk, element.Image.ImageDataBase64String);
             }
             if (element.z0hdk() != null)
             {
@@ -438,11 +438,11 @@ namespace zzz
             src_sizeString = string.Empty;
             // This reuses the image from z0kdk() written above and converts it again for the style
             // string.
-            if (element.z0kdk() != null)
+            if (element.Image != null)
             {
-                element.z0kdk().z0ldk(false);
-                element.z0kdk().ChangeImageFormat(System.Drawing.Imaging.ImageFormat.Png);
-                string imageData = element.z0kdk().ImageDataBase64String;
+                element.Image.z0ldk(false);
+                element.Image.ChangeImageFormat(System.Drawing.Imaging.ImageFormat.Png);
+                string imageData = element.Image.ImageDataBase64String;
                 src_sizeString = src_sizeString + z0ZzZzzhf.z0xdk + imageData + z0ZzZzohf.z0ydk;
             }
             // Width and height go through ToPixels before being written into the style.

@@ -54,7 +54,7 @@ namespace zzz
             this.z0jdk(font, info.z0adk(), false);
             z0pb();
             int clientWidth = this.ToPixels(document.PageSettings.ViewClientWidth);
-            int pageWidth = this.ToPixels(page.z0bdk());
+            int pageWidth = this.ToPixels(page.Width);
             int left = (pageWidth - clientWidth) / 2;
             // Only these two texts use the rotated layout, which is drawn once as one block. Any
             // other text is stacked one character per row.
@@ -180,7 +180,7 @@ namespace zzz
                 // A radio with empty z0pdk() and z0ask() == 1, in mobile or z0bsk() layout, skips
                 // the value text, the z0nsk style pair and the comment attributes, and gets
                 // z0adk(z0ZzZzqlf.z0tdk) instead.
-                checkedRadio = string.IsNullOrEmpty(((RenraNia.Writer.Dom.XTextObjectElement)element).z0pdk())
+                checkedRadio = string.IsNullOrEmpty(((RenraNia.Writer.Dom.XTextObjectElement)element).Name)
                     && element is RenraNia.Writer.Dom.XTextRadioBoxElement
                     && element.z0ask() == 1;
             }
@@ -216,13 +216,13 @@ namespace zzz
             string valueText = z0ZzZztmk.z0kdk(element, false);
             // The value text goes before the element when z0cdk() is false and after it when true
             // (see the matching test below), never both.
-            if (!element.z0cdk() && !checkedRadio)
+            if (!element.CheckAlignLeft && !checkedRadio)
             {
                 this.z0kdk(element, valueText);
             }
             z0rdk(z0ZzZzzhf.z0vsk);
-            this.z0hdk(z0ZzZzhlf.z0kqk, element.z0kdk());
-            if (element.z0hdk())
+            this.z0hdk(z0ZzZzhlf.z0kqk, element.Caption);
+            if (element.Checked)
             {
                 this.z0hdk(z0ZzZzgjf.z0nsk, z0ZzZzlgf.z0xdk);
             }
@@ -235,14 +235,14 @@ namespace zzz
             {
                 this.z0hdk(z0ZzZzpgf.z0fak, z0ZzZzlgf.z0xdk);
             }
-            if (!string.IsNullOrEmpty(((RenraNia.Writer.Dom.XTextObjectElement)element).z0pdk()))
+            if (!string.IsNullOrEmpty(((RenraNia.Writer.Dom.XTextObjectElement)element).Name))
             {
                 this.z0hdk(z0ZzZzklf.z0jak, z0ZzZztmk.z0kdk(element, true));
             }
             base.z0jdk(z0ZzZzbzg.z0ydk, element.z0ldk());
             if (!checkedRadio && element.Style.CommentIndex >= 0)
             {
-                RenraNia.Writer.Dom.DocumentComment comment = element.OwnerDocument.z0utk().z0zfk(element.Style.CommentIndex);
+                RenraNia.Writer.Dom.DocumentComment comment = element.OwnerDocument.Comments.z0zfk(element.Style.CommentIndex);
                 bool hasComment = comment != null;
                 if (hasComment)
                 {
@@ -325,7 +325,7 @@ namespace zzz
                     z0adk(z0ZzZzqlf.z0tdk);
                 }
             }
-            this.z0hdk(z0ZzZzoxg.z0dsk, element.z0kdk());
+            this.z0hdk(z0ZzZzoxg.z0dsk, element.Caption);
             this.z0kdk((object)element);
             z0hdk_jiejie20250110151206((RenraNia.Writer.Dom.XTextElement)element);
             z0edk(element);
@@ -351,7 +351,7 @@ namespace zzz
             }
             z0pb();
             ((z0ZzZzxnk)this).z0cdk();
-            if (element.z0cdk() && !checkedRadio)
+            if (element.CheckAlignLeft && !checkedRadio)
             {
                 this.z0kdk(element, valueText);
             }

@@ -72,10 +72,10 @@ namespace zzz {
             attributes[z0ZzZzcxg.z0ask] = element.z0mdk();
             attributes[z0ZzZzklf.z0jak] = element.z0fsk();
             attributes[z0ZzZzsgf.z0csk] = element.Text;
-            RenraNia.Barcode.BarcodeStyle barcodeStyle = element.z0zfk();
+            RenraNia.Barcode.BarcodeStyle barcodeStyle = element.BarcodeStyle;
             // Enum.GetName returns null for a value that is not a defined member.
             attributes[z0ZzZzlhf.z0gdk] = Enum.GetName(barcodeStyle.GetType(), barcodeStyle);
-            attributes[z0ZzZzgff.z0ksk] = Enum.GetName(element.z0ldk().GetType(), element.z0ldk());
+            attributes[z0ZzZzgff.z0ksk] = Enum.GetName(element.TextAlignment.GetType(), element.TextAlignment);
             z0ldk(element, attributes);
         }
 

@@ -185,7 +185,7 @@ namespace zzz
                         && cellContent.z0sdk() != null
                         && cellContent.z0sdk().z0isk() == 1
                         && cellContent.z0sdk().LastElement.z0ndk() != null
-                        && cell.z0kdk().z0edk() == 0f
+                        && cell.OwnerRow.SpecifyHeight == 0f
                         && cellContent.z0sdk().LastElement.z0ndk().Style.z0idk() == LineSpacingStyle.SpaceSpecify;
                     if (clearVerticalPadding)
                     {
@@ -352,7 +352,7 @@ namespace zzz
                 // When grid lines apply, a cell whose vertical alignment differs from its left
                 // visible neighbour's takes the neighbour's value. It also writes that value back
                 // into its own style, so this call changes the document as well as the CSS.
-                bool hasGridLine = Options.z0fak() && cell.GridLine != null && cell.z0kdk() != null;
+                bool hasGridLine = Options.z0fak() && cell.GridLine != null && cell.OwnerRow != null;
                 if (hasGridLine)
                 {
                     bool followLeftCell = cell.LeftVisibleCell != null

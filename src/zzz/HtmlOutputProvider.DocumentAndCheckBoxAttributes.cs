@@ -85,22 +85,22 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 				if( this.z0adk() != null && this.z0adk().Count > 0 )
 				{
 					if( Options.OutputHeaderFooter 
-						&& document.z0rtk().HasContentElement 
+						&& document.Header.HasContentElement 
 						&& document.PageSettings.z0rdk() )
 					{
-						z0gdk( ( XTextElement ) document.z0rtk() );
-						bool m = document.z0ji().z0ndk();
+						z0gdk( ( XTextElement ) document.Header );
+						bool m = document.ViewOptions.z0ndk();
 						// A z0sdk value other than 2 overrides the default: 0 turns the block on
 						// and any other value turns it off.
-						if( document.z0wsk() != null && (int)document.z0wsk().z0sdk() != 2 )
+						if( document.Info != null && (int)document.Info.z0sdk() != 2 )
 						{
-							m = (int)document.z0wsk().z0sdk() == 0;
+							m = (int)document.Info.z0sdk() == 0;
 						}
 						// The block needs at least two header elements.
-						if( m && document.z0rtk().ElementsCount >= 2 )
+						if( m && document.Header.ElementsCount >= 2 )
 						{
 							z0rdk( z0ZzZzoxg.z0dak );
-							float r = document.z0ji().z0odk();
+							float r = document.ViewOptions.z0odk();
 							// A value of 1 or less is not written.
 							if( r > 1f )
 							{
@@ -114,7 +114,7 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 					if( this.z0udk() )
 					{
 						XTextDocument first = this.z0adk()[ 0 ];
-						z0gdk( ( XTextElement ) first.z0jtk() );
+						z0gdk( ( XTextElement ) first.CurrentContentElement );
 					}
 					else
 					{
@@ -124,10 +124,10 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 						}
 					}
 					if( Options.OutputHeaderFooter 
-						&& document.z0grk().HasContentElement 
+						&& document.Footer.HasContentElement 
 						&& document.PageSettings.z0rdk() )
 					{
-						z0gdk( ( XTextElement ) document.z0grk() );
+						z0gdk( ( XTextElement ) document.Footer );
 					}
 				}
 				base.z0cdk();
@@ -159,9 +159,9 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 				{
 					XTextCheckBoxElementBase chk = ( XTextCheckBoxElementBase ) p0 ;
 					XTextObjectElement objele = chk ;
-					if( string.IsNullOrEmpty( objele.z0pdk() ) == false )
+					if( string.IsNullOrEmpty( objele.Name ) == false )
 					{
-						return objele.z0pdk() ;
+						return objele.Name ;
 					}
 					if( string.IsNullOrEmpty( chk.DataName ) == false )
 					{
@@ -177,10 +177,10 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 				{
 					// 图像元素
 					XTextObjectElement temp11 = ( XTextImageElement ) p0 ;
-					if( temp11.z0pdk() != null 
-						&& temp11.z0pdk().Length > 0 )
+					if( temp11.Name != null 
+						&& temp11.Name.Length > 0 )
 					{
-						return temp11.z0pdk() ;
+						return temp11.Name ;
 					}
 				}
 				return p0.z0tdk() ;
@@ -244,7 +244,7 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 				}
 				else if( this.documents != null )
 				{
-					return this.documents.z0zfk() ;
+					return this.documents.FirstDocument ;
 				}
 				return this.currentDocument;
 			}
@@ -281,12 +281,12 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 				p0.z0jdk( z0ZzZzjgf.z0dsk , GraphicsUnitConvert.Convert( p1.Width , System.Drawing.GraphicsUnit.Document , System.Drawing.GraphicsUnit.Pixel ) );
 				// Enum values equal to the given default are not written.
 				p0.z0kdk( z0ZzZzjzg.z0cdk , p1.PrintVisibility , ElementVisibility.Visible );
-				p0.z0kdk( z0ZzZzexg.z0vsk , ( PrintVisibilityModeWhenUnchecked ) p1.z0tdk() , PrintVisibilityModeWhenUnchecked.Visible );
-				((z0ZzZzxnk)p0).z0jdk( z0ZzZzsff.z0ddk , p1.z0ydk() );
-				if( p1.z0rdk() != null
-					&& p1.z0rdk().Length > 0 )
+				p0.z0kdk( z0ZzZzexg.z0vsk , ( PrintVisibilityModeWhenUnchecked ) p1.PrintVisibilityWhenUnchecked , PrintVisibilityModeWhenUnchecked.Visible );
+				((z0ZzZzxnk)p0).z0jdk( z0ZzZzsff.z0ddk , p1.PrintTextForChecked );
+				if( p1.PrintTextForUnChecked != null
+					&& p1.PrintTextForUnChecked.Length > 0 )
 				{
-					p0.z0hdk( z0ZzZznxg.z0udk , p1.z0rdk() ) ;
+					p0.z0hdk( z0ZzZznxg.z0udk , p1.PrintTextForUnChecked ) ;
 				}
 				p0.z0kdk( p1.Attributes ) ;
 				if( p1.z0dsk() )
@@ -301,12 +301,12 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 				{
 					p0.z0hdk( z0ZzZznhf.z0gsk , p1.Caption ) ;
 				}
-				p0.z0kdk( z0ZzZzqzg.z0xak , p1.z0hsk() , StringAlignment.Center );
-				if( p1.z0cdk() == false )
+				p0.z0kdk( z0ZzZzqzg.z0xak , p1.CaptionAlign , StringAlignment.Center );
+				if( p1.CheckAlignLeft == false )
 				{
-					p0.z0hdk( z0ZzZzkjf.z0dsk , p1.z0cdk() );
+					p0.z0hdk( z0ZzZzkjf.z0dsk , p1.CheckAlignLeft );
 				}
-				p0.z0kdk( z0ZzZzvxg.z0ndk , ( RenderVisibility ) p1.z0udk() , RenderVisibility.All );
+				p0.z0kdk( z0ZzZzvxg.z0ndk , ( RenderVisibility ) p1.CheckboxVisibility , RenderVisibility.All );
 				p0.z0kdk( z0ZzZzjlf.z0ysk , p1.ContentReadonly , ContentReadonlyState.Inherit );
 				p0.z0kdk( z0ZzZznff.z0ask , p1.ControlStyle , CheckBoxControlStyle.CheckBox );
 				if( p1.DataName != null && p1.DataName.Length > 0 )
@@ -349,25 +349,25 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 				{
 					p0.z0hdk( z0ZzZzhdf.z0zdk_jiejie20250110151206 , z0ZzZzibj.z0zfk( p1.LinkInfo , true ) ) ;
 				}
-				if( p1.z0jdk() )
+				if( p1.Multiline )
 				{
-					p0.z0hdk( z0ZzZzflf.z0rdk , p1.z0jdk() );
+					p0.z0hdk( z0ZzZzflf.z0rdk , p1.Multiline );
 				}
-				if( p1.z0adk() )
+				if( p1.AutoHeightForMultiline )
 				{
-					p0.z0hdk( z0ZzZztkf.z0eqk , p1.z0adk() );
+					p0.z0hdk( z0ZzZztkf.z0eqk , p1.AutoHeightForMultiline );
 				}
-				if( objele.z0pdk() != null && objele.z0pdk().Length > 0 )
+				if( objele.Name != null && objele.Name.Length > 0 )
 				{
-					p0.z0hdk( z0ZzZzgjf.z0hsk , objele.z0pdk() ) ;
+					p0.z0hdk( z0ZzZzgjf.z0hsk , objele.Name ) ;
 				}
-				if( p1.z0ydk() != null && p1.z0ydk().Length > 0 )
+				if( p1.PrintTextForChecked != null && p1.PrintTextForChecked.Length > 0 )
 				{
-					p0.z0hdk( z0ZzZzsff.z0ddk , p1.z0ydk() ) ;
+					p0.z0hdk( z0ZzZzsff.z0ddk , p1.PrintTextForChecked ) ;
 				}
-				if( p1.z0rdk() != null && p1.z0rdk().Length > 0 )
+				if( p1.PrintTextForUnChecked != null && p1.PrintTextForUnChecked.Length > 0 )
 				{
-					p0.z0hdk( z0ZzZznxg.z0udk , p1.z0rdk() ) ;
+					p0.z0hdk( z0ZzZznxg.z0udk , p1.PrintTextForUnChecked ) ;
 				}
 				if( objele.z0edk() != null && objele.z0edk().Count > 0 )
 				{
@@ -377,9 +377,9 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 				{
 					p0.z0hdk( z0ZzZzizg.z0edk , p1.z0odk() ) ;
 				}
-				if( p1.z0idk() )
+				if( p1.Requried )
 				{
-					p0.z0hdk( z0ZzZzpzg.z0rdk , p1.z0idk() );
+					p0.z0hdk( z0ZzZzpzg.z0rdk , p1.Requried );
 				}
 				if( objele.z0qdk() != null && objele.z0qdk().Length > 0 )
 				{

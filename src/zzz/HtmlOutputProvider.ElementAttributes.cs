@@ -199,7 +199,7 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
 
  private void z0kdk ( XTextDirectoryFieldElement p0 )
  {
-  p0.z0ldk ( false ); 
+  p0.UserEditable = false; 
   // This element stays open for the whole loop and is closed only by the last z0mdk after it.
   z0rdk ( z0ZzZzigf.z0jqk ); 
   z0fdk (p0); 
@@ -354,9 +354,9 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
   {
    p0.z0hdk ( z0ZzZzulf.z0psk , ((RenraNia.Common.IVirtualObjectSerialize)p1.z0edk()).DCWriteString() ); 
   }
-  if ( p1.z0ldk () == false )
+  if ( p1.ShowText == false )
   {
-   p0.z0hdk ( z0ZzZzfhf.z0tsk , p1.z0ldk() ); 
+   p0.z0hdk ( z0ZzZzfhf.z0tsk , p1.ShowText ); 
   }
   // This flag is the reverse case: it is written only when true.
   if ( ((RenraNia.Writer.Dom.XTextLabelElementBase)p1).z0ldk() )
@@ -367,9 +367,9 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk , z0ZzZznsj
   {
    p0.z0hdk ( z0ZzZzylf.z0idk , p1.z0qdk() ); 
   }
-  if ( p1.z0zfk() != StringAlignment.Center )
+  if ( p1.TextAlignment != StringAlignment.Center )
   {
-   p0.z0hdk ( z0ZzZzqhf.z0bsk , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0udj),p1.z0zfk()) ); 
+   p0.z0hdk ( z0ZzZzqhf.z0bsk , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0udj),p1.TextAlignment) ); 
   }
   if ( p1.z0rdk() != 0 )
   {

@@ -476,14 +476,14 @@ namespace zzz
         /// </summary>
         private bool z0kdk(RenraNia.Writer.Dom.XTextLine line, bool ignoreHorizontal)
         {
-            Rectangle bounds = new Rectangle((int)line.AbsLeft + 1, (int)line.AbsTop + 1, (int)line.z0cdk() - 2, (int)line.z0pdk() - 2);
+            Rectangle bounds = new Rectangle((int)line.AbsLeft + 1, (int)line.AbsTop + 1, (int)line.z0cdk() - 2, (int)line.ViewHeight - 2);
             // When z0uak is set and z0gdk() is false, a line whose top lies only 3 px to under 40%
             // of its height above the view bottom counts as hidden. For a 30 px line that is an
             // overlap of 3..11 px.
             if (this.outputFlag && !line.z0gdk())
             {
                 int overlap = this.pageBounds.Bottom - bounds.Top;
-                if (overlap > 2 && overlap < line.z0pdk() * 0.4f)
+                if (overlap > 2 && overlap < line.ViewHeight * 0.4f)
                 {
                     return false;
                 }

@@ -149,7 +149,7 @@ namespace zzz
 			int permissionLevel;
 			bool hasDeleterPermission;
 			bool hasCreatorPermission;
-			securityOptions = p1.z0si();
+			securityOptions = p1.SecurityOptions;
 			// When the option is off this returns before z0jdk(p0) runs.
 			if (!this.Options.z0fdk())
 			{
@@ -448,7 +448,7 @@ namespace zzz
 			{
 				this.z0hdk(z0ZzZzfgf.z0ksk, p0.Visible);
 			}
-			this.z0hdk(z0ZzZzgdf.z0isk, p0.z0jdk().ToString());
+			this.z0hdk(z0ZzZzgdf.z0isk, p0.DisplayFormat.ToString());
 			base.z0qdk();
 			hidden = !p0.Visible;
 			if (hidden)
@@ -478,9 +478,9 @@ namespace zzz
 				// so 5 entries with z0wdk() at 2 give 3 and 5.
 				int pageNumber = z0wdk() + 1;
 				// A non-empty format string overrides any text chosen above.
-				if (p0.z0zfk() != null && p0.z0zfk().Length > 0)
+				if (p0.FormatString != null && p0.FormatString.Length > 0)
 				{
-					text = p0.z0zfk().Replace(z0ZzZzshf.z0jsk, pageNumber.ToString());
+					text = p0.FormatString.Replace(z0ZzZzshf.z0jsk, pageNumber.ToString());
 					text = text.Replace(z0ZzZzphf.z0msk, lastPageIndex.ToString());
 				}
 				else if ((int)p0.ValueType == 1)

@@ -58,9 +58,9 @@ namespace zzz
 		{
 			((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzbzg.z0ydk , ele.ToolTip );
             // Transparent means no colour, so nothing is written for it.
-            if( ele.z0zfk() != System.Drawing.Color.Transparent )
+            if( ele.TransparentColor != System.Drawing.Color.Transparent )
 			{
-                codeBuilder.z0hdk( z0ZzZzhzg.z0jak , codeBuilder.z0jdk( ele.z0zfk() ));
+                codeBuilder.z0hdk( z0ZzZzhzg.z0jak , codeBuilder.z0jdk( ele.TransparentColor ));
 			}
             if (((RenraNia.Writer.Dom.XTextObjectElement)ele).z0rdk() != 0)
             {
@@ -76,17 +76,17 @@ namespace zzz
             if( ele.z0qdk() )
 			{
                 codeBuilder.z0hdk(z0ZzZznzg. z0tsk , ele.z0qdk() );
-                codeBuilder.z0jdk( z0ZzZzehf.z0usk, ele.z0zdk()  );
+                codeBuilder.z0jdk( z0ZzZzehf.z0usk, ele.ValueIndexOfRepeatedImage  );
 			}
             codeBuilder.z0kdk< RenraNia.Writer.ElementVisibility>(
                 z0ZzZzjzg.z0cdk,
                 ele.PrintVisibility,
                  RenraNia.Writer.ElementVisibility.Visible);
-            if (ele.z0vdk())
+            if (ele.AdditionShapeFixSize)
             {
-                codeBuilder.z0hdk( z0ZzZzezg.z0ysk, ele.z0vdk());
+                codeBuilder.z0hdk( z0ZzZzezg.z0ysk, ele.AdditionShapeFixSize);
             }
-            ((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzlhf.z0bdk,  ele.z0sdk() );
+            ((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzlhf.z0bdk,  ele.Alt );
             codeBuilder.z0kdk(ele.Attributes);
             codeBuilder.z0kdk<RenraNia.Writer.ContentReadonlyState>(
 				z0ZzZzjlf.z0ysk,
@@ -110,9 +110,9 @@ namespace zzz
 			{
 				codeBuilder.z0hdk( z0ZzZzlzg.z0bdk , ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0ydk() );
 			}
-            if (ele.z0bdk() == false)
+            if (ele.EnableEditImageAdditionShape == false)
             {
-                codeBuilder.z0hdk( z0ZzZzpgf.z0bdk, ele.z0bdk());
+                codeBuilder.z0hdk( z0ZzZzpgf.z0bdk, ele.EnableEditImageAdditionShape);
             }
             string strAS = ele.InnerAdditionShape;
             // A null or empty shape string writes nothing.
@@ -135,7 +135,7 @@ namespace zzz
 					ele.LinkInfo , 
 					true ) );
 			}
-            ((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzgjf.z0hsk , ele.z0pdk() );
+            ((z0ZzZzxnk)codeBuilder).z0jdk( z0ZzZzgjf.z0hsk , ele.Name );
             // Only a non-empty list is serialized.
             if ( ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0edk() != null 
 				&& ((RenraNia.Writer.Dom.XTextObjectElement)ele).z0edk().Count > 0 )
@@ -143,9 +143,9 @@ namespace zzz
                 codeBuilder.z0hdk( z0ZzZzulf.z0psk , 
                     ((RenraNia.Common.IVirtualObjectSerialize)((RenraNia.Writer.Dom.XTextObjectElement)ele).z0edk()).DCWriteString() );
             }
-			if( ele.z0edk() == false )
+			if( ele.SaveContentInFile == false )
 			{
-                codeBuilder.z0hdk( z0ZzZzmlf.z0jdk , ele.z0edk() );
+                codeBuilder.z0hdk( z0ZzZzmlf.z0jdk , ele.SaveContentInFile );
 			}
             if (ele.z0jdk() == false)
             {

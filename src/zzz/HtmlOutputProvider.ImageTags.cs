@@ -28,9 +28,9 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
 		// image with no content, it is Options.z0jsk followed by the width and height in pixels.
 		// Failing both, the attributes are written without a source and the native-image step is
 		// skipped.
-		if (!image.z0edk() && image.z0kdk() != null && image.z0kdk().Length > 0)
+		if (!image.SaveContentInFile && image.Source != null && image.Source.Length > 0)
 		{
-			attributes[z0ZzZzszg.z0ssk] = image.z0kdk();
+			attributes[z0ZzZzszg.z0ssk] = image.Source;
 		}
 		else if (image.InnerHasNoImage && this.Options.z0jsk() != null && this.Options.z0jsk().Length > 0)
 		{
@@ -200,11 +200,11 @@ internal partial class HtmlOutputProvider : z0ZzZzxnk, z0ZzZznsj
 		attributes[z0ZzZznjf.z0mak] = signImage.SignState.ToString();
 		// A ZOrderStyle value of 2 selects one value and every other value selects the other.
 		attributes[z0ZzZzigf.z0jdk] = (int)signImage.ZOrderStyle == 2 ? z0ZzZzlgf.z0xdk : z0ZzZzpzg.z0sak;
-		attributes[z0ZzZzhkf.z0ndk] = signImage.z0ldk().ToString();
+		attributes[z0ZzZzhkf.z0ndk] = signImage.UseInnerSignProvider.ToString();
 		// Null or empty data adds no attribute.
-		if (signImage.z0tdk() != null && signImage.z0tdk().Length != 0)
+		if (signImage.DataForSelfCheck != null && signImage.DataForSelfCheck.Length != 0)
 		{
-			attributes[z0ZzZzszg.z0csk] = System.Convert.ToBase64String(signImage.z0tdk());
+			attributes[z0ZzZzszg.z0csk] = System.Convert.ToBase64String(signImage.DataForSelfCheck);
 		}
 		this.z0ldk(signImage, attributes);
 	}

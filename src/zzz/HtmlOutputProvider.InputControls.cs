@@ -34,7 +34,7 @@ namespace zzz
                 {
                     z0gdk_jiejie20250110151206(z0ZzZznxg.z0cak, z0ZzZzaff.z0jdk);
                     // Applied only when z0vdk() is exactly zero.
-                    if (field.z0vdk() == 0f)
+                    if (field.SpecifyWidth == 0f)
                     {
                         z0gdk_jiejie20250110151206(z0ZzZzplf.z0nsk, z0ZzZzelf.z0bsk);
                     }
@@ -118,7 +118,7 @@ namespace zzz
                 z0gdk_jiejie20250110151206(z0ZzZzgkf.z0tdk, z0ZzZzelf.z0bsk);
                 z0pb();
 
-                bool isCheck = element.z0hdk();
+                bool isCheck = element.Checked;
                 // Radio boxes count as full color unless z0ask() is 1 or 4. Check boxes count only
                 // when it is 2 or 5. Any other element type is never full color.
                 bool fullColor = (element is XTextRadioBoxElement && element.z0ask() != 1 && element.z0ask() != 4)
@@ -182,7 +182,7 @@ namespace zzz
                 // The color is transparent when the element is print-hidden, or when z0tdk() is
                 // nonzero and the element is unchecked.
                 if (element.PrintVisibility == ElementVisibility.Hidden
-                    || (element.z0tdk() != 0 && element.z0hdk() == false))
+                    || (element.PrintVisibilityWhenUnchecked != 0 && element.Checked == false))
                 {
                     z0gdk_jiejie20250110151206(z0ZzZzklf.z0pdk, base.z0jdk(Color.Transparent));
                 }
@@ -223,25 +223,25 @@ namespace zzz
             switch (element.VisualStyle)
             {
                 case CheckBoxVisualStyle.CheckBox:
-                    cd = element.z0hdk() ? checkBoxChecked : checkBoxUnchecked;
+                    cd = element.Checked ? checkBoxChecked : checkBoxUnchecked;
                     break;
                 case CheckBoxVisualStyle.RadioBox:
-                    cd = element.z0hdk() ? radioChecked : radioUnchecked;
+                    cd = element.Checked ? radioChecked : radioUnchecked;
                     break;
                 case CheckBoxVisualStyle.SystemCheckBox:
-                    cd = element.z0hdk() ? checkBoxChecked : checkBoxUnchecked;
+                    cd = element.Checked ? checkBoxChecked : checkBoxUnchecked;
                     break;
                 case CheckBoxVisualStyle.SystemRadioBox:
-                    cd = element.z0hdk() ? radioChecked : radioUnchecked;
+                    cd = element.Checked ? radioChecked : radioUnchecked;
                     break;
                 default:
                     if (element is XTextCheckBoxElement)
                     {
-                        cd = element.z0hdk() ? checkBoxChecked : checkBoxUnchecked;
+                        cd = element.Checked ? checkBoxChecked : checkBoxUnchecked;
                     }
                     else
                     {
-                        cd = element.z0hdk() ? radioChecked : radioUnchecked;
+                        cd = element.Checked ? radioChecked : radioUnchecked;
                     }
                     break;
             }
@@ -251,7 +251,7 @@ namespace zzz
             }
             // In z0fak mode, an unchecked element whose z0tdk() is nonzero gets no symbol tag,
             // only the enclosing element.
-            bool sigMod = Options.z0fak() && element.z0hdk() == false && element.z0tdk() != 0;
+            bool sigMod = Options.z0fak() && element.Checked == false && element.PrintVisibilityWhenUnchecked != 0;
             if (sigMod == false)
             {
                 // The prefix is added only when it is missing, so a symbol that already carries it
@@ -293,9 +293,9 @@ namespace zzz
             if (writeAttributes)
             {
                 z0fdk(fobj);
-                if (fobj.z0fsk() != null && fobj.z0fsk().Length > 0)
+                if (fobj.Name != null && fobj.Name.Length > 0)
                 {
-                    this.z0hdk(z0ZzZzklf.z0jak, fobj.z0fsk());
+                    this.z0hdk(z0ZzZzklf.z0jak, fobj.Name);
                 }
                 this.z0kdk(fobj.Attributes);
             }
@@ -304,9 +304,9 @@ namespace zzz
             // Width, the other style pairs and alignment are written only for a nonzero z0vdk().
             // The width uses its absolute value, e.g. -80 becomes 80. An alignment outside Near,
             // Center and Far writes nothing.
-            if (fobj.z0vdk() != 0f)
+            if (fobj.SpecifyWidth != 0f)
             {
-                z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, z0gdk(Math.Abs(fobj.z0vdk())));
+                z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, z0gdk(Math.Abs(fobj.SpecifyWidth)));
                 z0gdk_jiejie20250110151206(z0ZzZzplf.z0nsk, z0ZzZzngf.z0gsk);
                 z0gdk_jiejie20250110151206(z0ZzZzqlf.z0hqk, z0ZzZzozg.z0gsk);
                 switch (fobj.TextAlignment)
@@ -424,7 +424,7 @@ namespace zzz
                 }
                 // An en space (U+2002) is written when no placeholder was written and z0vdk() is
                 // nonzero, so an empty field of set width still has content.
-                bool writeSpace = !placeholderWritten && fobj.z0vdk() != 0f;
+                bool writeSpace = !placeholderWritten && fobj.SpecifyWidth != 0f;
                 if (writeSpace)
                 {
                     base.z0jdk('\u2002');

@@ -141,18 +141,18 @@ namespace zzz
                 // is not zero. Example: borders at z0wdk() 10 and 90 with z0vdk() = -120 give 80 <
                 // 120, so it holds if z0hsk() matches.
                 bool singleLine = rightBorder.z0wdk() - leftBorder.z0wdk()
-                    < System.Math.Abs(element.z0vdk())
+                    < System.Math.Abs(element.SpecifyWidth)
                     && System.Math.Abs(rightBorder.z0hsk() - leftBorder.z0hsk()) < 0.01
-                    && (element.z0vdk() != 0);
-                if (element.z0vdk() != 0
+                    && (element.SpecifyWidth != 0);
+                if (element.SpecifyWidth != 0
                     && Options.z0ddk()
                     && singleLine)
                 {
                     // A negative z0vdk() always promotes the default mode to z0eyk.z0kdk. A zero
                     // or positive one does so only when Options.z0tdk() is on.
                     if (outputMode == z0eyk.z0zfk
-                        && (element.z0vdk() < 0
-                        || element.z0vdk() >= 0 && Options.z0tdk()))
+                        && (element.SpecifyWidth < 0
+                        || element.SpecifyWidth >= 0 && Options.z0tdk()))
                     {
                         outputMode = z0eyk.z0kdk;
                     }
@@ -311,7 +311,7 @@ namespace zzz
                     z0fdk(element);
                     // fs is non-null in this mode, because z0eyk.z0ldk is only chosen inside the
                     // fs != null test.
-                    if (fs.z0fdk())
+                    if (fs.MultiSelect)
                         this.z0hdk(z0ZzZzglf.z0hdk, z0ZzZzglf.z0hdk);
                     this.WriteBooleanState(false);
                     if (b4 == true)
@@ -346,7 +346,7 @@ namespace zzz
                     {
                         this.z0hdk(z0ZzZzwxg.z0oak, headerFormat.z0zfk(element.z0gsk()));
                     }
-                    base.z0jdk(z0ZzZzklf.z0jak, element.z0fsk());
+                    base.z0jdk(z0ZzZzklf.z0jak, element.Name);
                     if ((this.Options.z0fak() == false))
                     {
                         z0adk(element);
@@ -536,11 +536,11 @@ namespace zzz
                 // w stays 0 unless the single-line width applies. A zero w also turns off the
                 // width and alignment styles further down.
                 float w = 0;
-                if (element.z0vdk() != 0
+                if (element.SpecifyWidth != 0
                     && Options.z0ddk()
                     && singleLine)
                 {
-                    w = System.Math.Abs(element.z0vdk());
+                    w = System.Math.Abs(element.SpecifyWidth);
                     if (outputMode == z0eyk.z0kdk
                         || outputMode == z0eyk.z0ldk
                         || outputMode == z0eyk.z0jdk)
@@ -599,21 +599,21 @@ namespace zzz
                         && this.Options.z0fak() == false
                         && this.Options.z0qsk())
                     {
-                        if (element.z0ldk())
+                        if (element.EnabledTransprentEncrypt)
                         {
-                            this.z0hdk(z0ZzZzpjf.z0usk, element.z0ldk());
+                            this.z0hdk(z0ZzZzpjf.z0usk, element.EnabledTransprentEncrypt);
                         }
                         this.z0kdk<RenraNia.Writer.ElementVisibility>(z0ZzZzjzg.z0cdk, element.PrintVisibility, RenraNia.Writer.ElementVisibility.Visible);
                         if (element.AcceptTab)
                         {
                             this.z0hdk(z0ZzZzwkf.z0vdk, element.AcceptTab);
                         }
-                        this.z0kdk<RenraNia.Writer.Dom.InputFieldAdornTextType>(z0ZzZzwxg.z0jak, element.z0qdk(), RenraNia.Writer.Dom.InputFieldAdornTextType.Default);
+                        this.z0kdk<RenraNia.Writer.Dom.InputFieldAdornTextType>(z0ZzZzwxg.z0jak, element.AdornTextType, RenraNia.Writer.Dom.InputFieldAdornTextType.Default);
                         this.z0kdk<System.Drawing.StringAlignment>(z0ZzZzcff.z0jak, element.TextAlignment, System.Drawing.StringAlignment.Near);
                         this.z0kdk<RenraNia.Writer.Dom.DCAutoFixTextMode>(z0ZzZzqjf.z0udk_jiejie20250110151206, element.AutoFixTextMode, RenraNia.Writer.Dom.DCAutoFixTextMode.None);
-                        if (element.z0fdk())
+                        if (element.AutoSetSpellCodeInDropdownList)
                         {
-                            this.z0hdk(z0ZzZzhjf.z0qqk, element.z0fdk());
+                            this.z0hdk(z0ZzZzhjf.z0qqk, element.AutoSetSpellCodeInDropdownList);
                         }
                         base.z0jdk(z0ZzZzblf.z0gsk, element.BackgroundText);
                         if (element.BackgroundTextColor.A > 0)
@@ -651,10 +651,10 @@ namespace zzz
                         if (element.CopySource != null) { this.z0hdk(z0ZzZzagf.z0gdk, ((RenraNia.Common.IVirtualObjectSerialize)element.CopySource).DCWriteString()); }
                         base.z0jdk(z0ZzZzmgf.z0vsk, element.CustomAdornText);
                         base.z0jdk(z0ZzZzgkf.z0dak, element.DataName);
-                        base.z0jdk(z0ZzZzqff.z0tak, element.z0zdk());
+                        base.z0jdk(z0ZzZzqff.z0tak, element.DefaultValue);
                         base.z0jdk(z0ZzZzbhf.z0ldk, element.DefaultValueForValueBinding);
-                        if (element.z0rdk() != 0)
-                            this.z0hdk(z0ZzZziff.z0xdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0wgh), element.z0rdk()));
+                        if (element.DefaultValueType != 0)
+                            this.z0hdk(z0ZzZziff.z0xdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0wgh), element.DefaultValueType));
                         if (element.Deleteable != true) this.z0hdk(z0ZzZznjf.z0iak, element.Deleteable);
                         // The token z0ZzZzuzg.z0psk is removed from the display format. In the
                         // validate style below, the same token is replaced by z0ZzZztxg.z0bsk
@@ -665,21 +665,21 @@ namespace zzz
                         base.z0jdk(z0ZzZzvgf.z0oak, element.ElementIDForEditableDependent);
                         base.z0jdk(z0ZzZzqxg.z0yak, element.EmitDataFieldName);
                         if (element.EmitDataSource != null) { this.z0hdk(z0ZzZzqlf.z0gqk, WebHtmlDocumentReader.z0gdk(element.EmitDataSource)); }
-                        if (element.z0tdk() != true) this.z0hdk(z0ZzZzojf.z0pdk, element.z0tdk());
+                        if (element.EnableFieldTextColor != true) this.z0hdk(z0ZzZzojf.z0pdk, element.EnableFieldTextColor);
                         if (element.EnableHighlight != RenraNia.Writer.EnableState.Enabled) this.z0hdk(z0ZzZzrhf.z0ssk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), element.EnableHighlight));
                         if (element.EnablePermission != RenraNia.Writer.DCBooleanValue.Inherit) this.z0hdk(z0ZzZztgf.z0hdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), element.EnablePermission));
-                        if (element.z0zfk() != true) this.z0hdk(z0ZzZzexg.z0cdk, element.z0zfk());
+                        if (element.EnableUserEditInnerValue != true) this.z0hdk(z0ZzZzexg.z0cdk, element.EnableUserEditInnerValue);
                         if (element.EnableValueEditor != true) this.z0hdk(z0ZzZzwjf.z0bak, element.EnableValueEditor);
                         if (element.EnableValueValidate) this.z0hdk(z0ZzZzehf.z0nak, element.EnableValueValidate);
                         base.z0jdk(z0ZzZzdzg.z0osk, element.EndBorderText);
-                        if ((int)element.z0dsk() != 1) this.z0hdk(z0ZzZzfzg.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fak), element.z0dsk()));
-                        if ((int)element.z0ydk() != 1) this.z0hdk(z0ZzZzalf.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0zdh), element.z0ydk()));
+                        if ((int)element.FastInputMode != 1) this.z0hdk(z0ZzZzfzg.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fak), element.FastInputMode));
+                        if ((int)element.FormButtonStyle != 1) this.z0hdk(z0ZzZzalf.z0vdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0zdh), element.FormButtonStyle));
                         if (element.InnerEditStyle != RenraNia.Writer.Dom.InputFieldEditStyle.Text) this.z0hdk(z0ZzZzahf.z0osk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0oqk), element.InnerEditStyle));
                         if (element.InnerItemSpliter != z0ZzZzcjf.z0vdk) this.z0hdk(z0ZzZzugf.z0sdk, element.InnerItemSpliter);
                         base.z0jdk(z0ZzZzykf.z0xsk, element.InnerListSourceName);
-                        if (element.FieldSettings != null && element.FieldSettings.z0adk())
+                        if (element.FieldSettings != null && element.FieldSettings.RepulsionForGroup)
                         {
-                            this.z0hdk(z0ZzZzexg.z0ldk, element.FieldSettings.z0adk());
+                            this.z0hdk(z0ZzZzexg.z0ldk, element.FieldSettings.RepulsionForGroup);
                         }
                         if (element.InnerMultiSelect == true) this.z0hdk(z0ZzZznzg.z0ssk, element.InnerMultiSelect);
                         if (element.RuntimeContentReadonly && ((RenraNia.Writer.Dom.XTextContainerElement)element).z0tdk() != 2) this.z0hdk(z0ZzZzkjf.z0ydk, element.RuntimeContentReadonly);
@@ -689,18 +689,18 @@ namespace zzz
                         base.z0jdk(z0ZzZzigf.z0zdk, element.LimitedInputChars);
                         if (element.LinkListBinding != null) { this.z0hdk(z0ZzZzfhf.z0rsk, ((RenraNia.Common.IVirtualObjectSerialize)element.LinkListBinding).DCWriteString()); }
                         if (element.MaxInputLength != 0) this.z0jdk(z0ZzZzmzg.z0zdk, element.MaxInputLength);
-                        if ((int)element.z0udk() != 1) this.z0hdk(z0ZzZztlf.z0lqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), element.z0udk()));
-                        base.z0jdk(z0ZzZzgjf.z0hsk, element.z0fsk());
+                        if ((int)element.MoveFocusHotKey != 1) this.z0hdk(z0ZzZztlf.z0lqk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), element.MoveFocusHotKey));
+                        base.z0jdk(z0ZzZzgjf.z0hsk, element.Name);
                         if ((int)element.PrintBackgroundText != 2) this.z0hdk(z0ZzZzphf.z0pak, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), element.PrintBackgroundText));
                         if (element.PropertyExpressions != null && element.PropertyExpressions.Count > 0) { this.z0hdk(z0ZzZzulf.z0psk, ((RenraNia.Common.IVirtualObjectSerialize)element.PropertyExpressions).DCWriteString()); }
                         base.z0jdk(z0ZzZzizg.z0edk, element.ReferencedDataName);
                         this.z0hdk(z0ZzZzkjf.z0odk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qrk), element.z0ssk()));
                         if (element.RuntimeMoveFocusHotKey != 0) this.z0hdk(z0ZzZzqzg.z0rsk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0dyj), element.RuntimeMoveFocusHotKey));
-                        if ((int)element.z0ddk() != 2) this.z0hdk(z0ZzZzqgf.z0tdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), element.z0ddk()));
-                        if ((int)element.z0gdk() != 2) this.z0hdk(z0ZzZzaff.z0adk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), element.z0gdk()));
-                        this.z0jdk(z0ZzZzzhf.z0usk, element.z0vdk(), 0f);
+                        if ((int)element.ShowFormButton != 2) this.z0hdk(z0ZzZzqgf.z0tdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), element.ShowFormButton));
+                        if ((int)element.ShowInputFieldStateTag != 2) this.z0hdk(z0ZzZzaff.z0adk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0qjh), element.ShowInputFieldStateTag));
+                        this.z0jdk(z0ZzZzzhf.z0usk, element.SpecifyWidth, 0f);
                         base.z0jdk(z0ZzZzylf.z0ldk, element.StartBorderText);
-                        this.z0jdk(z0ZzZzszg.z0rqk, element.z0bdk(), 0);
+                        this.z0jdk(z0ZzZzszg.z0rqk, element.TabIndex, 0);
                         if (element.TabStop == RenraNia.Writer.DCBooleanValue.False) this.z0hdk(z0ZzZzggf.z0pdk, false);
                         if (element.TextColor != System.Drawing.Color.Transparent) this.z0hdk(z0ZzZzyhf.z0ddk, base.z0jdk(element.TextColor));
                         base.z0jdk(z0ZzZzsff.z0xak, element.z0ask());
@@ -757,8 +757,8 @@ namespace zzz
                 {
                     // Outside the mobile layout, a nonzero z0vdk() whose absolute value is below
                     // 40, for example -30, adds this style.
-                    if (element.z0vdk() != 0 &&
-                        System.Math.Abs(element.z0vdk()) < 40)
+                    if (element.SpecifyWidth != 0 &&
+                        System.Math.Abs(element.SpecifyWidth) < 40)
                     {
                         z0gdk_jiejie20250110151206(z0ZzZzfkf.z0nsk, z0ZzZzsgf.z0sdk);
                     }
@@ -781,7 +781,7 @@ namespace zzz
                         }
                         // The left and right sides are skipped entirely when z0vdk() is zero or
                         // positive, Options.z0tdk() is on and OutputFieldBorderChar is off.
-                        if (!(element.z0vdk() >= 0 && this.Options.z0tdk() && !this.Options.OutputFieldBorderChar))
+                        if (!(element.SpecifyWidth >= 0 && this.Options.z0tdk() && !this.Options.OutputFieldBorderChar))
                         {
                             if (style.BorderLeft
                                 && style.BorderWidth > 0
@@ -809,7 +809,7 @@ namespace zzz
                         {
                             this.z0jdk(z0ZzZzegf.z0rdk, style.BorderColor, (int)style.BorderWidth, style.BorderStyle);
                         }
-                        if (!(element.z0vdk() >= 0 && this.Options.z0tdk() && !this.Options.OutputFieldBorderChar))
+                        if (!(element.SpecifyWidth >= 0 && this.Options.z0tdk() && !this.Options.OutputFieldBorderChar))
                         {
                             if (style.BorderRight
                                 && style.BorderWidth > 0
@@ -840,13 +840,13 @@ namespace zzz
                 {
                     if (this.Options.z0ddk())
                     {
-                        if (element.z0vdk() > 0)
+                        if (element.SpecifyWidth > 0)
                         {
                             if (singleLine)
                             {
                                 z0gdk_jiejie20250110151206(z0ZzZzplf.z0nsk, z0ZzZzlzg.z0jdk);
                             }
-                            z0gdk_jiejie20250110151206(z0ZzZzohf.z0fak, z0gdk(element.z0vdk()));
+                            z0gdk_jiejie20250110151206(z0ZzZzohf.z0fak, z0gdk(element.SpecifyWidth));
                         }
                     }
                     if (element.RuntimeContentReadonly || this.Options.z0psk())
@@ -992,7 +992,7 @@ namespace zzz
                                         {
                                             selected = true;
                                             this.z0hdk(z0ZzZzslf.z0tak, z0ZzZzlgf.z0xdk);
-                                            if (fs.z0fdk())
+                                            if (fs.MultiSelect)
                                             {
                                                 selected = false;
                                             }
@@ -1043,13 +1043,13 @@ namespace zzz
                 {
                     if (element.FieldSettings != null)
                     {
-                        if (fs.z0hdk())
+                        if (fs.GetValueOrderByTime)
                         {
-                            this.z0hdk(z0ZzZzjdf.z0osk, fs.z0hdk());
+                            this.z0hdk(z0ZzZzjdf.z0osk, fs.GetValueOrderByTime);
                         }
-                        if (fs.z0wdk())
+                        if (fs.DynamicListItems)
                         {
-                            this.z0hdk(z0ZzZzaff.z0udk, fs.z0wdk());
+                            this.z0hdk(z0ZzZzaff.z0udk, fs.DynamicListItems);
                         }
                     }
                     // In these two modes, listItems can only come from a list source with edit
@@ -1147,7 +1147,7 @@ namespace zzz
                     {
                         z0rdk(z0ZzZzahf.z0idk);
                         z0fdk(element);
-                        this.z0hdk(z0ZzZzklf.z0jak, element.z0fsk());
+                        this.z0hdk(z0ZzZzklf.z0jak, element.Name);
                         base.z0qdk();
                         this.z0kdk(style, element, true, false);
                         z0pb();
@@ -1178,7 +1178,7 @@ namespace zzz
                     {
                         z0rdk(z0ZzZzzhf.z0vsk);
                         z0fdk(element);
-                        this.z0hdk(z0ZzZzklf.z0jak, element.z0fsk());
+                        this.z0hdk(z0ZzZzklf.z0jak, element.Name);
                         this.z0hdk(z0ZzZzxhf.z0ddk, z0ZzZzzhf.z0vsk);
                         base.z0jdk(z0ZzZzvhf.z0kdk, element.BackgroundText);
                         base.z0jdk(z0ZzZzbzg.z0ydk, element.ToolTip);
@@ -1228,7 +1228,7 @@ namespace zzz
                         base.z0jdk(z0ZzZzbzg.z0ydk, element.ToolTip);
 
                         z0fdk(element);
-                        this.z0hdk(z0ZzZzklf.z0jak, element.z0fsk());
+                        this.z0hdk(z0ZzZzklf.z0jak, element.Name);
                         base.z0qdk();
                         this.z0kdk(style, element, true, false);
                         if (multiLine)
@@ -1237,7 +1237,7 @@ namespace zzz
                             z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, z0gdk(contentWidth));
                             // Example: with the end border's z0jdk().z0osk() at 300 and the start
                             // border's z0jdk().AbsTop at 260, the height is 40.
-                            float contentHeight = rightBorder.z0jdk().z0osk() - leftBorder.z0jdk().AbsTop;
+                            float contentHeight = rightBorder.z0jdk().AbsBottom - leftBorder.z0jdk().AbsTop;
                             z0gdk_jiejie20250110151206(z0ZzZznlf.z0lak, z0gdk(contentHeight));
                         }
                         else
@@ -1245,9 +1245,9 @@ namespace zzz
                             // A nonzero z0vdk() gives a fixed width from |z0vdk()| in converted
                             // units with the z0ZzZzvhf.z0mak suffix. Otherwise the border gap or
                             // the cell width is used.
-                            if (element.z0vdk() != 0)
+                            if (element.SpecifyWidth != 0)
                             {
-                                z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, string.Concat(this.ToPixels(System.Math.Abs(element.z0vdk())).ToString(), z0ZzZzvhf.z0mak));
+                                z0gdk_jiejie20250110151206(z0ZzZztgf.z0qdk, string.Concat(this.ToPixels(System.Math.Abs(element.SpecifyWidth)).ToString(), z0ZzZzvhf.z0mak));
                             }
                             else
                             {

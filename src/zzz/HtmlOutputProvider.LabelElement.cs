@@ -35,26 +35,26 @@ namespace zzz
 					{
 						z0hdk ( z0ZzZzjzg.z0cdk , z0ZzZzfpj.z0zfk ( typeof ( ElementVisibility ) , p0.PrintVisibility ) ) ;
 					}
-					if (p0.z0ddk() != DCContentAlignment.MiddleCenter )
+					if (p0.Alignment != DCContentAlignment.MiddleCenter )
 					{
-						z0hdk ( z0ZzZzcff.z0jak , z0ZzZzfpj.z0zfk ( typeof ( DCContentAlignment ) , p0.z0ddk()) ) ;
+						z0hdk ( z0ZzZzcff.z0jak , z0ZzZzfpj.z0zfk ( typeof ( DCContentAlignment ) , p0.Alignment) ) ;
 					}
-					if ( p0.z0zfk ( ) )
+					if ( p0.AllowUserEditCurrentPageLabelText )
 					{
-						z0hdk ( z0ZzZzgzg.z0qak , p0.z0zfk ( ) ) ;
+						z0hdk ( z0ZzZzgzg.z0qak , p0.AllowUserEditCurrentPageLabelText ) ;
 					}
-					if ( p0.z0hdk ( ) != null && p0.z0hdk ( ).Length > 0 )
+					if ( p0.AttributeNameForContactAction != null && p0.AttributeNameForContactAction.Length > 0 )
 					{
-						z0hdk ( z0ZzZzfkf.z0lqk , p0.z0hdk ( ) ) ;
+						z0hdk ( z0ZzZzfkf.z0lqk , p0.AttributeNameForContactAction ) ;
 					}
 					z0kdk ( p0.Attributes ) ;
-					if ( !p0.z0sdk ( ) )
+					if ( !p0.AutoSize )
 					{
-						z0hdk ( z0ZzZzxzg.z0jqk , p0.z0sdk ( ) ) ;
+						z0hdk ( z0ZzZzxzg.z0jqk , p0.AutoSize ) ;
 					}
-					if ( p0.z0fdk ( ) != 0 )
+					if ( p0.ContactAction != 0 )
 					{
-						z0hdk ( z0ZzZzsff.z0nak , z0ZzZzfpj.z0zfk ( typeof ( LabelTextContactActionMode ) , p0.z0fdk()) ) ;
+						z0hdk ( z0ZzZzsff.z0nak , z0ZzZzfpj.z0zfk ( typeof ( LabelTextContactActionMode ) , p0.ContactAction) ) ;
 					}
 					if ( p0.ContentReadonly != ContentReadonlyState.Inherit)
 					{
@@ -117,13 +117,13 @@ namespace zzz
 					{
 						z0hdk ( z0ZzZzhdf.z0zdk_jiejie20250110151206 , z0ZzZzibj.z0zfk (p0.LinkInfo, true ) ) ;
 					}
-					if ( p0.z0kdk ( ) != null && p0.z0kdk ( ).Length > 0 )
+					if ( p0.LinkTextForContactAction != null && p0.LinkTextForContactAction.Length > 0 )
 					{
-						z0hdk ( z0ZzZzoxg.z0qqk , p0.z0kdk ( ) ) ;
+						z0hdk ( z0ZzZzoxg.z0qqk , p0.LinkTextForContactAction ) ;
 					}
-					if ( !p0.z0ldk ( ) )
+					if ( !p0.Multiline )
 					{
-						z0hdk ( z0ZzZzflf.z0rdk , p0.z0ldk ( ) ) ;
+						z0hdk ( z0ZzZzflf.z0rdk , p0.Multiline ) ;
 					}
 					if ( p0.z0pdk ( ) != null && p0.z0pdk ( ).Length > 0 )
 					{
@@ -178,7 +178,7 @@ namespace zzz
 				DocumentContentStyle style = p0.RuntimeStyle.CloneAsDocumentContentStyle ( ) ;
 				// Only the horizontal part of the alignment is kept. A value outside these nine
 				// cases leaves the style's alignment unchanged.
-				switch (p0.z0ddk())
+				switch (p0.Alignment)
 				{
 					case DCContentAlignment.TopLeft :
 					case DCContentAlignment.MiddleLeft :
@@ -196,7 +196,7 @@ namespace zzz
 						style.z0zfk ( DocumentContentAlignment.Right ) ;
 						break ;
 				}
-                style.z0gdk ( p0.z0ldk ( ) ) ;
+                style.z0gdk ( p0.Multiline ) ;
 				bool transparent = false ;
 				// Transparent drawing applies only when the label is hidden on print and the style
 				// colour tested is Color.Transparent.
@@ -204,7 +204,7 @@ namespace zzz
 				{
 					transparent = true ;
 				}
-				z0kdk ( displayText , style.z0odk ( ) , p0, p0.z0sdk ( ) ? 0f : p0.Width , false , false , transparent , false ) ;
+				z0kdk ( displayText , style.z0odk ( ) , p0, p0.AutoSize ? 0f : p0.Width , false , false , transparent , false ) ;
 				// The style is disposed once the text is drawn and is not used after this.
 				style.Dispose ( ) ;
 			}
@@ -219,13 +219,13 @@ namespace zzz
 			}
 			// When p0.z0cdk() is true, this call runs before the caption; otherwise it runs after
 			// it (below). It runs at most once either way.
-			if ( checkInfo.z0gdk && p0.z0cdk ( ) )
+			if ( checkInfo.z0gdk && p0.CheckAlignLeft )
 			{
 				WriteCheckBoxElement ( p0 , p0.z0mdk ( ) ) ;
 			}
 			if ( checkInfo.z0hdk != null && checkInfo.z0hdk.Length > 0 )
 			{
-				if ( p0.Multiline && p0.z0adk ( ) )
+				if ( p0.Multiline && p0.AutoHeightForMultiline )
 				{
 					// The caption starts at the width the square box (as high as the element) leaves over.
 					float left = p0.Width - p0.Height ;
@@ -236,7 +236,7 @@ namespace zzz
 					z0kdk ( checkInfo.z0hdk , p0.RuntimeStyle , p0, 0f , false , false , false , false ) ;
 				}
 			}
-			if ( checkInfo.z0gdk && ! p0.z0cdk ( ) )
+			if ( checkInfo.z0gdk && ! p0.CheckAlignLeft )
 			{
 				WriteCheckBoxElement ( p0 , p0.z0mdk ( ) ) ;
 			}

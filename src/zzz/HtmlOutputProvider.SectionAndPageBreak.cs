@@ -68,9 +68,9 @@ namespace zzz
 				{
 					// Each property below is written only when it differs from the value its check
 					// tests against. Unset or default values add no markup.
-					if (p0.z0gdk())
+					if (p0.EnabledTransprentEncrypt)
 					{
-						this.z0hdk(z0ZzZzpjf.z0usk, p0.z0gdk());
+						this.z0hdk(z0ZzZzpjf.z0usk, p0.EnabledTransprentEncrypt);
 					}
 					if (p0.z0odk() is XAttributeList)
 					{
@@ -81,13 +81,13 @@ namespace zzz
 					{
 						this.z0hdk(z0ZzZzjzg.z0cdk, z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0rlj), p0.PrintVisibility));
 					}
-					if (p0.z0kdk())
+					if (p0.InsertEmptyPageForNewPage)
 					{
-						this.z0hdk(z0ZzZzuxg.z0wdk, p0.z0kdk());
+						this.z0hdk(z0ZzZzuxg.z0wdk, p0.InsertEmptyPageForNewPage);
 					}
-					if (p0.z0rdk())
+					if (p0.NewPage)
 					{
-						this.z0hdk(z0ZzZzqhf.z0adk, p0.z0rdk());
+						this.z0hdk(z0ZzZzqhf.z0adk, p0.NewPage);
 					}
 					if (!p0.AcceptTab)
 					{
@@ -152,9 +152,9 @@ namespace zzz
 					{
 						this.z0hdk(z0ZzZzqlf.z0gqk, WebHtmlDocumentReader.z0gdk(p0.EmitDataSource));
 					}
-					if (p0.z0qdk())
+					if (p0.EnableCollapse)
 					{
-						this.z0hdk(z0ZzZzdjf.z0fqk, p0.z0qdk());
+						this.z0hdk(z0ZzZzdjf.z0fqk, p0.EnableCollapse);
 					}
 					if (p0.EnablePermission != DCBooleanValue.Inherit)
 					{
@@ -164,9 +164,9 @@ namespace zzz
 					{
 						this.z0hdk(z0ZzZzehf.z0nak, p0.EnableValueValidate);
 					}
-					if (p0.z0ddk() == false)
+					if (p0.ExpendForDataBinding == false)
 					{
-						this.z0hdk(z0ZzZzokf.z0sdk, p0.z0ddk());
+						this.z0hdk(z0ZzZzokf.z0sdk, p0.ExpendForDataBinding);
 					}
 					if (p0.ForeColorValueForCollapsed != null && p0.ForeColorValueForCollapsed.Length > 0)
 					{
@@ -176,9 +176,9 @@ namespace zzz
 					{
 						this.z0hdk(z0ZzZzcxg.z0ask, ((XTextElement)p0).z0mdk());
 					}
-					if (p0.z0wdk())
+					if (p0.IsCollapsed)
 					{
-						this.z0hdk(z0ZzZzuxg.z0hsk, p0.z0wdk());
+						this.z0hdk(z0ZzZzuxg.z0hsk, p0.IsCollapsed);
 					}
 					if (p0.JavaScriptForClick != null && p0.JavaScriptForClick.Length > 0)
 					{
@@ -196,9 +196,9 @@ namespace zzz
 					{
 						this.z0jdk(z0ZzZzmzg.z0zdk, p0.MaxInputLength);
 					}
-					if (p0.z0zfk() != null && p0.z0zfk().Length > 0)
+					if (p0.Name != null && p0.Name.Length > 0)
 					{
-						this.z0hdk(z0ZzZzgjf.z0hsk, p0.z0zfk());
+						this.z0hdk(z0ZzZzgjf.z0hsk, p0.Name);
 					}
 					if (p0.PropertyExpressions != null && p0.PropertyExpressions.Count > 0)
 					{
@@ -216,9 +216,9 @@ namespace zzz
 					{
 						this.z0jdk(z0ZzZzyzg.z0vdk, ((XTextContentElement)p0).z0kdk());
 					}
-					if (p0.z0sdk() != 0f)
+					if (p0.SpecifyHeight != 0f)
 					{
-						this.z0jdk(z0ZzZzwjf.z0wak, p0.z0sdk());
+						this.z0jdk(z0ZzZzwjf.z0wak, p0.SpecifyHeight);
 					}
 					base.z0jdk(z0ZzZzyxg.z0ndk, p0.z0edk());
 					if (p0.UserFlags != 0)
@@ -275,7 +275,7 @@ namespace zzz
 			p0.z0au();
 			base.z0qdk();
 			this.z0kdk(p0.RuntimeStyle, p0, true, false);
-			if (((XTextElement)p0).z0ldk() && p0.OwnerDocument.z0si().z0adk())
+			if (((XTextElement)p0).IsLogicDeleted && p0.OwnerDocument.SecurityOptions.z0adk())
 			{
 				this.z0kdk(p0, p0.OwnerDocument);
 			}
@@ -343,7 +343,7 @@ namespace zzz
         private void z0gdk(XTextDocument p0)
 		{
             p0.z0qwk().z0zfk(4);
-            this.z0jdk(p0.z0psk().Font.Value);
+            this.z0jdk(p0.DefaultStyle.Font.Value);
             this.z0kdk((XTextContainerElement)p0);
 		}
 

@@ -111,14 +111,14 @@ namespace zzz
                 p0.z0hdk(z0ZzZzlzg.z0bdk , p1.z0ydk());
             }
             // LevelM is the default error-correction level, so only other levels are written.
-            if (p1.z0zfk() != RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType.M)
+            if (p1.ErroeCorrectionLevel != RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType.M)
             {
-                p0.z0hdk(z0ZzZzqff.z0vak , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0tzj), p1.z0zfk()));
+                p0.z0hdk(z0ZzZzqff.z0vak , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0tzj), p1.ErroeCorrectionLevel));
             }
             // Barcode kind 0 is the default and is skipped.
-            if (p1.z0kdk() != 0)
+            if (p1.BarcodeType != 0)
             {
-                p0.z0hdk(z0ZzZzmkf.z0bdk , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fpk), p1.z0kdk()));
+                p0.z0hdk(z0ZzZzmkf.z0bdk , z0ZzZzfpj.z0zfk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fpk), p1.BarcodeType));
             }
         }
         /// <summary>

@@ -91,7 +91,7 @@ namespace zzz
             // Applies only to print, only when every paragraph flag passes z0kdk and the cell has
             // no slant of its own. A cell with no paragraph flags counts as blank. The style is
             // set on the cell element itself, so it remains after this call.
-            if (allBlank && cellContext.z0ldk.z0qdk() == 0 && Options.BlankCellPrintSlantStyle != RenraNia.Drawing.RectangleSlantSplitStyle.None && Options.z0fak())
+            if (allBlank && cellContext.z0ldk.SlantSplitLineStyle == 0 && Options.BlankCellPrintSlantStyle != RenraNia.Drawing.RectangleSlantSplitStyle.None && Options.z0fak())
             {
                 cellContext.z0ldk.SlantSplitLineStyle = Options.BlankCellPrintSlantStyle;
             }
@@ -118,7 +118,7 @@ namespace zzz
             z0hdk_jiejie20250110151206(cellContext.z0ldk);
             // z0kdk() on the cell returns its owning row, so the same attributes are written for
             // the row as for the cell.
-            z0hdk_jiejie20250110151206(cellContext.z0ldk.z0kdk());
+            z0hdk_jiejie20250110151206(cellContext.z0ldk.OwnerRow);
             if (forPrint == false)
             {
                 RenraNia.Printing.DCGridLineInfo gridLine = cellContext.z0ldk.z0li();
@@ -169,9 +169,9 @@ namespace zzz
                 }
             }
             base.z0jdk(z0ZzZzbzg.z0ydk, cellContext.z0ldk.ToolTip);
-            if (cellContext.z0ldk.z0idk() != 0)
+            if (cellContext.z0ldk.AutoFixFontSizeMode != 0)
             {
-                this.z0zfk<RenraNia.Writer.Dom.ContentAutoFixFontSizeMode>(z0ZzZzdlf.z0nak, cellContext.z0ldk.z0idk());
+                this.z0zfk<RenraNia.Writer.Dom.ContentAutoFixFontSizeMode>(z0ZzZzdlf.z0nak, cellContext.z0ldk.AutoFixFontSizeMode);
             }
             if (cellContext.z0ldk.AutoFixTextMode != RenraNia.Writer.Dom.DCAutoFixTextMode.None)
             {
@@ -185,9 +185,9 @@ namespace zzz
             {
                 this.z0hdk(z0ZzZzzzg.z0usk, cellContext.z0ldk.CanBeReferenced);
             }
-            if (cellContext.z0ldk.z0ldk() != 0)
+            if (cellContext.z0ldk.CloneType != 0)
             {
-                this.z0zfk<RenraNia.Writer.Dom.TableRowCloneType>(z0ZzZzkzg.z0mdk, cellContext.z0ldk.z0ldk());
+                this.z0zfk<RenraNia.Writer.Dom.TableRowCloneType>(z0ZzZzkzg.z0mdk, cellContext.z0ldk.CloneType);
             }
             if (cellContext.z0ldk.z0ksk() != null)
             {
@@ -242,13 +242,13 @@ namespace zzz
             base.z0jdk(z0ZzZzkzg.z0kdk, cellContext.z0ldk.JavaScriptForDoubleClick);
             base.z0jdk(z0ZzZzigf.z0zdk, cellContext.z0ldk.LimitedInputChars);
             this.z0hdk(z0ZzZzmzg.z0zdk, cellContext.z0ldk.MaxInputLength, 0);
-            if (cellContext.z0ldk.z0sdk())
+            if (cellContext.z0ldk.MirrorViewForCrossPage)
             {
-                this.z0hdk(z0ZzZzpjf.z0sdk, cellContext.z0ldk.z0sdk());
+                this.z0hdk(z0ZzZzpjf.z0sdk, cellContext.z0ldk.MirrorViewForCrossPage);
             }
-            if ((int)cellContext.z0ldk.z0odk() != 2)
+            if ((int)cellContext.z0ldk.MoveFocusHotKey != 2)
             {
-                this.z0zfk<RenraNia.Writer.MoveFocusHotKeys>(z0ZzZztlf.z0lqk, cellContext.z0ldk.z0odk());
+                this.z0zfk<RenraNia.Writer.MoveFocusHotKeys>(z0ZzZztlf.z0lqk, cellContext.z0ldk.MoveFocusHotKey);
             }
             if (cellContext.z0ldk.PropertyExpressions != null && cellContext.z0ldk.PropertyExpressions.Count > 0)
             {
@@ -262,21 +262,21 @@ namespace zzz
             {
                 this.z0zfk<RenraNia.Writer.MoveFocusHotKeys>(z0ZzZzqzg.z0rsk, cellContext.z0ldk.RuntimeMoveFocusHotKey);
             }
-            if (cellContext.z0ldk.z0qdk() != 0)
+            if (cellContext.z0ldk.SlantSplitLineStyle != 0)
             {
-                this.z0zfk<RenraNia.Drawing.RectangleSlantSplitStyle>(z0ZzZzzxg.z0tqk, cellContext.z0ldk.z0qdk());
+                this.z0zfk<RenraNia.Drawing.RectangleSlantSplitStyle>(z0ZzZzzxg.z0tqk, cellContext.z0ldk.SlantSplitLineStyle);
             }
             if (((XTextContentElement)cellContext.z0ldk).z0kdk() != 0f)
             {
                 this.z0jdk(z0ZzZzyzg.z0vdk, ((XTextContentElement)cellContext.z0ldk).z0kdk());
             }
-            if (cellContext.z0ldk.z0mdk())
+            if (cellContext.z0ldk.StressBorder)
             {
-                this.z0hdk(z0ZzZzmxg.z0odk, cellContext.z0ldk.z0mdk());
+                this.z0hdk(z0ZzZzmxg.z0odk, cellContext.z0ldk.StressBorder);
             }
-            if (cellContext.z0ldk.z0pdk() == false)
+            if (cellContext.z0ldk.TabStop == false)
             {
-                this.z0hdk(z0ZzZzggf.z0pdk, cellContext.z0ldk.z0pdk());
+                this.z0hdk(z0ZzZzggf.z0pdk, cellContext.z0ldk.TabStop);
             }
             if (cellContext.z0ldk.UserFlags != 0)
             {
@@ -325,7 +325,7 @@ namespace zzz
                 bool noReadonlySource;
                 if (((XTextContainerElement)cellContext.z0ldk).z0tdk() != 0
                     || cellContext.z0ldk.z0ksk() != null
-                    || cellContext.z0ldk.z0kdk().z0ksk() != null
+                    || cellContext.z0ldk.OwnerRow.z0ksk() != null
                     || cellContext.z0ldk.OwnerTable.z0ksk() != null)
                 {
                     noReadonlySource = false;
@@ -352,21 +352,21 @@ namespace zzz
             // The span written counts only visible columns. For example, a span of 3 with one
             // hidden column writes 2; with two hidden it writes nothing. Math.Min keeps a span
             // past the last column from indexing out of range.
-            if (cellContext.z0ldk.z0ddk() > 1)
+            if (cellContext.z0ldk.ColSpan > 1)
             {
                 int hiddenColumnCount = 0;
                 RenraNia.Writer.Dom.XTextElementList columns = ownerTable.z0wdk();
-                int endColumnIndex = Math.Min(columns.z0isk(), cellContext.z0ldk.z0gdk() + cellContext.z0ldk.z0ddk());
-                for (int columnIndex = cellContext.z0ldk.z0gdk(); columnIndex < endColumnIndex; columnIndex++)
+                int endColumnIndex = Math.Min(columns.z0isk(), cellContext.z0ldk.ColIndex + cellContext.z0ldk.ColSpan);
+                for (int columnIndex = cellContext.z0ldk.ColIndex; columnIndex < endColumnIndex; columnIndex++)
                 {
                     if (!columns[columnIndex].Visible)
                     {
                         hiddenColumnCount++;
                     }
                 }
-                if (cellContext.z0ldk.z0ddk() - hiddenColumnCount > 1)
+                if (cellContext.z0ldk.ColSpan - hiddenColumnCount > 1)
                 {
-                    this.z0jdk(z0ZzZzfzg.z0bdk, cellContext.z0ldk.z0ddk() - hiddenColumnCount);
+                    this.z0jdk(z0ZzZzfzg.z0bdk, cellContext.z0ldk.ColSpan - hiddenColumnCount);
                 }
             }
             HtmlOutputProvider.z0ryk cellInfo = new HtmlOutputProvider.z0ryk();
@@ -398,13 +398,13 @@ namespace zzz
                 }
                 else
                 {
-                    bool isFirstColumn = cellContext.z0ldk.z0gdk() == 0;
+                    bool isFirstColumn = cellContext.z0ldk.ColIndex == 0;
                     // The cell is in the last column when its start plus its span reaches the
                     // column count. For example, start 3 and span 2 in a 5-column table gives 3 +
                     // 2 == 5.
-                    bool isLastColumn = cellContext.z0ldk.z0gdk() + cellContext.z0ldk.z0ddk() == ownerTable.z0wdk().z0isk();
-                    bool isFirstRow = cellContext.z0ldk.z0fdk() == 0;
-                    bool isLastRow = cellContext.z0ldk.z0fdk() + cellContext.z0ldk.z0udk() == ownerTable.z0fdk().z0isk();
+                    bool isLastColumn = cellContext.z0ldk.ColIndex + cellContext.z0ldk.ColSpan == ownerTable.z0wdk().z0isk();
+                    bool isFirstRow = cellContext.z0ldk.RowIndex == 0;
+                    bool isLastRow = cellContext.z0ldk.RowIndex + cellContext.z0ldk.z0udk() == ownerTable.Rows.z0isk();
                     // A border side missing from the cell's own style is still marked when the
                     // visible neighbour on that side has the facing side, or when the cell is on
                     // the table edge and the table style has that side. The same rule is applied
@@ -413,7 +413,7 @@ namespace zzz
                     if (!cellStyle.z0ldk_jiejie20250110151206())
                     {
                         XTextTableCellElement leftCell = cellContext.z0ldk.LeftVisibleCell;
-                        bool leftBorder = (leftCell != null && leftCell.RuntimeStyle.z0ddk()) || (isFirstColumn && ownerTable.RuntimeStyle.z0ldk_jiejie20250110151206());
+                        bool leftBorder = (leftCell != null && leftCell.RuntimeStyle.BorderRight) || (isFirstColumn && ownerTable.RuntimeStyle.z0ldk_jiejie20250110151206());
                         if (leftBorder)
                         {
                             cellInfo.z0gdk = true;
@@ -423,42 +423,42 @@ namespace zzz
                             cellInfo.z0gdk = cellStyle.z0ldk_jiejie20250110151206();
                         }
                     }
-                    if (!cellStyle.z0sdk())
+                    if (!cellStyle.BorderTop)
                     {
                         XTextTableCellElement topCell = cellContext.z0ldk.TopVisibleCell;
-                        if ((topCell != null && topCell.RuntimeStyle.z0kdk()) || (isFirstRow && ownerTable.RuntimeStyle.z0sdk()))
+                        if ((topCell != null && topCell.RuntimeStyle.BorderBottom) || (isFirstRow && ownerTable.RuntimeStyle.BorderTop))
                         {
                             cellInfo.z0hdk = true;
                         }
                         else
                         {
-                            cellInfo.z0hdk = cellStyle.z0sdk();
+                            cellInfo.z0hdk = cellStyle.BorderTop;
                         }
                     }
-                    if (!cellStyle.z0ddk())
+                    if (!cellStyle.BorderRight)
                     {
                         XTextTableCellElement rightNeighbour = cellContext.z0ldk.RightVisibleCell;
-                        bool rightBorder = (rightNeighbour != null && rightNeighbour.RuntimeStyle.z0ldk_jiejie20250110151206()) || (isLastColumn && ownerTable.RuntimeStyle.z0ddk());
+                        bool rightBorder = (rightNeighbour != null && rightNeighbour.RuntimeStyle.z0ldk_jiejie20250110151206()) || (isLastColumn && ownerTable.RuntimeStyle.BorderRight);
                         if (rightBorder)
                         {
                             cellInfo.z0sdk = true;
                         }
                         else
                         {
-                            cellInfo.z0sdk = cellStyle.z0ddk();
+                            cellInfo.z0sdk = cellStyle.BorderRight;
                         }
                     }
-                    if (!cellStyle.z0kdk())
+                    if (!cellStyle.BorderBottom)
                     {
                         XTextTableCellElement bottomNeighbour = cellContext.z0ldk.BottomVisibleCell;
-                        bool bottomBorder = (bottomNeighbour != null && bottomNeighbour.RuntimeStyle.z0sdk()) || (isLastRow && ownerTable.RuntimeStyle.z0kdk());
+                        bool bottomBorder = (bottomNeighbour != null && bottomNeighbour.RuntimeStyle.BorderTop) || (isLastRow && ownerTable.RuntimeStyle.BorderBottom);
                         if (bottomBorder)
                         {
                             cellInfo.z0ldk = true;
                         }
                         else
                         {
-                            cellInfo.z0ldk = cellStyle.z0kdk();
+                            cellInfo.z0ldk = cellStyle.BorderBottom;
                         }
                     }
                     // z0udk is cleared unless all four sides are marked, so it can only stay set
@@ -473,7 +473,7 @@ namespace zzz
                     }
                 }
             }
-            cellInfo.z0fdk = cellContext.z0ldk.z0qdk();
+            cellInfo.z0fdk = cellContext.z0ldk.SlantSplitLineStyle;
             XTextTableCellElement m = (cellContext.z0ldk.RightVisibleCell);
             // This flag goes into the comparison key for style reuse, so two cells with the same
             // style but different right neighbours are not merged.
@@ -482,7 +482,7 @@ namespace zzz
                 cellInfo.z0edk = true;
             }
             XTextTableCellElement o = (cellContext.z0ldk.BottomVisibleCell);
-            RenraNia.Writer.Dom.XTextTableRowElement ownerRow = cellContext.z0ldk.z0kdk();
+            RenraNia.Writer.Dom.XTextTableRowElement ownerRow = cellContext.z0ldk.OwnerRow;
             // The bottom flag needs a bordered bottom neighbour whose top colour is not black and
             // an owning row that lies on a single page.
             bool bottomCellHasBorder = o != null
@@ -537,7 +537,7 @@ namespace zzz
                 bool showBorder = Options.z0zdk() & borderForView || Options.z0fak() & borderForPrint;
                 // && binds tighter than ||, so in view mode this is always true; in print mode the
                 // owning row's z0adk() decides.
-                bool rowShowsBorder = Options.z0zdk() || Options.z0fak() && cellContext.z0ldk.z0kdk().z0adk();
+                bool rowShowsBorder = Options.z0zdk() || Options.z0fak() && cellContext.z0ldk.OwnerRow.PrintCellBorder;
                 bool fullBorder = showBorder && cellInfo.z0udk && rowShowsBorder;
                 if (cellInfo.z0qdk & showBorder)
                 {
@@ -678,12 +678,12 @@ namespace zzz
                     // Content is written directly only with more than 10 units of spare height, or
                     // when z0sdk() holds. For example, with 53 available the content height must
                     // be below 43.
-                    if (cellContext.z0ldk.ContentHeight < (availableHeight - 10) || cellContext.z0ldk.z0sdk())
+                    if (cellContext.z0ldk.ContentHeight < (availableHeight - 10) || cellContext.z0ldk.MirrorViewForCrossPage)
                     {
                         bool handled = false;
                         // When the handler returns false or is not tried, the content is written
                         // directly.
-                        if (this.controlOptions.z0fak() && cellContext.z0ldk.z0sdk())
+                        if (this.controlOptions.z0fak() && cellContext.z0ldk.MirrorViewForCrossPage)
                         {
                             handled = cellContext.z0ldk.z0ldk(z0cdk(),
                                 new RenraNia.Common.VoidEventHandler(cellContext.z0zfk));

@@ -174,7 +174,7 @@ namespace zzz
 			}
 			// Later pixel conversions use this unit.
 			this.documentGraphicsUnit = document.z0lwk();
-			this.viewOptions = document.z0ji();
+			this.viewOptions = document.ViewOptions;
 		}
 
 		/// <summary>
@@ -303,7 +303,7 @@ namespace zzz
 			barcodeParameters[zzz.z0ZzZzsgf.z0csk] = element.Text;
 			// Enum.GetName gives the member name, or null when the value matches no named member.
 			barcodeParameters[zzz.z0ZzZzlhf.z0gdk] = System.Enum.GetName(((RenraNia.Writer.Dom.DCBarcodeStyle)element.BarcodeStyle).GetType(), (RenraNia.Writer.Dom.DCBarcodeStyle)element.BarcodeStyle);
-			barcodeParameters[zzz.z0ZzZzgff.z0ksk] = System.Enum.GetName(element.z0zfk().GetType(), element.z0zfk());
+			barcodeParameters[zzz.z0ZzZzgff.z0ksk] = System.Enum.GetName(element.TextAlignment.GetType(), element.TextAlignment);
 			this.z0ldk(element, barcodeParameters);
 		}
 
@@ -342,11 +342,11 @@ namespace zzz
 			this.z0kdk(element.GetType());
 			z0fdk(element);
 			this.z0kdk((object)element);
-			if (element.z0ldk() > 0f)
+			if (element.LineLengthInCM > 0f)
 			{
 				// The stored length is scaled by 10 and then read as millimetres. For example, 5
 				// becomes 50 mm before it is converted to pixels.
-				float lineLength = element.z0ldk() * 10f;
+				float lineLength = element.LineLengthInCM * 10f;
 				float pixelLength = RenraNia.Drawing.GraphicsUnitConvert.Convert(lineLength, System.Drawing.GraphicsUnit.Millimeter, System.Drawing.GraphicsUnit.Pixel);
 				this.z0hdk(z0ZzZztgf.z0qdk, pixelLength.ToString(System.Globalization.CultureInfo.InvariantCulture) + z0ZzZzvhf.z0mak);
 			}
@@ -356,9 +356,9 @@ namespace zzz
 				this.z0hdk(z0ZzZztgf.z0qdk, z0ZzZzldf.z0gsk);
 			}
 			string colorText = base.z0jdk(element.RuntimeStyle.Color);
-			int lineWidth = this.z0jdk(element.z0kdk());
+			int lineWidth = this.z0jdk(element.LineWidth);
 			string dashText;
-			System.Drawing.Drawing2D.DashStyle dashStyle = element.z0zfk();
+			System.Drawing.Drawing2D.DashStyle dashStyle = element.LineStyle;
 			switch (dashStyle)
 			{
 			case System.Drawing.Drawing2D.DashStyle.Dot:
@@ -387,7 +387,7 @@ namespace zzz
 			// Also skipped when z0jdk() is null, so its z0pdk() is never read in that case.
 			if (Options.z0fak() && element.z0jdk() != null)
 			{
-				int pixelWidth = this.ToPixels(element.z0jdk().z0pdk());
+				int pixelWidth = this.ToPixels(element.z0jdk().ViewHeight);
 				z0gdk_jiejie20250110151206(z0ZzZznlf.z0lak, pixelWidth.ToString() + z0ZzZzvhf.z0mak);
 				z0gdk_jiejie20250110151206(z0ZzZzzzg.z0qqk, z0ZzZzggf.z0mak);
 				z0gdk_jiejie20250110151206(z0ZzZzglf.z0kqk, z0ZzZzflf.z0qak);

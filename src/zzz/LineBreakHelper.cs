@@ -115,7 +115,7 @@ namespace zzz
                 RenraNia.Writer.Dom.XTextInputFieldElementBase inputField = field as RenraNia.Writer.Dom.XTextInputFieldElementBase;
                 if( inputField != null )
                 {
-                    string spName = inputField.z0adk();
+                    string spName = inputField.EndBorderText;
                     if (spName != null && spName.Length > 0)
                         return true;
                     else

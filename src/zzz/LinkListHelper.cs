@@ -168,7 +168,7 @@ namespace zzz
             bool isNewField = target.FieldSettings.ListSource == null;
             if (isNewField)
             {
-                target.FieldSettings.z0zfk(new RenraNia.Writer.Data.ListSourceInfo());
+                target.FieldSettings.ListSource = new RenraNia.Writer.Data.ListSourceInfo();
             }
             // Items are assigned even when empty, so an empty result clears the old choices.
             target.FieldSettings.ListSource.RuntimeItems = args.Items;
@@ -187,13 +187,13 @@ namespace zzz
                 {
                     tempValue = item.z0wdk();
                 }
-                target.z0kdk(tempValue);
+                target.InnerValue = tempValue;
                 ((RenraNia.Writer.Dom.XTextContainerElement)target).z0ddk(item.z0wdk());
             }
             else
             {
                 // With no items, the value is set to null and the text is cleared.
-                target.z0kdk(null);
+                target.InnerValue = null;
                 ((RenraNia.Writer.Dom.XTextContainerElement)target).z0ddk(string.Empty);
             }
             #endregion 设置候选项
@@ -248,7 +248,7 @@ namespace zzz
                 args.EffectElements = effectElements;
                 args.ParentBinding = element.LinkListBinding;
                 args.ParentElement = element;
-                args.ParentValue = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk();
+                args.ParentValue = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).InnerValue;
                 args.CurrentElement = element;
                 args.CurrentBinding = element.LinkListBinding;
                 CoreHandleGetLinkListItems(element, element, args);
@@ -264,7 +264,7 @@ namespace zzz
                 args2.EffectElements = effectElements;
                 args2.ParentBinding = element.LinkListBinding;
                 args2.ParentElement = element;
-                args2.ParentValue = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk();
+                args2.ParentValue = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).InnerValue;
                 args2.CurrentElement = target;
                 args2.CurrentBinding = target.LinkListBinding;
                 CoreHandleGetLinkListItems(element, target, args2);

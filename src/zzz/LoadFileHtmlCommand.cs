@@ -111,7 +111,7 @@ namespace zzz
 							{
 								document.z0wdk() ;
 								document.Load( stream , null) ;
-								document.z0ydk( args.z0zfk() ) ;
+								document.BaseUrl = args.z0zfk() ;
 								document.z0qdk( args.z0ldk() ) ;
 								z0ZzZzesj.z0jdk = null ;
 								if( renderMode == WebWriterControlRenderMode.PagePreviewHtml )

@@ -44,8 +44,8 @@ namespace zzz
                     float left = z0ZzZzrdk.z0kdk(strArray[0]);
                     float top = z0ZzZzrdk.z0kdk(strArray[1]);
                     current.z0ldk(2);
-                    current.z0ldk(current.LeftInOwnerPage - document.z0rtk().LeftInOwnerPage + left);
-                    current.OffsetY = current.TopInOwnerPage - document.z0rtk().TopInOwnerPage + top;
+                    current.z0ldk(current.LeftInOwnerPage - document.Header.LeftInOwnerPage + left);
+                    current.OffsetY = current.TopInOwnerPage - document.Header.TopInOwnerPage + top;
                     current.EditorRefreshView();
                 }
             }

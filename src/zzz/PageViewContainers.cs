@@ -45,22 +45,22 @@ namespace zzz
             sideMargin = Math.Min(sideMargin, margins.z0zfk());
             sideMargin = Math.Min(sideMargin, margins.z0sdk());
             RenraNia.Writer.Dom.XTextDocument document = (RenraNia.Writer.Dom.XTextDocument)page.z0ndk();
-            RenraNia.Writer.Dom.XTextDocumentContentElement header = document.z0rtk();
-            RenraNia.Writer.Dom.XTextDocumentContentElement footer = document.z0grk();
+            RenraNia.Writer.Dom.XTextDocumentContentElement header = document.Header;
+            RenraNia.Writer.Dom.XTextDocumentContentElement footer = document.Footer;
             // When this setting is on and the page is the same instance as the one returned by
             // z0fdk(), the alternative header and footer replace the regular ones.
             if (document.PageSettings.z0wsk())
             {
                 if (object.ReferenceEquals(page, document.z0rrk_caldavel20250110151206().z0fdk()))
                 {
-                    header = document.z0erk();
-                    footer = document.z0ttk();
+                    header = document.HeaderForFirstPage;
+                    footer = document.FooterForFirstPage;
                 }
             }
 
             float headerHeight = pageSettings.z0rdk() ? header.Height : 0f;
             float footerHeight = pageSettings.z0rdk() ? footer.Height : 0f;
-            float viewWidth = page.z0pdk();
+            float viewWidth = page.BodyWidth;
             float viewLeft = 0f;
             RenraNia.Drawing.DocumentCommentSettings commentSettings = null;
             RenraNia.Writer.Controls.WriterControl control = document.z0srk_caldavel20250110151206();
@@ -92,7 +92,7 @@ namespace zzz
                     // Margins of 90, a page width of 600 and a comment width of 150 give viewLeft
                     // -60 and width 780.
                     viewLeft = -margins.z0zfk() + sideMargin;
-                    viewWidth = page.z0pdk() + margins.z0zfk() + Math.Max(margins.z0sdk(), commentSettings.z0hdk()) - sideMargin * 2f;
+                    viewWidth = page.BodyWidth + margins.z0zfk() + Math.Max(margins.z0sdk(), commentSettings.z0hdk()) - sideMargin * 2f;
                 }
             }
             else
@@ -102,7 +102,7 @@ namespace zzz
                     // Margins of 90 and 90 with a page width of 600 give viewLeft -60 and width
                     // 720.
                     viewLeft = -margins.z0zfk() + sideMargin;
-                    viewWidth = page.z0pdk() + margins.z0zfk() + margins.z0sdk() - sideMargin * 2f;
+                    viewWidth = page.BodyWidth + margins.z0zfk() + margins.z0sdk() - sideMargin * 2f;
                 }
             }
 
@@ -520,7 +520,7 @@ namespace zzz
             int left = (int)(page.ViewLeftMargin * zoomRate);
             int topMargin = (int)(page.ViewTopMargin * zoomRate);
             int bottomMargin = (int)(page.ViewBottomMargin * zoomRate);
-            int pageHeight = (int)(page.z0vdk() * zoomRate);
+            int pageHeight = (int)(page.Height * zoomRate);
             int itemTop = (int)top + topMargin;
             z0ZzZzocj item = null;
             // Header and footer items exist only when their heights are positive, while the body
@@ -532,7 +532,7 @@ namespace zzz
                 item.z0zfk(page.z0fdk() ? 4 : 0);
                 item.z0ldk(page);
                 item.z0zfk(page.z0ndk());
-                item.z0jdk(new System.Drawing.RectangleF(0f, 0f, page.z0pdk(), page.z0adk() - 1f));
+                item.z0jdk(new System.Drawing.RectangleF(0f, 0f, page.BodyWidth, page.z0adk() - 1f));
                 itemTop = LayoutItem(item, zoomRate, left + page.z0cdk(), itemTop);
                 z0zfk(item);
             }
@@ -542,7 +542,7 @@ namespace zzz
             item.z0zfk(2);
             item.z0ldk(page);
             item.z0zfk(page.z0ndk());
-            item.z0jdk(new System.Drawing.RectangleF(0f, page.z0kdk(), page.z0pdk(), page.z0ddk()));
+            item.z0jdk(new System.Drawing.RectangleF(0f, page.z0kdk(), page.BodyWidth, page.z0ddk()));
             itemTop = LayoutItem(item, zoomRate, left + page.z0cdk(), itemTop);
             z0zfk(item);
             if (!(page.z0tdk() > 0f))
@@ -555,7 +555,7 @@ namespace zzz
             item.z0zfk(page.z0fdk() ? 5 : 1);
             item.z0ldk(page);
             item.z0zfk(page.z0ndk());
-            item.z0jdk(new System.Drawing.RectangleF(0f, page.z0wdk() - page.z0tdk() + 1f, page.z0pdk(),
+            item.z0jdk(new System.Drawing.RectangleF(0f, page.Height - page.z0tdk() + 1f, page.BodyWidth,
                 page.z0tdk() - 1f));
             // This first call only sizes the footer; it is moved to the page bottom right after.
             // With top 0, page height 1500, bottom margin 60 and a footer 90 high, it moves to
@@ -573,9 +573,9 @@ namespace zzz
             float maxWidth = 0f;
             foreach (RenraNia.Printing.PrintPage page in Pages)
             {
-                if (maxWidth < page.z0pdk())
+                if (maxWidth < page.BodyWidth)
                 {
-                    maxWidth = page.z0pdk();
+                    maxWidth = page.BodyWidth;
                 }
             }
 

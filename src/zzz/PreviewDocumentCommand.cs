@@ -312,13 +312,13 @@ namespace zzz
                             // This applies only when the body is a single empty paragraph and page
                             // info was requested. That paragraph is centred, and a page-info
                             // element is put in front of it.
-                            if (bodyDocument.z0grk().Elements.z0isk() == 1
-                                && bodyDocument.z0grk().FirstChild is XTextParagraphFlagElement
+                            if (bodyDocument.Footer.Elements.z0isk() == 1
+                                && bodyDocument.Footer.FirstChild is XTextParagraphFlagElement
                                 && insertPageInfo)
                             {
-                                var firstParagraphFlag = bodyDocument.z0grk().FirstChild as XTextParagraphFlagElement;
+                                var firstParagraphFlag = bodyDocument.Footer.FirstChild as XTextParagraphFlagElement;
                                 firstParagraphFlag.Style.z0zfk(RenraNia.Drawing.DocumentContentAlignment.Center);
-                                bodyDocument.z0grk().Elements.InsertBefore(firstParagraphFlag, new XTextPageInfoElement());
+                                bodyDocument.Footer.Elements.InsertBefore(firstParagraphFlag, new XTextPageInfoElement());
                             }
                             bodyDocument.RefreshInnerView(false);
                             docs.Add(bodyDocument);
@@ -397,8 +397,8 @@ namespace zzz
                     // but a non-empty z0jdk text, is hidden for both screen and print.
                     if (hideBackgroundText
                         && field.Elements.z0isk() == 0
-                        && field.z0vdk() == 0f
-                        && !string.IsNullOrEmpty(field.z0jdk()))
+                        && field.SpecifyWidth == 0f
+                        && !string.IsNullOrEmpty(field.BackgroundText))
                     {
                         field.Visible = false;
                         field.PrintVisibility = ElementVisibility.None;
@@ -408,7 +408,7 @@ namespace zzz
                         bool addSpace;
                         // In mode 0, an empty field with a non-zero z0vdk value gets a single
                         // space so it still has content.
-                        if (options.z0ask() == 0 && field.Elements.z0isk() == 0 && System.Math.Abs(field.z0vdk()) > 0f)
+                        if (options.z0ask() == 0 && field.Elements.z0isk() == 0 && System.Math.Abs(field.SpecifyWidth) > 0f)
                         {
                             addSpace = true;
                         }
@@ -416,7 +416,7 @@ namespace zzz
                         {
                             addSpace = false;
                         }
-                        else if (string.IsNullOrEmpty(field.z0jdk()))
+                        else if (string.IsNullOrEmpty(field.BackgroundText))
                         {
                             addSpace = field.RuntimeStyle.BorderBottom == field.RuntimeStyle.BorderTop == field.RuntimeStyle.BorderLeft == field.RuntimeStyle.BorderRight;
                         }
@@ -433,7 +433,7 @@ namespace zzz
                         }
                         else if (options.z0ask() == 3)
                         {
-                            field.z0ldk(D.Color.Transparent);
+                            field.BackgroundTextColor = D.Color.Transparent;
                             field.Style.z0kdk(true);
                             field.Style.z0zdk(1f);
                         }
@@ -444,7 +444,7 @@ namespace zzz
                     bool fillText = fillEmptyFields
                         && (field.FieldSettings == null || field.FieldSettings.z0ddk() == 0)
                         && field.TabStop != DCBooleanValue.True
-                        && !doc.z0rtk().Elements.Contains(field);
+                        && !doc.Header.Elements.Contains(field);
                     if (fillText)
                     {
                         ((XTextFieldElementBase)field).z0ldk(((char)z0ZzZzmvg.z0qxk).ToString());

@@ -303,11 +303,11 @@ namespace zzz
         {
             get
             {
-                if (this.GetOptions().z0hdk() == null)
+                if (this.GetOptions().JumpPrint == null)
                 {
                     return 0f;
                 }
-                return this.GetOptions().z0hdk().z0gdk();
+                return this.GetOptions().JumpPrint.z0gdk();
             }
             set
             {
@@ -321,8 +321,8 @@ namespace zzz
                 }
                 // Snapshot taken before the live info is reset below, so its values can be copied
                 // back once a page matches.
-                JumpPrintInfo info1 = this.GetOptions().z0hdk().Clone();
-                JumpPrintInfo info2 = this.GetOptions().z0hdk();
+                JumpPrintInfo info1 = this.GetOptions().JumpPrint.Clone();
+                JumpPrintInfo info2 = this.GetOptions().JumpPrint;
                 // If no page matches, or the matched page has no container, the reset values stay
                 // and no repaint is requested.
                 info2.z0ldk(-1);
@@ -341,7 +341,7 @@ namespace zzz
                         info2.z0ldk(info1.z0ldk());
                         info2.z0zfk(info1.z0gdk());
                         info2.z0zfk(-1);
-                        info2.z0jdk(0f);
+                        info2.NativeEndPosition = 0f;
                         // Rebased to the container by subtracting the extents of the pages before
                         // its first page. For example, 1500 becomes 500 when the container starts
                         // at the second page of extent 1000.
@@ -360,7 +360,7 @@ namespace zzz
                         {
                             info2.z0ldk(info5.Page.z0zdk());
                             info2.z0zfk(info5.z0gdk());
-                            info2.NativePosition = info5.z0jdk();
+                            info2.NativePosition = info5.NativeEndPosition;
                             info2.NativeEndPosition = info5.NativeEndPosition;
                         }
                         else
@@ -451,7 +451,7 @@ namespace zzz
                                 using (System.Drawing.Region region1 = new System.Drawing.Region(rectangle5))
                                 {
                                     List<Rectangle> rectangles1 = new List<Rectangle>();
-                                    foreach (RenraNia.Printing.BoundsSelectionPrintInfoItem info1 in this.GetOptions().z0ldk())
+                                    foreach (RenraNia.Printing.BoundsSelectionPrintInfoItem info1 in this.GetOptions().BoundsSelection)
                                     {
                                         if (info1.z0zfk() != item.z0kdk())
                                         {
@@ -492,7 +492,7 @@ namespace zzz
                     // The mask is drawn after every page, so it covers the page images.
                     if (this.IsJumpPrintMode())
                     {
-                        this.DrawJumpPrintMask(e.Graphics, e.ClipRectangle, this.GetOptions().z0hdk(), this.GetJumpPrintMaskColor());
+                        this.DrawJumpPrintMask(e.Graphics, e.ClipRectangle, this.GetOptions().JumpPrint, this.GetJumpPrintMaskColor());
                     }
                 }
             }
@@ -557,7 +557,7 @@ namespace zzz
             if (this.GetDocumentCore() is XPrintDocument)
             {
                 RenraNia.Printing.XPrintDocument document1 = (RenraNia.Printing.XPrintDocument)this.GetDocumentCore();
-                return document1.z0zfk();
+                return document1.CurrentPrintResult;
             }
             return null;
         }
@@ -655,7 +655,7 @@ namespace zzz
 
         private bool IsBoundsSelectionMode()
         {
-            return this.GetOptions() != null && this.GetOptions().z0ldk() != null && this.GetOptions().z0ldk().z0zfk();
+            return this.GetOptions() != null && this.GetOptions().BoundsSelection != null && this.GetOptions().BoundsSelection.HasValidateInfo;
         }
 
         public int GetCurrentPageIndex()
@@ -764,7 +764,7 @@ namespace zzz
                 // added to them.
                 if ((System.Windows.Forms.Control.ModifierKeys & System.Windows.Forms.Keys.Shift) != System.Windows.Forms.Keys.Shift)
                 {
-                    this.GetOptions().z0ldk().Clear();
+                    this.GetOptions().BoundsSelection.Clear();
                 }
                 if (rectangle1.IsEmpty == false)
                 {
@@ -790,7 +790,7 @@ namespace zzz
                         PointF point3 = this.ClientToPagePoint(item1.z0kdk(), rectangle3.Right + this.AutoScrollPosition.X, rectangle3.Bottom + this.AutoScrollPosition.Y);
                         if ((point2.IsEmpty == false) && (point3.IsEmpty == false))
                         {
-                            this.GetOptions().z0ldk().AddItem(item1.z0kdk(), new System.Drawing.RectangleF(point2.X, point2.Y, point3.X - point2.X, point3.Y - point2.Y));
+                            this.GetOptions().BoundsSelection.AddItem(item1.z0kdk(), new System.Drawing.RectangleF(point2.X, point2.Y, point3.X - point2.X, point3.Y - point2.Y));
                             this.Invalidate();
                         }
                         // Stops at the first strip that contains the point, whether or not a
@@ -804,8 +804,8 @@ namespace zzz
                 this.Cursor = System.Windows.Forms.Cursors.Default;
                 // Snapshot taken before the reset, used at the end to decide whether a repaint is
                 // needed.
-                RenraNia.Printing.JumpPrintInfo info8 = this.GetOptions().z0hdk().Clone();
-                RenraNia.Printing.JumpPrintInfo info9 = this.GetOptions().z0hdk();
+                RenraNia.Printing.JumpPrintInfo info8 = this.GetOptions().JumpPrint.Clone();
+                RenraNia.Printing.JumpPrintInfo info9 = this.GetOptions().JumpPrint;
                 info9.z0ldk(-1);
                 info9.z0zfk(0f);
                 int num2 = e.Y - this.AutoScrollPosition.Y;
@@ -839,13 +839,13 @@ namespace zzz
                         info9.z0ldk(info8.z0ldk());
                         info9.z0zfk(info8.z0gdk());
                         info9.z0zfk(-1);
-                        info9.z0jdk(0f);
+                        info9.NativeEndPosition = 0f;
                         RenraNia.Printing.JumpPrintInfo info10 = container.z0zfk(position);
                         // The end is moved only when info10.z0jdk() exceeds NativeEndPosition.
-                        if (info10 != null && info10.z0jdk() > info9.NativeEndPosition)
+                        if (info10 != null && info10.NativeEndPosition > info9.NativeEndPosition)
                         {
                             info9.z0zfk(info10.Page.z0zdk());
-                            info9.z0jdk(position);
+                            info9.NativeEndPosition = position;
                             info9.z0ldk(info10.z0gdk());
                         }
                     }
@@ -854,7 +854,7 @@ namespace zzz
                         info9.z0ldk(container.z0ldk().IndexOf(page));
                         info9.z0kdk(position);
                         info9.z0zfk(-1);
-                        info9.z0jdk(0f);
+                        info9.NativeEndPosition = 0f;
                         RenraNia.Printing.JumpPrintInfo info11 = container.z0zfk(position);
                         if (info11 != null)
                         {
@@ -1133,7 +1133,7 @@ namespace zzz
         {
             // Nothing is drawn when the info is missing, when z0kdk() is false, or when both the
             // start index and the end index are negative.
-            if (info == null || info.z0kdk() == false)
+            if (info == null || info.HasValidateInfo == false)
             {
                 return;
             }
@@ -1330,7 +1330,7 @@ namespace zzz
         {
             if (this.GetEnableJumpPrint())
             {
-                return (this.GetOptions() != null) && (this.GetOptions().z0hdk() != null) && this.GetOptions().z0hdk().z0kdk();
+                return (this.GetOptions() != null) && (this.GetOptions().JumpPrint != null) && this.GetOptions().JumpPrint.HasValidateInfo;
             }
             return false;
         }

@@ -159,7 +159,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			{
 				p0.z0eqk_jiejie20250110151206().z0ldk();
 			}
-			if (p0.z0ai().EnableCopySource)
+			if (p0.BehaviorOptions.EnableCopySource)
 			{
 				XTextElementList elements = context.z0ddk();
 				z0ZzZzoaj copySource = p0.z0ytk();
@@ -360,11 +360,11 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		{
 			return;
 		}
-		XTextElementList savedRows = ((XTextTableElement)savedTables[0]).z0fdk();
+		XTextElementList savedRows = ((XTextTableElement)savedTables[0]).Rows;
 		p0.FixDomState();
-		p0.z0fdk().Clear();
+		p0.Rows.Clear();
 		document.ImportElementsSpceifyImportPermssion(savedRows, false);
-		((DCList<XTextElement>)p0.z0fdk()).AddRange(savedRows);
+		((DCList<XTextElement>)p0.Rows).AddRange(savedRows);
 		p0.FixDomState();
 	}
 
@@ -468,7 +468,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			while (enumerator.MoveNext())
 			{
 				XTextCheckBoxElementBase checkBox = (XTextCheckBoxElementBase)enumerator.Current;
-				if (checkBox.z0hdk())
+				if (checkBox.Checked)
 				{
 					checkBox.Checked = false;
 					checkBox.Modified = false;
@@ -502,7 +502,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		{
 			return null;
 		}
-		DocumentOptions options = document.z0di();
+		DocumentOptions options = document.Options;
 		if (options.z0adk_caldavel20250110151206().z0kdk() == 0)
 		{
 			return null;
@@ -556,7 +556,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				}
 			}
 		}
-		ValueValidateStyle style = p0.z0ku();
+		ValueValidateStyle style = p0.ValidateStyle;
 		if (style != null && !style.IsEmpty)
 		{
 			// A ContentVersion equal to the one last validated reuses the stored result without
@@ -630,7 +630,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				}
 			}
 		}
-		if (document.z0ai().z0sdk() && p0.z0qdk() != null && !string.IsNullOrEmpty(p0.z0qdk().z0zfk()))
+		if (document.BehaviorOptions.z0sdk() && p0.z0qdk() != null && !string.IsNullOrEmpty(p0.z0qdk().z0zfk()))
 		{
 			string logText = string.Format(z0ZzZzemk.z0pdk(), p0.ToDebugString(), p0.Text, p0.z0qdk().z0zfk());
 			z0ZzZzbij.z0wdk().z0ldk(logText);
@@ -651,7 +651,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			throw new ArgumentNullException(z0ZzZzhdf.z0wsk);
 		}
 		// Tables without z0edk() have their snapshot cleared, so they never restore old content.
-		if (!p0.z0edk())
+		if (!p0.AllowReBindingDataSource)
 		{
 			p0.z0gdk((string)null);
 			return;
@@ -663,12 +663,12 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		if (p0.z0qsk() == null || p0.z0qsk().Length == 0)
 		{
 			bool hasBinding = false;
-			using (var enumerator = p0.z0fdk().z0vsk())
+			using (var enumerator = p0.Rows.z0vsk())
 			{
 				while (enumerator.MoveNext())
 				{
 					XTextTableRowElement row = (XTextTableRowElement)enumerator.Current;
-					if (!row.z0sdk())
+					if (!row.ExpendForDataBinding)
 					{
 						continue;
 					}
@@ -694,7 +694,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 
 	public override ValueValidateResultList z0mn(XTextDocument p0)
 	{
-		DocumentOptions options = p0.z0di();
+		DocumentOptions options = p0.Options;
 		if (options.z0adk_caldavel20250110151206().z0kdk() == 0)
 		{
 			return null;
@@ -774,7 +774,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				while (enumerator.MoveNext())
 				{
 					XTextCheckBoxElementBase checkBox = (XTextCheckBoxElementBase)enumerator.Current;
-					string name = ((XTextObjectElement)checkBox).z0pdk();
+					string name = ((XTextObjectElement)checkBox).Name;
 					// Each checkbox group name is checked once, and only for visible boxes with
 					// z0qsk(). A group with none checked gives one result.
 					if (!(checkBox.Requried && !string.IsNullOrEmpty(name) && !handledNames.Contains(name) && checkBox.Visible))
@@ -787,7 +787,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 					{
 						while (groupEnumerator.MoveNext())
 						{
-							if (((XTextCheckBoxElementBase)groupEnumerator.Current).z0hdk())
+							if (((XTextCheckBoxElementBase)groupEnumerator.Current).Checked)
 							{
 								anyChecked = true;
 								break;
@@ -896,7 +896,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		{
 			return 0;
 		}
-		if (!document.z0ai().z0mdk())
+		if (!document.BehaviorOptions.z0mdk())
 		{
 			return 0;
 		}
@@ -995,16 +995,16 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			// back to z0sdk().
 			if (value == null || DBNull.Value.Equals(value))
 			{
-				newChecked = p0.z0sdk();
+				newChecked = p0.DefaultCheckedForValueBinding;
 			}
 			else if (value is bool)
 			{
 				newChecked = (bool)value;
 			}
-			else if (!string.IsNullOrEmpty(p0.z0kdk()))
+			else if (!string.IsNullOrEmpty(p0.Caption))
 			{
 				z0ZzZzlnj values = new z0ZzZzlnj(Convert.ToString(value), ',');
-				newChecked = values.z0zfk(p0.z0kdk());
+				newChecked = values.z0zfk(p0.Caption);
 			}
 			else
 			{
@@ -1015,16 +1015,16 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				}
 				else
 				{
-					newChecked = p0.z0sdk();
+					newChecked = p0.DefaultCheckedForValueBinding;
 				}
 			}
 		}
 		// Detection mode records the old and new checked state as text and changes nothing.
 		if (p1.z0sdk())
 		{
-			if (p0.z0hdk() != newChecked)
+			if (p0.Checked != newChecked)
 			{
-				DetectResultForValueBindingModified modified = new DetectResultForValueBindingModified(p0.ValueBinding, p0, p0.z0hdk().ToString(), newChecked.ToString());
+				DetectResultForValueBindingModified modified = new DetectResultForValueBindingModified(p0.ValueBinding, p0, p0.Checked.ToString(), newChecked.ToString());
 				p1.z0zfk(modified);
 			}
 			return 0;
@@ -1047,7 +1047,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		}
 		// An unchanged state returns 0 before the change event, so only real changes raise
 		// ContentChangedEventSource.DataBinding.
-		if (p0.z0hdk() == newChecked)
+		if (p0.Checked == newChecked)
 		{
 			return 0;
 		}
@@ -1194,7 +1194,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			while (enumerator.MoveNext())
 			{
 				XTextInputFieldElementBase field = (XTextInputFieldElementBase)enumerator.Current;
-				string name = field.z0fsk();
+				string name = field.Name;
 				if (string.IsNullOrEmpty(name))
 				{
 					continue;
@@ -1211,11 +1211,11 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			while (enumerator.MoveNext())
 			{
 				XTextCheckBoxElementBase checkBox = (XTextCheckBoxElementBase)enumerator.Current;
-				if (!checkBox.z0hdk())
+				if (!checkBox.Checked)
 				{
 					continue;
 				}
-				string name = ((XTextObjectElement)checkBox).z0pdk();
+				string name = ((XTextObjectElement)checkBox).Name;
 				if (string.IsNullOrEmpty(name))
 				{
 					continue;
@@ -1224,7 +1224,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				{
 					values[name] = new List<string>();
 				}
-				values[name].Add(checkBox.z0kdk());
+				values[name].Add(checkBox.Caption);
 			}
 		}
 		Hashtable result = new Hashtable();
@@ -1321,8 +1321,8 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 					{
 						z0ZzZzlnj values = new z0ZzZzlnj(p2, ',');
 						XTextCheckBoxElement checkBox = (XTextCheckBoxElement)element;
-						bool isChecked = values.z0zfk(checkBox.z0kdk());
-						if (checkBox.z0hdk() != isChecked)
+						bool isChecked = values.z0zfk(checkBox.Caption);
+						if (checkBox.Checked != isChecked)
 						{
 							checkBox.Checked = isChecked;
 							checkBox.InvalidateView();
@@ -1332,8 +1332,8 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 					else if (element is XTextRadioBoxElement)
 					{
 						XTextRadioBoxElement radio = (XTextRadioBoxElement)element;
-						bool isChecked = radio.z0kdk() == p2;
-						if (radio.z0hdk() != isChecked)
+						bool isChecked = radio.Caption == p2;
+						if (radio.Checked != isChecked)
 						{
 							radio.Checked = isChecked;
 							radio.InvalidateView();
@@ -1721,7 +1721,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 	{
 		XTextDocument document = p0.OwnerDocument;
 		bool rowsChanged = false;
-		if (!document.z0ai().z0mdk())
+		if (!document.BehaviorOptions.z0mdk())
 		{
 			return 0;
 		}
@@ -1743,7 +1743,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		}
 		((XTextContainerElement)p0).z0ddk((object)tableNode);
 		p0.FixDomState();
-		XTextElementList rows = p0.z0fdk();
+		XTextElementList rows = p0.Rows;
 		p0.UpdateCellSpanState();
 		XTextElementList newRows = new XTextElementList();
 		for (int rowIndex = 0; rowIndex < rows.z0isk(); rowIndex++)
@@ -1754,7 +1754,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			if (row.z0ju() && document.z0ddk(row.ValueBinding))
 			{
 				List<XTextTableRowElement> templateRows = new List<XTextTableRowElement>();
-				for (int offset = 0; offset < row.z0idk(); offset++)
+				for (int offset = 0; offset < row.DataSourceRowSpan; offset++)
 				{
 					int index = rowIndex + offset;
 					if (index < rows.z0isk())
@@ -1769,7 +1769,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				// Skips past the rows that form this template block. The for loop's own increment
 				// then moves to the first row after it. If the block runs past the table end,
 				// fewer template rows are collected but the skip still uses the full z0idk().
-				rowIndex += row.z0idk() - 1;
+				rowIndex += row.DataSourceRowSpan - 1;
 				DataSourceTreeNode rowNode = GetBindingNode(row, row.ValueBinding, p1, null);
 				if (rowNode != null && !rowNode.z0gdk())
 				{
@@ -1809,7 +1809,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 					}
 					// With z0sdk() the template repeats once per data node. Otherwise the template
 					// rows are bound in place to the first node only.
-					if (row.z0sdk())
+					if (row.ExpendForDataBinding)
 					{
 						bool first = true;
 						int count = 0;
@@ -1840,16 +1840,16 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 							}
 							first = false;
 						}
-						if (row.z0hdk() > 1)
+						if (row.CloneMultipleBaseForBindingDataSource > 1)
 						{
 							// Pads the output to a whole multiple of z0hdk(). With count 7 and
 							// z0hdk() 5, rest is 2 and becomes 3, so 3 more passes add blank
 							// copies of all template rows. These copies are not bound to any node
 							// and are not counted in result.
-							int rest = count % row.z0hdk();
+							int rest = count % row.CloneMultipleBaseForBindingDataSource;
 							if (rest > 0)
 							{
-								rest = row.z0hdk() - rest;
+								rest = row.CloneMultipleBaseForBindingDataSource - rest;
 								for (int fillIndex = 0; fillIndex < rest; fillIndex++)
 								{
 									foreach (XTextTableRowElement templateRow in templateRows)
@@ -1903,7 +1903,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		// from its saved snapshot.
 		if (rowsChanged)
 		{
-			p0.z0fdk().Clear();
+			p0.Rows.Clear();
 			bool expressionRowFound = false;
 			int expressionRowIndex = -1;
 			using (var rowEnumerator = newRows.z0vsk())
@@ -1912,7 +1912,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				{
 					XTextTableRowElement newRow = (XTextTableRowElement)rowEnumerator.Current;
 					int rowPosition = newRows.IndexOf(newRow);
-					using (var cellEnumerator = newRow.z0ddk().z0vsk())
+					using (var cellEnumerator = newRow.Cells.z0vsk())
 					{
 						while (cellEnumerator.MoveNext())
 						{
@@ -1936,8 +1936,8 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 								continue;
 							}
 							XTextTableRowElement sourceRow = newRows[expressionRowIndex] as XTextTableRowElement;
-							int cellIndex = newRow.z0ddk().IndexOf(cell);
-							XTextTableCellElement sourceCell = sourceRow.z0ddk()[cellIndex] as XTextTableCellElement;
+							int cellIndex = newRow.Cells.IndexOf(cell);
+							XTextTableCellElement sourceCell = sourceRow.Cells[cellIndex] as XTextTableCellElement;
 							if (sourceCell != null && sourceCell.ValueExpression != null && sourceCell.ValueExpression.Length > 0)
 							{
 								// With the source at position 2 and this row at position 5, every
@@ -1958,7 +1958,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				{
 					XTextTableRowElement newRow = (XTextTableRowElement)rowEnumerator.Current;
 					int rowPosition = newRows.IndexOf(newRow);
-					using (var cellEnumerator = newRow.z0ddk().z0vsk())
+					using (var cellEnumerator = newRow.Cells.z0vsk())
 					{
 						while (cellEnumerator.MoveNext())
 						{
@@ -1969,7 +1969,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 								while (checkBoxEnumerator.MoveNext())
 								{
 									XTextCheckBoxElementBase checkBox = (XTextCheckBoxElementBase)checkBoxEnumerator.Current;
-									string name = ((XTextObjectElement)checkBox).z0pdk();
+									string name = ((XTextObjectElement)checkBox).Name;
 									if (name == null || name.Length == 0)
 									{
 										continue;
@@ -1993,7 +1993,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 					}
 				}
 			}
-			((DCList<XTextElement>)p0.z0fdk()).AddRange(newRows);
+			((DCList<XTextElement>)p0.Rows).AddRange(newRows);
 			p0.Subfield(false);
 			p0.UpdateCellSpanState();
 			if (!p1.z0jdk())
@@ -2073,18 +2073,18 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			// than the group plus one element.
 			if (container.Elements.z0isk() <= group.z0isk() + 1)
 			{
-				groupName = ((XTextObjectElement)checkBox).z0pdk();
+				groupName = ((XTextObjectElement)checkBox).Name;
 			}
 		}
 		// Worked out before any change, so the change event reflects the incoming values, not the
 		// result.
-		bool changed = p0.Text != p1 || p0.z0hdk() != p2;
+		bool changed = p0.Text != p1 || p0.InnerValue != p2;
 		XTextDocument document = p0.OwnerDocument;
 		// An empty value clears the inner value and shows the given text, or the binding default
 		// when no text is given.
 		if (string.IsNullOrEmpty(p2))
 		{
-			p0.z0kdk(string.Empty);
+			p0.InnerValue = string.Empty;
 			string text = p0.DefaultValueForValueBinding;
 			p0.z0jdk((string)null);
 			if (!string.IsNullOrEmpty(p1))
@@ -2106,8 +2106,8 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 						{
 							XTextElement element = enumerator.Current;
 							DocumentContentStyle style = element.RuntimeStyle.CloneAsDocumentContentStyle();
-							style.z0jdk(-1);
-							style.z0hdk(-1);
+							style.CreatorIndex = -1;
+							style.DeleterIndex = -1;
 							element.StyleIndex = document.ContentStyles.GetStyleIndex(style);
 						}
 					}
@@ -2150,8 +2150,8 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				if (newElements != null && newElements.z0isk() > 0)
 				{
 					DocumentContentStyle style = newElements[0].RuntimeStyle.CloneAsDocumentContentStyle();
-					style.z0jdk(-1);
-					style.z0hdk(-1);
+					style.CreatorIndex = -1;
+					style.DeleterIndex = -1;
 					int styleIndex = document.ContentStyles.GetStyleIndex(style);
 					using (var enumerator = newElements.z0vsk())
 					{
@@ -2167,7 +2167,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			{
 				p0.SetEditorTextExt(p1, DomAccessFlags.None, true, true);
 			}
-			p0.z0kdk(p2);
+			p0.InnerValue = p2;
 		}
 		p0.UpdateContentVersion(true);
 		p0.DataBindingContentVersion = p0.ContentVersion;
@@ -2179,7 +2179,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		{
 			ContentChangedEventArgs args = new ContentChangedEventArgs(p0.OwnerDocument, (XTextElement)p0, ContentChangedEventSource.DataBinding);
 			p0.RaiseBubbleOnContentChanged(args);
-			p0.z0kdk(p2);
+			p0.InnerValue = p2;
 		}
 		return true;
 	}
@@ -2212,7 +2212,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				if (element is XTextCheckBoxElementBase)
 				{
 					XTextCheckBoxElementBase checkBox = (XTextCheckBoxElementBase)element;
-					if (checkBox is XTextRadioBoxElement && !checkBox.z0hdk())
+					if (checkBox is XTextRadioBoxElement && !checkBox.Checked)
 					{
 						continue;
 					}
@@ -2226,7 +2226,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 					// also skipped.
 					if ((checkBox.DataBoundNodeValueUsed || p0.z0ksk()) && node != null && !node.z0gdk() && !node.Readonly)
 					{
-						GetElementFormValueForWriteDataSourceArgs args = new GetElementFormValueForWriteDataSourceArgs(checkBox, checkBox.z0kdk());
+						GetElementFormValueForWriteDataSourceArgs args = new GetElementFormValueForWriteDataSourceArgs(checkBox, checkBox.Caption);
 						p0.z0hi(z0ZzZzvdj.z0mak, args, false);
 						AddBindingTarget(node, checkBox, args.Value, checkBox is XTextRadioBoxElement, nodes);
 					}
@@ -2252,7 +2252,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 							{
 								continue;
 							}
-							string value = ((XTextInputFieldElementBase)field).z0hdk();
+							string value = ((XTextInputFieldElementBase)field).InnerValue;
 							if (string.IsNullOrEmpty(value))
 							{
 								value = field.Text;
@@ -2301,7 +2301,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 						if (element is XTextInputFieldElement)
 						{
 							XTextInputFieldElement field = (XTextInputFieldElement)element;
-							value = ((XTextInputFieldElementBase)field).z0hdk();
+							value = ((XTextInputFieldElementBase)field).InnerValue;
 							if (string.IsNullOrEmpty(value))
 							{
 								value = field.Text;
@@ -2347,9 +2347,9 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			if (targets.Count == 1 && targets[0].Element is XTextCheckBoxElementBase)
 			{
 				XTextCheckBoxElementBase checkBox = (XTextCheckBoxElementBase)targets[0].Element;
-				if (string.IsNullOrEmpty(checkBox.z0kdk()))
+				if (string.IsNullOrEmpty(checkBox.Caption))
 				{
-					builder.Append(checkBox.z0hdk().ToString());
+					builder.Append(checkBox.Checked.ToString());
 				}
 			}
 			if (builder.Length == 0)
@@ -2358,7 +2358,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				// with A and C checked write "A,C". An empty join writes nothing.
 				foreach (BindingTargetItem target in targets)
 				{
-					if (target.Element is XTextCheckBoxElementBase && !((XTextCheckBoxElementBase)target.Element).z0hdk())
+					if (target.Element is XTextCheckBoxElementBase && !((XTextCheckBoxElementBase)target.Element).Checked)
 					{
 						continue;
 					}
@@ -2498,7 +2498,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 			XTextElementList group = checkBox.GetElementsInSameGroup();
 			if (container.Elements.z0isk() <= group.z0isk() + 1)
 			{
-				groupName = ((XTextObjectElement)checkBox).z0pdk();
+				groupName = ((XTextObjectElement)checkBox).Name;
 			}
 		}
 		bool isListField = false;
@@ -2585,7 +2585,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				values = values.Substring(0, values.Length - 1);
 			}
 			field.Text = texts;
-			field.z0kdk(values);
+			field.InnerValue = values;
 		}
 		else if (p2 || p0.Parent == null)
 		{
@@ -2598,8 +2598,8 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 					{
 						XTextElement element = enumerator.Current;
 						DocumentContentStyle style = element.RuntimeStyle.CloneAsDocumentContentStyle();
-						style.z0jdk(-1);
-						style.z0hdk(-1);
+						style.CreatorIndex = -1;
+						style.DeleterIndex = -1;
 						element.StyleIndex = p0.OwnerDocument.ContentStyles.GetStyleIndex(style);
 					}
 				}
@@ -2616,7 +2616,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 	private DataSourceTreeNode GetDataSourceNode(XTextElement p0, string p1)
 	{
 		XTextDocument document = p0.OwnerDocument;
-		if (document == null || !document.z0ai().z0mdk())
+		if (document == null || !document.BehaviorOptions.z0mdk())
 		{
 			return null;
 		}
@@ -2671,10 +2671,10 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		}
 		XTextInputFieldElementBase field = (XTextInputFieldElementBase)p0;
 		// Title fallback: z0fdk(), then the field name, then the background text.
-		string title = field.z0fdk();
+		string title = field.StartBorderText;
 		if (string.IsNullOrEmpty(title))
 		{
-			title = field.z0fsk();
+			title = field.Name;
 		}
 		if (string.IsNullOrEmpty(title))
 		{
@@ -2709,9 +2709,9 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 							XTextInputFieldElement field = (XTextInputFieldElement)element;
 							// An input field reports its inner value when it has one, otherwise
 							// its text.
-							if (!string.IsNullOrEmpty(((XTextInputFieldElementBase)field).z0hdk()))
+							if (!string.IsNullOrEmpty(((XTextInputFieldElementBase)field).InnerValue))
 							{
-								value = ((XTextInputFieldElementBase)field).z0hdk();
+								value = ((XTextInputFieldElementBase)field).InnerValue;
 							}
 						}
 					}
@@ -2719,10 +2719,10 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				else if (element is XTextCheckBoxElementBase)
 				{
 					XTextCheckBoxElementBase checkBox = (XTextCheckBoxElementBase)element;
-					if (checkBox.z0hdk() && !string.IsNullOrEmpty(checkBox.DataName))
+					if (checkBox.Checked && !string.IsNullOrEmpty(checkBox.DataName))
 					{
 						name = checkBox.DataName;
-						value = checkBox.z0kdk();
+						value = checkBox.Caption;
 					}
 				}
 				// Empty values are skipped, so a name with only empty values is absent from the
@@ -2767,7 +2767,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 	private DataSourceTreeNode FindDataNode(XTextElement p0, string p1, string p2, z0ZzZzcaj p3)
 	{
 		XTextDocument document = p0.OwnerDocument;
-		if (document == null || !document.z0ai().z0mdk())
+		if (document == null || !document.BehaviorOptions.z0mdk())
 		{
 			return null;
 		}
@@ -2816,7 +2816,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 					XTextInputFieldElementBase field = (XTextInputFieldElementBase)element;
 					// The first field matching by either name wins. For a radio-style group only
 					// the first checked value is returned.
-					if (((XTextElement)field).z0mdk() == p1 || field.z0fsk() == p1)
+					if (((XTextElement)field).z0mdk() == p1 || field.Name == p1)
 					{
 						result = field.Text;
 						break;
@@ -2825,7 +2825,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 				else if (element is XTextCheckBoxElement)
 				{
 					XTextCheckBoxElement checkBox = (XTextCheckBoxElement)element;
-					if (((XTextObjectElement)checkBox).z0pdk() != p1)
+					if (((XTextObjectElement)checkBox).Name != p1)
 					{
 						continue;
 					}
@@ -2836,7 +2836,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 						while (groupEnumerator.MoveNext())
 						{
 							XTextCheckBoxElement item = (XTextCheckBoxElement)groupEnumerator.Current;
-							if (!item.z0hdk())
+							if (!item.Checked)
 							{
 								continue;
 							}
@@ -2844,7 +2844,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 							{
 								builder.Append(',');
 							}
-							builder.Append(item.z0kdk());
+							builder.Append(item.Caption);
 							if (checkBox.ControlStyle == CheckBoxControlStyle.RadioBox)
 							{
 								break;
@@ -3003,7 +3003,7 @@ internal partial class z0ZzZzwbk : z0ZzZzgej
 		{
 			return 0;
 		}
-		if (!document.z0ai().z0mdk())
+		if (!document.BehaviorOptions.z0mdk())
 		{
 			return 0;
 		}

@@ -495,7 +495,7 @@ namespace zzz
             // The same raw string is written once before the loop and once after every colour, so
             // N colours produce N+1 copies.
             this.writer.z0jdk(z0ZzZzkdf.z0eak);
-            for (int index = 0; index < this.colorTable.z0ldk(); index++)
+            for (int index = 0; index < this.colorTable.Count; index++)
             {
                 Color color = this.colorTable.z0zfk(index);
                 // Only red, green and blue go out; alpha is dropped.

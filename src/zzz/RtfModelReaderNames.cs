@@ -9,21 +9,6 @@ namespace zzz
     internal partial class z0ZzZzxtk
     {
 
-        /// <summary>Whether a page break comes before the paragraph (PageBreak).</summary>
-        public bool z0jdk() { return this.PageBreak; }
-
-        /// <summary>Sets whether a page break comes before the paragraph.</summary>
-        public void z0gdk(bool value) { this.PageBreak = value; }
-
-        /// <summary>The state this one was copied from (Parent).</summary>
-        public z0ZzZzxtk z0ndk() { return this.Parent; }
-
-        /// <summary>Sets the link (Link).</summary>
-        public void z0ldk(string link) { this.Link = link; }
-
-        /// <summary>The paragraph alignment (Align).</summary>
-        public z0ZzZzfyk z0idk() { return this.Align; }
-
         /// <summary>Sets the paragraph alignment by its number (SetAlign).</summary>
         public void z0ddk(int value) { this.SetAlign(value); }
 
@@ -32,9 +17,6 @@ namespace zzz
 
         /// <summary>The list level (ListLevel).</summary>
         public int z0fdk() { return this.GetListLevel(); }
-
-        /// <summary>Whether the text is hidden (Hidden).</summary>
-        public bool z0cdk() { return this.Hidden; }
 
         /// <summary>Whether the text shows (not Hidden).</summary>
         public bool z0jqk { get { return !this.Hidden; } }
@@ -63,14 +45,5 @@ namespace zzz
     /// </summary>
     internal partial class z0ZzZzlyk
     {
-
-        /// <summary>The text gathered (Text).</summary>
-        public string z0hdk() { return this.Text; }
-
-        /// <summary>Whether any text is gathered (HasContent).</summary>
-        public bool z0ldk() { return this.HasContent; }
-
-        /// <summary>The group depth the text was read at (Level).</summary>
-        public int z0kdk() { return this.Level; }
     }
 }

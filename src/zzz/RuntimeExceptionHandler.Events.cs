@@ -28,12 +28,6 @@ namespace zzz
 
         /// <summary>处理结果：是否关闭程序而忽略异常（没有处理器时为 false）</summary>
         public bool Result { get; set; }
-
-        /// <summary>处理结果 (Result)</summary>
-        public bool z0zfk()
-        {
-            return this.Result;
-        }
     }
 
     /// <summary>
@@ -60,12 +54,6 @@ namespace zzz
 
         /// <summary>处理结果：是否忽略出现异常（没有处理器时为 true）</summary>
         public bool Result { get; set; }
-
-        /// <summary>处理结果 (Result)</summary>
-        public bool z0zfk()
-        {
-            return this.Result;
-        }
     }
 
     /// <summary>
@@ -88,12 +76,6 @@ namespace zzz
 
         /// <summary>处理结果：是否忽略异常关闭程序（没有处理器时为 true）</summary>
         public bool Result { get; set; }
-
-        /// <summary>处理结果 (Result)</summary>
-        public bool z0zfk()
-        {
-            return this.Result;
-        }
     }
 
     /// <summary>写入一条日志事件的处理方法</summary>

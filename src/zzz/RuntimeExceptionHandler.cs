@@ -90,7 +90,7 @@ namespace zzz
             OnAutoCollectErrorReport(this, args);
             // All handlers in the delegate list share one args object, so the result is whatever
             // it holds after the last one runs.
-            return args.z0zfk();
+            return args.Result;
         }
 
 
@@ -115,7 +115,7 @@ namespace zzz
             {
                 z0ZzZzcuj args = new z0ZzZzcuj(message, exceptinUsingTextBlackList);
                 OnAutoWriteExceptionLog(this, args);
-                return args.z0zfk();
+                return args.Result;
             }
             return defaultResult;
         }
@@ -137,7 +137,7 @@ namespace zzz
             {
                 z0ZzZzbuj e = new z0ZzZzbuj(message);
                 handler(this, e);
-                result = e.z0zfk();
+                result = e.Result;
             }
             return result;
         }
@@ -155,7 +155,7 @@ namespace zzz
             {
                 z0ZzZzbuj e = new z0ZzZzbuj(message);
                 handler(this, e);
-                return e.z0zfk();
+                return e.Result;
             }
             return defaultResult;
         }
@@ -183,7 +183,7 @@ namespace zzz
             {
                 e = new z0ZzZzxuj(message, exp);
                 handler(this, e);
-                return e.z0zfk();
+                return e.Result;
             }
             // No handler means false, the same default as AutoReportException.
             return false;

@@ -68,22 +68,22 @@ namespace zzz
 							byte[] buffer = System.Convert.FromBase64String(options.z0cdk());
 							// The MemoryStream is left open because GDI+ needs it for as long as
 							// the Bitmap is in use.
-							xTextDocument.z0tqk().BmpCheckBoxChecked = (Bitmap)System.Drawing.Image.FromStream(new MemoryStream(buffer));
+							xTextDocument.StdImages.BmpCheckBoxChecked = (Bitmap)System.Drawing.Image.FromStream(new MemoryStream(buffer));
 						}
 						if (options != null && options.z0ksk() != null && options.z0ksk().Length > 0)
 						{
 							byte[] buffer2 = System.Convert.FromBase64String(options.z0ksk());
-							xTextDocument.z0tqk().BmpCheckBoxUnchecked = (Bitmap)System.Drawing.Image.FromStream(new MemoryStream(buffer2));
+							xTextDocument.StdImages.BmpCheckBoxUnchecked = (Bitmap)System.Drawing.Image.FromStream(new MemoryStream(buffer2));
 						}
 						if (options != null && options.z0sdk() != null && options.z0sdk().Length > 0)
 						{
 							byte[] buffer3 = System.Convert.FromBase64String(options.z0sdk());
-							xTextDocument.z0tqk().BmpRadioBoxChecked = (Bitmap)System.Drawing.Image.FromStream(new MemoryStream(buffer3));
+							xTextDocument.StdImages.BmpRadioBoxChecked = (Bitmap)System.Drawing.Image.FromStream(new MemoryStream(buffer3));
 						}
 						if (options != null && options.z0xdk() != null && options.z0xdk().Length > 0)
 						{
 							byte[] buffer4 = System.Convert.FromBase64String(options.z0xdk());
-							xTextDocument.z0tqk().BmpRadioBoxUnchecked = (Bitmap)System.Drawing.Image.FromStream(new MemoryStream(buffer4));
+							xTextDocument.StdImages.BmpRadioBoxUnchecked = (Bitmap)System.Drawing.Image.FromStream(new MemoryStream(buffer4));
 						}
 						bool flag2 = options != null && options.z0lsk();
 						if (flag2)

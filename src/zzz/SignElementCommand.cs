@@ -125,13 +125,13 @@ namespace zzz
 		{
 			DCSignInputInfo info = new DCSignInputInfo() ;
 			info.ProviderName = this.GetProviderName( signImage.SignProviderName ) ;
-			info.UserID = signImage.z0sdk() ;
-			info.UserName = signImage.z0idk() ;
+			info.UserID = signImage.SignUserID ;
+			info.UserName = signImage.SignUserName ;
 			info.ImageData = signImage.z0edk() ;
-			info.Time = signImage.z0zfk() ;
+			info.Time = signImage.SignTime ;
 			info.InsertSignImageAtCaret = true ;
 			info.ImageInFrontOfText = ( int ) signImage.z0rr() == 2 ;
-			info.ClientName = signImage.z0rdk() ;
+			info.ClientName = signImage.SignClientName ;
 			info.ElementID = signImage.z0mdk() ;
 			if( String.IsNullOrEmpty( signMode ) == false )
 			{

@@ -81,7 +81,7 @@ namespace zzz
                 }
             }
             this.GetRows().Clear();
-            using (DCList<XTextElement>.z0rkj rowEnumerator = table.z0fdk().z0vsk())
+            using (DCList<XTextElement>.z0rkj rowEnumerator = table.Rows.z0vsk())
             {
                 while (rowEnumerator.MoveNext())
                 {
@@ -90,7 +90,7 @@ namespace zzz
                     // The row snapshot is added before its cells are captured. Its cell list is
                     // filled in place through GetCells().
                     this._rows.Add(rowSnapshot);
-                    using (DCList<XTextElement>.z0rkj cellEnumerator = row.z0ddk().z0vsk())
+                    using (DCList<XTextElement>.z0rkj cellEnumerator = row.Cells.z0vsk())
                     {
                         while (cellEnumerator.MoveNext())
                         {
@@ -150,21 +150,21 @@ namespace zzz
                     table.z0wdk().Add(column);
                 }
             }
-            table.z0fdk().Clear();
+            table.Rows.Clear();
             using (List<TableRowSnapshot>.Enumerator rowEnumerator = this.GetRows().GetEnumerator())
             {
                 while (rowEnumerator.MoveNext())
                 {
                     TableRowSnapshot rowSnapshot = rowEnumerator.Current;
                     XTextTableRowElement row = rowSnapshot.GetRow();
-                    table.z0fdk().Add(row);
-                    row.z0zfk(rowSnapshot.GetRowMetric());
+                    table.Rows.Add(row);
+                    row.SpecifyHeight = rowSnapshot.GetRowMetric();
                     row.Top = rowSnapshot.GetTop();
                     row.Height = rowSnapshot.GetHeight();
                     row.Parent = table;
                     // Emptied before re-adding, so a cell removed since the save does not linger
                     // and restoring twice does not duplicate cells.
-                    row.z0ddk().Clear();
+                    row.Cells.Clear();
                     using (List<TableCellSnapshot>.Enumerator cellEnumerator = rowSnapshot.GetCells().GetEnumerator())
                     {
                         while (cellEnumerator.MoveNext())
@@ -180,7 +180,7 @@ namespace zzz
                             cell.Height = cellSnapshot.GetHeight();
                             cell.ValueExpression = cellSnapshot.GetValueExpression();
                             cell.Parent = row;
-                            row.z0ddk().Add(cell);
+                            row.Cells.Add(cell);
                             // Cell children are replaced only when SetElements gave this snapshot
                             // a non-null array. A null array leaves the cell's current children in
                             // place. The includeContent argument plays no part in this choice.
@@ -227,7 +227,7 @@ namespace zzz
             this._row = row;
             this._top = row.Top;
             this._height = row.Height;
-            this._rowMetric = row.z0edk();
+            this._rowMetric = row.SpecifyHeight;
             this._cells = new List<TableCellSnapshot>();
         }
 

@@ -109,7 +109,7 @@ namespace zzz
                             // so the element keeps its current setting.
                             if (text != null && text.Length > 0 && text != z0ZzZzpzg.z0sak)
                             {
-                                p0.z0kdk(z0jdk(text, false));
+                                p0.WebClientSelected = z0jdk(text, false);
                             }
                         }
                         break;
@@ -269,11 +269,11 @@ namespace zzz
                             string text = current.z0gdk();
                             if (text != null && text.Length > 0)
                             {
-                                if (p0.z0kdk() == null)
+                                if (p0.Image == null)
                                 {
-                                    p0.z0zfk(new XImageValue());
+                                    p0.Image = new XImageValue();
                                 }
-                                p0.z0kdk().ImageDataBase64String = text;
+                                p0.Image.ImageDataBase64String = text;
                             }
                         }
                         break;

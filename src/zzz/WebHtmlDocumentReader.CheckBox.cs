@@ -122,7 +122,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                                     var value = attribute.z0gdk();
                                     if (value != null && value.Length > 0)
                                     {
-                                        ((XTextElement)element).z0hdk(value);
+                                        ((XTextElement)element).ID = value;
                                     }
                                 }
                                 continue;
@@ -289,7 +289,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                             }
                             if (value != z0ZzZzpzg.z0sak)
                             {
-                                element.z0kdk(z0jdk(value, false));
+                                element.WebClientSelected = z0jdk(value, false);
                             }
                         }
                         continue;
@@ -437,7 +437,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                             var value = attribute.z0gdk();
                             if (value != null && value.Length > 0 && value != z0ZzZzpzg.z0sak)
                             {
-                                element.z0ldk(z0jdk(value, false));
+                                element.Multiline = z0jdk(value, false);
                             }
                         }
                         continue;
@@ -560,7 +560,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                             var value = attribute.z0gdk();
                             if (value != null && value.Length > 0)
                             {
-                                element.z0zfk(value);
+                                element.CheckValue = value;
                             }
                         }
                         continue;
@@ -707,7 +707,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                             var value = attribute.z0gdk();
                             if (value != null && value.Length > 0)
                             {
-                                element.z0ldk(value);
+                                element.Caption = value;
                             }
                         }
                         continue;
@@ -778,7 +778,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
 
         // The list is created on demand because z0utk() is used below for Count, lookup and Add.
         // Each of those would throw NullReferenceException on a null list.
-        if (document.z0utk() == null)
+        if (document.Comments == null)
         {
             document.z0ddk(new DocumentCommentList());
         }
@@ -798,17 +798,17 @@ internal partial class WebHtmlDocumentReader : IDisposable
         }
         else
         {
-            comment.z0ldk(document.z0utk().Count);
+            comment.z0ldk(document.Comments.Count);
         }
 
         // The comment is added only if no entry already exists for its key, so reading the same
         // comment twice does not duplicate it.
-        if (document.z0utk().z0zfk(comment.z0gdk()) == null)
+        if (document.Comments.z0zfk(comment.z0gdk()) == null)
         {
-            document.z0utk().Add(comment);
+            document.Comments.Add(comment);
         }
         // The style receives the key even when the comment was not added, so it then refers to the
         // entry already in the list.
-        element.Style.z0gdk(comment.z0gdk());
+        element.Style.CommentIndex = comment.z0gdk();
     }
 }

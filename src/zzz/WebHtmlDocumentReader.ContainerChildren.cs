@@ -104,12 +104,12 @@ namespace zzz
                         expression.Width = medicalField.Width;
                         expression.Height = medicalField.Height;
                         expression.z0ldk(medicalField.z0hdk());
-                        ((RenraNia.Writer.Dom.XTextElement)expression).z0hdk(((RenraNia.Writer.Dom.XTextElement)medicalField).z0mdk());
+                        ((RenraNia.Writer.Dom.XTextElement)expression).ID = ((RenraNia.Writer.Dom.XTextElement)medicalField).z0mdk();
                         expression.Name = medicalField.z0fsk();
                         // The style is mapped between the two enums by member name through
                         // ToString and Enum.Parse. A member of one enum with no same-named member
                         // in the other makes Enum.Parse throw ArgumentException.
-                        expression.z0zfk((int)(RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle)System.Enum.Parse(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0cdj), ((RenraNia.Writer.Extension.Medical.MedicalExpressionStyle)medicalField.z0zfk()).ToString()));
+                        expression.z0zfk((int)(RenraNia.Writer.MedicalExpression.DCMedicalExpressionStyle)System.Enum.Parse(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0cdj), ((RenraNia.Writer.Extension.Medical.MedicalExpressionStyle)medicalField.ExpressionStyle).ToString()));
                         expression.OwnerDocument = medicalField.OwnerDocument;
                         // The style is cloned so the expression does not share a style object with
                         // the discarded field.
@@ -178,15 +178,15 @@ namespace zzz
                         // These type names import the node's children into one of the document's
                         // own content parts, not into container. The new context is given a null
                         // style, so no formatting carries over from the surrounding markup.
-                        this.z0jdk((RenraNia.Writer.Dom.XTextDocumentContentElement)document.z0ttk(), new z0ZzZzfbk(context, node, document, null));
+                        this.z0jdk((RenraNia.Writer.Dom.XTextDocumentContentElement)document.FooterForFirstPage, new z0ZzZzfbk(context, node, document, null));
                     }
                     else if (typeName == z0ZzZzxkf.z0ask)
                     {
-                        this.z0jdk((RenraNia.Writer.Dom.XTextDocumentContentElement)document.z0rtk(), new z0ZzZzfbk(context, node, document, null));
+                        this.z0jdk((RenraNia.Writer.Dom.XTextDocumentContentElement)document.Header, new z0ZzZzfbk(context, node, document, null));
                     }
                     else if (typeName == z0ZzZzezg.z0sqk)
                     {
-                        this.z0jdk((RenraNia.Writer.Dom.XTextDocumentContentElement)document.z0erk(), new z0ZzZzfbk(context, node, document, null));
+                        this.z0jdk((RenraNia.Writer.Dom.XTextDocumentContentElement)document.HeaderForFirstPage, new z0ZzZzfbk(context, node, document, null));
                     }
                     else if (typeName == z0ZzZzclf.z0usk)
                     {
@@ -194,7 +194,7 @@ namespace zzz
                     }
                     else if (typeName == z0ZzZzqzg.z0pak)
                     {
-                        this.z0jdk((RenraNia.Writer.Dom.XTextDocumentContentElement)document.z0grk(), new z0ZzZzfbk(context, node, document, null));
+                        this.z0jdk((RenraNia.Writer.Dom.XTextDocumentContentElement)document.Footer, new z0ZzZzfbk(context, node, document, null));
                     }
                     else if (typeName == z0ZzZzrjf.z0bsk)
                     {
@@ -209,10 +209,10 @@ namespace zzz
                         barcode.Height = barcodeField.Height;
                         // As with the medical style, the barcode style is mapped by enum member
                         // name. A name missing from the target enum throws.
-                        barcode.z0zfk((int)(RenraNia.Writer.Dom.DCBarcodeStyle)System.Enum.Parse(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyj), ((RenraNia.Barcode.BarcodeStyle)barcodeField.z0zfk()).ToString()));
+                        barcode.z0zfk((int)(RenraNia.Writer.Dom.DCBarcodeStyle)System.Enum.Parse(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0vyj), ((RenraNia.Barcode.BarcodeStyle)barcodeField.BarcodeStyle).ToString()));
                         barcode.Name = barcodeField.z0fsk();
-                        ((RenraNia.Writer.Dom.XTextElement)barcode).z0hdk(((RenraNia.Writer.Dom.XTextElement)barcodeField).z0mdk());
-                        barcode.z0zfk(barcodeField.z0jdk());
+                        ((RenraNia.Writer.Dom.XTextElement)barcode).ID = ((RenraNia.Writer.Dom.XTextElement)barcodeField).z0mdk();
+                        barcode.ShowText = barcodeField.z0jdk();
                         barcode.z0ldk(barcodeField.z0hdk());
                         barcode.Text = barcodeField.Text;
                         barcode.Attributes = barcodeField.Attributes != null ? barcodeField.Attributes.Clone() : null;
@@ -300,7 +300,7 @@ namespace zzz
                         comment.z0zfk(z0jdk(node.z0ddk(z0ZzZzvxg.z0udk), System.Drawing.Color.White));
                         // The document's comment list is created on first use, before the SetValue
                         // calls and the lookup below rely on it.
-                        if (document.z0utk() == null)
+                        if (document.Comments == null)
                         {
                             document.z0ddk(new RenraNia.Writer.Dom.DocumentCommentList());
                         }
@@ -316,13 +316,13 @@ namespace zzz
                         }
                         else
                         {
-                            comment.z0ldk(document.z0utk().Count);
+                            comment.z0ldk(document.Comments.Count);
                         }
                         // A comment is added only when no comment with the same z0gdk() key
                         // exists, so a duplicate key keeps the first comment.
-                        if (document.z0utk().z0zfk(comment.z0gdk()) == null)
+                        if (document.Comments.z0zfk(comment.z0gdk()) == null)
                         {
-                            document.z0utk().Add(comment);
+                            document.Comments.Add(comment);
                         }
                         // The commented text is imported inline into container. Its style carries
                         // the comment's z0gdk() value under z0ZzZzllf.z0gsk and has
@@ -475,7 +475,7 @@ namespace zzz
                                 else
                                 {
                                     RenraNia.Writer.Dom.XTextInputFieldElement newField = new RenraNia.Writer.Dom.XTextInputFieldElement();
-                                    ((RenraNia.Writer.Dom.XTextElement)newField).z0hdk(targetId);
+                                    ((RenraNia.Writer.Dom.XTextElement)newField).ID = targetId;
                                     newField.z0ddk(targetName);
                                     container.Elements.Add(newField);
                                     target = newField;
@@ -485,7 +485,7 @@ namespace zzz
                         if (fieldKind == z0ZzZzexg.z0wdk)
                         {
                             RenraNia.Writer.Dom.XTextLabelElement fieldLabel = new RenraNia.Writer.Dom.XTextLabelElement();
-                            ((RenraNia.Writer.Dom.XTextElement)fieldLabel).z0hdk(node.z0ddk(z0ZzZzejf.z0zdk));
+                            ((RenraNia.Writer.Dom.XTextElement)fieldLabel).ID = node.z0ddk(z0ZzZzejf.z0zdk);
                             fieldLabel.Name = node.z0ddk(z0ZzZzhkf.z0aak);
                             fieldLabel.z0ldk(document, target);
                             fieldLabel.Text = node.z0px();
@@ -534,8 +534,8 @@ namespace zzz
                         else
                         {
                             RenraNia.Writer.Dom.XTextInputFieldElement field = new RenraNia.Writer.Dom.XTextInputFieldElement();
-                            ((RenraNia.Writer.Dom.XTextElement)field).z0hdk(node.z0ddk(z0ZzZzejf.z0zdk));
-                            field.z0gdk(node.z0ddk(z0ZzZzhkf.z0aak));
+                            ((RenraNia.Writer.Dom.XTextElement)field).ID = node.z0ddk(z0ZzZzejf.z0zdk);
+                            field.Name = node.z0ddk(z0ZzZzhkf.z0aak);
                             field.z0ddk(node.z0px());
                             if (context.z0hdk() != null)
                             {
@@ -578,7 +578,7 @@ namespace zzz
                             {
                                 field.FieldSettings = new RenraNia.Writer.Dom.InputFieldSettings();
                                 field.FieldSettings.z0zfk(1);
-                                field.FieldSettings.z0zfk(new RenraNia.Writer.Data.ListSourceInfo());
+                                field.FieldSettings.ListSource = new RenraNia.Writer.Data.ListSourceInfo();
                                 RenraNia.Writer.Data.ListItemCollection items = new RenraNia.Writer.Data.ListItemCollection();
                                 string[] itemTexts = listItems.Split(new char[] { ',' });
                                 foreach (string itemText in itemTexts)
@@ -660,16 +660,16 @@ namespace zzz
                         {
                             if (lineWidth == 1f || lineWidth == 0f)
                             {
-                                line.z0zfk(lineWidth);
+                                line.LineWidth = lineWidth;
                             }
                             else
                             {
-                                line.z0zfk(RenraNia.Drawing.GraphicsUnitConvert.Convert(lineWidth, System.Drawing.GraphicsUnit.Pixel, System.Drawing.GraphicsUnit.Document));
+                                line.LineWidth = RenraNia.Drawing.GraphicsUnitConvert.Convert(lineWidth, System.Drawing.GraphicsUnit.Pixel, System.Drawing.GraphicsUnit.Document);
                             }
                         }
                         else
                         {
-                            line.z0zfk(1f);
+                            line.LineWidth = 1f;
                         }
                     }
                     container.Elements.Add(line);

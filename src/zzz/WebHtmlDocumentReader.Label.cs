@@ -301,7 +301,7 @@ namespace zzz
 					string number = attribute.z0gdk();
 					if (!string.IsNullOrEmpty(number) && number != z0ZzZzozg.z0tdk)
 					{
-						element.z0zfk(z0jdk(number, 0));
+						element.TitleStyleIndex = z0jdk(number, 0);
 					}
 				}
 				else if (name == z0ZzZzjlf.z0ysk)

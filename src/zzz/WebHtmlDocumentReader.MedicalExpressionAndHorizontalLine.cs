@@ -82,7 +82,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                 System.Drawing.Color.White ) );
             // Creates the comment list first, because the index fallback and the lookup below read
             // from it.
-            if( p0.OwnerDocument.z0utk( ) == null )
+            if( p0.OwnerDocument.Comments == null )
             {
                 p0.OwnerDocument.z0ddk( new DocumentCommentList( ) );
             }
@@ -102,16 +102,16 @@ internal partial class WebHtmlDocumentReader : IDisposable
             }
             else
             {
-                comment.z0ldk( p0.OwnerDocument.z0utk( ).Count );
+                comment.z0ldk( p0.OwnerDocument.Comments.Count );
             }
             // If a comment with the same key already exists, the new one is not added, but the
             // style below still points at that key.
-            DocumentComment existing = p0.OwnerDocument.z0utk( ).z0zfk( comment.z0gdk( ) );
+            DocumentComment existing = p0.OwnerDocument.Comments.z0zfk( comment.z0gdk( ) );
             if( existing == null )
             {
-                p0.OwnerDocument.z0utk( ).Add( comment );
+                p0.OwnerDocument.Comments.Add( comment );
             }
-            p0.Style.z0gdk( comment.z0gdk( ) );
+            p0.Style.CommentIndex = comment.z0gdk( );
         }
         private void z0jdk(
             RenraNia.Writer.Dom.XTextHorizontalLineElement p0 ,
@@ -195,7 +195,7 @@ internal partial class WebHtmlDocumentReader : IDisposable
                     if( float.TryParse( value , out thickness ) )
                     {
                         // Thickness is read as pixels and stored in document units.
-                        p0.z0zfk( RenraNia.Drawing.GraphicsUnitConvert.Convert( thickness , GraphicsUnit.Pixel , GraphicsUnit.Document ) );
+                        p0.LineWidth = RenraNia.Drawing.GraphicsUnitConvert.Convert( thickness , GraphicsUnit.Pixel , GraphicsUnit.Document );
                     }
                 }
                 else if( name == z0ZzZzljf.z0jdk )

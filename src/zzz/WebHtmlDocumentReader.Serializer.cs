@@ -117,7 +117,7 @@ using RenraNia.Drawing;
             {
                 if (!text.StartsWith(RenraNia.Writer.Dom.XTextElement.z0xsk))
                 {
-                    element.z0hdk(text);
+                    element.ID = text;
                     return true;
                 }
             }

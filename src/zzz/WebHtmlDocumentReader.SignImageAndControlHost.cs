@@ -121,10 +121,10 @@ namespace zzz
                 // Otherwise the z0hdk text is added only when Text is empty, so existing content
                 // is not doubled.
                 if (string.IsNullOrEmpty(element.Text) && 
-                    !string.IsNullOrEmpty(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk()))
+                    !string.IsNullOrEmpty(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).InnerValue))
                 {
                     element.Elements.Add(
-                        new RenraNia.Writer.Dom.XTextStringElement(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0hdk()));
+                        new RenraNia.Writer.Dom.XTextStringElement(((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).InnerValue));
                 }
             }
         }
@@ -416,7 +416,7 @@ namespace zzz
                             String text = att.z0gdk();
                             if (text != null && text.Length > 0)
                             {
-                                element.z0zfk(text);
+                                element.SignProviderName = text;
                             }
                         }
                         break;

@@ -262,16 +262,16 @@ namespace zzz
                         {
                             // Each auto column is at least 50 wide, even when its cells are empty.
                             float maxWidth = 50f;
-                            using (DCList<XTextElement>.z0rkj rowEnumerator = table.z0fdk().z0vsk())
+                            using (DCList<XTextElement>.z0rkj rowEnumerator = table.Rows.z0vsk())
                             {
                                 while (rowEnumerator.MoveNext())
                                 {
                                     XTextTableRowElement row = (XTextTableRowElement)rowEnumerator.Current;
                                     // Rows with fewer cells than columns add nothing for this
                                     // column.
-                                    if (i < row.z0ddk().z0isk())
+                                    if (i < row.Cells.z0isk())
                                     {
-                                        XTextTableCellElement cell = (XTextTableCellElement)row.z0ddk()[i];
+                                        XTextTableCellElement cell = (XTextTableCellElement)row.Cells[i];
                                         cell.z0zr(new ElementLoadEventArgs(cell, z0ZzZzwlf.z0tak));
                                         cell.z0dt(layoutArgs);
                                         float contentWidth = 0f;

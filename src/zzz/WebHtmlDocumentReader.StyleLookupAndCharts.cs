@@ -185,7 +185,7 @@ namespace zzz
             }
             if (p1.z0jdk(z0ZzZzcxg.z0ask))
             {
-                ((XTextElement)p0).z0hdk(p1.z0ldk(z0ZzZzcxg.z0ask));
+                ((XTextElement)p0).ID = p1.z0ldk(z0ZzZzcxg.z0ask);
             }
             if (p1.z0jdk(z0ZzZzklf.z0jak))
             {

@@ -156,7 +156,7 @@ namespace zzz
                         {
                             if (contentText != z0ZzZzpzg.z0sak)
                             {
-                                element.z0kdk(z0jdk(contentText, false));
+                                element.WebClientSelected = z0jdk(contentText, false);
                             }
                         }
                         break;

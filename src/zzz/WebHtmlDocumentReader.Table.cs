@@ -42,14 +42,14 @@ namespace zzz
             {
                 XTextTableRowElement row = table.CreateRowInstance();
                 row.z0ldk(document, table);
-                table.z0fdk().Add(row);
+                table.Rows.Add(row);
                 foreach (z0ZzZzbik cellNode in rowNode.z0dz().ToArray())
                 {
                     if (cellNode.z0ex() == z0ZzZzbxg.z0csk)
                     {
                         XTextTableCellElement cell = table.CreateCellInstance();
                         cell.z0ldk(document, row);
-                        row.z0ddk().Add(cell);
+                        row.Cells.Add(cell);
                         this.z0jdk(cell, cellNode, context, borderWidth, context.z0hdk(), rowNode.z0ddk(z0ZzZzmjf.z0wdk), rowNode.z0ddk(z0ZzZzqlf.z0nak), rowNode.z0ddk(z0ZzZzagf.z0vsk));
                     }
                 }
@@ -65,22 +65,22 @@ namespace zzz
         private void z0jdk(XTextTableElement table)
         {
             // 计算行数
-            int lrw = table.z0fdk().z0isk();
+            int lrw = table.Rows.z0isk();
             // 计算最大列数
             int lclm = 0;
-            foreach (XTextTableRowElement row in table.z0fdk().ToArray())
+            foreach (XTextTableRowElement row in table.Rows.ToArray())
             {
                 int l = 0;
                 // A span below 1 is raised to 1, so each cell takes at least one slot in the width
                 // sum and in the matrix.
-                foreach (XTextTableCellElement cell in row.z0ddk().ToArray())
+                foreach (XTextTableCellElement cell in row.Cells.ToArray())
                 {
                     // 防止没有设置跨行跨列
                     if (cell.z0udk() < 1)
                         cell.InternalSetRowSpan(1);
-                    if (cell.z0ddk() < 1)
+                    if (cell.ColSpan < 1)
                         cell.InternalSetColSpan(1);
-                    l += cell.z0ddk();
+                    l += cell.ColSpan;
                 }
                 if (lclm < l)
                 {
@@ -92,14 +92,14 @@ namespace zzz
             XTextTableCellElement FILL_CELL = new XTextTableCellElement();
             // Sized rows by the widest row, e.g. rows whose column spans sum to 3 and 4 give 4
             // columns.
-            XTextTableCellElement[,] lmatrix = new XTextTableCellElement[table.z0fdk().z0isk(), lclm];
+            XTextTableCellElement[,] lmatrix = new XTextTableCellElement[table.Rows.z0isk(), lclm];
 
             // 填充单元格矩阵
-            int lcounts = table.z0fdk().z0isk();
+            int lcounts = table.Rows.z0isk();
             for (int rowIndex = 0; rowIndex < lcounts; rowIndex++)
             {
-                XTextTableRowElement lrow = (XTextTableRowElement)table.z0fdk()[rowIndex];
-                foreach (XTextTableCellElement lc in lrow.z0ddk().ToArray())
+                XTextTableRowElement lrow = (XTextTableRowElement)table.Rows[rowIndex];
+                foreach (XTextTableCellElement lc in lrow.Cells.ToArray())
                 {
                     int lccol = 0;
                     // The cell goes to the first free slot in this row, after slots already taken
@@ -112,14 +112,14 @@ namespace zzz
                             break;//for
                         }
                     }
-                    if ((lc.z0udk() == 1) && (lc.z0ddk() == 1))
+                    if ((lc.z0udk() == 1) && (lc.ColSpan == 1))
                     {
                         // 只有一行一列的单元格，单独处理，提高性能
                         lmatrix[rowIndex, lccol] = lc;
                     }
                     else
                     {
-                        for (int colOffset = 0; colOffset < lc.z0ddk(); colOffset++)
+                        for (int colOffset = 0; colOffset < lc.ColSpan; colOffset++)
                         {
                             // 加入数组
                             for (int rowOffset = 0; rowOffset < lc.z0udk(); rowOffset++)
@@ -151,8 +151,8 @@ namespace zzz
             int rowCount = lcounts;// 行数
             for (int rowIndex = 0; rowIndex < rowCount; rowIndex++)
             {
-                XTextTableRowElement lrow = (XTextTableRowElement)table.z0fdk()[rowIndex];
-                lrow.z0ddk().Clear();
+                XTextTableRowElement lrow = (XTextTableRowElement)table.Rows[rowIndex];
+                lrow.Cells.Clear();
                 // New cells copy z0msk from the nearest real cell to their left in the row, or get
                 // -1 when there is none.
                 int lastValue = -1;
@@ -164,13 +164,13 @@ namespace zzz
                     if (lInsertNewCell == false)
                     {
                         lastValue = lmatrix[rowIndex, colIndex].z0msk;
-                        lrow.z0ddk().Add(lmatrix[rowIndex, colIndex]);
+                        lrow.Cells.Add(lmatrix[rowIndex, colIndex]);
                     }
                     else
                     {
                         XTextTableCellElement lcell = table.CreateCellInstance();
                         lcell.z0msk = lastValue;
-                        lrow.z0ddk().Add(lcell);
+                        lrow.Cells.Add(lcell);
                     }
                 }
             }
@@ -194,13 +194,13 @@ namespace zzz
             {
                 XTextTableColumnElement cell = (XTextTableColumnElement)table.z0wdk()[colIndex];
                 // 取各行单元格的最大宽度作为列宽
-                foreach (XTextTableRowElement row in table.z0fdk().ToArray())
+                foreach (XTextTableRowElement row in table.Rows.ToArray())
                 {
                     // Rows with fewer cells than this column index are skipped.
-                    if (colIndex >= row.z0ddk().z0isk())
+                    if (colIndex >= row.Cells.z0isk())
                         continue;//foreach
 
-                    XTextElement curCell = row.z0ddk()[colIndex];
+                    XTextElement curCell = row.Cells[colIndex];
                     // Only cells with a positive z0wak count, and a column's width only grows.
                     var has_width = curCell.z0wak > 0;
                     if (has_width)

@@ -20,7 +20,7 @@ namespace zzz
 	private void z0jdk( XTextTableCellElement cell ,  z0ZzZzbik element ,  z0ZzZzfbk context ,  float borderWidth ,  StyleAttributeList parentStyle ,  string ruleName ,  string spacingText ,  string extraStyle )
 	{
 		XTextDocument document = cell.OwnerDocument;
-		XTextTableRowElement row = cell.z0kdk();
+		XTextTableRowElement row = cell.OwnerRow;
 		string verticalAlign = null;
 		string inlineStyle = null;
 		string styleName = null;
@@ -158,7 +158,7 @@ namespace zzz
 			}
 			else if( name == z0ZzZzrhf.z0wqk_caldavel20250110151206 )
 			{
-				cell.z0wdk( z0jdk( attribute.z0gdk() ,  false ) );
+				cell.WebClientSelected = z0jdk( attribute.z0gdk() ,  false );
 			}
 			else if( name == z0ZzZzagf.z0gdk )
 			{
@@ -371,7 +371,7 @@ namespace zzz
 				float value = values[3];
 				// The fourth value is checked against a limit of 10 when the row's value is 0, and
 				// against 20 otherwise.
-				if( row.z0edk() == 0f )
+				if( row.SpecifyHeight == 0f )
 				{
 					if( z0jdk( contentStyle.z0dak() ,  value ,  10f ) )
 					{

@@ -34,7 +34,7 @@ namespace zzz
             // loading from the address is the fallback. Returns null on cancel or on any
             // exception.
             XTextDocument doc = element.OwnerDocument;
-            bool debugLog = doc.z0ai().z0sdk();
+            bool debugLog = doc.BehaviorOptions.z0sdk();
             try
             {
                 // 建立图像。
@@ -218,7 +218,7 @@ namespace zzz
             if ( text == null || text.Length == 0 )
                 return;
             DocumentContentStyle contentStyle = this.z0jdk( style , style.z0hdk() , (XTextElement)null , (z0ZzZzbik)textNode );
-            contentStyle.z0hdk( styleIndex );
+            contentStyle.DeleterIndex = styleIndex;
             if ( container is XTextInputFieldElement )
             {
                 // 应用程序下划线样式

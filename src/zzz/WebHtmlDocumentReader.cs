@@ -226,7 +226,7 @@ namespace zzz
                 }
                 else
                 {
-                    ele.z0hdk(text );
+                    ele.ID = text;
                 }
             }
         }        

@@ -481,32 +481,32 @@ namespace zzz
             // These keys are the ones the SubDocumentSettings reader maps. A key left out here is
             // simply absent on read, so that property keeps whatever value the target object
             // already had.
-            if (skipDefaultValues == false || settings.z0hdk() == false)
+            if (skipDefaultValues == false || settings.AllowSave == false)
             {
-                writer.z0zfk(zzz.z0ZzZzaek.z0qwk, settings.z0hdk());
+                writer.z0zfk(zzz.z0ZzZzaek.z0qwk, settings.AllowSave);
             }
-            if (skipDefaultValues == false || settings.z0ddk())
+            if (skipDefaultValues == false || settings.EnablePermission)
             {
-                writer.z0zfk(zzz.z0ZzZzaek.z0dck, settings.z0ddk());
+                writer.z0zfk(zzz.z0ZzZzaek.z0dck, settings.EnablePermission);
             }
-            if (skipDefaultValues == false || settings.z0zfk())
+            if (skipDefaultValues == false || settings.Locked)
             {
-                writer.z0zfk(zzz.z0ZzZzaek.z0cbk, settings.z0zfk());
+                writer.z0zfk(zzz.z0ZzZzaek.z0cbk, settings.Locked);
             }
-            if (skipDefaultValues == false || settings.z0ldk())
+            if (skipDefaultValues == false || settings.NewPage)
             {
-                writer.z0zfk(zzz.z0ZzZzaek.z0rok, settings.z0ldk());
+                writer.z0zfk(zzz.z0ZzZzaek.z0rok, settings.NewPage);
             }
-            if (skipDefaultValues == false || settings.z0jdk())
+            if (skipDefaultValues == false || settings.Readonly)
             {
-                writer.z0zfk(zzz.z0ZzZzaek.z0yik, settings.z0jdk());
+                writer.z0zfk(zzz.z0ZzZzaek.z0yik, settings.Readonly);
             }
             // The spacing goes out through current-culture ToString, and the reader parses it with
             // Convert.ToSingle, which also uses the current culture. So 1.5 becomes "1,5" under a
             // comma-decimal culture, and both ends must run under the same one.
-            if (skipDefaultValues == false || settings.z0fdk() != 0f)
+            if (skipDefaultValues == false || settings.SubDocumentSpacing != 0f)
             {
-                writer.z0zfk(zzz.z0ZzZzaek.z0sik, settings.z0fdk().ToString());
+                writer.z0zfk(zzz.z0ZzZzaek.z0sik, settings.SubDocumentSpacing.ToString());
             }
             if (skipDefaultValues == false || settings.BackColorValue != null)
             {

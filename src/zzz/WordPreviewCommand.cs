@@ -100,7 +100,7 @@ namespace zzz
                             document.WriteDataFromDataSourceToDocument();
                             // Unless either option flag is set, input fields with no child
                             // elements and a zero z0vdk value are hidden from the preview.
-                            if (!(document.z0ji().z0hdk() || document.z0ji().z0gdk()))
+                            if (!(document.ViewOptions.z0hdk() || document.ViewOptions.z0gdk()))
                             {
                                 XTextElementList elements = document.GetElementsByType(typeof(XTextInputFieldElement));
                                 DCList<XTextElement>.z0rkj enumerator = elements.z0vsk();
@@ -109,7 +109,7 @@ namespace zzz
                                     while (enumerator.MoveNext())
                                     {
                                         XTextInputFieldElement field = (XTextInputFieldElement)enumerator.Current;
-                                        if (field.Elements.z0isk() == 0 && field.z0vdk() == 0f)
+                                        if (field.Elements.z0isk() == 0 && field.SpecifyWidth == 0f)
                                         {
                                             field.Visible = false;
                                         }

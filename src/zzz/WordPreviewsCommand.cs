@@ -87,7 +87,7 @@ namespace zzz
                             {
                                 document.z0ddk(writer.z0udk());
                             }
-                            DocumentOptions options = document.z0di();
+                            DocumentOptions options = document.Options;
                             options.z0gdk().z0zfk(false);
                             for (int index = 0; index < contents.z0zfk(); index++)
                             {
@@ -116,7 +116,7 @@ namespace zzz
                                         while (enumerator.MoveNext())
                                         {
                                             XTextInputFieldElement field = (XTextInputFieldElement)enumerator.Current;
-                                            if (field.Elements.z0isk() == 0 && field.z0vdk() == 0f)
+                                            if (field.Elements.z0isk() == 0 && field.SpecifyWidth == 0f)
                                             {
                                                 field.Visible = false;
                                             }

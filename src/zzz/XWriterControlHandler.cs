@@ -460,7 +460,7 @@ namespace zzz
             {
                 // Not cached here; every access asks the control, so a reference kept across
                 // document loads can go stale.
-                return _writerControl.z0xak();
+                return _writerControl.Document;
             }
         }
 
@@ -480,7 +480,7 @@ namespace zzz
         {
             // Uses the document the control holds at call time, so the element should belong to
             // that document.
-            _writerControl.z0xak().z0ddk(element,ex,text) ; 
+            _writerControl.Document.z0ddk(element,ex,text) ; 
         }
         #endregion
 

@@ -27,7 +27,7 @@ namespace zzz
 			{
 				XTextDocument xTextDocument = p0[num];
 				z0msk.SetPageIndex(num);
-				DocumentViewOptions documentViewOptions = xTextDocument.z0ji();
+				DocumentViewOptions documentViewOptions = xTextDocument.ViewOptions;
 				foreach (DocumentComment documentComment in xTextDocument.Comments)
 				{
 					z0msk.z0rdk(z0ZzZzigf.z0jqk);
@@ -141,7 +141,7 @@ namespace zzz
 			// Works on a clone so the per-document settings below never change the shared control
 			// options.
 			z0msk.Options = webWriterControlOptions.Clone();
-			z0msk.Options.EnableEncryptView = p0.z0ji().EnableEncryptView;
+			z0msk.Options.EnableEncryptView = p0.ViewOptions.EnableEncryptView;
 			z0msk.z0nak = z0ssk;
 			z0msk.Options.z0sdk(this.z0ldk());
 			// Only the values 0 and 3 turn this flag on.

@@ -100,7 +100,7 @@ namespace zzz
             WebWriterControlOptions options = this.z0hdk();
             StringBuilder builder = new StringBuilder();
             builder.AppendLine();
-            DocumentSecurityOptions securityOptions = document.z0si();
+            DocumentSecurityOptions securityOptions = document.SecurityOptions;
             // The level from the options is the default. It is replaced by the document's current
             // permission level when the document has at least one user.
             TrackVisibleConfig runtimeConfig = securityOptions.GetTrackVisibleConfig(options.z0gsk_jiejie20250110151206());
@@ -112,15 +112,15 @@ namespace zzz
                 builder.Append(z0ZzZzxhf.z0qdk + z0vsk + z0ZzZzbzg.z0yak);
                 builder.Append(z0ZzZzmhf.z0aak);
                 builder.Append(z0ZzZzikf.z0aak);
-                builder.Append(z0ZzZzxnk.z0hdk(runtimeConfig.z0kdk()));
+                builder.Append(z0ZzZzxnk.z0hdk(runtimeConfig.DeleteLineColor));
                 if (runtimeConfig.z0hdk() > 1)
                     builder.Append(z0ZzZzoxg.z0zdk);
                 // The second color is written only when it is not fully transparent (alpha above
                 // 0).
-                if (runtimeConfig.z0ldk().A != 0)
+                if (runtimeConfig.BackgroundColor.A != 0)
                 {
                     builder.Append(z0ZzZzdjf.z0sak);
-                    builder.Append(z0ZzZzxnk.z0hdk(runtimeConfig.z0ldk()));
+                    builder.Append(z0ZzZzxnk.z0hdk(runtimeConfig.BackgroundColor));
                 }
                 builder.Append(z0ZzZzgkf.z0msk);
                 builder.AppendLine();
@@ -142,13 +142,13 @@ namespace zzz
                 builder.Append(z0ZzZzxhf.z0qdk + z0usk + index.ToString() + z0ZzZzbzg.z0yak);
                 builder.Append(z0ZzZzmhf.z0aak);
                 builder.Append(z0ZzZzikf.z0aak);
-                builder.Append(z0ZzZzxnk.z0hdk(config.z0kdk()));
+                builder.Append(z0ZzZzxnk.z0hdk(config.DeleteLineColor));
                 if (config.z0hdk() > 1)
                     builder.Append(z0ZzZzoxg.z0zdk);
-                if (config.z0ldk().A != 0)
+                if (config.BackgroundColor.A != 0)
                 {
                     builder.Append(z0ZzZzdjf.z0sak);
-                    builder.Append(z0ZzZzxnk.z0hdk(config.z0ldk()));
+                    builder.Append(z0ZzZzxnk.z0hdk(config.BackgroundColor));
                 }
                 builder.Append('}');
                 builder.AppendLine();
@@ -158,10 +158,10 @@ namespace zzz
                 builder.Append(z0ZzZzxnk.z0hdk(config.UnderLineColor));
                 if (config.z0zfk() > 1)
                     builder.Append(z0ZzZzoxg.z0zdk);
-                if (config.z0ldk().A != 0)
+                if (config.BackgroundColor.A != 0)
                 {
                     builder.Append(z0ZzZzdjf.z0sak);
-                    builder.Append(z0ZzZzxnk.z0hdk(config.z0ldk()));
+                    builder.Append(z0ZzZzxnk.z0hdk(config.BackgroundColor));
                 }
                 builder.Append('}');
                 builder.AppendLine();
@@ -234,8 +234,8 @@ namespace zzz
             if (hideMainBody)
             {
                 this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzplf.z0nsk, z0ZzZzelf.z0bsk);
-                if (document.z0wsk() != null && document.z0wsk().z0kdk() != null)
-                    document.z0wsk().z0kdk().AllowSave = false;
+                if (document.Info != null && document.Info.z0kdk() != null)
+                    document.Info.z0kdk().AllowSave = false;
             }
             if (options.z0kdk())
             {
@@ -248,35 +248,35 @@ namespace zzz
             }
             bool fixedLayout = options.z0psk();
             bool forceLayout = false;
-            if (options.z0dsk() && document.z0wsk().z0kdk() != null)
+            if (options.z0dsk() && document.Info.z0kdk() != null)
             {
-                bool hasBackColor = document.z0wsk().z0kdk().BackColor.A > 0;
+                bool hasBackColor = document.Info.z0kdk().BackColor.A > 0;
                 if (hasBackColor)
-                    this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzglf.z0odk, this.z0msk.z0kdk(document.z0wsk().z0kdk().BackColor));
-                bool hasColor = document.z0wsk().z0kdk().BorderColor.A > 0;
+                    this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzglf.z0odk, this.z0msk.z0kdk(document.Info.z0kdk().BackColor));
+                bool hasColor = document.Info.z0kdk().BorderColor.A > 0;
                 if (hasColor)
-                    this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, z0msk.z0jdk(document.z0wsk().z0kdk().BorderColor));
+                    this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzngf.z0ndk, z0msk.z0jdk(document.Info.z0kdk().BorderColor));
                 // If either of these two flags is set, fixedLayout is forced to true, which then
                 // turns editing off further down.
-                forceLayout = document.z0wsk().z0kdk().Readonly || document.z0wsk().z0kdk().Locked;
+                forceLayout = document.Info.z0kdk().Readonly || document.Info.z0kdk().Locked;
                 if (forceLayout)
                     fixedLayout = true;
                 // Written only for positive values, after scaling.
-                if (document.z0wsk().z0kdk().SubDocumentSpacing > 0f)
+                if (document.Info.z0kdk().SubDocumentSpacing > 0f)
                 {
-                    float scaledValue = this.z0msk.z0ddk(document.z0wsk().z0kdk().SubDocumentSpacing);
+                    float scaledValue = this.z0msk.z0ddk(document.Info.z0kdk().SubDocumentSpacing);
                     this.z0msk.z0gdk_jiejie20250110151206(z0ZzZzphf.z0xak, string.Concat(scaledValue.ToString(), z0ZzZzvhf.z0mak));
                 }
             }
             this.z0msk.z0ksk();
-            if (options.z0dsk() && document.z0wsk().z0kdk() != null)
+            if (options.z0dsk() && document.Info.z0kdk() != null)
             {
-                if (document.z0wsk().z0kdk().Readonly)
+                if (document.Info.z0kdk().Readonly)
                 {
                     this.z0msk.z0hdk(z0ZzZzvkf.z0uak, z0ZzZzlgf.z0xdk);
                     fixedLayout = true;
                 }
-                bool flagValue = document.z0wsk().z0kdk().Locked;
+                bool flagValue = document.Info.z0kdk().Locked;
                 if (flagValue)
                     this.z0msk.z0hdk(z0ZzZzyxg.z0bdk, z0ZzZzlgf.z0xdk);
             }
@@ -284,7 +284,7 @@ namespace zzz
             // Editing is turned off by any of these four conditions. Otherwise it is on except in
             // mobile layout. A forced fixed layout set above therefore always makes the page
             // read-only.
-            if (options.z0psk() || this.z0tdk() || document.z0wsk().z0ydk() || fixedLayout)
+            if (options.z0psk() || this.z0tdk() || document.Info.z0ydk() || fixedLayout)
                 editable = false;
             else
                 editable = !options.IsMobileLayout;
@@ -355,10 +355,10 @@ namespace zzz
                 }
                 // The integer rectangle drops the fractional part of each value. For example, 12.7
                 // becomes 12.
-                this.z0msk.z0kdk(new Rectangle((int)page.z0sdk(), (int)page.z0kdk(), (int)page.z0pdk(), (int)page.z0ddk()));
+                this.z0msk.z0kdk(new Rectangle((int)page.BodyLeft, (int)page.z0kdk(), (int)page.BodyWidth, (int)page.z0ddk()));
                 // The body height is reduced by the header rows' height. For example, 1000 - 80 =
                 // 920.
-                this.z0msk.z0kdk(new RectangleF(page.z0sdk(), page.z0kdk(), page.z0pdk(), page.StandartPapeBodyHeight - headerHeight));
+                this.z0msk.z0kdk(new RectangleF(page.BodyLeft, page.z0kdk(), page.BodyWidth, page.StandartPapeBodyHeight - headerHeight));
             }
             else
             {

@@ -196,17 +196,17 @@ namespace zzz
                     // 500 before conversion.
                     float contentHeight = Math.Max(element.Height, document.PageSettings.z0pdk() - document.PageSettings.z0fak());
                     float dy = z0msk.ToPixels(contentHeight);
-                    bool useHeaderOffset = document.z0ji().z0ndk();
+                    bool useHeaderOffset = document.ViewOptions.z0ndk();
                     // A z0sdk() value of 2 defers to the view option; any other value decides on
                     // its own, with 0 meaning use the offset. The same rule is applied again for
                     // showHeaderHeight below.
-                    if (document.z0wsk() != null && (int)document.z0wsk().z0sdk() != 2)
+                    if (document.Info != null && (int)document.Info.z0sdk() != 2)
                     {
-                        useHeaderOffset = document.z0wsk().z0sdk() == 0;
+                        useHeaderOffset = document.Info.z0sdk() == 0;
                     }
-                    if (useHeaderOffset && document.z0rtk().ElementsCount >= 2)
+                    if (useHeaderOffset && document.Header.ElementsCount >= 2)
                     {
-                        float headerHeight = document.z0ji().z0odk();
+                        float headerHeight = document.ViewOptions.z0odk();
                         if (headerHeight > 1f)
                         {
                             // Adds the header height less one unit. For example, a header height
@@ -260,11 +260,11 @@ namespace zzz
             z0msk.z0pb();
             z0msk.z0rdk(z0ZzZzigf.z0jqk);
             ((z0ZzZzxnk)z0msk).z0qdk();
-            DocumentViewOptions docViewOption = document.z0ji();
+            DocumentViewOptions docViewOption = document.ViewOptions;
             bool showHeaderHeight = docViewOption.z0ndk();
-            if (document.z0wsk() != null && (int)document.z0wsk().z0sdk() != 2)
+            if (document.Info != null && (int)document.Info.z0sdk() != 2)
             {
-                showHeaderHeight = document.z0wsk().z0sdk() == 0;
+                showHeaderHeight = document.Info.z0sdk() == 0;
             }
             if (closeDocumentDiv && element.HasContentElement && element.Elements.z0isk() > 2 && showHeaderHeight)
             {

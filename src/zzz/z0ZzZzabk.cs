@@ -133,11 +133,11 @@ namespace zzz
             // closes the root, so this order keeps the nesting valid.
             writer.z0kw();
             writer.z0gw();
-            if (document.z0wsk() != null)
+            if (document.Info != null)
             {
                 writer.z0fw(z0ZzZzvgf.z0sqk);
                 writer.z0lw(null);
-                writer.z0ldk(z0ZzZzjzg.z0esk, document.z0wsk().z0sdk().ToString());
+                writer.z0ldk(z0ZzZzjzg.z0esk, document.Info.z0sdk().ToString());
                 writer.z0kw();
                 writer.z0gw();
             }

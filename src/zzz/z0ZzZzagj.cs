@@ -42,13 +42,13 @@ namespace zzz
                 values.Add(sign.Width);
                 values.Add(sign.Height);
                 values.Add(sign.z0edk());
-                values.Add(sign.z0sdk());
-                values.Add(sign.z0idk());
+                values.Add(sign.SignUserID);
+                values.Add(sign.SignUserName);
                 values.Add((DCSignRange)sign.z0fdk());
-                values.Add(sign.z0zfk());
-                values.Add(sign.z0ldk());
+                values.Add(sign.SignTime);
+                values.Add(sign.UseInnerSignProvider);
                 values.Add(sign.SignProviderName);
-                values.Add(sign.z0rdk());
+                values.Add(sign.SignClientName);
                 if (sign.HasAttributes())
                 {
                     using (var enumerator = sign.Attributes.z0vsk())
@@ -175,7 +175,7 @@ namespace zzz
 
         private static bool SignContainer(XTextContainerElement container, XTextSignImageElement sign, DCNameValueList parameters)
         {
-            return SignContainer(container, sign, sign.z0gdk(), parameters);
+            return SignContainer(container, sign, sign.DefaultSignMode, parameters);
         }
 
         internal static byte[] z0zfk(XTextElement element, int format = 2)
@@ -221,18 +221,18 @@ namespace zzz
                 return;
             }
             sign.z0zfk(container.ContentVersion);
-            if ((sign.z0tdk() == null) || (sign.z0tdk().Length == 0))
+            if ((sign.DataForSelfCheck == null) || (sign.DataForSelfCheck.Length == 0))
             {
                 sign.z0ldk(0);
                 return;
             }
             byte[] selfCheckData = BuildSelfCheckData(sign);
-            if (!z0ZzZzgoj.z0zfk(selfCheckData, sign.z0tdk()))
+            if (!z0ZzZzgoj.z0zfk(selfCheckData, sign.DataForSelfCheck))
             {
                 sign.z0ldk(1);
                 return;
             }
-            if ((sign.z0ydk() == null) || (sign.z0ydk().Length <= 10))
+            if ((sign.LastVerifyResult == null) || (sign.LastVerifyResult.Length <= 10))
             {
                 return;
             }
@@ -241,7 +241,7 @@ namespace zzz
             verifyData.z0qdk = true;
             verifyData.z0tdk = 2;
             verifyData.z0ddk = 0x68;
-            verifyData.z0jdk(sign.z0ydk(), 0);
+            verifyData.z0jdk(sign.LastVerifyResult, 0);
             if (verifyData.Count == 0)
             {
                 return;
@@ -387,7 +387,7 @@ namespace zzz
         {
             if (sign != null && info != null)
             {
-                sign.z0zfk(info.ProviderName);
+                sign.SignProviderName = info.ProviderName;
                 sign.SignUserID = info.UserID;
                 sign.SignUserName = info.UserName;
                 sign.SignClientName = info.ClientName;
@@ -591,12 +591,12 @@ namespace zzz
             }
             if (signMode == DCCASignMode.Default)
             {
-                signMode = sign.z0gdk();
+                signMode = sign.DefaultSignMode;
             }
             SignatureProvider provider = GetSignProvider(sign.SignProviderName);
             if (provider != null)
             {
-                sign.z0zfk(provider.Name);
+                sign.SignProviderName = provider.Name;
             }
             byte[] content = z0zfk(sign.GetSignContainerElement(), 2);
             byte[] contentHash = z0ZzZzgoj.z0zfk(content);
@@ -606,8 +606,8 @@ namespace zzz
             }
             z0ZzZzuoj args = new z0ZzZzuoj(content, null, parameters);
             args.z0zfk(false);
-            args.z0kdk(sign.z0rdk());
-            args.z0ldk(sign.z0idk());
+            args.z0kdk(sign.SignClientName);
+            args.z0ldk(sign.SignUserName);
             args.ResultImageData = sign.z0edk();
             args.z0zfk(container);
             args.ServerIP = options.CAServerIP;
@@ -630,7 +630,7 @@ namespace zzz
             else
             {
                 result = provider.Sign(args);
-                sign.z0zfk(provider.Name);
+                sign.SignProviderName = provider.Name;
             }
             if (!result)
             {
@@ -649,7 +649,7 @@ namespace zzz
             verifyData.Add(contentHash);
             verifyData.Add(z0ZzZzmxg.z0qdk);
             sign.LastVerifyResult = verifyData.z0hdk();
-            if (sign.z0ldk())
+            if (sign.UseInnerSignProvider)
             {
                 sign.z0ldk(2);
             }

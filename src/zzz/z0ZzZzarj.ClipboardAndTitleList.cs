@@ -285,7 +285,7 @@ namespace zzz
                             }
                         }
                         // The element is already current, so nothing changes.
-                        if ((document1.z0jtk() == element))
+                        if ((document1.CurrentContentElement == element))
                         {
                             break;
                         }
@@ -298,12 +298,12 @@ namespace zzz
                         {
                             base.z0zfk(pageInfo);
                         }
-                        RenraNia.Writer.Dom.XTextDocumentContentElement oldElement = document1.z0jtk();
+                        RenraNia.Writer.Dom.XTextDocumentContentElement oldElement = document1.CurrentContentElement;
                         document1.CurrentContentElement = element;
                         // The previous and new current elements are both passed, so the content
                         // element sees the switch.
-                        document1.z0jtk().z0kdk(oldElement.CurrentElement, element.CurrentElement);
-                        document1.z0jtk().FixElements();
+                        document1.CurrentContentElement.z0kdk(oldElement.CurrentElement, element.CurrentElement);
+                        document1.CurrentContentElement.FixElements();
                         this.RefreshLayout(0);
                         this.Invalidate();
                         this.z0zrk();
@@ -554,10 +554,10 @@ namespace zzz
                         // each one becomes current in turn and the last one wins.
                         if (element2.ContentPartyStyle == style)
                         {
-                            RenraNia.Writer.Dom.XTextDocumentContentElement element3 = document1.z0jtk();
+                            RenraNia.Writer.Dom.XTextDocumentContentElement element3 = document1.CurrentContentElement;
                             document1.CurrentContentElement = element2;
-                            document1.z0jtk().z0kdk(element3.CurrentElement, element2.CurrentElement);
-                            document1.z0jtk().FixElements();
+                            document1.CurrentContentElement.z0kdk(element3.CurrentElement, element2.CurrentElement);
+                            document1.CurrentContentElement.FixElements();
                             this.RefreshLayout(0);
                             this.Invalidate();
                             if ((z0ZzZzmvj.z0zfk_caldavel20250110151206(element2.ContentPartyStyle) && this.z0xsk()))

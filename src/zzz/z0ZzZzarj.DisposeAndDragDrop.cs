@@ -394,7 +394,7 @@ namespace zzz
 
 		public DCStdImageList z0jqk()
 		{
-			return this.z0vrk().z0tqk();
+			return this.z0vrk().StdImages;
 		}
 
 
@@ -448,7 +448,7 @@ namespace zzz
 			else
 			{
 				AdornTextManager adornTextManager = null;
-				bool flag2 = this.z0vrk().z0ji().z0jdk() != 0;
+				bool flag2 = this.z0vrk().ViewOptions.z0jdk() != 0;
 				if (flag2)
 				{
 					adornTextManager = this.z0vrk().z0urk();
@@ -621,10 +621,10 @@ namespace zzz
 				}
 			}
 			DocumentPrinter documentPrinter = new DocumentPrinter(this.z0vrk());
-			documentPrinter.z0ldk_caldavel20250110151206().z0zfk(this.z0vwk());
+			documentPrinter.z0ldk_caldavel20250110151206().JumpPrint = this.z0vwk();
 			// AllPages is set first. A page list given here is applied after it.
 			documentPrinter.z0ldk_caldavel20250110151206().PrintRange = PrintRange.AllPages;
-			documentPrinter.z0ldk_caldavel20250110151206().z0zfk(this.z0xrk());
+			documentPrinter.z0ldk_caldavel20250110151206().BoundsSelection = this.z0xrk();
 			documentPrinter.CurrentPage = ((z0ZzZzgzj)this).z0zfk();
 			if (flag)
 			{

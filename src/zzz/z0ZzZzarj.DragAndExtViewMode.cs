@@ -309,7 +309,7 @@ namespace zzz
         {
             // z0nyk guards against re-entry. It is set in try and cleared in finally, so an
             // exception cannot leave the fix-up disabled.
-            bool skip = (this.z0ttk == null || !this.z0ttk.z0kak() || this.z0ttk.z0bwk() == null || this.z0cik == null || this.z0ttk.DocumentControler == null) || this.z0nyk;
+            bool skip = (this.z0ttk == null || !this.z0ttk.UIIsUpdating || this.z0ttk.z0bwk() == null || this.z0cik == null || this.z0ttk.DocumentControler == null) || this.z0nyk;
             if (skip)
             {
                 return;

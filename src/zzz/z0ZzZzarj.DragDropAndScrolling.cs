@@ -36,7 +36,7 @@ namespace zzz
                     XTextDocumentContentElement container = tb.DocumentContentElement;
                     int startIndex = container.Content.IndexOf(tb.StartElement);
 
-                    var temp = tb.DocumentContentElement.z0bdk();
+                    var temp = tb.DocumentContentElement.SelectionRange;
                     int startIndex2 = temp.AbsStartIndex;
                     int endIndex2 = temp.AbsEndIndex;
                     int endIndex = container.Content.IndexOf(tb.EndElement);
@@ -344,12 +344,12 @@ namespace zzz
             float offest = 3.125f;
             float verTop = p0.z0jdk().AbsTop;
             // Example: line AbsTop 100, z0pdk 20, element height 50 gives verTop 120.
-            if (p0.Height > p0.z0jdk().z0pdk()) // 说明此元素内容跨行
+            if (p0.Height > p0.z0jdk().ViewHeight) // 说明此元素内容跨行
             {
-                verTop += p0.z0jdk().z0pdk(); // 把最高点设置为第一行的末尾
+                verTop += p0.z0jdk().ViewHeight; // 把最高点设置为第一行的末尾
             }
             // 计算要滚动的视图范围
-            XTextDocumentContentElement doccontent = z0ttk.z0jtk();
+            XTextDocumentContentElement doccontent = z0ttk.CurrentContentElement;
             XTextElement preEle = null;
 
             if (doccontent.Content.z0wdk())
@@ -371,7 +371,7 @@ namespace zzz
                 if (preEle.z0jdk() != null)
                 {
                     top = System.Math.Max(top, preEle.z0jdk().AbsTop);
-                    bottom = System.Math.Min(preEle.z0jdk().AbsTop + preEle.z0jdk().z0pdk(), bottom);
+                    bottom = System.Math.Min(preEle.z0jdk().AbsTop + preEle.z0jdk().ViewHeight, bottom);
                 }
                 if (this.z0dsk() && this.z0frk_caldavel20250110151206().z0ldk() != 0)
                 {
@@ -451,7 +451,7 @@ namespace zzz
             if (curEle.z0jdk() != null)
             {
                 startPos = System.Math.Max(startPos, curEle.z0jdk().AbsTop);
-                verBottom = System.Math.Min(verBottom, curEle.z0jdk().z0pdk());
+                verBottom = System.Math.Min(verBottom, curEle.z0jdk().ViewHeight);
             }
             float left = p0.z0wdk();
             if (p0.z0jdk().z0msk())

@@ -262,7 +262,7 @@ namespace zzz
                     this.z0ttk.z0nrk();
                 }
             }
-            else if (!this.z0ttk.z0qwk().z0zfk() && !this.z0ttk.z0qwk().z0ldk())
+            else if (!this.z0ttk.z0qwk().z0zfk() && !this.z0ttk.z0qwk().PrintPreviewing)
             {
                 this.z0ttk.z0ddk(this.z0ysk());
                 this.z0ttk.z0ddk(this.z0rik);

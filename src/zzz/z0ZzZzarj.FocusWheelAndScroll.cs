@@ -30,11 +30,11 @@ namespace zzz
         public RenraNia.Writer.Controls.WriterControlExtViewMode z0jrk()
         {
             // 获取文档控件的扩展视图模式
-            if (z0xrk() != null && z0xrk().z0zfk())
+            if (z0xrk() != null && z0xrk().HasValidateInfo)
             {
                 return RenraNia.Writer.Controls.WriterControlExtViewMode.BoundsSelection;
             }
-            else if (this.z0gyk != null && this.z0gyk.z0kdk())
+            else if (this.z0gyk != null && this.z0gyk.HasValidateInfo)
             {
                 // The offset mode (set for OffsetJumpPrint) selects the offset variant.
                 if (this.z0vwk().z0zfk() == (int)RenraNia.Printing.JumpPrintMode.Offset)
@@ -139,7 +139,7 @@ namespace zzz
             {
                 return;
             }
-            if (this.z0vwk().z0kdk() && this.z0vwk().z0ldk() >= 0)
+            if (this.z0vwk().HasValidateInfo && this.z0vwk().z0ldk() >= 0)
             {
                 // 光标已经重新放置了。
             }
@@ -464,7 +464,7 @@ namespace zzz
             // told apart from a script that returns null.
             if (this.z0ysk().z0gdk().z0vdk())
             {
-                IDocumentScriptEngine engine = this.z0vrk().z0bqk();
+                IDocumentScriptEngine engine = this.z0vrk().ScriptEngine;
                 // The entry name is built from Environment.TickCount, so two calls within the same
                 // tick share a name.
                 string name = z0ZzZzmhf.z0hak + Environment.TickCount.ToString();

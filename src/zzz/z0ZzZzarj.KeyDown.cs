@@ -434,7 +434,7 @@ namespace zzz
                 RenraNia.Writer.Dom.XTextElement element = p0.z0zfk()[0].FirstContentElement;
                 // The document's content part is switched first so that the caret move lands in
                 // the correct part.
-                if (document.z0jtk() != element.DocumentContentElement)
+                if (document.CurrentContentElement != element.DocumentContentElement)
                 {
                     document.CurrentContentElement = element.DocumentContentElement;
                     this.Invalidate();

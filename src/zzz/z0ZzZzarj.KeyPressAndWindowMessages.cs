@@ -178,7 +178,7 @@ namespace zzz
                 {
                     if (this.z0vrk().Options.z0gdk().ResetTextFormatWhenCreateNewLine)
                     {
-                        DocumentContentStyle current_text_style = (DocumentContentStyle)this.z0vrk().z0psk().Clone();
+                        DocumentContentStyle current_text_style = (DocumentContentStyle)this.z0vrk().DefaultStyle.Clone();
                         this.z0ttk.CurrentStyleInfo.Content = current_text_style;
                         this.z0ttk.CurrentStyleInfo.ContentStyleForNewString = current_text_style;
                     }
@@ -516,15 +516,15 @@ namespace zzz
                 base.WndProc(ref p0);
                 return;
             }
-            if (this.z0vwk() != null && this.z0vwk().z0kdk() && this.z0vwk().z0ldk() >= 0)
+            if (this.z0vwk() != null && this.z0vwk().HasValidateInfo && this.z0vwk().z0ldk() >= 0)
             {
                 base.WndProc(ref p0);
                 return;
             }
-            bool flag6 = this.z0mak().z0lsk() == false && this.z0wek() != null;
+            bool flag6 = this.z0mak().Readonly == false && this.z0wek() != null;
             if (flag6 && this.z0pe() != null)
             {
-                if (this.z0vwk() == null || this.z0vwk().z0kdk() == false || this.z0vwk().z0ldk() < 0)
+                if (this.z0vwk() == null || this.z0vwk().HasValidateInfo == false || this.z0vwk().z0ldk() < 0)
                 {
                     if (this.IsHandleCreated)
                     {

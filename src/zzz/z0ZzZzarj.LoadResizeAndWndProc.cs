@@ -149,7 +149,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 				{
 					z0idk(false);
 				}
-				if (!xTextDocument.z0kak())
+				if (!xTextDocument.UIIsUpdating)
 				{
 					xTextDocument.z0wdk();
 					xTextDocument.z0qwk().z0zfk(DocumentFocusMode.None);
@@ -414,7 +414,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 	public void z0zfk(float p0)
 	{
 		RenraNia.Printing.JumpPrintInfo info = z0vrk().GetJumpPrintInfo(p0);
-		z0vwk().z0jdk(p0);
+		z0vwk().NativeEndPosition = p0;
 		if (info != null)
 		{
 			z0vwk().z0zfk(info.z0ldk());
@@ -522,7 +522,7 @@ public sealed partial class z0ZzZzarj : z0ZzZzvrj
 		{
 			return null;
 		}
-		string result = z0vrk().z0yek();
+		string result = z0vrk().XMLText;
 		return result;
 	}
 

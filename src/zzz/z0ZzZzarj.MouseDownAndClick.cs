@@ -194,12 +194,12 @@ namespace zzz
                             z0vwk().z0ldk(tempCaretInfo.z0ldk());
                             z0vwk().z0zfk(tempCaretInfo.z0gdk());
                             z0vwk().z0zfk(-1);
-                            z0vwk().z0jdk(0f);
+                            z0vwk().NativeEndPosition = 0f;
                             RenraNia.Printing.JumpPrintInfo jumpPrintInfo = pageDocument.GetJumpPrintInfo(yOffset);
-                            if (jumpPrintInfo != null && jumpPrintInfo.z0jdk() > z0vwk().z0jdk())
+                            if (jumpPrintInfo != null && jumpPrintInfo.NativeEndPosition > z0vwk().NativeEndPosition)
                             {
                                 z0vwk().z0zfk(jumpPrintInfo.z0ldk());
-                                z0vwk().z0jdk(yOffset);
+                                z0vwk().NativeEndPosition = yOffset;
                                 z0vwk().z0ldk(jumpPrintInfo.z0gdk());
                             }
                             break;
@@ -208,7 +208,7 @@ namespace zzz
                         z0vwk().z0ldk(((z0ZzZzgzj)this).z0ldk().IndexOf(page));
                         z0vwk().z0kdk(yOffset);
                         z0vwk().z0zfk(-1);
-                        z0vwk().z0jdk(0f);
+                        z0vwk().NativeEndPosition = 0f;
                         RenraNia.Printing.JumpPrintInfo info = null;
                         // Mode 2 keeps the lookup result only when its z0ldk is 0. Any other
                         // result is dropped and handled by the fallback below.

@@ -642,7 +642,7 @@ namespace zzz
                                         line.AbsLeft + left,
                                         line.AbsTop,
                                         right - left,
-                                        line.z0pdk());
+                                        line.ViewHeight);
                                     this.z0zfk(lineBounds, party);
                                 }
                                 line = element.z0sak;
@@ -656,7 +656,7 @@ namespace zzz
                         System.Drawing.RectangleF lastBounds = new RectangleF(line.AbsLeft + left,
                             line.AbsTop,
                             right - left,
-                            line.z0pdk());
+                            line.ViewHeight);
                         // Flushes the last line's rectangle, which the loop itself never emits.
                         this.z0zfk(lastBounds, party);
                     }
@@ -804,7 +804,7 @@ namespace zzz
                 // or empty list hides it. Any value other than Hide or Auto always shows it.
                 if (visibility == RenraNia.Writer.Controls.FunctionControlVisibility.Auto)
                 {
-                    RenraNia.Writer.Dom.DocumentCommentList comments = z0vrk().z0mdk();
+                    RenraNia.Writer.Dom.DocumentCommentList comments = z0vrk().Comments;
                     if (comments == null || comments.Count == 0)
                     {
                         return null;

@@ -272,7 +272,7 @@ namespace zzz
 
                     // The drag handle is drawn only when that element is the same as the one from
                     // z0ttk.z0jtk(). An empty handle rectangle draws nothing.
-                    var needDrawDragHandle = z0qrk() != null && z0qrk().DocumentContentElement == z0ttk.z0jtk();
+                    var needDrawDragHandle = z0qrk() != null && z0qrk().DocumentContentElement == z0ttk.CurrentContentElement;
                     if (needDrawDragHandle)
                     {
                         var handleRect = z0pak();

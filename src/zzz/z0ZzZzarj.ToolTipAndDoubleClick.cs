@@ -351,7 +351,7 @@ namespace zzz
                     case RenraNia.Writer.Controls.FunctionControlVisibility.Auto:
                         // In Auto mode, the control shows when z0utk().z0gdk() is true or z0isk()
                         // holds at least one item.
-                        result = document.z0utk().z0gdk() != false || document.z0isk() != null && document.z0isk().Count > 0;
+                        result = document.Comments.z0gdk() != false || document.z0isk() != null && document.z0isk().Count > 0;
                         break ;
                 }
             }
@@ -465,19 +465,19 @@ namespace zzz
                             content = document.z0vqk();
                             break;
                         case RenraNia.Drawing.PageContentPartyStyle.Header:
-                            content = document.z0rtk();
+                            content = document.Header;
                             base.z0zfk( part );
                             break;
                         case RenraNia.Drawing.PageContentPartyStyle.Footer:
-                            content = document.z0grk();
+                            content = document.Footer;
                             base.z0zfk( part );
                             break;
                         case RenraNia.Drawing.PageContentPartyStyle.HeaderForFirstPage:
-                            content = document.z0erk();
+                            content = document.HeaderForFirstPage;
                             base.z0zfk( part );
                             break;
                         case RenraNia.Drawing.PageContentPartyStyle.FooterForFirstPage:
-                            content = document.z0ttk();
+                            content = document.FooterForFirstPage;
                             base.z0zfk( part );
                             break;
                     }
@@ -488,8 +488,8 @@ namespace zzz
                         return ;
                     }
                     bool changed = false ;
-                    RenraNia.Writer.Dom.XTextDocumentContentElement oldContent = document.z0jtk();
-                    if( document.z0jtk() != content )
+                    RenraNia.Writer.Dom.XTextDocumentContentElement oldContent = document.CurrentContentElement;
+                    if( document.CurrentContentElement != content )
                     {
                         // Any current comment is cleared before the editing target moves to other
                         // content.
@@ -504,7 +504,7 @@ namespace zzz
                     // control repaints. The click counts as handled.
                     if( part.z0wdk() == false )
                     {
-                        document.z0jtk().FixElements();
+                        document.CurrentContentElement.FixElements();
                         RefreshLayout(0);
                         this.Invalidate();
                         z0zrk();
@@ -513,7 +513,7 @@ namespace zzz
                     if( changed )
                     {
                         // Passes the old and new content's current elements after a switch.
-                        document.z0jtk().z0kdk( oldContent.CurrentElement , content.CurrentElement );
+                        document.CurrentContentElement.z0kdk( oldContent.CurrentElement , content.CurrentElement );
                     }
                     break ;
                 }
@@ -577,8 +577,8 @@ namespace zzz
             // pending edits when the editor is not read-only.
             this.z0ldk();
             RenraNia.Writer.Printing.DocumentPrinter printer = new RenraNia.Writer.Printing.DocumentPrinter( this.z0vrk() ) ;
-            printer.z0ldk_jiejie20250110151206().z0zfk( z0gyk );
-            printer.z0ldk_jiejie20250110151206().z0zfk( this.z0xrk() );
+            printer.z0ldk_jiejie20250110151206().JumpPrint = z0gyk;
+            printer.z0ldk_jiejie20250110151206().BoundsSelection = this.z0xrk();
             // Printing starts from the page the view is currently on.
             printer.CurrentPage = ((z0ZzZzgzj)this).z0zfk();
             printer.z0ldk_jiejie20250110151206().PrintRange = (System.Drawing.Printing.PrintRange)z0ZzZzmvg.z0oeh;

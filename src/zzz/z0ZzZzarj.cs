@@ -106,7 +106,7 @@ namespace zzz
 			{
 				format.z0zfk_jiejie20250110151206( System.Drawing.StringAlignment.Center );
 				format.z0ldk( System.Drawing.StringAlignment.Center );
-				RenraNia.Drawing.XFontValue font = new RenraNia.Drawing.XFontValue( z0kqk().z0edk() , 25f );
+				RenraNia.Drawing.XFontValue font = new RenraNia.Drawing.XFontValue( z0kqk().Name , 25f );
 				try
 				{
 					// Semi-transparent red (alpha 90 of 255), centred both ways over the full
@@ -796,7 +796,7 @@ namespace zzz
 				// them.
 				case FunctionControlVisibility.Auto:
 				{
-					DocumentCommentList comments = document.z0mdk();
+					DocumentCommentList comments = document.Comments;
 					return comments != null && comments.Count > 0;
 				}
 				default:

@@ -82,10 +82,10 @@ namespace zzz
         /// </summary>
         public void z0tp(float zoomRate, System.IO.Stream stream)
         {
-            RenraNia.Writer.Dom.XTextDocument firstDocument = this.z0hdk().z0zfk();
+            RenraNia.Writer.Dom.XTextDocument firstDocument = this.z0hdk().FirstDocument;
             using(z0ZzZzbvj pdf = new z0ZzZzbvj(stream, false))
             {
-                pdf.z0ldk(firstDocument.z0wsk().z0idk());
+                pdf.z0ldk(firstDocument.Info.z0idk());
                 pdf.z0zfk(z0ZzZzhlf.z0ask);
                 // Every document is switched and re-laid-out before AllPages is read, so the page
                 // list reflects the refreshed layout.
@@ -101,7 +101,7 @@ namespace zzz
                     RenraNia.Writer.Dom.XTextDocument pageDocument = (RenraNia.Writer.Dom.XTextDocument)page.z0ndk();
                     pageDocument.z0qwk().z0zfk(5);
                     pageDocument.z0vrk();
-                    RenraNia.Writer.DocumentOptions options = pageDocument.z0di();
+                    RenraNia.Writer.DocumentOptions options = pageDocument.Options;
                     // The paragraph flag and input field tag are hidden only inside this
                     // saved-state scope, so the rendered picture omits them.
                     using(IDisposable state = options.SaveState())
@@ -126,9 +126,9 @@ namespace zzz
                         }
                         // Page size comes first, then z0lwk, then the picture. The picture covers
                         // from 0,0 to the page's width and height.
-                        pdf.z0zfk(page.z0bdk(), page.z0vdk());
+                        pdf.z0zfk(page.Width, page.Height);
                         pdf.z0zfk(pageDocument.z0lwk());
-                        pdf.z0zfk(image, new System.Drawing.RectangleF(0f, 0f, page.z0bdk(), page.z0vdk()), true, buffer);
+                        pdf.z0zfk(image, new System.Drawing.RectangleF(0f, 0f, page.Width, page.Height), true, buffer);
                     }
                 }
                 // Undoes the per-document switches made before the page loop once every page has
@@ -183,7 +183,7 @@ namespace zzz
                 documents.Add((RenraNia.Writer.Dom.XTextDocument)document.Clone(true));
             }
             z0ZzZzzsj.z0wbk resetCommand = new z0ZzZzzsj.z0wbk(true);
-            RenraNia.Writer.Dom.XTextDocument firstDocument = documents.z0zfk();
+            RenraNia.Writer.Dom.XTextDocument firstDocument = documents.FirstDocument;
             z0ZzZzbaj paintArgs = null;
             if(pdf != null)
             {
@@ -262,7 +262,7 @@ namespace zzz
                 IList<RenraNia.Printing.PrintPage> pages = this.FilterPages(allPages);
                 if(pdf != null)
                 {
-                    pdf.z0ldk(firstDocument.z0wsk().z0idk());
+                    pdf.z0ldk(firstDocument.Info.z0idk());
                     pdf.z0zfk(z0ZzZzhlf.z0ask);
                 }
                 // Tiled background bytes, built once per page settings object and reused by every
@@ -290,7 +290,7 @@ namespace zzz
                     if(!object.ReferenceEquals(document, lastDocument) && (pdf != null) && (pdf.z0jdk() != null))
                     {
                         lastDocument = document;
-                        pdf.z0jdk().z0zfk(((RenraNia.Writer.Dom.XTextElement)document).z0mdk(), document.z0wsk().z0rdk(), z0ZzZzhlf.z0ask + RenraNia.Writer.Dom.XTextDocument.CurrentEditorVersionString, document.RuntimeTitle, document.z0wsk().z0mdk(), document.z0wsk().LastModifiedTime, null);
+                        pdf.z0jdk().z0zfk(((RenraNia.Writer.Dom.XTextElement)document).z0mdk(), document.Info.z0rdk(), z0ZzZzhlf.z0ask + RenraNia.Writer.Dom.XTextDocument.CurrentEditorVersionString, document.RuntimeTitle, document.Info.z0mdk(), document.Info.LastModifiedTime, null);
                         if(documentBinaries != null)
                         {
                             pdf.z0jdk().z0ldk(z0ZzZzxkf.z0sak, documentBinaries[document]);
@@ -421,20 +421,20 @@ namespace zzz
                     // follow the same test.
                     if(!page.z0fdk())
                     {
-                        headerElement = document.z0rtk();
+                        headerElement = document.Header;
                     }
                     else
                     {
-                        headerElement = document.z0erk();
+                        headerElement = document.HeaderForFirstPage;
                     }
                     RenraNia.Writer.Dom.XTextDocumentContentElement footerElement;
                     if(!page.z0fdk())
                     {
-                        footerElement = document.z0grk();
+                        footerElement = document.Footer;
                     }
                     else
                     {
-                        footerElement = document.z0ttk();
+                        footerElement = document.FooterForFirstPage;
                     }
                     // When z0rdk is false no header is painted and top stays 0 until it is raised
                     // to z0rdk below.
@@ -461,7 +461,7 @@ namespace zzz
                             headerElement.z0rt(paintArgs);
                             if(headerElement.HasContentElement && document.z0nwk())
                             {
-                                using(System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.Black, document.z0ji().z0odk()))
+                                using(System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.Black, document.ViewOptions.z0odk()))
                                 {
                                     if(pdf != null)
                                     {
@@ -542,13 +542,13 @@ namespace zzz
                             {
                                 // The box starts at z0xdk, spans z0pdk, and has the standard body
                                 // height less z0ddk as its height.
-                                System.Drawing.RectangleF terminalBounds = new System.Drawing.RectangleF(0f, page.z0xdk(), page.z0pdk(), page.StandartPapeBodyHeight - page.z0ddk());
+                                System.Drawing.RectangleF terminalBounds = new System.Drawing.RectangleF(0f, page.z0xdk(), page.BodyWidth, page.StandartPapeBodyHeight - page.z0ddk());
                                 terminalText.DrawText(paintArgs.z0yqk, terminalBounds, System.Drawing.RectangleF.Empty);
                             }
                         }
                         else if(!string.IsNullOrEmpty(terminalText.GetTextInMiddlePage()))
                         {
-                            System.Drawing.RectangleF terminalBounds = new System.Drawing.RectangleF(0f, page.z0xdk(), page.z0pdk(), page.StandartPapeBodyHeight - page.z0ddk());
+                            System.Drawing.RectangleF terminalBounds = new System.Drawing.RectangleF(0f, page.z0xdk(), page.BodyWidth, page.StandartPapeBodyHeight - page.z0ddk());
                             terminalText.DrawTextInMiddlePage(paintArgs.z0yqk, terminalBounds, System.Drawing.RectangleF.Empty);
                         }
                     }
@@ -774,7 +774,7 @@ namespace zzz
                 documents.Add((RenraNia.Writer.Dom.XTextDocument)document.Clone(true));
             }
             z0ZzZzzsj.z0wbk resetCommand = new z0ZzZzzsj.z0wbk(true);
-            RenraNia.Writer.Dom.XTextDocument firstDocument = documents.z0zfk();
+            RenraNia.Writer.Dom.XTextDocument firstDocument = documents.FirstDocument;
             z0ZzZzbaj paintArgs = null;
             z0ZzZzvfj pdfGraphics = graphics as z0ZzZzvfj;
             paintArgs = new z0ZzZzbaj(firstDocument, graphics, System.Drawing.RectangleF.Empty, pdfGraphics == null ? z0ZzZznaj.Print : z0ZzZznaj.UsePrintPage);
@@ -792,7 +792,7 @@ namespace zzz
                     document.z0qwk().z0zfk(useOriginalDocuments);
                     document.z0qwk().z0zfk(0);
                 }
-                RenraNia.Writer.DocumentViewOptions viewOptions = document.z0ji();
+                RenraNia.Writer.DocumentViewOptions viewOptions = document.ViewOptions;
                 // PDF output only, when the view option z0gdk is false. Empty input fields are
                 // cleared, hidden or have their background text made transparent, so no
                 // placeholder is printed.
@@ -805,8 +805,8 @@ namespace zzz
                         {
                             continue;
                         }
-                        string str = element.z0adk();
-                        string str2 = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0fdk();
+                        string str = element.EndBorderText;
+                        string str2 = ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).StartBorderText;
                         if(viewOptions.z0hdk())
                         {
                             element.BackgroundTextColor = System.Drawing.Color.Transparent;
@@ -858,7 +858,7 @@ namespace zzz
                 }
                 if(pdfGraphics != null)
                 {
-                    pdfGraphics.z0ldk(firstDocument.z0wsk().z0idk());
+                    pdfGraphics.z0ldk(firstDocument.Info.z0idk());
                     pdfGraphics.z0zfk(z0ZzZzhlf.z0ask);
                 }
                 Dictionary<RenraNia.Printing.XPageSettings, RenraNia.Drawing.XImageValue> backgroundImages = new Dictionary<RenraNia.Printing.XPageSettings, RenraNia.Drawing.XImageValue>();
@@ -944,20 +944,20 @@ namespace zzz
                     RenraNia.Writer.Dom.XTextDocumentContentElement headerElement;
                     if(!printPage.z0fdk())
                     {
-                        headerElement = document.z0rtk();
+                        headerElement = document.Header;
                     }
                     else
                     {
-                        headerElement = document.z0erk();
+                        headerElement = document.HeaderForFirstPage;
                     }
                     RenraNia.Writer.Dom.XTextDocumentContentElement footerElement;
                     if(!printPage.z0fdk())
                     {
-                        footerElement = document.z0grk();
+                        footerElement = document.Footer;
                     }
                     else
                     {
-                        footerElement = document.z0ttk();
+                        footerElement = document.FooterForFirstPage;
                     }
                     if(pageSettings.z0rdk())
                     {
@@ -973,7 +973,7 @@ namespace zzz
                             headerElement.z0rt(paintArgs);
                             if(headerElement.HasContentElement && document.z0nwk())
                             {
-                                using(System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.Black, document.z0ji().z0odk()))
+                                using(System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.Black, document.ViewOptions.z0odk()))
                                 {
                                     graphics.z0bo(pen, headerBounds.Left, headerBounds.Bottom, headerBounds.Right, headerBounds.Bottom);
                                 }
@@ -1021,13 +1021,13 @@ namespace zzz
                         {
                             if(!string.IsNullOrEmpty(terminalText.GetText()))
                             {
-                                System.Drawing.RectangleF terminalBounds = new System.Drawing.RectangleF(0f, printPage.z0xdk(), printPage.z0pdk(), printPage.StandartPapeBodyHeight - printPage.z0ddk());
+                                System.Drawing.RectangleF terminalBounds = new System.Drawing.RectangleF(0f, printPage.z0xdk(), printPage.BodyWidth, printPage.StandartPapeBodyHeight - printPage.z0ddk());
                                 terminalText.DrawText(paintArgs.z0yqk, terminalBounds, System.Drawing.RectangleF.Empty);
                             }
                         }
                         else if(!string.IsNullOrEmpty(terminalText.GetTextInMiddlePage()))
                         {
-                            System.Drawing.RectangleF terminalBounds = new System.Drawing.RectangleF(0f, printPage.z0xdk(), printPage.z0pdk(), printPage.StandartPapeBodyHeight - printPage.z0ddk());
+                            System.Drawing.RectangleF terminalBounds = new System.Drawing.RectangleF(0f, printPage.z0xdk(), printPage.BodyWidth, printPage.StandartPapeBodyHeight - printPage.z0ddk());
                             terminalText.DrawTextInMiddlePage(paintArgs.z0yqk, terminalBounds, System.Drawing.RectangleF.Empty);
                         }
                     }

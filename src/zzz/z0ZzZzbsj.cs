@@ -200,7 +200,7 @@ namespace zzz
                             {
                                 debug = host.Debuger;
                             }
-                            if( debug != null && _Document.z0ai().z0sdk())
+                            if( debug != null && _Document.BehaviorOptions.z0sdk())
                             {
                                 // The message combines the element's type name, a separator and
                                 // z0mdk(), then the script name and the function name.

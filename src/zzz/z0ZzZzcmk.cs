@@ -52,7 +52,7 @@ if (!document.Options.z0gdk().z0ydk() ) document.z0msk();
 document.ContentStyles.Styles.UpdateStyleIndex();
 // Both branches set the static z0isk and call z0jdk, so nothing from a previous save carries into
 // this one.
-if(document.z0xtk())
+if(document.DetectRepeatImageForSave)
 {
 RenraNia.Writer.Dom.XTextImageElement.z0isk = new System.Object();
 document.z0jdk( document.z0jak() );
@@ -123,7 +123,7 @@ RenraNia.Writer.Dom.XTextDocument document
 // The static flags are reset first, so they hold even when the document has no shared image list.
 RenraNia.Writer.Dom.XTextElementList.z0odk=false;
 RenraNia.Writer.Dom.XTextImageElement.z0isk = null;
-if(document.z0xtk() && document.z0rdk() != null && document.z0rdk().Count > 0)
+if(document.DetectRepeatImageForSave && document.z0rdk() != null && document.z0rdk().Count > 0)
 {
 var imageDatas=document.z0rdk();
 RenraNia.Writer.Dom.XTextElementList elementList=document.GetElementsBySpecifyType< RenraNia.Writer.Dom.XTextImageElement >() ;

@@ -23,7 +23,7 @@ namespace zzz
                 bool hasSelection = document != null && document.z0ctk().z0ldk() != 0;
                 if (hasSelection)
                 {
-                    using (RenraNia.Common.DCList<XTextElement>.z0rkj enumerator = document.z0ctk().z0udk().z0vsk())
+                    using (RenraNia.Common.DCList<XTextElement>.z0rkj enumerator = document.z0ctk().ContentElements.z0vsk())
                     {
                         while (enumerator.MoveNext())
                         {

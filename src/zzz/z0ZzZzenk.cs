@@ -116,10 +116,10 @@ namespace zzz {
             float num = -1f;
             // The font size is overridden only inside a cell whose z0idk() is non-zero. -1 keeps
             // the style's size.
-            if ((p0.OwnerCell != null) && (p0.OwnerCell.z0idk() != 0))
+            if ((p0.OwnerCell != null) && (p0.OwnerCell.AutoFixFontSizeMode != 0))
             {
                 float num2 = ((XTextContentElement) p0.OwnerCell).z0fdk();
-                num = p0.RuntimeStyle.GetScaledFont(num2).z0tdk();
+                num = p0.RuntimeStyle.GetScaledFont(num2).Size;
             }
             string outputText = p0.GetOutputText(this.z0xb());
             if (p0.z0jdk())
@@ -189,13 +189,13 @@ namespace zzz {
         private void WriteTableRow(XTextTableElement p0, XTextTableRowElement p1, XTextElementList p2, bool p3)
         {
             this.z0ddk().z0zfk(z0ZzZzvxg.z0lsk);
-            if (p1.z0zfk() != 0f)
+            if (p1.SpecifyHeight != 0f)
             {
                 RtfDocumentWriter ey2 = this.z0ddk();
                 string str8 = z0ZzZzbxg.z0rak;
                 // The height is reduced by 12.5 and truncated to a whole unit before conversion,
                 // so a height of 40.7 is converted as 28.
-                int num10 = this.z0ldk((int)(p1.z0zfk() - 12.5));
+                int num10 = this.z0ldk((int)(p1.SpecifyHeight - 12.5));
                 ey2.z0zfk(str8 + num10.ToString());
             }
             // Row width is the sum of the passed cells' widths, hidden cells included.
@@ -219,7 +219,7 @@ namespace zzz {
             // column, so cell right edges are relative to the row start. Example: columns of 100
             // and 150 before a first cell at index 2 give 250, and a cell at Left 250 with width
             // 80 then ends at 80.
-            for (int columnIndex = 0; columnIndex < firstCell.z0gdk(); columnIndex++)
+            for (int columnIndex = 0; columnIndex < firstCell.ColIndex; columnIndex++)
             {
                 leftOffset += p0.z0wdk()[columnIndex].Width;
             }
@@ -244,7 +244,7 @@ namespace zzz {
                     // A hidden cell writes no definition when its column is hidden or when
                     // z0jdk().z0kdk() is the same object as its own z0kdk(). Otherwise it writes
                     // one definition as wide as z0jdk().
-                    bool skip = !element.OwnerColumn.Visible || element.z0jdk().z0kdk() == element.z0kdk();
+                    bool skip = !element.OwnerColumn.Visible || element.z0jdk().OwnerRow == element.OwnerRow;
                     if (!skip)
                     {
                         this.z0ldk(z0ZzZzkgf.z0bsk);
@@ -253,7 +253,7 @@ namespace zzz {
                         this.z0ldk(z0ZzZzshf.z0wdk + num6.ToString());
                         // Skips the cells covered by z0jdk(). With z0ddk() of 3 the index advances
                         // 2 here and 1 in the loop, landing on the cell after the span.
-                        num5 = num5 + element.z0jdk().z0ddk() - 1;
+                        num5 = num5 + element.z0jdk().ColSpan - 1;
                     }
                     continue;
                 }
@@ -391,36 +391,36 @@ namespace zzz {
                 if (flag)
                 {
                     this.z0ddk().z0zfk(z0ZzZzvlf.z0rqk);
-                    if (pageSettings.z0ysk() > 0 && document.z0erk().HasContentElement)
+                    if (pageSettings.z0ysk() > 0 && document.HeaderForFirstPage.HasContentElement)
                     {
                         this.z0ddk().z0adk();
                         // Each part sets its own clip rectangle, the document width by the part's
                         // height, before it is written.
-                        this.z0zfk(new RectangleF(0f, 0f, document.Width, document.z0erk().Height));
-                        this.z0dv(document.z0erk());
+                        this.z0zfk(new RectangleF(0f, 0f, document.Width, document.HeaderForFirstPage.Height));
+                        this.z0dv(document.HeaderForFirstPage);
                         this.z0ddk().z0wdk();
                     }
-                    bool hasFirstFooter = pageSettings.z0tdk() > 0 & document.z0ttk().HasContentElement;
+                    bool hasFirstFooter = pageSettings.z0tdk() > 0 & document.FooterForFirstPage.HasContentElement;
                     if (hasFirstFooter)
                     {
                         this.z0ddk().z0qdk();
-                        this.z0zfk(new RectangleF(0f, 0f, document.Width, document.z0ttk().Height));
-                        this.z0dv(document.z0ttk());
+                        this.z0zfk(new RectangleF(0f, 0f, document.Width, document.FooterForFirstPage.Height));
+                        this.z0dv(document.FooterForFirstPage);
                         this.z0ddk().z0ydk();
                     }
                 }
-                if (pageSettings.z0ysk() > 0 && document.z0rtk().HasContentElement)
+                if (pageSettings.z0ysk() > 0 && document.Header.HasContentElement)
                 {
                     this.z0ddk().z0hdk();
-                    this.z0zfk(new RectangleF(0f, 0f, document.Width, document.z0rtk().Height));
-                    this.z0dv(document.z0rtk());
+                    this.z0zfk(new RectangleF(0f, 0f, document.Width, document.Header.Height));
+                    this.z0dv(document.Header);
                     this.z0ddk().z0wdk();
                 }
-                if (pageSettings.z0tdk() > 0 & document.z0grk().HasContentElement)
+                if (pageSettings.z0tdk() > 0 & document.Footer.HasContentElement)
                 {
                     this.z0ddk().z0tdk();
-                    this.z0zfk(new RectangleF(0f, 0f, document.Width, document.z0grk().Height));
-                    this.z0dv(document.z0grk());
+                    this.z0zfk(new RectangleF(0f, 0f, document.Width, document.Footer.Height));
+                    this.z0dv(document.Footer);
                     this.z0ddk().z0ydk();
                 }
             }
@@ -636,8 +636,8 @@ namespace zzz {
         private void WriteFieldBorder(XTextFieldBorderElement p0)
         {
             XTextInputFieldElementBase field = (XTextInputFieldElementBase) p0.Parent;
-            string startBorderText = field.z0fdk();
-            string endBorderText = field.z0adk();
+            string startBorderText = field.StartBorderText;
+            string endBorderText = field.EndBorderText;
             RenraNia.Writer.DocumentOptions options = field.OwnerDocument.Options;
             DocumentContentStyle style = field.RuntimeStyle.CloneAsDocumentContentStyle();
             style.z0ddk(options.z0fdk().FieldBorderColor);
@@ -816,7 +816,7 @@ namespace zzz {
             {
                 case CheckBoxVisualStyle.CheckBox:
                 case CheckBoxVisualStyle.SystemCheckBox:
-                    if (!p0.z0hdk())
+                    if (!p0.Checked)
                     {
                         str = z0ZzZzixg.z0bdk;
                     }
@@ -827,7 +827,7 @@ namespace zzz {
                     break;
 
                 default:
-                    if (p0.z0hdk())
+                    if (p0.Checked)
                     {
                         str = z0ZzZzwlf.z0yak;
                     }
@@ -838,7 +838,7 @@ namespace zzz {
                     break;
             }
             // The glyph goes before the text when z0cdk() is true, and after it otherwise.
-            string text = p0.z0cdk() ? (str + p0.Text) : (p0.Text + str);
+            string text = p0.CheckAlignLeft ? (str + p0.Text) : (p0.Text + str);
             this.z0ldk(text, p0.RuntimeStyle, -1f);
         }
 
@@ -874,10 +874,10 @@ namespace zzz {
             foreach (XTextDocument current in this.z0zfk())
             {
                 RenraNia.Writer.DocumentOptions options = current.Options;
-                this.z0ddk().z0jdk().z0zfk(current.z0psk().z0nsk(), Encoding.Default);
+                this.z0ddk().z0jdk().z0zfk(current.DefaultStyle.z0nsk(), Encoding.Default);
                 this.z0ddk().z0odk().Add(Color.Black);
                 this.z0ddk().z0odk().Add(Color.White);
-                this.z0ddk().z0odk().Add(((ContentStyle) current.z0psk()).z0ksk());
+                this.z0ddk().z0odk().Add(((ContentStyle) current.DefaultStyle).z0ksk());
                 this.z0ddk().z0odk().Add(options.z0fdk().BackgroundTextColor);
                 using (List<ContentStyle>.Enumerator enumerator2 = current.ContentStyles.Styles.GetEnumerator())
                 {
@@ -1200,7 +1200,7 @@ namespace zzz {
         /// </summary>
         private void WriteInputField(XTextInputFieldElementBase p0)
         {
-            string startText = p0.z0fdk();
+            string startText = p0.StartBorderText;
             string prefix = ((XTextFieldElementBase) p0).GetStartText();
             if (!string.IsNullOrEmpty(prefix))
             {
@@ -1254,7 +1254,7 @@ namespace zzz {
                     this.z0adk();
                 }
             }
-            string endText = p0.z0adk();
+            string endText = p0.EndBorderText;
             string suffix = p0.z0zfk();
             if (!string.IsNullOrEmpty(suffix))
             {
@@ -1661,12 +1661,12 @@ namespace zzz {
                 throw new ArgumentNullException(z0ZzZzdjf.z0iak);
             }
             this.z0ddk().z0zfk(false);
-            this.z0ddk().z0rdk()[z0ZzZzbzg.z0ydk] = p0.z0wsk().z0gdk();
-            this.z0ddk().z0rdk()[z0ZzZzldf.z0pdk] = p0.z0wsk().z0tdk();
-            this.z0ddk().z0rdk()[z0ZzZzcff.z0zdk] = p0.z0wsk().z0rdk();
-            this.z0ddk().z0rdk()[z0ZzZzthf.z0msk] = p0.z0wsk().z0mdk();
-            this.z0ddk().z0rdk()[z0ZzZztkf.z0mak] = p0.z0wsk().Comment;
-            this.z0ddk().z0rdk()[z0ZzZzpzg.z0lak] = p0.z0wsk().Operator;
+            this.z0ddk().z0rdk()[z0ZzZzbzg.z0ydk] = p0.Info.z0gdk();
+            this.z0ddk().z0rdk()[z0ZzZzldf.z0pdk] = p0.Info.z0tdk();
+            this.z0ddk().z0rdk()[z0ZzZzcff.z0zdk] = p0.Info.z0rdk();
+            this.z0ddk().z0rdk()[z0ZzZzthf.z0msk] = p0.Info.z0mdk();
+            this.z0ddk().z0rdk()[z0ZzZztkf.z0mak] = p0.Info.Comment;
+            this.z0ddk().z0rdk()[z0ZzZzpzg.z0lak] = p0.Info.Operator;
             this.z0ddk().z0kdk();
             XPageSettings pageSettings = p0.PageSettings;
             this.z0ddk().z0zfk(z0ZzZzpgf.z0vak + this.z0ldk(pageSettings.z0xdk()).ToString());
@@ -1689,12 +1689,12 @@ namespace zzz {
                 // With an empty header the position becomes at least z0fak() plus the header
                 // height. With an empty footer the position is replaced by the larger of z0ydk()
                 // and z0isk().
-                if (!base.z0ldk().z0rtk().HasContentElement)
+                if (!base.z0ldk().Header.HasContentElement)
                 {
-                    headerPosition = Math.Max(headerPosition, pageSettings.z0fak() + base.z0ldk().z0rtk().Height);
+                    headerPosition = Math.Max(headerPosition, pageSettings.z0fak() + base.z0ldk().Header.Height);
                 }
                 float footerPosition = pageSettings.z0cdk();
-                if (!base.z0ldk().z0grk().HasContentElement)
+                if (!base.z0ldk().Footer.HasContentElement)
                 {
                     footerPosition = Math.Max(pageSettings.z0ydk(), pageSettings.z0isk());
                 }
@@ -1896,7 +1896,7 @@ namespace zzz {
             }
             else
             {
-                list = p0.z0fdk();
+                list = p0.Rows;
             }
             using (DCList<XTextElement>.z0rkj list3 = list.z0vsk())
             {
@@ -1913,7 +1913,7 @@ namespace zzz {
                     }
                     // Compared by reference with the last element of the full row list.
                     bool isLastRow = list.LastElement == element;
-                    XTextElementList cells = element.z0ddk();
+                    XTextElementList cells = element.Cells;
                     if (this.z0xb())
                     {
                         cells = new XTextElementList();
@@ -1923,7 +1923,7 @@ namespace zzz {
                             while (enumerator2.MoveNext())
                             {
                                 XTextTableCellElement element5 = (XTextTableCellElement) enumerator2.Current;
-                                if (element5.z0kdk() == element)
+                                if (element5.OwnerRow == element)
                                 {
                                     cells.Add(element5);
                                 }
@@ -1949,12 +1949,12 @@ namespace zzz {
                                 this.WriteTableCell(cell);
                                 this.z0ldk(z0ZzZzblf.z0wsk);
                             }
-                            else if (cell.z0jdk().z0kdk() != cell.z0kdk())
+                            else if (cell.z0jdk().OwnerRow != cell.OwnerRow)
                             {
                                 this.z0ldk(z0ZzZzblf.z0wsk);
                                 // A hidden cell covered by z0jdk() writes only a cell end token
                                 // and skips the rest of its span.
-                                num2 = num2 + cell.z0jdk().z0ddk() - 1;
+                                num2 = num2 + cell.z0jdk().ColSpan - 1;
                             }
                         }
                         this.z0ddk().z0sdk();
@@ -1977,10 +1977,10 @@ namespace zzz {
                                 this.WriteTableCell(cell);
                                 this.z0ldk(z0ZzZzhjf.z0wqk);
                             }
-                            else if (cell.OwnerColumn.Visible && (cell.z0jdk().z0kdk() != cell.z0kdk()))
+                            else if (cell.OwnerColumn.Visible && (cell.z0jdk().OwnerRow != cell.OwnerRow))
                             {
                                 this.z0ldk(z0ZzZzhjf.z0wqk);
-                                num2 = num2 + cell.z0jdk().z0ddk() - 1;
+                                num2 = num2 + cell.z0jdk().ColSpan - 1;
                             }
                         }
                         this.z0ldk(z0ZzZzsff.z0cak);

@@ -208,9 +208,9 @@ namespace zzz
 			{
 				return false;
 			}
-			if (xtextDocument.z0wsk().z0qdk() == 0.5f)
+			if (xtextDocument.Info.z0qdk() == 0.5f)
 			{
-				xtextDocument.z0wsk().z0zfk(1f);
+				xtextDocument.Info.z0zfk(1f);
 			}
 			if (!xtextDocument.z0vak())
 			{
@@ -338,7 +338,7 @@ namespace zzz
 					}
 				}
 			}
-			if (document.z0xtk() && document.z0rdk() != null && document.z0rdk().Count > 0)
+			if (document.DetectRepeatImageForSave && document.z0rdk() != null && document.z0rdk().Count > 0)
 			{
 				XTextImageElement.z0isk = null;
 				List<byte[]> collection = document.z0rdk();
@@ -479,9 +479,9 @@ namespace zzz
 				return false;
 			}
 			// A loaded value of exactly 0.5 is stored as 1.
-			if (xtextDocument.z0wsk().z0qdk() == 0.5f)
+			if (xtextDocument.Info.z0qdk() == 0.5f)
 			{
-				xtextDocument.z0wsk().z0zfk(1f);
+				xtextDocument.Info.z0zfk(1f);
 			}
 			if (!xtextDocument.z0vak())
 			{
@@ -649,7 +649,7 @@ namespace zzz
 		/// </summary>
 		private void PrepareImages(XTextDocument document)
 		{
-			if (document.z0xtk())
+			if (document.DetectRepeatImageForSave)
 			{
 				XTextImageElement.z0isk = new object();
 				List<byte[]> imageDatas = document.z0jak();

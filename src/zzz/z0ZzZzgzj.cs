@@ -424,10 +424,10 @@ namespace zzz
                                 page.z0lak = new Rectangle(page.z0lak.Left, page.z0lak.Top, page.z0lak.Width + commentWidth, page.z0lak.Height);
                                 page.z0rsk.Right = page.z0rsk.Right + commentWidth;
                             }
-                            else if (comments.z0hdk() >= page.z0hdk())
+                            else if (comments.z0hdk() >= page.ViewRightMargin)
                             {
                                 this.commentAreaVisible = true;
-                                int commentWidth = (int)Math.Ceiling((double)(comments.z0hdk() * rate - page.z0hdk() * rate));
+                                int commentWidth = (int)Math.Ceiling((double)(comments.z0hdk() * rate - page.ViewRightMargin * rate));
                                 page.z0lak = new Rectangle(page.z0lak.Left, page.z0lak.Top, page.z0lak.Width + commentWidth, page.z0lak.Height);
                                 page.z0rsk.Right = page.z0rsk.Right + commentWidth;
                             }
@@ -576,9 +576,9 @@ namespace zzz
                     float top = 0f;
                     foreach (RenraNia.Printing.PrintPage page in this.GetPages())
                     {
-                        RectangleF pageBounds = page.z0udk();
+                        RectangleF pageBounds = page.Bounds;
                         page.z0lak = new Rectangle(0, (int)(top * rate), (int)(pageBounds.Width * rate), (int)(pageBounds.Height * rate));
-                        top = top + page.z0udk().Height;
+                        top = top + page.Bounds.Height;
                     }
                 }
                 else if (mode == RenraNia.Printing.PageViewMode.Normal)
@@ -608,9 +608,9 @@ namespace zzz
                     float top = 0f;
                     foreach (RenraNia.Printing.PrintPage page in this.GetPages())
                     {
-                        RectangleF pageBounds = page.z0udk();
+                        RectangleF pageBounds = page.Bounds;
                         page.z0lak = new Rectangle(0, (int)(top * rate), (int)(pageBounds.Width * rate), (int)(pageBounds.Height * rate));
-                        top = top + page.z0udk().Height;
+                        top = top + page.Bounds.Height;
                     }
                 }
                 else if (mode == RenraNia.Printing.PageViewMode.NormalCenter)
@@ -641,11 +641,11 @@ namespace zzz
                     float top = 0f;
                     foreach (RenraNia.Printing.PrintPage page in this.GetPages())
                     {
-                        RectangleF pageBounds = page.z0udk();
+                        RectangleF pageBounds = page.Bounds;
                         // Every page shares the centred area's X, so page bounds line up with the
                         // drawn content.
                         page.z0lak = new Rectangle((int)centerArea.z0sdk().X, (int)(top * rate), (int)(pageBounds.Width * rate), (int)(pageBounds.Height * rate));
-                        top = top + page.z0udk().Height;
+                        top = top + page.Bounds.Height;
                     }
                 }
             }
@@ -924,15 +924,15 @@ namespace zzz
                 Rectangle bodyBounds = page.z0lak;
                 bodyBounds.Offset(scroll);
                 bodyArea.z0kdk((RectangleF)bodyBounds);
-                bodyArea.z0jdk(new RectangleF(0f, 0f, page.z0bdk(), page.z0vdk()));
+                bodyArea.z0jdk(new RectangleF(0f, 0f, page.Width, page.Height));
                 z0ZzZzpvj bodyArgs = z0zfk(args, bodyArea, true);
                 if (bodyArgs == null)
                 {
                     continue;
                 }
                 z0ZzZzcxj bodyRenderArgs = new z0ZzZzcxj(args.z0ldk(), bodyArgs.z0zfk(), page.z0ndk(), page, RenraNia.Drawing.PageContentPartyStyle.Body, bodyArea);
-                bodyRenderArgs.z0zfk(new Rectangle(0, 0, (int)page.z0bdk(), (int)page.z0vdk()));
-                bodyRenderArgs.z0zfk(new RectangleF(0f, 0f, page.z0bdk(), page.z0vdk()));
+                bodyRenderArgs.z0zfk(new Rectangle(0, 0, (int)page.Width, (int)page.Height));
+                bodyRenderArgs.z0zfk(new RectangleF(0f, 0f, page.Width, page.Height));
                 bodyRenderArgs.z0kdk(0);
                 page.z0ndk().z0ldk(bodyRenderArgs);
                 args.z0ldk().z0co(bodyState);
@@ -1026,9 +1026,9 @@ namespace zzz
                     // The widest page sets the width. Comment space counts only when it exceeds
                     // page.z0hdk(), and then only the excess.
                     float pageWidth = page.z0gdk().z0xdk();
-                    if (comments != null && comments.z0ldk() && comments.z0hdk() >= page.z0hdk())
+                    if (comments != null && comments.z0ldk() && comments.z0hdk() >= page.ViewRightMargin)
                     {
-                        pageWidth += comments.z0hdk() - page.z0hdk();
+                        pageWidth += comments.z0hdk() - page.ViewRightMargin;
                     }
                     if (width < pageWidth)
                     {
@@ -1182,7 +1182,7 @@ namespace zzz
         /// </summary>
         protected void DrawJumpPrintMask(RenraNia.Drawing.DCGraphics graphics, Rectangle clipRectangle, RenraNia.Printing.JumpPrintInfo info, Color maskColor)
         {
-            if (info == null || !info.z0kdk())
+            if (info == null || !info.HasValidateInfo)
             {
                 return;
             }

@@ -189,7 +189,7 @@ internal class z0ZzZziaj
 		for (int i = handlers.Count - 1; i >= 0; i--)
 		{
 			z0ZzZzuaj handler = handlers[i];
-			if (handler.z0zfk(args.z0adk(), args.z0fdk()))
+			if (handler.z0zfk(args.ClientX, args.ClientY))
 			{
 				args.z0zfk(handler.z0zfk());
 				args.z0ldk(true);
@@ -207,7 +207,7 @@ internal class z0ZzZziaj
 		{
 			return;
 		}
-		WriterMouseEventArgs mouseArgs = new WriterMouseEventArgs(owner.z0mak(), args.z0adk(), args.z0fdk(), args.MouseClicks, args.z0zfk(), args.WheelDelta);
+		WriterMouseEventArgs mouseArgs = new WriterMouseEventArgs(owner.z0mak(), args.ClientX, args.ClientY, args.MouseClicks, args.z0zfk(), args.WheelDelta);
 		for (int i = handlers.Count - 1; i >= 0; i--)
 		{
 			z0ZzZzuaj handler = handlers[i];

@@ -19,7 +19,7 @@ namespace zzz
             stringBuilder.Append(z0ZzZzszg.z0kdk);
             if (this.z0ldk() != null)
             {
-                stringBuilder.Append(z0ZzZzozg.z0bsk + this.z0ldk().z0idk().ToString() + z0ZzZzuhf.z0wsk);
+                stringBuilder.Append(z0ZzZzozg.z0bsk + this.z0ldk().Align.ToString() + z0ZzZzuhf.z0wsk);
                 // A negative value counts as unset and is left out. Zero is printed.
                 if (this.z0ldk().z0gsk() >= 0)
                 {

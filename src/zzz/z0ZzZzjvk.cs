@@ -122,7 +122,7 @@ namespace zzz
                     htmlWriter.z0wsk = true;
                     htmlWriter.z0odk().z0jdk(true);
 
-                    DocumentSecurityOptions securityOptions = mergedDocument.z0si();
+                    DocumentSecurityOptions securityOptions = mergedDocument.SecurityOptions;
                     securityOptions.z0kdk(true);
                     securityOptions.z0zfk(true);
                     securityOptions.z0ldk(true);
@@ -177,11 +177,11 @@ namespace zzz
                 z0ZzZzhhj renderer = new z0ZzZzhhj();
                 if (context.z0jdk().RequestQueryString(z0ZzZzyff.z0psk) == z0ZzZzlgf.z0xdk)
                 {
-                    renderer.z0ldk(true);
+                    renderer.OutputMedicalExpressionUsingPrintHtml = true;
                 }
                 else
                 {
-                    renderer.z0ldk(false);
+                    renderer.OutputMedicalExpressionUsingPrintHtml = false;
                 }
 
                 string securitySetting = context.z0jdk().RequestQueryString(z0ZzZzkff.z0odk);
@@ -189,7 +189,7 @@ namespace zzz
                 if (securitySetting != null && securitySetting.Length > 0)
                 {
                     // 设置输出文件的安全性
-                    renderer.z0zfk(z0ZzZztmk.z0kdk(securitySetting));
+                    renderer.DocumentsKey = z0ZzZztmk.z0kdk(securitySetting);
                 }
                 renderer.RunCommand(fileset);
                 return;

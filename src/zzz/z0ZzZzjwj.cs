@@ -291,7 +291,7 @@ namespace zzz
 			{
 				if( style.CommentIndex >= 0 )
 				{
-					DocumentComment indexComment = context.z0xsk.z0utk().z0zfk( style.CommentIndex );
+					DocumentComment indexComment = context.z0xsk.Comments.z0zfk( style.CommentIndex );
 					if( indexComment != null && indexComment.z0idk() )
 					{
 						if( context.z0csk != null )
@@ -447,7 +447,7 @@ namespace zzz
 			{
 				return false;
 			}
-			DocumentSecurityOptions securityOptions = doc.z0si();
+			DocumentSecurityOptions securityOptions = doc.SecurityOptions;
 			TrackVisibleConfig config = securityOptions.GetTrackVisibleConfig( userIndex );
 			if (config == null || config.Enabled == false)
 			{
@@ -465,18 +465,18 @@ namespace zzz
 			}
 			if (fillBackground)
 			{
-				if( config.z0ldk().A != 0)
+				if( config.BackgroundColor.A != 0)
 				{
-					context.z0yqk.FillRectangle( config.z0ldk() , rect );
+					context.z0yqk.FillRectangle( config.BackgroundColor , rect );
 					result = true;
 				}
 			}
 			else if (isDeleteFlag)
 			{
-				if (config.z0hdk() > 0 && config.z0kdk().A != 0)
+				if (config.z0hdk() > 0 && config.DeleteLineColor.A != 0)
 				{
 					// 绘制横线 2010年7月27日
-					using (Pen pen5 = new Pen(config.z0kdk()))
+					using (Pen pen5 = new Pen(config.DeleteLineColor))
 					{
 						for (int i = 0; i < config.z0hdk(); i++)
 						{
@@ -649,7 +649,7 @@ namespace zzz
 			// calls.
 			if ( options == null )
 			{
-				options = doc.z0di();
+				options = doc.Options;
 			}
 			if( viewOptions == null )
 			{

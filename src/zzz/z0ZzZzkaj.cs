@@ -64,7 +64,7 @@ namespace zzz
 				return false;
 			}
 			global::RenraNia.Writer.Dom.XTextElement element = (global::RenraNia.Writer.Dom.XTextElement) value;
-			if (!element.z0ldk())
+			if (!element.IsLogicDeleted)
 			{
 				return false;
 			}
@@ -119,7 +119,7 @@ namespace zzz
 					global::RenraNia.Writer.Dom.XTextElement element = (global::RenraNia.Writer.Dom.XTextElement) enumerator.Current;
 					if (element is global::RenraNia.Writer.Dom.XTextCheckBoxElementBase)
 					{
-						if (((global::RenraNia.Writer.Dom.XTextCheckBoxElementBase) element).z0hdk())
+						if (((global::RenraNia.Writer.Dom.XTextCheckBoxElementBase) element).Checked)
 						{
 							object checkedValue = z0zfk(element, true);
 							if (checkedValue != null)
@@ -406,7 +406,7 @@ namespace zzz
 								{
 									global::RenraNia.Writer.Dom.XTextElement item = (global::RenraNia.Writer.Dom.XTextElement) enumerator.Current;
 									global::RenraNia.Writer.Dom.XTextCheckBoxElementBase checkBox = item as global::RenraNia.Writer.Dom.XTextCheckBoxElementBase;
-									if (checkBox != null && checkBox.z0hdk())
+									if (checkBox != null && checkBox.Checked)
 									{
 										string value = z0zfk(checkBox, true);
 										double number = 0;
@@ -611,7 +611,7 @@ namespace zzz
 				}
 				if (element is global::RenraNia.Writer.Dom.XTextInputFieldElementBase)
 				{
-					string name = ((global::RenraNia.Writer.Dom.XTextInputFieldElementBase) element).z0fsk();
+					string name = ((global::RenraNia.Writer.Dom.XTextInputFieldElementBase) element).Name;
 					if (string.IsNullOrEmpty(name) == false)
 					{
 						if (global::System.Array.IndexOf<string>(_referenceNames, name) >= 0)
@@ -622,7 +622,7 @@ namespace zzz
 				}
 				if (element is global::RenraNia.Writer.Dom.XTextCheckBoxElementBase)
 				{
-					string groupName = ((global::RenraNia.Writer.Dom.XTextObjectElement) (global::RenraNia.Writer.Dom.XTextCheckBoxElementBase) element).z0pdk();
+					string groupName = ((global::RenraNia.Writer.Dom.XTextObjectElement) (global::RenraNia.Writer.Dom.XTextCheckBoxElementBase) element).Name;
 					if ((groupName != null) && (groupName.Length > 0))
 					{
 						if (global::System.Array.IndexOf<string>(_referenceNames, groupName) >= 0)
@@ -749,7 +749,7 @@ namespace zzz
 								}
 								// Cell indexes are zero-based, while range coordinates are
 								// one-based. A cell at (0, 2) is tested as (1, 3).
-								if (!range.z0zfk(cell.z0fdk() + 1, cell.z0gdk() + 1))
+								if (!range.z0zfk(cell.RowIndex + 1, cell.ColIndex + 1))
 								{
 									continue;
 								}
@@ -781,7 +781,7 @@ namespace zzz
 								{
 									continue;
 								}
-								if (range.z0zfk(cell.z0fdk() + 1, cell.z0gdk() + 1))
+								if (range.z0zfk(cell.RowIndex + 1, cell.ColIndex + 1))
 								{
 									// For a single cell the first match wins. If that match is the
 									// owner cell, the result stays null and the name lookup below
@@ -822,7 +822,7 @@ namespace zzz
 					global::RenraNia.Writer.Dom.XTextCheckBoxElementBase checkBox = (global::RenraNia.Writer.Dom.XTextCheckBoxElementBase) found;
 					// A check box found by id whose group name equals the name stands for its
 					// whole group. A check box found by its own id stands alone.
-					if (((global::RenraNia.Writer.Dom.XTextObjectElement) checkBox).z0pdk() == name)
+					if (((global::RenraNia.Writer.Dom.XTextObjectElement) checkBox).Name == name)
 					{
 						result = new global::System.Collections.ArrayList(checkBox.GetElementsInSameGroup());
 					}
@@ -1018,7 +1018,7 @@ namespace zzz
 						if (child is global::RenraNia.Writer.Dom.XTextInputFieldElement)
 						{
 							global::RenraNia.Writer.Dom.XTextInputFieldElement field = (global::RenraNia.Writer.Dom.XTextInputFieldElement) child;
-							string text = field.z0hdk();
+							string text = field.InnerValue;
 							if (string.IsNullOrEmpty(text))
 							{
 								text = field.Text;
@@ -1029,23 +1029,23 @@ namespace zzz
 						{
 							hasOptions = true;
 							global::RenraNia.Writer.Dom.XTextCheckBoxElement checkBox = (global::RenraNia.Writer.Dom.XTextCheckBoxElement) child;
-							if (checkBox.z0hdk())
+							if (checkBox.Checked)
 							{
 								if (builder.Length > 0)
 								{
 									builder.Append(',');
 								}
-								bool noValue = string.IsNullOrEmpty(checkBox.z0kdk());
+								bool noValue = string.IsNullOrEmpty(checkBox.Caption);
 								if (noValue)
 								{
-									builder.Append(checkBox.z0zdk());
+									builder.Append(checkBox.CheckValue);
 								}
 								else
 								{
-									builder.Append(checkBox.z0kdk());
+									builder.Append(checkBox.Caption);
 								}
 								double number = z0ZzZzxij.z0ldk;
-								bool isNumber = double.TryParse(checkBox.z0kdk(), out number);
+								bool isNumber = double.TryParse(checkBox.Caption, out number);
 								// Numeric check box values are summed, and the sum wins over the
 								// joined text. Checked values "2" and "3" give "5", while "A" and
 								// "3" give "3".
@@ -1066,11 +1066,11 @@ namespace zzz
 						{
 							hasOptions = true;
 							global::RenraNia.Writer.Dom.XTextRadioBoxElement radioBox = (global::RenraNia.Writer.Dom.XTextRadioBoxElement) child;
-							if (radioBox.z0hdk())
+							if (radioBox.Checked)
 							{
 								// The first checked radio returns immediately, and later children
 								// are ignored.
-								return radioBox.z0kdk();
+								return radioBox.Caption;
 							}
 						}
 					}
@@ -1101,7 +1101,7 @@ namespace zzz
 				{
 					return checkBox.GetAllValueInDocument(',');
 				}
-				if (checkBox.z0hdk() == false)
+				if (checkBox.Checked == false)
 				{
 					return null;
 				}
@@ -1120,7 +1120,7 @@ namespace zzz
 				{
 					return null;
 				}
-				string text = field.z0hdk();
+				string text = field.InnerValue;
 				if (string.IsNullOrEmpty(text))
 				{
 					text = field.Text;

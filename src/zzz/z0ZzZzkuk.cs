@@ -13,7 +13,7 @@ namespace zzz
 
         public z0ZzZzkuk()
         {
-            z0zfk(true);
+            Locked = true;
         }
 
         /// <summary>

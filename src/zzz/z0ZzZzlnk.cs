@@ -347,9 +347,9 @@ namespace zzz
 				return flag1;
 			}
 			// A stored value of exactly 0.5 is replaced by 1 on load.
-			if (p1.z0wsk().z0qdk() == 0.5f)
+			if (p1.Info.z0qdk() == 0.5f)
 			{
-				p1.z0wsk().z0zfk(1f);
+				p1.Info.z0zfk(1f);
 			}
 			bool flag2 = !p1.z0vak();
 			if (flag2)

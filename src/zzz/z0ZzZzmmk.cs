@@ -206,9 +206,9 @@ namespace zzz
             {
                 return false;
             }
-            if ( p1.z0wsk( ).z0qdk( ) == 0.5f )
+            if ( p1.Info.z0qdk( ) == 0.5f )
             {
-                p1.z0wsk( ).z0zfk( 1.0f );
+                p1.Info.z0zfk( 1.0f );
             }
             bool bool_1 = p1.z0vak( ) == false;
             if ( bool_1 )

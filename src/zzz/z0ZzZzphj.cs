@@ -229,12 +229,12 @@ namespace zzz
 			_clientBounds.Y = _clientBounds.Y + z0sdk().z0pdk();
 			_clientBounds.Width = _clientBounds.Width - z0sdk().z0jsk() - z0sdk().z0cdk();
 			_clientBounds.Height = _clientBounds.Height - z0sdk().z0pdk() - z0sdk().z0ldk();
-			bool titleVisible = z0sdk().z0vdk().GetIsVisible();
+			bool titleVisible = z0sdk().Caption.GetIsVisible();
 			if (titleVisible)
 			{
-				z0sdk().z0vdk().Bounds = new System.Drawing.RectangleF(_clientBounds.Left, _clientBounds.Top, _clientBounds.Width, z0sdk().z0vdk().GetUsedHeight());
-				_clientBounds.Y += z0sdk().z0vdk().GetUsedHeight();
-				_clientBounds.Height -= z0sdk().z0vdk().GetUsedHeight();
+				z0sdk().Caption.Bounds = new System.Drawing.RectangleF(_clientBounds.Left, _clientBounds.Top, _clientBounds.Width, z0sdk().Caption.GetUsedHeight());
+				_clientBounds.Y += z0sdk().Caption.GetUsedHeight();
+				_clientBounds.Height -= z0sdk().Caption.GetUsedHeight();
 			}
 			_legend.SetStyle(z0sdk().z0hdk());
 			if (z0adk() != null && z0adk().GetStyle().z0kdk())
@@ -296,10 +296,10 @@ namespace zzz
 					_clientBounds.Width -= axis.GetUsedHeight();
 				}
 			}
-			if (z0sdk().z0ydk().GetIsVisible())
+			if (z0sdk().XAxisCaption.GetIsVisible())
 			{
-				z0sdk().z0ydk().Bounds = new System.Drawing.RectangleF(_clientBounds.Left, _clientBounds.Bottom - z0sdk().z0ydk().GetUsedHeight(), _clientBounds.Width, z0sdk().z0ydk().GetUsedHeight());
-				_clientBounds.Height -= z0sdk().z0ydk().GetUsedHeight();
+				z0sdk().XAxisCaption.Bounds = new System.Drawing.RectangleF(_clientBounds.Left, _clientBounds.Bottom - z0sdk().XAxisCaption.GetUsedHeight(), _clientBounds.Width, z0sdk().XAxisCaption.GetUsedHeight());
+				_clientBounds.Height -= z0sdk().XAxisCaption.GetUsedHeight();
 			}
 			// The bottom caption shrank the client height after the side axes were placed, so
 			// every visible axis is trimmed to the final height here. Moving this loop above the
@@ -881,7 +881,7 @@ namespace zzz
 										System.Drawing.RectangleF textBounds = new System.Drawing.RectangleF(axisBounds.Left, y - z0sdk().z0xdk() / 2, axis.GetUsedHeight(), z0sdk().z0xdk());
 										if (clipBounds.IsEmpty || clipBounds.IntersectsWith(textBounds))
 										{
-											p0.DrawString(text, z0sdk().z0wdk().Value, textBrush, textBounds, format.z0jdk());
+											p0.DrawString(text, z0sdk().Font.Value, textBrush, textBounds, format.z0jdk());
 										}
 									}
 								}
@@ -966,7 +966,7 @@ namespace zzz
 								format.z0zfk_caldavel20250110151206(z0sdk().z0gdk());
 								if (clipBounds.IsEmpty || clipBounds.IntersectsWith(textBounds))
 								{
-									p0.DrawString(text, z0sdk().z0wdk().Value, textBrush, textBounds, format.z0jdk());
+									p0.DrawString(text, z0sdk().Font.Value, textBrush, textBounds, format.z0jdk());
 								}
 							}
 						}
@@ -1142,13 +1142,13 @@ namespace zzz
 					// Vertical text direction is added only for this call, and the previous flags
 					// are restored afterwards.
 					format.z0zfk_caldavel20250110151206(flags | System.Drawing.StringFormatFlags.DirectionVertical);
-					p0.z0qo(p1, z0sdk().z0wdk(), p3, textBounds, format);
+					p0.z0qo(p1, z0sdk().Font, p3, textBounds, format);
 					format.z0zfk_caldavel20250110151206(flags);
 				}
 				else
 				{
 					format.z0ldk(z0sdk().z0idk());
-					p0.z0qo(p1, z0sdk().z0wdk(), p3, textBounds, format);
+					p0.z0qo(p1, z0sdk().Font, p3, textBounds, format);
 				}
 			}
 			finally
@@ -1182,9 +1182,9 @@ namespace zzz
 				if (borderPen != null) z0ZzZzpvg.z0zfk(borderPen);
 			}
 			z0zfk(p0, p1);
-			if (z0sdk().z0vdk().GetIsVisible() && z0sdk().z0vdk().ContainsDrawText())
+			if (z0sdk().Caption.GetIsVisible() && z0sdk().Caption.ContainsDrawText())
 			{
-				z0sdk().z0vdk().DrawHorizontal(p0, p1);
+				z0sdk().Caption.DrawHorizontal(p0, p1);
 			}
 			foreach (RenraNia.Chart.ChartCaptionStyle axis in z0sdk().z0tdk())
 			{
@@ -1193,9 +1193,9 @@ namespace zzz
 					axis.DrawVertical(p0, p1);
 				}
 			}
-			if (z0sdk().z0ydk().GetIsVisible() && z0sdk().z0ydk().ContainsDrawText())
+			if (z0sdk().XAxisCaption.GetIsVisible() && z0sdk().XAxisCaption.ContainsDrawText())
 			{
-				z0sdk().z0ydk().DrawHorizontal(p0, p1);
+				z0sdk().XAxisCaption.DrawHorizontal(p0, p1);
 			}
 			if (z0adk() != null && z0adk().GetStyle().z0kdk())
 			{
@@ -1203,7 +1203,7 @@ namespace zzz
 			}
 			System.Collections.Generic.List<LabelInfo> labels = new System.Collections.Generic.List<LabelInfo>();
 			// The label height is the font height times 1.3, so a 10-unit font gives 13.
-			float labelHeight = z0sdk().z0wdk().z0zfk(p0) * 1.3f;
+			float labelHeight = z0sdk().Font.z0zfk(p0) * 1.3f;
 			if (z0sdk().VerticalStyle)
 			{
 				foreach (RenraNia.Chart.ChartItemValue value in _orderedValues)

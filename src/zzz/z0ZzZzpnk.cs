@@ -230,13 +230,13 @@ namespace zzz
         {
             // For example, a 12-point font gives a 6-point italic font, or 8 points when the fixed
             // font name is used.
-            float size = this.GetFont().z0tdk() / 2f;
-            RenraNia.Drawing.XFontValue font = new RenraNia.Drawing.XFontValue(this.GetFont().z0edk(), size, System.Drawing.FontStyle.Italic);
+            float size = this.GetFont().Size / 2f;
+            RenraNia.Drawing.XFontValue font = new RenraNia.Drawing.XFontValue(this.GetFont().Name, size, System.Drawing.FontStyle.Italic);
             if (useFixedFontName == true)
             {
-                font.z0ldk(false);
+                font.Italic = false;
                 font.Name = z0ZzZzhff.z0udk;
-                font.Size = this.GetFont().z0tdk() * 2f / 3f;
+                font.Size = this.GetFont().Size * 2f / 3f;
             }
             return font;
         }
@@ -287,8 +287,8 @@ namespace zzz
             System.Drawing.SizeF size = System.Drawing.SizeF.Empty;
             RenraNia.Drawing.XFontValue baseFont = this.GetFont();
             // Smaller runs use two-thirds of the main size, so 12 points becomes 8.
-            float subSize = baseFont.z0tdk() * 2f / 3f;
-            RenraNia.Drawing.XFontValue subFont = new RenraNia.Drawing.XFontValue(baseFont.z0edk(), subSize);
+            float subSize = baseFont.Size * 2f / 3f;
+            RenraNia.Drawing.XFontValue subFont = new RenraNia.Drawing.XFontValue(baseFont.Name, subSize);
             bool isEmpty = text == null || text.Length == 0;
             if (isEmpty == true)
             {
@@ -721,7 +721,7 @@ namespace zzz
                         // The runs are laid out as MeasureTextWidth and MeasureDateString add them
                         // up: even runs in the main font, odd runs two-thirds of its size.
                         RenraNia.Drawing.XFontValue mainFont = this.GetFont();
-                        RenraNia.Drawing.XFontValue subFont = new RenraNia.Drawing.XFontValue(mainFont.z0edk(), mainFont.z0tdk() * 2f / 3f);
+                        RenraNia.Drawing.XFontValue subFont = new RenraNia.Drawing.XFontValue(mainFont.Name, mainFont.Size * 2f / 3f);
                         List<string> runs = this.GetRuns(part.Text, part.Kind);
                         float x = rect.Left;
                         for (int index = 0; index < runs.Count; index++)

@@ -16,7 +16,7 @@ namespace zzz
             StringBuilder stringBuilder;
             stringBuilder = new StringBuilder();
             stringBuilder.Append(z0ZzZzthf.z0zsk);
-            if (this.z0ldk() != null && this.z0ldk().z0cdk())
+            if (this.z0ldk() != null && this.z0ldk().Hidden)
             {
                 stringBuilder.Append(z0ZzZzhhf.z0rdk);
             }
@@ -34,7 +34,7 @@ namespace zzz
         /// </summary>
         public z0ZzZzquk()
         {
-            z0zfk(true);
+            Locked = true;
         }
 
         internal z0ZzZzxtk z0ldk()

@@ -153,9 +153,9 @@ namespace zzz
                 XAttribute option = options[index];
                 XTextRadioBoxElement radio = new XTextRadioBoxElement();
                 radio.Name = name;
-                ((XTextElement)radio).z0hdk(name + z0ZzZzkff.z0bsk + (index + 1).ToString());
-                radio.z0zfk(option.z0ldk());
-                radio.z0ldk(option.z0zfk());
+                ((XTextElement)radio).ID = name + z0ZzZzkff.z0bsk + (index + 1).ToString();
+                radio.CheckValue = option.z0ldk();
+                radio.Caption = option.z0zfk();
                 radio.z0ldk(5);
                 radio.z0zfk(true);
                 if (editableOnly)
@@ -564,7 +564,7 @@ namespace zzz
                 {
                     if (field.FieldSettings.ListSource == null)
                     {
-                        field.FieldSettings.z0zfk(new ListSourceInfo());
+                        field.FieldSettings.ListSource = new ListSourceInfo();
                     }
                     if (field.FieldSettings.ListSource.Items == null)
                     {
@@ -667,7 +667,7 @@ namespace zzz
                 checkBox.z0zfk(true);
                 if (checkBoxText != null)
                 {
-                    checkBox.z0ldk(checkBoxText);
+                    checkBox.Caption = checkBoxText;
                 }
                 if (source.NextSibling != null && source.NextSibling.ChildNodes != null)
                 {
@@ -1188,11 +1188,11 @@ namespace zzz
                     table.z0wdk().Add(column);
                     XTextTableRowElement row = new XTextTableRowElement();
                     XTextTableCellElement cell = new XTextTableCellElement();
-                    row.z0ddk().Add(cell);
-                    table.z0fdk().Add(row);
+                    row.Cells.Add(cell);
+                    table.Rows.Add(row);
                     container.Elements.Add(table);
                     XTextTableCellElement firstCell = table.GetCell(0, 0, false);
-                    firstCell.z0hdk(element.GetAttribute(z0ZzZzgff.z0vsk));
+                    firstCell.ID = element.GetAttribute(z0ZzZzgff.z0vsk);
                     firstCell.StyleIndex = GetStyleIndex(styleName, z0ZzZzzxg.z0sdk);
                     FindStyle(styleName, z0ZzZzzxg.z0sdk);
                     _containerStack.Push(firstCell);
@@ -1211,7 +1211,7 @@ namespace zzz
             XTextTableElement table = new XTextTableElement();
             table.OwnerDocument = _document;
             container.Elements.Add(table);
-            table.z0hdk(element.GetAttribute(z0ZzZzehf.z0xsk));
+            table.ID = element.GetAttribute(z0ZzZzehf.z0xsk);
             DocumentContentStyle tableStyle = FindStyle(styleName, z0ZzZzozg.z0kdk);
             if (tableStyle != null)
             {
@@ -1281,7 +1281,7 @@ namespace zzz
                         string minHeight = rowStyle.Tags[z0ZzZzcjf.z0ssk].ToString();
                         if (minHeight != null && minHeight.Length > 0)
                         {
-                            row.z0zfk(-1f * z0kdk(minHeight));
+                            row.SpecifyHeight = -1f * z0kdk(minHeight);
                         }
                     }
                     if (rowStyle.Tags != null && rowStyle.Tags.Contains(z0ZzZzuxg.z0ndk))
@@ -1289,10 +1289,10 @@ namespace zzz
                         string rowHeight = rowStyle.Tags[z0ZzZzuxg.z0ndk].ToString();
                         if (rowHeight != null && rowHeight.Length > 0)
                         {
-                            row.z0zfk(z0kdk(rowHeight));
+                            row.SpecifyHeight = z0kdk(rowHeight);
                         }
                     }
-                    if (Math.Abs(row.z0edk()) < 1f)
+                    if (Math.Abs(row.SpecifyHeight) < 1f)
                     {
                         row.Visible = false;
                     }
@@ -1332,15 +1332,15 @@ namespace zzz
                         _containerStack.Push(cell);
                         ReadContent(cellElement, cellStyleName);
                         _containerStack.Pop();
-                        row.z0ddk().Add(cell);
+                        row.Cells.Add(cell);
                     }
                     else if (cellNode.LocalName == z0ZzZztzg.z0wdk)
                     {
                         XTextTableCellElement coveredCell = new XTextTableCellElement();
-                        row.z0ddk().Add(coveredCell);
+                        row.Cells.Add(coveredCell);
                     }
                 }
-                table.z0fdk().Add(row);
+                table.Rows.Add(row);
             }
         }
 
@@ -1367,7 +1367,7 @@ namespace zzz
                     XTextInputFieldElement field = new XTextInputFieldElement();
                     field.SetAttribute(z0ZzZzmgf.z0xdk, z0ZzZzagf.z0kdk);
                     field.EnableHighlight = EnableState.Disabled;
-                    ((XTextElement)field).z0hdk(controlName);
+                    ((XTextElement)field).ID = controlName;
                     control = field;
                 }
                 else if (controlType == NsoNewControlType.RadioButton)
@@ -1436,7 +1436,7 @@ namespace zzz
                 if (plainField)
                 {
                     field.EditorRefreshView();
-                    if (field.Text == field.z0jdk()
+                    if (field.Text == field.BackgroundText
                         && field.Text != null
                         && field.Text.Length > 0)
                     {
@@ -1517,7 +1517,7 @@ namespace zzz
                     return;
                 }
                 expression.z0ldk(container);
-                ((XTextElement)expression).z0hdk(elementName);
+                ((XTextElement)expression).ID = elementName;
                 expression.StyleIndex = styleIndex;
                 if (!float.IsNaN(width))
                 {
@@ -1534,7 +1534,7 @@ namespace zzz
             {
                 XTextImageElement image = new XTextImageElement();
                 image.z0ldk(container);
-                ((XTextElement)image).z0hdk(elementName);
+                ((XTextElement)image).ID = elementName;
                 image.StyleIndex = styleIndex;
                 if (!float.IsNaN(width))
                 {
@@ -1599,7 +1599,7 @@ namespace zzz
                 case NsoNewControlType.TextBox:
                     {
                         XTextInputFieldElement field = new XTextInputFieldElement();
-                        ((XTextElement)field).z0hdk(name);
+                        ((XTextElement)field).ID = name;
                         field.EnableHighlight = _highlightState;
                         if (!string.IsNullOrEmpty(text))
                         {
@@ -1613,8 +1613,8 @@ namespace zzz
                         field.SetAttribute(z0ZzZzmgf.z0xdk, z0ZzZzgkf.z0esk);
                         field.SetAttribute(z0ZzZzugf.z0bdk, z0ZzZzwlf.z0usk);
                         field.SetAttribute(z0ZzZzelf.z0uak, ((int)type).ToString());
-                        ((XTextElement)field).z0hdk(name);
-                        field.z0ldk(true);
+                        ((XTextElement)field).ID = name;
+                        field.UserEditable = true;
                         field.z0zfk(z0ZzZzmvg.z0xlj);
                         if (!string.IsNullOrEmpty(text))
                         {
@@ -1631,8 +1631,8 @@ namespace zzz
                     {
                         XTextRadioBoxElement radio = new XTextRadioBoxElement();
                         radio.SetAttribute(z0ZzZzelf.z0uak, ((int)type).ToString());
-                        ((XTextElement)radio).z0hdk(name);
-                        radio.z0zfk(text);
+                        ((XTextElement)radio).ID = name;
+                        radio.CheckValue = text;
                         ((XTextObjectElement)radio).z0zfk(true);
                         return radio;
                     }
@@ -1642,9 +1642,9 @@ namespace zzz
                         field.SetAttribute(z0ZzZzmgf.z0xdk, z0ZzZzgkf.z0esk);
                         field.SetAttribute(z0ZzZzugf.z0bdk, z0ZzZzchf.z0hak);
                         field.SetAttribute(z0ZzZzelf.z0uak, ((int)type).ToString());
-                        ((XTextElement)field).z0hdk(name);
+                        ((XTextElement)field).ID = name;
                         field.z0ddk(z0ZzZzwhf.z0bak);
-                        field.z0ldk(true);
+                        field.UserEditable = true;
                         field.StartBorderText = z0ZzZzoxg.z0eqk;
                         field.EndBorderText = z0ZzZzpjf.z0cak;
                         field.z0zfk(z0ZzZzmvg.z0xlj);
@@ -1664,9 +1664,9 @@ namespace zzz
                         field.SetAttribute(z0ZzZzmgf.z0xdk, z0ZzZzgkf.z0esk);
                         field.SetAttribute(z0ZzZzugf.z0bdk, z0ZzZzkhf.z0udk);
                         field.SetAttribute(z0ZzZzelf.z0uak, ((int)type).ToString());
-                        ((XTextElement)field).z0hdk(name);
+                        ((XTextElement)field).ID = name;
                         field.z0ddk(z0ZzZzwhf.z0bak);
-                        field.z0ldk(true);
+                        field.UserEditable = true;
                         field.StartBorderText = z0ZzZzoxg.z0eqk;
                         field.EndBorderText = z0ZzZzpjf.z0cak;
                         field.z0zfk(z0ZzZzmvg.z0xlj);
@@ -1683,7 +1683,7 @@ namespace zzz
                 case NsoNewControlType.TimeBox:
                     {
                         XTextInputFieldElement field = new XTextInputFieldElement();
-                        ((XTextElement)field).z0hdk(name);
+                        ((XTextElement)field).ID = name;
                         field.z0zfk(z0ZzZzmvg.z0xlj);
                         field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(5);
@@ -1698,8 +1698,8 @@ namespace zzz
                         field.SetAttribute(z0ZzZzelf.z0uak, ((int)type).ToString());
                         field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(6);
-                        ((XTextElement)field).z0hdk(name);
-                        field.z0ldk(true);
+                        ((XTextElement)field).ID = name;
+                        field.UserEditable = true;
                         field.AcceptChildElementTypes2 = ElementType.Text;
                         field.EnableHighlight = _highlightState;
                         if (!string.IsNullOrEmpty(text))
@@ -1717,8 +1717,8 @@ namespace zzz
                         field.SetAttribute(z0ZzZzmgf.z0xdk, z0ZzZzgkf.z0esk);
                         field.SetAttribute(z0ZzZzugf.z0bdk, z0ZzZzclf.z0cdk_caldavel20250110151206);
                         field.SetAttribute(z0ZzZzelf.z0uak, ((int)type).ToString());
-                        ((XTextElement)field).z0hdk(name);
-                        field.z0ldk(true);
+                        ((XTextElement)field).ID = name;
+                        field.UserEditable = true;
                         field.z0zfk(z0ZzZzmvg.z0xlj);
                         if (!string.IsNullOrEmpty(text))
                         {
@@ -1735,15 +1735,15 @@ namespace zzz
                     {
                         XTextCheckBoxElementBase checkBox = new XTextCheckBoxElement();
                         checkBox.SetAttribute(z0ZzZzelf.z0uak, ((int)type).ToString());
-                        ((XTextElement)checkBox).z0hdk(name);
+                        ((XTextElement)checkBox).ID = name;
                         ((XTextObjectElement)checkBox).z0zfk(true);
-                        checkBox.z0zfk(text);
+                        checkBox.CheckValue = text;
                         return checkBox;
                     }
                 case NsoNewControlType.DateTimeBox:
                     {
                         XTextInputFieldElement field = new XTextInputFieldElement();
-                        ((XTextElement)field).z0hdk(name);
+                        ((XTextElement)field).ID = name;
                         field.z0zfk(z0ZzZzmvg.z0xlj);
                         field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(4);
@@ -1753,7 +1753,7 @@ namespace zzz
                 case NsoNewControlType.DateBox:
                     {
                         XTextInputFieldElement field = new XTextInputFieldElement();
-                        ((XTextElement)field).z0hdk(name);
+                        ((XTextElement)field).ID = name;
                         field.z0zfk(z0ZzZzmvg.z0xlj);
                         field.FieldSettings = new InputFieldSettings();
                         field.FieldSettings.z0zfk(2);
@@ -1766,8 +1766,8 @@ namespace zzz
                         field.SetAttribute(z0ZzZzmgf.z0xdk, z0ZzZzgkf.z0esk);
                         field.SetAttribute(z0ZzZzugf.z0bdk, z0ZzZziff.z0msk);
                         field.SetAttribute(z0ZzZzelf.z0uak, ((int)type).ToString());
-                        ((XTextElement)field).z0hdk(name);
-                        field.z0ldk(true);
+                        ((XTextElement)field).ID = name;
+                        field.UserEditable = true;
                         field.z0zfk(z0ZzZzmvg.z0xlj);
                         if (!string.IsNullOrEmpty(text))
                         {
@@ -1845,7 +1845,7 @@ namespace zzz
                 }
                 if (name == z0ZzZzegf.z0bdk)
                 {
-                    checkBox.z0zfk(checkBox.GetAttribute(z0ZzZzegf.z0bdk));
+                    checkBox.CheckValue = checkBox.GetAttribute(z0ZzZzegf.z0bdk);
                     if (checkBox.OwnerDocument != null)
                     {
                         checkBox.EditorRefreshView();
@@ -1873,7 +1873,7 @@ namespace zzz
             XTextInputFieldElement field = (XTextInputFieldElement)element;
             if (name == z0ZzZzbxg.z0wdk)
             {
-                field.z0gdk(field.GetAttribute(z0ZzZzbxg.z0wdk));
+                field.Name = field.GetAttribute(z0ZzZzbxg.z0wdk);
             }
             if (name == z0ZzZzrhf.z0rdk)
             {
@@ -1912,11 +1912,11 @@ namespace zzz
                 {
                     text = null;
                 }
-                if (string.IsNullOrEmpty(field.z0jdk()))
+                if (string.IsNullOrEmpty(field.BackgroundText))
                 {
                     field.z0ddk((string)null);
                 }
-                if (text != field.z0jdk())
+                if (text != field.BackgroundText)
                 {
                     field.z0ddk(text);
                     if (text == z0ZzZzrgf.z0bdk)
@@ -2072,17 +2072,17 @@ namespace zzz
                     XmlElement header = (XmlElement)masterPage.SelectSingleNode(z0ZzZzpkf.z0osk, nsManager);
                     if (header != null)
                     {
-                        _document.z0rtk().Elements.Clear();
+                        _document.Header.Elements.Clear();
                         _containerStack.Clear();
-                        _containerStack.Push(_document.z0rtk());
+                        _containerStack.Push(_document.Header);
                         ReadContent(header, null);
                     }
                     XmlElement footer = (XmlElement)masterPage.SelectSingleNode(z0ZzZzwff.z0hqk, nsManager);
                     if (footer != null)
                     {
-                        _document.z0grk().Elements.Clear();
+                        _document.Footer.Elements.Clear();
                         _containerStack.Clear();
-                        _containerStack.Push(_document.z0grk());
+                        _containerStack.Push(_document.Footer);
                         ReadContent(footer, null);
                     }
                     if (footer == null && header == null)
@@ -2277,27 +2277,27 @@ namespace zzz
                 string localName = node.LocalName;
                 if (localName == z0ZzZzbzg.z0ydk)
                 {
-                    _document.z0wsk().z0ldk_caldavel20250110151206(node.InnerText);
+                    _document.Info.z0ldk_caldavel20250110151206(node.InnerText);
                 }
                 else if (localName == z0ZzZzxjf.z0adk)
                 {
-                    _document.z0wsk().LastPrintTime = Convert.ToDateTime(node.InnerText);
+                    _document.Info.LastPrintTime = Convert.ToDateTime(node.InnerText);
                 }
                 else if (localName == z0ZzZzazg.z0wsk)
                 {
-                    _document.z0wsk().z0ldk_jiejie20250110151206(Convert.ToDateTime(node.InnerText));
+                    _document.Info.z0ldk_jiejie20250110151206(Convert.ToDateTime(node.InnerText));
                 }
                 else if (localName == z0ZzZzldf.z0pdk)
                 {
-                    _document.z0wsk().z0zfk(node.InnerText);
+                    _document.Info.z0zfk(node.InnerText);
                 }
                 else if (localName == z0ZzZzthf.z0hdk)
                 {
-                    _document.z0wsk().Operator = node.InnerText;
+                    _document.Info.Operator = node.InnerText;
                 }
                 else if (localName == z0ZzZzwgf.z0lqk)
                 {
-                    _document.z0wsk().z0zfk(node.InnerText);
+                    _document.Info.z0zfk(node.InnerText);
                 }
                 else if (localName == z0ZzZzeff.z0psk)
                 {
@@ -2308,7 +2308,7 @@ namespace zzz
                 }
                 else if (localName == z0ZzZztxg.z0rdk)
                 {
-                    _document.z0wsk().Author = node.InnerText;
+                    _document.Info.Author = node.InnerText;
                 }
             }
         }

@@ -100,7 +100,7 @@ namespace zzz
 			{
 				list.Add(listItem.z0ddk());
 			}
-			string dataValueField = field.FieldSettings.z0sdk();
+			string dataValueField = field.FieldSettings.ListValueSeparatorChar;
 			string dataTextField = field.FieldSettings.ListValueFormatString;
 			return z0ZzZzrmk.z0zfk(control, field, list, dataValueField, dataTextField, inputText);
 		}

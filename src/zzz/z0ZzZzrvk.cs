@@ -94,7 +94,7 @@ namespace zzz
                         XTextInputFieldElement field = document.GetElementById(ids[index].ToString()) as XTextInputFieldElement;
                         // An empty field with z0vdk 0 gets one space carrying the field's style,
                         // so the measuring loop has a laid-out first child to measure.
-                        if (field != null && field.z0vdk() == 0 && field.ElementsCount == 0)
+                        if (field != null && field.SpecifyWidth == 0 && field.ElementsCount == 0)
                         {
                             XTextCharElement blankChar = new XTextCharElement();
                             blankChar.z0kdk(' ');
@@ -137,7 +137,7 @@ namespace zzz
                             XTextInputFieldElement field = (XTextInputFieldElement)measureElement;
                             // With z0vdk 0 the first child is measured, or the field itself if it
                             // is empty. Otherwise the start element is measured.
-                            if (field.z0vdk() == 0)
+                            if (field.SpecifyWidth == 0)
                             {
                                 if (field.ElementsCount > 0)
                                 {

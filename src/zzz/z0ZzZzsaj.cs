@@ -216,8 +216,8 @@ namespace zzz
             {
                 // Equality uses only z0edk, z0tdk and Style; nothing else about the font keeps two
                 // entries apart.
-                return x.z0edk() == y.z0edk()
-                    && x.z0tdk() == y.z0tdk()
+                return x.Name == y.Name
+                    && x.Size == y.Size
                     && x.Style == y.Style;
             }
 
@@ -225,10 +225,10 @@ namespace zzz
             {
                 // z0edk may be null, so it contributes 0 to the hash instead of throwing.
                 int hash = 
-                    obj.z0edk() == null 
+                    obj.Name == null 
                         ? 0 : 
-                        obj.z0edk().GetHashCode();
-                hash += obj.z0tdk().GetHashCode()
+                        obj.Name.GetHashCode();
+                hash += obj.Size.GetHashCode()
                     + (int)obj.Style;
                 return hash;
             }
@@ -262,18 +262,18 @@ namespace zzz
                 {
                     builder.Append("italic ");
                 }
-                if (value.z0tdk() > 0)
+                if (value.Size > 0)
                 {
-                    builder.Append(value.z0tdk().ToString() + "pt ");
+                    builder.Append(value.Size.ToString() + "pt ");
                 }
-                if (value.z0edk() == null 
-                    || value.z0edk().Length == 0)
+                if (value.Name == null 
+                    || value.Name.Length == 0)
                 {
                     builder.Append("宋体");
                 }
                 else
                 {
-                    builder.Append(value.z0edk());
+                    builder.Append(value.Name);
                 }
                 builder.Append('\"');
             }
@@ -589,8 +589,8 @@ namespace zzz
             return z0ZzZzyqj.z0ldk(
                 this._pageUnit,
                 p0,
-                p1.z0edk(),
-                p1.z0tdk(),
+                p1.Name,
+                p1.Size,
                 p1.Style,
                 p2,
                 p3);
@@ -660,7 +660,7 @@ namespace zzz
         {
             // A null or unnamed font writes the default font every time and clears the remembered
             // font.
-            if (font == null || string.IsNullOrEmpty( font.z0edk() ))
+            if (font == null || string.IsNullOrEmpty( font.Name ))
             {
                 this._currentFont = null;
                 this.WriteCommand(DrawCommand.Font);
@@ -672,8 +672,8 @@ namespace zzz
                 // A Font command is written only when the name, size or style differs from the
                 // last one written.
                 bool changed = this._currentFont == null 
-                    || this._currentFont.z0edk() != font.z0edk()
-                    || this._currentFont.z0tdk() != font.z0tdk()
+                    || this._currentFont.Name != font.Name
+                    || this._currentFont.Size != font.Size
                     || this._currentFont.Style != font.Style;
                 if (changed)
                 {

@@ -68,7 +68,7 @@ namespace zzz
                     {
                         // Without a handler, the document's own serialization replaces the json
                         // query value.
-                        json = doc.z0yek();
+                        json = doc.XMLText;
                         DraftFileManager cache = new DraftFileManager();
                         RenraNia.Writer.Controls.Web.DCDraftFileInfo fileInfo
                             = new DCDraftFileInfo();

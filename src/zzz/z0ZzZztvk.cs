@@ -66,7 +66,7 @@ namespace zzz
                         string option1Text = context.z0jdk().RequestQueryString(z0ZzZzolf.z0jdk);
                         string option2Text = context.z0jdk().RequestQueryString(z0ZzZzrgf.z0ask);
                         string option3Text = context.z0jdk().RequestQueryString(z0ZzZzpff.z0tdk);
-                        RenraNia.Writer.Security.DocumentSecurityOptions securityOptions = document.z0si();
+                        RenraNia.Writer.Security.DocumentSecurityOptions securityOptions = document.SecurityOptions;
                         // Each security switch is on only when the query value equals the constant
                         // exactly (ordinal, case-sensitive); a missing value switches it off.
                         bool option1 = option1Text == z0ZzZzlgf.z0xdk;
@@ -173,8 +173,8 @@ namespace zzz
             }
             while (true)
             {
-                RenraNia.Writer.Dom.XTextTableRowElement lastRow = table.z0fdk()[table.z0dsk() - 1] as RenraNia.Writer.Dom.XTextTableRowElement;
-                bool fewRows = table.z0dsk() <= 5;
+                RenraNia.Writer.Dom.XTextTableRowElement lastRow = table.Rows[table.NumOfRows - 1] as RenraNia.Writer.Dom.XTextTableRowElement;
+                bool fewRows = table.NumOfRows <= 5;
                 if (fewRows)
                 {
                     return;
@@ -183,7 +183,7 @@ namespace zzz
                 // A row counts as empty only if every cell has no elements, only a paragraph flag,
                 // or an empty input field with or without a trailing flag. A row with no cells is
                 // never removed.
-                using (RenraNia.Common.DCList<RenraNia.Writer.Dom.XTextElement>.z0rkj enumerator = lastRow.z0ddk().z0vsk())
+                using (RenraNia.Common.DCList<RenraNia.Writer.Dom.XTextElement>.z0rkj enumerator = lastRow.Cells.z0vsk())
                 {
                     while (enumerator.MoveNext())
                     {
@@ -205,7 +205,7 @@ namespace zzz
                 {
                     return;
                 }
-                table.z0fdk().Remove(lastRow);
+                table.Rows.Remove(lastRow);
             }
         }
         /// <summary>
@@ -254,7 +254,7 @@ namespace zzz
                 return 0;
             }
             document.CheckPageRefreshed();
-            RenraNia.Writer.Dom.XTextTableRowElement lastRow = (RenraNia.Writer.Dom.XTextTableRowElement)table.z0fdk().LastElement;
+            RenraNia.Writer.Dom.XTextTableRowElement lastRow = (RenraNia.Writer.Dom.XTextTableRowElement)table.Rows.LastElement;
             PrintPage lastPage = document.z0rrk_caldavel20250110151206()[document.z0rrk_caldavel20250110151206().Count - 1];
             // Padding only happens when the last row's bottom is at or beyond lastPage.z0kdk() +
             // 2. Otherwise the table is left as is.
@@ -272,8 +272,8 @@ namespace zzz
             RenraNia.Drawing.DCGraphics graphics = document.CreateGraphics();
             try
             {
-                z0ZzZzlsj.z0zfk(graphics, document, templateRow.z0ddk(), false);
-                using (RenraNia.Common.DCList<RenraNia.Writer.Dom.XTextElement>.z0rkj enumerator = templateRow.z0ddk().z0vsk())
+                z0ZzZzlsj.z0zfk(graphics, document, templateRow.Cells, false);
+                using (RenraNia.Common.DCList<RenraNia.Writer.Dom.XTextElement>.z0rkj enumerator = templateRow.Cells.z0vsk())
                 {
                     while (enumerator.MoveNext())
                     {
@@ -283,8 +283,8 @@ namespace zzz
                 }
                 templateRow.z0qdk();
                 // Copies are never shorter than the original last row.
-                templateRow.z0zfk(Math.Max(templateRow.Height, lastRow.Height));
-                templateRow.Height = templateRow.z0edk();
+                templateRow.SpecifyHeight = Math.Max(templateRow.Height, lastRow.Height);
+                templateRow.Height = templateRow.SpecifyHeight;
                 float bodyHeight = lastPage.StandartPapeBodyHeight;
                 int rowCount = 0;
                 int pageIndex = 0;
@@ -317,7 +317,7 @@ namespace zzz
                     RenraNia.Writer.Dom.XTextTableRowElement newRow = (RenraNia.Writer.Dom.XTextTableRowElement)templateRow.Clone(true);
                     newRow.Parent = table;
                     newRow.OwnerDocument = document;
-                    table.z0fdk().Add(newRow);
+                    table.Rows.Add(newRow);
                 }
                 // Layout is rebuilt once, after all rows are added.
                 document.z0vqk().z0edk();

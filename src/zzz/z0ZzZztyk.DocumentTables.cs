@@ -32,7 +32,7 @@ namespace zzz
             int G = -1;
             int B = -1;
             z0wak.Clear();
-            z0wak.z0zfk(false);
+            z0wak.NoDuplicate = false;
             while (reader.z0kdk() != null)
             {
                 if (reader.z0idk() == z0ZzZzgyk.GroupEnd)
@@ -513,7 +513,7 @@ namespace zzz
             z0ZzZzsyk clone = style.z0zfk();
             clone.z0zfk(z0ZzZzqgf.z0ask);
             clone.z0zfk(z0ZzZzkgf.z0bsk);
-            target.z0zfk(clone);
+            target.Attributes = clone;
         }
     }
 }

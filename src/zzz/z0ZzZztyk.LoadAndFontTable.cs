@@ -72,7 +72,7 @@ namespace zzz
             }
             if (list.Count == 0)
             {
-                this.z0zfk(false);
+                this.Locked = false;
                 list.Add(this);
             }
             return list.ToArray();
@@ -177,8 +177,8 @@ namespace zzz
             {
                 builder.Append(Environment.NewLine + zzz.z0ZzZzwjf.z0tsk + str);
             }
-            builder.Append(Environment.NewLine + zzz.z0ZzZzmkf.z0jsk + this.z0wak.z0ldk().ToString() + zzz.z0ZzZzuhf.z0wsk);
-            for (int num = 0; num < this.z0wak.z0ldk(); num++)
+            builder.Append(Environment.NewLine + zzz.z0ZzZzmkf.z0jsk + this.z0wak.Count.ToString() + zzz.z0ZzZzuhf.z0wsk);
+            for (int num = 0; num < this.z0wak.Count; num++)
             {
                 Color color = this.z0wak.z0zfk(num);
                 // Each colour is written as its index followed by R, G and B. For example, entry 2
@@ -524,7 +524,7 @@ namespace zzz
                 if (element is z0ZzZzjuk)
                 {
                     z0ZzZzjuk paragraph = (z0ZzZzjuk) element;
-                    ((z0ZzZzyyk) paragraph).z0zfk(true);
+                    ((z0ZzZzyyk) paragraph).Locked = true;
                     if (this.z0aak != null)
                     {
                         paragraph.z0zfk(this.z0aak);

@@ -115,7 +115,7 @@ namespace zzz
                             // The field is added to the paragraph before its content is read, and
                             // it is flagged only after that read.
                             this.z0ldk(p0, p1);
-                            field.z0zfk(true);
+                            field.Locked = true;
                             break;
                         }
                     case z0ZzZzjff.z0sdk:
@@ -169,7 +169,7 @@ namespace zzz
                         break;
                 }
             }
-            paragraph.z0zfk(true);
+            paragraph.Locked = true;
             return paragraph;
         }
         /// <summary>
@@ -215,7 +215,7 @@ namespace zzz
                 {
                     for (int index = 0; index < ((z0ZzZzyyk)item).z0hdk().Count; index++)
                     {
-                        ((z0ZzZzyyk)item).z0hdk().z0zfk(index).z0zfk((z0ZzZzsyk)styles[index]);
+                        ((z0ZzZzyyk)item).z0hdk().z0zfk(index).Attributes = (z0ZzZzsyk)styles[index];
                     }
                 }
                 // A group closes on the item's own flag, on the last child, or when the next child
@@ -282,7 +282,7 @@ namespace zzz
             {
                 result.Add(this.z0ldk(group));
             }
-            p0.z0zfk(false);
+            p0.Locked = false;
             p0.z0hdk().Clear();
             foreach (object obj in result)
             {
@@ -346,7 +346,7 @@ namespace zzz
                     break;
                 }
             }
-            return builder.z0hdk();
+            return builder.Text;
         }
         /// <summary>
         /// Wraps runs of loose inline children into new paragraphs. Block children and containers
@@ -417,12 +417,12 @@ namespace zzz
         /// </summary>
         private bool z0ldk(z0ZzZzlyk p0, z0ZzZzkyk p1, z0ZzZzxtk p2)
         {
-            if (!p0.z0ldk())
+            if (!p0.HasContent)
             {
                 return false;
             }
             // The text is taken before the builder is reset on the next line.
-            string text = p0.z0hdk();
+            string text = p0.Text;
             p0.Clear();
             z0ZzZzvyk element = (z0ZzZzvyk)this.z0ldk(z0ZzZzsxg.z0zfk(z0ZzZzmvg.z0fsh));
             bool useElement = element != null && !((z0ZzZzyyk)element).z0jdk();
@@ -434,7 +434,7 @@ namespace zzz
                 // 125 and 3 * 50 / 100 = 1.
                 element.z0ldk(element.z0adk() * element.z0sdk() / 100);
                 element.z0zfk(element.z0qdk() * element.z0fdk() / 100);
-                element.z0zfk(true);
+                element.Locked = true;
                 // The rest of the current node is passed to z0fdk only when the reader is not
                 // already at an end node.
                 if (p1.z0idk() != z0ZzZzgyk.z0juk)
@@ -446,10 +446,10 @@ namespace zzz
             if (p2.z0jqk && this.z0psk)
             {
                 z0ZzZzquk textElement = new z0ZzZzquk();
-                textElement.z0ydk = p0.z0kdk();
+                textElement.z0ydk = p0.Level;
                 textElement.z0zfk(p2.Clone());
                 // A value equal to z0tuk is reset to 0 on the new text element.
-                if (textElement.z0ldk().z0idk() == z0ZzZzfyk.z0tuk)
+                if (textElement.z0ldk().Align == z0ZzZzfyk.z0tuk)
                 {
                     textElement.z0ldk().z0ddk(0);
                 }

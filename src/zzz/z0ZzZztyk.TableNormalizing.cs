@@ -431,7 +431,7 @@ namespace zzz
                             for( int fillIndex = 0 ; fillIndex < span - 1 ; fillIndex++ )
                             {
                                 z0ZzZzduk filler = new z0ZzZzduk();
-                                filler.z0zfk( ( ( z0ZzZzyyk )cell ).z0ldk().z0zfk() );
+                                filler.Attributes = ( ( z0ZzZzyyk )cell ).z0ldk().z0zfk();
                                 ( ( z0ZzZzyyk )row ).z0hdk().z0zfk( ( ( z0ZzZzyyk )row ).z0hdk().z0ldk( cell ) + 1, filler );
                                 if( merged )
                                 {

@@ -250,7 +250,7 @@ namespace zzz
                             else
                             {
                                 // A row header repeated before the row's end restates the row.
-                                row.z0zfk(new z0ZzZzsyk());
+                                row.Attributes = new z0ZzZzsyk();
                             }
                             row.z0zfk(new ArrayList());
                             headerRow = row;
@@ -272,7 +272,7 @@ namespace zzz
                             }
                             if (cell != null)
                             {
-                                cell.z0zfk(true);
+                                cell.Locked = true;
                             }
                             break;
                         }
@@ -282,7 +282,7 @@ namespace zzz
                             z0ZzZzyyk row = this.z0ldk(typeof(z0ZzZzauk));
                             if (row != null)
                             {
-                                row.z0zfk(true);
+                                row.Locked = true;
                             }
                             break;
                         }
@@ -459,7 +459,7 @@ namespace zzz
             {
                 if (element.z0ydk > level && (element is z0ZzZzmyk || element is z0ZzZznyk || element is z0ZzZzvyk))
                 {
-                    element.z0zfk(true);
+                    element.Locked = true;
                 }
             }
         }

@@ -24,8 +24,8 @@ namespace zzz {
                         z0ZzZzjuk paragraph = (z0ZzZzjuk) element;
                         // The flag is cleared after the z0ZzZzkuk is inserted, so a later pass
                         // does not put a second one before the same paragraph.
-                        if (paragraph.z0ldk().z0jdk()) {
-                            paragraph.z0ldk().z0gdk(false);
+                        if (paragraph.z0ldk().PageBreak) {
+                            paragraph.z0ldk().PageBreak = false;
                             elements.Add(new z0ZzZzkuk());
                         }
                     }
@@ -65,7 +65,7 @@ namespace zzz {
             }
             // The old children are dropped, and the rebuilt list is added back in the same order.
             p0.z0hdk().Clear();
-            p0.z0zfk(false);
+            p0.Locked = false;
             System.Collections.IEnumerator listEnumerator = elements.GetEnumerator();
             try {
                 while (listEnumerator.MoveNext()) {
@@ -203,7 +203,7 @@ namespace zzz {
                                 continue;
                             }
                         }
-                        element.z0zfk(true);
+                        element.Locked = true;
                     }
                     break;
                 }
@@ -217,7 +217,7 @@ namespace zzz {
                 }
                 container = elements[index];
                 if (container is z0ZzZzvyk) {
-                    container.z0zfk(true);
+                    container.Locked = true;
                 } else {
                     break;
                 }
@@ -251,7 +251,7 @@ namespace zzz {
             // A paragraph or a z0ZzZzauk is never placed inside a paragraph. The paragraph is
             // marked, and p0 goes to container.z0kdk() instead.
             if ((container is z0ZzZzjuk) && ((p0 is z0ZzZzjuk) || (p0 is z0ZzZzauk))) {
-                container.z0zfk(true);
+                container.Locked = true;
                 container.z0kdk().AppendChild(p0);
                 return;
             }
@@ -304,13 +304,13 @@ namespace zzz {
                     // The subgroup is read into its container, and then the container is marked
                     // with z0zfk(true).
                     z0ldk(p0, p1);
-                    instruction.z0zfk(true);
+                    instruction.Locked = true;
                 } else if (keyword == z0ZzZzyxg.z0yak) {
                     z0ZzZzuyk result = new z0ZzZzuyk();
                     result.z0zfk(z0ZzZzyxg.z0yak);
                     field.AppendChild(result);
                     z0ldk(p0, p1);
-                    result.z0zfk(true);
+                    result.Locked = true;
                     z0ZzZzuyk instructionPart = field.z0zfk();
                     string text = (instructionPart == null) ? null : instructionPart.z0nz();
                     if (text == null) {
@@ -335,13 +335,13 @@ namespace zzz {
                     string link = text.Substring((start + 1), (end - start - 1));
                     // The link is stored only when p1.z0ndk() is present. A link starting with
                     // z0ZzZzvlf.z0fsk gets z0ZzZzxlf.z0rsk put in front.
-                    if (p1.z0ndk() != null) {
+                    if (p1.Parent != null) {
                         if (link.StartsWith(z0ZzZzvlf.z0fsk)) link = z0ZzZzxlf.z0rsk + link;
-                        p1.z0ndk().z0ldk(link);
+                        p1.Parent.Link = link;
                     }
                 }
             }
-            field.z0zfk(true);
+            field.Locked = true;
             return field;
         }
 

@@ -66,7 +66,7 @@ namespace zzz
             if (reset == false)
             {
                 document.z0vqk().Elements.Clear();
-                document.z0utk().Clear();
+                document.Comments.Clear();
             }
             document.z0vqk().Elements.z0tdk = false;
             return true;
@@ -167,10 +167,10 @@ namespace zzz
             if (compress == false)
             {
                 // Without compression these four element collections are dropped from the copy.
-                doc.z0rtk().Elements.Clear();
-                doc.z0grk().Elements.Clear();
-                doc.z0erk().Elements.Clear();
-                doc.z0ttk().Elements.Clear();
+                doc.Header.Elements.Clear();
+                doc.Footer.Elements.Clear();
+                doc.HeaderForFirstPage.Elements.Clear();
+                doc.FooterForFirstPage.Elements.Clear();
             }
             // Options are copied from the source document and changed only on the copy.
             doc.z0ddk(document.Options.z0sdk());

@@ -42,7 +42,7 @@ namespace zzz
                 // attribute is silently ignored.
                 if (name == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)p1).ID = p0.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0ptk)
                 {
@@ -134,7 +134,7 @@ namespace zzz
                 }
                 else if (name == (object)z0imk)
                 {
-                    p1.z0fdk(p0.z0zfk(reader.Value));
+                    p1.DefaultValue = p0.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0zpj)
                 {
@@ -237,7 +237,7 @@ namespace zzz
                 }
                 else if (name == (object)z0ock)
                 {
-                    p1.z0gdk(p0.z0zfk(reader.Value));
+                    p1.Name = p0.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0wrj)
                 {
@@ -273,7 +273,7 @@ namespace zzz
                 }
                 else if (name == (object)z0lvj)
                 {
-                    p1.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    p1.SpecifyWidth = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if (name == (object)z0thj)
                 {
@@ -287,7 +287,7 @@ namespace zzz
                 }
                 else if (name == (object)z0gjj)
                 {
-                    p1.z0fdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    p1.TabIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
                 else if (name == (object)z0bmj)
                 {

@@ -52,7 +52,7 @@ namespace zzz
             {
                 writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));
             }
-            writer.z0ldk(z0iwk, ((XTextInputFieldElementBase) element).z0jdk());
+            writer.z0ldk(z0iwk, ((XTextInputFieldElementBase) element).BackgroundText);
             Color color = element.BackgroundTextColor;
             // Color.White.ToArgb() is 0xFFFFFFFF, and masking it with 0xFFFFFF gives 0x00FFFFFF
             // (16777215). Only white with zero alpha is skipped, so opaque white (-1) is still
@@ -94,7 +94,7 @@ namespace zzz
             }
             writer.z0ldk(z0gfj, element.ContentReadonlyExpression);
             writer.z0ldk(z0dtk, element.DataName);
-            writer.z0ldk(z0imk, element.z0zdk());
+            writer.z0ldk(z0imk, element.DefaultValue);
             writer.z0ldk(z0zpj, element.DefaultValueForValueBinding);
             if (!element.Deleteable)
             {
@@ -130,9 +130,9 @@ namespace zzz
                 writer.z0kdk(z0rsj, element.z0edk());
             }
             writer.z0ldk(z0qmk, ((XTextContainerElement) element).z0idk());
-            if (element.z0dsk() != DCFastInputMode.NoFastInput)
+            if (element.FastInputMode != DCFastInputMode.NoFastInput)
             {
-                writer.z0ldk(z0nvk, z0qdk(element.z0dsk()));
+                writer.z0ldk(z0nvk, z0qdk(element.FastInputMode));
             }
             // A height of 125 and a width of 600 are the values treated as defaults and are not
             // written.
@@ -185,9 +185,9 @@ namespace zzz
             {
                 writer.z0kdk(z0brj, element.ShowGrid);
             }
-            if (element.z0vdk() != 0f)
+            if (element.SpecifyWidth != 0f)
             {
-                writer.z0ldk(z0lvj, element.z0vdk());
+                writer.z0ldk(z0lvj, element.SpecifyWidth);
             }
             writer.z0ldk(z0thj, ((XTextFieldElementBase) element).GetStartText());
             // A StyleIndex of -1 is the value treated as the default and is not written.
@@ -195,13 +195,13 @@ namespace zzz
             {
                 writer.z0ldk(z0agj, element.StyleIndex);
             }
-            if (element.z0bdk() != 0)
+            if (element.TabIndex != 0)
             {
-                writer.z0ldk(z0gjj, element.z0bdk());
+                writer.z0ldk(z0gjj, element.TabIndex);
             }
-            if (!element.z0hsk())
+            if (!element.TabStop)
             {
-                writer.z0kdk(z0bmj, element.z0hsk());
+                writer.z0kdk(z0bmj, element.TabStop);
             }
             writer.z0ldk(z0xsk, element.Text);
             color = element.TextColor;

@@ -296,7 +296,7 @@ namespace zzz
 				string name = reader.LocalName;
 				if (name == (object)z0cgj)
 				{
-					((RenraNia.Writer.Dom.XTextElement)obj).z0hdk(serializer.z0zfk(reader.Value));
+					((RenraNia.Writer.Dom.XTextElement)obj).ID = serializer.z0zfk(reader.Value);
 				}
 				else if (name == (object)z0ptk)
 				{
@@ -360,7 +360,7 @@ namespace zzz
 				}
 				else if (name == (object)z0fik)
 				{
-					obj.z0zfk(XmlConvert.ToBoolean(reader.Value));
+					obj.ShowText = XmlConvert.ToBoolean(reader.Value);
 				}
 				else if (name == (object)z0fbj)
 				{

@@ -28,7 +28,7 @@ namespace zzz
                 string name = reader.LocalName;
                 if (name == (object)z0cgj)
                 {
-                    ((XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                    ((XTextElement)element).ID = serializer.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0ptk)
                 {
@@ -112,7 +112,7 @@ namespace zzz
                 }
                 else if (name == (object)z0imk)
                 {
-                    element.z0fdk(serializer.z0zfk(reader.Value));
+                    element.DefaultValue = serializer.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0zpj)
                 {
@@ -212,7 +212,7 @@ namespace zzz
                 }
                 else if (name == (object)z0ock)
                 {
-                    element.z0gdk(serializer.z0zfk(reader.Value));
+                    element.Name = serializer.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0wrj)
                 {
@@ -244,7 +244,7 @@ namespace zzz
                 }
                 else if (name == (object)z0lvj)
                 {
-                    element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.SpecifyWidth = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if (name == (object)z0thj)
                 {
@@ -256,7 +256,7 @@ namespace zzz
                 }
                 else if (name == (object)z0gjj)
                 {
-                    element.z0fdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.TabIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
                 else if (name == (object)z0bmj)
                 {
@@ -493,7 +493,7 @@ namespace zzz
                 }
                 else if (name == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)element).ID = serializer.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0ock)
                 {

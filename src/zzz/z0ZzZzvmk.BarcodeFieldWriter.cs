@@ -49,7 +49,7 @@ namespace zzz
 			{
 				writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));
 			}
-			writer.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).z0jdk());
+			writer.z0ldk(z0iwk, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)element).BackgroundText);
 			color = element.BackgroundTextColor;
 			// 16777215 is 0x00FFFFFF, which is alpha 0 with white RGB, the ARGB of
 			// Color.Transparent. ToArgb compares only the value, so a named color and an equal
@@ -64,9 +64,9 @@ namespace zzz
 				// cast to the enum so they get its text name.
 				writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()));
 			}
-			if ((int)element.z0zfk() != 31)
+			if ((int)element.BarcodeStyle != 31)
 			{
-				writer.z0ldk(z0hwk, z0qdk(element.z0zfk()));
+				writer.z0ldk(z0hwk, z0qdk(element.BarcodeStyle));
 			}
 			color = element.BorderColor;
 			// ARGB 0 is fully transparent black, the value of Color.Empty. Only other colors are
@@ -97,7 +97,7 @@ namespace zzz
 			}
 			writer.z0ldk(z0gfj, element.ContentReadonlyExpression);
 			writer.z0ldk(z0dtk, element.DataName);
-			writer.z0ldk(z0imk, element.z0zdk());
+			writer.z0ldk(z0imk, element.DefaultValue);
 			writer.z0ldk(z0zpj, element.DefaultValueForValueBinding);
 			if (!element.Deleteable)
 			{
@@ -128,9 +128,9 @@ namespace zzz
 				writer.z0kdk(z0rsj, element.z0edk());
 			}
 			writer.z0ldk(z0qmk, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0idk());
-			if ((int)element.z0dsk() != 1)
+			if ((int)element.FastInputMode != 1)
 			{
-				writer.z0ldk(z0nvk, z0qdk(element.z0dsk()));
+				writer.z0ldk(z0nvk, z0qdk(element.FastInputMode));
 			}
 			// Exact float comparison. Any height other than exactly 125 is written, even one that
 			// differs only by rounding.
@@ -183,26 +183,26 @@ namespace zzz
 			{
 				writer.z0kdk(z0fik, element.z0jdk());
 			}
-			if (element.z0vdk() != 0f)
+			if (element.SpecifyWidth != 0f)
 			{
-				writer.z0ldk(z0lvj, element.z0vdk());
+				writer.z0ldk(z0lvj, element.SpecifyWidth);
 			}
 			writer.z0ldk(z0thj, ((RenraNia.Writer.Dom.XTextFieldElementBase)element).GetStartText());
 			if (element.StyleIndex != -1)
 			{
 				writer.z0ldk(z0agj, element.StyleIndex);
 			}
-			if (element.z0bdk() != 0)
+			if (element.TabIndex != 0)
 			{
-				writer.z0ldk(z0gjj, element.z0bdk());
+				writer.z0ldk(z0gjj, element.TabIndex);
 			}
 			if (!element.TabStop)
 			{
 				writer.z0kdk(z0bmj, element.TabStop);
 			}
-			if (element.z0ldk() != System.Drawing.StringAlignment.Center)
+			if (element.TextAlignment != System.Drawing.StringAlignment.Center)
 			{
-				writer.z0ldk(z0ckj, z0qdk(element.z0ldk()));
+				writer.z0ldk(z0ckj, z0qdk(element.TextAlignment));
 			}
 			color = element.TextColor;
 			if (color.ToArgb() != 16777215)

@@ -222,7 +222,7 @@ namespace zzz
                 string attributeName = reader.LocalName;
                 if(attributeName == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)p1).ID = p0.z0zfk(reader.Value);
                 }
                 else if(attributeName == (object)z0ptk)
                 {

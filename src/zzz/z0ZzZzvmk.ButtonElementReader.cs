@@ -18,7 +18,7 @@ namespace zzz
 				// holds the same string instance the reader returns for LocalName.
 				if (attributeName == (object)z0cgj)
 				{
-					((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0zfk(xmlReader.Value));
+					((RenraNia.Writer.Dom.XTextElement)p1).ID = p0.z0zfk(xmlReader.Value);
 				}
 				else if (attributeName == (object)z0ptk)
 				{
@@ -181,7 +181,7 @@ namespace zzz
 						}
 						else
 						{
-							p1.z0zfk(z0qdk(p0, new RenraNia.Drawing.XImageValue()));
+							p1.Image = z0qdk(p0, new RenraNia.Drawing.XImageValue());
 						}
 					}
 					else if (elementName == (object)z0mok)

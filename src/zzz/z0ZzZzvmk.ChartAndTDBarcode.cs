@@ -68,7 +68,7 @@ namespace zzz
             p0.z0ldk(z0zwj, p1.Height);
             p0.z0ldk(z0xfj, p1.z0sdk());
             p0.z0ldk(z0tzk, p1.z0fdk());
-            p0.z0ldk(z0ock, p1.z0pdk());
+            p0.z0ldk(z0ock, p1.Name);
             // Zero values are not written. The same holds for the next float value.
             if (((RenraNia.Writer.Dom.XTextObjectElement)p1).z0zfk() != 0f)
             {
@@ -179,7 +179,7 @@ namespace zzz
                 // ignored.
                 if ((object)attributeName == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)p1).ID = p0.z0zfk(reader.Value);
                 }
                 else if ((object)attributeName == (object)z0ptk)
                 {

@@ -21,7 +21,7 @@ namespace zzz
 				string name = reader.LocalName;
 				if (name == z0cgj)
 				{
-					((XTextElement)element).z0hdk(context.z0zfk(reader.Value));
+					((XTextElement)element).ID = context.z0zfk(reader.Value);
 				}
 				else if (name == z0ptk)
 				{
@@ -343,9 +343,9 @@ namespace zzz
 			{
 				writer.z0ldk(z0ptk, ((XTextElement)element).z0kdk());
 			}
-			if (element.z0kdk() != 0)
+			if (element.BarcodeType != 0)
 			{
-				writer.z0ldk(z0zoj, z0qdk(element.z0kdk()));
+				writer.z0ldk(z0zoj, z0qdk(element.BarcodeType));
 			}
 			if (element.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)
 			{
@@ -363,9 +363,9 @@ namespace zzz
 			writer.z0ldk(z0gbk, element.z0ddk());
 			// The error correction level is omitted when it equals 1, and the vertical alignment
 			// when it equals 2, so readers must treat those as the defaults.
-			if ((int)element.z0zfk() != 1)
+			if ((int)element.ErroeCorrectionLevel != 1)
 			{
-				writer.z0ldk(z0jej, z0qdk(element.z0zfk()));
+				writer.z0ldk(z0jej, z0qdk(element.ErroeCorrectionLevel));
 			}
 			writer.z0ldk(z0qmk, element.z0odk());
 			writer.z0ldk(z0zwj, element.Height);

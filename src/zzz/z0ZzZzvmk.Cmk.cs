@@ -55,7 +55,7 @@ string name=reader.LocalName;
 if(name==z0ptk)
 element.z0kdk( z0ZzZzcmk.z0jdk( reader.Value ));
 else if(name==z0cgj)
-element.z0hdk(context.z0zfk( reader.Value ));
+element.ID = context.z0zfk( reader.Value );
 else if(name == z0agj)
 element.StyleIndex=z0ZzZzcmk.z0jdk( reader.Value );}
 // MoveToElement returns from the attributes to the element node, which IsEmptyElement needs.

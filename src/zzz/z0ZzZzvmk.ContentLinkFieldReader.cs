@@ -26,7 +26,7 @@ namespace zzz
                 // must be the same instances the reader hands back as LocalName.
                 if (name == (object)z0cgj)
                 {
-                    p1.z0hdk(p0.z0zfk(reader.Value));
+                    p1.ID = p0.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0ptk)
                 {

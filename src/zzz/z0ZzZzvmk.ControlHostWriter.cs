@@ -49,9 +49,9 @@ namespace zzz
             {
                 writer.z0kdk(z0unj, element.z0ydk());
             }
-            if (element.z0sdk() == false)
+            if (element.EnableViewState == false)
             {
-                writer.z0kdk(z0bdj, element.z0sdk());
+                writer.z0kdk(z0bdj, element.EnableViewState);
             }
             writer.z0ldk(z0gbk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ddk());
             writer.z0ldk(z0qmk, element.z0odk());
@@ -71,7 +71,7 @@ namespace zzz
             {
                 writer.z0ldk(z0iak, element.OffsetY);
             }
-            writer.z0ldk(z0okj, element.z0edk());
+            writer.z0ldk(z0okj, element.OptionsPropertyName);
             if (element.PrintVisibility != 0)
             {
                 writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(element.PrintVisibility));
@@ -97,7 +97,7 @@ namespace zzz
                 writer.z0ldk(z0gnj_jiejie20250110151206, z0qdk(element.VAlign));
             }
             writer.z0ldk(z0kyj, element.z0udk());
-            writer.z0ldk(z0erj, element.z0ddk());
+            writer.z0ldk(z0erj, element.ValuePropertyName);
             if (element.Visible == false)
             {
                 writer.z0kdk(z0nck, element.Visible);

@@ -22,7 +22,7 @@ namespace zzz
                 // matching no branch are ignored.
                 if (name == (object)z0cgj)
                 {
-                    ((XTextElement)element).z0hdk(reader.z0zfk(xml.Value));
+                    ((XTextElement)element).ID = reader.z0zfk(xml.Value);
                 }
                 else if (name == (object)z0ptk)
                 {

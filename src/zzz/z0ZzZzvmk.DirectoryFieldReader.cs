@@ -88,7 +88,7 @@ namespace zzz
                 }
                 else if (localName == (object)z0cgj)
                 {
-                	((XTextElement)element).z0hdk(context.z0zfk(reader.Value));
+                	((XTextElement)element).ID = context.z0zfk(reader.Value);
                 }
                 else if (localName == (object)z0ptk)
                 {
@@ -159,7 +159,7 @@ namespace zzz
                 }
                 else if (localName == (object)z0imk)
                 {
-                	element.z0fdk(context.z0zfk(reader.Value));
+                	element.DefaultValue = context.z0zfk(reader.Value);
                 }
                 else if (localName == (object)z0zpj)
                 {
@@ -245,7 +245,7 @@ namespace zzz
                 }
                 else if (localName == (object)z0ock)
                 {
-                	element.z0gdk(context.z0zfk(reader.Value));
+                	element.Name = context.z0zfk(reader.Value);
                 }
                 else if (localName == (object)z0wrj)
                 {
@@ -277,7 +277,7 @@ namespace zzz
                 }
                 else if (localName == (object)z0lvj)
                 {
-                	element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                	element.SpecifyWidth = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if (localName == (object)z0thj)
                 {
@@ -289,7 +289,7 @@ namespace zzz
                 }
                 else if (localName == (object)z0gjj)
                 {
-                	element.z0fdk(z0ZzZzcmk.z0jdk(reader.Value));
+                	element.TabIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
                 else if (localName == (object)z0bmj)
                 {

@@ -108,7 +108,7 @@ namespace zzz
                 }
                 else if( (object)localName == (object)z0cgj )
                 {
-                    element . z0hdk ( serializer . z0zfk ( xmlReader . Value ) ) ;
+                    element . ID = serializer . z0zfk ( xmlReader . Value ) ;
                 }
                 else if( (object)localName == (object)z0xfj )
                 {

@@ -117,7 +117,7 @@ namespace zzz
 				string name = reader.LocalName;
 				if ((object)name == (object)z0cgj)
 				{
-					p1.z0hdk(p0.z0zfk(reader.Value));
+					p1.ID = p0.z0zfk(reader.Value);
 				}
 				else if ((object)name == (object)z0ptk)
 				{

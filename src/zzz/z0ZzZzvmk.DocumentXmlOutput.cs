@@ -336,7 +336,7 @@ namespace zzz
                 string name = reader.LocalName;
                 if (object.ReferenceEquals(name, z0cgj))
                 {
-                    column.z0hdk(source.z0zfk(reader.Value));
+                    column.ID = source.z0zfk(reader.Value);
                 }
                 else if (object.ReferenceEquals(name, z0agj))
                 {
@@ -422,22 +422,22 @@ namespace zzz
                 writer.z0ldk(z0enj, z0qdk((RenraNia.Writer.Dom.InputFieldEditStyle)settings.z0ddk()));
             }
             writer.z0ldk(z0abk_jiejie20250110151206, settings.ListValueFormatString);
-            bool saveWidth = settings.z0fdk();
+            bool saveWidth = settings.MultiSelect;
             // The flag written is the same value that was tested, so this attribute only ever
             // appears as true.
             if (saveWidth == true)
             {
-                writer.z0kdk(z0wyj, settings.z0fdk());
+                writer.z0kdk(z0wyj, settings.MultiSelect);
             }
-            writer.z0ldk(z0sak, settings.z0sdk());
-            if( settings.z0wdk())
-                writer.z0kdk(z0hik, settings.z0wdk());
-            if( settings.z0hdk())
-                writer.z0kdk(z0euj, settings.z0hdk());
+            writer.z0ldk(z0sak, settings.ListValueSeparatorChar);
+            if( settings.DynamicListItems)
+                writer.z0kdk(z0hik, settings.DynamicListItems);
+            if( settings.GetValueOrderByTime)
+                writer.z0kdk(z0euj, settings.GetValueOrderByTime);
             if( settings.MultiColumn == true)
                 writer.z0kdk(z0yrk, settings.MultiColumn);
-            if (settings.z0adk() != false)
-                writer.z0kdk(z0rmj, settings.z0adk());
+            if (settings.RepulsionForGroup != false)
+                writer.z0kdk(z0rmj, settings.RepulsionForGroup);
 
             if (settings.ListSource != null)
             {

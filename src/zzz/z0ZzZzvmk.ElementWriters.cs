@@ -313,10 +313,10 @@ namespace zzz
             writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
             writer.z0ldk(z0oik, z0ZzZzgpj<RenraNia.Writer.Dom.ElementType>.z0ldk(element.AcceptChildElementTypes2));
             writer.z0ldk(z0zej, z0qdk(element.Alignment));
-            writer.z0ldk(z0tek, element.z0tdk());
+            writer.z0ldk(z0tek, element.AutoFixFontSize);
             writer.z0ldk(z0dxk, z0qdk(element.AutoFixTextMode));
             writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode));
-            writer.z0ldk(z0iwk, element.z0jdk());
+            writer.z0ldk(z0iwk, element.BackgroundText);
             writer.z0ldk(z0kvk, element.BackgroundTextColor);
             writer.z0ldk(z0eok, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)((RenraNia.Writer.Dom.XTextFieldElementBase)element).z0udk()));
             writer.z0ldk(z0tmk_caldavel20250110151206, element.BorderColor);
@@ -342,7 +342,7 @@ namespace zzz
             writer.z0ldk(z0bvk, z0qdk((RenraNia.Writer.DCBooleanValueHasDefault)element.z0idk()));
             writer.z0ldk(z0fkj, element.LimitedInputChars);
             writer.z0ldk(z0czk, element.MaxInputLength);
-            writer.z0ldk(z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(element.z0udk()));
+            writer.z0ldk(z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(element.MoveFocusHotKey));
             writer.z0ldk(z0wrj, ((RenraNia.Writer.Dom.XTextContainerElement)element).z0edk());
             writer.z0ldk(z0gbj_caldavel20250110151206, z0qdk(element.PrintVisibility));
             writer.z0ldk(z0rbj, element.PrintVisibilityExpression);

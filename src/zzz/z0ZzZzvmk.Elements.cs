@@ -25,9 +25,9 @@ namespace zzz
            {
               writer.z0ldk( z0agj , label.StyleIndex ) ;
            }
-           if ( label.z0ldk() == false )
+           if ( label.Multiline == false )
            {
-              writer.z0ldk( z0vej , label.z0ldk() ) ;
+              writer.z0ldk( z0vej , label.Multiline ) ;
            }
            if ( (label.z0gdk() == false ) )
            {
@@ -35,31 +35,31 @@ namespace zzz
            }
            // MiddleCenter is the default and is omitted. Other alignments go through the generic
            // converter, with the same third argument used for the other enum values.
-           if ( label.z0ddk() != RenraNia.Drawing.DCContentAlignment.MiddleCenter )
+           if ( label.Alignment != RenraNia.Drawing.DCContentAlignment.MiddleCenter )
            {
-              writer.z0ldk( z0zej , z0ZzZzgpj<RenraNia.Drawing.DCContentAlignment>.z0ldk( label.z0ddk() ) );
+              writer.z0ldk( z0zej , z0ZzZzgpj<RenraNia.Drawing.DCContentAlignment>.z0ldk( label.Alignment ) );
            }
            writer.z0ldk( z0qmk , label.z0odk() ) ;
-           if ( label.z0sdk() == false )
+           if ( label.AutoSize == false )
            {
-              writer.z0ldk( z0krk , label.z0sdk() ) ;
+              writer.z0ldk( z0krk , label.AutoSize ) ;
            }
            if ( label.TitleStyleIndex != -1 )
            {
               writer.z0ldk( z0vuj , label.TitleStyleIndex );
            }
-           writer.z0ldk( z0nak , label.z0hdk() );
-           writer.z0ldk( z0ntk , label.z0kdk() );
-           if ( label.z0fdk() != RenraNia.Writer.Dom.LabelTextContactActionMode.Disable )
+           writer.z0ldk( z0nak , label.AttributeNameForContactAction );
+           writer.z0ldk( z0ntk , label.LinkTextForContactAction );
+           if ( label.ContactAction != RenraNia.Writer.Dom.LabelTextContactActionMode.Disable )
            {
-              writer.z0ldk( z0lek , z0qdk( label.z0fdk() ) ) ;
+              writer.z0ldk( z0lek , z0qdk( label.ContactAction ) ) ;
            }
            // Unlike the other flags, this one is written only when true, so its default is false.
            // EnabledTransprentEncrypt and the base z0ldk flag follow the same rule.
-           bool flag4 = label.z0zfk() ;
+           bool flag4 = label.AllowUserEditCurrentPageLabelText ;
            if ( flag4 == true )
            {
-              writer.z0ldk( z0mej , label.z0zfk() ) ;
+              writer.z0ldk( z0mej , label.AllowUserEditCurrentPageLabelText ) ;
            }
            if ( label.ContentReadonly != ContentReadonlyState.Inherit )
            {
@@ -196,7 +196,7 @@ namespace zzz
             writer.z0ldk(z0zwj, element.Height);
             writer.z0ldk(z0xfj, element.z0sdk());
             writer.z0ldk(z0tzk, element.z0fdk());
-            writer.z0ldk(z0ock, element.z0pdk());
+            writer.z0ldk(z0ock, element.Name);
             if (element.z0zfk() != 0f)
             {
                 writer.z0ldk(z0sdj, element.z0zfk());
@@ -321,9 +321,9 @@ namespace zzz
                 p0.z0ldk(z0qkj, z0qdk(p1.EnableHighlight));
             }
             p0.z0ldk(z0cgj, p1.z0mdk());
-            if (p1.z0zfk() != 0)
+            if (p1.ExpressionStyle != 0)
             {
-                p0.z0ldk(z0mrk, z0qdk(p1.z0zfk()));
+                p0.z0ldk(z0mrk, z0qdk(p1.ExpressionStyle));
             }
             if (p1.StyleIndex != -1)
             {
@@ -359,7 +359,7 @@ namespace zzz
             {
                 p0.z0ldk(z0xvk, z0qdk(p1.AutoHideMode));
             }
-            p0.z0ldk(z0iwk, ((XTextInputFieldElementBase)p1).z0jdk());
+            p0.z0ldk(z0iwk, ((XTextInputFieldElementBase)p1).BackgroundText);
             Color color = p1.BackgroundTextColor;
             // ToArgb puts alpha in the top byte, so 16777215 is 0x00FFFFFF, a fully transparent
             // white. Opaque white gives -1 and is still written.
@@ -402,7 +402,7 @@ namespace zzz
             }
             p0.z0ldk(z0gfj, p1.ContentReadonlyExpression);
             p0.z0ldk(z0dtk, p1.DataName);
-            p0.z0ldk(z0imk, p1.z0zdk());
+            p0.z0ldk(z0imk, p1.DefaultValue);
             p0.z0ldk(z0zpj, p1.DefaultValueForValueBinding);
             if (!p1.Deleteable)
             {
@@ -433,9 +433,9 @@ namespace zzz
                 p0.z0ldk(z0rsj, p1.z0edk());
             }
             p0.z0ldk(z0qmk, ((XTextContainerElement)p1).z0idk());
-            if ((int)p1.z0dsk() != 1)
+            if ((int)p1.FastInputMode != 1)
             {
-                p0.z0ldk(z0nvk, z0qdk(p1.z0dsk()));
+                p0.z0ldk(z0nvk, z0qdk(p1.FastInputMode));
             }
             p0.z0ldk(z0zwj, p1.Height);
             p0.z0ldk(z0oij, p1.z0cdk());
@@ -467,18 +467,18 @@ namespace zzz
             p0.z0ldk(z0rbj, p1.PrintVisibilityExpression);
             p0.z0ldk(z0ksj, p1.ReferencedDataName);
             p0.z0ldk(z0jik, p1.z0ydk());
-            if (p1.z0vdk() != 0f)
+            if (p1.SpecifyWidth != 0f)
             {
-                p0.z0ldk(z0lvj, p1.z0vdk());
+                p0.z0ldk(z0lvj, p1.SpecifyWidth);
             }
             p0.z0ldk(z0thj, ((XTextFieldElementBase)p1).GetStartText());
-            if (p1.z0bdk() != 0)
+            if (p1.TabIndex != 0)
             {
-                p0.z0ldk(z0gjj, p1.z0bdk());
+                p0.z0ldk(z0gjj, p1.TabIndex);
             }
-            if (!p1.z0hsk())
+            if (!p1.TabStop)
             {
-                p0.z0ldk(z0bmj, p1.z0hsk());
+                p0.z0ldk(z0bmj, p1.TabStop);
             }
             color = p1.TextColor;
             if (color.ToArgb() != 16777215)
@@ -682,19 +682,19 @@ namespace zzz
             {
                 writer.z0ldk( z0unj , ((RenraNia.Writer.Dom.XTextObjectElement)mediaElement).z0adk() );
             }
-            if ( ! mediaElement.z0kdk() )
+            if ( ! mediaElement.EnableMediaContextMenu )
             {
-                writer.z0ldk( z0twk , mediaElement.z0kdk() );
+                writer.z0ldk( z0twk , mediaElement.EnableMediaContextMenu );
             }
-            if ( ! hostElement.z0sdk() )
+            if ( ! hostElement.EnableViewState )
             {
-                writer.z0ldk( z0bdj , hostElement.z0sdk() );
+                writer.z0ldk( z0bdj , hostElement.EnableViewState );
             }
             writer.z0ldk( z0gbk , objectElement.z0ddk() );
             writer.z0ldk( z0qmk , mediaElement.z0odk() );
             writer.z0ldk( z0ikj , mediaElement.z0hdk() );
-            writer.z0ldk( z0pek , mediaElement.z0jdk() );
-            writer.z0ldk( z0iij , mediaElement.z0adk() );
+            writer.z0ldk( z0pek , mediaElement.FileName );
+            writer.z0ldk( z0iij , mediaElement.FileSystemName );
             writer.z0ldk( z0zwj , mediaElement.Height );
             // Dynamic is the default host mode and is skipped.
             bool showHost = mediaElement.HostMode != RenraNia.Writer.Dom.ObjectHostMode.Dynamic;
@@ -705,10 +705,10 @@ namespace zzz
             writer.z0ldk( z0xfj , objectElement.z0sdk() );
             writer.z0ldk( z0tzk , objectElement.z0fdk() );
             // Unlike the flags above, this one is written only when true.
-            bool showPara = mediaElement.z0ddk();
+            bool showPara = mediaElement.LoopPlay;
             if ( showPara )
             {
-                writer.z0ldk( z0yik , mediaElement.z0ddk() );
+                writer.z0ldk( z0yik , mediaElement.LoopPlay );
             }
             writer.z0ldk( z0ock , mediaElement.z0pdk() );
             // A zero value is treated as unset and is not written.
@@ -720,12 +720,12 @@ namespace zzz
             {
                 writer.z0ldk( z0iak , mediaElement.OffsetY );
             }
-            writer.z0ldk( z0okj , mediaElement.z0edk() );
+            writer.z0ldk( z0okj , mediaElement.OptionsPropertyName );
             // The stored int is cast to WindowsMediaPlayerUIMode for writing. The value 2 is
             // treated as the default and is skipped.
-            if ( (int)mediaElement.z0gdk() != 2 )
+            if ( (int)mediaElement.PlayerUIMode != 2 )
             {
-                writer.z0ldk( z0qlj , z0qdk(mediaElement.z0gdk()) );
+                writer.z0ldk( z0qlj , z0qdk(mediaElement.PlayerUIMode) );
             }
             // default of the enum is its zero value, so only nonzero visibilities are written.
             if ( mediaElement.PrintVisibility != default( RenraNia.Writer.ElementVisibility ) )
@@ -755,7 +755,7 @@ namespace zzz
                 writer.z0ldk( z0gnj_jiejie20250110151206 , z0qdk(mediaElement.VAlign) );
             }
             writer.z0ldk( z0kyj , objectElement.z0udk() );
-            writer.z0ldk( z0erj , hostElement.z0ddk() );
+            writer.z0ldk( z0erj , hostElement.ValuePropertyName );
             if ( ! mediaElement.Visible )
             {
                 writer.z0ldk( z0nck , mediaElement.Visible );

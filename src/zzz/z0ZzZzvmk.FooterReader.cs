@@ -294,7 +294,7 @@ namespace zzz
 				}
 				else if( ReferenceEquals( name, z0cgj ) )
 				{
-					element.z0hdk( serializer.z0zfk( xmlReader.Value ) );
+					element.ID = serializer.z0zfk( xmlReader.Value );
 				}
 				else if( ReferenceEquals( name, z0xfj ) )
 				{

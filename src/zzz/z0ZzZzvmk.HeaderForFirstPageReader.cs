@@ -103,7 +103,7 @@ namespace zzz
 				}
 				else if (name == (object)z0cgj)
 				{
-					element.z0hdk(serializer.z0zfk(reader.Value));
+					element.ID = serializer.z0zfk(reader.Value);
 				}
 				else if (name == (object)z0xfj)
 				{

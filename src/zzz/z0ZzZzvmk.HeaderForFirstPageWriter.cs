@@ -210,9 +210,9 @@ namespace zzz
 				p0.z0ldk ( z0fuk , p1.OutlineLevel );
 			}
 			p0.z0ldk ( z0cgj , p1.z0mdk ( ) );
-			if ( p1.z0jdk ( ) )
+			if ( p1.ResetListIndexFlag )
 			{
-				p0.z0kdk ( z0bak , p1.z0jdk ( ) );
+				p0.z0kdk ( z0bak , p1.ResetListIndexFlag );
 			}
 			XAttributeList attributes = p1.Attributes;
 			if ( attributes != null && attributes.z0isk ( ) > 0 )
@@ -453,7 +453,7 @@ namespace zzz
 						}
 						else
 						{
-							p1.z0zfk ( z0qdk ( p0 , new ListSourceInfo ( ) ) );
+							p1.ListSource = z0qdk ( p0 , new ListSourceInfo ( ) );
 						}
 					}
 					else if (elementName == ( object ) z0skj )
@@ -514,7 +514,7 @@ namespace zzz
 		internal static void z0qdk ( z0ZzZzzmk p0 , CopySourceInfo p1 )
 		{
 			p0.z0ldk ( z0ack , p1.DescPropertyName );
-			p0.z0ldk ( z0muk , p1.z0zfk () );
+			p0.z0ldk ( z0muk , p1.SourceID );
 			p0.z0ldk ( z0adj , p1.SourcePropertyName );
 			// Only false is emitted, so a missing attribute must read back as true.
 			if ( p1.IgnoreChildElements == false )

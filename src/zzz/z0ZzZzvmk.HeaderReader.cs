@@ -102,7 +102,7 @@ namespace zzz
 				}
 				else if( object.ReferenceEquals( name , z0cgj ))
 				{
-					element.z0hdk( serializer.z0zfk( reader.Value ));
+					element.ID = serializer.z0zfk( reader.Value );
 				}
 				else if( object.ReferenceEquals( name , z0xfj ))
 				{

@@ -64,7 +64,7 @@ namespace zzz
 				// ignored.
 				if(attributeName == (object)z0cgj)
 				{
-					((RenraNia.Writer.Dom.XTextElement)instance).z0hdk( reader.z0zfk( xmlReader.Value ));
+					((RenraNia.Writer.Dom.XTextElement)instance).ID = reader.z0zfk( xmlReader.Value );
 				}
 				else if(attributeName == (object)z0ptk)
 				{
@@ -72,7 +72,7 @@ namespace zzz
 				}
 				else if(attributeName == (object)z0fvj)
 				{
-					instance.z0zfk( z0ZzZzcmk.z0ldk( xmlReader.Value ) );
+					instance.LineWidth = z0ZzZzcmk.z0ldk( xmlReader.Value );
 				}
 				else if(attributeName == (object)z0rzk)
 				{
@@ -380,7 +380,7 @@ namespace zzz
 				// height, length and style fields.
 				if(attributeName == (object)z0cgj)
 				{
-					((RenraNia.Writer.Dom.XTextElement)instance).z0hdk( reader.z0zfk( xmlReader.Value ));
+					((RenraNia.Writer.Dom.XTextElement)instance).ID = reader.z0zfk( xmlReader.Value );
 				}
 				else if(attributeName == (object)z0ptk)
 				{
@@ -677,7 +677,7 @@ namespace zzz
 				}
 				else if(attributeName == (object)z0cgj)
 				{
-					instance.z0hdk( reader.z0zfk( xmlReader.Value ));
+					instance.ID = reader.z0zfk( xmlReader.Value );
 				}
 			}
 			

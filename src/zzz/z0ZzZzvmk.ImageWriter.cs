@@ -22,7 +22,7 @@ namespace zzz
             if (((XTextElement)DomImage).z0kdk() != 0)
                 writer.z0ldk(z0ptk, ((XTextElement)DomImage).z0kdk());
             writer.z0ldk(z0cgj, DomImage.z0mdk());
-            writer.z0ldk(z0ock, DomImage.z0pdk());
+            writer.z0ldk(z0ock, DomImage.Name);
 
             // Flags like this one are written only when false, so true leaves no entry. Others
             // below are written only when true, so there false leaves no entry.
@@ -50,12 +50,12 @@ namespace zzz
                 writer.z0ldk(z0iak, DomImage.OffsetY);
             }
 
-            Color color = DomImage.z0zfk();
+            Color color = DomImage.TransparentColor;
             // ToArgb puts alpha in the top byte, so 16777215 is 0x00FFFFFF, which is white with
             // zero alpha. Opaque Color.White gives -1 and is still written.
             if (color.ToArgb() != 16777215)
             {
-                writer.z0ldk(z0roj, DomImage.z0zfk());
+                writer.z0ldk(z0roj, DomImage.TransparentColor);
             }
             bool hasZOrder = DomImage.ZOrderStyle != 0;
             if (hasZOrder)
@@ -64,11 +64,11 @@ namespace zzz
                 // it.
                 writer.z0ldk(z0mqk, z0qdk(DomImage.ZOrderStyle));
             }
-            if (DomImage.z0vdk())
+            if (DomImage.AdditionShapeFixSize)
             {
-                writer.z0kdk(z0rsk, DomImage.z0vdk());
+                writer.z0kdk(z0rsk, DomImage.AdditionShapeFixSize);
             }
-            writer.z0ldk(z0uek, DomImage.z0sdk());
+            writer.z0ldk(z0uek, DomImage.Alt);
             if (DomImage.ContentReadonly != ContentReadonlyState.Inherit)
             {
                 writer.z0ldk(z0rzk, z0qdk(DomImage.ContentReadonly));
@@ -81,9 +81,9 @@ namespace zzz
             }
             writer.z0ldk(z0cik, ((XTextObjectElement)DomImage).z0kdk());
 
-            if (!DomImage.z0bdk())
+            if (!DomImage.EnableEditImageAdditionShape)
             {
-                writer.z0kdk(z0bjj, DomImage.z0bdk());
+                writer.z0kdk(z0bjj, DomImage.EnableEditImageAdditionShape);
             }
             if (DomImage.z0qdk())
             {
@@ -115,16 +115,16 @@ namespace zzz
             {
                 writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(DomImage.PrintVisibility));
             }
-            if (!DomImage.z0edk())
+            if (!DomImage.SaveContentInFile)
             {
-                writer.z0kdk(z0nlj, DomImage.z0edk());
+                writer.z0kdk(z0nlj, DomImage.SaveContentInFile);
             }
 
             if (!DomImage.z0jdk())
             {
                 writer.z0kdk( z0rrk , DomImage.z0jdk());
             }
-            writer.z0ldk(z0vqj, DomImage.z0kdk());
+            writer.z0ldk(z0vqj, DomImage.Source);
             writer.z0ldk(z0hyj, ((XTextObjectElement)DomImage).z0qdk());
 
             writer.z0ldk(z0tbj, DomImage.Title);
@@ -146,9 +146,9 @@ namespace zzz
             }
             writer.z0ldk(z0kyj, DomImage.z0udk());
 
-            if (DomImage.z0zdk() != -1)
+            if (DomImage.ValueIndexOfRepeatedImage != -1)
             {
-                writer.z0ldk(z0bsj, DomImage.z0zdk());
+                writer.z0ldk(z0bsj, DomImage.ValueIndexOfRepeatedImage);
             }
             if (!DomImage.Visible)
             {

@@ -23,7 +23,7 @@ namespace zzz
 				}
 				else if (name == (object)z0cgj)
 				{
-					((RenraNia.Writer.Dom.XTextElement)element).z0hdk(context.z0zfk(reader.Value));
+					((RenraNia.Writer.Dom.XTextElement)element).ID = context.z0zfk(reader.Value);
 				}
 				else if (name == (object)z0agj)
 				{
@@ -41,7 +41,7 @@ namespace zzz
 				}
 				else if (name == (object)z0ock)
 				{
-					element.z0gdk(context.z0zfk(reader.Value));
+					element.Name = context.z0zfk(reader.Value);
 				}
 				else if (name == (object)z0eek)
 				{
@@ -66,7 +66,7 @@ namespace zzz
 				}
 				else if (name == (object)z0lvj)
 				{
-                    element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.SpecifyWidth = z0ZzZzcmk.z0ldk(reader.Value);
 				}
 				else if (name == (object)z0oik)
 				{
@@ -106,7 +106,7 @@ namespace zzz
 				}
 				else if (name == (object)z0imk)
 				{
-					element.z0fdk(context.z0zfk(reader.Value));
+					element.DefaultValue = context.z0zfk(reader.Value);
 				}
 				else if (name == (object)z0kvk)
 				{
@@ -332,7 +332,7 @@ namespace zzz
 				}
 				else if (name == (object)z0gjj)
 				{
-					element.z0fdk(z0ZzZzcmk.z0jdk(reader.Value));
+					element.TabIndex = z0ZzZzcmk.z0jdk(reader.Value);
 				}
 				else if (name == (object)z0yqk)
 				{

@@ -69,7 +69,7 @@ namespace zzz
 				// that name.
 				if (name == (object)z0cgj)
 				{
-					((RenraNia.Writer.Dom.XTextElement)element).z0hdk(reader.z0zfk(xml.Value));
+					((RenraNia.Writer.Dom.XTextElement)element).ID = reader.z0zfk(xml.Value);
 				}
 				else if (name == (object)z0ptk)
 				{
@@ -107,7 +107,7 @@ namespace zzz
 				}
 				else if (name == (object)z0vuj)
 				{
-					element.z0zfk(z0ZzZzcmk.z0jdk(xml.Value));
+					element.TitleStyleIndex = z0ZzZzcmk.z0jdk(xml.Value);
 				}
 				else if (name == (object)z0nak)
 				{

@@ -19,7 +19,7 @@ namespace zzz
                 // attribute that matches no branch is dropped without notice.
                 if (name == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(context.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)element).ID = context.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0ptk)
                 {
@@ -293,7 +293,7 @@ namespace zzz
                             // ReadElementString consumes the whole element, end tag included. It
                             // throws if the element has child elements. Invalid Base64 text makes
                             // FromBase64String throw FormatException.
-                            element.z0zfk(Convert.FromBase64String(reader.ReadElementString()));
+                            element.PreviewImageData = Convert.FromBase64String(reader.ReadElementString());
                         }
                     }
                     else if (elementName == (object)z0mnj)

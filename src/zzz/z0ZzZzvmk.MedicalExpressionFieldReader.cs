@@ -55,7 +55,7 @@ namespace zzz
                 }
                 else if (name == (object)z0cgj)
                 {
-                    ((XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                    ((XTextElement)element).ID = serializer.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0mrk)
                 {
@@ -142,7 +142,7 @@ namespace zzz
                 }
                 else if (name == (object)z0imk)
                 {
-                    element.z0fdk(serializer.z0zfk(reader.Value));
+                    element.DefaultValue = serializer.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0zpj)
                 {
@@ -263,7 +263,7 @@ namespace zzz
                 }
                 else if (name == (object)z0lvj)
                 {
-                    element.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    element.SpecifyWidth = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if (name == (object)z0thj)
                 {
@@ -271,7 +271,7 @@ namespace zzz
                 }
                 else if (name == (object)z0gjj)
                 {
-                    element.z0fdk(z0ZzZzcmk.z0jdk(reader.Value));
+                    element.TabIndex = z0ZzZzcmk.z0jdk(reader.Value);
                 }
                 else if (name == (object)z0bmj)
                 {

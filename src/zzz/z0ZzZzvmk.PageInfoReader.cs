@@ -93,7 +93,7 @@ namespace zzz
                 }
                 else if (name == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)element).ID = serializer.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0xfj)
                 {
@@ -530,7 +530,7 @@ namespace zzz
                 string name = reader.LocalName;
                 if (name == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)element).ID = serializer.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0ptk)
                 {

@@ -131,7 +131,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)p1).z0kdk());
             }
-            p0.z0ldk(z0aak, p1.z0zfk());
+            p0.z0ldk(z0aak, p1.FormatString);
             // -1 is the omitted default. Index 0 is a real value and is written.
             if (p1.StyleIndex != -1)
             {
@@ -161,9 +161,9 @@ namespace zzz
                 p0.z0kdk(z0yuj, p1.z0gdk());
             }
             // The omitted default here is 1, not 0.
-            if ((int)p1.z0jdk() != 1)
+            if ((int)p1.DisplayFormat != 1)
             {
-                p0.z0ldk(z0wgj, z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk(p1.z0jdk()));
+                p0.z0ldk(z0wgj, z0ZzZzgpj<RenraNia.Drawing.ParagraphListStyle>.z0ldk(p1.DisplayFormat));
             }
             p0.z0ldk(z0cik, p1.z0kdk());
             if (!p1.z0ydk())
@@ -188,9 +188,9 @@ namespace zzz
             {
                 p0.z0ldk(z0iak, p1.OffsetY);
             }
-            if (p1.z0hdk() != 0)
+            if (p1.PageIndexFix != 0)
             {
-                p0.z0ldk(z0cck, p1.z0hdk());
+                p0.z0ldk(z0cck, p1.PageIndexFix);
             }
             if (p1.PrintVisibility != 0)
             {

@@ -339,7 +339,7 @@ namespace zzz
                 // element type.
                 if (attributeName == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(xmlReader.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)element).ID = serializer.z0zfk(xmlReader.Value);
                 }
                 else if (attributeName == (object)z0ptk)
                 {

@@ -24,7 +24,7 @@ namespace zzz
                 // ignored.
                 if (name == (object)z0cgj)
                 {
-                    element.z0hdk(serializer.z0zfk(reader.Value));
+                    element.ID = serializer.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0ptk)
                 {

@@ -25,7 +25,7 @@ namespace zzz
 				// Unmatched attributes are ignored.
 				if (localName == (object)z0cgj)
 				{
-					((dsdom.XTextElement)element).z0hdk(reader.z0zfk(xmlReader.Value));
+					((dsdom.XTextElement)element).ID = reader.z0zfk(xmlReader.Value);
 				}
 				else if (localName == (object)z0ptk)
 				{

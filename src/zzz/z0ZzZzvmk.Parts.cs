@@ -289,8 +289,8 @@ namespace zzz
                 p0.z0ldk(z0agj, p1.StyleIndex);
             }
             p0.z0ldk(z0lvk, p1.InnerValue);
-            p0.z0ldk(z0iwk, p1.z0jdk());
-            p0.z0ldk(z0ock, p1.z0fsk());
+            p0.z0ldk(z0iwk, p1.BackgroundText);
+            p0.z0ldk(z0ock, p1.Name);
             // Enum values here are compared by their integer value, and 22 is the one left out. If
             // the enum's numbering changes, this constant must change with it. The same applies to
             // the other integer comparisons below.
@@ -311,9 +311,9 @@ namespace zzz
             p0.z0ldk(z0xoj, p1.ToolTip);
             // This is an exact float comparison, so only exactly 0 is skipped. A NaN fails the
             // test and is written.
-            if (p1.z0vdk() != 0f)
+            if (p1.SpecifyWidth != 0f)
             {
-                p0.z0ldk(z0lvj, p1.z0vdk());
+                p0.z0ldk(z0lvj, p1.SpecifyWidth);
             }
             if (p1.AcceptChildElementTypes2 != RenraNia.Writer.Dom.ElementType.All)
             {
@@ -323,9 +323,9 @@ namespace zzz
             {
                 p0.z0ldk(z0ibk, p1.UserEditable);
             }
-            if ((int)p1.z0udk() != 1)
+            if ((int)p1.MoveFocusHotKey != 1)
             {
-                p0.z0ldk(z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(p1.z0udk()));
+                p0.z0ldk(z0hej, z0ZzZzgpj<RenraNia.Writer.MoveFocusHotKeys>.z0ldk(p1.MoveFocusHotKey));
             }
             // This reads the container base's z0tdk(), not p1's own z0tdk(). The value 2 is left
             // out.
@@ -343,9 +343,9 @@ namespace zzz
                 p0.z0ldk(z0jbj, z0qdk((RenraNia.Writer.DCVisibleState)p1.z0xdk()));
             }
             // This is p1's own z0tdk(), a boolean, unlike the container read above.
-            if (!p1.z0tdk())
+            if (!p1.EnableFieldTextColor)
             {
-                p0.z0ldk(z0mlj, p1.z0tdk());
+                p0.z0ldk(z0mlj, p1.EnableFieldTextColor);
             }
             if (!p1.z0hsk())
             {
@@ -355,7 +355,7 @@ namespace zzz
             {
                 p0.z0ldk(z0nck, p1.Visible);
             }
-            p0.z0ldk(z0imk, p1.z0zdk());
+            p0.z0ldk(z0imk, p1.DefaultValue);
             System.Drawing.Color color = p1.BackgroundTextColor;
             // 16777215 is 0x00FFFFFF: alpha 0 with R, G and B at 255, the ARGB of
             // Color.Transparent. Opaque white has a ToArgb() of -1, so it is still written. The
@@ -384,17 +384,17 @@ namespace zzz
             {
                 p0.z0ldk(z0dyk, p1.AcceptTab);
             }
-            if (p1.z0qdk() != 0)
+            if (p1.AdornTextType != 0)
             {
-                p0.z0ldk(z0gqk, z0qdk(p1.z0qdk()));
+                p0.z0ldk(z0gqk, z0qdk(p1.AdornTextType));
             }
             if (p1.Alignment != 0)
             {
                 p0.z0ldk(z0zej, z0qdk(p1.Alignment));
             }
-            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0tdk())
+            if (((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).AutoFixFontSize)
             {
-                p0.z0ldk(z0tek, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0tdk());
+                p0.z0ldk(z0tek, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).AutoFixFontSize);
             }
             if (p1.AutoFixTextMode != 0)
             {
@@ -404,9 +404,9 @@ namespace zzz
             {
                 p0.z0ldk(z0xvk, z0qdk(p1.AutoHideMode));
             }
-            if (p1.z0fdk())
+            if (p1.AutoSetSpellCodeInDropdownList)
             {
-                p0.z0ldk(z0awk, p1.z0fdk());
+                p0.z0ldk(z0awk, p1.AutoSetSpellCodeInDropdownList);
             }
             if (((RenraNia.Writer.Dom.XTextFieldElementBase)p1).z0udk() != 2)
             {
@@ -438,9 +438,9 @@ namespace zzz
 
             p0.z0ldk(z0rok, p1.DefaultSelectedIndexs);
             p0.z0ldk(z0zpj, p1.DefaultValueForValueBinding);
-            if (p1.z0rdk() != 0)
+            if (p1.DefaultValueType != 0)
             {
-                p0.z0ldk(z0abj, z0qdk(p1.z0rdk()));
+                p0.z0ldk(z0abj, z0qdk(p1.DefaultValueType));
             }
             p0.z0ldk(z0vtj, p1.EditorControlTypeName);
             p0.z0ldk(z0uck, p1.ElementIDForEditableDependent);
@@ -454,30 +454,30 @@ namespace zzz
             {
                 p0.z0ldk(z0itj, z0qdk(p1.EnablePermission));
             }
-            if (!p1.z0zfk())
+            if (!p1.EnableUserEditInnerValue)
             {
-                p0.z0ldk(z0uwk, p1.z0zfk());
+                p0.z0ldk(z0uwk, p1.EnableUserEditInnerValue);
             }
             if (!p1.EnableValueValidate)
             {
                 p0.z0ldk(z0rnj, p1.EnableValueValidate);
             }
-            if (p1.z0ldk())
+            if (p1.EnabledTransprentEncrypt)
             {
-                p0.z0ldk(z0jfj, p1.z0ldk());
+                p0.z0ldk(z0jfj, p1.EnabledTransprentEncrypt);
             }
             p0.z0ldk(z0gbk, ((RenraNia.Writer.Dom.XTextContainerElement)p1).z0cdk());
             if (p1.z0edk())
             {
                 p0.z0ldk(z0rsj, p1.z0edk());
             }
-            if ((int)p1.z0dsk() != 1)
+            if ((int)p1.FastInputMode != 1)
             {
-                p0.z0ldk(z0nvk, z0qdk(p1.z0dsk()));
+                p0.z0ldk(z0nvk, z0qdk(p1.FastInputMode));
             }
-            if ((int)p1.z0ydk() != 1)
+            if ((int)p1.FormButtonStyle != 1)
             {
-                p0.z0ldk(z0nhj, z0qdk(p1.z0ydk()));
+                p0.z0ldk(z0nhj, z0qdk(p1.FormButtonStyle));
             }
             if (p1.HiddenPrintWhenEmpty)
             {
@@ -512,17 +512,17 @@ namespace zzz
             p0.z0ldk(z0dtk, p1.DataName);
             p0.z0ldk(z0ksj, p1.ReferencedDataName);
             p0.z0ldk(z0jik, ((RenraNia.Writer.Dom.XTextInputFieldElementBase)p1).z0ydk());
-            if ((int)p1.z0ddk() != 2)
+            if ((int)p1.ShowFormButton != 2)
             {
-                p0.z0ldk(z0snk, z0qdk(p1.z0ddk()));
+                p0.z0ldk(z0snk, z0qdk(p1.ShowFormButton));
             }
-            if ((int)p1.z0gdk() != 2)
+            if ((int)p1.ShowInputFieldStateTag != 2)
             {
-                p0.z0ldk(z0lsj, z0qdk(p1.z0gdk()));
+                p0.z0ldk(z0lsj, z0qdk(p1.ShowInputFieldStateTag));
             }
-            if (p1.z0bdk() != 0)
+            if (p1.TabIndex != 0)
             {
-                p0.z0ldk(z0gjj, p1.z0bdk());
+                p0.z0ldk(z0gjj, p1.TabIndex);
             }
             if (p1.TransparentEncryptMode != 0)
             {

@@ -19,7 +19,7 @@ namespace zzz
                 string attributeName = reader.LocalName;
                 if (attributeName == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(context.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)element).ID = context.z0zfk(reader.Value);
                 }
                 else if (attributeName == (object)z0ptk)
                 {

@@ -37,7 +37,7 @@ namespace zzz
                 }
                 else if (attrName == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)p1).ID = p0.z0zfk(reader.Value);
                 }
                 else if (attrName == (object)z0ptk)
                 {
@@ -60,7 +60,7 @@ namespace zzz
                     // cast calls bind to XTextObjectElement's members. If the radio-box type hides
                     // one of those names, adding or removing a cast changes which method runs. The
                     // same applies at 87, 127, 139 and 147.
-                    p1.z0zfk(p0.z0zfk(reader.Value));
+                    p1.CheckValue = p0.z0zfk(reader.Value);
                 }
                 else if (attrName == (object)z0agj)
                 {
@@ -72,7 +72,7 @@ namespace zzz
                 }
                 else if (attrName == (object)z0ctj)
                 {
-                    p1 .z0ldk (p0.z0zfk(reader.Value));
+                    p1 .Caption = p0.z0zfk(reader.Value);
                 }
                 else if (attrName == (object)z0hyj)
                 {
@@ -156,7 +156,7 @@ namespace zzz
                 }
                 else if (attrName == (object)z0vej)
                 {
-                    p1 .z0ldk (System .Xml .XmlConvert .ToBoolean (reader .Value ));
+                    p1 .Multiline = System .Xml .XmlConvert .ToBoolean (reader .Value );
                 }
                 else if (attrName == (object)z0sdj)
                 {

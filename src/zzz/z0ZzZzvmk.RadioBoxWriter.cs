@@ -42,7 +42,7 @@ namespace zzz
 			writer.z0ldk(z0zwj, element.Height);
 			writer.z0ldk(z0xfj, element.z0sdk());
 			writer.z0ldk(z0tzk, element.z0fdk());
-			writer.z0ldk(z0ock, element.z0pdk());
+			writer.z0ldk(z0ock, element.Name);
 			if (element.z0zfk() != 0f)
 			{
 				writer.z0ldk(z0sdj, element.z0zfk());
@@ -152,12 +152,12 @@ namespace zzz
 			{
 				writer.z0ldk(z0ptk, ((RenraNia.Writer.Dom.XTextElement)element).z0kdk());
 			}
-			writer.z0ldk(z0ock, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0pdk());
-			if (element.z0hdk())
+			writer.z0ldk(z0ock, ((RenraNia.Writer.Dom.XTextObjectElement)element).Name);
+			if (element.Checked)
 			{
-				writer.z0kdk(z0jek, element.z0hdk());
+				writer.z0kdk(z0jek, element.Checked);
 			}
-			writer.z0ldk(z0ftk, element.z0zdk());
+			writer.z0ldk(z0ftk, element.CheckValue);
 			if (element.StyleIndex != -1)
 			{
 				writer.z0ldk(z0agj, element.StyleIndex);
@@ -166,11 +166,11 @@ namespace zzz
 			{
 				writer.z0ldk(z0lhj, z0qdk((RenraNia.Writer.Dom.CheckBoxVisualStyle)element.z0ask()));
 			}
-			writer.z0ldk(z0ctj, element.z0kdk());
+			writer.z0ldk(z0ctj, element.Caption);
 			writer.z0ldk(z0hyj, element.z0qdk());
-			if (element.z0adk())
+			if (element.AutoHeightForMultiline)
 			{
-				writer.z0kdk(z0syj, element.z0adk());
+				writer.z0kdk(z0syj, element.AutoHeightForMultiline);
 			}
 			if (element.z0dsk())
 			{
@@ -180,35 +180,35 @@ namespace zzz
 			{
 				writer.z0kdk(z0txk, element.z0ssk());
 			}
-			if (element.z0hsk() != System.Drawing.StringAlignment.Center)
+			if (element.CaptionAlign != System.Drawing.StringAlignment.Center)
 			{
-				writer.z0ldk(z0vaj, z0qdk(element.z0hsk()));
+				writer.z0ldk(z0vaj, z0qdk(element.CaptionAlign));
 			}
 			if (element.z0pdk())
 			{
 				writer.z0kdk(z0ztk, element.z0pdk());
 			}
-			if (!element.z0cdk())
+			if (!element.CheckAlignLeft)
 			{
-				writer.z0kdk(z0qtk, element.z0cdk());
+				writer.z0kdk(z0qtk, element.CheckAlignLeft);
 			}
-			if (!element.z0ddk())
+			if (!element.CheckBoxVisible)
 			{
-				writer.z0kdk(z0qtj, element.z0ddk());
+				writer.z0kdk(z0qtj, element.CheckBoxVisible);
 			}
 			// 7 is the default render visibility, so that value is omitted.
-			if ((int)element.z0udk() != 7)
+			if ((int)element.CheckboxVisibility != 7)
 			{
-				writer.z0ldk(z0epk, z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0ldk(element.z0udk()));
+				writer.z0ldk(z0epk, z0ZzZzgpj<RenraNia.Drawing.RenderVisibility>.z0ldk(element.CheckboxVisibility));
 			}
 			if (element.ContentReadonly != RenraNia.Writer.ContentReadonlyState.Inherit)
 			{
 				writer.z0ldk(z0rzk, z0qdk(element.ContentReadonly));
 			}
 			writer.z0ldk(z0dtk, element.DataName);
-			if (element.z0sdk())
+			if (element.DefaultCheckedForValueBinding)
 			{
-				writer.z0kdk(z0vrk, element.z0sdk());
+				writer.z0kdk(z0vrk, element.DefaultCheckedForValueBinding);
 			}
 			writer.z0ldk(z0cik, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0kdk());
 			if (element.EnableHighlight != RenraNia.Writer.EnableState.Enabled)
@@ -224,9 +224,9 @@ namespace zzz
 			writer.z0ldk(z0zwj, element.Height);
 			writer.z0ldk(z0xfj, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0sdk());
 			writer.z0ldk(z0tzk, ((RenraNia.Writer.Dom.XTextObjectElement)element).z0fdk());
-			if (element.z0jdk())
+			if (element.Multiline)
 			{
-				writer.z0kdk(z0vej, element.z0jdk());
+				writer.z0kdk(z0vej, element.Multiline);
 			}
 			if (element.z0zfk() != 0f)
 			{
@@ -236,24 +236,24 @@ namespace zzz
 			{
 				writer.z0ldk(z0iak, element.OffsetY);
 			}
-			writer.z0ldk(z0jvk, element.z0ydk());
-			writer.z0ldk(z0qsk, element.z0rdk());
+			writer.z0ldk(z0jvk, element.PrintTextForChecked);
+			writer.z0ldk(z0qsk, element.PrintTextForUnChecked);
 			if (element.PrintVisibility != 0)
 			{
 				writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(element.PrintVisibility));
 			}
-			if (element.z0tdk() != 0)
+			if (element.PrintVisibilityWhenUnchecked != 0)
 			{
-				writer.z0ldk(z0dwj, z0qdk(element.z0tdk()));
+				writer.z0ldk(z0dwj, z0qdk(element.PrintVisibilityWhenUnchecked));
 			}
 			if (element.z0bdk_jiejie20250110151206())
 			{
 				writer.z0kdk(z0kwj, element.z0bdk_jiejie20250110151206());
 			}
 			writer.z0ldk(z0ksj, element.z0odk());
-			if (element.z0idk())
+			if (element.Requried)
 			{
-				writer.z0kdk(z0fnk, element.z0idk());
+				writer.z0kdk(z0fnk, element.Requried);
 			}
 			writer.z0ldk(z0xoj, element.z0ldk());
 			if (((RenraNia.Writer.Dom.XTextObjectElement)element).z0rdk() != 0)
@@ -277,7 +277,7 @@ namespace zzz
 				z0qdk(writer, attributes);
 				writer.z0gdk();
 			}
-			if (element.z0fdk() != null)
+			if (element.UserTrace != null)
 			{
 				RenraNia.Writer.Security.UserHistoryInfoList histories = element.UserTrace;
 				int count = histories.Count;

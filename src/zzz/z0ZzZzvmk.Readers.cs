@@ -33,7 +33,7 @@ namespace zzz
                 string name = reader.LocalName;
                 if (name == (object)z0cgj)
                 {
-                    element.z0hdk(source.z0zfk(reader.Value));
+                    element.ID = source.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0ptk)
                 {
@@ -368,7 +368,7 @@ namespace zzz
                 string name = reader.LocalName;
                 if (name == (object)z0cgj)
                 {
-                    ((XTextElement)obj).z0hdk(source.z0zfk(reader.Value));
+                    ((XTextElement)obj).ID = source.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0ptk)
                 {
@@ -380,7 +380,7 @@ namespace zzz
                 }
                 else if (name == (object)z0ftk)
                 {
-                    obj.z0zfk(source.z0zfk(reader.Value));
+                    obj.CheckValue = source.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0opj)
                 {
@@ -400,7 +400,7 @@ namespace zzz
                 }
                 else if (name == (object)z0ctj)
                 {
-                    obj.z0ldk(source.z0zfk(reader.Value));
+                    obj.Caption = source.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0jek)
                 {
@@ -488,7 +488,7 @@ namespace zzz
                 }
                 else if (name == (object)z0vej)
                 {
-                    obj.z0ldk(XmlConvert.ToBoolean(reader.Value));
+                    obj.Multiline = XmlConvert.ToBoolean(reader.Value);
                 }
                 else if (name == (object)z0sdj)
                 {
@@ -701,7 +701,7 @@ namespace zzz
                 string name = reader.LocalName;
                 if (name == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(source.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)element).ID = source.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0ptk)
                 {
@@ -986,7 +986,7 @@ namespace zzz
                 }
                 else if (name == (object)z0cgj)
                 {
-                    p1.z0hdk(source.z0zfk(reader.Value));
+                    p1.ID = source.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0ptk)
                 {
@@ -1114,7 +1114,7 @@ namespace zzz
                 }
                 else if (name == (object)z0lgj)
                 {
-                    p1.z0ldk(XmlConvert.ToBoolean(reader.Value));
+                    p1.NewPage = XmlConvert.ToBoolean(reader.Value);
                 }
                 else if (name == (object)z0wrj)
                 {
@@ -1142,7 +1142,7 @@ namespace zzz
                 }
                 else if (name == (object)z0tbj)
                 {
-                    p1.z0zfk(source.z0zfk(reader.Value));
+                    p1.Title = source.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0xoj)
                 {
@@ -1360,7 +1360,7 @@ namespace zzz
                 }
                 else if (name == (object)z0tbj)
                 {
-                    subDocElement.z0zfk(source.z0zfk(reader.Value));
+                    subDocElement.Title = source.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0syk)
                 {
@@ -1380,7 +1380,7 @@ namespace zzz
                 }
                 else if (name == (object)z0cgj)
                 {
-                    subDocElement.z0hdk(source.z0zfk(reader.Value));
+                    subDocElement.ID = source.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0rzk)
                 {

@@ -46,7 +46,7 @@ namespace zzz
                 string AttributeString = r.LocalName;
                 if (AttributeString == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)p1).z0hdk(p0.z0zfk(r.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)p1).ID = p0.z0zfk(r.Value);
                 }
                 else if (AttributeString == (object)z0ptk)
                 {

@@ -76,7 +76,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ijj, p1.z0zfk());
             }
-            p0.z0ldk(z0ock, p1.z0pdk());
+            p0.z0ldk(z0ock, p1.Name);
             if (p1.z0zfk() != 0f)
             {
                 p0.z0ldk(z0sdj, p1.z0zfk());
@@ -330,7 +330,7 @@ namespace zzz
             {
                 p0.z0ldk(z0ptk, ((XTextElement) p1).z0kdk());
             }
-            p0.z0ldk(z0ock, p1.z0zfk());
+            p0.z0ldk(z0ock, p1.Name);
             flag2 = p1.StyleIndex != -1;
             if (flag2)
             {
@@ -376,9 +376,9 @@ namespace zzz
             }
             p0.z0ldk(z0uck, p1.ElementIDForEditableDependent);
             p0.z0ldk(z0cik, p1.EmitDataFieldName);
-            if (p1.z0qdk())
+            if (p1.EnableCollapse)
             {
-                p0.z0kdk(z0jak, p1.z0qdk());
+                p0.z0kdk(z0jak, p1.EnableCollapse);
             }
             if (p1.EnablePermission != DCBooleanValue.Inherit)
             {
@@ -389,33 +389,33 @@ namespace zzz
             {
                 p0.z0kdk(z0rnj, p1.EnableValueValidate);
             }
-            if (p1.z0gdk())
+            if (p1.EnabledTransprentEncrypt)
             {
-                p0.z0kdk(z0jfj, p1.z0gdk());
+                p0.z0kdk(z0jfj, p1.EnabledTransprentEncrypt);
             }
             p0.z0ldk(z0gbk, p1.z0cdk());
             p0.z0ldk(z0qmk, ((XTextContainerElement) p1).z0idk());
-            if (!p1.z0ddk())
+            if (!p1.ExpendForDataBinding)
             {
-                p0.z0kdk(z0toj, p1.z0ddk());
+                p0.z0kdk(z0toj, p1.ExpendForDataBinding);
             }
             // This compares ARGB integers rather than Color values, so a colour built from Gray's
             // numbers counts as the default and is left out, just like Color.Gray itself.
-            if (p1.z0jdk().ToArgb() != Color.Gray.ToArgb())
+            if (p1.ForeColorForCollapsed.ToArgb() != Color.Gray.ToArgb())
             {
-                p0.z0ldk(z0baj, p1.z0jdk());
+                p0.z0ldk(z0baj, p1.ForeColorForCollapsed);
             }
             if (p1.HiddenPrintWhenEmpty)
             {
                 p0.z0kdk(z0lwj, p1.HiddenPrintWhenEmpty);
             }
-            if (p1.z0kdk())
+            if (p1.InsertEmptyPageForNewPage)
             {
-                p0.z0kdk(z0ngj, p1.z0kdk());
+                p0.z0kdk(z0ngj, p1.InsertEmptyPageForNewPage);
             }
-            if (p1.z0wdk())
+            if (p1.IsCollapsed)
             {
-                p0.z0kdk(z0shj, p1.z0wdk());
+                p0.z0kdk(z0shj, p1.IsCollapsed);
             }
             p0.z0ldk(z0xfj, p1.JavaScriptForClick);
             p0.z0ldk(z0tzk, p1.JavaScriptForDoubleClick);
@@ -424,9 +424,9 @@ namespace zzz
             {
                 p0.z0ldk(z0czk, p1.MaxInputLength);
             }
-            if (p1.z0rdk())
+            if (p1.NewPage)
             {
-                p0.z0kdk(z0lgj, p1.z0rdk());
+                p0.z0kdk(z0lgj, p1.NewPage);
             }
             if (((XTextContainerElement) p1).z0edk() != 0)
             {
@@ -442,9 +442,9 @@ namespace zzz
             {
                 p0.z0ldk(z0syk, ((XTextContentElement) p1).z0kdk());
             }
-            if (p1.z0sdk() != 0f)
+            if (p1.SpecifyHeight != 0f)
             {
-                p0.z0ldk(z0fqk, p1.z0sdk());
+                p0.z0ldk(z0fqk, p1.SpecifyHeight);
             }
             p0.z0ldk(z0tbj, p1.z0edk());
             p0.z0ldk(z0xoj, p1.ToolTip);

@@ -8,27 +8,27 @@ namespace zzz
         /// </summary>
         internal static void z0qdk(z0ZzZzzmk writer, RenraNia.Drawing.XFontValue font)
         {
-            if (font.z0qdk())
+            if (font.Bold)
             {
-                writer.z0kdk(z0omj, font.z0qdk());
+                writer.z0kdk(z0omj, font.Bold);
             }
-            if (font.z0ydk())
+            if (font.Italic)
             {
-                writer.z0kdk(z0jck, font.z0ydk());
+                writer.z0kdk(z0jck, font.Italic);
             }
-            writer.z0ldk(z0ock, font.z0edk());
+            writer.z0ldk(z0ock, font.Name);
             // This is an exact float comparison, so 9.0001 is written.
-            if (font.z0tdk() != 9f)
+            if (font.Size != 9f)
             {
-                writer.z0ldk(z0cbj, font.z0tdk());
+                writer.z0ldk(z0cbj, font.Size);
             }
-            if (font.z0jdk())
+            if (font.Underline)
             {
-                writer.z0kdk(z0gsk, font.z0jdk());
+                writer.z0kdk(z0gsk, font.Underline);
             }
-            if (font.z0adk())
+            if (font.Strikeout)
             {
-                writer.z0kdk(z0ryj, font.z0adk());
+                writer.z0kdk(z0ryj, font.Strikeout);
             }
             if (font.Unit != System.Drawing.GraphicsUnit.Point)
             {
@@ -59,7 +59,7 @@ namespace zzz
                 // attribute is silently ignored.
                 if (attributeName == (object)z0cgj)
                 {
-                    ((RenraNia.Writer.Dom.XTextElement)element).z0hdk(serializer.z0zfk(reader.Value));
+                    ((RenraNia.Writer.Dom.XTextElement)element).ID = serializer.z0zfk(reader.Value);
                 }
                 else if (attributeName == (object)z0ptk)
                 {

@@ -363,7 +363,7 @@ namespace zzz
                 string name = xmlReader.LocalName ;
                 if( object.ReferenceEquals( name , z0cgj ) )
                 {
-                    element.z0hdk( reader.z0zfk( xmlReader.Value ) ) ;
+                    element.ID = reader.z0zfk( xmlReader.Value ) ;
                 }
                 else if( object.ReferenceEquals( name , z0ptk ) )
                 {
@@ -459,7 +459,7 @@ namespace zzz
                 string name = xmlReader.LocalName ;
                 if( object.ReferenceEquals( name , z0cgj ) )
                 {
-                    bookmark.z0hdk( reader.z0zfk( xmlReader.Value ) ) ;
+                    bookmark.ID = reader.z0zfk( xmlReader.Value ) ;
                 }
                 else if( object.ReferenceEquals( name , z0ptk ) )
                 {

@@ -26,7 +26,7 @@ public static partial class z0ZzZzvmk
 				// LocalName. An equal but separately built string never matches, and an unmatched
 				// attribute is ignored.
 				if (name == (object)z0cgj )
-					((RenraNia.Writer.Dom.XTextElement)element).z0hdk( context.z0zfk( reader.Value ) );
+					((RenraNia.Writer.Dom.XTextElement)element).ID = context.z0zfk( reader.Value );
 				else if (name == (object)z0ptk )
 					((RenraNia.Writer.Dom.XTextElement)element).z0kdk( z0ZzZzcmk.z0jdk( reader.Value ) );
 				else if (name == (object)z0rzk )
@@ -329,9 +329,9 @@ public static partial class z0ZzZzvmk
 			{
 				context.z0ldk ( z0gbj_jiejie20250110151206, z0qdk(element.PrintVisibility));
 			}
-			if ( !element.z0ldk () )
+			if ( !element.ShowText )
 			{
-				context.z0kdk ( z0fik , element.z0ldk());
+				context.z0kdk ( z0fik , element.ShowText);
 			}
 			if ( ((RenraNia.Writer.Dom.XTextLabelElementBase)element).z0ldk () )
 			{
@@ -343,9 +343,9 @@ public static partial class z0ZzZzvmk
 				context.z0ldk ( z0agj , element.StyleIndex );
 			}
 			context.z0ldk ( z0xsk , element.Text );
-			if ( element.z0zfk() != System.Drawing.StringAlignment.Center )
+			if ( element.TextAlignment != System.Drawing.StringAlignment.Center )
 			{
-				context.z0ldk ( z0ckj , z0qdk ( element.z0zfk() ) );
+				context.z0ldk ( z0ckj , z0qdk ( element.TextAlignment ) );
 			}
 			context.z0ldk ( z0xoj , ((RenraNia.Writer.Dom.XTextObjectElement)element).z0ldk());
 			if ( element.z0rdk() != 0 )

@@ -114,11 +114,11 @@ namespace zzz
                 }
                 else if (name == (object)z0fqk)
                 {
-                    row.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    row.SpecifyHeight = z0ZzZzcmk.z0ldk(reader.Value);
                 }
                 else if (name == (object)z0cgj)
                 {
-                    row.z0hdk(source.z0zfk(reader.Value));
+                    row.ID = source.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0qmk)
                 {
@@ -714,10 +714,10 @@ namespace zzz
             writer.z0ldk(z0cgj, ((XTextElement)element).z0mdk());
             if (element.StyleIndex != -1) { writer.z0ldk(z0agj, element.StyleIndex); }
             writer.z0ldk(z0qmk, ((XTextContainerElement)element).z0idk());
-            if (element.z0sdk()) { writer.z0kdk(z0hmk, element.z0sdk()); }
+            if (element.CompressOwnerLineSpacing) { writer.z0kdk(z0hmk, element.CompressOwnerLineSpacing); }
             if (!element.Deleteable) { writer.z0kdk(z0yuj, element.Deleteable); }
-            if (!element.z0idk()) { writer.z0kdk(z0jhj, element.z0idk()); }
-            if (!element.z0hsk()) { writer.z0kdk(z0rkj, element.z0hsk()); }
+            if (!element.AllowUserToResizeColumns) { writer.z0kdk(z0jhj, element.AllowUserToResizeColumns); }
+            if (!element.AllowUserToResizeRows) { writer.z0kdk(z0rkj, element.AllowUserToResizeRows); }
             if (element.LeftIndent != 0f) { writer.z0ldk(z0ndk, element.LeftIndent); }
             if (element.AcceptChildElementTypes2 != ElementType.All)
             {
@@ -731,10 +731,10 @@ namespace zzz
             {
                 writer.z0ldk(z0zej, z0qdk((DCTableAlignment)element.z0cdk()));
             }
-            if (element.z0edk()) { writer.z0kdk(z0hbj, element.z0edk()); }
-            if (!element.z0ddk()) { writer.z0kdk(z0mdk, element.z0ddk()); }
-            if (!element.z0tdk()) { writer.z0kdk(z0cwj, element.z0tdk()); }
-            if (element.z0qdk()) { writer.z0kdk(z0jij, element.z0qdk()); }
+            if (element.AllowReBindingDataSource) { writer.z0kdk(z0hbj, element.AllowReBindingDataSource); }
+            if (!element.AllowUserDeleteRow) { writer.z0kdk(z0mdk, element.AllowUserDeleteRow); }
+            if (!element.AllowUserInsertRow) { writer.z0kdk(z0cwj, element.AllowUserInsertRow); }
+            if (element.AllowUserToResizeEvenInFormViewMode) { writer.z0kdk(z0jij, element.AllowUserToResizeEvenInFormViewMode); }
             if (element.AutoFixTextMode != 0) { writer.z0ldk(z0dxk, z0qdk(element.AutoFixTextMode)); }
             if (element.AutoHideMode != 0) { writer.z0ldk(z0xvk, z0qdk(element.AutoHideMode)); }
             if (element.BringoutToSave) { writer.z0kdk(z0ayk, element.BringoutToSave); }
@@ -752,7 +752,7 @@ namespace zzz
             if (element.EnableValueValidate) { writer.z0kdk(z0rnj, element.EnableValueValidate); }
             writer.z0ldk(z0gbk, ((XTextContainerElement)element).z0cdk());
             if (element.HiddenPrintWhenEmpty) { writer.z0kdk(z0lwj, element.HiddenPrintWhenEmpty); }
-            if (!element.z0mdk()) { writer.z0kdk(z0egj, element.z0mdk()); }
+            if (!element.HoldWholeLine) { writer.z0kdk(z0egj, element.HoldWholeLine); }
             writer.z0ldk(z0xfj, element.JavaScriptForClick);
             writer.z0ldk(z0tzk, element.JavaScriptForDoubleClick);
             writer.z0ldk(z0fkj, element.LimitedInputChars);
@@ -765,15 +765,15 @@ namespace zzz
             }
             writer.z0ldk(z0rbj, element.PrintVisibilityExpression);
             writer.z0ldk(z0ksj, element.ReferencedDataName);
-            if ((int)element.z0gsk() != 2)
+            if ((int)element.ShowCellNoneBorder != 2)
             {
-                writer.z0ldk(z0cwk, z0qdk(element.z0gsk()));
+                writer.z0ldk(z0cwk, z0qdk(element.ShowCellNoneBorder));
             }
-            if (element.z0ask() != 0)
+            if (element.SubfieldMode != 0)
             {
-                writer.z0ldk(z0fpj, z0qdk(element.z0ask()));
+                writer.z0ldk(z0fpj, z0qdk(element.SubfieldMode));
             }
-            if (element.z0lsk() != 1) { writer.z0ldk(z0oek, element.z0lsk()); }
+            if (element.SubfieldNumber != 1) { writer.z0ldk(z0oek, element.SubfieldNumber); }
             writer.z0ldk(z0xoj, element.ToolTip);
             if (element.TransparentEncryptMode != 0) { writer.z0ldk(z0yqk, z0qdk(element.TransparentEncryptMode)); }
             if (element.UserFlags != 0) { writer.z0ldk(z0dvk, element.UserFlags); }
@@ -838,7 +838,7 @@ namespace zzz
                 z0qdk(writer, propertyExpressions);
                 writer.z0gdk();
             }
-            XTextElementList rows = element.z0fdk();
+            XTextElementList rows = element.Rows;
             if (rows != null && rows.z0isk() > 0)
             {
                 writer.z0kdk(z0daj);

@@ -60,7 +60,7 @@ namespace zzz
                 {
                     // String-valued attributes go through source.z0zfk rather than using
                     // reader.Value directly.
-                    cell.z0hdk(source.z0zfk(reader.Value));
+                    cell.ID = source.z0zfk(reader.Value);
                 }
                 else if (name == (object)z0vbk)
                 {

@@ -40,7 +40,7 @@ namespace zzz
                 }
                 else if (_attName == (object)z0cgj)
                 {
-                    table.z0hdk( reader.z0zfk( _xmlReader.Value));
+                    table.ID = reader.z0zfk( _xmlReader.Value);
                 }
                 else if (_attName == (object)z0agj)
                 {
@@ -486,7 +486,7 @@ namespace zzz
                 // constants must be the reader's own string instances.
                 if (localName == (object)z0cgj)
                 {
-                    element.z0hdk( reader.z0zfk( xmlReader.Value));
+                    element.ID = reader.z0zfk( xmlReader.Value);
                 }
                 else if (localName == (object)z0ptk)
                 {

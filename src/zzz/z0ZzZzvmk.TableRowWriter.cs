@@ -24,9 +24,9 @@ public static partial class z0ZzZzvmk
             writer.z0ldk(z0ptk, ((XTextElement)element).z0kdk());
         }
 
-        if (element.z0kdk() != 1F)
+        if (element.LineWidth != 1F)
         {
-            writer.z0ldk(z0fvj, element.z0kdk());
+            writer.z0ldk(z0fvj, element.LineWidth);
         }
 
         var hasContentReadonly = element.ContentReadonly != ContentReadonlyState.Inherit;
@@ -57,14 +57,14 @@ public static partial class z0ZzZzvmk
 
         writer.z0ldk(z0xfj, element.z0sdk());
         writer.z0ldk(z0tzk, element.z0fdk());
-        if (element.z0ldk() != 0F)
+        if (element.LineLengthInCM != 0F)
         {
-            writer.z0ldk(z0tlj, element.z0ldk());
+            writer.z0ldk(z0tlj, element.LineLengthInCM);
         }
 
-        if (element.z0zfk() != default)
+        if (element.LineStyle != default)
         {
-            writer.z0ldk(z0fsj, z0qdk(element.z0zfk()));
+            writer.z0ldk(z0fsj, z0qdk(element.LineStyle));
         }
 
         writer.z0ldk(z0ock, element.z0pdk());
@@ -328,21 +328,21 @@ public static partial class z0ZzZzvmk
             writer.z0ldk(z0agj, row.StyleIndex);
         }
 
-        if (row.z0edk() != 0F)
+        if (row.SpecifyHeight != 0F)
         {
-            writer.z0ldk(z0fqk, row.z0edk());
+            writer.z0ldk(z0fqk, row.SpecifyHeight);
         }
 
         writer.z0ldk(z0cgj, ((XTextElement)row).z0mdk());
         writer.z0ldk(z0qmk, ((XTextContainerElement)row).z0idk());
-        if (!row.z0gdk())
+        if (!row.CanSplitByPageLine)
         {
-            writer.z0kdk(z0jpk, row.z0gdk());
+            writer.z0kdk(z0jpk, row.CanSplitByPageLine);
         }
 
-        if (row.z0ldk() != 0)
+        if (row.CloneType != 0)
         {
-            writer.z0ldk(z0hyk, z0qdk(row.z0ldk()));
+            writer.z0ldk(z0hyk, z0qdk(row.CloneType));
         }
 
         if (row.z0odk())
@@ -368,9 +368,9 @@ public static partial class z0ZzZzvmk
         }
 
         // 1 is the value left out here, as for z0hdk and z0idk below.
-        if ((int)row.z0ydk() != 1)
+        if ((int)row.AllowInsertRowDownUseHotKey != 1)
         {
-            writer.z0ldk(z0wrk, z0qdk(row.z0ydk()));
+            writer.z0ldk(z0wrk, z0qdk(row.AllowInsertRowDownUseHotKey));
         }
 
         if (row.AllowUserPressTabKeyToInsertRowDown)
@@ -403,16 +403,16 @@ public static partial class z0ZzZzvmk
             writer.z0kdk(z0txk, row.CanBeReferenced);
         }
 
-        if (row.z0hdk() != 1)
+        if (row.CloneMultipleBaseForBindingDataSource != 1)
         {
-            writer.z0ldk(z0vsj, row.z0hdk());
+            writer.z0ldk(z0vsj, row.CloneMultipleBaseForBindingDataSource);
         }
 
         writer.z0ldk(z0gfj, row.ContentReadonlyExpression);
         writer.z0ldk(z0dtk, row.DataName);
-        if (row.z0idk() != 1)
+        if (row.DataSourceRowSpan != 1)
         {
-            writer.z0ldk(z0uqk, row.z0idk());
+            writer.z0ldk(z0uqk, row.DataSourceRowSpan);
         }
 
         writer.z0ldk(z0zpj, row.DefaultValueForValueBinding);
@@ -429,9 +429,9 @@ public static partial class z0ZzZzvmk
         }
 
         writer.z0ldk(z0gbk, row.z0cdk());
-        if (!row.z0sdk())
+        if (!row.ExpendForDataBinding)
         {
-            writer.z0kdk(z0toj, row.z0sdk());
+            writer.z0kdk(z0toj, row.ExpendForDataBinding);
         }
 
         if (row.ExpendForDataBinding)
@@ -453,9 +453,9 @@ public static partial class z0ZzZzvmk
             writer.z0ldk(z0czk, row.MaxInputLength);
         }
 
-        if (row.z0mdk())
+        if (row.NewPage)
         {
-            writer.z0kdk(z0lgj, row.z0mdk());
+            writer.z0kdk(z0lgj, row.NewPage);
         }
 
         if (((XTextContainerElement)row).z0edk() != 0F)
@@ -463,14 +463,14 @@ public static partial class z0ZzZzvmk
             writer.z0ldk(z0wrj, ((XTextContainerElement)row).z0edk());
         }
 
-        if (!row.z0kdk())
+        if (!row.PrintCellBackground)
         {
-            writer.z0kdk(z0tak, row.z0kdk());
+            writer.z0kdk(z0tak, row.PrintCellBackground);
         }
 
-        if (!row.z0adk())
+        if (!row.PrintCellBorder)
         {
-            writer.z0kdk(z0tck, row.z0adk());
+            writer.z0kdk(z0tck, row.PrintCellBorder);
         }
 
         if (row.PrintVisibility != default)
@@ -506,9 +506,9 @@ public static partial class z0ZzZzvmk
             writer.z0gdk();
         }
 
-        if (row.z0ddk() != null)
+        if (row.Cells != null)
         {
-            var cells = row.z0ddk();
+            var cells = row.Cells;
             var cellCount = cells.z0isk();
             // The cells wrapper is written only when there is at least one cell, so an empty cell
             // list looks the same as a null one.

@@ -347,7 +347,7 @@ namespace zzz
                 }
                 else if (name == z0cgj)
                 {
-                    element.z0hdk(serializer.z0zfk(reader.Value));
+                    element.ID = serializer.z0zfk(reader.Value);
                 }
                 else if (name == z0bak)
                 {

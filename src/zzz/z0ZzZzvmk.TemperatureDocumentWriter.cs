@@ -240,7 +240,7 @@ namespace zzz
                 string lname = lreader.LocalName;
                 if ( lname == z0cgj )
                 {
-                    p1.z0hdk( p0.z0zfk( lreader.Value ) );
+                    p1.ID = p0.z0zfk( lreader.Value );
                 }
                 else if ( lname == z0ptk )
                 {

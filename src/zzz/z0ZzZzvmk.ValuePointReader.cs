@@ -274,11 +274,11 @@ namespace zzz
             {
                 writer.z0ldk(z0rzk, z0qdk(element.ContentReadonly));
             }
-            if ((int)element.z0gdk() != 1)
+            if ((int)element.DefaultSignMode != 1)
             {
                 // The stored int is cast to DCCASignMode so z0qdk writes it in enum form. The
                 // value 1 is the one left out.
-                writer.z0ldk(z0wik, z0qdk(element.z0gdk()));
+                writer.z0ldk(z0wik, z0qdk(element.DefaultSignMode));
             }
             if (!((XTextObjectElement)element).z0gdk())
             {
@@ -308,7 +308,7 @@ namespace zzz
             {
                 writer.z0ldk(z0gbj_jiejie20250110151206, z0qdk(element.PrintVisibility));
             }
-            writer.z0ldk(z0rgj, element.z0rdk());
+            writer.z0ldk(z0rgj, element.SignClientName);
             writer.z0ldk(z0esj, element.SignErrorMessage);
 
             writer.z0ldk(z0eaj, element.SignMessage);
@@ -317,9 +317,9 @@ namespace zzz
             {
                 writer.z0ldk(z0jrj, z0qdk(element.SignRange));
             }
-            writer.z0ldk(z0mxk, element.z0zfk());
-            writer.z0ldk(z0hnk, element.z0sdk());
-            writer.z0ldk(z0xej, element.z0idk());
+            writer.z0ldk(z0mxk, element.SignTime);
+            writer.z0ldk(z0hnk, element.SignUserID);
+            writer.z0ldk(z0xej, element.SignUserName);
             writer.z0ldk(z0hyj, ((XTextObjectElement)element).z0qdk());
 
             if (element.StyleIndex != -1)
@@ -329,9 +329,9 @@ namespace zzz
             writer.z0ldk(z0tbj, element.Title);
             writer.z0ldk(z0xoj, ((XTextObjectElement)element).z0ldk());
 
-            if (element.z0ldk())
+            if (element.UseInnerSignProvider)
             {
-                writer.z0kdk(z0btj, element.z0ldk());
+                writer.z0kdk(z0btj, element.UseInnerSignProvider);
             }
             if (((XTextObjectElement)element).z0rdk() != 0)
             {
@@ -358,7 +358,7 @@ namespace zzz
                 z0qdk(writer, attributes);
                 writer.z0gdk();
             }
-            writer.z0ldk(z0fyk, element.z0tdk());
+            writer.z0ldk(z0fyk, element.DataForSelfCheck);
             if (element.z0wdk() != null)
             {
                 writer.z0ldk(z0ppk);
@@ -366,9 +366,9 @@ namespace zzz
                 writer.z0hdk();
             }
             writer.z0ldk(z0bij, element.z0edk());
-            if (element.z0ydk() != null)
+            if (element.LastVerifyResult != null)
             {
-                writer.z0ldk(z0ytk, element.z0ydk());
+                writer.z0ldk(z0ytk, element.LastVerifyResult);
             }
             if (element.LinkInfo != null)
             {

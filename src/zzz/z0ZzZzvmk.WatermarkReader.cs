@@ -93,7 +93,7 @@ namespace zzz
                 if (object.ReferenceEquals(name, z0swj))
                     item.Alpha = z0ZzZzcmk.z0jdk(reader.Value);
                 else if (object.ReferenceEquals(name, z0gck))
-                    item.z0zfk(z0ZzZzcmk.z0ldk(reader.Value));
+                    item.Angle = z0ZzZzcmk.z0ldk(reader.Value);
                 else if (object.ReferenceEquals(name, z0bwj))
                     item.BackColor = z0ZzZzxbj.z0zfk(reader.Value, z0hwj);
                 else if (object.ReferenceEquals(name, z0rck))
@@ -103,7 +103,7 @@ namespace zzz
                 else if (object.ReferenceEquals(name, z0lbk))
                     item.Repeat = XmlConvert.ToBoolean(reader.Value);
                 else if (object.ReferenceEquals(name, z0xsk))
-                    item.z0ldk(context.z0zfk(reader.Value));
+                    item.Text = context.z0zfk(reader.Value);
                 else if (object.ReferenceEquals(name, z0sqk))
                     item.z0zfk(z0ZzZzcmk.z0zfk(reader.Value, z0pkj));
             }

@@ -176,7 +176,7 @@ namespace zzz
             p0 . z0ldk ( z0zwj , p1 . Height );
             p0 . z0ldk ( z0xfj , p1 . z0sdk () );
             p0 . z0ldk ( z0tzk , p1 . z0fdk () );
-            p0 . z0ldk ( z0ock , p1 . z0pdk () );
+            p0 . z0ldk ( z0ock , p1 . Name );
             // Zero-valued sizes are omitted.
             if(p1.z0zfk() != 0f )
             {

@@ -30,11 +30,11 @@ namespace zzz
             {
                 p0.z0ldk(z0ptk, ((XTextElement) p1).z0kdk());
             }
-            if (p1.z0gdk())
+            if (p1.AutoSize)
             {
-                p0.z0kdk(z0krk, p1.z0gdk());
+                p0.z0kdk(z0krk, p1.AutoSize);
             }
-            p0.z0ldk(z0idj, p1.z0zfk());
+            p0.z0ldk(z0idj, p1.CommandName);
             // Inherit is left out. Other states are written in the form the matching z0qdk
             // overload gives.
             if (p1.ContentReadonly != ContentReadonlyState.Inherit)
@@ -73,7 +73,7 @@ namespace zzz
             {
                 p0.z0ldk(z0gbj_jiejie20250110151206, z0qdk(p1.PrintVisibility));
             }
-            p0.z0ldk(z0nbk, p1.z0ldk());
+            p0.z0ldk(z0nbk, p1.ScriptTextForClick);
             p0.z0ldk(z0hyj, p1.z0qdk());
             // A StyleIndex of -1 is left out, and any other index, 0 included, is written.
             if (p1.StyleIndex != -1)
@@ -115,10 +115,10 @@ namespace zzz
                 z0qdk(p0, p1.z0wdk());
                 p0.z0hdk();
             }
-            if (p1.z0kdk() != null)
+            if (p1.Image != null)
             {
                 p0.z0ldk(z0rdk);
-                z0qdk(p0, p1.z0kdk());
+                z0qdk(p0, p1.Image);
                 p0.z0hdk();
             }
             if (p1.z0hdk() != null)
@@ -190,7 +190,7 @@ namespace zzz
             }
             p0.z0ldk(z0xfj, p1.z0sdk());
             p0.z0ldk(z0tzk, p1.z0fdk());
-            p0.z0ldk(z0ock, p1.z0pdk());
+            p0.z0ldk(z0ock, p1.Name);
             if (p1.z0zfk() != 0f)
             {
                 p0.z0ldk(z0sdj, p1.z0zfk());

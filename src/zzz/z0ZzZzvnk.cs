@@ -33,7 +33,7 @@ namespace zzz
 			// set before the content is read.
 			if (String.IsNullOrEmpty(data.z0adk()))
 			{
-				data.z0zfk(document.z0rak());
+				data.z0zfk(document.BaseUrl);
 			}
 			data.LoadFromReader(reader);
 			LoadDocument(data, document);
@@ -63,7 +63,7 @@ namespace zzz
 			// Same fallback as the text-reader path, applied before the stream is read.
 			if (String.IsNullOrEmpty(data.z0adk()))
 			{
-				data.z0zfk(document.z0rak());
+				data.z0zfk(document.BaseUrl);
 			}
 			data.LoadFromStream(stream);
 			LoadDocument(data, document);
@@ -170,10 +170,10 @@ namespace zzz
 			document.z0trk();
 			document.SetNeedRefresh(data.z0fdk());
 			document.z0qdk(z0ZzZzvdj.z0msk);
-			document.z0wsk().z0ldk_caldavel20250110151206(data.GetHeaderValue());
+			document.Info.z0ldk_caldavel20250110151206(data.GetHeaderValue());
 			document.Clear();
-			document.z0rtk().Elements.Clear();
-			document.z0grk().Elements.Clear();
+			document.Header.Elements.Clear();
+			document.Footer.Elements.Clear();
 			// Only the first entry whose name matches z0ZzZzvbk.z0ldk is handed over; later
 			// matches are ignored.
 			using (var e = data.GetHeader().z0dz().z0vsk())
@@ -196,9 +196,9 @@ namespace zzz
 			reader.Dispose();
 			document.z0ddk(DomReadyStates.Loaded);
 			document.FixDomState();
-			document.z0rtk().FixElements();
+			document.Header.FixElements();
 			document.z0vqk().FixElements();
-			document.z0grk().FixElements();
+			document.Footer.FixElements();
 		}
 
 		public override bool z0jo(TextWriter writer, XTextDocument document,

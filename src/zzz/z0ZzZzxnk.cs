@@ -1403,7 +1403,7 @@ namespace zzz
             string strClassID = null;
             if (this.z0fak != null && text != null)
             {
-                strClassID = this.z0fak(font.z0edk(), text);
+                strClassID = this.z0fak(font.Name, text);
             }
 
             if (strClassID != null && strClassID.Length > 0)
@@ -1415,8 +1415,8 @@ namespace zzz
                 z0gdk_jiejie20250110151206(z0ZzZzzff.z0bdk, font.z0zfk());
             }
 
-            z0gdk_jiejie20250110151206(z0ZzZzzjf.z0esk, font.z0tdk().ToString(System.Globalization.CultureInfo.InvariantCulture) + z0ZzZzyff.z0gsk);
-            bool bold = font.z0ydk() && !ignoreStyle;
+            z0gdk_jiejie20250110151206(z0ZzZzzjf.z0esk, font.Size.ToString(System.Globalization.CultureInfo.InvariantCulture) + z0ZzZzyff.z0gsk);
+            bool bold = font.Italic && !ignoreStyle;
             if (bold)
             {
                 z0gdk_jiejie20250110151206(z0ZzZzjzg.z0csk, z0ZzZzqlf.z0rsk);
@@ -1425,7 +1425,7 @@ namespace zzz
             {
                 z0gdk_jiejie20250110151206(z0ZzZzjzg.z0csk, z0ZzZzxgf.z0csk);
             }
-            bool italic = font.z0qdk() && !ignoreStyle;
+            bool italic = font.Bold && !ignoreStyle;
             if (italic)
             {
                 z0gdk_jiejie20250110151206(z0ZzZzbjf.z0rak, z0ZzZzrzg.z0lak);
@@ -1437,14 +1437,14 @@ namespace zzz
             // Only one decoration value is written; the first check takes priority over the
             // second. ignoreStyle turns off bold, italic and both decorations, but not family or
             // size.
-            bool haveFontStyle = font.z0adk() && !ignoreStyle;
+            bool haveFontStyle = font.Strikeout && !ignoreStyle;
             if (haveFontStyle)
             {
                 z0gdk_jiejie20250110151206(z0ZzZzsff.z0ndk, z0ZzZzrff.z0yak);
             }
             else
             {
-                if (font.z0jdk() && (!ignoreStyle))
+                if (font.Underline && (!ignoreStyle))
                 {
                     z0gdk_jiejie20250110151206(z0ZzZzsff.z0ndk, z0ZzZzexg.z0vdk);
                 }

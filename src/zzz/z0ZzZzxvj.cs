@@ -245,10 +245,10 @@ namespace zzz
             {
                 RenraNia.Drawing.WatermarkInfo item 
                     = new RenraNia.Drawing.WatermarkInfo();
-                item.z0ldk( text0 );
+                item.Text = text0;
                 // These are fixed values for every description: -45f, the default font at 40,
                 // Alpha 40 and 2. None of the field values except the text are used.
-                item.z0zfk( -45f );
+                item.Angle = -45f;
                 item.Font = new RenraNia.Drawing.XFontValue(
                     RenraNia.Drawing.XFontValue.DefaultFontName ,
                     40f );
@@ -351,7 +351,7 @@ namespace zzz
                 RenraNia.Drawing.XFontValue font = new RenraNia.Drawing.XFontValue( 
                     this.z0adk,
                     this.z0idk );
-                font.z0kdk(z0fdk);
+                font.Bold = z0fdk;
                 SizeF size = g.z0fp(text, font, 
                     (int)box.Width, format );
                 RectangleF itemRect = z0ZzZzddf.z0utk(
@@ -478,7 +478,7 @@ namespace zzz
                 RenraNia.Drawing.XFontValue font = new RenraNia.Drawing.XFontValue( 
                     this.z0adk,
                     this.z0idk );
-                font.z0kdk( z0fdk );
+                font.Bold = z0fdk;
                 SizeF size = g.z0fp(
                     text ,
                     font ,
@@ -540,7 +540,7 @@ namespace zzz
                 RenraNia.Drawing.XFontValue Font
                     = new RenraNia.Drawing.XFontValue( this.z0adk,
                         this.z0idk );
-                Font.z0kdk( z0fdk );
+                Font.Bold = z0fdk;
                 SizeF retsf = g.z0fp(
                     text, Font,10000, format );
                 return retsf;

@@ -24,7 +24,7 @@ namespace zzz
         /// </summary>
         public z0ZzZzxyk()
         {
-            z0zfk(true);
+            Locked = true;
         }
     }
 }

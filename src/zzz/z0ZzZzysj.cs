@@ -114,7 +114,7 @@ namespace zzz
             {
                 // The encoding comes from the document's own setting. If the lookup throws, the
                 // error is logged and enc stays null, and that null is passed on to the writer.
-                enc = z0ZzZzkbj.z0gdk(document.z0ai().EncodingCodePageForWriteRTF);
+                enc = z0ZzZzkbj.z0gdk(document.BehaviorOptions.EncodingCodePageForWriteRTF);
             }
             catch (Exception ext)
             {
@@ -135,7 +135,7 @@ namespace zzz
                 writer.z0hv(enc);
                 writer.z0zfk(document);
                 writer.z0cb(options.IncludeSelectionOnly);
-                writer.z0wv(!document.z0si().z0adk());
+                writer.z0wv(!document.SecurityOptions.z0adk());
                 writer.z0qv();
                 return true;
             }

@@ -9,9 +9,6 @@ namespace zzz
         /// <summary>The child elements (GetNodes).</summary>
         public z0ZzZziyk z0hdk() { return this.GetNodes(); }
 
-        /// <summary>Locks or unlocks the element for new children (Locked).</summary>
-        public void z0zfk(bool locked) { this.Locked = locked; }
-
         /// <summary>Whether the element is locked (Locked).</summary>
         public bool z0jdk() { return this.IsLocked(); }
 
@@ -20,9 +17,6 @@ namespace zzz
 
         /// <summary>The element's attributes: control words with their values (Attributes).</summary>
         public z0ZzZzsyk z0ldk() { return this.GetAttributes(); }
-
-        /// <summary>Replaces the element's attributes (Attributes).</summary>
-        public void z0zfk(z0ZzZzsyk attributes) { this.Attributes = attributes; }
 
         /// <summary>
         /// The group depth at which the reader opened the element.

@@ -125,7 +125,7 @@ namespace zzz
         /// </summary>
         private void CollectExpressions(z0ZzZzfaj.z0nvk node, bool allProperties, bool sizeProperties, bool deep)
         {
-            RenraNia.Writer.Dom.PropertyExpressionInfoList list = node.z0fdk.z0yi();
+            RenraNia.Writer.Dom.PropertyExpressionInfoList list = node.z0fdk.PropertyExpressions;
             if (list != null && list.Count > 0)
             {
                 foreach (RenraNia.Writer.Dom.PropertyExpressionInfo info in list)
@@ -198,7 +198,7 @@ namespace zzz
             {
                 return null;
             }
-            RenraNia.Writer.DocumentBehaviorOptions options = GetDocument().z0ai();
+            RenraNia.Writer.DocumentBehaviorOptions options = GetDocument().BehaviorOptions;
             if (options.z0hdk() == false)
             {
                 return false;
@@ -381,11 +381,11 @@ namespace zzz
         /// <returns>执行成功的表达式数量</returns>
         public int z0ldk()
         {
-            if (GetDocument().z0ai().z0hdk() == false)
+            if (GetDocument().BehaviorOptions.z0hdk() == false)
             {
                 return 0;
             }
-            expressionsEnabled = GetDocument().z0ai().z0sdk();
+            expressionsEnabled = GetDocument().BehaviorOptions.z0sdk();
             int count = 0;
             EnsureInitialized();
             // With no items, there is no BeginUpdate or EndUpdate and no z0prk() call.
@@ -867,7 +867,7 @@ namespace zzz
         /// <returns>总是返回0</returns>
         public int z0ldk(RenraNia.Writer.Dom.XTextElement element, bool resetState)
         {
-            if (GetDocument().z0ai().z0hdk() == false)
+            if (GetDocument().BehaviorOptions.z0hdk() == false)
             {
                 return 0;
             }
@@ -1008,7 +1008,7 @@ namespace zzz
                     if (GetDocument().WriterControl != null)
                     {
                         GetDocument().WriterControl.EndUpdate();
-                        if (GetDocument().WriterControl.z0qak() == false)
+                        if (GetDocument().WriterControl.IsUpdating == false)
                         {
                             // Deferred invalidations are flushed only when z0qak() is false.
                             // Otherwise the list is kept and keeps collecting.
@@ -1160,7 +1160,7 @@ namespace zzz
         /// </summary>
         private void CollectExpressions(RenraNia.Writer.Dom.XTextElement element, bool allProperties, bool sizeProperties, bool deep)
         {
-            RenraNia.Writer.Dom.PropertyExpressionInfoList list = element.z0yi();
+            RenraNia.Writer.Dom.PropertyExpressionInfoList list = element.PropertyExpressions;
             if (list != null && list.Count > 0)
             {
                 foreach (RenraNia.Writer.Dom.PropertyExpressionInfo info in list)
@@ -1464,7 +1464,7 @@ namespace zzz
             {
                 throw new ArgumentNullException(z0ZzZzngf.z0nsk);
             }
-            RenraNia.Writer.DocumentBehaviorOptions options = GetDocument().z0ai();
+            RenraNia.Writer.DocumentBehaviorOptions options = GetDocument().BehaviorOptions;
             if (options.z0hdk() == false)
             {
                 return false;

@@ -10,12 +10,6 @@ namespace RenraNia.Chart
 	public partial class ChartCaptionStyle
 	{
 
-		/// <summary>Text</summary>
-		internal string z0ldk()
-		{
-			return this.Text;
-		}
-
 		/// <summary>The tick texts, or null</summary>
 		internal List<string> z0pdk
 		{

@@ -93,28 +93,10 @@ namespace RenraNia.Chart
 			return this.textColor;
 		}
 
-		/// <summary>Caption (the chart title)</summary>
-		internal ChartCaptionStyle z0vdk()
-		{
-			return this.Caption;
-		}
-
-		/// <summary>XAxisCaption (the caption under the plot)</summary>
-		internal ChartCaptionStyle z0ydk()
-		{
-			return this.XAxisCaption;
-		}
-
 		/// <summary>LabelStyle (value labels)</summary>
 		internal ChartLabelStyle z0ndk()
 		{
 			return this.labelStyle;
-		}
-
-		/// <summary>Font</summary>
-		internal XFontValue z0wdk()
-		{
-			return this.Font;
 		}
 
 		/// <summary>CustomColorThemeH (colours of the horizontal grid lines)</summary>

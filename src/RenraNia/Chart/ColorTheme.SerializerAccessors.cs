@@ -13,22 +13,5 @@ namespace RenraNia.Chart
 {
     public partial class ColorTheme
     {
-        /// <summary>
-        /// LightCorrectionFactor (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public float z0kdk()
-        {
-            return this.LightCorrectionFactor;
-        }
-
-        /// <summary>
-        /// ShadeCount (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0zfk()
-        {
-            return this.ShadeCount;
-        }
     }
 }

@@ -10,41 +10,6 @@ namespace RenraNia.Chart
 {
     public partial class PieLabelStyle
     {
-        /// <summary>
-        /// DownleadWidth (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0gdk()
-        {
-            return this.DownleadWidth;
-        }
-
-        /// <summary>
-        /// Visible (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0hdk()
-        {
-            return this.Visible;
-        }
-
-        /// <summary>
-        /// Font (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public XFontValue z0jdk()
-        {
-            return this.Font;
-        }
-
-        /// <summary>
-        /// DownleadLength (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0kdk()
-        {
-            return this.DownleadLength;
-        }
 
         /// <summary>
         /// EnumLableType as its number (the XML serializers read it under this name)
@@ -53,15 +18,6 @@ namespace RenraNia.Chart
         public int z0ldk()
         {
             return (int)this.EnumLableType;
-        }
-
-        /// <summary>
-        /// Color (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public Color z0zfk()
-        {
-            return this.Color;
         }
     }
 }

@@ -23,14 +23,5 @@ namespace RenraNia.Data
         {
             return (int)this.Style;
         }
-
-        /// <summary>
-        /// Format (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0ldk()
-        {
-            return this.Format;
-        }
     }
 }

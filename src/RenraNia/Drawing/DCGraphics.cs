@@ -106,7 +106,7 @@ namespace RenraNia.Drawing
 			// output is split into parts.
 			if (this.recorder != null)
 			{
-				this.recorder.z0zfk(text, font.z0edk(), font.z0tdk(), font.Style, zzz.z0ZzZzgcj.z0ldk(color), bounds, format.GetStringFormat());
+				this.recorder.z0zfk(text, font.Name, font.Size, font.Style, zzz.z0ZzZzgcj.z0ldk(color), bounds, format.GetStringFormat());
 			}
 			Type type = zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0abk);
 			zzz.z0ZzZzpvg.z0zfk(type);
@@ -721,7 +721,7 @@ namespace RenraNia.Drawing
 			{
 				// Point-based text has no layout box, so the recorder gets a 10000 by 1000
 				// rectangle at (x, y) that stands in for unbounded layout.
-				this.recorder.z0zfk(text, font.z0edk(), font.z0tdk(), font.Style, zzz.z0ZzZzgcj.z0ldk(color), new RectangleF(x, y, 10000f, 1000f), (format == null) ? null : format.GetStringFormat());
+				this.recorder.z0zfk(text, font.Name, font.Size, font.Style, zzz.z0ZzZzgcj.z0ldk(color), new RectangleF(x, y, 10000f, 1000f), (format == null) ? null : format.GetStringFormat());
 			}
 			Type type = zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0abk);
 			zzz.z0ZzZzpvg.z0zfk(type);
@@ -1090,7 +1090,7 @@ namespace RenraNia.Drawing
 		{
 			if (this.recorder != null)
 			{
-				this.recorder.z0zfk(text, font.z0edk(), font.z0tdk(), font.Style, zzz.z0ZzZzgcj.z0ldk(color), new RectangleF(x, y, 10000f, 1000f), (format == null) ? null : format.z0jdk());
+				this.recorder.z0zfk(text, font.Name, font.Size, font.Style, zzz.z0ZzZzgcj.z0ldk(color), new RectangleF(x, y, 10000f, 1000f), (format == null) ? null : format.z0jdk());
 			}
 			Type type = zzz.z0ZzZzsxg.z0zfk(zzz.z0ZzZzmvg.z0abk);
 			zzz.z0ZzZzpvg.z0zfk(type);
@@ -1600,7 +1600,7 @@ namespace RenraNia.Drawing
 		{
 			if (this.recorder != null)
 			{
-				this.recorder.z0zfk(text, font.z0edk(), font.z0tdk(), font.Style, zzz.z0ZzZzgcj.z0ldk(color), bounds, format.z0jdk());
+				this.recorder.z0zfk(text, font.Name, font.Size, font.Style, zzz.z0ZzZzgcj.z0ldk(color), bounds, format.z0jdk());
 			}
 			if (this.graphics == null)
 			{

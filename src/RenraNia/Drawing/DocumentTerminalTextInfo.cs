@@ -166,8 +166,8 @@ namespace RenraNia.Drawing {
             XFontValue font = this.GetRuntimeFont();
             // The pen is a fifth of font.z0tdk(), with a minimum of 1, and is doubled when z0qdk()
             // is true. For example, 20 gives 4, or 8 when doubled.
-            float penWidth = System.Math.Max(1f, font.z0tdk() / 5f);
-            if (font.z0qdk()) {
+            float penWidth = System.Math.Max(1f, font.Size / 5f);
+            if (font.Bold) {
                 penWidth *= 2f;
             }
             // Each mark is compared case-insensitively against the whole text. A match draws only

@@ -19,12 +19,6 @@ namespace RenraNia.Drawing
 
 		public float z0zfk() { return this.GetAngle(); }
 
-		/// <summary>Sets Angle.</summary>
-		public void z0zfk(float value) { this.Angle = value; }
-
-		/// <summary>Sets Text.</summary>
-		public void z0ldk(string value) { this.Text = value; }
-
 		/// <summary>Sets Type from its integer value.</summary>
 		public void z0zfk(int value) { this.Type = (WatermarkType)value; }
 

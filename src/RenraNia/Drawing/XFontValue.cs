@@ -370,17 +370,6 @@ namespace RenraNia.Drawing
 			set { this.bolVertical = value; }
 		}
 
-		public string z0edk() { return this.Name; }
-		public float z0tdk() { return this.Size; }
-		public bool z0qdk() { return this.Bold; }
-		public void z0kdk(bool v) { this.Bold = v; }
-		public bool z0ydk() { return this.Italic; }
-		public void z0ldk(bool v) { this.Italic = v; }
-		public bool z0jdk() { return this.Underline; }
-		public void z0zfk(bool v) { this.Underline = v; }
-		public bool z0adk() { return this.Strikeout; }
-		public void z0jdk(bool v) { this.Strikeout = v; }
-
 		/// <summary>
 		/// The family name as it is written to style sheets.
 		/// </summary>

@@ -15,22 +15,5 @@ namespace RenraNia.Drawing
 {
     public partial class XPenStyle
     {
-        /// <summary>
-        /// Alignment (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public PenAlignment z0gdk()
-        {
-            return this.Alignment;
-        }
-
-        /// <summary>
-        /// Width (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public float z0sdk()
-        {
-            return this.Width;
-        }
     }
 }

@@ -129,7 +129,7 @@ namespace zzz
         /// ForceBlackText overrides the colour before either path. The point becomes a 1000 by 1000
         /// layout box starting there.
         /// </summary>
-        public override void z0mo(string p0, RenraNia.Drawing.XFontValue p1, System.Drawing.Color p2, float p3, float p4, z0ZzZzqvj p5) { if (forceBlackText)  p2 = System.Drawing.Color.Black; if (writer != null)  writer.z0ldk(p0, p1.z0edk(), p1.z0tdk(), p1.Style, p2, new System.Drawing.RectangleF(p3, p4, 1000f, 1000f), p5?.z0jdk()); else  pdfGraphics.z0kdk(p0, new z0ZzZzxzj(p1.z0edk(), p1.z0tdk(), p1.Style, System.Drawing.GraphicsUnit.Point), z0ZzZzgcj.z0ldk(p2), new System.Drawing.RectangleF(p3, p4, 1000f, 1000f), p5?.z0jdk(), fontProvider); }
+        public override void z0mo(string p0, RenraNia.Drawing.XFontValue p1, System.Drawing.Color p2, float p3, float p4, z0ZzZzqvj p5) { if (forceBlackText)  p2 = System.Drawing.Color.Black; if (writer != null)  writer.z0ldk(p0, p1.Name, p1.Size, p1.Style, p2, new System.Drawing.RectangleF(p3, p4, 1000f, 1000f), p5?.z0jdk()); else  pdfGraphics.z0kdk(p0, new z0ZzZzxzj(p1.Name, p1.Size, p1.Style, System.Drawing.GraphicsUnit.Point), z0ZzZzgcj.z0ldk(p2), new System.Drawing.RectangleF(p3, p4, 1000f, 1000f), p5?.z0jdk(), fontProvider); }
         public override System.Drawing.GraphicsUnit z0po() { if (writer != null)  return writer.z0hdk(); return pdfGraphics.z0gdk(); }
         /// <summary>
         /// On the canvas path this hands off to z0kp, which repeats the same pixel conversion.
@@ -152,6 +152,6 @@ namespace zzz
         /// <summary>
         /// The canvas path builds its font in points and passes fontProvider for the glyphs.
         /// </summary>
-        public override void z0qo(string p0, RenraNia.Drawing.XFontValue p1, System.Drawing.Color p2, System.Drawing.RectangleF p3, z0ZzZzqvj p4) { if (forceBlackText)  p2 = System.Drawing.Color.Black; if (writer != null)  writer.z0ldk(p0, p1.z0edk(), p1.z0tdk(), p1.Style, p2, p3, p4?.z0jdk()); else  pdfGraphics.z0kdk(p0, new z0ZzZzxzj(p1.z0edk(), p1.z0tdk(), p1.Style, System.Drawing.GraphicsUnit.Point), z0ZzZzgcj.z0ldk(p2), p3, p4?.z0jdk(), fontProvider); }
+        public override void z0qo(string p0, RenraNia.Drawing.XFontValue p1, System.Drawing.Color p2, System.Drawing.RectangleF p3, z0ZzZzqvj p4) { if (forceBlackText)  p2 = System.Drawing.Color.Black; if (writer != null)  writer.z0ldk(p0, p1.Name, p1.Size, p1.Style, p2, p3, p4?.z0jdk()); else  pdfGraphics.z0kdk(p0, new z0ZzZzxzj(p1.Name, p1.Size, p1.Style, System.Drawing.GraphicsUnit.Point), z0ZzZzgcj.z0ldk(p2), p3, p4?.z0jdk(), fontProvider); }
     }
 }

@@ -25,11 +25,6 @@ namespace RenraNia.Printing
 			get { return this.Enable && this.Count > 0; }
 		}
 
-		public bool z0zfk()
-		{
-			return this.HasValidateInfo;
-		}
-
 		/// <summary>
 		/// 添加一个选择区域
 		/// </summary>

@@ -21,40 +21,15 @@ namespace RenraNia.Printing
 		/// </summary>
 		public PrintRange PrintRange { get; set; }
 
-		public PrintRange z0sdk()
-		{
-			return this.PrintRange;
-		}
-
 		/// <summary>
 		/// 续打信息
 		/// </summary>
 		public JumpPrintInfo JumpPrint { get; set; }
 
-		public JumpPrintInfo z0hdk()
-		{
-			return this.JumpPrint;
-		}
-
-		public void z0zfk(JumpPrintInfo value)
-		{
-			this.JumpPrint = value;
-		}
-
 		/// <summary>
 		/// 区域选择打印信息
 		/// </summary>
 		public BoundsSelectionPrintInfo BoundsSelection { get; set; }
-
-		public BoundsSelectionPrintInfo z0ldk()
-		{
-			return this.BoundsSelection;
-		}
-
-		public void z0zfk(BoundsSelectionPrintInfo value)
-		{
-			this.BoundsSelection = value;
-		}
 
 		/// <summary>
 		/// 打印前不刷新文档排版（续打、区域选择打印时页面须与屏幕上的一致）

@@ -94,10 +94,7 @@ namespace RenraNia.Printing
 		public void z0zfk(int pageIndex) { this.intEndPageIndex = pageIndex; }
 		public float z0hdk() { return this.fEndPosition; }
 		public void z0ldk(float position) { this.fEndPosition = position; }
-		public void z0jdk(float position) { this.NativeEndPosition = position; }
-		public float z0jdk() { return this.NativeEndPosition; }
 		public void z0kdk(float position) { this.AbsPosition = position; }
-		public bool z0kdk() { return this.HasValidateInfo; }
 		public int z0zfk() { return (int)this.Mode; }
 
 		public JumpPrintInfo Clone()

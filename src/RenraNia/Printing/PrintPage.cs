@@ -214,32 +214,12 @@ namespace RenraNia.Printing
 			get { return this.pageSettings == null ? 0f : this.ToUnit(this.pageSettings.z0bsk().Height); }
 		}
 
-		public float z0bdk()
-		{
-			return this.Width;
-		}
-
-		public float z0vdk()
-		{
-			return this.Height;
-		}
-
-		public float z0wdk()
-		{
-			return this.Height;
-		}
-
 		/// <summary>
 		/// 纸张区域
 		/// </summary>
 		public RectangleF Bounds
 		{
 			get { return new RectangleF(0f, 0f, this.Width, this.Height); }
-		}
-
-		public RectangleF z0udk()
-		{
-			return this.Bounds;
 		}
 
 		/// <summary>
@@ -282,11 +262,6 @@ namespace RenraNia.Printing
 			get { return this.z0rsk; }
 		}
 
-		public float z0hdk()
-		{
-			return this.ViewRightMargin;
-		}
-
 		/// <summary>
 		/// 本页是否使用首页专用的页眉页脚：页面设置要求首页不同，且本页是第一页
 		/// </summary>
@@ -301,11 +276,6 @@ namespace RenraNia.Printing
 		public float BodyLeft
 		{
 			get { return this.ViewLeftMargin; }
-		}
-
-		public float z0sdk()
-		{
-			return this.BodyLeft;
 		}
 
 		private float fHeaderHeight = 0f;
@@ -391,11 +361,6 @@ namespace RenraNia.Printing
 		public float BodyWidth
 		{
 			get { return this.Width - this.ViewLeftMargin - this.ViewRightMargin; }
-		}
-
-		public float z0pdk()
-		{
-			return this.BodyWidth;
 		}
 
 		/// <summary>

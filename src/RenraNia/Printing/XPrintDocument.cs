@@ -115,11 +115,6 @@ namespace RenraNia.Printing
         /// </summary>
         public PrintResult CurrentPrintResult { get; set; }
 
-        public PrintResult z0zfk()
-        {
-            return this.CurrentPrintResult;
-        }
-
         /// <summary>
         /// The unit the pages are measured in.
         /// </summary>

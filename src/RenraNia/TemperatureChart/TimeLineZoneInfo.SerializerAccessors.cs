@@ -8,23 +8,6 @@ namespace RenraNia.TemperatureChart
 {
     public partial class TimeLineZoneInfo
     {
-        /// <summary>
-        /// EndTime (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public DateTime z0ddk()
-        {
-            return this.EndTime;
-        }
-
-        /// <summary>
-        /// AlignToGrid (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0kdk()
-        {
-            return this.AlignToGrid;
-        }
 
         /// <summary>
         /// SpecifyTickWidth (the XML serializers read it under this name)
@@ -33,24 +16,6 @@ namespace RenraNia.TemperatureChart
         public float z0rdk_jiejie20250110151206()
         {
             return this.SpecifyTickWidth;
-        }
-
-        /// <summary>
-        /// AutoTickStepSeconds (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0tdk()
-        {
-            return this.AutoTickStepSeconds;
-        }
-
-        /// <summary>
-        /// StartTime (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public DateTime z0wdk()
-        {
-            return this.StartTime;
         }
     }
 }

@@ -61,14 +61,6 @@ namespace RenraNia.Writer
         }
 
         /// <summary>
-        /// The value carried.
-        /// </summary>
-        public object z0zfk()
-        {
-            return this.Value;
-        }
-
-        /// <summary>
         /// A copy of the package holding the same value.
         /// </summary>
         public DCXmlSerializablePackage Clone()

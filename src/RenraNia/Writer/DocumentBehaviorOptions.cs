@@ -1249,15 +1249,6 @@ namespace RenraNia.Writer
         public static string GlobalOptionText = null;
 
         /// <summary>
-        /// GlobalOptionText (the content merger reads it under this name: while it is set, the
-        /// merger keeps snapshots of both documents to write out if the merge fails)
-        /// </summary>
-        internal static string z0cdk()
-        {
-            return GlobalOptionText;
-        }
-
-        /// <summary>
         /// Licence service page address for every document of the process, set by the host.
         /// </summary>
         public static string GlobalLicenseServicePageUrl = null;

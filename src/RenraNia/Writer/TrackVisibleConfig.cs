@@ -42,8 +42,6 @@ namespace RenraNia.Writer
             set { this.BackgroundColorString = ContentStyle.ColorToString(value); }
         }
 
-        internal Color z0ldk() { return this.BackgroundColor; }
-
         /// <summary>
         /// 删除线颜色文本
         /// </summary>
@@ -59,8 +57,6 @@ namespace RenraNia.Writer
             get { return ContentStyle.StringToColor(this.DeleteLineColorString, Color.Red); }
             set { this.DeleteLineColorString = ContentStyle.ColorToString(value); }
         }
-
-        internal Color z0kdk() { return this.DeleteLineColor; }
 
         private int _DeleteLineNum = 1;
 

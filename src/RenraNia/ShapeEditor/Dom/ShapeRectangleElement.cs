@@ -224,7 +224,7 @@ namespace RenraNia.ShapeEditor.Dom
 					// example, size 12 with divisor 2 becomes 6.
 					if (this.OwnerDocument.z0zfk () && p0.z0zfk () > 0f)
 					{
-						font.Size = font.z0tdk () / p0.z0zfk ();
+						font.Size = font.Size / p0.z0zfk ();
 					}
 					SizeF sizeF = p0.z0adk ().z0fp (this.z0jdk (), font, (int)rectangleF.Width, drfj);
 					// A fully transparent colour (alpha 0) skips this fill. The clip height gets

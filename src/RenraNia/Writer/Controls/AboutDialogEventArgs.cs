@@ -26,14 +26,6 @@ namespace RenraNia.Writer.Controls
         public Color Color { get; set; }
 
         /// <summary>
-        /// 写回选中的颜色（Color）
-        /// </summary>
-        internal void z0zfk(Color color)
-        {
-            this.Color = color;
-        }
-
-        /// <summary>
         /// 设置是否取消（Cancel）
         /// </summary>
         internal void z0zfk(bool cancel)

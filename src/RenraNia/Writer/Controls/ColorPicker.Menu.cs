@@ -8,21 +8,6 @@ namespace RenraNia.Writer.Controls
     /// </summary>
     public partial class ColorPicker
     {
-        /// <summary>
-        /// 设置当前选中的颜色（CurrentColor）
-        /// </summary>
-        internal void z0zfk(Color color)
-        {
-            this.CurrentColor = color;
-        }
-
-        /// <summary>
-        /// 当前选中的颜色（CurrentColor）
-        /// </summary>
-        internal Color z0kdk()
-        {
-            return this.CurrentColor;
-        }
 
         /// <summary>
         /// 添加颜色改变事件（ColorChanged）的处理者
@@ -46,22 +31,6 @@ namespace RenraNia.Writer.Controls
         internal void z0ldk()
         {
             BuildLayout();
-        }
-
-        /// <summary>
-        /// 布局尺寸（LayoutSize）
-        /// </summary>
-        internal Size z0qdk()
-        {
-            return this.LayoutSize;
-        }
-
-        /// <summary>
-        /// 是否正在获取自定义颜色（IsActived）
-        /// </summary>
-        internal bool z0ddk()
-        {
-            return this.IsActived;
         }
     }
 }

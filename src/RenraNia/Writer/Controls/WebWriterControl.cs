@@ -105,20 +105,12 @@ namespace RenraNia.Writer.Controls
         {
             get
             {
-                return this.Documents.z0zfk();
+                return this.Documents.FirstDocument;
             }
             set
             {
                 this.Documents = value == null ? new XTextDocumentList() : new XTextDocumentList(value);
             }
-        }
-
-        /// <summary>
-        /// 当前文档
-        /// </summary>
-        internal XTextDocument z0ldk()
-        {
-            return this.Document;
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace RenraNia.Writer.Controls
                     doc.z0vpk = null;
                 }
             }
-            DocumentViewOptions dvOptions = doc.z0ji();
+            DocumentViewOptions dvOptions = doc.ViewOptions;
             if(option.z0ask() != 0)
             {
                 dvOptions.z0zfk(true);
@@ -132,7 +132,7 @@ namespace RenraNia.Writer.Controls
                     if(hiddenField != null)
                     {
                         hiddenField.EnableFieldTextColor = true;
-                        hiddenField.z0ldk(Color.Transparent);
+                        hiddenField.BackgroundTextColor = Color.Transparent;
                         hiddenField.TextColor = Color.Transparent;
                         hiddenField.BorderColor = Color.Transparent;
                         // Reset to Visible after its colors are made transparent, so the field
@@ -142,7 +142,7 @@ namespace RenraNia.Writer.Controls
                     XTextTableRowElement row = container as XTextTableRowElement;
                     if(row != null)
                     {
-                        DCList<XTextElement>.z0rkj cellEnumerator = row.z0ddk().z0vsk();
+                        DCList<XTextElement>.z0rkj cellEnumerator = row.Cells.z0vsk();
                         try
                         {
                             while(cellEnumerator.MoveNext())
@@ -165,7 +165,7 @@ namespace RenraNia.Writer.Controls
                 if((container is XTextTableCellElement) && doc.Options.z0fdk().z0idk())
                 {
                     XTextTableCellElement cell = container as XTextTableCellElement;
-                    if(cell.z0qdk() != 0)
+                    if(cell.SlantSplitLineStyle != 0)
                     {
                         DocumentContentStyle cellStyle = doc.ContentStyles.GetStyle(cell.StyleIndex) as DocumentContentStyle;
                         cellStyle.z0kdk(Color.Black);
@@ -209,8 +209,8 @@ namespace RenraNia.Writer.Controls
                 // Hiding is considered only when the view options allow the empty-field check,
                 // z0vdk() is exactly zero, z0jdk() has text and z0ur() is false.
                 if(checkEmptyFields
-                    && field.z0vdk() == 0f
-                    && !string.IsNullOrEmpty(field.z0jdk())
+                    && field.SpecifyWidth == 0f
+                    && !string.IsNullOrEmpty(field.BackgroundText)
                     && !field.z0ur())
                 {
                     hideField = field.Elements.z0isk() == 0 || (IsAllElementsLogicDeleted(field) && !doc.Options.z0jdk().z0adk());
@@ -228,7 +228,7 @@ namespace RenraNia.Writer.Controls
                     // z0jdk() text, and its runtime style has a border on all four sides.
                     if(option.z0ask() == 0
                         && field.ElementsCount == 0
-                        && Math.Abs(field.z0vdk()) > 0f
+                        && Math.Abs(field.SpecifyWidth) > 0f
                         && field.z0ndk() != 0)
                     {
                         appendSpace = true;
@@ -236,7 +236,7 @@ namespace RenraNia.Writer.Controls
                     else
                     {
                         appendSpace = field.ElementsCount == 0
-                            && string.IsNullOrEmpty(field.z0jdk())
+                            && string.IsNullOrEmpty(field.BackgroundText)
                             && field.RuntimeStyle.HasFullBorder;
                     }
                     if(appendSpace)
@@ -252,7 +252,7 @@ namespace RenraNia.Writer.Controls
                     }
                     else if(option.z0ask() == 3 && string.IsNullOrEmpty(field.Text))
                     {
-                        field.z0ldk(Color.FromArgb(254 , 254 , 254));
+                        field.BackgroundTextColor = Color.FromArgb(254 , 254 , 254);
                         field.Style.z0kdk(true);
                         field.Style.z0zdk(1f);
                     }
@@ -262,7 +262,7 @@ namespace RenraNia.Writer.Controls
                             && (field.Elements.z0isk() == 0 || (IsAllElementsLogicDeleted(field) && !doc.Options.z0jdk().z0adk()));
                         if(nearWhiteBorder)
                         {
-                            field.z0ldk(Color.FromArgb(254 , 254 , 254));
+                            field.BackgroundTextColor = Color.FromArgb(254 , 254 , 254);
                             field.BorderColor = Color.White;
                         }
                     }
@@ -273,7 +273,7 @@ namespace RenraNia.Writer.Controls
                 if(checkFieldPlaceholder
                     && !(field.FieldSettings != null && field.FieldSettings.z0ddk() != 0)
                     && field.TabStop != DCBooleanValue.True
-                    && !doc.z0rtk().Elements.Contains(field))
+                    && !doc.Header.Elements.Contains(field))
                 {
                     ((XTextFieldElementBase)field).z0ldk("\u2002");
                     field.z0zfk("\u2002");

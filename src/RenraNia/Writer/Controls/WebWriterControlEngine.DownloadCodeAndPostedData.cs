@@ -56,13 +56,13 @@ namespace RenraNia.Writer.Controls
                 // When z0rdk() is present it takes precedence, and Documents is ignored.
                 if (z0rdk() != null)
                 {
-                    return z0rdk().z0ldk();
+                    return z0rdk().Document;
                 }
                 else
                 {
                     if (this.Documents != null)
                     {
-                        return this.Documents.z0zfk();
+                        return this.Documents.FirstDocument;
                     }
                     else
                     {
@@ -405,7 +405,7 @@ namespace RenraNia.Writer.Controls
         /// <param name="name">名称</param>
         private static void z0zfk(string data, string name)
         {
-            if( !z0bdk( ))
+            if( !EnableDebugMode)
             {
                 return;
             }
@@ -463,7 +463,7 @@ namespace RenraNia.Writer.Controls
                     return true;
                 case FunctionControlVisibility.Auto:
                     // Auto shows the feature only when z0utk() has at least one entry.
-                    return document.z0utk().Count > 0;
+                    return document.Comments.Count > 0;
                 default:
                     // Any other visibility value counts as hidden.
                     return false;

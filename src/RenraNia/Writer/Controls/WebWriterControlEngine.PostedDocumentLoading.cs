@@ -132,12 +132,12 @@ namespace RenraNia.Writer.Controls
                             document.z0ddk(z0isk.z0wdk());
                         }
                         document.BaseUrl = loopNode.z0ddk(z0ZzZzxff.z0ssk);
-                        if (string.IsNullOrEmpty(document.z0rak()) == true)
+                        if (string.IsNullOrEmpty(document.BaseUrl) == true)
                         {
                             document.BaseUrl = baseUrl;
                         }
 
-                        document.z0ai().DoubleCompressHtmlWhitespace = (option & WebWriterControlLoadDocumentOptions.DoubleCompressWhitespace) == WebWriterControlLoadDocumentOptions.DoubleCompressWhitespace;
+                        document.BehaviorOptions.DoubleCompressHtmlWhitespace = (option & WebWriterControlLoadDocumentOptions.DoubleCompressWhitespace) == WebWriterControlLoadDocumentOptions.DoubleCompressWhitespace;
 
                         if (setOptionFlag)
                         {
@@ -183,9 +183,9 @@ namespace RenraNia.Writer.Controls
                         {
                             z0ask = document.SaveToString(z0ZzZzhzg.z0wsk);
                         }
-                        if (document.z0wsk() != null && document.z0wsk().z0kdk() != null)
+                        if (document.Info != null && document.Info.z0kdk() != null)
                         {
-                            document.z0wsk().z0kdk().Readonly = loopNode.z0ddk(z0ZzZzvkf.z0uak) == z0ZzZzlgf.z0xdk;
+                            document.Info.z0kdk().Readonly = loopNode.z0ddk(z0ZzZzvkf.z0uak) == z0ZzZzlgf.z0xdk;
                         }
                         z0ZzZzfbk dataReadProvider = new z0ZzZzfbk(null, loopNode, document, new StyleAttributeList());
 
@@ -208,46 +208,46 @@ namespace RenraNia.Writer.Controls
                         {
                             if (unloadedDocumentMainNode != null)
                             {
-                                document.z0rtk().Elements.Clear();
-                                layout.z0jdk(document.z0rtk(), new z0ZzZzfbk(null, unloadedDocumentMainNode, document, null));
-                                z0zfk(document.z0rtk());
+                                document.Header.Elements.Clear();
+                                layout.z0jdk(document.Header, new z0ZzZzfbk(null, unloadedDocumentMainNode, document, null));
+                                z0zfk(document.Header);
                             }
                             else if (cacheDocument != null)
                             {
-                                document.Elements.z0ddk(cacheDocument.z0rtk().Clone(true));
+                                document.Elements.z0ddk(cacheDocument.Header.Clone(true));
                             }
 
                             if (documentNode != null)
                             {
-                                document.z0grk().Elements.Clear();
-                                layout.z0jdk(document.z0grk(), new z0ZzZzfbk(null, documentNode, document, null));
-                                z0zfk(document.z0grk());
+                                document.Footer.Elements.Clear();
+                                layout.z0jdk(document.Footer, new z0ZzZzfbk(null, documentNode, document, null));
+                                z0zfk(document.Footer);
                             }
                             else if (cacheDocument != null)
                             {
-                                document.Elements.z0ddk(cacheDocument.z0grk().Clone(true));
+                                document.Elements.z0ddk(cacheDocument.Footer.Clone(true));
                             }
 
                             if (documentHeaderNode != null)
                             {
-                                document.z0erk().Elements.Clear();
-                                layout.z0jdk(document.z0erk(), new z0ZzZzfbk(null, documentHeaderNode, document, null));
-                                z0zfk(document.z0erk());
+                                document.HeaderForFirstPage.Elements.Clear();
+                                layout.z0jdk(document.HeaderForFirstPage, new z0ZzZzfbk(null, documentHeaderNode, document, null));
+                                z0zfk(document.HeaderForFirstPage);
                             }
                             else if (cacheDocument != null)
                             {
-                                document.Elements.z0ddk(cacheDocument.z0erk().Clone(true));
+                                document.Elements.z0ddk(cacheDocument.HeaderForFirstPage.Clone(true));
                             }
 
                             if (documentFooterNode != null)
                             {
-                                document.z0ttk().Elements.Clear();
-                                layout.z0jdk(document.z0ttk(), new z0ZzZzfbk(null, documentFooterNode, document, null));
-                                z0zfk(document.z0ttk());
+                                document.FooterForFirstPage.Elements.Clear();
+                                layout.z0jdk(document.FooterForFirstPage, new z0ZzZzfbk(null, documentFooterNode, document, null));
+                                z0zfk(document.FooterForFirstPage);
                             }
                             else if (cacheDocument != null)
                             {
-                                document.Elements.z0ddk(cacheDocument.z0ttk().Clone(true));
+                                document.Elements.z0ddk(cacheDocument.FooterForFirstPage.Clone(true));
                             }
 
                             layout.z0jdk(document.z0vqk(), dataReadProvider);
@@ -266,11 +266,11 @@ namespace RenraNia.Writer.Controls
                         document.z0rik = null;
                         document.z0ddk(DomReadyStates.Loaded);
                         document.z0my();
-                        document.z0erk().FixElements();
-                        document.z0ttk().FixElements();
-                        document.z0rtk().FixElements();
+                        document.HeaderForFirstPage.FixElements();
+                        document.FooterForFirstPage.FixElements();
+                        document.Header.FixElements();
                         document.z0vqk().FixElements();
-                        document.z0grk().FixElements();
+                        document.Footer.FixElements();
                         document.z0ewk();
 
                         document.Modified = loopNode.z0ddk(z0ZzZzdkf.z0rsk) != z0ZzZzpzg.z0sak;
@@ -356,7 +356,7 @@ namespace RenraNia.Writer.Controls
                                            null);
                                 merger.Append(doc1, userID, userName, now, userLevel, clientName);
                                 rt2 = merger.GetResultDocument();
-                                rt2.z0hdk(z0ZzZziff.z0tdk);
+                                rt2.ID = z0ZzZziff.z0tdk;
                                 docs.Add(rt2);
                                 rt2.z0vrk();
                                 cacheDocument.Dispose();
@@ -387,7 +387,7 @@ namespace RenraNia.Writer.Controls
                         int pageIndex = WebHtmlDocumentReader.z0jdk(loopNode.z0ddk(z0ZzZzhdf.z0ydk), 0);
                         if (pageIndex >= 0 && pageIndex < docs.Count)
                         {
-                            docs[pageIndex].z0utk().Add(comment);
+                            docs[pageIndex].Comments.Add(comment);
                         }
                         using (DCList<z0ZzZzbik>.z0rkj commentEnumerator = loopNode.z0dz().z0vsk())
                         {
@@ -418,7 +418,7 @@ namespace RenraNia.Writer.Controls
                 {
                     loadedDocument.z0eek();
                 }
-                z0ZzZzvbk.z0zfk(loadedDocument.z0ai(), true);
+                z0ZzZzvbk.z0zfk(loadedDocument.BehaviorOptions, true);
                 if (z0isk != null && z0isk.PreviewUseAdvancedLayout == true)
                 {
                     z0zfk(loadedDocument, z0isk);

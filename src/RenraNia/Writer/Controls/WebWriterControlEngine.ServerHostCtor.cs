@@ -132,14 +132,6 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
-        /// 是否输出调试信息文件
-        /// </summary>
-        private static bool z0bdk()
-        {
-            return EnableDebugMode;
-        }
-
-        /// <summary>
         /// 将相对地址转换为相对当前请求页面的绝对地址；没有地址或没有当前请求时原样返回
         /// </summary>
         /// <param name="url">地址</param>

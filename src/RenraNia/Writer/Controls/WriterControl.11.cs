@@ -119,7 +119,7 @@ namespace RenraNia.Writer.Controls
         {
             // A null script result maps to 0. Any other result goes through Convert.ToInt32, which
             // throws for values that cannot be converted, such as a non-numeric string.
-            object result = XTextDocument.ExecuteScriptMethod(this, z0xak(), methodName, 0, null, null, null, null, null, null);
+            object result = XTextDocument.ExecuteScriptMethod(this, Document, methodName, 0, null, null, null, null, null, null);
             if (result == null)
             {
                 return 0;
@@ -132,7 +132,7 @@ namespace RenraNia.Writer.Controls
         public virtual XTextElement GetElementByIdExt(string id, bool idAttributeOnly)
         {
             // With no document the element is null, and SaveElement still receives that null.
-            XTextElement element = z0xak()?.GetElementByIdExt(id, idAttributeOnly);
+            XTextElement element = Document?.GetElementByIdExt(id, idAttributeOnly);
             this.SaveElement(element);
             return element;
         }
@@ -164,7 +164,7 @@ namespace RenraNia.Writer.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void OnCommandEvent(WriterCommandEventArgs args)
         {
-            z0adk().z0ldk(args);
+            EventRaiser.z0ldk(args);
         }
 
         public event ComVoidHandler VOIDCOMDocumentContentChanged
@@ -192,7 +192,7 @@ namespace RenraNia.Writer.Controls
         [ComVisible(true)]
         public int COMLoadImageFromFile(string fileName, int transparetColorARGB)
         {
-            return z0xak().COMLoadImageFromFile(fileName, transparetColorARGB);
+            return Document.COMLoadImageFromFile(fileName, transparetColorARGB);
         }
 
         [DCPublishAPI]
@@ -240,7 +240,7 @@ namespace RenraNia.Writer.Controls
         public DataSourceBindingDescriptionList GetDataSourceBindingDescriptions()
         {
             // SetBrainBrickObjectModel runs only for a non-null list. A missing document returns null.
-            DataSourceBindingDescriptionList list = z0xak()?.GetDataSourceBindingDescriptions();
+            DataSourceBindingDescriptionList list = Document?.GetDataSourceBindingDescriptions();
             if (list != null)
             {
                 this.SetBrainBrickObjectModel(list);
@@ -290,7 +290,7 @@ namespace RenraNia.Writer.Controls
         {
             // Refresh and events run only when something was actually rejected. The view is
             // refreshed before the content-changed notifications are raised.
-            bool result = z0xak().RejectUserTrace();
+            bool result = Document.RejectUserTrace();
             if (result)
             {
                 RefreshDocumentExt(false, true);
@@ -308,7 +308,7 @@ namespace RenraNia.Writer.Controls
 
         internal void RaiseKeyEvent(KeyEventArgs args)
         {
-            z0adk().z0ldk(args);
+            EventRaiser.z0ldk(args);
         }
 
         [Description("在关闭对话框之后触发的事件")]
@@ -384,14 +384,14 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public virtual string GetInputFieldInnerValue(string id)
         {
-            return z0xak()?.GetInputFieldInnerValue(id);
+            return Document?.GetInputFieldInnerValue(id);
         }
 
         [ComVisible(true)]
         [DCPublishAPI]
         public XTextElementList GetElementsByTypeName(string elementTypeName)
         {
-            XTextElementList list = z0xak()?.GetElementsByTypeName(elementTypeName);
+            XTextElementList list = Document?.GetElementsByTypeName(elementTypeName);
             // Unlike GetDataSourceBindingDescriptions, this passes the list to
             // SetBrainBrickObjectModel even when it is null.
             this.SetBrainBrickObjectModel(list);
@@ -509,9 +509,9 @@ namespace RenraNia.Writer.Controls
             z0bmk_jiejie20250110151206 = false;
             StringBuilder str = new StringBuilder();
             z0qik = new List<XTextElement>();
-            z0zfk_jiejie20250110151206(z0xak().z0rtk(), z0qik, str);
-            z0zfk_jiejie20250110151206(z0xak().z0vqk(), z0qik, str);
-            z0zfk_jiejie20250110151206(z0xak().z0grk(), z0qik, str);
+            z0zfk_jiejie20250110151206(Document.Header, z0qik, str);
+            z0zfk_jiejie20250110151206(Document.z0vqk(), z0qik, str);
+            z0zfk_jiejie20250110151206(Document.Footer, z0qik, str);
             z0ldk(str, z0qik);
             return str.ToString();
         }
@@ -558,7 +558,7 @@ namespace RenraNia.Writer.Controls
             }
             // Restricted when z0iak() is true, or when the behavior options' error handling
             // mode is exactly 1 (ShowMessge).
-            return (int)z0gsk().z0gdk().z0xdk() == 1;
+            return (int)DocumentOptions.z0gdk().z0xdk() == 1;
         }
 
         [DefaultValue(false)]
@@ -614,11 +614,11 @@ namespace RenraNia.Writer.Controls
         public string ReflectionGetElementPropertyValue(string id, string path)
         {
             // Returns null rather than throwing when there is no document.
-            if (z0xak() == null)
+            if (Document == null)
             {
                 return null;
             }
-            return z0xak().ReflectionGetElementPropertyValue(id, path);
+            return Document.ReflectionGetElementPropertyValue(id, path);
         }
 
         [DefaultValue(null)]

@@ -171,11 +171,11 @@ namespace RenraNia.Writer.Controls
 		public XTextElement GetNextElementByTypeName(XTextElement startElement, string nextElementTypeName)
 		{
 			// Returns null when no document is loaded instead of throwing.
-			if (z0xak() == null)
+			if (Document == null)
 			{
 				return null;
 			}
-			return z0xak().GetNextElementByTypeName(startElement, nextElementTypeName);
+			return Document.GetNextElementByTypeName(startElement, nextElementTypeName);
 		}
 
 		[Category("Behavior")]
@@ -470,7 +470,7 @@ namespace RenraNia.Writer.Controls
 		[DCPublishAPI]
 		public double ExecuteScriptMethodReturnDouble(string methodName)
 		{
-			object obj = XTextDocument.ExecuteScriptMethod(this, z0xak(), methodName, 0, null, null, null, null, null, null);
+			object obj = XTextDocument.ExecuteScriptMethod(this, Document, methodName, 0, null, null, null, null, null, null);
 			if (obj == null)
 			{
 				return 0.0;
@@ -502,7 +502,7 @@ namespace RenraNia.Writer.Controls
 			get
 			{
 				// Null when there is no document.
-				return z0xak()?.InputFields;
+				return Document?.InputFields;
 			}
 		}
 
@@ -661,7 +661,7 @@ namespace RenraNia.Writer.Controls
 
 		internal void HandleViewMouseEvent(MouseEventArgs args)
 		{
-			z0adk().z0ldk(args);
+			EventRaiser.z0ldk(args);
 		}
 
 		[DCPublishAPI]
@@ -706,7 +706,7 @@ namespace RenraNia.Writer.Controls
 			get
 			{
 				// Requires a document, because z0xak() is not checked for null here.
-				return z0xak().CurrentSubDocument;
+				return Document.CurrentSubDocument;
 			}
 		}
 
@@ -776,7 +776,7 @@ namespace RenraNia.Writer.Controls
 			get
 			{
 				// Null when there is no document.
-				return z0xak()?.Tables;
+				return Document?.Tables;
 			}
 		}
 	}

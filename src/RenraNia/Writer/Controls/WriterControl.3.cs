@@ -65,7 +65,7 @@ namespace RenraNia.Writer.Controls
         public void SaveLongImageFile(string fileName)
         {
             // When z0xak() returns null the call is skipped and no file is written.
-            this.z0xak()?.SaveLongImageFile(fileName);
+            this.Document?.SaveLongImageFile(fileName);
         }
 
         /// <summary>

@@ -290,14 +290,6 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
-        /// 控件是否只读，只读时视图不调整输入法窗口
-        /// </summary>
-        internal bool z0lsk()
-        {
-            return this.Readonly;
-        }
-
-        /// <summary>
         /// 控件当前正在显示的对话框，没有则为空
         /// </summary>
         internal object z0rrk

@@ -406,9 +406,6 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>当前文档</summary>
-        internal XTextDocument z0xak() { return this.Document; }
-
-        /// <summary>当前文档</summary>
         internal XTextDocument GetCurrentDocument() { return this.Document; }
 
         /// <summary>当前文档</summary>
@@ -422,14 +419,6 @@ namespace RenraNia.Writer.Controls
 
         /// <summary>当前文档</summary>
         internal XTextDocument ActiveEditor { get { return this.Document; } }
-
-        /// <summary>
-        /// 是否正在批量更新，此时不刷新分页和光标
-        /// </summary>
-        internal bool z0qak()
-        {
-            return this.IsUpdating;
-        }
 
         /// <summary>
         /// 文档中承载的Windows控件的管理器

@@ -78,7 +78,7 @@ namespace RenraNia.Writer.Controls
                     // handler is attached, and always before that handler, so the handler sees its
                     // effect. Hoisting it above the check would run it on every matching
                     // notification, including ones nobody listens to.
-                    z0xak().CheckPageRefreshed();
+                    Document.CheckPageRefreshed();
                     z0qtk();
                 }
             }
@@ -114,7 +114,7 @@ namespace RenraNia.Writer.Controls
                     // attached and before the handler is called. Branches without such a call
                     // invoke the handler directly, so keep each pairing as it is when adding or
                     // moving branches.
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     EventContentChanged(this, (ContentChangedEventArgs)arg1);
                 }
             }
@@ -122,7 +122,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0wyk != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     z0wyk(this, (ContentChangingEventArgs)arg1);
                 }
             }
@@ -179,7 +179,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0erk != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     // Both section-cancel names here share the same args type and the z0xsk step.
                     // A handler attached to either sees the same shape of arguments.
                     z0erk(this, (WriterSectionElementCancelEventArgs)arg1);
@@ -189,7 +189,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0ppk_jiejie20250110151206 != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     z0ppk_jiejie20250110151206(this, (WriterSectionElementCancelEventArgs)arg1);
                 }
             }
@@ -211,7 +211,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0ctk != null)
                 {
-                    z0xak().CheckPageRefreshed();
+                    Document.CheckPageRefreshed();
                     z0ctk();
                 }
             }
@@ -233,7 +233,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0dyk != null)
                 {
-                    z0xak().CheckPageRefreshed();
+                    Document.CheckPageRefreshed();
                     z0dyk(this, (WriterEventArgs)arg1);
                 }
             }
@@ -248,7 +248,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0nuk != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     z0nuk(this, (WriterCommandEventArgs)arg1);
                 }
             }
@@ -270,7 +270,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0cwk != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     z0cwk(this, (WriterButtonClickEventArgs)arg1);
                 }
             }
@@ -327,7 +327,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0drk != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     z0drk(this, (WriterAfterExecuteEventExpressionEventArgs)arg1);
                 }
             }
@@ -377,7 +377,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (EventBeforeUIKeyboardInputString != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     EventBeforeUIKeyboardInputString(this, (WriterBeforeUIKeyboardInputStringEventArgs)arg1);
                 }
             }
@@ -406,7 +406,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0ruk != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     z0ruk(this, (WriterCommandEventArgs)arg1);
                 }
             }
@@ -459,7 +459,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0myk != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     z0myk(this, (WriterSectionElementEventArgs)arg1);
                 }
             }
@@ -516,7 +516,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0hik != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     z0hik();
                 }
             }
@@ -538,7 +538,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0auk != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     // This is the only branch that reads all four arguments. The string casts
                     // accept null. arg4 must be an XTextElement or null, otherwise
                     // InvalidCastException is thrown after z0xsk has already run.
@@ -600,7 +600,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0yrk != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     z0yrk(this, (WriterAfterFieldContentEditEventArgs)arg1);
                 }
             }
@@ -608,7 +608,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0ork != null)
                 {
-                    z0xak().CheckPageRefreshed();
+                    Document.CheckPageRefreshed();
                     z0ork(this, (WriterEventArgs)arg1);
                 }
             }
@@ -623,7 +623,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0zpk != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     z0zpk(this, (WriterEditElementValueEventArgs)arg1);
                 }
             }
@@ -666,7 +666,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0oik != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     // The custom command handler also gets the z0xsk step before it runs, like the
                     // other command branches that use it.
                     z0oik(this, (CustomCommandEventArgs)arg1);
@@ -690,7 +690,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (eventBeforeFieldContentEditHandler != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     eventBeforeFieldContentEditHandler(this, (WriterBeforeFieldContentEditEventArgs)arg1);
                 }
             }
@@ -698,7 +698,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0bek != null)
                 {
-                    z0xak().CheckPageRefreshed();
+                    Document.CheckPageRefreshed();
                     z0bek(this, (WriterEventArgs)arg1);
                 }
             }
@@ -706,7 +706,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (EventDrawPageFrameContent != null)
                 {
-                    z0xak().CheckPageRefreshed();
+                    Document.CheckPageRefreshed();
                     EventDrawPageFrameContent(this, (RenraNia.Writer.Dom.DocumentPaintEventArgs)arg1);
                 }
             }
@@ -714,7 +714,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0mtk != null)
                 {
-                    z0xak().z0xsk();
+                    Document.z0xsk();
                     z0mtk(this, (WriterSectionElementEventArgs)arg1);
                 }
             }
@@ -736,7 +736,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0srk != null)
                 {
-                    z0xak().CheckPageRefreshed();
+                    Document.CheckPageRefreshed();
                     // z0aek runs first and only when this print handler is attached.
                     z0srk(this, (WriterPrintEventEventArgs)arg1);
                 }
@@ -752,7 +752,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0xqk != null)
                 {
-                    z0xak().CheckPageRefreshed();
+                    Document.CheckPageRefreshed();
                     z0xqk(this, (WriterDocumentPrintedEventArgs)arg1);
                 }
             }
@@ -804,7 +804,7 @@ namespace RenraNia.Writer.Controls
             {
                 if (z0atk != null)
                 {
-                    z0xak().CheckPageRefreshed();
+                    Document.CheckPageRefreshed();
                     // The last recognised branch also uses z0aek before its handler. Adding a new
                     // name means inserting a branch above the final else, otherwise the name falls
                     // through to NotSupportedException.

@@ -747,7 +747,7 @@ namespace RenraNia.Writer.Controls
                     _timer = null;
                 }
                 if (_control.IsHandleCreated
-                    && !_control.z0qak()
+                    && !_control.IsUpdating
                     && _control._ErrorInfoControl != null
                     && _control._ErrorInfoControl.Visible
                     && _control._ErrorInfoControl.IsHandleCreated

@@ -14,7 +14,7 @@ namespace RenraNia.Writer.Controls
             {
                 return false;
             }
-            XTextDocument document = this.z0xak();
+            XTextDocument document = this.Document;
             return document != null && document.ReadyState == DomReadyStates.Complete;
         }
 
@@ -23,7 +23,7 @@ namespace RenraNia.Writer.Controls
         /// </summary>
         internal bool z0zsk()
         {
-            XTextDocument document = this.z0xak();
+            XTextDocument document = this.Document;
             return document != null && document.IsLoadingDocument();
         }
 

@@ -25,22 +25,6 @@ namespace RenraNia.Writer.Controls
         private UIListernDeviceEngine _UIListernDeviceEngine = null;
 
         /// <summary>
-        /// 文档选项(IsRestrictedMode 读取其中的行为选项)
-        /// </summary>
-        internal DocumentOptions z0gsk()
-        {
-            return this.DocumentOptions;
-        }
-
-        /// <summary>
-        /// 事件转发对象(EventRaiser)
-        /// </summary>
-        internal WriterEventRaiser z0adk()
-        {
-            return this.EventRaiser;
-        }
-
-        /// <summary>
         /// 处理输入的对象：内部编辑视图
         /// </summary>
         internal zzz.z0ZzZzarj GetInputHandler()

@@ -18,15 +18,6 @@ namespace RenraNia.Writer.Controls
         }
 
         /// <summary>
-        /// Whether the control is read-only: then the mouse neither drags nor opens the editor of
-        /// an object or a shape field.
-        /// </summary>
-        internal bool z0fdk()
-        {
-            return this.Readonly;
-        }
-
-        /// <summary>
         /// The page part of the view at a point in document units (for the drag rectangle of an
         /// object), or null.
         /// </summary>

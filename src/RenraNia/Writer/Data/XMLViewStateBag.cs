@@ -166,7 +166,7 @@ namespace RenraNia.Writer.Data
                 // A null package is ignored, and the existing value is kept.
                 if (value != null)
                 {
-                    this._Value = value.z0zfk();
+                    this._Value = value.Value;
                 }
             }
         }

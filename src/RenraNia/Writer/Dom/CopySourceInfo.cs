@@ -31,14 +31,6 @@ namespace RenraNia.Writer.Dom
         public string SourceID { get; set; }
 
         /// <summary>
-        /// The source element's ID.
-        /// </summary>
-        public string z0zfk()
-        {
-            return SourceID;
-        }
-
-        /// <summary>
         /// 来源属性名，为空则复制文本
         /// </summary>
         [DefaultValue(null)]

@@ -11,13 +11,5 @@ namespace RenraNia.Writer.Dom
 {
     public partial class DCPieDataItem
     {
-        /// <summary>
-        /// Value (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public double z0zfk()
-        {
-            return this.Value;
-        }
     }
 }

@@ -160,7 +160,7 @@ namespace RenraNia.Writer.Dom
                     int userIndex = _ResultDocument.z0nek().Count - 1;
                     foreach (DocumentContentStyle ds in _ResultDocument.ContentStyles.Styles)
                     {
-                        ds.z0jdk(userIndex);
+                        ds.CreatorIndex = userIndex;
                     }
                     _ResultDocument.z0ri();
                 }
@@ -179,7 +179,7 @@ namespace RenraNia.Writer.Dom
             string dumpFile2 = null;
             // Both documents are serialized before the merge because the merge changes them in
             // place, remapping styles and moving elements. The catch block writes these snapshots.
-            string crashOption = DocumentBehaviorOptions.z0cdk();
+            string crashOption = DocumentBehaviorOptions.GlobalOptionText;
             bool b1 = crashOption != null;
             if (b1)
             {
@@ -205,9 +205,9 @@ namespace RenraNia.Writer.Dom
                 // rebuild it while the old content stays reachable as the old side.
                 _WorkingDocument = _ResultDocument.z0ltk();
                 _WorkingDocument.z0vqk().Elements = _ResultDocument.z0vqk().Elements;
-                _WorkingDocument.z0ddk(_ResultDocument.ContentStyles);
+                _WorkingDocument.ContentStyles = _ResultDocument.ContentStyles;
                 _WorkingDocument.UserHistories = _ResultDocument.z0nek();
-                _WorkingDocument.z0ddk(_ResultDocument.z0utk());
+                _WorkingDocument.z0ddk(_ResultDocument.Comments);
                 _ResultDocument.z0vqk().Elements = new XTextElementList();
                 _WorkingDocument.z0ri();
 
@@ -225,15 +225,15 @@ namespace RenraNia.Writer.Dom
                 // count. With 3 comments already in the result, the new document's comment 0
                 // becomes 3. Styles that point at a comment are shifted by the same offset below.
                 int commentOffset = 0;
-                if (_NewDocument.z0utk() != null && _NewDocument.z0utk().Count > 0)
+                if (_NewDocument.Comments != null && _NewDocument.Comments.Count > 0)
                 {
                     // 合并批注
                     // Merge comments
-                    commentOffset = _ResultDocument.z0utk().Count;
-                    foreach (DocumentComment comment in _NewDocument.z0utk())
+                    commentOffset = _ResultDocument.Comments.Count;
+                    foreach (DocumentComment comment in _NewDocument.Comments)
                     {
                         comment.z0ldk(comment.z0gdk() + commentOffset);
-                        _ResultDocument.z0utk().Add(comment);
+                        _ResultDocument.Comments.Add(comment);
                     }
                 }
                 // Translates each style of the new document to an index in the result's container;
@@ -244,10 +244,10 @@ namespace RenraNia.Writer.Dom
                     DocumentContentStyle style = (DocumentContentStyle)newStyles[index];
                     // The user index is cleared before the lookup, so every new style is looked up
                     // with no user index.
-                    style.z0jdk(-1);
+                    style.CreatorIndex = -1;
                     if (style.z0vdk() >= 0)
                     {
-                        style.z0gdk(style.z0vdk() + commentOffset);
+                        style.CommentIndex = style.z0vdk() + commentOffset;
                     }
                     styleIndexMap[index] = _ResultDocument.ContentStyles.GetStyleIndex(style);
                 }
@@ -264,7 +264,7 @@ namespace RenraNia.Writer.Dom
                 }
                 // From here on the new document must use the result's container, or its remapped
                 // indices would point into the wrong list.
-                _NewDocument.z0ddk(_ResultDocument.ContentStyles);
+                _NewDocument.ContentStyles = _ResultDocument.ContentStyles;
                 // Deleted runs on both sides are wrapped before comparison. The comparer ignores
                 // groups (z0jy), so deleted text never counts as a difference.
                 _WorkingDocument.z0krk();
@@ -288,7 +288,7 @@ namespace RenraNia.Writer.Dom
                 // The styles, histories and comments are shared with the result, so they are
                 // detached before Dispose.
                 _WorkingDocument.Elements.Clear();
-                _WorkingDocument.z0ddk((DocumentContentStyleContainer)null);
+                _WorkingDocument.ContentStyles = (DocumentContentStyleContainer)null;
                 _WorkingDocument.UserHistories = null;
                 _WorkingDocument.z0ddk((DocumentCommentList)null);
                 _WorkingDocument.Dispose();
@@ -317,7 +317,7 @@ namespace RenraNia.Writer.Dom
                 // Page settings and attributes come from the latest document; earlier values are
                 // replaced, not merged.
                 _ResultDocument.PageSettings = _NewDocument.PageSettings;
-                _ResultDocument.z0ddk(_NewDocument.z0wsk());
+                _ResultDocument.z0ddk(_NewDocument.Info);
                 _ResultDocument.Attributes = _NewDocument.Attributes;
 
                 _WorkingDocument = null;
@@ -341,7 +341,7 @@ namespace RenraNia.Writer.Dom
                 _LastCompareResultMessage = string.Format("Take {0} millisecond(s),new content {1}.", guid, modifyCount);
                 if (modifyCount > 0)
                 {
-                    _ResultDocument.z0sdk(_LastCompareResultMessage);
+                    _ResultDocument.LoadMessage = _LastCompareResultMessage;
                 }
                 // Releases cached comparers and table results, which hold references into this
                 // merge's containers.
@@ -468,7 +468,7 @@ namespace RenraNia.Writer.Dom
                 }
             }
             bool result = false;
-            if (table1.z0dsk() == table2.z0dsk() && table1.z0gdk() == table2.z0gdk())
+            if (table1.NumOfRows == table2.NumOfRows && table1.NumOfColumns == table2.NumOfColumns)
             {
                 result = true;
                 for (int col = 0; col < table1.z0wdk().z0isk(); col++)
@@ -485,31 +485,31 @@ namespace RenraNia.Writer.Dom
                 }
                 // Any row slot holding a deleted group means a different layout. The loop
                 // condition tests result, so a break from the cell loop also ends the row loop.
-                for (int r = 0; r < table1.z0fdk().z0isk() && result; r++)
+                for (int r = 0; r < table1.Rows.z0isk() && result; r++)
                 {
-                    if (table1.z0fdk()[r] is DeletedElementGroup || table2.z0fdk()[r] is DeletedElementGroup)
+                    if (table1.Rows[r] is DeletedElementGroup || table2.Rows[r] is DeletedElementGroup)
                     {
                         result = false;
                         break;
                     }
-                    XTextTableRowElement row1 = (XTextTableRowElement)table1.z0fdk()[r];
-                    XTextTableRowElement row2 = (XTextTableRowElement)table2.z0fdk()[r];
-                    if (row1.z0ddk().z0isk() != row2.z0ddk().z0isk())
+                    XTextTableRowElement row1 = (XTextTableRowElement)table1.Rows[r];
+                    XTextTableRowElement row2 = (XTextTableRowElement)table2.Rows[r];
+                    if (row1.Cells.z0isk() != row2.Cells.z0isk())
                     {
                         result = false;
                         break;
                     }
-                    if (Math.Abs(row1.z0edk() - row2.z0edk()) > 1f)
+                    if (Math.Abs(row1.SpecifyHeight - row2.SpecifyHeight) > 1f)
                     {
                         result = false;
                         break;
                     }
-                    for (int c = 0; c < row1.z0ddk().z0isk(); c++)
+                    for (int c = 0; c < row1.Cells.z0isk(); c++)
                     {
-                        XTextTableCellElement cell1 = (XTextTableCellElement)row1.z0ddk()[c];
-                        XTextTableCellElement cell2 = (XTextTableCellElement)row2.z0ddk()[c];
+                        XTextTableCellElement cell1 = (XTextTableCellElement)row1.Cells[c];
+                        XTextTableCellElement cell2 = (XTextTableCellElement)row2.Cells[c];
                         if (cell1.z0udk() != cell2.z0udk()
-                            || cell1.z0ddk() != cell2.z0ddk()
+                            || cell1.ColSpan != cell2.ColSpan
                             || cell1.z0rdk() != cell2.z0rdk())
                         {
                             result = false;
@@ -611,15 +611,15 @@ namespace RenraNia.Writer.Dom
                 // When the z0hdk values differ, the new check box is returned carrying the old
                 // one's z0fdk and the current user's ID and name. These are the two history
                 // members ConvertDeletedElements reads as deleter ID and name.
-                if (_CurrentUserHistory != null && t0.z0hdk() != t1.z0hdk())
+                if (_CurrentUserHistory != null && t0.Checked != t1.Checked)
                 {
-                    t1.SetUserTrace(t0.z0fdk());
+                    t1.SetUserTrace(t0.UserTrace);
                     t1.SetModifier(_CurrentUserHistory.z0hdk(), _CurrentUserHistory.z0zfk());
                     return t1;
                 }
                 if (t0.z0fsk())
                 {
-                    t1.SetUserTrace(t0.z0fdk());
+                    t1.SetUserTrace(t0.UserTrace);
                     return t1;
                 }
             }
@@ -860,7 +860,7 @@ namespace RenraNia.Writer.Dom
                 if (element is XTextInputFieldElementBase)
                 {
                     XTextInputFieldElementBase iee = (XTextInputFieldElementBase)element;
-                    name = iee.z0fsk();
+                    name = iee.Name;
                     if (name == null || name.Length == 0)
                     {
                         name = iee.DataName;
@@ -868,7 +868,7 @@ namespace RenraNia.Writer.Dom
                 }
                 else if (element is XTextCheckBoxElementBase)
                 {
-                    name = ((XTextCheckBoxElementBase)element).z0wdk();
+                    name = ((XTextCheckBoxElementBase)element).GroupName;
                 }
                 return name;
             }
@@ -909,26 +909,26 @@ namespace RenraNia.Writer.Dom
                     XTextTableElement oldTable = (XTextTableElement)OldContainer;
                     XTextTableElement newTable = (XTextTableElement)NewContainer;
                     XTextTableElement targetTable = (XTextTableElement)TargetContainer;
-                    targetTable.z0fdk().Clear();
+                    targetTable.Rows.Clear();
                     targetTable.z0wdk().Clear();
                     targetTable.z0wdk().AddRangeRaw(newTable.z0wdk());
-                    for (int rowIndex = 0; rowIndex < oldTable.z0fdk().z0isk(); rowIndex++)
+                    for (int rowIndex = 0; rowIndex < oldTable.Rows.z0isk(); rowIndex++)
                     {
-                        XTextTableRowElement oldRow = (XTextTableRowElement)oldTable.z0fdk()[rowIndex];
-                        XTextTableRowElement newRow = (XTextTableRowElement)newTable.z0fdk()[rowIndex];
+                        XTextTableRowElement oldRow = (XTextTableRowElement)oldTable.Rows[rowIndex];
+                        XTextTableRowElement newRow = (XTextTableRowElement)newTable.Rows[rowIndex];
                         XTextTableRowElement targetRow = (XTextTableRowElement)newRow.Clone(false);
                         targetRow.z0ldk(document, (XTextContainerElement)targetTable);
-                        targetTable.z0fdk().AddRaw(targetRow);
-                        for (int cellIndex = 0; cellIndex < oldRow.z0ddk().z0isk(); cellIndex++)
+                        targetTable.Rows.AddRaw(targetRow);
+                        for (int cellIndex = 0; cellIndex < oldRow.Cells.z0isk(); cellIndex++)
                         {
-                            XTextTableCellElement oldCell = (XTextTableCellElement)oldRow.z0ddk()[cellIndex];
-                            XTextTableCellElement newCell = (XTextTableCellElement)newRow.z0ddk()[cellIndex];
+                            XTextTableCellElement oldCell = (XTextTableCellElement)oldRow.Cells[cellIndex];
+                            XTextTableCellElement newCell = (XTextTableCellElement)newRow.Cells[cellIndex];
                             XTextTableCellElement targetCell = (XTextTableCellElement)newCell.Clone(false);
                             targetCell.z0ldk(document, (XTextContainerElement)targetRow);
                             ElementComparer cellComparer = _Merger.GetComparer(oldCell, newCell);
                             cellComparer.TargetContainer = targetCell;
                             cellComparer.MergeToTarget();
-                            targetRow.z0ddk().AddRaw(targetCell);
+                            targetRow.Cells.AddRaw(targetCell);
                         }
                     }
                 }
@@ -969,15 +969,15 @@ namespace RenraNia.Writer.Dom
                                 XTextElement oldElement = oldElements[index];
                                 if (!(oldElement is DocumentContentMergerBase.DeletedElementGroup))
                                 {
-                                    int creatorIndex = oldElement.Style.z0ndk();
-                                    int deleterIndex = oldElement.Style.z0lsk();
+                                    int creatorIndex = oldElement.Style.CreatorIndex;
+                                    int deleterIndex = oldElement.Style.DeleterIndex;
                                     if (creatorIndex >= 0)
                                     {
-                                        newElements[index].Style.z0jdk(creatorIndex);
+                                        newElements[index].Style.CreatorIndex = creatorIndex;
                                     }
                                     if (deleterIndex >= 0)
                                     {
-                                        newElements[index].Style.z0hdk(deleterIndex);
+                                        newElements[index].Style.DeleterIndex = deleterIndex;
                                     }
                                 }
                             }
@@ -991,7 +991,7 @@ namespace RenraNia.Writer.Dom
                                     // Only containers whose old and new instances differ are
                                     // merged again. Where the old child's z0ldk() is true, the
                                     // copied new child stays as it is.
-                                    if (oldChild != newChild && !oldChild.z0ldk())
+                                    if (oldChild != newChild && !oldChild.IsLogicDeleted)
                                     {
                                         XTextContainerElement targetChild = (XTextContainerElement)newChild.Clone(false);
                                         if (oldChild is XTextTableCellElement && newChild is XTextTableCellElement)
@@ -1031,7 +1031,7 @@ namespace RenraNia.Writer.Dom
                             XTextTableCellElement newCell = (XTextTableCellElement)NewContainer.Elements[index];
                             XTextTableCellElement targetCell = (XTextTableCellElement)newCell.Clone(false);
                             _Merger.SetElementOwner(targetCell, document, targetRow);
-                            targetRow.z0ddk().Add(targetCell);
+                            targetRow.Cells.Add(targetCell);
                             if (!oldCell.z0rdk())
                             {
                                 ElementComparer cellComparer = _Merger.GetComparer(oldCell, newCell);
@@ -1100,22 +1100,22 @@ namespace RenraNia.Writer.Dom
                                 if (block.z0ldk())
                                 {
                                     // 删除的内容
-                                    if (!element.z0ldk())
+                                    if (!element.IsLogicDeleted)
                                     {
                                         // Deleted content with no creator is credited to the
                                         // previous user, so each newly deleted element ends with
                                         // both a creator and a deleter.
-                                        if (element.Style.z0ndk() < 0)
+                                        if (element.Style.CreatorIndex < 0)
                                         {
-                                            element.Style.z0jdk(_Merger.GetPreviousUserIndex());
+                                            element.Style.CreatorIndex = _Merger.GetPreviousUserIndex();
                                         }
-                                        element.Style.z0hdk(_Merger.GetCurrentUserIndex());
+                                        element.Style.DeleterIndex = _Merger.GetCurrentUserIndex();
                                     }
                                 }
                                 else if (block.z0kdk())
                                 {
                                     // 新增的内容
-                                    element.Style.z0jdk(_Merger.GetCurrentUserIndex());
+                                    element.Style.CreatorIndex = _Merger.GetCurrentUserIndex();
                                     // For an added container every descendant is stamped as well,
                                     // so nested content also shows the current user as creator.
                                     if (element is XTextContainerElement)
@@ -1126,7 +1126,7 @@ namespace RenraNia.Writer.Dom
                                         int userIndex = _Merger.GetCurrentUserIndex();
                                         foreach (XTextElement node in nodes)
                                         {
-                                            node.Style.z0jdk(userIndex);
+                                            node.Style.CreatorIndex = userIndex;
                                         }
                                     }
                                 }
@@ -1285,7 +1285,7 @@ namespace RenraNia.Writer.Dom
             /// </summary>
             private static bool HasDeletedRows(XTextTableElement table)
             {
-                foreach (XTextElement item in table.z0fdk())
+                foreach (XTextElement item in table.Rows)
                 {
                     if (item is DocumentContentMergerBase.DeletedElementGroup)
                     {
@@ -1651,12 +1651,12 @@ namespace RenraNia.Writer.Dom
                         {
                             XTextCheckBoxElementBase checkBox1 = (XTextCheckBoxElementBase)p0;
                             XTextCheckBoxElementBase checkBox2 = (XTextCheckBoxElementBase)p1;
-                            if (zzz.z0ZzZzlsj.z0hdk(checkBox1.z0zdk(), checkBox2.z0zdk()) == false)
+                            if (zzz.z0ZzZzlsj.z0hdk(checkBox1.CheckValue, checkBox2.CheckValue) == false)
                             {
                                 // 复选框值不同
                                 return false;
                             }
-                            else if (zzz.z0ZzZzlsj.z0hdk(((XTextObjectElement)checkBox1).z0pdk(), ((XTextObjectElement)checkBox2).z0pdk()) == false)
+                            else if (zzz.z0ZzZzlsj.z0hdk(((XTextObjectElement)checkBox1).Name, ((XTextObjectElement)checkBox2).Name) == false)
                             {
                                 return false;
                             }
@@ -1676,7 +1676,7 @@ namespace RenraNia.Writer.Dom
                             // summed width and height differences must not exceed 6. 100×20
                             // against 103×22 gives 5 and matches; against 104×23 it gives 7 and
                             // does not.
-                            if (t0.z0gdk() == false || t1.z0gdk() == false)
+                            if (t0.AutoSize == false || t1.AutoSize == false)
                             {
                                 // 没有指定文本，按照图片方式处理
                                 if (Math.Abs(p0.Width - p1.Width) + Math.Abs(p0.Height - p1.Height) > 6f)
@@ -1697,7 +1697,7 @@ namespace RenraNia.Writer.Dom
                             {
                                 return false;
                             }
-                            if (t0.z0sdk() == false || t1.z0sdk() == false)
+                            if (t0.AutoSize == false || t1.AutoSize == false)
                             {
                                 // 没有指定文本，按照图片方式处理
                                 if (Math.Abs(p0.Width - p1.Width) + Math.Abs(p0.Height - p1.Height) > 6f)
@@ -1746,7 +1746,7 @@ namespace RenraNia.Writer.Dom
                             XTextTableElement table2 = (XTextTableElement)p1;
                             if (p2)
                             {
-                                if (table1.z0gdk() != table2.z0gdk())
+                                if (table1.NumOfColumns != table2.NumOfColumns)
                                 {
                                     return false;
                                 }
@@ -1758,7 +1758,7 @@ namespace RenraNia.Writer.Dom
                                 // count times z0fdk() count): 2 × 2 = 4 is not enough, while 2 × 3
                                 // = 6 is. Tables failing both tests fall through to the child
                                 // similarity below.
-                                if (table1.z0dsk() == table2.z0dsk() && table1.z0wdk().z0isk() * table1.z0fdk().z0isk() > 4)
+                                if (table1.NumOfRows == table2.NumOfRows && table1.z0wdk().z0isk() * table1.Rows.z0isk() > 4)
                                 {
                                     // 新的元素表格合并方案
                                     if (_Merger.IsSameTableLayout(table1, table2))
@@ -1772,7 +1772,7 @@ namespace RenraNia.Writer.Dom
                         {
                             XTextInputFieldElement field1 = (XTextInputFieldElement)container1;
                             XTextInputFieldElement field2 = (XTextInputFieldElement)container2;
-                            if (zzz.z0ZzZzlsj.z0hdk(((XTextInputFieldElementBase)field1).z0jdk(), ((XTextInputFieldElementBase)field2).z0jdk()) == false)
+                            if (zzz.z0ZzZzlsj.z0hdk(((XTextInputFieldElementBase)field1).BackgroundText, ((XTextInputFieldElementBase)field2).BackgroundText) == false)
                             {
                                 return false;
                             }
@@ -1781,7 +1781,7 @@ namespace RenraNia.Writer.Dom
                                 return false;
                             }
                             // A non-empty z0jdk() that is equal on both sides decides the match.
-                            if (((XTextInputFieldElementBase)field1).z0jdk() != null && ((XTextInputFieldElementBase)field1).z0jdk().Length > 0)
+                            if (((XTextInputFieldElementBase)field1).BackgroundText != null && ((XTextInputFieldElementBase)field1).BackgroundText.Length > 0)
                             {
                                 return true;
                             }
@@ -1816,8 +1816,8 @@ namespace RenraNia.Writer.Dom
                             float value = 0;
                             for (int i = 0; i < count; i++)
                             {
-                                XTextTableCellElement C1 = (XTextTableCellElement)r1.z0ddk()[i];
-                                XTextTableCellElement C2 = (XTextTableCellElement)r2.z0ddk()[i];
+                                XTextTableCellElement C1 = (XTextTableCellElement)r1.Cells[i];
+                                XTextTableCellElement C2 = (XTextTableCellElement)r2.Cells[i];
                                 if (C1.z0rdk() != C2.z0rdk())
                                 {
                                     return false;
@@ -1828,7 +1828,7 @@ namespace RenraNia.Writer.Dom
                                 }
                                 else
                                 {
-                                    if (C1.z0udk() != C2.z0udk() || C1.z0ddk() != C2.z0ddk())
+                                    if (C1.z0udk() != C2.z0udk() || C1.ColSpan != C2.ColSpan)
                                     {
                                         return false;
                                     }
@@ -1858,13 +1858,13 @@ namespace RenraNia.Writer.Dom
                             if (c1.z0rdk())
                             {
                                 // 合并到上一个单元格的情况
-                                if (c1.z0gdk() == c2.z0gdk())
+                                if (c1.ColIndex == c2.ColIndex)
                                 {
                                     return true;
                                 }
                                 return false;
                             }
-                            if (c1.z0gdk() != c2.z0gdk())
+                            if (c1.ColIndex != c2.ColIndex)
                             {
                                 return false;
                             }
@@ -1953,11 +1953,11 @@ namespace RenraNia.Writer.Dom
                             string text = null;
                             if (element is XTextInputFieldElement)
                             {
-                                text = ((XTextInputFieldElement)element).z0fsk();
+                                text = ((XTextInputFieldElement)element).Name;
                             }
                             else if (element is XTextCheckBoxElementBase)
                             {
-                                text = ((XTextObjectElement)(XTextCheckBoxElementBase)element).z0pdk();
+                                text = ((XTextObjectElement)(XTextCheckBoxElementBase)element).Name;
                             }
                             if (text != null && text.Length > 0)
                             {
@@ -1988,7 +1988,7 @@ namespace RenraNia.Writer.Dom
             {
                 if (deep)
                 {
-                    if (table1.z0gdk() != table2.z0gdk())
+                    if (table1.NumOfColumns != table2.NumOfColumns)
                     {
                         return false;
                     }
@@ -2006,15 +2006,15 @@ namespace RenraNia.Writer.Dom
                         {
                             XTextTableRowElement row0 = (XTextTableRowElement)table1.RuntimeRows[index];
                             XTextTableRowElement row1 = (XTextTableRowElement)table2.RuntimeRows[index];
-                            if (row0.z0ddk().z0isk() != row1.z0ddk().z0isk())
+                            if (row0.Cells.z0isk() != row1.Cells.z0isk())
                             {
                                 merge = false;
                                 break;
                             }
-                            for (int x = 0; x < row0.z0ddk().z0isk(); x++)
+                            for (int x = 0; x < row0.Cells.z0isk(); x++)
                             {
-                                XTextTableCellElement cell0 = (XTextTableCellElement)row0.z0ddk()[x];
-                                XTextTableCellElement cell1 = (XTextTableCellElement)row1.z0ddk()[x];
+                                XTextTableCellElement cell0 = (XTextTableCellElement)row0.Cells[x];
+                                XTextTableCellElement cell1 = (XTextTableCellElement)row1.Cells[x];
                                 // Pairs where either cell is covered are skipped. Every other pair
                                 // needs a z0bt() similarity of at least 0.7, and the first failing
                                 // pair ends the check.
@@ -2039,7 +2039,7 @@ namespace RenraNia.Writer.Dom
                         }
                     }
                     // Same more-than-4-slot threshold as in IsSameElement.
-                    if (table1.z0dsk() == table2.z0dsk() && table1.z0wdk().z0isk() * table1.z0fdk().z0isk() > 4)
+                    if (table1.NumOfRows == table2.NumOfRows && table1.z0wdk().z0isk() * table1.Rows.z0isk() > 4)
                     {
                         // 新的元素表格合并方案
                         bool same = _Merger.IsSameTableLayout(table1, table2);

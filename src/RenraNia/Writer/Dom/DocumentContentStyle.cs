@@ -222,53 +222,12 @@ namespace RenraNia.Writer.Dom
         internal const string DCDocumentContentStyleWordBase = "RenraNia.Writer.Dom.DocumentContentStyle";
 
         /// <summary>
-        /// CreatorIndex (the merger and the writers read it under this name)
-        /// </summary>
-        public int z0ndk()
-        {
-            return this.CreatorIndex;
-        }
-
-        /// <summary>
-        /// Set CreatorIndex (the merger and the readers write it under this name)
-        /// </summary>
-        public void z0jdk(int value)
-        {
-            this.CreatorIndex = value;
-        }
-
-        /// <summary>
-        /// DeleterIndex (the merger and the writers read it under this name; ContentStyle's
-        /// z0lsk is the left indent)
-        /// </summary>
-        public new int z0lsk()
-        {
-            return this.DeleterIndex;
-        }
-
-        /// <summary>
-        /// Set DeleterIndex (the merger and the readers write it under this name)
-        /// </summary>
-        public void z0hdk(int value)
-        {
-            this.DeleterIndex = value;
-        }
-
-        /// <summary>
         /// CommentIndex (the merger and the writers read it under this name; ContentStyle's
         /// z0vdk is a flag)
         /// </summary>
         public new int z0vdk()
         {
             return this.CommentIndex;
-        }
-
-        /// <summary>
-        /// Set CommentIndex (the merger and the readers write it under this name)
-        /// </summary>
-        public void z0gdk(int value)
-        {
-            this.CommentIndex = value;
         }
 
         /// <summary>
@@ -302,14 +261,6 @@ namespace RenraNia.Writer.Dom
         public new bool z0sqk_jiejie20250110151206()
         {
             return this.z0sqk_caldavel20250110151206();
-        }
-
-        /// <summary>
-        /// SpecifyGridLineStep (the name the content layout reads for the default line span)
-        /// </summary>
-        public new float z0ksk()
-        {
-            return this.SpecifyGridLineStep;
         }
 
         /// <summary>

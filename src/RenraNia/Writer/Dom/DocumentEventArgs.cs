@@ -203,9 +203,6 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public float ClientY { get; set; }
 
-        internal float z0adk() { return this.ClientX; }
-        internal float z0fdk() { return this.ClientY; }
-
         /// <summary>
         /// True when the left mouse button is held down.
         /// </summary>

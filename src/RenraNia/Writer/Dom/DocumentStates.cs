@@ -49,9 +49,6 @@ namespace RenraNia.Writer.Dom
         internal DocumentFocusMode GetFocusMode() { return this._FocusMode; }
         internal void z0zfk(DocumentFocusMode mode) { this._FocusMode = mode; }
 
-        /// <summary>Whether a print preview is showing the document.</summary>
-        internal bool z0ldk() { return this.PrintPreviewing; }
-
         /// <summary>正在打印预览</summary>
         public bool PrintPreviewing { get; set; }
 

@@ -567,9 +567,9 @@ namespace zzz
             // bottom, or below it. For example, bottom 1000 and row top 920 gives 80, so lines are
             // checked.
             bool checkLines = this.PageBottom - rowTop < 100f;
-            for (int index = row.z0ddk().z0isk() - 1; index >= 0; index--)
+            for (int index = row.Cells.z0isk() - 1; index >= 0; index--)
             {
-                XTextTableCellElement cell = (XTextTableCellElement)row.z0ddk()[index];
+                XTextTableCellElement cell = (XTextTableCellElement)row.Cells[index];
                 if (this.HandledElementsInternal() != null && this.HandledElementsInternal().Contains(cell))
                 {
                     continue;
@@ -592,7 +592,7 @@ namespace zzz
 
                 XTextLineList lines = ((XTextContentElement)cell).z0sdk();
                 float topSpacing = lines[0].z0tdk();
-                float bottomSpacing = cell.Height - lines.LastLine.z0ask();
+                float bottomSpacing = cell.Height - lines.LastLine.Bottom;
                 // The break crosses the cell's text area. For example, top 500, first-line z0tdk
                 // 4, height 200 and last-line z0ask 190 give a bottom spacing of 10, so it is
                 // crossed for 504 ≤ PageBottom ≤ 690.
@@ -611,7 +611,7 @@ namespace zzz
                             XTextLine line = enumerator.Current;
                             // A 3-unit margin at each edge keeps a bottom that only grazes a line
                             // from counting as inside it.
-                            bool inLine = this.PageBottom >= cellTop + line.z0tdk() + 3f && this.PageBottom < cellTop + line.z0tdk() + line.z0pdk() - 3f;
+                            bool inLine = this.PageBottom >= cellTop + line.z0tdk() + 3f && this.PageBottom < cellTop + line.z0tdk() + line.ViewHeight - 3f;
                             if (!inLine)
                             {
                                 continue;
@@ -620,13 +620,13 @@ namespace zzz
                             // The break moves only if there is more text above the bottom than the
                             // bottom spacing, and more below it than the top spacing. Otherwise
                             // the cell is recorded as split.
-                            bool moveBreak = this.PageBottom - cellTop - line.z0tdk() > bottomSpacing && cellTop + line.z0tdk() + line.z0pdk() - this.PageBottom > topSpacing;
+                            bool moveBreak = this.PageBottom - cellTop - line.z0tdk() > bottomSpacing && cellTop + line.z0tdk() + line.ViewHeight - this.PageBottom > topSpacing;
                             if (!moveBreak)
                             {
                                 break;
                             }
 
-                            if (object.ReferenceEquals(row, row.OwnerTable.z0fdk().z0hdk()))
+                            if (object.ReferenceEquals(row, row.OwnerTable.Rows.z0hdk()))
                             {
                                 this.PageBottom = row.OwnerTable.z0jdk().AbsTop;
                             }

@@ -56,15 +56,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        /// <summary>
-        /// MultiSelect (the HTML writer reads it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        internal bool z0fdk()
-        {
-            return this.MultiSelect;
-        }
-
         private RenraNia.Writer.Data.ListSourceInfo _ListSource = null;
         /// <summary>
         /// Where the list items come from
@@ -231,51 +222,7 @@ namespace RenraNia.Writer.Dom
             this.EditStyle = (InputFieldEditStyle)editStyle;
         }
 
-        /// <summary>
-        /// Set where the list items come from
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(RenraNia.Writer.Data.ListSourceInfo listSource)
-        {
-            this.ListSource = listSource;
-        }
-
         #region accessors the serializers use
-        /// <summary>
-        /// RepulsionForGroup (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0adk()
-        {
-            return this.RepulsionForGroup;
-        }
-
-        /// <summary>
-        /// GetValueOrderByTime (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0hdk()
-        {
-            return this.GetValueOrderByTime;
-        }
-
-        /// <summary>
-        /// ListValueSeparatorChar (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0sdk()
-        {
-            return this.ListValueSeparatorChar;
-        }
-
-        /// <summary>
-        /// DynamicListItems (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0wdk()
-        {
-            return this.DynamicListItems;
-        }
         #endregion accessors the serializers use
 
     }

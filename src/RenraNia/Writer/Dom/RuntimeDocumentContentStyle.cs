@@ -696,30 +696,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// BorderTop (the HTML writer reads it under this name)
-        /// </summary>
-        internal bool z0sdk()
-        {
-            return this.BorderTop;
-        }
-
-        /// <summary>
-        /// BorderRight (the HTML writer reads it under this name)
-        /// </summary>
-        internal bool z0ddk()
-        {
-            return this.BorderRight;
-        }
-
-        /// <summary>
-        /// BorderBottom (the HTML writer reads it under this name)
-        /// </summary>
-        internal bool z0kdk()
-        {
-            return this.BorderBottom;
-        }
-
-        /// <summary>
         /// Whether a page break comes before the content
         /// </summary>
         public bool PageBreakBefore

@@ -526,15 +526,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// TextAlignment (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public System.Drawing.StringAlignment z0ldk()
-        {
-            return this.TextAlignment;
-        }
-
-        /// <summary>
         /// AutoFixFontSize (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -550,15 +541,6 @@ namespace RenraNia.Writer.Dom
         public RenraNia.Writer.MoveFocusHotKeys z0udk()
         {
             return this.MoveFocusHotKey;
-        }
-
-        /// <summary>
-        /// BarcodeStyle (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Barcode.BarcodeStyle z0zfk()
-        {
-            return this.BarcodeStyle;
         }
 
         /// <summary>

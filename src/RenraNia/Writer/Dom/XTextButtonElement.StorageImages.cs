@@ -5,14 +5,6 @@ namespace RenraNia.Writer.Dom
 {
     public partial class XTextButtonElement
     {
-        /// <summary>
-        /// Image (the storage formats write it under this name; z0zfk(XImageValue) sets it)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new XImageValue z0kdk()
-        {
-            return this.Image;
-        }
 
         private XImageValue _z0mok = null;
         /// <summary>

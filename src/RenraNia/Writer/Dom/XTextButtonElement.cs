@@ -154,15 +154,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// AutoSize (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0gdk()
-        {
-            return this.AutoSize;
-        }
-
-        /// <summary>
         /// Set EmitDataFieldName (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -178,16 +169,6 @@ namespace RenraNia.Writer.Dom
         public void z0jdk(string value)
         {
             this.ToolTip = value;
-        }
-
-        /// <summary>
-        /// ScriptTextForClick (the serializers and the HTML writer read it under this name; the
-        /// XML reader reads the same element back into ScriptTextForClick)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new string z0ldk()
-        {
-            return this.ScriptTextForClick;
         }
 
         /// <summary>
@@ -242,24 +223,6 @@ namespace RenraNia.Writer.Dom
         public RenraNia.Writer.Data.DCEmitDataSource z0wdk()
         {
             return this.EmitDataSource;
-        }
-
-        /// <summary>
-        /// CommandName (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0zfk()
-        {
-            return this.CommandName;
-        }
-
-        /// <summary>
-        /// Set Image (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(RenraNia.Drawing.XImageValue value)
-        {
-            this.Image = value;
         }
 
         /// <summary>

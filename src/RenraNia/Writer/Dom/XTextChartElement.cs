@@ -200,11 +200,11 @@ namespace RenraNia.Writer.Dom
 			// twice.
 			get
 			{
-				return this.z0ldk().z0vdk().z0ldk();
+				return this.z0ldk().Caption.Text;
 			}
 			set
 			{
-				this.z0ldk().z0vdk().Text = value;
+				this.z0ldk().Caption.Text = value;
 			}
 		}
 

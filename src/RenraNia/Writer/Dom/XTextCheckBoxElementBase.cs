@@ -813,14 +813,6 @@ namespace RenraNia.Writer.Dom
         }
 
         #region accessors the serializers use
-        /// <summary>
-        /// AutoHeightForMultiline (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0adk()
-        {
-            return this.AutoHeightForMultiline;
-        }
 
         /// <summary>
         /// Readonly (the serializers read it under this name)
@@ -829,24 +821,6 @@ namespace RenraNia.Writer.Dom
         public bool z0bdk_caldavel20250110151206()
         {
             return this.Readonly;
-        }
-
-        /// <summary>
-        /// CheckAlignLeft (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0cdk()
-        {
-            return this.CheckAlignLeft;
-        }
-
-        /// <summary>
-        /// CheckBoxVisible (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0ddk()
-        {
-            return this.CheckBoxVisible;
         }
 
         /// <summary>
@@ -859,33 +833,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// CaptionAlign (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public System.Drawing.StringAlignment z0hsk()
-        {
-            return this.CaptionAlign;
-        }
-
-        /// <summary>
-        /// Requried (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0idk()
-        {
-            return this.Requried;
-        }
-
-        /// <summary>
-        /// Multiline (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0jdk()
-        {
-            return this.Multiline;
-        }
-
-        /// <summary>
         /// ReferencedDataName (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -895,57 +842,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// PrintTextForUnChecked (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0rdk()
-        {
-            return this.PrintTextForUnChecked;
-        }
-
-        /// <summary>
-        /// DefaultCheckedForValueBinding (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0sdk()
-        {
-            return this.DefaultCheckedForValueBinding;
-        }
-
-        /// <summary>
         /// CanBeReferenced (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool z0ssk()
         {
             return this.CanBeReferenced;
-        }
-
-        /// <summary>
-        /// CheckboxVisibility (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Drawing.RenderVisibility z0udk()
-        {
-            return this.CheckboxVisibility;
-        }
-
-        /// <summary>
-        /// PrintTextForChecked (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0ydk()
-        {
-            return this.PrintTextForChecked;
-        }
-
-        /// <summary>
-        /// Checked (the HTML writer reads it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0hdk()
-        {
-            return this.Checked;
         }
 
         /// <summary>
@@ -994,70 +896,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Caption (the serializers read it under this name and write it back with z0ldk(string))
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0kdk()
-        {
-            return this.Caption;
-        }
-
-        /// <summary>
-        /// Set Caption (the serializers write it under this name; an object element's own
-        /// z0ldk(string) sets JavaScriptForDoubleClick)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new void z0ldk(string value)
-        {
-            this.Caption = value;
-        }
-
-        /// <summary>
-        /// Set Multiline (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0ldk(bool value)
-        {
-            this.Multiline = value;
-        }
-
-        /// <summary>
         /// Name (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public string z0pdk()
         {
             return this.Name;
-        }
-
-        /// <summary>
-        /// GroupName (the group helper, the HTML output and the content merger read it under this
-        /// name; an object element's own z0wdk is its EmitDataSource)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new string z0wdk()
-        {
-            return this.GroupName;
-        }
-
-        /// <summary>
-        /// CheckValue (the storage writers, the content merger and the form-value code read it
-        /// under this name; an element's own z0zdk is its style)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new string z0zdk()
-        {
-            return this.CheckValue;
-        }
-
-        /// <summary>
-        /// UserTrace (the storage writers and the content merger read it under this name; an
-        /// object element's own z0fdk is its JavaScriptForDoubleClick)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new UserHistoryInfoList z0fdk()
-        {
-            return this.UserTrace;
         }
 
         /// <summary>
@@ -1100,15 +944,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Set CheckValue (the storage readers and the importers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new void z0zfk(string value)
-        {
-            this.CheckValue = value;
-        }
-
-        /// <summary>
         /// Set EmitDataSource (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1142,15 +977,6 @@ namespace RenraNia.Writer.Dom
             {
                 this._PrintVisibilityWhenUnchecked = value;
             }
-        }
-
-        /// <summary>
-        /// PrintVisibilityWhenUnchecked (the serializers and the HTML writer read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new PrintVisibilityModeWhenUnchecked z0tdk()
-        {
-            return this.PrintVisibilityWhenUnchecked;
         }
 
         /// <summary>

@@ -1060,14 +1060,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// The style the value is checked against.
-        /// </summary>
-        public ValueValidateStyle z0ku()
-        {
-            return ValidateStyle;
-        }
-
-        /// <summary>
         /// Whether the container takes part in data binding: it has a binding that is not empty.
         /// </summary>
         public bool z0ju()

@@ -357,7 +357,7 @@ namespace RenraNia.Writer.Dom
             int fixedIndex = this.z0kdk(index, FixIndexDirection.Both, true);
             if (fixedIndex != index)
             {
-                if (wd.z0ai().LockScrollPositionWhenStrictFormViewMode == true)
+                if (wd.BehaviorOptions.LockScrollPositionWhenStrictFormViewMode == true)
                 {
                     lockScroll = true;
                 }

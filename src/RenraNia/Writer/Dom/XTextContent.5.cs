@@ -36,7 +36,7 @@ namespace RenraNia.Writer.Dom
         }
 
         internal XTextSelection z0adk_jiejie20250110151206() =>
-            this.z0tsk.z0bdk();
+            this.z0tsk.SelectionRange;
 
         /// <summary>
         /// Scrolls the document view so that the caret is seen.
@@ -95,7 +95,7 @@ namespace RenraNia.Writer.Dom
             // A right-to-left line takes the first element at or left of the remembered position,
             // and a left-to-right line the first at or right of it. List item markers are skipped,
             // so the caret never lands on a bullet.
-            if (targetLine.z0edk() == ContentLayoutDirectionStyle.RightToLeft)
+            if (targetLine.LayoutDirection == ContentLayoutDirectionStyle.RightToLeft)
             {
                 using (DCList<XTextElement>.z0rkj enumerator = targetLine.z0vsk())
                 {
@@ -131,7 +131,7 @@ namespace RenraNia.Writer.Dom
             if (targetElement == null)
             {
                 direction = FixIndexDirection.Forward;
-                if (targetLine.z0edk() == ContentLayoutDirectionStyle.RightToLeft)
+                if (targetLine.LayoutDirection == ContentLayoutDirectionStyle.RightToLeft)
                 {
                     targetElement = ((XTextElementList)targetLine).z0hdk();
                 }
@@ -368,7 +368,7 @@ namespace RenraNia.Writer.Dom
                 XTextElement preElement = lineElements.GetPreElement(element);
                 if (preElement != null)
                 {
-                    bool isBlock = ((preElement is XTextSectionElement) && !((XTextSectionElement)preElement).z0wdk()) || (preElement is XTextTableElement);
+                    bool isBlock = ((preElement is XTextSectionElement) && !((XTextSectionElement)preElement).IsCollapsed) || (preElement is XTextTableElement);
                     if (!isBlock)
                     {
                         return preElement;
@@ -395,7 +395,7 @@ namespace RenraNia.Writer.Dom
         {
             XTextLine currentLine = this.CurrentLine;
             // Left-to-right is the default when there is no current line.
-            return ((currentLine != null) ? currentLine.z0edk() : ContentLayoutDirectionStyle.LeftToRight);
+            return ((currentLine != null) ? currentLine.LayoutDirection : ContentLayoutDirectionStyle.LeftToRight);
         }
 
         [Obsolete("★★★★★仅限于DorriTra内部使用。不保障对外兼容性,请合作伙伴不要使用。谢谢。！！！")]
@@ -517,7 +517,7 @@ namespace RenraNia.Writer.Dom
             {
                 return content.z0ldk(x, y, ElementZOrderStyle.UnderText);
             }
-            ContentLayoutDirectionStyle layoutDirection = line.z0edk();
+            ContentLayoutDirectionStyle layoutDirection = line.LayoutDirection;
             if (layoutDirection == ContentLayoutDirectionStyle.RightToLeft)
             {
                 // x becomes relative to the line's left edge.

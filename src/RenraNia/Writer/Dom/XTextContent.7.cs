@@ -121,14 +121,14 @@ namespace RenraNia.Writer.Dom
 			{
 				DocumentContentStyle style = element.RuntimeStyle.CloneAsDocumentContentStyle();
 				style.z0zfk_jiejie20250110151206(true);
-				style.z0hdk(document.z0nek().z0zfk());
+				style.DeleterIndex = document.z0nek().z0zfk();
 				int styleIndex = document.ContentStyles.GetStyleIndex(style);
 				if (document.CanLogUndo)
 				{
 					document.z0kek().z0zfk(element, element.StyleIndex, styleIndex);
 				}
 				element.StyleIndex = styleIndex;
-				if (!document.z0si().z0adk())
+				if (!document.SecurityOptions.z0adk())
 				{
 					element.RuntimeVisible = false;
 				}

@@ -399,7 +399,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         internal XTextSelection z0adk_caldavel20250110151206()
         {
-            return this.z0tsk.z0bdk();
+            return this.z0tsk.SelectionRange;
         }
 
         /// <summary>
@@ -422,7 +422,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public void EndSelect(bool keepSelection)
         {
-            XTextSelection selection = this.z0tsk.z0bdk();
+            XTextSelection selection = this.z0tsk.SelectionRange;
             if (selection == null || this.Count == 0)
             {
                 return;

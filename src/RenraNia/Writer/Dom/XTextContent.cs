@@ -69,7 +69,7 @@ namespace RenraNia.Writer.Dom
 
         internal int z0kdk()
         {
-            return this.z0tsk.z0bdk().z0ldk();
+            return this.z0tsk.SelectionRange.z0ldk();
         }
 
         private int z0zfk(
@@ -87,7 +87,7 @@ namespace RenraNia.Writer.Dom
             }
             XTextDocument document = this.OwnerDocument;
             XTextElementList content = parent.PrivateContent;
-            XTextElementList selectedElements = selection.z0udk();
+            XTextElementList selectedElements = selection.ContentElements;
 
             IDocumentControler documentControler = document.DocumentControler;
 
@@ -245,7 +245,7 @@ namespace RenraNia.Writer.Dom
             {
                 stateTable[parentElement.Elements[index]] = states[index];
             }
-            bool checkCreator = parentElement.z0jsk() && document.z0si().z0jdk();
+            bool checkCreator = parentElement.z0jsk() && document.SecurityOptions.z0jdk();
             int lastCreatorIndex = -1;
             // Indexes shift as runs are deleted, so states are looked up by element rather than by
             // position from here on.
@@ -589,7 +589,7 @@ namespace RenraNia.Writer.Dom
                 element = container.Elements[i];
                 DocumentContentStyle = element.RuntimeStyle.CloneAsDocumentContentStyle();
                 DocumentContentStyle.z0zfk_jiejie20250110151206(true);
-                DocumentContentStyle.z0hdk(document.z0nek().z0zfk());
+                DocumentContentStyle.DeleterIndex = document.z0nek().z0zfk();
                 int index = document.ContentStyles.GetStyleIndex(DocumentContentStyle);
                 // The undo entry is logged before StyleIndex is overwritten, so it records the old
                 // index.

@@ -133,12 +133,12 @@ namespace RenraNia.Writer.Dom
 				if (!extendAbove && this.z0sdk().z0isk() > 0)
 				{
 					XTextLine firstLine = this.z0sdk()[0];
-					top = this.z0hsk() + firstLine.z0tdk() + firstLine.z0pdk();
+					top = this.z0hsk() + firstLine.z0tdk() + firstLine.ViewHeight;
 				}
 				if (!extendBelow && this.z0sdk().z0isk() > 0)
 				{
 					XTextLine lastLine = this.z0sdk().LastLine;
-					bottom = this.z0hsk() + lastLine.z0tdk() + lastLine.z0pdk();
+					bottom = this.z0hsk() + lastLine.z0tdk() + lastLine.ViewHeight;
 				}
 				bounds = g.z0cdk();
 				if (!bounds.IsEmpty)
@@ -168,7 +168,7 @@ namespace RenraNia.Writer.Dom
 					float span = lineSpan;
 					if (span <= 0f)
 					{
-						span = firstLine.z0pdk();
+						span = firstLine.ViewHeight;
 					}
 					if (lineHeight > 0f)
 					{
@@ -211,7 +211,7 @@ namespace RenraNia.Writer.Dom
 						{
 							limit = g.z0sdk().z0kdk() + g.z0sdk().z0ddk() + 1f;
 						}
-						float lineBottom = line.AbsTop + line.z0pdk();
+						float lineBottom = line.AbsTop + line.ViewHeight;
 						if (lineBottom > limit)
 						{
 							// The first line past the limit ends the loop, since the lines are
@@ -225,7 +225,7 @@ namespace RenraNia.Writer.Dom
 							{
 								lastSpan = lineBottom - positions[positions.Count - 1];
 							}
-							if (line.z0jsk() || line.z0zfk())
+							if (line.IsTable || line.IsSection)
 							{
 								// The index is taken before the Add, so it equals this position's
 								// index.
@@ -263,16 +263,16 @@ namespace RenraNia.Writer.Dom
 					float span = document.z0wtk();
 					if (span == 0f)
 					{
-						span = ((DocumentContentStyle)document.ContentStyles.Default).z0ksk();
+						span = ((DocumentContentStyle)document.ContentStyles.Default).SpecifyGridLineStep;
 					}
 					if (lastSpan > 0f)
 					{
 						span = lastSpan;
 					}
-					else if (lastLine != null && !lastLine.z0jsk() && !lastLine.z0zfk())
+					else if (lastLine != null && !lastLine.IsTable && !lastLine.IsSection)
 					{
-						y = lastLine.AbsTop + lastLine.z0pdk();
-						span = lastLine.z0pdk();
+						y = lastLine.AbsTop + lastLine.ViewHeight;
+						span = lastLine.ViewHeight;
 					}
 					if (lineSpan > 0f)
 					{
@@ -442,11 +442,11 @@ namespace RenraNia.Writer.Dom
 				}
 				else if (lines.z0isk() == 1)
 				{
-					height = lines[0].z0pdk();
+					height = lines[0].ViewHeight;
 				}
 				else
 				{
-					height = lines.LastLine.z0ask() - lines[0].z0tdk();
+					height = lines.LastLine.Bottom - lines[0].z0tdk();
 				}
 				// Floating elements in z0jak can push the height past the last line, to their
 				// bottom plus 1.

@@ -70,7 +70,7 @@ namespace RenraNia.Writer.Dom
                 }
                 line.z0jdk(top);
                 line.z0kdk_jiejie20250110151206(top);
-                top += line.z0pdk();
+                top += line.ViewHeight;
                 line.RefreshOwnerLine();
             }
             this.OnContentHeightChanged();

@@ -138,7 +138,7 @@ namespace RenraNia.Writer.Dom
                 }
                 lineY -= step;
             }
-            float lastY = innerY + this.z0sdk().LastLine.z0ask();
+            float lastY = innerY + this.z0sdk().LastLine.Bottom;
             bool generateLongBmp = this.OwnerDocument.z0qwk().GenerateLongBmp;
             bool drawInnerLines = args.z0tsk == zzz.z0ZzZznaj.Paint && this.GetDocumentViewOptions().z0pdk();
             Color lineColor = gridLine.z0kdk_caldavel20250110151206();
@@ -160,7 +160,7 @@ namespace RenraNia.Writer.Dom
                         }
                     }
                     float lineTop = innerY + line.z0tdk();
-                    float lineBottom = innerY + line.z0ask();
+                    float lineBottom = innerY + line.Bottom;
                     // Only line bottoms between top and 5 units past the clip bottom are drawn;
                     // the 5 units allow for rounding at the clip edge.
                     if( lineBottom >= top && lineBottom <= clipBounds.Bottom + 5f )
@@ -188,9 +188,9 @@ namespace RenraNia.Writer.Dom
                         // step plus 5. Lines where z0jsk or z0zfk is true are excluded; in the
                         // invalidation method these lead to a table and a section.
                         if( drawInnerLines
-                            && line.z0pdk() > step + 5f
-                            && !line.z0jsk()
-                            && !line.z0zfk() )
+                            && line.ViewHeight > step + 5f
+                            && !line.IsTable
+                            && !line.IsSection )
                         {
                             Pen innerPen = new Pen( innerColor );
                             // Inner lines go upward from one step above the bottom and stop within
@@ -263,20 +263,20 @@ namespace RenraNia.Writer.Dom
             // second time after z0by, when forced or when the element's flag is set.
             line.z0ldk( false );
             line.z0dsk();
-            if( line.z0jsk() )
+            if( line.IsTable )
             {
                 line.z0vdk_caldavel20250110151206();
-                XTextTableElement table = line.z0hsk();
+                XTextTableElement table = line.TableElement;
                 if( forceInvalidate || table.z0nsk )
                 {
                     table.z0by();
                     line.z0vdk_caldavel20250110151206();
                 }
             }
-            else if( line.z0zfk() )
+            else if( line.IsSection )
             {
                 line.z0vdk_caldavel20250110151206();
-                XTextSectionElement section = line.z0ldk();
+                XTextSectionElement section = line.SectionElement;
                 if( forceInvalidate || section.z0osk )
                 {
                     section.z0by();
@@ -527,13 +527,13 @@ namespace RenraNia.Writer.Dom
                     spacing = lastLine.z0ndk().RuntimeStyle.z0zfk( lastLine.ContentHeight, fontHeight, document.z0lwk() );
                     // Table and section lines advance by the element height plus 10% of the font
                     // height. Example: height 200, font height 30 gives 203.
-                    if( lastLine.z0jsk() )
+                    if( lastLine.IsTable )
                     {
-                        spacing = ( float )( lastLine.z0hsk().Height + fontHeight * 0.1 );
+                        spacing = ( float )( lastLine.TableElement.Height + fontHeight * 0.1 );
                     }
-                    else if( lastLine.z0zfk() )
+                    else if( lastLine.IsSection )
                     {
-                        spacing = ( float )( lastLine.z0ldk().Height + fontHeight * 0.1 );
+                        spacing = ( float )( lastLine.SectionElement.Height + fontHeight * 0.1 );
                     }
                     else if( paragraphStyle.LineSpacingStyle == LineSpacingStyle.SpaceExactly )
                     {
@@ -573,13 +573,13 @@ namespace RenraNia.Writer.Dom
                 // The spacing is set before z0fsk runs and before the new line's position is read
                 // from z0tdk plus z0pdk.
                 lastLine.z0fsk();
-                line.z0kdk_caldavel20250110151206( lastLine.z0tdk() + lastLine.z0pdk() );
+                line.z0kdk_caldavel20250110151206( lastLine.z0tdk() + lastLine.ViewHeight );
             }
             line.z0jdk( line.z0tdk() );
             line.DesignWidth = this.z0wsk;
             // The height is at least the document minimum and the first element's height; a fixed
             // line height overrides both.
-            line.z0hdk( Math.Max( document.z0psk().z0ksk(), element.Height ) );
+            line.z0hdk( Math.Max( document.DefaultStyle.SpecifyGridLineStep, element.Height ) );
             if( fixedLineHeight > 0f )
             {
                 line.z0hdk( fixedLineHeight );

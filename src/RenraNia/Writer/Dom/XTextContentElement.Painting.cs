@@ -72,7 +72,7 @@ namespace RenraNia.Writer.Dom
             bool isBody = contentParent is XTextDocumentBodyElement;
             bool isTableCellClip = (this is XTextTableCellElement)
                     && vs.z0zfk((XTextTableCellElement)this);
-            XTextSelection sel = contentParent.z0bdk();
+            XTextSelection sel = contentParent.SelectionRange;
             ContentRangeMode selectMode = (ContentRangeMode)sel.z0sdk();
             // This is the vertical clip for every line: the element clip, the vs bounds, and the
             // vs clip rect when one exists.
@@ -97,7 +97,7 @@ namespace RenraNia.Writer.Dom
                 float lineLeft = line.z0xdk() + baseLeft;
                 float lineTop = line.z0tdk() + baseTop;
                 float lineWidth = line.z0cdk();
-                float lineHeight = line.z0pdk();
+                float lineHeight = line.ViewHeight;
                 float lineBottom = lineTop + lineHeight;
                 // Lines are taken as ordered top to bottom. A line that ends more than 1 unit
                 // above the visible top is skipped, and the first line starting more than 2 units
@@ -178,7 +178,7 @@ namespace RenraNia.Writer.Dom
                 IList<XTextElement> elements = line;
                 // Right-to-left lines are painted from a reversed copy, so the line's own element
                 // order is never changed.
-                if (line.z0edk() == ContentLayoutDirectionStyle.RightToLeft)
+                if (line.LayoutDirection == ContentLayoutDirectionStyle.RightToLeft)
                 {
                     elements = line.ToArray();
                     Array.Reverse((XTextElement[])elements);
@@ -194,7 +194,7 @@ namespace RenraNia.Writer.Dom
                 lineClip.Width += 2f;
                 lineClip.X -= 2f;
                 // When line.z0zfk() holds, the clip gains 1.5 units above and below.
-                if (line.z0zfk())
+                if (line.IsSection)
                 {
                     lineClip.Y -= 1.5f;
                     lineClip.Height += 3f;
@@ -441,7 +441,7 @@ namespace RenraNia.Writer.Dom
                             }
                             // The last selected element is highlighted at its plain Width, without
                             // the z0hak extra.
-                            if (contentParent.z0bdk().LastElement == element)
+                            if (contentParent.SelectionRange.LastElement == element)
                             {
                                 RectangleF lastBounds = elementLineBounds;
                                 lastBounds.Width = element.Width;
@@ -605,7 +605,7 @@ namespace RenraNia.Writer.Dom
         {
             float lineHeight = this.z0ldk(line);
             line.z0ldk(lineHeight);
-            if (line.LayoutInvalidate && !line.z0jsk())
+            if (line.LayoutInvalidate && !line.IsTable)
                 line.z0vdk_jiejie20250110151206();
         }
 

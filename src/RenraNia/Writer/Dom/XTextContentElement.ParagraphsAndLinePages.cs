@@ -184,7 +184,7 @@ namespace RenraNia.Writer.Dom
 				line.z0zfk(null);
 				line.z0ldk(null);
 				float lineTop = topOffset + line.z0tdk();
-				float lineBottom = lineTop + line.z0pdk();
+				float lineBottom = lineTop + line.ViewHeight;
 				RenraNia.Printing.PrintPage page = pages[ startIndex ];
 				// A tolerance of one unit at both page edges lets a line touching a boundary still
 				// count as wholly inside the page.
@@ -607,16 +607,16 @@ namespace RenraNia.Writer.Dom
                 XTextLine line = lines.z0hsk(i);
                 // A table line takes the current index but does not advance it itself.
                 line.GlobalIndex = index;
-                if (line.z0jsk())
+                if (line.IsTable)
                 {
-                    XTextTableElement tableEle = line.z0hsk();
+                    XTextTableElement tableEle = line.TableElement;
                     foreach (RenraNia.Writer.Dom.XTextTableRowElement row 
-                        in tableEle.z0fdk().ToArray() )
+                        in tableEle.Rows.ToArray() )
                     {
                         if (row.z0rsk)
                         {
                             int tempIndex = index;
-                            foreach (XTextTableCellElement cell in row.z0ddk().ToArray() )
+                            foreach (XTextTableCellElement cell in row.Cells.ToArray() )
                             {
                                 if (cell.RuntimeVisible == false)
                                 {
@@ -636,13 +636,13 @@ namespace RenraNia.Writer.Dom
                     }
                     continue;
                 }
-                if (!line.z0zfk())
+                if (!line.IsSection)
                 {
                     // An ordinary line takes one number.
                     index++;
                     continue;
                 }
-                XTextSectionElement section = line.z0ldk();
+                XTextSectionElement section = line.SectionElement;
                 // Numbering continues through the section's own lines.
                 index = section.SetGlobalIndex(index);
             }

@@ -124,13 +124,13 @@ namespace RenraNia.Writer.Dom
             {
                 if (!p2 && document != null)
                 {
-                    if (!document.z0kak())
+                    if (!document.UIIsUpdating)
                     {
                         document.RefreshPages();
                     }
                     bool canUpdateCaret = document != null
                         && document.z0srk_caldavel20250110151206() != null
-                        && !document.z0srk_caldavel20250110151206().z0qak();
+                        && !document.z0srk_caldavel20250110151206().IsUpdating;
                     if (canUpdateCaret && p3)
                     {
                         document.z0srk_caldavel20250110151206().UpdateTextCaret();
@@ -139,7 +139,7 @@ namespace RenraNia.Writer.Dom
                 return true;
             }
             DocumentContentElement.z0kdk(0);
-            bool invalidate = !document.z0kak();
+            bool invalidate = !document.UIIsUpdating;
             if (this is XTextTableCellElement || this is XTextSectionElement)
             {
                 bool checkAncestors = false;
@@ -153,7 +153,7 @@ namespace RenraNia.Writer.Dom
                         invalidate = true;
                     }
                     XTextTableCellElement thisCell = (XTextTableCellElement)this;
-                    checkAncestors = !(thisCell.z0udk() == 1 && thisCell.z0kdk().z0zfk() < 0f);
+                    checkAncestors = !(thisCell.z0udk() == 1 && thisCell.OwnerRow.SpecifyHeight < 0f);
                 }
                 else
                 {
@@ -167,7 +167,7 @@ namespace RenraNia.Writer.Dom
                     XTextSectionElement thisSection = (XTextSectionElement)this;
                     // A negative z0sdk() value skips all section handling and leaves
                     // checkAncestors false.
-                    bool collapsed = thisSection.z0sdk() < 0f;
+                    bool collapsed = thisSection.SpecifyHeight < 0f;
                     if (!collapsed)
                     {
                         // A section directly in the body relays its content element (the body)
@@ -264,7 +264,7 @@ namespace RenraNia.Writer.Dom
             else
             {
                 invalidate = true;
-                if (!document.z0kak())
+                if (!document.UIIsUpdating)
                 {
                     invalidate = true;
                 }
@@ -283,7 +283,7 @@ namespace RenraNia.Writer.Dom
                         document.RefreshPages();
                     }
                     if (document.z0srk_caldavel20250110151206() != null
-                        && !document.z0srk_caldavel20250110151206().z0qak())
+                        && !document.z0srk_caldavel20250110151206().IsUpdating)
                     {
                         document.z0srk_caldavel20250110151206().UpdatePages();
                         if (p3)
@@ -596,13 +596,13 @@ namespace RenraNia.Writer.Dom
             {
                 XTextLine line = cz.z0hsk(index);
                 line.RefreshOwnerLine();
-                if (line.z0jsk())
+                if (line.IsTable)
                 {
-                    line.z0hsk().z0xdk();
+                    line.TableElement.z0xdk();
                 }
-                else if (line.z0zfk())
+                else if (line.IsSection)
                 {
-                    ((XTextContentElement)line.z0ldk()).z0wdk();
+                    ((XTextContentElement)line.SectionElement).z0wdk();
                 }
             }
         }

@@ -60,7 +60,7 @@ namespace RenraNia.Writer.Dom
                 {
                     XTextLine line = lines[ i ];
                     bkfhs[ i * 2 ] = line.z0rdk();
-                    bkfhs[ i * 2 + 1 ] = line.z0pdk();
+                    bkfhs[ i * 2 + 1 ] = line.ViewHeight;
                 }
             }
             float curheigh = 0;
@@ -76,25 +76,25 @@ namespace RenraNia.Writer.Dom
                 // total uses their new heights.
                 if (growBottomOnly && lockAlgin)
                 {
-                    if (line.z0jsk())
+                    if (line.IsTable)
                     {
                         XTextTableElement t =
-                            line.z0hsk();
+                            line.TableElement;
                         t.z0fdk(
                             false,
                             true);
                         line.z0vdk_jiejie20250110151206();
                     }
-                    else if (line.z0zfk())
+                    else if (line.IsSection)
                     {
-                        XTextSectionElement se = line.z0ldk();
+                        XTextSectionElement se = line.SectionElement;
                         se.z0ldk(VerticalAlignStyle.Top , dataAlgin , lockAlgin , growBottomOnly);
                         se.OnContentHeightChanged();
                         line.z0vdk_jiejie20250110151206();
                     }
                 }
                 // Only lines passing z0odk count toward the content height used for alignment.
-                curheigh += line.z0pdk();
+                curheigh += line.ViewHeight;
             }
 
             float tembottom6 = 0;
@@ -162,7 +162,7 @@ namespace RenraNia.Writer.Dom
                 }
                 // A table, section or z0jdk line is pushed below the bottom of every locked
                 // element on an earlier line, so locked content is never overlapped.
-                if (line.z0jsk() || line.z0zfk() || line.z0jdk())
+                if (line.IsTable || line.IsSection || line.z0jdk())
                 {
                     if (lockedElements != null)
                     {
@@ -182,7 +182,7 @@ namespace RenraNia.Writer.Dom
                 }
                 line.z0jdk(tembottom6);
                 line.z0kdk_jiejie20250110151206(tembottom6);
-                tembottom6 += line.z0pdk();
+                tembottom6 += line.ViewHeight;
                 line.RefreshOwnerLine();
             }
 
@@ -197,10 +197,10 @@ namespace RenraNia.Writer.Dom
             {
                 foreach (XTextLine line in lines.ToArray())
                 {
-                    if (line.z0jsk())
+                    if (line.IsTable)
                     {
-                        XTextTableElement tb = line.z0hsk();
-                        DCList<XTextElement>.z0rkj rows = tb.z0fdk().z0vsk();
+                        XTextTableElement tb = line.TableElement;
+                        DCList<XTextElement>.z0rkj rows = tb.Rows.z0vsk();
                         try
                         {
                             while (rows.MoveNext())
@@ -208,7 +208,7 @@ namespace RenraNia.Writer.Dom
                                 XTextTableRowElement row = (XTextTableRowElement)rows.Current;
                                 if (row.z0rsk)
                                 {
-                                    DCList<XTextElement>.z0rkj cells = row.z0ddk().z0vsk();
+                                    DCList<XTextElement>.z0rkj cells = row.Cells.z0vsk();
                                     try
                                     {
                                         while (cells.MoveNext())
@@ -239,9 +239,9 @@ namespace RenraNia.Writer.Dom
                             rows.Dispose();
                         }
                     }
-                    else if (line.z0zfk())
+                    else if (line.IsSection)
                     {
-                        XTextSectionElement sec = line.z0ldk();
+                        XTextSectionElement sec = line.SectionElement;
                         if (sec.z0ldk(VerticalAlignStyle.Top, dataAlgin,
                             lockAlgin, false))
                         {
@@ -257,7 +257,7 @@ namespace RenraNia.Writer.Dom
                 {
                     XTextLine line = lines[i];
                     if (line.z0rdk() != bkfhs[i * 2]
-                       || line.z0pdk() != bkfhs[i * 2 + 1])
+                       || line.ViewHeight != bkfhs[i * 2 + 1])
                     {
                         foreach (XTextElement ele in line.ToArray())
                         {
@@ -329,7 +329,7 @@ namespace RenraNia.Writer.Dom
             }
             bool zBshift = false;
             float preheight = Lines[0].z0tdk();
-            float rbottom = this.Height - Lines.LastLine.z0ask();
+            float rbottom = this.Height - Lines.LastLine.Bottom;
             // With no space above the first line and none below the last, lines cannot move either
             // way.
             bool sfgrzbottom = ( preheight <= 0 && rbottom <= 0 ) ;
@@ -346,13 +346,13 @@ namespace RenraNia.Writer.Dom
                 // A break counts as crossing a line only when it is at least 5 below the line's
                 // top and 3 above its bottom.
                 if (p0 >= top + 5
-                    && p0 <= top + line.z0pdk() - 3)
+                    && p0 <= top + line.ViewHeight - 3)
                 {
                     // Picks the direction needing less movement beyond the available space.
                     // Example: top 100, height 20, break 110, space below 4, space above 15: 6 <
                     // -5 is false, so lines move up by min(10, 15) = 10 and the line ends at the
                     // break.
-                    bool first = p0 - top - rbottom < ((top + line.z0pdk()) - p0 - preheight);
+                    bool first = p0 - top - rbottom < ((top + line.ViewHeight) - p0 - preheight);
                     float t3;
                     if (first)
                     {
@@ -375,7 +375,7 @@ namespace RenraNia.Writer.Dom
                     {
                         t3 =
                             Math.Min(
-                                (top + line.z0pdk())
+                                (top + line.ViewHeight)
                                 - p0,
                                 preheight);
                         // Moves this line and all lines before it up, at most by the space above
@@ -482,7 +482,7 @@ namespace RenraNia.Writer.Dom
             {
                 // Span from the first line's top to the last line's bottom. Example: 10 to 70
                 // gives 60.
-                r = ls.LastLine.z0ask() - ls[0].z0tdk();
+                r = ls.LastLine.Bottom - ls[0].z0tdk();
             }
             if (this.z0tdk())
             {

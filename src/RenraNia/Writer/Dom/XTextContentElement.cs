@@ -245,7 +245,7 @@ namespace RenraNia.Writer.Dom
                     {
                         while ( enumerator.MoveNext() )
                         {
-                            if ( DocumentContentElement.z0bdk().Contains( enumerator.Current ) )
+                            if ( DocumentContentElement.SelectionRange.Contains( enumerator.Current ) )
                             {
                                 matched = true;
                                 break;
@@ -509,7 +509,7 @@ namespace RenraNia.Writer.Dom
                 {
                     XTextTableElement table = ( XTextTableElement ) child;
                     table.z0nsk = true;
-                    foreach ( XTextElement row in table.z0fdk().ToArray() )
+                    foreach ( XTextElement row in table.Rows.ToArray() )
                     {
                         foreach ( XTextElement cell in row.Elements.ToArray() )
                         {
@@ -624,7 +624,7 @@ namespace RenraNia.Writer.Dom
             {
                 XTextLine line = this.cz[ i ];
                 // Lines that match either flag, or that have no z0ndk, never produce border areas.
-                if ( line.z0jsk() || line.z0zfk() || line.z0ndk() == null )
+                if ( line.IsTable || line.IsSection || line.z0ndk() == null )
                 {
                     continue;
                 }

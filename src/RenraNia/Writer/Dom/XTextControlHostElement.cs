@@ -256,23 +256,6 @@ namespace RenraNia.Writer.Dom
             return true;
         }
         #region accessors the serializers use
-        /// <summary>
-        /// ValuePropertyName (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0ddk()
-        {
-            return this.ValuePropertyName;
-        }
-
-        /// <summary>
-        /// OptionsPropertyName (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0edk()
-        {
-            return this.OptionsPropertyName;
-        }
 
         /// <summary>
         /// Set JavaScriptForClick (the serializers write it under this name)
@@ -308,24 +291,6 @@ namespace RenraNia.Writer.Dom
         public string z0pdk()
         {
             return this.Name;
-        }
-
-        /// <summary>
-        /// EnableViewState (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0sdk()
-        {
-            return this.EnableViewState;
-        }
-
-        /// <summary>
-        /// Set PreviewImageData (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(byte[] value)
-        {
-            this.PreviewImageData = value;
         }
         #endregion accessors the serializers use
 

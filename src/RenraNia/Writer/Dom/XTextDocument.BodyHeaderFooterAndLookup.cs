@@ -190,10 +190,6 @@ namespace RenraNia.Writer.Dom
         }
 
         internal XTextDocumentBodyElement z0vqk() { return this.Body; }
-        internal XTextDocumentHeaderElement z0rtk() { return this.Header; }
-        internal XTextDocumentFooterElement z0grk() { return this.Footer; }
-        internal XTextDocumentHeaderForFirstPageElement z0erk() { return this.HeaderForFirstPage; }
-        internal XTextDocumentFooterForFirstPageElement z0ttk() { return this.FooterForFirstPage; }
 
         public XTextDocumentBodyElement BodyContent { get { return this.Body; } }
         public XTextDocumentHeaderElement HeaderContent { get { return this.Header; } }
@@ -226,8 +222,6 @@ namespace RenraNia.Writer.Dom
                 this._CurrentContentElement = value;
             }
         }
-
-        internal XTextDocumentContentElement z0jtk() { return this.CurrentContentElement; }
         internal XTextContent z0bwk() { return this.CurrentContent; }
         public XTextDocumentContentElement GetCurrentContentElement() { return this.CurrentContentElement; }
 

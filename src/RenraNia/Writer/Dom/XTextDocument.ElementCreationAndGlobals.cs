@@ -632,18 +632,6 @@ namespace RenraNia.Writer.Dom
             return 4096 + count * 64;
         }
 
-        /// <summary>Repeated images are stored once when saving (DetectRepeatImageForSave).</summary>
-        internal bool z0xtk()
-        {
-            return this.DetectRepeatImageForSave;
-        }
-
-        /// <summary>The base address (BaseUrl).</summary>
-        internal string z0rak()
-        {
-            return this.BaseUrl;
-        }
-
         #endregion
 
         #region measuring

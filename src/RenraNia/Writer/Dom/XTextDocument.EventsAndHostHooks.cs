@@ -12,13 +12,6 @@ namespace RenraNia.Writer.Dom
 {
     public partial class XTextDocument
     {
-        /// <summary>
-        /// Sets the address the host read the document's content for (kept as BaseUrl).
-        /// </summary>
-        internal void z0ydk(string address)
-        {
-            this.BaseUrl = address;
-        }
 
         /// <summary>
         /// The copy-source handler the editor extension hands out for this document (null when none).
@@ -78,33 +71,6 @@ namespace RenraNia.Writer.Dom
         internal string z0sdk(XTextElement element)
         {
             return null;
-        }
-
-        /// <summary>
-        /// JavaScriptTextForWebClient (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0awk()
-        {
-            return this.JavaScriptTextForWebClient;
-        }
-
-        /// <summary>
-        /// DataEncryptProviderName (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0wwk()
-        {
-            return this.DataEncryptProviderName;
-        }
-
-        /// <summary>
-        /// MotherTemplate (the XML serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public MotherTemplateInfo z0yqk()
-        {
-            return this.MotherTemplate;
         }
 
         /// <summary>

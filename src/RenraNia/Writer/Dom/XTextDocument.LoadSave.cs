@@ -270,7 +270,7 @@ namespace RenraNia.Writer.Dom
             source.Elements.Clear();
             if (copyStyles)
             {
-                this.z0ddk(source.ContentStyles);
+                this.ContentStyles = source.ContentStyles;
             }
             if (copySettings)
             {

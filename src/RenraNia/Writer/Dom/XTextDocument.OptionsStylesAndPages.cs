@@ -45,8 +45,6 @@ namespace RenraNia.Writer.Dom
                 this._Options = value;
             }
         }
-
-        internal DocumentOptions z0di() { return this.Options; }
         internal void z0ddk(DocumentOptions options) { this.Options = options; }
 
         public void SetDocumentOptions(DocumentOptions options)
@@ -81,10 +79,6 @@ namespace RenraNia.Writer.Dom
         public DocumentBehaviorOptions BehaviorOptions { get { return this.Options.BehaviorOptions; } }
         [XmlIgnore, Browsable(false)]
         public DocumentEditOptions EditOptions { get { return this.Options.EditOptions; } }
-
-        internal DocumentViewOptions z0ji() { return this.ViewOptions; }
-        internal DocumentSecurityOptions z0si() { return this.SecurityOptions; }
-        internal DocumentBehaviorOptions z0ai() { return this.BehaviorOptions; }
         public DocumentViewOptions GetDocumentViewOptions() { return this.ViewOptions; }
         public DocumentBehaviorOptions GetDocumentBehaviorOptions() { return this.BehaviorOptions; }
         public DocumentSecurityOptions GetSecurityOptions() { return this.SecurityOptions; }
@@ -128,11 +122,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        internal void z0ddk(DocumentContentStyleContainer styles)
-        {
-            this.ContentStyles = styles;
-        }
-
         public DocumentContentStyleContainer GetContentStyles() { return this.ContentStyles; }
 
         /// <summary>
@@ -143,8 +132,6 @@ namespace RenraNia.Writer.Dom
         {
             get { return (DocumentContentStyle)this.ContentStyles.Default; }
         }
-
-        internal DocumentContentStyle z0psk() { return this.DefaultStyle; }
 
         [XmlIgnore, Browsable(false)]
         public DocumentContentStyle DefaultContentStyle { get { return this.DefaultStyle; } }
@@ -749,8 +736,6 @@ namespace RenraNia.Writer.Dom
                 this._Info = value;
             }
         }
-
-        internal DocumentInfo z0wsk() { return this.Info; }
         internal void z0ddk(DocumentInfo info) { this._Info = info; }
         public DocumentInfo GetDocumentInfo() { return this.Info; }
         [XmlIgnore, Browsable(false)]
@@ -779,10 +764,7 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         [XmlIgnore, Browsable(false)]
         public DocumentComment CurrentComment { get; set; }
-
-        internal DocumentCommentList z0utk() { return this.Comments; }
         internal DocumentCommentList z0isk() { return this._Comments; }
-        internal DocumentCommentList z0mdk() { return this.Comments; }
         internal void z0ddk(DocumentCommentList comments) { this._Comments = comments; }
         [XmlIgnore, Browsable(false)]
         public DocumentCommentList DocumentComments { get { return this.Comments; } }
@@ -909,7 +891,6 @@ namespace RenraNia.Writer.Dom
 
         [DefaultValue(null)]
         public List<string> GlobalJavaScriptReferences { get; set; }
-        internal List<string> z0fqk() { return this.GlobalJavaScriptReferences; }
 
         private List<byte[]> _BinaryItems = null;
         internal List<byte[]> z0rdk() { return this._BinaryItems; }

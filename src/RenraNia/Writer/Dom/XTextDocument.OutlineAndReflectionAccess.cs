@@ -37,14 +37,6 @@ namespace RenraNia.Writer.Dom
             return this.Content.MoveToPosition(index);
         }
 
-        /// <summary>
-        /// The script engine (ScriptEngine under the name the view uses).
-        /// </summary>
-        internal RenraNia.Writer.Script.IDocumentScriptEngine z0bqk()
-        {
-            return this.ScriptEngine;
-        }
-
         [NonSerialized]
         private DCStdImageList _StdImages = null;
 
@@ -70,14 +62,6 @@ namespace RenraNia.Writer.Dom
         /// pages use).
         /// </summary>
         public DCStdImageList GetLayoutOptions()
-        {
-            return this.StdImages;
-        }
-
-        /// <summary>
-        /// The images of the editing marks (StdImages under the name the view uses).
-        /// </summary>
-        internal DCStdImageList z0tqk()
         {
             return this.StdImages;
         }

@@ -32,7 +32,7 @@ namespace RenraNia.Writer.Dom
                 {
                     XTextLine line = lines[index];
                     float lineTop = line.z0tdk();
-                    if (lineTop > pageTop && lineTop + line.z0pdk() > pageTop + pageHeight)
+                    if (lineTop > pageTop && lineTop + line.ViewHeight > pageTop + pageHeight)
                     {
                         pages.Add(new PrintPage(this, settings, this.z0lwk(), pageTop, lineTop - pageTop));
                         pageTop = lineTop;

@@ -468,14 +468,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Whether page refreshing waits: the document is in a batch update.
-        /// </summary>
-        internal new bool z0kak()
-        {
-            return this.UIIsUpdating;
-        }
-
-        /// <summary>
         /// Before saving outside debug mode: the DOM is put in order (FixDomState); debug mode
         /// saves it as it stands.
         /// </summary>

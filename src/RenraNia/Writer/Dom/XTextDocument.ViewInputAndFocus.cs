@@ -60,14 +60,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// The document text in the default XML format, as the view hands it out.
-        /// </summary>
-        internal string z0yek()
-        {
-            return this.XMLText;
-        }
-
-        /// <summary>
         /// 触发 JQuery 事件: the document's script engine handles the event; false without an
         /// engine or when it did not handle it.
         /// </summary>
@@ -431,15 +423,6 @@ namespace RenraNia.Writer.Dom
                     part.FixElements();
                 }
             }
-        }
-
-        /// <summary>
-        /// Keeps the message for the user that a merge into this document gave; it is shown as
-        /// the load message (LoadMessage).
-        /// </summary>
-        internal void z0sdk(string message)
-        {
-            this.LoadMessage = message;
         }
 
         /// <summary>

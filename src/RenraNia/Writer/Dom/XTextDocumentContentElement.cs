@@ -111,11 +111,6 @@ namespace RenraNia.Writer.Dom
             get { return this.SelectionRange; }
         }
 
-        internal XTextSelection z0bdk()
-        {
-            return this.SelectionRange;
-        }
-
         /// <summary>
         /// 设置选择区域：length elements from startIndex; a negative length selects backwards
         /// from startIndex. Indexes out of the content are moved to its ends. Returns whether

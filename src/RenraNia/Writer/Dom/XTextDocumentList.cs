@@ -36,11 +36,6 @@ namespace RenraNia.Writer.Dom
             get { return this.Count > 0 ? this[0] : null; }
         }
 
-        internal XTextDocument z0zfk()
-        {
-            return this.FirstDocument;
-        }
-
         private int _CurrentDocumentIndex = 0;
 
         /// <summary>

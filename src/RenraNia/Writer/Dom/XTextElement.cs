@@ -723,14 +723,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Sets the ID.
-        /// </summary>
-        public void z0hdk(string id)
-        {
-            ID = id;
-        }
-
-        /// <summary>
         /// The ID.
         /// </summary>
         public string GetID()
@@ -1206,14 +1198,6 @@ namespace RenraNia.Writer.Dom
                 RuntimeDocumentContentStyle style = RuntimeStyle;
                 return style != null && style.DeleterIndex >= 0;
             }
-        }
-
-        /// <summary>
-        /// Same as IsLogicDeleted.
-        /// </summary>
-        public bool z0ldk()
-        {
-            return IsLogicDeleted;
         }
 
         /// <summary>
@@ -2625,14 +2609,6 @@ namespace RenraNia.Writer.Dom
         {
             get { return _PropertyExpressions; }
             set { _PropertyExpressions = value; }
-        }
-
-        /// <summary>
-        /// The property expressions.
-        /// </summary>
-        public PropertyExpressionInfoList z0yi()
-        {
-            return PropertyExpressions;
         }
 
         private ElementVisibility _PrintVisibility = ElementVisibility.Visible;

@@ -405,15 +405,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Set BackgroundTextColor (the readers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0ldk(Color value)
-        {
-            this.BackgroundTextColor = value;
-        }
-
-        /// <summary>
         /// Set the border state kept under the attribute key z0eok
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

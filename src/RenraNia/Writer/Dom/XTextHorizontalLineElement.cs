@@ -283,15 +283,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// LineLengthInCM (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public float z0ldk()
-        {
-            return this.LineLengthInCM;
-        }
-
-        /// <summary>
         /// Set JavaScriptForDoubleClick (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -337,15 +328,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// LineStyle (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public System.Drawing.Drawing2D.DashStyle z0zfk()
-        {
-            return this.LineStyle;
-        }
-
-        /// <summary>
         /// Set EmitDataSource (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -373,24 +355,6 @@ namespace RenraNia.Writer.Dom
         {
             get { return this._LineWidth; }
             set { this._LineWidth = value; }
-        }
-
-        /// <summary>
-        /// LineWidth (the serializers and the HTML writer read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new float z0kdk()
-        {
-            return this.LineWidth;
-        }
-
-        /// <summary>
-        /// Set LineWidth (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(float value)
-        {
-            this.LineWidth = value;
         }
 
     }

@@ -600,23 +600,6 @@ namespace RenraNia.Writer.Dom
         }
 
         #region accessors the serializers use
-        /// <summary>
-        /// EnableEditImageAdditionShape (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0bdk()
-        {
-            return this.EnableEditImageAdditionShape;
-        }
-
-        /// <summary>
-        /// SaveContentInFile (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0edk()
-        {
-            return this.SaveContentInFile;
-        }
 
         /// <summary>
         /// Set EmitDataFieldName (the serializers write it under this name)
@@ -646,15 +629,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Source (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0kdk()
-        {
-            return this.Source;
-        }
-
-        /// <summary>
         /// Set Deleteable (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -670,42 +644,6 @@ namespace RenraNia.Writer.Dom
         public void z0ldk(string value)
         {
             this.JavaScriptForDoubleClick = value;
-        }
-
-        /// <summary>
-        /// Alt (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0sdk()
-        {
-            return this.Alt;
-        }
-
-        /// <summary>
-        /// AdditionShapeFixSize (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0vdk()
-        {
-            return this.AdditionShapeFixSize;
-        }
-
-        /// <summary>
-        /// ValueIndexOfRepeatedImage (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0zdk()
-        {
-            return this.ValueIndexOfRepeatedImage;
-        }
-
-        /// <summary>
-        /// TransparentColor (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public System.Drawing.Color z0zfk()
-        {
-            return this.TransparentColor;
         }
         #endregion accessors the serializers use
 

@@ -1055,15 +1055,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// ShowFormButton (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.DCBooleanValue z0ddk()
-        {
-            return this.ShowFormButton;
-        }
-
-        /// <summary>
         /// Set ContentReadonly (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1073,84 +1064,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// AutoSetSpellCodeInDropdownList (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0fdk()
-        {
-            return this.AutoSetSpellCodeInDropdownList;
-        }
-
-        /// <summary>
-        /// ShowInputFieldStateTag (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.DCBooleanValue z0gdk()
-        {
-            return this.ShowInputFieldStateTag;
-        }
-
-        /// <summary>
         /// Set AutoFixFontSize (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void z0jdk(bool value)
         {
             this.AutoFixFontSize = value;
-        }
-
-        /// <summary>
-        /// EnabledTransprentEncrypt (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0ldk()
-        {
-            return this.EnabledTransprentEncrypt;
-        }
-
-        /// <summary>
-        /// AdornTextType (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.Dom.InputFieldAdornTextType z0qdk()
-        {
-            return this.AdornTextType;
-        }
-
-        /// <summary>
-        /// DefaultValueType (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public DCDefaultValueType z0rdk()
-        {
-            return this.DefaultValueType;
-        }
-
-        /// <summary>
-        /// EnableFieldTextColor (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0tdk()
-        {
-            return this.EnableFieldTextColor;
-        }
-
-        /// <summary>
-        /// FormButtonStyle (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Drawing.FormButtonStyle z0ydk()
-        {
-            return this.FormButtonStyle;
-        }
-
-        /// <summary>
-        /// EnableUserEditInnerValue (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0zfk()
-        {
-            return this.EnableUserEditInnerValue;
         }
 
         /// <summary>

@@ -6,13 +6,6 @@ namespace RenraNia.Writer.Dom
 {
     public abstract partial class XTextInputFieldElementBase
     {
-        /// <summary>
-        /// Sets InnerValue, the field's value (the data binding writes it under this name).
-        /// </summary>
-        internal void z0kdk(string value)
-        {
-            this.InnerValue = value;
-        }
 
         /// <summary>
         /// The text shown for a value: the text of the field's list item holding that value, else
@@ -108,15 +101,6 @@ namespace RenraNia.Writer.Dom
             {
                 this._CanBeViewEncryedText = value;
             }
-        }
-
-        /// <summary>
-        /// InnerValue, the field's value (the serializers, list links and expressions read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0hdk()
-        {
-            return this.InnerValue;
         }
 
         /// <summary>

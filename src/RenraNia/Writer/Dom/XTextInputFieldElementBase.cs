@@ -420,16 +420,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// BackgroundText (the writers and the merger read it under this name; the field base's
-        /// z0jdk is its start border text)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new string z0jdk()
-        {
-            return this.BackgroundText;
-        }
-
-        /// <summary>
         /// Text of the start border element: the start border text, else the begin text.
         /// </summary>
         public override string GetStartText()
@@ -532,32 +522,6 @@ namespace RenraNia.Writer.Dom
             return result;
         }
         #region accessors the serializers use
-        /// <summary>
-        /// Name (the serializers and the protected-content message read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0fsk()
-        {
-            return this.Name;
-        }
-
-        /// <summary>
-        /// SpecifyWidth (the serializers read it under this name; z0zfk(float) sets it)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public float z0vdk()
-        {
-            return this.SpecifyWidth;
-        }
-
-        /// <summary>
-        /// Set Name (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0gdk(string value)
-        {
-            this.Name = value;
-        }
 
         /// <summary>
         /// Set FastInputMode from its number (the serializers write it under this name)
@@ -566,51 +530,6 @@ namespace RenraNia.Writer.Dom
         public void z0gdk(int value)
         {
             this.FastInputMode = (DCFastInputMode)value;
-        }
-
-        /// <summary>
-        /// FastInputMode (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public DCFastInputMode z0dsk()
-        {
-            return this.FastInputMode;
-        }
-
-        /// <summary>
-        /// DefaultValue (the serializers read it under this name; z0fdk(string) sets it)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0zdk()
-        {
-            return this.DefaultValue;
-        }
-
-        /// <summary>
-        /// Set DefaultValue (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0fdk(string value)
-        {
-            this.DefaultValue = value;
-        }
-
-        /// <summary>
-        /// TabIndex (the serializers read it under this name; z0fdk(int) sets it)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0bdk()
-        {
-            return this.TabIndex;
-        }
-
-        /// <summary>
-        /// Set TabIndex (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0fdk(int value)
-        {
-            this.TabIndex = value;
         }
 
         /// <summary>
@@ -652,15 +571,6 @@ namespace RenraNia.Writer.Dom
         public new void z0hdk(string value)
         {
             this._z0ivk = value;
-        }
-
-        /// <summary>
-        /// Set SpecifyWidth (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(float value)
-        {
-            this.SpecifyWidth = value;
         }
 
         /// <summary>
@@ -733,59 +643,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// AutoFixFontSize (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0tdk()
-        {
-            return this.AutoFixFontSize;
-        }
-
-        /// <summary>
-        /// MoveFocusHotKey (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.MoveFocusHotKeys z0udk()
-        {
-            return this.MoveFocusHotKey;
-        }
-
-        /// <summary>
         /// Set MoveFocusHotKey from its number (the readers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void z0hdk(int value)
         {
             this.MoveFocusHotKey = (RenraNia.Writer.MoveFocusHotKeys)value;
-        }
-
-        /// <summary>
-        /// Set UserEditable (the readers write it under this name; the storage writers write
-        /// UserEditable under the same key)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0ldk(bool value)
-        {
-            this.UserEditable = value;
-        }
-
-        /// <summary>
-        /// StartBorderText (the text writers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0fdk()
-        {
-            return this.StartBorderText;
-        }
-
-        /// <summary>
-        /// EndBorderText (the text writers read it under this name; an element's own z0adk tells
-        /// whether it has no ID)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new string z0adk()
-        {
-            return this.EndBorderText;
         }
         #endregion accessors the serializers use
 

@@ -505,14 +505,6 @@ namespace RenraNia.Writer.Dom
         /// <summary>Expression computing the label's value</summary>
         public string GetValueExpression() { return this.ValueExpression; }
         #region accessors the serializers use
-        /// <summary>
-        /// Alignment (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Drawing.DCContentAlignment z0ddk()
-        {
-            return this.Alignment;
-        }
 
         /// <summary>
         /// PropertyExpressions (the serializers read it under this name)
@@ -521,15 +513,6 @@ namespace RenraNia.Writer.Dom
         public RenraNia.Writer.Dom.PropertyExpressionInfoList z0edk()
         {
             return this.PropertyExpressions;
-        }
-
-        /// <summary>
-        /// ContactAction (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.Dom.LabelTextContactActionMode z0fdk()
-        {
-            return this.ContactAction;
         }
 
         /// <summary>
@@ -551,15 +534,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// AttributeNameForContactAction (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0hdk()
-        {
-            return this.AttributeNameForContactAction;
-        }
-
-        /// <summary>
         /// Set ToolTip (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -569,30 +543,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// LinkTextForContactAction (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0kdk()
-        {
-            return this.LinkTextForContactAction;
-        }
-
-        /// <summary>
         /// Set WebClientSelected (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void z0kdk(bool value)
         {
             this.WebClientSelected = value;
-        }
-
-        /// <summary>
-        /// Multiline (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0ldk()
-        {
-            return this.Multiline;
         }
 
         /// <summary>
@@ -623,15 +579,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// AutoSize (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0sdk()
-        {
-            return this.AutoSize;
-        }
-
-        /// <summary>
         /// ValueExpression (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -647,15 +594,6 @@ namespace RenraNia.Writer.Dom
         public RenraNia.Writer.Data.DCEmitDataSource z0wdk()
         {
             return this.EmitDataSource;
-        }
-
-        /// <summary>
-        /// AllowUserEditCurrentPageLabelText (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0zfk()
-        {
-            return this.AllowUserEditCurrentPageLabelText;
         }
 
         /// <summary>
@@ -683,15 +621,6 @@ namespace RenraNia.Writer.Dom
         public void z0zfk(XDataBinding value)
         {
             this.ValueBinding = value;
-        }
-
-        /// <summary>
-        /// Set TitleStyleIndex (the XML readers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(int value)
-        {
-            this.TitleStyleIndex = value;
         }
         #endregion accessors the serializers use
 

@@ -439,14 +439,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Advance of the line: from its top to the top of the next line
-        /// </summary>
-        public float z0pdk()
-        {
-            return this.ViewHeight;
-        }
-
-        /// <summary>
         /// Bottom of the line in its content element
         /// </summary>
         public float Bottom
@@ -461,14 +453,6 @@ namespace RenraNia.Writer.Dom
         /// Bottom of the line in its content element
         /// </summary>
         public float GetBottom()
-        {
-            return this.Bottom;
-        }
-
-        /// <summary>
-        /// Bottom of the line in its content element
-        /// </summary>
-        public float z0ask()
         {
             return this.Bottom;
         }
@@ -490,14 +474,6 @@ namespace RenraNia.Writer.Dom
         public float GetAbsoluteBottom()
         {
             return this.AbsTop + this.ViewHeight;
-        }
-
-        /// <summary>
-        /// Absolute bottom of the line (AbsBottom).
-        /// </summary>
-        internal float z0osk()
-        {
-            return this.AbsBottom;
         }
 
         /// <summary>
@@ -712,14 +688,6 @@ namespace RenraNia.Writer.Dom
             {
                 return this.LayoutDirection;
             }
-        }
-
-        /// <summary>
-        /// Direction in which the line is laid out
-        /// </summary>
-        public ContentLayoutDirectionStyle z0edk()
-        {
-            return this.LayoutDirection;
         }
 
         /// <summary>
@@ -1334,14 +1302,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Whether the line holds a table
-        /// </summary>
-        public bool z0jsk()
-        {
-            return this.IsTable;
-        }
-
-        /// <summary>
         /// Table the line holds, or null
         /// </summary>
         public XTextTableElement TableElement
@@ -1356,14 +1316,6 @@ namespace RenraNia.Writer.Dom
         /// Table the line holds, or null
         /// </summary>
         public XTextTableElement GetTable()
-        {
-            return this.TableElement;
-        }
-
-        /// <summary>
-        /// Table the line holds, or null
-        /// </summary>
-        public XTextTableElement z0hsk()
         {
             return this.TableElement;
         }
@@ -1399,14 +1351,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Whether the line holds a section
-        /// </summary>
-        public bool z0zfk()
-        {
-            return this.IsSection;
-        }
-
-        /// <summary>
         /// Section the line holds, or null
         /// </summary>
         public XTextSectionElement SectionElement
@@ -1421,14 +1365,6 @@ namespace RenraNia.Writer.Dom
         /// Section the line holds, or null
         /// </summary>
         public XTextSectionElement GetSection()
-        {
-            return this.SectionElement;
-        }
-
-        /// <summary>
-        /// Section the line holds, or null
-        /// </summary>
-        public XTextSectionElement z0ldk()
         {
             return this.SectionElement;
         }

@@ -311,32 +311,6 @@ namespace RenraNia.Writer.Dom
             }
         }
         #region accessors the serializers use
-        /// <summary>
-        /// FileSystemName (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0adk()
-        {
-            return this.FileSystemName;
-        }
-
-        /// <summary>
-        /// LoopPlay (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0ddk()
-        {
-            return this.LoopPlay;
-        }
-
-        /// <summary>
-        /// OptionsPropertyName (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0edk()
-        {
-            return this.OptionsPropertyName;
-        }
 
         /// <summary>
         /// Set JavaScriptForClick (the serializers write it under this name)
@@ -345,15 +319,6 @@ namespace RenraNia.Writer.Dom
         public void z0fdk(string value)
         {
             this.JavaScriptForClick = value;
-        }
-
-        /// <summary>
-        /// PlayerUIMode (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.Dom.WindowsMediaPlayerUIMode z0gdk()
-        {
-            return this.PlayerUIMode;
         }
 
         /// <summary>
@@ -366,15 +331,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// FileName (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0jdk()
-        {
-            return this.FileName;
-        }
-
-        /// <summary>
         /// Set ToolTip (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -384,30 +340,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// EnableMediaContextMenu (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0kdk()
-        {
-            return this.EnableMediaContextMenu;
-        }
-
-        /// <summary>
         /// Name (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public string z0pdk()
         {
             return this.Name;
-        }
-
-        /// <summary>
-        /// Set PreviewImageData (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(byte[] value)
-        {
-            this.PreviewImageData = value;
         }
         #endregion accessors the serializers use
 

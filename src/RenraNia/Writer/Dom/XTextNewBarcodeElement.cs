@@ -119,16 +119,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// BarcodeStyle (the writers read it under this name; an object element's own z0kdk is its
-        /// EmitDataFieldName)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new int z0kdk()
-        {
-            return this.BarcodeStyle;
-        }
-
-        /// <summary>
         /// Kind of the barcode
         /// </summary>
         public int getBarcodeType()
@@ -191,15 +181,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// ShowText (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0ldk()
-        {
-            return this.ShowText;
-        }
-
-        /// <summary>
         /// Set JavaScriptForDoubleClick (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -254,15 +235,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// TextAlignment (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public System.Drawing.StringAlignment z0zfk()
-        {
-            return this.TextAlignment;
-        }
-
-        /// <summary>
         /// Set EmitDataSource (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -287,15 +259,6 @@ namespace RenraNia.Writer.Dom
         public void z0zfk(XDataBinding value)
         {
             this.ValueBinding = value;
-        }
-
-        /// <summary>
-        /// Set ShowText (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(bool value)
-        {
-            this.ShowText = value;
         }
         #endregion accessors the serializers use
 

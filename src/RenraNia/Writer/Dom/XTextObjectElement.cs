@@ -860,15 +860,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Set WebClientSelected (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0kdk(bool value)
-        {
-            this.WebClientSelected = value;
-        }
-
-        /// <summary>
         /// ToolTip (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -884,15 +875,6 @@ namespace RenraNia.Writer.Dom
         public void z0ldk(string value)
         {
             this.JavaScriptForDoubleClick = value;
-        }
-
-        /// <summary>
-        /// Name (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0pdk()
-        {
-            return this.Name;
         }
 
         /// <summary>

@@ -187,24 +187,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// PageIndexFix (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0hdk()
-        {
-            return this.PageIndexFix;
-        }
-
-        /// <summary>
-        /// DisplayFormat (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Drawing.ParagraphListStyle z0jdk()
-        {
-            return this.DisplayFormat;
-        }
-
-        /// <summary>
         /// Set ToolTip (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -256,15 +238,6 @@ namespace RenraNia.Writer.Dom
         public string z0udk()
         {
             return this.ValueExpression;
-        }
-
-        /// <summary>
-        /// FormatString (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0zfk()
-        {
-            return this.FormatString;
         }
 
         /// <summary>

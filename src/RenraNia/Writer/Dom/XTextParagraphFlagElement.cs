@@ -376,14 +376,6 @@ namespace RenraNia.Writer.Dom
         }
 
         #region accessors the serializers use
-        /// <summary>
-        /// ResetListIndexFlag (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0jdk()
-        {
-            return this.ResetListIndexFlag;
-        }
         #endregion accessors the serializers use
 
     }

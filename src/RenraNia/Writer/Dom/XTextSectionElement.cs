@@ -412,25 +412,7 @@ namespace RenraNia.Writer.Dom
             return true;
         }
 
-        /// <summary>
-        /// IsCollapsed (the editing and event code reads it under this name; the content
-        /// element's z0wdk is reached by casting to XTextContentElement)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new bool z0wdk()
-        {
-            return this.IsCollapsed;
-        }
-
         #region accessors the serializers use
-        /// <summary>
-        /// ExpendForDataBinding (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0ddk()
-        {
-            return this.ExpendForDataBinding;
-        }
 
         /// <summary>
         /// Set ContentReadonly (the serializers write it under this name)
@@ -448,87 +430,6 @@ namespace RenraNia.Writer.Dom
         public string z0edk()
         {
             return this.Title;
-        }
-
-        /// <summary>
-        /// EnabledTransprentEncrypt (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0gdk()
-        {
-            return this.EnabledTransprentEncrypt;
-        }
-
-        /// <summary>
-        /// ForeColorForCollapsed (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public System.Drawing.Color z0jdk()
-        {
-            return this.ForeColorForCollapsed;
-        }
-
-        /// <summary>
-        /// InsertEmptyPageForNewPage (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0kdk()
-        {
-            return this.InsertEmptyPageForNewPage;
-        }
-
-        /// <summary>
-        /// Set NewPage (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0ldk(bool value)
-        {
-            this.NewPage = value;
-        }
-
-        /// <summary>
-        /// EnableCollapse (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0qdk()
-        {
-            return this.EnableCollapse;
-        }
-
-        /// <summary>
-        /// NewPage (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0rdk()
-        {
-            return this.NewPage;
-        }
-
-        /// <summary>
-        /// SpecifyHeight (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public float z0sdk()
-        {
-            return this.SpecifyHeight;
-        }
-
-        /// <summary>
-        /// Name (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0zfk()
-        {
-            return this.Name;
-        }
-
-        /// <summary>
-        /// Set Title (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(string value)
-        {
-            this.Title = value;
         }
         #endregion accessors the serializers use
 

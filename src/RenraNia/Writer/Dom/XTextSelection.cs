@@ -152,14 +152,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// The selected content elements (ContentElements).
-        /// </summary>
-        internal XTextElementList z0udk()
-        {
-            return this.ContentElements;
-        }
-
-        /// <summary>
         /// The caret position: the end of the selection where the caret stands (StartIndex + Length).
         /// </summary>
         internal int z0hdk()

@@ -41,15 +41,6 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        /// <summary>
-        /// TabStop (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0hsk()
-        {
-            return this.TabStop;
-        }
-
         private bool _z0kdk = true;
         /// <summary>
         /// First setting of the shape field, true by default; the serializers write it only when

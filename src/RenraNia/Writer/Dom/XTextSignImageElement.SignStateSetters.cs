@@ -4,14 +4,6 @@ namespace RenraNia.Writer.Dom
 {
     public partial class XTextSignImageElement
     {
-        /// <summary>
-        /// Set SignProviderName (the signing code and the HTML reader write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new void z0zfk(string value)
-        {
-            this.SignProviderName = value;
-        }
 
         /// <summary>
         /// Set SignState from its number (the signing and verifying code writes it under this name)

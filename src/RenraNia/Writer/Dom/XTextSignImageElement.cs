@@ -371,15 +371,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// DefaultSignMode (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Common.DCCASignMode z0gdk()
-        {
-            return this.DefaultSignMode;
-        }
-
-        /// <summary>
         /// Set EmitDataFieldName (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -389,30 +380,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// SignUserName (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0idk()
-        {
-            return this.SignUserName;
-        }
-
-        /// <summary>
         /// Set ToolTip (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void z0jdk(string value)
         {
             this.ToolTip = value;
-        }
-
-        /// <summary>
-        /// UseInnerSignProvider (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0ldk()
-        {
-            return this.UseInnerSignProvider;
         }
 
         /// <summary>
@@ -431,51 +404,6 @@ namespace RenraNia.Writer.Dom
         public string z0pdk()
         {
             return this.Name;
-        }
-
-        /// <summary>
-        /// SignClientName (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0rdk()
-        {
-            return this.SignClientName;
-        }
-
-        /// <summary>
-        /// SignUserID (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public string z0sdk()
-        {
-            return this.SignUserID;
-        }
-
-        /// <summary>
-        /// DataForSelfCheck (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public byte[] z0tdk()
-        {
-            return this.DataForSelfCheck;
-        }
-
-        /// <summary>
-        /// LastVerifyResult (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public byte[] z0ydk()
-        {
-            return this.LastVerifyResult;
-        }
-
-        /// <summary>
-        /// SignTime (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public System.DateTime z0zfk()
-        {
-            return this.SignTime;
         }
 
         /// <summary>

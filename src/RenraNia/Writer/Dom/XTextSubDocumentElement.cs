@@ -369,15 +369,6 @@ namespace RenraNia.Writer.Dom
         {
             this.NewPage = value;
         }
-
-        /// <summary>
-        /// Set Title (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(string value)
-        {
-            this.Title = value;
-        }
         #endregion accessors the serializers use
 
     }

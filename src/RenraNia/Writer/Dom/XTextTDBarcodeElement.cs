@@ -232,15 +232,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// BarcodeType (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.Dom.DCTDBarcodeType z0kdk()
-        {
-            return this.BarcodeType;
-        }
-
-        /// <summary>
         /// Set JavaScriptForDoubleClick (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -292,15 +283,6 @@ namespace RenraNia.Writer.Dom
         public RenraNia.Writer.Data.DCEmitDataSource z0wdk()
         {
             return this.EmitDataSource;
-        }
-
-        /// <summary>
-        /// ErroeCorrectionLevel (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.Dom.DCTBErroeCorrectionLevelType z0zfk()
-        {
-            return this.ErroeCorrectionLevel;
         }
         #endregion accessors the serializers use
 

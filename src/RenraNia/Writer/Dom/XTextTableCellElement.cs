@@ -705,15 +705,6 @@ namespace RenraNia.Writer.Dom
             return this._RowSpan;
         }
 
-        /// <summary>
-        /// Row holding the cell
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public new XTextTableRowElement z0kdk()
-        {
-            return this.OwnerRow;
-        }
-
         #region accessors the serializers use
         /// <summary>
         /// Set ContentReadonly (the serializers write it under this name)
@@ -722,95 +713,6 @@ namespace RenraNia.Writer.Dom
         public void z0ddk(RenraNia.Writer.ContentReadonlyState value)
         {
             this.ContentReadonly = value;
-        }
-
-        /// <summary>
-        /// AutoFixFontSizeMode (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.Dom.ContentAutoFixFontSizeMode z0idk()
-        {
-            return this.AutoFixFontSizeMode;
-        }
-
-        /// <summary>
-        /// CloneType (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.Dom.TableRowCloneType z0ldk()
-        {
-            return this.CloneType;
-        }
-
-        /// <summary>
-        /// StressBorder (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0mdk()
-        {
-            return this.StressBorder;
-        }
-
-        /// <summary>
-        /// MoveFocusHotKey (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.MoveFocusHotKeys z0odk()
-        {
-            return this.MoveFocusHotKey;
-        }
-
-        /// <summary>
-        /// TabStop (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0pdk()
-        {
-            return this.TabStop;
-        }
-
-        /// <summary>
-        /// SlantSplitLineStyle (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Drawing.RectangleSlantSplitStyle z0qdk()
-        {
-            return this.SlantSplitLineStyle;
-        }
-
-        /// <summary>
-        /// MirrorViewForCrossPage (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0sdk()
-        {
-            return this.MirrorViewForCrossPage;
-        }
-
-        /// <summary>
-        /// Set WebClientSelected (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0wdk(bool value)
-        {
-            this.WebClientSelected = value;
-        }
-        /// <summary>
-        /// ColSpan (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0ddk()
-        {
-            return this.ColSpan;
-        }
-
-        /// <summary>
-        /// ColIndex, the column the cell starts in (the HTML writer reads it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0gdk()
-        {
-            return this.ColIndex;
         }
         #endregion accessors the serializers use
 

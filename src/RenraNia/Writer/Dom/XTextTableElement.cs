@@ -685,15 +685,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// Rows of the table
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public XTextElementList z0fdk()
-        {
-            return this.Rows;
-        }
-
-        /// <summary>
         /// Align the content of every visible cell again, each in its own vertical alignment,
         /// growing at the bottom only (the alignment a content element runs on its nested tables
         /// before it adds their heights); p0 aligns the data area, p1 the locked area. Returns
@@ -728,24 +719,6 @@ namespace RenraNia.Writer.Dom
         public new XTextElementList z0wdk()
         {
             return this._Columns;
-        }
-
-        /// <summary>
-        /// Number of rows
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0dsk()
-        {
-            return this.NumOfRows;
-        }
-
-        /// <summary>
-        /// Number of columns
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0gdk()
-        {
-            return this.NumOfColumns;
         }
 
         /// <summary>
@@ -987,60 +960,6 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// SubfieldMode (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.Dom.TableSubfieldMode z0ask()
-        {
-            return this.SubfieldMode;
-        }
-
-        /// <summary>
-        /// AllowUserDeleteRow (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0ddk()
-        {
-            return this.AllowUserDeleteRow;
-        }
-
-        /// <summary>
-        /// AllowReBindingDataSource (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0edk()
-        {
-            return this.AllowReBindingDataSource;
-        }
-
-        /// <summary>
-        /// ShowCellNoneBorder (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.DCBooleanValue z0gsk()
-        {
-            return this.ShowCellNoneBorder;
-        }
-
-        /// <summary>
-        /// AllowUserToResizeRows (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0hsk()
-        {
-            return this.AllowUserToResizeRows;
-        }
-
-        /// <summary>
-        /// AllowUserToResizeColumns (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0idk()
-        {
-            return this.AllowUserToResizeColumns;
-        }
-
-        /// <summary>
         /// StyleIndex (the serializers read it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1056,51 +975,6 @@ namespace RenraNia.Writer.Dom
         public void z0kdk(int value)
         {
             this.StyleIndex = value;
-        }
-
-        /// <summary>
-        /// SubfieldNumber (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0lsk()
-        {
-            return this.SubfieldNumber;
-        }
-
-        /// <summary>
-        /// HoldWholeLine (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0mdk()
-        {
-            return this.HoldWholeLine;
-        }
-
-        /// <summary>
-        /// AllowUserToResizeEvenInFormViewMode (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0qdk()
-        {
-            return this.AllowUserToResizeEvenInFormViewMode;
-        }
-
-        /// <summary>
-        /// CompressOwnerLineSpacing (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0sdk()
-        {
-            return this.CompressOwnerLineSpacing;
-        }
-
-        /// <summary>
-        /// AllowUserInsertRow (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0tdk()
-        {
-            return this.AllowUserInsertRow;
         }
 
         /// <summary>

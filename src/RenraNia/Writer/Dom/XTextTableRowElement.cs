@@ -456,33 +456,7 @@ namespace RenraNia.Writer.Dom
             }
         }
 
-        /// <summary>
-        /// Cells of the row
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public XTextElementList z0ddk()
-        {
-            return this.Cells;
-        }
-
-        /// <summary>
-        /// Fixed height of the row
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public float z0zfk()
-        {
-            return this.SpecifyHeight;
-        }
-
         #region accessors the serializers use
-        /// <summary>
-        /// PrintCellBorder (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0adk()
-        {
-            return this.PrintCellBorder;
-        }
 
         /// <summary>
         /// Set ContentReadonly (the serializers write it under this name)
@@ -494,102 +468,12 @@ namespace RenraNia.Writer.Dom
         }
 
         /// <summary>
-        /// SpecifyHeight (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public float z0edk()
-        {
-            return this.SpecifyHeight;
-        }
-
-        /// <summary>
-        /// CanSplitByPageLine (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0gdk()
-        {
-            return this.CanSplitByPageLine;
-        }
-
-        /// <summary>
-        /// CloneMultipleBaseForBindingDataSource (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0hdk()
-        {
-            return this.CloneMultipleBaseForBindingDataSource;
-        }
-
-        /// <summary>
-        /// DataSourceRowSpan (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public int z0idk()
-        {
-            return this.DataSourceRowSpan;
-        }
-
-        /// <summary>
-        /// PrintCellBackground (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0kdk()
-        {
-            return this.PrintCellBackground;
-        }
-
-        /// <summary>
         /// Set StyleIndex (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void z0kdk(int value)
         {
             this.StyleIndex = value;
-        }
-
-        /// <summary>
-        /// CloneType (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.Dom.TableRowCloneType z0ldk()
-        {
-            return this.CloneType;
-        }
-
-        /// <summary>
-        /// NewPage (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0mdk()
-        {
-            return this.NewPage;
-        }
-
-        /// <summary>
-        /// ExpendForDataBinding (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool z0sdk()
-        {
-            return this.ExpendForDataBinding;
-        }
-
-        /// <summary>
-        /// AllowInsertRowDownUseHotKey (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public DCInsertRowDownUseHotKeys z0ydk()
-        {
-            return this.AllowInsertRowDownUseHotKey;
-        }
-
-        /// <summary>
-        /// Set SpecifyHeight (the serializers write it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public void z0zfk(float value)
-        {
-            this.SpecifyHeight = value;
         }
         #endregion accessors the serializers use
 

@@ -1588,9 +1588,9 @@ namespace RenraNia.Writer.Expression
                 XTextCheckBoxElementBase chk = field as XTextCheckBoxElementBase;
                 if (chk != null)
                 {
-                    if (chk.z0hdk())
+                    if (chk.Checked)
                     {
-                        rv = chk.z0kdk();
+                        rv = chk.Caption;
                     }
                 }
                 else

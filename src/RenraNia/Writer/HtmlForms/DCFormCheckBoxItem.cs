@@ -157,7 +157,7 @@ namespace RenraNia.Writer.HtmlForms
 					document.GetElementByInnerid(this.innerID) as
 						RenraNia.Writer.Dom.XTextCheckBoxElementBase;
 			}
-			if (checkBox != null && checkBox.z0hdk() != newChecked)
+			if (checkBox != null && checkBox.Checked != newChecked)
 			{
 				checkBox.Checked = newChecked;
 				return true;

@@ -578,7 +578,7 @@ namespace RenraNia.Writer.HtmlForms
             this.sourceDocument = document;
             this.ID = document.ID;
             this.FileName = document.z0dqk_caldavel20250110151206();
-            this.SetTitle( document.z0wsk().z0gdk() );
+            this.SetTitle( document.Info.z0gdk() );
             this.CustomAttributes = document.Attributes;
             checkBoxGroups = null;
             groupElements = null;

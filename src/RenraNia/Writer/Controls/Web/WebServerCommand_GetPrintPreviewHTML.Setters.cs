@@ -7,21 +7,5 @@ namespace RenraNia.Writer.Controls.Web
 {
     internal partial class WebServerCommand_获取打印预览HTML
     {
-        /// <summary>
-        /// Set OutputMedicalExpressionUsingPrintHtml (the document command sets it under this name)
-        /// </summary>
-        internal void z0ldk(bool value)
-        {
-            this.OutputMedicalExpressionUsingPrintHtml = value;
-        }
-
-        /// <summary>
-        /// Set DocumentsKey, the indexes of the pages to render (the document command sets it under
-        /// this name)
-        /// </summary>
-        internal void z0zfk(List<int> value)
-        {
-            this.DocumentsKey = value;
-        }
     }
 }

@@ -146,15 +146,6 @@ namespace RenraNia.Writer.Extension.Medical
         }
 
         /// <summary>
-        /// ExpressionStyle (the serializers read it under this name)
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public RenraNia.Writer.Extension.Medical.MedicalExpressionStyle z0zfk()
-        {
-            return this.ExpressionStyle;
-        }
-
-        /// <summary>
         /// Set EventExpressions (the serializers write it under this name)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
