@@ -1,8 +1,0 @@
-using System.ComponentModel;
-
-namespace RenraNia.Drawing
-{
-    public partial class DocumentTerminalTextInfo
-    {
-    }
-}

@@ -1,8 +1,0 @@
-using System.ComponentModel;
-
-namespace RenraNia.TemperatureChart
-{
-    public partial class DocumentPageSettings
-    {
-    }
-}

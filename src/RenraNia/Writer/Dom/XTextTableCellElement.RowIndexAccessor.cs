@@ -1,9 +1,0 @@
-using System;
-using System.ComponentModel;
-
-namespace RenraNia.Writer.Dom
-{
-    public partial class XTextTableCellElement
-    {
-    }
-}

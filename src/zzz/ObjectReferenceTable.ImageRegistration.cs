@@ -1,6 +1,0 @@
-namespace zzz
-{
-    internal partial class ObjectReferenceTable
-    {
-    }
-}

@@ -1,6 +1,0 @@
-namespace zzz
-{
-	internal static partial class z0ZzZzyeh
-	{
-	}
-}
