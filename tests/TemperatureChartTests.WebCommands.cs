@@ -111,6 +111,14 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void T3_PostedParametersMayEndWithAnAmpersand()
+        {
+            // A form body built pair by pair, each pair followed by '&'.
+            Assert.True(Succeeded(WebSite.Request(Q("zzz.z0ZzZzjzg", "z0bdk") + "&" + Session("amp") + "&" + Q("zzz.z0ZzZzvff", "z0rsk") + "=" + Q("zzz.z0ZzZzpzg", "z0sak"), "x=1")));
+            Assert.True(Succeeded(WebSite.Request(Q("zzz.z0ZzZzhzg", "z0kak") + "&" + Session("amp"), S("z0ZzZzshf", "z0mdk") + "=ABC-123&")));
+        }
+
+        [Fact]
         public void T3_ChartHtmlDrawsThePostedChartAndMapsItsLinkedPoint()
         {
             // The posted chart (the lower-cased post flag) is drawn at a height given with no unit.

@@ -93,7 +93,15 @@ namespace zzz
                     {
                         wc.Encoding = System.Text.Encoding.UTF8;
                         string url = System.Web.HttpUtility.UrlDecode(v_RXU);
-                        v_RXC = wc.DownloadString(url);
+                        // 只下载本站点的文档，不访问其他主机、端口或服务器本机的文件
+                        Uri site = new Uri(p0.z0jdk().AbsoluteUri);
+                        Uri uri = new Uri(site, url);
+                        if (Uri.Compare(uri, site, UriComponents.SchemeAndServer, UriFormat.Unescaped, StringComparison.OrdinalIgnoreCase) != 0)
+                        {
+                            v_Error = z0ZzZzfgf.z0cak;
+                            return false;
+                        }
+                        v_RXC = wc.DownloadString(uri);
                     }
                 }
                 catch (Exception ext)

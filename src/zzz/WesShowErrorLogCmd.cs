@@ -56,13 +56,16 @@ namespace zzz
 
            StringWriter buffer = new StringWriter();
            if (filePath != null && filePath.Length > 0
-               && Path.IsPathRooted(filePath) == false
                && RenraNia.DCWebServerLog.Saver != null)
            {
-               // 相对路径的文件位于日志目录中
+               // 文件位于日志目录中，指向日志目录之外的路径不分析
                filePath = Path.Combine(RenraNia.DCWebServerLog.Saver.LogDirectory, filePath);
+               if (Path.GetDirectoryName(Path.GetFullPath(filePath)) != Path.GetFullPath(RenraNia.DCWebServerLog.Saver.LogDirectory).TrimEnd(Path.DirectorySeparatorChar))
+               {
+                   filePath = null;
+               }
            }
-           if (filePath != null && filePath.Length > 0 && File.Exists(filePath))
+           if (filePath != null && filePath.Length > 0 && RenraNia.DCWebServerLog.Saver != null && File.Exists(filePath))
            {
                //直接分析文件路径指向的文件的日志记录
                RenraNia.DCWebServerLog.Analyse(filePath, buffer);
@@ -84,11 +87,12 @@ namespace zzz
                        byte[] content = files[name];
                        if (content != null && content.Length > 0)
                        {
-                           string saveName = name;
+                           // 只取客户端文件名，文件保存在 FormData 目录中
+                           string saveName = Path.GetFileName(name);
                            while (File.Exists(Path.Combine(channelDir, saveName)))
                            {
                                string[] tmps = saveName.Split(new char[] { '.' });
-                               saveName = tmps[0] + _CommandResource.FormDataFileExt + tmps[1];
+                               saveName = tmps[0] + _CommandResource.FormDataFileExt + (tmps.Length > 1 ? tmps[1] : string.Empty);
                            }
                            savedFile = Path.Combine(channelDir, saveName);
                            File.WriteAllBytes(savedFile, content);

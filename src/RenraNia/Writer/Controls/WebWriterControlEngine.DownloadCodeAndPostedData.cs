@@ -381,9 +381,10 @@ namespace RenraNia.Writer.Controls
                 // parsing.
                 text = text.Replace("\u200B", string.Empty);
             }
-            // WebHtmlDocumentReader.z0qsk is static, so every parse on any thread sees this value. It is set
-            // to flag again in finally even if parsing throws.
+            // WebHtmlDocumentReader.z0qsk is static, so every parse on any thread sees this value. Its
+            // earlier value is put back in finally even if parsing throws.
             LastParseText = text;
+            bool oldFlag = zzz.WebHtmlDocumentReader.z0qsk;
             zzz.WebHtmlDocumentReader.z0qsk = flag;
             XTextDocumentList result;
             try
@@ -392,7 +393,7 @@ namespace RenraNia.Writer.Controls
             }
             finally
             {
-                zzz.WebHtmlDocumentReader.z0qsk = flag;
+                zzz.WebHtmlDocumentReader.z0qsk = oldFlag;
             }
             return result;
         }

@@ -971,18 +971,18 @@ namespace RenraNia.Writer.Controls.Web
             string[] items = query.Split(new char[] { '&' });
             foreach (string item in items)
             {
-                // Every item must contain '='; otherwise IndexOf returns -1 and Substring throws.
                 // The value is everything after the first '=', so "a=b=c" gives name "a" and value
-                // "b=c".
+                // "b=c". An item without '=' (an empty one after a trailing '&' too) is a name with
+                // an empty value.
                 int index = item.IndexOf('=');
-                string name = item.Substring(0, index);
-                string value = item.Substring(index + 1, (item.Length - index) - 1);
+                string name = index < 0 ? item : item.Substring(0, index);
+                string value = index < 0 ? string.Empty : item.Substring(index + 1, (item.Length - index) - 1);
                 if (name == ResponseTexts.ParameterWithAmpersand)
                 {
                     value = value.Replace(ResponseTexts.AmpersandPlaceholder, ResponseTexts.EscapedAmpersand);
                 }
-                // Dictionary.Add throws ArgumentException when a parameter name is repeated.
-                result.Add(name, value);
+                // A repeated parameter name keeps its last value.
+                result[name] = value;
             }
             if (result.Count > 0)
             {
