@@ -79,6 +79,15 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void AnItemNotYetInAChartGivesItsOwnOrAPaletteColour()
+        {
+            ChartItem item = new ChartItem { Text = "a" };
+            Assert.NotEqual(0, item.LabelColor.A);
+            item.Color = Color.Red;
+            Assert.Equal(Color.Red, item.LabelColor);
+        }
+
+        [Fact]
         public void PieEngineDrawsSlicesInProportionToTheBoundData()
         {
             DataTable table = new DataTable();

@@ -51,5 +51,33 @@ namespace RenraNia.Writer.Tests
                 Assert.True(LabelInk(page, bed, bed.Left, bed.Left + bed.Width) > 20);
             }
         }
+
+        [Fact]
+        public void AHeaderLabelTallerThanItsTextDrawsItsTitleOnce()
+        {
+            TemperatureDocument doc = new TemperatureDocument();
+            HeaderLabelInfo name = new HeaderLabelInfo();
+            name.Title = "Name";
+            doc.HeaderLabels.Add(name);
+            doc.SetHeaderLableValue("Name", "WWWW");
+            doc.Config.HeaderLabelMaxHeight = 60;
+            using (Bitmap page = doc.CreatePageBmp(0))
+            {
+                // The title's first letter has ink in the rows of one line of text only.
+                int rows = 0;
+                for (int y = (int)name.Top; y < (int)(name.Top + name.Height); y++)
+                {
+                    for (int x = (int)name.Left; x < (int)name.Left + 10; x++)
+                    {
+                        if (page.GetPixel(x, y).R < 128)
+                        {
+                            rows++;
+                            break;
+                        }
+                    }
+                }
+                Assert.InRange(rows, 5, 14);
+            }
+        }
     }
 }

@@ -38,6 +38,26 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void F2_CollectionEditorShowsTheSelectedItemInItsPropertyGrid()
+        {
+            var original = new System.Collections.Generic.List<Column> { new Column { Name = "a" }, new Column { Name = "b" } };
+            object first = null, second = null;
+            WithDialog<RenraNia.WinForms.Design.dlgCollectionEditor>(
+                () => new RenraNia.WinForms.Design.ObjectCollectionEditor().EditValue(
+                    new PropertyContext(typeof(Holder), nameof(Holder.Columns)), new EditorService(), original),
+                form =>
+                {
+                    var grid = Field<PropertyGrid>(form, "m_Grid");
+                    first = grid.SelectedObject;
+                    Field<ListBox>(form, "m_ItemList").SelectedIndex = 1;
+                    second = grid.SelectedObject;
+                    Field<Button>(form, "buttonOK").PerformClick();
+                });
+            Assert.Same(original[0], first);
+            Assert.Same(original[1], second);
+        }
+
+        [Fact]
         public void F2_NameValueListEditorReturnsCopyWithTypedRow()
         {
             var list = new DCNameValueList();

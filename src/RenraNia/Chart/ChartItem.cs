@@ -247,7 +247,12 @@ namespace RenraNia.Chart
         internal ChartCaptionStyle GetCaptionStyle()
         {
             // The match is on Text, including a null Text against a null Name. The first style in
-            // list order wins, so two styles sharing a name never both apply.
+            // list order wins, so two styles sharing a name never both apply. An item not yet in
+            // a chart has no caption styles.
+            if (z0tdk == null)
+            {
+                return null;
+            }
             foreach (ChartCaptionStyle style1 in z0tdk.RootContext.GetYAxisCaptions())
             {
                 if (this.LabelText == style1.Name)

@@ -231,18 +231,19 @@ namespace RenraNia.TemperatureChart
 				}
 				else
 				{
-					g.DrawString( this.GetTitle() + this.GetSeperatorChar() + this.GetDisplayText() ,
+					// The title and separator as in the title-only mode; the value is drawn after them.
+					g.DrawString( this.GetTitle() + this.GetSeperatorChar() ,
 						font , color , new System.Drawing.RectangleF( 
-						this.GetLeft() , this.GetTop() , this.GetWidth() , this.GetHeight() ) , format ) ;
-					// The format is changed only after the first draw, so that first pass uses the
-					// original alignment. The later draws use near alignment, no wrapping and the
+						this.GetLeft() , this.GetTop() , this.titleSize.Width , this.GetHeight() ) , format ) ;
+					// The format is changed only after the title is drawn, so that the title uses the
+					// original alignment. The value uses near alignment, no wrapping and the
 					// document's line alignment.
 					format.z0zfk_caldavel20250110151206( System.Drawing.StringAlignment.Near ) ;
 					format.z0ldk( this.GetDocument().Config.HeaderLabelLineAlignment );
 					format.z0zfk_caldavel20250110151206( StringFormatFlags.NoWrap ) ;
-					// IndexOf > 0 means a match at position 0 falls through to the whole-text
-					// branch. Only a later match draws the value on its own, starting just after
-					// the title width.
+					// Either way the value starts just after the title width: a value with a match
+					// after its first character gets its measured width, any other the rest of the
+					// label's width.
 					if( this.GetDisplayText().IndexOf( zzz.z0ZzZzhlf.z0edk )
 						> 0 )
 					{
@@ -251,9 +252,9 @@ namespace RenraNia.TemperatureChart
 					}
 					else
 					{
-						g.DrawString( this.GetTitle() + this.GetSeperatorChar() + this.GetDisplayText() ,
+						g.DrawString( this.GetDisplayText() ,
 							font , color , new System.Drawing.RectangleF( 
-							this.GetLeft() , this.GetTop() , this.GetWidth() , this.GetHeight() ) , format ) ;
+							this.GetLeft() + this.titleSize.Width , this.GetTop() , this.GetWidth() - this.titleSize.Width , this.GetHeight() ) , format ) ;
 					}
 				}
 				// The length check guards the last-character index on an empty display text.

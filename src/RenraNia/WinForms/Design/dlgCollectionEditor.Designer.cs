@@ -10,7 +10,7 @@ namespace RenraNia.WinForms.Design
 		public CreateCollectionItemInstanceHandler m_CreateCollectionItemInstance = null;
 
 		private bool _CanMoveItem = false;
-		private bool m_NoRefreshListBox = false;
+		private bool m_NoRefreshListBox = true;
 		private bool m_Modified = false;
 		private System.Type _ItemMemberType = null;
 		private System.Windows.Forms.ListBox m_ItemList;
