@@ -163,5 +163,22 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(278, widths.z0hd("space"));
             Assert.Equal(0, widths.z0hd("no-such-glyph"));
         }
+
+        /// <summary>
+        /// Resources under a parent name a font that only the parent holds by the parent's name.
+        /// </summary>
+        [Fact]
+        public void ChildResourcesNameAFontRegisteredInTheParent()
+        {
+            zzz.z0ZzZzneh document = new zzz.z0ZzZzneh();
+            // the document's object table, which the registration numbers the font in
+            typeof(zzz.z0ZzZzneh).GetField("context", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .SetValue(document, new zzz.ObjectReferenceTable(null));
+            zzz.PdfResources parent = new zzz.PdfResources(document, false);
+            zzz.PdfResources child = new zzz.PdfResources(document, parent, false, false);
+            zzz.z0ZzZzffh font = new zzz.z0ZzZzffh();
+            string name = parent.RegisterFont(font);
+            Assert.Equal(name, child.GetFontName(font).GetName());
+        }
     }
 }

@@ -163,5 +163,31 @@ namespace RenraNia.Writer.Tests
             string[] result = SaveResult(WebSite.Request(SaveQuery(TextFormat(), ""), null));
             Assert.Equal(new[] { "false", "", "", "" }, result);
         }
+
+        /// <summary>
+        /// A draft saved under a name is found later by that name: its info and its content, which
+        /// reading with delete then removes.
+        /// </summary>
+        [Fact]
+        public void DraftSavedUnderANameIsReadBackLaterByThatName()
+        {
+            zzz.DraftFileManager drafts = new zzz.DraftFileManager();
+            drafts.StorageDirectory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "renrania-drafts-" + Guid.NewGuid().ToString("N"));
+            RenraNia.Writer.Controls.Web.DCDraftFileInfo info = new RenraNia.Writer.Controls.Web.DCDraftFileInfo();
+            info.FileName = "ward note";
+            info.Title = "Ward round";
+            Assert.True(drafts.SaveDraftFile(info, "<note>Draft text</note>"));
+            System.Threading.Thread.Sleep(300);
+            Assert.Equal("Ward round", drafts.LoadDraftFileInfo("ward note").Title);
+            bool exists = false;
+            string path = null;
+            byte[] content = drafts.ReadDraftFile("ward note", true, ref exists, ref path);
+            Assert.True(exists);
+            System.Xml.XmlDocument document = new System.Xml.XmlDocument();
+            document.Load(new System.IO.MemoryStream(content));
+            Assert.Equal("Draft text", document.DocumentElement.InnerText);
+            Assert.False(System.IO.File.Exists(path));
+            System.IO.Directory.Delete(drafts.StorageDirectory, true);
+        }
     }
 }

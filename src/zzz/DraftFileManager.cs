@@ -37,9 +37,13 @@ namespace zzz
 			else
 			{
 				exists = true;
-				result = null;
-				// The file is deleted only after its existence has been checked, and only when
-				// deleteFile is set.
+				// The content follows the 4-byte length and the info block that SaveDraftFile
+				// writes first.
+				byte[] data = System.IO.File.ReadAllBytes(filePath);
+				int start = 4 + System.BitConverter.ToInt32(data, 0);
+				result = new byte[data.Length - start];
+				System.Array.Copy(data, start, result, 0, result.Length);
+				// The file is deleted only after it has been read, and only when deleteFile is set.
 				if (deleteFile)
 				{
 					System.IO.File.Delete(filePath);
@@ -68,12 +72,12 @@ namespace zzz
 			return result;
 		}
 		/// <summary>
-		/// BytesToHexString indexes this table by nibble values 0 to 15, so the constant must hold
-		/// at least 16 characters.
+		/// BytesToHexString indexes this table by nibble values 0 to 15: the 16 hex digits that
+		/// HexStringToBytes reads back.
 		/// </summary>
 		static DraftFileManager()
 		{
-			DraftFileManager.HexChars = z0ZzZzmlf.z0tdk.ToCharArray();
+			DraftFileManager.HexChars = "0123456789ABCDEF".ToCharArray();
 		}
 		private string _storageDirectory = null;
 		private string _runtimeDirectory = null;
@@ -92,9 +96,8 @@ namespace zzz
 			byte[] array = System.Text.Encoding.UTF8.GetBytes(name);
 			array = z0ZzZzgoj.z0zfk(array);
 			string text = DraftFileManager.BytesToHexString(array);
-			// The current time, formatted, is appended after the hex text, so the path for a given
-			// name depends on when this runs.
-			text = text + System.DateTime.Now.ToString(z0ZzZzmgf.z0nak) + z0ZzZzwjf.z0hak;
+			// The same name gives the same path whenever this runs, so a saved draft is found again.
+			text = text + z0ZzZzwjf.z0hak;
 			text = System.IO.Path.Combine(this.RuntimeDirectory, text);
 			result = text;
 			return result;
@@ -119,7 +122,15 @@ namespace zzz
 			// fetched.
 			xmlDocument.XmlResolver = null;
 			xmlDocument.LoadXml(content);
-			xmlDocument.Save(fileName);
+			// The info goes first, in the layout LoadDraftFileInfo reads: its length, then its XML
+			// in UTF-8. The content follows.
+			byte[] infoBytes = System.Text.Encoding.UTF8.GetBytes(z0ZzZzcbj.z0zfk(z0ZzZzcbj.z0zfk(info)));
+			using (System.IO.FileStream stream = new System.IO.FileStream(fileName, System.IO.FileMode.Create, System.IO.FileAccess.Write))
+			{
+				stream.Write(System.BitConverter.GetBytes(infoBytes.Length), 0, 4);
+				stream.Write(infoBytes, 0, infoBytes.Length);
+				xmlDocument.Save(stream);
+			}
 			result = true;
 			return result;
 		}

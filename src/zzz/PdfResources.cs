@@ -22,7 +22,7 @@ namespace zzz
         private readonly z0ZzZzxah patterns;
         internal PdfName GetFontName(z0ZzZzffh font)
         {
-            return this.GetResourceName<z0ZzZzffh>(font, this.fonts, z0ZzZzjgf.z0tak);
+            return this.GetResourceName<z0ZzZzffh>(font, delegate ( PdfResources resources ) { return resources.fonts ; }, z0ZzZzjgf.z0tak);
         }
 
         private readonly z0ZzZzxah xObjects;
@@ -267,18 +267,18 @@ namespace zzz
         /// <summary>
         /// A null item has no name and gives null.
         /// </summary>
-        private PdfName GetResourceName<T>(T item, z0ZzZzxah table, string category) where T : ResourceObject
+        private PdfName GetResourceName<T>(T item, RenraNia.DCFunc<PdfResources , z0ZzZzxah > selector, string category) where T : ResourceObject
         {
             if (item == null)
             {
                 return null;
             }
-            string name = table.z0fdk(item.z0ldk());
+            string name = selector(this).z0fdk(item.z0ldk());
             if (string.IsNullOrEmpty(name))
             {
-                // The same table goes up unchanged. A name still missing there gives null once the
-                // chain ends.
-                return this.parent == null ? null : this.parent.GetResourceName<T>(item, table, category);
+                // Each level up searches its own table. A name still missing there gives null once
+                // the chain ends.
+                return this.parent == null ? null : this.parent.GetResourceName<T>(item, selector, category);
             }
             Dictionary<string, string> aliases;
             // Aliases are kept per category. A missing map or an empty alias keeps the table name.
