@@ -113,6 +113,47 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void ControlInAFormRaisesItsLoadEventOnce()
+        {
+            using (Form form = new Form())
+            {
+                WriterControl control = new WriterControl();
+                int loads = 0;
+                control.Load += delegate { loads++; };
+                form.Controls.Add(control);
+                form.Show();
+                Assert.Equal(1, loads);
+            }
+        }
+
+        [Fact]
+        public void SelectedTextGivesTheSelectedCharacters()
+        {
+            WriterControl control;
+            using (ShowEditor("ab\ncd", out control))
+            {
+                control.Document.Content.SetSelection(1, 3);
+                Assert.Equal("b" + Environment.NewLine + "c", control.SelectedText);
+            }
+        }
+
+        [Fact]
+        public void MoveHomeAtTheEndOfAWrappedLineGoesToTheStartOfThatLine()
+        {
+            WriterControl control;
+            using (ShowEditor(string.Join(" ", new string[80]).Replace(" ", "word "), out control))
+            {
+                XTextContent content = control.Document.Content;
+                content.SetSelection(8, 0);
+                XTextLine line = content.CurrentLine;
+                content.MoveEnd();
+                control.MoveHome();
+                Assert.Same(line, content.CurrentLine);
+                Assert.Equal(0, content.Selection.StartIndex);
+            }
+        }
+
+        [Fact]
         public void ReadViewModeReadsBackWhatWasSet()
         {
             using (WriterControl control = new WriterControl())

@@ -528,12 +528,11 @@ namespace RenraNia.Writer.Controls
         [DCPublishAPI]
         public void MoveHome()
         {
-            // This takes the same path as MoveRight: a null anywhere in the chain makes the call a
-            // no-op.
+            // A null anywhere in the chain makes the call a no-op. The caret's side is kept, so a
+            // caret at the end of a line goes to the start of that line.
             XTextContent content = this.z0pek?.GetDocument()?.Content;
             if (content != null)
             {
-                content.SetSelectionToLeftSide(true);
                 content.MoveHome();
             }
         }

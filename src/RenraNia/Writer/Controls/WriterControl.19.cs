@@ -712,11 +712,7 @@ namespace RenraNia.Writer.Controls
 
 		protected override void OnLoad(EventArgs e)
 		{
-			// The first setup pass runs with z0qwk still false and the second with it true. Keep
-			// this order, since code called from here can see which pass is running.
-			z0kdk(e);
-			OnLoad();
-			OnResize(null);
+			// The setup runs once, with z0qwk true while it runs.
 			z0qwk = true;
 			try
 			{

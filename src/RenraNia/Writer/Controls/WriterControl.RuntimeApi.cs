@@ -199,12 +199,17 @@ namespace RenraNia.Writer.Controls
                 string text = null;
                 if (this.viewPane != null)
                 {
-                    // Text comes from the single selected element, not from a character range. The
-                    // result is null when there is no view or no such element.
-                    XTextElement moveableElement = this.viewPane.ContentDocument?.SingleSelectedElement;
-                    if (moveableElement != null)
+                    // The text of the selected characters, a paragraph flag as a line break. The
+                    // result is null when there is no view or nothing is selected.
+                    XTextSelection selection = this.viewPane.ContentDocument?.Selection;
+                    if (selection != null && selection.Length != 0)
                     {
-                        text = moveableElement.Text;
+                        StringBuilder builder = new StringBuilder();
+                        foreach (XTextElement element in selection.ContentElements)
+                        {
+                            builder.Append(element is XTextParagraphFlagElement ? Environment.NewLine : element.Text);
+                        }
+                        text = builder.ToString();
                     }
                 }
                 return text;

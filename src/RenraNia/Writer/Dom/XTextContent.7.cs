@@ -209,8 +209,8 @@ namespace RenraNia.Writer.Dom
 			{
 				return;
 			}
-			z0hdk();
 			XTextLine line = CurrentLine;
+			z0hdk();
 			if (line == null)
 			{
 				return;
