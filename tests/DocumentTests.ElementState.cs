@@ -104,5 +104,28 @@ namespace RenraNia.Writer.Tests
                 Assert.True(ink > 180, "ink " + ink);
             }
         }
+
+        [Fact]
+        public void RemovingACharOfAnInputLeavesTheRestAndRecomputesTheValueThatNamesIt()
+        {
+            XTextDocument doc = new XTextDocument();
+            XTextInputFieldElement height = AddField(doc, "height", "170");
+            AddField(doc, "weight", "66");
+            XTextInputFieldElement total = AddField(doc, "total", "");
+            total.ValueExpression = "height " + ExpressionStrings.OperatorAdd + " weight";
+            doc.Body.RefreshContentLayout();
+            Assert.True(doc.Content.MoveToPosition(doc.Content.IndexOf(height.Elements[1])));
+            Assert.True(doc.Content.RemovePreChar(false) >= 0);
+            Assert.Equal("10", height.Text);
+            Assert.Equal("76", total.Text);
+        }
+
+        [Fact]
+        public void ScaledFontOfAStyleWithoutFontSettingsIsTheDefaultFontScaled()
+        {
+            XFontValue font = new RuntimeDocumentContentStyle(new DocumentContentStyle()).GetScaledFont(2);
+            Assert.Equal(XFontValue.DefaultFontName, font.Name);
+            Assert.Equal(XFontValue.DefaultFontSize * 2, font.Size);
+        }
     }
 }

@@ -1,5 +1,7 @@
 using System.Drawing.Imaging;
 using System.IO;
+using System.Xml;
+using RenraNia.Writer.HtmlForms;
 using zzz;
 using Xunit;
 
@@ -68,6 +70,22 @@ namespace RenraNia.Writer.Tests
             // U+00E9 is C3 A9 in UTF-8; each byte is escaped with the quoted-printable mark.
             string mark = z0ZzZzwxg.z0ysk;
             Assert.Contains("caf" + mark + "C3" + mark + "A9", output.ToString());
+        }
+
+        [Fact]
+        public void FormGroupItemIsWrittenWithItsName()
+        {
+            DCFormDocument form = new DCFormDocument();
+            DCFormGroupElement group = new DCFormGroupElement();
+            group.Name = "g1";
+            group.GetItems().Add(new DCFormGroupItem());
+            form.ChildNodes.Add(group);
+            StringWriter text = new StringWriter();
+            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
+            {
+                new DCFormHtmlWriter().WriteDocument(form, writer);
+            }
+            Assert.Contains("<a id=\"DCFormGroup_g1_0\"", text.ToString());
         }
     }
 }

@@ -102,7 +102,8 @@ namespace RenraNia.Writer.Dom
         /// </summary>
         public XFontValue GetScaledFont(float scale)
         {
-            return new XFontValue(this.FontName, this.FontSize * scale, this.FontStyle);
+            XFontValue font = this.Font;
+            return new XFontValue(font.Name, font.Size * scale, this.FontStyle);
         }
 
         public Color PrintColor

@@ -267,11 +267,10 @@ namespace RenraNia.Writer.Dom
                 this.m_NativeHeight = nativeSize.Height;
                 this.m_NativeWidth = nativeSize.Width;
             }
-            // Width is adjusted only for composite chars that measured wider than zero. A
-            // restricted environment gets a fixed width of 10. Zero-width composite marks get 0,
-            // and DrawChar later joins them to the preceding base char.
+            // Width is adjusted only for composite chars. A restricted environment gets a fixed
+            // width of 10. Zero-width composite marks get 0, and DrawChar later joins them to the
+            // preceding base char. Other composite chars that measured zero are measured again.
             if (WriterUtils.EnableCompositeChars
-                && size.Width > 0
                 && CompositeCharHelper.IsCompositeChar(this.m_Char))
             {
                 if (SupportCompositeChars() == false)

@@ -642,14 +642,13 @@ namespace RenraNia.Writer.Dom
                     z0kdk(ownerParagraph, nextElement.OwnerParagraphEOF, true);
                 }
                 document.Modified = true;
-                // The content refreshes layout but raises no events itself. In a batch command the
-                // prepared event is added to the parent instead.
-                XTextContentElement.DeleteOptions options = new XTextContentElement.DeleteOptions();
-                options.SetRefreshLayout(true);
-                options.SetRaiseEvents(false);
-                options.SetCheckEmpty(false);
-                options.SetIsCharElement(removeElement is XTextCharElement);
-                content.SetDeleteOptions(options);
+                // The removal step has taken the element out already: the content is told of the
+                // change and lays out again from its position, but raises no events itself. In a
+                // batch command the prepared event is added to the parent instead.
+                XTextContentElement.z0nck options = new XTextContentElement.z0nck();
+                options.z0hdk(true);
+                options.z0zfk(true);
+                options.z0ldk(removeElement is XTextCharElement);
                 if (document.GetExpressionExecuter() != null)
                 {
                     document.GetExpressionExecuter().Execute(true);
@@ -660,7 +659,8 @@ namespace RenraNia.Writer.Dom
                     // cleared in finally.
                     document.RemovingElementParent = element;
                 }
-                content.RemoveElementAt(position);
+                content.z0mr(options);
+                content.z0ldk(position, -1, false);
                 if (batchCommand)
                 {
                     element.AddContentChangedEvent(e);

@@ -491,11 +491,11 @@ table.BlankTable td.LastColumn{border-right:0.1em dotted silver}" );
                 DCFormGroupItem item = group.GetItems()[ index ];
                 writer.WriteStartElement( "div" );
                 writer.WriteStartElement( "a" );
-                writer.WriteEndElement();
-                // The item's name becomes the parent name for its child controls, so each item's
-                // controls get their own ids and names.
+                // The item's name is the anchor's id and becomes the parent name for its child
+                // controls, so each item's controls get their own ids and names.
                 string itemName = group.GetGroupItemName( index );
                 writer.WriteAttributeString( "id" , itemName );
+                writer.WriteEndElement();
                 WriteElementsToXml(
                     item.ChildNodes , writer , itemName );
                 writer.WriteFullEndElement();
