@@ -165,6 +165,60 @@ namespace RenraNia.Writer.Tests
             }
         }
 
+        /// <summary>A command module whose commands are the ones it is given, in that order.</summary>
+        private class ListedCommandModule : WriterCommandModule
+        {
+            private readonly zzz.z0ZzZzstj _listed = new zzz.z0ZzZzstj();
+
+            public ListedCommandModule(params WriterCommand[] commands)
+            {
+                foreach (WriterCommand command in commands)
+                {
+                    _listed.z0zfk(command);
+                }
+            }
+
+            public override zzz.z0ZzZzstj GetCommands()
+            {
+                return _listed;
+            }
+        }
+
+        /// <summary>
+        /// Inside a host container the control leaves out the module command of the special name; the
+        /// module's next command is still tried for the key.
+        /// </summary>
+        [Fact]
+        public void HotKeyInAHostContainerFindsTheModuleCommandAfterTheOneLeftOut()
+        {
+            zzz.z0ZzZzdtj special = new zzz.z0ZzZzdtj();
+            special.Name = zzz.z0ZzZzrlf.z0odk;
+            zzz.z0ZzZzdtj next = new zzz.z0ZzZzdtj();
+            next.Name = "NextAfterSpecial";
+            next.ShortcutKey = Keys.Control | Keys.Alt | Keys.F11;
+            ListedCommandModule module = new ListedCommandModule(special, next);
+            using (Form form = new Form())
+            {
+                global::HostContainer host = new global::HostContainer();
+                host.Dock = DockStyle.Fill;
+                WriterControl control = new WriterControl();
+                control.Dock = DockStyle.Fill;
+                host.Controls.Add(control);
+                form.Controls.Add(host);
+                form.Show();
+                WriterCommandContainer container = control.AppHost.CommandContainer;
+                container.AddModule(module);
+                try
+                {
+                    Assert.Same(next, container.GetCommandByHotKey(control, control.Document, new KeyEventArgs(next.ShortcutKey)));
+                }
+                finally
+                {
+                    container.Modules.Remove(module);
+                }
+            }
+        }
+
         /// <summary>
         /// The host handler z0ZzZzrmk as the program installs it: its data service validates the
         /// document of a WriterControl when the form holding it closes.
@@ -223,4 +277,9 @@ namespace RenraNia.Writer.Tests
             }
         }
     }
+}
+
+/// <summary>A control of the type full name the WriterControl takes for its host container.</summary>
+internal class HostContainer : Panel
+{
 }

@@ -198,10 +198,12 @@ namespace RenraNia.Writer.Commands
                     args.Actived = false;
                     args.z0zfk(true);
                     // When the control's flag is set, the command with this name is removed from
-                    // the list the module returned rather than queried.
+                    // the list the module returned rather than queried. The index then stays, as
+                    // the next command has moved into its place.
                     if (skipSpecialCommand && moduleCommand.Name == zzz.z0ZzZzrlf.z0odk)
                     {
                         moduleCommands.RemoveAt(index);
+                        continue;
                     }
                     else
                     {
