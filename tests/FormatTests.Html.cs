@@ -87,5 +87,21 @@ namespace RenraNia.Writer.Tests
             }
             Assert.Contains("<a id=\"DCFormGroup_g1_0\"", text.ToString());
         }
+
+        [Fact]
+        public void ButtonClickScriptIsWrittenAsAFunction()
+        {
+            DCFormDocument form = new DCFormDocument();
+            DCFormButtonElement button = new DCFormButtonElement();
+            button.Name = "b1";
+            button.ScriptTextForClick = "go();";
+            form.ChildNodes.Add(button);
+            StringWriter text = new StringWriter();
+            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment, NewLineHandling = NewLineHandling.None }))
+            {
+                new DCFormHtmlWriter().WriteDocument(form, writer);
+            }
+            Assert.Contains("function b1(){" + System.Environment.NewLine + "go();" + System.Environment.NewLine + "}", text.ToString());
+        }
     }
 }

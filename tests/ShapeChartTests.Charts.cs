@@ -407,6 +407,22 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void AnAxisWithoutAMinimumStartsAtZero()
+        {
+            // No minimum and a maximum of 100: 50 of 100 tops at the middle of the 200 high plot.
+            object chart = BindRows(
+                new string[] { "", "Q1" },
+                new string[] { "A", "50" });
+            ChartDocumentStyle style = Style(ChartViewStyle.Bar);
+            style.YAxisCaptions[0].MinValue = double.NaN;
+            using (Bitmap bmp = Draw(chart, style, 300, 200))
+            {
+                Assert.InRange(TopOf(bmp, 20, ColorA), 100, 102);
+                Assert.True(Is(bmp, 20, 197, ColorA));
+            }
+        }
+
+        [Fact]
         public void ChartBinderTakesSeriesAxisTextsAndValuesFromDataViewRows()
         {
             DataTable table = new DataTable();

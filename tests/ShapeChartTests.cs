@@ -407,6 +407,27 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(Color.Red.ToArgb(), ((ShapeElement)shape).z0hdk().BackgroundColor.ToArgb());
         }
 
+        /// <summary>
+        /// A watermark text without position alignment is one item over the page, whatever
+        /// position bits it holds, as it is drawn once.
+        /// </summary>
+        [Fact]
+        public void AWatermarkWithoutPositionAlignmentGivesOneItem()
+        {
+            z0ZzZzxvj watermark = new z0ZzZzxvj();
+            watermark.z0hdk = "Draft";
+            watermark.z0jdk = Color.Red;
+            watermark.z0adk = XFontValue.DefaultFontName;
+            watermark.z0idk = 15f;
+            z0ZzZzzvj items = new z0ZzZzzvj();
+            using (Bitmap bmp = new Bitmap(200, 100))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                watermark.z0zfk(new DCGraphics(g), new RectangleF(0, 0, 200, 100), true, items);
+            }
+            Assert.Equal("Draft", Assert.Single(items).z0adk);
+        }
+
         [Fact]
         public void S1_WireLabelToolDrawsALabelFromThePressToTheReleasePoint()
         {

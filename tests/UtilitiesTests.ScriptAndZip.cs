@@ -37,6 +37,21 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void AGlobalObjectListFilledFromAnotherForgetsItsOldLookups()
+        {
+            XVBAScriptGlobalObjectList target = new XVBAScriptGlobalObjectList();
+            target.Add("Title", "Old", typeof(string));
+            Assert.Equal("Old", target["Title"]);
+            Assert.Null(target["Author"]);
+            XVBAScriptGlobalObjectList source = new XVBAScriptGlobalObjectList();
+            source.Add("Title", "New", typeof(string));
+            source.Add("Author", "Li", typeof(string));
+            source.AddRangeFrom(target);
+            Assert.Equal("New", target["Title"]);
+            Assert.Equal("Li", target["Author"]);
+        }
+
+        [Fact]
         public void UserAssemblyListHoldsTheFoldersAssembliesWithTheirRuntimeVersion()
         {
             DotNetAssemblyInfoList list = DotNetAssemblyInfoList.GetUserAssemblyList();

@@ -416,7 +416,7 @@ namespace zzz
 					{
 						axis.SetDrawMaxValue(100.0);
 					}
-					if (z0ZzZzxij.z0zfk(axis.GetDrawMaxValue()))
+					if (z0ZzZzxij.z0zfk(axis.GetDrawMinValue()))
 					{
 						axis.SetDrawMinValue(0.0);
 					}

@@ -183,6 +183,15 @@ namespace zzz
                 return;
             if (z0jdk.A == 0)
                 return;
+            // Without position alignment, z0rdk is ignored and one item is created with start
+            // type 1, as Draw draws one.
+            if (this.z0mdk == false)
+            {
+                z0ZzZzlcj item = this.CreateItem(g, box, printMode, 1);
+                if (item != null)
+                    output.Add(item);
+                return;
+            }
             if (z0zfk(1))
             {
                 z0ZzZzlcj item = this.CreateItem(g, box, printMode, 1);

@@ -60,7 +60,8 @@ namespace RenraNia.Script
 			if ( this._InnerList == null )
                 p0._InnerList = new System.Collections.ArrayList();
             else
-                p0._InnerList = ( System.Collections.ArrayList ) this._InnerList.Clone();			
+                p0._InnerList = ( System.Collections.ArrayList ) this._InnerList.Clone();
+			p0.ClearSearchBuffer();
 		}
 
 		/// <summary>

@@ -311,8 +311,8 @@ table.BlankTable td.LastColumn{border-right:0.1em dotted silver}" );
                 {
                     // Each script is written as a function named by its key, one after another
                     // inside one script element.
-                    writer.WriteString( "function " + item.Key + '(' 
-                        + Environment.NewLine + item.Value + Environment.NewLine + ')' );
+                    writer.WriteString( "function " + item.Key + "(){" 
+                        + Environment.NewLine + item.Value + Environment.NewLine + '}' );
                 }
                 writer.WriteFullEndElement();
                 // Clearing the collected scripts here lets the next WriteDocument call start
