@@ -60,5 +60,12 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(z0ZzZzpfj.LogicOperator, tokens[3].TokenType);
             Assert.Equal(z0ZzZzpfj.StringConst, tokens[6].TokenType);
         }
+
+        [Fact]
+        public void ExpressionTokensTakeAnEscapeAsOneCharacter()
+        {
+            ExpressionTokenList tokens = new ExpressionTokenList("'a\\nb\\'c'");
+            Assert.Equal(new[] { "'a\nb'c'" }, tokens.Select(t => t.Text).ToArray());
+        }
     }
 }

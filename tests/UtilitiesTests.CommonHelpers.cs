@@ -230,5 +230,14 @@ namespace RenraNia.Writer.Tests
             Assert.Null(content.GetValue(1));
             Assert.Equal("a", content.GetValue(0));
         }
+
+        [Fact]
+        public void ByteArrayStreamSeeksFromTheEndByANegativeOffset()
+        {
+            using (ByteArrayReadStream stream = new ByteArrayReadStream())
+            {
+                Assert.Equal(stream.Length - 2, stream.Seek(-2, System.IO.SeekOrigin.End));
+            }
+        }
     }
 }

@@ -95,9 +95,9 @@ namespace zzz
                     _Position += offset;
                     break;
                 case System.IO.SeekOrigin.End:
-                    // A positive offset moves back from the end: Length 100 with offset 10 gives
-                    // 90.
-                    _Position = _Length - offset;
+                    // The offset counts from the end, as for any stream: Length 100 with offset
+                    // -10 gives 90.
+                    _Position = _Length + offset;
                     break;
             }
             return _Position;

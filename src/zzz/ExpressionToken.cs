@@ -86,12 +86,15 @@ internal class ExpressionTokenList : System.Collections.Generic.List<ExpressionT
 					// The character after the escape character, or '\0' when the escape character
 					// ends the text.
 					char _Code = this._SubString( src , index );
+					// index moves onto the code letter, so the loop goes on after it; an octal
+					// sequence starts at that letter and a hex one after it.
+					index ++ ;
 					if( _OctChars.IndexOf( _Code ) >= 0 )
 					{//数字转义序列
 						string _Symbol = this._SubString( src , index , 3 );
 						if( _Symbol != null && _Symbol.Length == 3 )
 						{
-							index += 3 ; 
+							index += 2 ; 
 							int l = this._SubString( _Symbol , _OctChars );
 							_Token.Buffer.Append((char)l);
 						}else
@@ -108,7 +111,7 @@ internal class ExpressionTokenList : System.Collections.Generic.List<ExpressionT
 							// Digits are upper-cased before the lookup, so the digit set is
 							// matched in upper case.
 							_SpecialCode = _SpecialCode.ToUpper() ;
-							index += 2 ; 
+							index ++ ; 
 							int vlaue = _SubString( _SpecialCode , _HexChars ) ;
 							_Token.Buffer.Append ((char) vlaue);
 						}else

@@ -535,17 +535,16 @@ namespace zzz
 					{
 						buffer = new byte[256];
 						read = inflater.Read(buffer, 0, 256);
-						// The loop stops at the first read that returns fewer than 256 bytes, and
-						// that partial tail is appended below.
-						if (read != 256)
+						// Only a read of no bytes ends the data; a shorter read can come before
+						// the end, so its part is appended and reading goes on.
+						if (read == 0)
 						{
 							break;
 						}
-						list.AddRange(buffer);
-					}
-					if (read != 0)
-					{
-						Array.Resize(ref buffer, read);
+						if (read != 256)
+						{
+							Array.Resize(ref buffer, read);
+						}
 						list.AddRange(buffer);
 					}
 				}

@@ -308,12 +308,12 @@ namespace zzz
             {
                 throw new ArgumentNullException(z0ZzZzilf.z0cdk);
             }
-            if (_propertyDefaultValues.ContainsKey(p_Property))
-            {
-                return _propertyDefaultValues[p_Property];
-            }
             lock (_propertyDefaultValues)
             {
+                if (_propertyDefaultValues.ContainsKey(p_Property))
+                {
+                    return _propertyDefaultValues[p_Property];
+                }
                 object value = null;
                 DefaultValueAttribute attr = (DefaultValueAttribute)Attribute.GetCustomAttribute(p_Property, typeof(DefaultValueAttribute), false);
                 if (attr != null)
@@ -458,15 +458,15 @@ namespace zzz
             // getters included.
             lock (type)
             {
-                if (_htmlProperties.ContainsKey(type))
+                // _htmlProperties is locked for the lookup as well as the build, because every
+                // type shares this dictionary while each holds only its own lock.
+                lock (_htmlProperties)
                 {
-                    properties = _htmlProperties[type];
-                }
-                else
-                {
-                    // _htmlProperties is also locked because each type builds its list under its
-                    // own lock while all types share this dictionary.
-                    lock (_htmlProperties)
+                    if (_htmlProperties.ContainsKey(type))
+                    {
+                        properties = _htmlProperties[type];
+                    }
+                    else
                     {
                         properties = type.GetProperties(BindingFlags.Instance | BindingFlags.Public);
                         List<PropertyInfo> list = new List<PropertyInfo>(properties);
