@@ -111,6 +111,17 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void T3_PostedPaperSizeNameIsReadInAnyCasing()
+        {
+            // A paper kind named in lower case takes that kind's size; the custom name, in any
+            // casing, takes the posted size in millimetres.
+            Func<string, string> post = settings => Result(WebSite.Request(Q("zzz.z0ZzZzvzg", "z0bdk") + "&" + Session("paper") + "&" + PostFlag(),
+                S("z0ZzZzfhf", "z0gak_caldavel20250110151206") + "=" + HttpUtility.UrlEncode(ChartJson.Replace("\"Config\":{", "\"Config\":{\"PageSettings\":" + settings + ","))));
+            Assert.Contains("<PaperWidth>1169</PaperWidth>", post("{\"PaperSizeName\":\"a3\"}"));
+            Assert.Contains("<PaperWidth>393</PaperWidth>", post("{\"PaperSizeName\":\"CustomPaperSizeName\",\"PaperWidth\":\"100\"}"));
+        }
+
+        [Fact]
         public void T3_PostedParametersMayEndWithAnAmpersand()
         {
             // A form body built pair by pair, each pair followed by '&'.

@@ -20,9 +20,9 @@ namespace RenraNia.Writer.Tests
 
         /// <summary>
         /// The render-content command's request: the document's XML posted in a data package,
-        /// the render mode in the query.
+        /// the render mode in the query, from the given browser (none by default).
         /// </summary>
-        private static WebResponse Render(string text, string mode)
+        private static WebResponse Render(string text, string mode, string userAgent = null)
         {
             XTextDocument document = new XTextDocument();
             document.Body.Text = text;
@@ -33,7 +33,7 @@ namespace RenraNia.Writer.Tests
             package[WebWriterControlDataPackage.OriginalDocument] = DataPackageValue.FromString(document.SaveToString(format));
             string query = HttpUtility.UrlEncode(WebSite.StaticString(ControlType, "WebServerCommand_RenderContent"))
                 + "&" + HttpUtility.UrlEncode(WebSite.StaticString(ControlType, "FormField_RWRenderMode")) + "=" + mode;
-            return WebSite.Request(query, HttpUtility.UrlEncode(package.ToString()));
+            return WebSite.Request("ServicePage.aspx", query, HttpUtility.UrlEncode(package.ToString()), true, userAgent);
         }
 
         /// <summary>
@@ -75,6 +75,15 @@ namespace RenraNia.Writer.Tests
             XTextDocument[] documents = Snapshots(html);
             Assert.Single(documents);
             Assert.Contains("Ward round note 17", documents[0].Body.Text);
+        }
+
+        [Fact]
+        public void W3_ADesktopBrowserIsNotTakenForAMobileDevice()
+        {
+            // The page tells the client whether it runs on a mobile device (an opaque attribute).
+            string mobile = WebSite.StaticString("zzz.z0ZzZzcff", "z0idk") + "=\"";
+            Assert.Contains(mobile + "false\"", Result(Render("x", "NormalHtmlEditable", "Mozilla/5.0 (Windows NT 10.0; Win64; x64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/120.0 Safari/537.36")));
+            Assert.Contains(mobile + "true\"", Result(Render("x", "NormalHtmlEditable", "Mozilla/5.0 (Linux; Android 14; Pixel 8) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/120.0 Mobile Safari/537.36")));
         }
 
         [Fact]

@@ -61,21 +61,21 @@ namespace RenraNia.Writer.Tests
         /// <summary>
         /// A request to a page of the site; without keepSession it goes without the session cookie.
         /// </summary>
-        public static WebResponse Request(string page, string query, string body, bool keepSession)
+        public static WebResponse Request(string page, string query, string body, bool keepSession, string userAgent = null)
         {
-            return Upload(page, query, body == null ? null : Encoding.UTF8.GetBytes(body), keepSession);
+            return Upload(page, query, body == null ? null : Encoding.UTF8.GetBytes(body), keepSession, userAgent);
         }
 
         /// <summary>
         /// A request whose body is given as bytes (a binary upload).
         /// </summary>
-        public static WebResponse Upload(string page, string query, byte[] body, bool keepSession)
+        public static WebResponse Upload(string page, string query, byte[] body, bool keepSession, string userAgent = null)
         {
             if (_Runner == null)
             {
                 _Runner = (WebRunner)ApplicationHost.CreateApplicationHost(typeof(WebRunner), "/", CopySite());
             }
-            return _Runner.Process(page, query, body, keepSession);
+            return _Runner.Process(page, query, body, keepSession, userAgent);
         }
 
         public static string StaticString(string typeName, string fieldName)
@@ -114,9 +114,10 @@ namespace RenraNia.Writer.Tests
     {
         private string _Cookie;
 
-        public WebResponse Process(string page, string query, byte[] body, bool keepSession)
+        public WebResponse Process(string page, string query, byte[] body, bool keepSession, string userAgent = null)
         {
             WebWorkerRequest request = new WebWorkerRequest(page, query, body, keepSession ? _Cookie : null);
+            request.UserAgent = userAgent;
             HttpRuntime.ProcessRequest(request);
             request.Finished.WaitOne(120000);
             if (keepSession && request.SetCookie != null)
@@ -138,8 +139,8 @@ namespace RenraNia.Writer.Tests
     }
 
     /// <summary>
-    /// A worker request with an optional form POST body and a cookie; it keeps the status, the
-    /// content type, the cookie set and the body.
+    /// A worker request with an optional form POST body, a cookie and a user agent; it keeps the
+    /// status, the content type, the cookie set and the body.
     /// </summary>
     internal class WebWorkerRequest : SimpleWorkerRequest
     {
@@ -150,6 +151,7 @@ namespace RenraNia.Writer.Tests
         public string ResponseContentType;
         public string SetCookie;
         public readonly MemoryStream Output = new MemoryStream();
+        public string UserAgent;
 
         public WebWorkerRequest(string page, string query, byte[] body, string cookie)
             : base(page, query, new StringWriter())
@@ -176,6 +178,10 @@ namespace RenraNia.Writer.Tests
             if (index == HeaderCookie && _Cookie != null)
             {
                 return _Cookie;
+            }
+            if (index == HeaderUserAgent && UserAgent != null)
+            {
+                return UserAgent;
             }
             return base.GetKnownRequestHeader(index);
         }

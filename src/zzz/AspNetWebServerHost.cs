@@ -40,7 +40,7 @@ namespace zzz
         private static readonly string _FirefoxKeyword;
         private static readonly string _SafariKeyword;
         private static string _MachineName;
-        private static readonly string _SemicolonText;
+        private static readonly string _AndroidKeyword;
         private static readonly string _ChromeKeyword;
         private static int _StartDate;
         private static readonly string _VersionKeyword;
@@ -71,7 +71,7 @@ namespace zzz
             _MSIEKeyword = "MSIE";
             _IPhoneKeywordLower = "iphone";
             _MachineName = System.Environment.MachineName;
-            _SemicolonText = ";";
+            _AndroidKeyword = "Android";
             _IPhoneKeyword = "iPhone";
             _BrowserKey = "Browser";
             _NullText = "Null";
@@ -349,7 +349,7 @@ namespace zzz
                     {
                         return true;
                     }
-                    if (userAgent.IndexOf(_SemicolonText, System.StringComparison.OrdinalIgnoreCase) >= 0)
+                    if (userAgent.IndexOf(_AndroidKeyword, System.StringComparison.OrdinalIgnoreCase) >= 0)
                     {
                         return true;
                     }

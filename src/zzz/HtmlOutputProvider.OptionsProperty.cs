@@ -32,9 +32,8 @@ namespace zzz
         public override bool z0ob()
         {
             bool result;
-            // Reads the backing field, not Options, so nothing is created here and the options
-            // must already exist before this is called.
-            if (this.controlOptions.z0vdk())
+            // Reads Options, so default options are created when none are set yet.
+            if (this.Options.z0vdk())
             {
                 result = true;
             }

@@ -389,12 +389,11 @@ namespace RenraNia.Writer.Controls.Web
                 }
                 else
                 {
-                    // Enum.Parse here is case-sensitive. It throws ArgumentException for any name
-                    // that is not a PaperKind member in exactly that casing, which aborts the
-                    // whole settings build.
-                    PaperKind kind = (PaperKind) Enum.Parse(typeof(PaperKind), settings.PaperSizeName);
-                    Size size = zzz.PaperSizeHelper.GetPaperSize(kind);
-                    // When the size lookup gives Size.Empty, the paper height and width keep their
+                    // The PaperKind member is matched in any casing. A name that is no PaperKind
+                    // member gives Size.Empty, as does a kind the size lookup does not know.
+                    PaperKind kind;
+                    Size size = Enum.TryParse(settings.PaperSizeName, true, out kind) ? zzz.PaperSizeHelper.GetPaperSize(kind) : Size.Empty;
+                    // When the size is Size.Empty, the paper height and width keep their
                     // defaults.
                     if (size != Size.Empty)
                     {

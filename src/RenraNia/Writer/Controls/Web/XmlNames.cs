@@ -111,9 +111,10 @@ namespace RenraNia.Writer.Controls.Web
         /// </summary>
         public const string ConfigFontSize = "ConfigFontSize";
         /// <summary>
-        /// CustomPaperSizeName
+        /// CustomPaperSizeName, in lower case: a posted paper size name is lower-cased before it is
+        /// compared with it
         /// </summary>
-        public const string CustomPaperSizeName = "CustomPaperSizeName";
+        public const string CustomPaperSizeName = "custompapersizename";
         /// <summary>
         /// DataGridBottomPadding
         /// </summary>
