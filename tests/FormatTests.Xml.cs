@@ -225,6 +225,72 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(png, read.Body.Style.BackgroundImage.ImageData);
         }
 
+        [Fact]
+        public void ABrushWithMoreAfterItsImageLoadsInTheHandWrittenFormat()
+        {
+            byte[] png;
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(4, 3))
+            using (MemoryStream stream = new MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                png = stream.ToArray();
+            }
+            XTextDocument doc = new XTextDocument();
+            XTextChartElement chart = new XTextChartElement { ID = "chart1" };
+            chart.ChartStyle.GridBackground = new RenraNia.Drawing.XBrushStyle { Image = new RenraNia.Drawing.XImageValue(png) };
+            doc.Body.AppendChildElement(chart);
+            XTextDocument read = LoadEditedHandWritten(doc, xml =>
+            {
+                // A child the reader does not know, after the image inside the brush.
+                XmlNode image = xml.SelectSingleNode("//*[*[text()='" + Convert.ToBase64String(png) + "']]");
+                image.ParentNode.AppendChild(xml.CreateElement("later"));
+            });
+            Assert.Equal(png, ((XTextChartElement)read.GetElementById("chart1")).ChartStyle.GridBackground.Image.ImageData);
+        }
+
+        [Fact]
+        public void FractionsWrittenUnderACommaCultureReadBackUnderAnyCultureInTheHandWrittenFormat()
+        {
+            XTextDocument doc = new XTextDocument();
+            XTextChartElement chart = new XTextChartElement { ID = "chart1" };
+            chart.DataItems = new DCChartDataItemList();
+            chart.DataItems.Add(new DCChartDataItem { Text = "a", Value = 1.0 / 3 });
+            doc.Body.AppendChildElement(chart);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                byte[] data = Save(doc, Handler("z0ZzZzlnk"));
+                Assert.Equal(1.0 / 3, ((XTextChartElement)Load(data, Handler("z0ZzZzlnk")).GetElementById("chart1")).DataItems[0].Value);
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+                Assert.Equal(1.0 / 3, ((XTextChartElement)Load(data, Handler("z0ZzZzlnk")).GetElementById("chart1")).DataItems[0].Value);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Theory]
+        [InlineData(null)]
+        [InlineData("z0ZzZzlnk")]
+        [InlineData("z0ZzZzmmk")]
+        public void SavingIntoAStreamThatAlreadyHoldsMoreThanTheDocumentAppendsTheDocument(string handlerType)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zzz.z0ZzZzmdj).TypeHandle);
+            string format = handlerType == null ? null : Handler(handlerType).Name;
+            XTextDocument doc = new XTextDocument();
+            doc.Body.Text = "after the head";
+            using (MemoryStream stream = new MemoryStream())
+            {
+                stream.Write(new byte[100000], 0, 100000);
+                Assert.True(doc.Save(stream, format));
+                XTextDocument read = new XTextDocument();
+                Assert.True(read.Load(new MemoryStream(stream.ToArray(), 100000, (int)stream.Length - 100000), format));
+                Assert.Contains("after the head", read.Text);
+            }
+        }
+
         [Theory]
         [InlineData(typeof(XTextRadioBoxElement))]
         [InlineData(typeof(XTextPartitionImageElement))]

@@ -69,7 +69,7 @@ string text
 )
 {
 // Null, empty or unparsable text reads as 0; the text double.NaN.ToString() produces reads back as
-// NaN.
+// NaN. Numbers are read under invariant rules, as z0ZzZzzmk writes them.
 if( text == null ||text.Length == 0)
 return 0;
 else if(text == z0ZzZzqzg.z0jak || text == NaNText)
@@ -77,7 +77,7 @@ return double.NaN;
 else
 {
 double value = 0;
-if(double.TryParse(text,out value))
+if(double.TryParse(text,System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands,System.Globalization.NumberFormatInfo.InvariantInfo,out value))
 return value;
 else
 return 0;}}
@@ -101,7 +101,7 @@ return float.NaN;
 else
 {
 float value = 0f;
-if(float.TryParse(text,out value))
+if(float.TryParse(text,System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands,System.Globalization.NumberFormatInfo.InvariantInfo,out value))
 return value;
 else
 return 0f;}}

@@ -496,10 +496,10 @@ namespace zzz
 		{
 			Encoding encoding = this.GetContentEncoding(document, options);
 			// Pre-sizes the target from the document's estimate so the stream does not regrow
-			// while it is being written.
+			// while it is being written; a larger buffer is kept as it is.
 			if (stream is MemoryStream)
 			{
-				((MemoryStream)stream).Capacity = document.z0swk();
+				((MemoryStream)stream).Capacity = Math.Max(document.z0swk(), ((MemoryStream)stream).Capacity);
 			}
 			else if (stream is z0ZzZzvmj)
 			{

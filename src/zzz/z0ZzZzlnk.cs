@@ -150,9 +150,9 @@ namespace zzz
 			if (p0 is MemoryStream)
 			{
 				// Pre-sizes the buffer from the document. MemoryStream throws if Capacity is set
-				// below its current Length.
+				// below its current Length, so a larger buffer is kept as it is.
 				int num1 = p1.z0swk();
-				((MemoryStream)p0).Capacity = num1;
+				((MemoryStream)p0).Capacity = Math.Max(num1, ((MemoryStream)p0).Capacity);
 			}
 			else if (p0 is z0ZzZzvmj)
 			{

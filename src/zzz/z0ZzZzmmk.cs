@@ -284,10 +284,10 @@ namespace zzz
         {
             Encoding encoding_0 = this.GetContentEncoding(p1, p2);
             // The buffer is sized up front from the document. Setting a MemoryStream capacity
-            // below its current length throws.
+            // below its current length throws, so a larger buffer is kept as it is.
             if ( p0 is MemoryStream )
             {
-                ( ( MemoryStream )p0 ).Capacity = p1.z0swk( );
+                ( ( MemoryStream )p0 ).Capacity = Math.Max( p1.z0swk( ) , ( ( MemoryStream )p0 ).Capacity );
             }
             else if ( p0 is z0ZzZzvmj )
             {

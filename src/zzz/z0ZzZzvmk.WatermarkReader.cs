@@ -204,9 +204,6 @@ namespace zzz
                             else
                             {
                                 item.Image = z0qdk(context, new XImageValue());
-                                // The loop stops at the first image that has content, and the
-                                // closing tag is read right after it.
-                                break;
                             }
                         }
                         else

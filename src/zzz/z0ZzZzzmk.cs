@@ -81,8 +81,8 @@ string attributeName
 )
 {
 EnsureStartElement() ;
-// NaN is written as double.NaN.ToString(), the same text z0ZzZzcmk reads back as NaN.
-writer.WriteAttributeString(attributeName ,value.ToString());}
+// Invariant round-trip text, which z0ZzZzcmk reads back under any culture (NaN included).
+writer.WriteAttributeString(attributeName ,value.ToString("R", System.Globalization.CultureInfo.InvariantCulture));}
 private void EnsureStartElement()
 {
 if(pendingElementName != null)
@@ -121,7 +121,7 @@ string elementName
 )
 {
 EnsureStartElement() ;
-writer.WriteElementString(elementName ,value.ToString());}
+writer.WriteElementString(elementName ,value.ToString("R", System.Globalization.CultureInfo.InvariantCulture));}
 public bool GetFlag()
 {
 return flag;}
@@ -154,7 +154,7 @@ string attributeName
 )
 {
 EnsureStartElement() ;
-writer.WriteAttributeString(attributeName ,value.ToString());}
+writer.WriteAttributeString(attributeName ,value.ToString("R", System.Globalization.CultureInfo.InvariantCulture));}
 public string GetName()
 {
 return name;}
@@ -187,7 +187,7 @@ string elementName
 )
 {
 EnsureStartElement() ;
-writer.WriteElementString( elementName ,value.ToString());}
+writer.WriteElementString( elementName ,value.ToString("R", System.Globalization.CultureInfo.InvariantCulture));}
 public virtual void z0kdk(
 string elementName
 )
