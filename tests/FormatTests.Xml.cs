@@ -181,6 +181,19 @@ namespace RenraNia.Writer.Tests
         }
 
         /// <summary>
+        /// A 4 by 3 picture as PNG bytes.
+        /// </summary>
+        private static byte[] SmallPng()
+        {
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(4, 3))
+            using (MemoryStream stream = new MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>
         /// Saves the document in the hand-written XML format (z0ZzZzlnk), lets edit change that XML and
         /// loads the result; fails when the load does not end within ten seconds.
         /// </summary>
@@ -207,13 +220,7 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void AStyleWithMoreAfterItsBackgroundImageLoadsInTheHandWrittenFormat()
         {
-            byte[] png;
-            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(4, 3))
-            using (MemoryStream stream = new MemoryStream())
-            {
-                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
-                png = stream.ToArray();
-            }
+            byte[] png = SmallPng();
             XTextDocument doc = new XTextDocument();
             doc.Body.Style.BackgroundImage = new RenraNia.Drawing.XImageValue(png);
             XTextDocument read = LoadEditedHandWritten(doc, xml =>
@@ -228,13 +235,7 @@ namespace RenraNia.Writer.Tests
         [Fact]
         public void ABrushWithMoreAfterItsImageLoadsInTheHandWrittenFormat()
         {
-            byte[] png;
-            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(4, 3))
-            using (MemoryStream stream = new MemoryStream())
-            {
-                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
-                png = stream.ToArray();
-            }
+            byte[] png = SmallPng();
             XTextDocument doc = new XTextDocument();
             XTextChartElement chart = new XTextChartElement { ID = "chart1" };
             chart.ChartStyle.GridBackground = new RenraNia.Drawing.XBrushStyle { Image = new RenraNia.Drawing.XImageValue(png) };
@@ -311,13 +312,7 @@ namespace RenraNia.Writer.Tests
         [InlineData("z0ZzZzmmk")]
         public void PicturesOfImageKindsAndButtonsComeBack(string handlerType)
         {
-            byte[] png;
-            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(4, 3))
-            using (MemoryStream stream = new MemoryStream())
-            {
-                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
-                png = stream.ToArray();
-            }
+            byte[] png = SmallPng();
             XTextDocument doc = new XTextDocument();
             doc.Body.AppendChildElement(new XTextSignImageElement { ID = "sign", Image = new RenraNia.Drawing.XImageValue(png) });
             doc.Body.AppendChildElement(new XTextPartitionImageElement { ID = "partition", Image = new RenraNia.Drawing.XImageValue(png) });
