@@ -189,5 +189,24 @@ namespace RenraNia.Writer.Tests
             Assert.False(System.IO.File.Exists(path));
             System.IO.Directory.Delete(drafts.StorageDirectory, true);
         }
+
+        /// <summary>
+        /// The draft command saves the posted document under the name it is given, where the draft
+        /// manager finds it.
+        /// </summary>
+        [Fact]
+        public void W4_PostedDocumentIsSavedAsADraftUnderItsName()
+        {
+            string name = "ward-" + Guid.NewGuid().ToString("N") + ".json";
+            WebResponse response = WebSite.Request(HttpUtility.UrlEncode(WebSite.StaticString("zzz.z0ZzZzugf", "z0ddk")) + "=" + name, PostedDocument("Draft save"));
+            Assert.Equal(200, response.Status);
+            bool exists = false;
+            string path = null;
+            byte[] content = new zzz.DraftFileManager().ReadDraftFile(name, true, ref exists, ref path);
+            Assert.True(exists);
+            System.Xml.XmlDocument saved = new System.Xml.XmlDocument();
+            saved.Load(new System.IO.MemoryStream(content));
+            Assert.Contains("Draft save", saved.DocumentElement.InnerText);
+        }
     }
 }

@@ -56,7 +56,10 @@ namespace RenraNia.Writer.Controls.Web
                         }
                         foreach (Type t in types)
                         {
+                            // z0ZzZzovk, which the command registry (z0ZzZzmbk) never creates, would
+                            // answer the draft save command's name (z0ZzZzsjj) with an empty failure.
                             if (t != null
+                                && t != typeof(zzz.z0ZzZzovk)
                                 && t.IsAbstract == false
                                 && t.IsSubclassOf(typeof(WebServerCommand))
                                 && t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null)
