@@ -1,5 +1,8 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Threading;
+using RenraNia.Drawing;
 using TrueTypeFonts;
 using Xunit;
 using zzz;
@@ -21,6 +24,33 @@ namespace RenraNia.Writer.Tests
         /// glyph, and a subtable written out and read back maps it the same and is as long as
         /// its Length says.
         /// </summary>
+        /// <summary>
+        /// The measuring graphics a PDF page in pixels gets keeps giving pixel font heights while
+        /// another thread measures for a PDF page in document units.
+        /// </summary>
+        [Fact]
+        public void MeasuringForAPdfPageKeepsItsUnitWhileAnotherThreadMeasures()
+        {
+            using (z0ZzZzbvj pixelPdf = new z0ZzZzbvj(new MemoryStream(), false))
+            using (z0ZzZzbvj documentPdf = new z0ZzZzbvj(new MemoryStream(), false))
+            using (Font font = new Font(FontFamily.GenericSansSerif, 12f, GraphicsUnit.Point))
+            {
+                pixelPdf.z0zfk(GraphicsUnit.Pixel);
+                documentPdf.z0zfk(GraphicsUnit.Document);
+                DCGraphics pixelPage = DCGraphics.FromRecorder(pixelPdf);
+                DCGraphics documentPage = DCGraphics.FromRecorder(documentPdf);
+                Graphics measure = pixelPage.GetMeasureGraphics();
+                float height = font.GetHeight(measure);
+                float documentHeight = 0f;
+                Thread other = new Thread(() => documentHeight = documentPage.GetFontHeight(font));
+                other.Start();
+                other.Join();
+                // 12 points are 16 pixels or 50 document units (1/300 inch), plus line spacing.
+                Assert.True(documentHeight > 2 * height, documentHeight + " against " + height);
+                Assert.Equal(height, font.GetHeight(measure));
+            }
+        }
+
         [Fact]
         public void CmapSubtablesMapAndWriteBack()
         {

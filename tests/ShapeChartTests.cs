@@ -428,6 +428,22 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("Draft", Assert.Single(items).z0adk);
         }
 
+        /// <summary>
+        /// A bar chart whose legend was taken away lays out and draws its bars as with one.
+        /// </summary>
+        [Fact]
+        public void AChartWithoutALegendStillLaysOutAndDrawsItsBars()
+        {
+            z0ZzZzphj chart = (z0ZzZzphj)BindRows(
+                new string[] { "", "Q1" },
+                new string[] { "A", "50" });
+            chart.z0zfk((RenraNia.Chart.ChartLegend)null);
+            using (Bitmap bmp = Draw(chart, Style(RenraNia.Chart.ChartViewStyle.Bar), 300, 200))
+            {
+                Assert.InRange(TopOf(bmp, 20, ColorA), 100, 102);
+            }
+        }
+
         [Fact]
         public void S1_WireLabelToolDrawsALabelFromThePressToTheReleasePoint()
         {

@@ -242,17 +242,20 @@ public class GdiFont : GdiObject
         public int Weight = 0;
     }
 
+    /// <summary>
+    /// Win32 GCP_RESULTS, in its native field order; Positions is lpCaretPos.
+    /// </summary>
     [ComVisible(false)]
     private struct GcpResults
     {
         // Fields
-        public IntPtr Positions;
+        public int StructSize;
         public IntPtr OutString;
         public IntPtr Order;
         public IntPtr Dx;
+        public IntPtr Positions;
         public IntPtr Class;
         public IntPtr Glyphs;
-        public int StructSize;
         public int GlyphCount;
         public int MaxFit;
     }

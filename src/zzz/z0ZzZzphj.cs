@@ -236,7 +236,10 @@ namespace zzz
 				_clientBounds.Y += z0sdk().Caption.GetUsedHeight();
 				_clientBounds.Height -= z0sdk().Caption.GetUsedHeight();
 			}
-			_legend.SetStyle(z0sdk().z0hdk());
+			if (_legend != null)
+			{
+				_legend.SetStyle(z0sdk().z0hdk());
+			}
 			if (z0adk() != null && z0adk().GetStyle().z0kdk())
 			{
 				z0adk().GetItems().Clear();

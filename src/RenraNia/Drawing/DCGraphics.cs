@@ -1130,9 +1130,9 @@ namespace RenraNia.Drawing
 			zzz.z0ZzZzpvg.z0zfk(type);
 			try
 			{
-				// A single 1x1 bitmap Graphics is created lazily and shared by every instance that
-				// has a recorder but no graphics. Creation runs under the monitor so only one
-				// instance is built.
+				// A 1x1 bitmap Graphics is created lazily for each thread and shared by every
+				// instance on that thread that has a recorder but no graphics, so one thread's
+				// page unit never reaches another thread's measuring.
 				if (DCGraphics.measureGraphics == null)
 				{
 					Bitmap bitmap = new Bitmap(1, 1);
@@ -1144,7 +1144,7 @@ namespace RenraNia.Drawing
 			{
 				Monitor.Exit(type);
 			}
-			// The shared measuring Graphics can be left in another instance's unit, so its
+			// The thread's measuring Graphics can be left in another instance's unit, so its
 			// PageUnit is set on every call before it is returned.
 			DCGraphics.measureGraphics.PageUnit = this.GetPageUnit();
 			return DCGraphics.measureGraphics;
@@ -2250,6 +2250,7 @@ namespace RenraNia.Drawing
 
 		private static readonly int AliceBlueArgb = Color.AliceBlue.ToArgb();
 
+		[ThreadStatic]
 		private static Graphics measureGraphics = null;
 
 		private bool imageFlag;

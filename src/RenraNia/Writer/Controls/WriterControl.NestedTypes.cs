@@ -771,7 +771,7 @@ namespace RenraNia.Writer.Controls
                         {
                             using (SolidBrush brush = new SolidBrush(_control.GetInnerViewControl().BackColor))
                             {
-                                g.FillRectangle(brush, new Rectangle(0, 0, image.Width, image.Height));
+                                g.FillRectangle(brush, bounds);
                             }
                             g.DrawImage(image, bounds, new Rectangle(0, 0, image.Width, image.Height), GraphicsUnit.Pixel);
                             g.DrawRectangle(Pens.DimGray, new Rectangle(bounds.Left, bounds.Top, bounds.Width - 1, bounds.Height - 1));
