@@ -239,5 +239,32 @@ namespace RenraNia.Writer.Tests
                 Assert.Equal(stream.Length - 2, stream.Seek(-2, System.IO.SeekOrigin.End));
             }
         }
+
+        [Fact]
+        public void NumbersConvertToDecimalWithAllTheirDigits()
+        {
+            object result = null;
+            Assert.True(UtilityTool.TryConvert(123456789L, typeof(decimal), ref result));
+            Assert.Equal(123456789m, result);
+            Assert.Equal(1234.56789m, UtilityTool.TypeConvert(1234.56789d, typeof(decimal), 0m));
+            Assert.Equal(987654321m, UtilityTool.TypeConvert(987654321, typeof(decimal)));
+        }
+
+        [Fact]
+        public void TextThatIsNoBooleanGivesTheFallbackValue()
+        {
+            Assert.Equal(true, UtilityTool.TypeConvert("yes", typeof(bool), true));
+            Assert.Equal(false, UtilityTool.TypeConvert(" False ", typeof(bool), true));
+        }
+
+        [Fact]
+        public void ValueThatImplementsTheTargetInterfaceIsPassedThrough()
+        {
+            System.Collections.Generic.List<int> list = new System.Collections.Generic.List<int> { 1, 2 };
+            object result = null;
+            Assert.True(UtilityTool.TryConvert(list, typeof(System.Collections.IList), ref result));
+            Assert.Same(list, result);
+            Assert.Same(list, UtilityTool.TypeConvert(list, typeof(System.Collections.IList), null));
+        }
     }
 }

@@ -567,9 +567,9 @@ namespace zzz
                 return false;
             }
             Type valueType = p_Value.GetType();
-            // An exact type or a subclass passes through unchanged. An instance of an interface
-            // target is not caught here and goes through the conversions below.
-            if (valueType.Equals(p_Type) || valueType.IsSubclassOf(p_Type))
+            // An exact type, a subclass or an instance of an interface target passes through
+            // unchanged.
+            if (valueType.Equals(p_Type) || valueType.IsSubclassOf(p_Type) || (p_Type.IsInterface && p_Type.IsInstanceOfType(p_Value)))
             {
                 p_Result = p_Value;
                 return true;
@@ -788,10 +788,7 @@ namespace zzz
                         }
                         return false;
                     }
-                    // A non-string value passes through float first, which keeps about seven
-                    // significant digits. The long 123456789 becomes 123456792f and then
-                    // 123456800m.
-                    p_Result = Convert.ToDecimal(Convert.ToSingle(p_Value));
+                    p_Result = Convert.ToDecimal(p_Value);
                     return true;
                 }
                 if (p_Type.Equals(typeof(DateTime)))
@@ -903,7 +900,7 @@ namespace zzz
                 return p_DefaultValue;
             }
             Type valueType = p_Value.GetType();
-            if (valueType.Equals(p_Type) || valueType.IsSubclassOf(p_Type))
+            if (valueType.Equals(p_Type) || valueType.IsSubclassOf(p_Type) || (p_Type.IsInterface && p_Type.IsInstanceOfType(p_Value)))
             {
                 return p_Value;
             }
@@ -911,18 +908,17 @@ namespace zzz
             {
                 return Convert.ToString(p_Value);
             }
-            // String and bool conversions sit before the try. A text such as "yes" therefore makes
-            // bool.Parse throw FormatException instead of returning p_DefaultValue.
-            if (p_Type.Equals(typeof(bool)))
-            {
-                if (p_Value is string)
-                {
-                    return bool.Parse((string)p_Value);
-                }
-                return Convert.ToBoolean(p_Value);
-            }
             try
             {
+                // A text other than true or false, such as "yes", returns p_DefaultValue.
+                if (p_Type.Equals(typeof(bool)))
+                {
+                    if (p_Value is string)
+                    {
+                        return bool.Parse((string)p_Value);
+                    }
+                    return Convert.ToBoolean(p_Value);
+                }
                 // Unlike TryConvert, strings go straight to Convert with the current culture, and
                 // failures return p_DefaultValue.
                 if (p_Type.Equals(typeof(char)))
@@ -971,7 +967,7 @@ namespace zzz
                 }
                 if (p_Type.Equals(typeof(decimal)))
                 {
-                    return Convert.ToDecimal(Convert.ToSingle(p_Value));
+                    return Convert.ToDecimal(p_Value);
                 }
                 if (p_Type.Equals(typeof(DateTime)))
                 {
@@ -1195,7 +1191,7 @@ namespace zzz
                 {
                     return decimal.Zero;
                 }
-                return Convert.ToDecimal(Convert.ToSingle(p_Value));
+                return Convert.ToDecimal(p_Value);
             }
             if (p_Type.Equals(typeof(DateTime)))
             {
