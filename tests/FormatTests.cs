@@ -286,5 +286,47 @@ namespace RenraNia.Writer.Tests
             Assert.Equal(2, table.NumOfRows);
             Assert.Equal("R1C1", table.GetCell(1, 1, true).Text);
         }
+
+        [Fact]
+        public void InternalJsonFormatKeepsThePageWatermark()
+        {
+            XTextDocument doc = BuildDocument();
+            byte[] png = SmallPng();
+            doc.PageSettings.Watermark = new RenraNia.Drawing.WatermarkInfo
+            {
+                Type = RenraNia.Drawing.WatermarkType.Text,
+                Text = "COPY",
+                Font = new RenraNia.Drawing.XFontValue("Arial", 20f),
+                Angle = 45f,
+                Image = new RenraNia.Drawing.XImageValue(png),
+                DensityForRepeat = 0.5f,
+                Alpha = 120,
+                Repeat = true,
+                Color = System.Drawing.Color.Red,
+            };
+            z0ZzZzfsj handler = Handler("z0ZzZzmmk");
+            RenraNia.Drawing.WatermarkInfo read = Load(Save(doc, handler), handler).PageSettings.Watermark;
+            Assert.NotNull(read);
+            Assert.Equal(RenraNia.Drawing.WatermarkType.Text, read.Type);
+            Assert.Equal("COPY", read.Text);
+            Assert.Equal("Arial", read.Font.Name);
+            Assert.Equal(20f, read.Font.Size);
+            Assert.Equal(45f, read.Angle);
+            Assert.Equal(png, read.Image.ImageData);
+            Assert.Equal(0.5f, read.DensityForRepeat);
+            Assert.Equal(120, read.Alpha);
+            Assert.True(read.Repeat);
+            Assert.Equal(System.Drawing.Color.Red.ToArgb(), read.Color.ToArgb());
+        }
+
+        [Fact]
+        public void StringsReadFromABufferAtSuccessiveOffsetsEachGetTheirOwnSlice()
+        {
+            byte[] buffer = new byte[9];
+            z0ZzZzddf.z0zwk(buffer, 0, new[] { "abc", "def", "ghi" }, 3, 3);
+            string[] values = new string[3];
+            z0ZzZzddf.z0owk(ref values, buffer, 0, 3, 3);
+            Assert.Equal(new[] { "abc", "def", "ghi" }, values);
+        }
     }
 }

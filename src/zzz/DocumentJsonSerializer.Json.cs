@@ -332,7 +332,7 @@ namespace zzz
                         settings.TerminalText = z0qdk(reader, new DocumentTerminalTextInfo());
                     }
                 }
-                else if (text == JsonPropertyNames.Watermark)
+                else if (text == z0ZzZzvmk.z0zij)
                 {
                     if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {

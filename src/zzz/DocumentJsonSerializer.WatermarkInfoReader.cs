@@ -62,7 +62,7 @@ namespace zzz
                         {
                             p1.Alpha = p0.z0gdk( ) ;
                         }
-                        else if ( name == "FileName" )
+                        else if ( name == z0ZzZzvmk.z0gck )
                         {
                             p1.Angle = p0.z0qdk( );
                         }
@@ -78,7 +78,7 @@ namespace zzz
                         {
                             p1.DensityForRepeat = p0.z0qdk( );
                         }
-                        else if ( name == "TransparentColor" )
+                        else if ( name == z0ZzZzvmk.z0rxk )
                         {
                             // Nested values are read only when an object starts here. Otherwise
                             // nothing is assigned for this property.
@@ -87,24 +87,24 @@ namespace zzz
                                 p1.Font = z0qdk( p0 , new XFontValue( ) );
                             }
                         }
-                        else if ( name == "ImageString" )
+                        else if ( name == z0ZzZzvmk.z0rdk )
                         {
                             if ( p0.z0idk( ) == z0ZzZzfsk.StartObject )
                             {
                                 p1.Image = z0qdk( p0 , new XImageValue( ) );
                             }
                         }
-                        else if ( name == "WhenPrint" )
+                        else if ( name == z0ZzZzvmk.z0lbk )
                         {
-                            p1.PrintWatermark = p0.z0edk( );
+                            p1.Repeat = p0.z0edk( );
                         }
-                        else if ( name == "Text" )
+                        else if ( name == z0ZzZzvmk.z0xsk )
                         {
                             p1.Text = p0.z0wdk( );
                         }
-                        else if ( name == "BackgroundColorString" )
+                        else if ( name == z0ZzZzvmk.z0sqk )
                         {
-                            p1.BackColorValue = p0.z0wdk( );
+                            p1.Type = ( WatermarkType )p0.z0kdk( z0ZzZzvmk.z0pkj );
                         }
                         else
                             p0.z0kdk( p1 , name );

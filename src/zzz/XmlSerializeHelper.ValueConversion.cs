@@ -212,9 +212,14 @@ namespace zzz
                 }
                 else if (value is System.Drawing.Color)
                 {
-                    // ColorTranslator.ToHtml leaves out alpha, so a semi-transparent colour is
-                    // written as if it were opaque.
-                    return System.Drawing.ColorTranslator.ToHtml((Color)value);
+                    // ColorTranslator.ToHtml leaves out alpha, so a semi-transparent colour
+                    // without a name is written as #AARRGGBB, which HtmlToColor reads back.
+                    Color color = (Color)value;
+                    if (color.A != 255 && !color.IsNamedColor && !color.IsEmpty)
+                    {
+                        return "#" + color.ToArgb().ToString("X8");
+                    }
+                    return System.Drawing.ColorTranslator.ToHtml(color);
                 }
                 else
                     return value.ToString();

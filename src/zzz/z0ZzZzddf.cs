@@ -400,7 +400,7 @@ namespace zzz
         {
             for (int i = 0; i < count; i++)
             {
-                z0aek(ref values[i], buffer, offset);
+                values[i] = Encoding.Default.GetString(buffer, offset, step);
                 offset = offset + step;
             }
         }
@@ -1341,7 +1341,7 @@ namespace zzz
         public static void z0aek(ref string value, byte[] buffer, int offset)
         {
             Encoding encoding = Encoding.Default;
-            value = encoding.GetString(buffer);
+            value = encoding.GetString(buffer, offset, buffer.Length - offset);
         }
 
         public static void z0ewk(byte[] buffer, int offset, double[] values, int count, int step)

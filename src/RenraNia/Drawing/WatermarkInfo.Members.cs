@@ -22,9 +22,9 @@ namespace RenraNia.Drawing
 		/// <summary>Sets Type from its integer value.</summary>
 		public void z0zfk(int value) { this.Type = (WatermarkType)value; }
 
-		public int z0kdk() { return this.GetAlpha(); }
+		public float z0kdk() { return this.GetDensityForRepeat(); }
 
-		public float z0edk() { return this.GetDensityForRepeat(); }
+		public float z0edk() { return this.GetAngle(); }
 
 		public XFontValue z0gdk() { return this.GetFontValue(); }
 	}
