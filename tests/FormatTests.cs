@@ -288,9 +288,15 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
-        public void InternalJsonFormatKeepsThePageWatermark()
+        public void InternalJsonFormatKeepsThePageSettingsAndWatermark()
         {
             XTextDocument doc = BuildDocument();
+            doc.PageSettings.LeftMargin = 50;
+            doc.PageSettings.TopMargin = 60;
+            doc.PageSettings.RightMargin = 70;
+            doc.PageSettings.BottomMargin = 80;
+            doc.PageSettings.HeaderDistance = 30;
+            doc.PageSettings.Landscape = true;
             byte[] png = SmallPng();
             doc.PageSettings.Watermark = new RenraNia.Drawing.WatermarkInfo
             {
@@ -305,7 +311,10 @@ namespace RenraNia.Writer.Tests
                 Color = System.Drawing.Color.Red,
             };
             z0ZzZzfsj handler = Handler("z0ZzZzmmk");
-            RenraNia.Drawing.WatermarkInfo read = Load(Save(doc, handler), handler).PageSettings.Watermark;
+            RenraNia.Printing.XPageSettings settings = Load(Save(doc, handler), handler).PageSettings;
+            Assert.Equal(new[] { 50, 60, 70, 80, 30 }, new[] { settings.LeftMargin, settings.TopMargin, settings.RightMargin, settings.BottomMargin, settings.HeaderDistance });
+            Assert.True(settings.Landscape);
+            RenraNia.Drawing.WatermarkInfo read = settings.Watermark;
             Assert.NotNull(read);
             Assert.Equal(RenraNia.Drawing.WatermarkType.Text, read.Type);
             Assert.Equal("COPY", read.Text);

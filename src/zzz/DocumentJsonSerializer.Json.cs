@@ -154,11 +154,11 @@ namespace zzz
                 {
                     continue;
                 }
-                if (text == JsonPropertyNames.BottomMargin)
+                if (text == z0ZzZzvmk.z0dbj)
                 {
                     settings.SetBottomMargin(reader.z0gdk());
                 }
-                else if (text == JsonPropertyNames.LeftMargin)
+                else if (text == z0ZzZzvmk.z0hlj)
                 {
                     settings.SetLeftMargin(reader.z0gdk());
                 }
@@ -170,11 +170,11 @@ namespace zzz
                 {
                     settings.PrinterName = reader.z0wdk();
                 }
-                else if (text == JsonPropertyNames.RightMargin)
+                else if (text == z0ZzZzvmk.z0kak)
                 {
                     settings.SetRightMargin(reader.z0gdk());
                 }
-                else if (text == JsonPropertyNames.TopMargin)
+                else if (text == z0ZzZzvmk.z0gik)
                 {
                     settings.SetTopMargin(reader.z0gdk());
                 }
@@ -194,7 +194,7 @@ namespace zzz
                 {
                     settings.DesignerPaperWidth = reader.z0gdk();
                 }
-                else if (text == JsonPropertyNames.HeaderDistance)
+                else if (text == z0ZzZzvmk.z0wxk)
                 {
                     settings.SetHeaderDistance(reader.z0gdk());
                 }
@@ -205,15 +205,15 @@ namespace zzz
                     // z0kdk with the enum name tables the internal format uses.
                     settings.SetPaperKind(z0ZzZzgpj<System.Drawing.Printing.PaperKind>.z0zfk(reader.z0adk()));
                 }
-                else if (text == JsonPropertyNames.FooterDistance)
+                else if (text == z0ZzZzvmk.z0smk)
                 {
                     settings.SetFooterDistance(reader.z0gdk());
                 }
-                else if (text == JsonPropertyNames.Landscape)
+                else if (text == z0ZzZzvmk.z0pyk)
                 {
                     settings.SetLandscape(reader.z0edk());
                 }
-                else if (text == JsonPropertyNames.EditTimeBackgroundImage)
+                else if (text == z0ZzZzvmk.z0kyk)
                 {
                     // Nested objects (background image, grid line, page border, terminal text,
                     // watermark) are replaced only when the value is an object. A null value keeps
@@ -243,7 +243,7 @@ namespace zzz
                 {
                     settings.Copies = reader.z0gdk();
                 }
-                else if (text == JsonPropertyNames.DocumentGridLine)
+                else if (text == z0ZzZzvmk.z0qwj)
                 {
                     if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
@@ -266,7 +266,7 @@ namespace zzz
                 {
                     settings.GutterStyle = (DCGutterStyle)reader.z0kdk(z0ZzZzvmk.z0kmk);
                 }
-                else if (text == JsonPropertyNames.HeaderFooterDifferentFirstPage)
+                else if (text == z0ZzZzvmk.z0wsj)
                 {
                     settings.SetHeaderFooterDifferentFirstPage(reader.z0edk());
                 }
@@ -282,7 +282,7 @@ namespace zzz
                 {
                     settings.OffsetY = reader.z0qdk();
                 }
-                else if (text == JsonPropertyNames.PageBorderBackground)
+                else if (text == z0ZzZzvmk.z0mhj)
                 {
                     if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {
@@ -301,7 +301,7 @@ namespace zzz
                 {
                     settings.PowerDocumentGridLine = reader.z0edk();
                 }
-                else if (text == JsonPropertyNames.PrintZoomRate)
+                else if (text == z0ZzZzvmk.z0jvj)
                 {
                     settings.SetPrintZoomRate(reader.z0qdk());
                 }
@@ -317,7 +317,7 @@ namespace zzz
                 {
                     settings.StrictUsePageSize = reader.z0edk();
                 }
-                else if (text == JsonPropertyNames.SwapGutter)
+                else if (text == z0ZzZzvmk.z0qik)
                 {
                     settings.SetSwapGutter(reader.z0edk());
                 }
@@ -325,7 +325,7 @@ namespace zzz
                 {
                     settings.SwapLeftRightMargin = reader.z0edk();
                 }
-                else if (text == JsonPropertyNames.TerminalText)
+                else if (text == z0ZzZzvmk.z0hoj)
                 {
                     if (reader.z0idk() == z0ZzZzfsk.StartObject)
                     {

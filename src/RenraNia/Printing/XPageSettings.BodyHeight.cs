@@ -8,7 +8,7 @@ namespace RenraNia.Printing
 		/// </summary>
 		public float z0bdk()
 		{
-			return this.z0bsk().Height - this.z0pdk() - this.z0kak();
+			return this.z0bsk().Height - this.z0pdk() - this.z0cdk();
 		}
 	}
 }

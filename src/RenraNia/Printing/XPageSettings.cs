@@ -118,12 +118,12 @@ namespace RenraNia.Printing
 
 		public int z0fsk()
 		{
-			return this.myLeftMargin;
+			return this.myRightMargin;
 		}
 
 		public void z0jdk(int value)
 		{
-			this.myLeftMargin = value;
+			this.myRightMargin = value;
 		}
 
 		public void SetLeftMargin(int value)
@@ -145,12 +145,12 @@ namespace RenraNia.Printing
 
 		public int z0ydk()
 		{
-			return this.myTopMargin;
+			return this.myBottomMargin;
 		}
 
 		public void z0ldk(int value)
 		{
-			this.myTopMargin = value;
+			this.myBottomMargin = value;
 		}
 
 		public void SetTopMargin(int value)
@@ -172,12 +172,12 @@ namespace RenraNia.Printing
 
 		public int z0gsk()
 		{
-			return this.myRightMargin;
+			return this.myTopMargin;
 		}
 
 		public void z0ddk(int value)
 		{
-			this.myRightMargin = value;
+			this.myTopMargin = value;
 		}
 
 		public void SetRightMargin(int value)
@@ -199,12 +199,12 @@ namespace RenraNia.Printing
 
 		public int z0rsk()
 		{
-			return this.myBottomMargin;
+			return this.myLeftMargin;
 		}
 
 		public void z0fdk(int value)
 		{
-			this.myBottomMargin = value;
+			this.myLeftMargin = value;
 		}
 
 		public void SetBottomMargin(int value)
@@ -920,7 +920,7 @@ namespace RenraNia.Printing
 		[Browsable(false)]
 		public float ViewClientWidth
 		{
-			get { return this.ViewPaperWidth - this.z0vsk() - this.z0cdk(); }
+			get { return this.ViewPaperWidth - this.z0vsk() - this.z0kak(); }
 		}
 
 		/// <summary>纸张高度（文档单位，不考虑横向）</summary>
@@ -935,11 +935,11 @@ namespace RenraNia.Printing
 		/// <summary>上页边距（文档单位）</summary>
 		public float z0pdk() { return this.myTopMargin * HundredthsToDocument; }
 
-		/// <summary>右页边距（文档单位）</summary>
-		public float z0cdk() { return this.myRightMargin * HundredthsToDocument; }
-
 		/// <summary>下页边距（文档单位）</summary>
-		public float z0kak() { return this.myBottomMargin * HundredthsToDocument; }
+		public float z0cdk() { return this.myBottomMargin * HundredthsToDocument; }
+
+		/// <summary>右页边距（文档单位）</summary>
+		public float z0kak() { return this.myRightMargin * HundredthsToDocument; }
 
 		/// <summary>页眉距离（文档单位）</summary>
 		public float z0fak() { return this.myHeaderDistance * HundredthsToDocument; }

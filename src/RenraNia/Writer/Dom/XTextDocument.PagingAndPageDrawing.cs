@@ -16,7 +16,7 @@ namespace RenraNia.Writer.Dom
         private void DividePages()
         {
             XPageSettings settings = this.PageSettings;
-            float pageHeight = settings.z0bsk().Height - settings.z0pdk() - settings.z0kak();
+            float pageHeight = settings.z0bsk().Height - settings.z0pdk() - settings.z0cdk();
             if (pageHeight <= 0)
             {
                 pageHeight = 1;
