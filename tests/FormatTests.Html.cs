@@ -89,7 +89,7 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
-        public void ButtonClickScriptIsWrittenAsAFunction()
+        public void ButtonClickScriptIsWrittenAsAFunctionTheButtonCalls()
         {
             DCFormDocument form = new DCFormDocument();
             DCFormButtonElement button = new DCFormButtonElement();
@@ -102,6 +102,31 @@ namespace RenraNia.Writer.Tests
                 new DCFormHtmlWriter().WriteDocument(form, writer);
             }
             Assert.Contains("function b1(){" + System.Environment.NewLine + "go();" + System.Environment.NewLine + "}", text.ToString());
+            // the button calls that function when clicked
+            Assert.Contains("onclick=\"b1()\"", text.ToString());
+        }
+
+        [Fact]
+        public void FormCheckBoxAndInputFieldAreWrittenWithOneIdEach()
+        {
+            RenraNia.Writer.Dom.XTextDocument document = new RenraNia.Writer.Dom.XTextDocument();
+            RenraNia.Writer.Dom.XTextCheckBoxElement box = new RenraNia.Writer.Dom.XTextCheckBoxElement();
+            box.ID = "agree";
+            document.Body.AppendChildElement(box);
+            RenraNia.Writer.Dom.XTextInputFieldElement field = new RenraNia.Writer.Dom.XTextInputFieldElement();
+            field.ID = "reason";
+            document.Body.AppendChildElement(field);
+            DCFormDocument form = new DCFormDocument();
+            // the mode that takes every form element of the document, check boxes too
+            form.z0kdk(true);
+            form.LoadFromDocument(document);
+            StringWriter text = new StringWriter();
+            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
+            {
+                new DCFormHtmlWriter().WriteDocument(form, writer);
+            }
+            Assert.Matches("<input [^>]*type=\"checkbox\"[^>]* id=\"agree\"", text.ToString());
+            Assert.Matches("<input [^>]* id=\"reason\"", text.ToString());
         }
     }
 }

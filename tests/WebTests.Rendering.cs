@@ -87,6 +87,21 @@ namespace RenraNia.Writer.Tests
         }
 
         [Fact]
+        public void ChromeAndSafariAreNotTakenForInternetExplorer()
+        {
+            // The host's browser style of a request, from its user agent.
+            Func<string, RenraNia.Common.XWebBrowsersStyle> style = userAgent =>
+            {
+                WebWorkerRequest request = new WebWorkerRequest("ServicePage.aspx", "", null, null);
+                request.UserAgent = userAgent;
+                HttpContext context = new HttpContext(request);
+                return new zzz.AspNetWebServerHost(context.Request, context.Response, null, null, null).GetBrowserStyle();
+            };
+            Assert.Equal(RenraNia.Common.XWebBrowsersStyle.Chrome, style("Mozilla/5.0 (Windows NT 10.0; Win64; x64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/120.0 Safari/537.36"));
+            Assert.Equal(RenraNia.Common.XWebBrowsersStyle.AppleMAC_Safari, style("Mozilla/5.0 (Macintosh; Intel Mac OS X 14_0) AppleWebKit/605.1.15 (KHTML, like Gecko) Version/17.0 Safari/605.1.15"));
+        }
+
+        [Fact]
         public void W5_PagePreviewHasAPartForEachPageOfThePostedDocument()
         {
             XTextDocument paged = new XTextDocument();

@@ -613,11 +613,6 @@ namespace zzz
             {
                 return XWebBrowsersStyle.Edge;
             }
-            if (ua.IndexOf(_SafariKeyword, System.StringComparison.CurrentCultureIgnoreCase) >= 0)
-            {
-                bool oldUA = ua.IndexOf(_UProbeKeyword, System.StringComparison.CurrentCultureIgnoreCase) >= 0;
-                return oldUA ? XWebBrowsersStyle.InternetExplorer7 : XWebBrowsersStyle.InternetExplorer8;
-            }
             if (this.HttpRequest.Browser == null)
             {
                 return XWebBrowsersStyle.Chrome;
@@ -632,14 +627,19 @@ namespace zzz
             {
                 return XWebBrowsersStyle.FireFox;
             }
-            bool chrome = browserName.IndexOf(_ChromeKeyword, System.StringComparison.CurrentCultureIgnoreCase) >= 0;
+            bool chrome = ua.IndexOf(_ChromeKeyword, System.StringComparison.CurrentCultureIgnoreCase) >= 0;
             if (chrome)
             {
                 return XWebBrowsersStyle.Chrome;
             }
-            if (browserName.IndexOf(_VersionKeyword, System.StringComparison.CurrentCultureIgnoreCase) >= 0)
+            if (ua.IndexOf(_VersionKeyword, System.StringComparison.CurrentCultureIgnoreCase) >= 0)
             {
                 return XWebBrowsersStyle.AppleMAC_Safari;
+            }
+            if (ua.IndexOf(_SafariKeyword, System.StringComparison.CurrentCultureIgnoreCase) >= 0)
+            {
+                bool oldUA = ua.IndexOf(_UProbeKeyword, System.StringComparison.CurrentCultureIgnoreCase) >= 0;
+                return oldUA ? XWebBrowsersStyle.InternetExplorer7 : XWebBrowsersStyle.InternetExplorer8;
             }
             if (browserName == _SpecialBrowserName || (ua != null 
                 && ua.IndexOf(_RuntimeKeyword, System.StringComparison.CurrentCultureIgnoreCase) > -1))

@@ -109,11 +109,11 @@ namespace zzz
            {
                // 提示下载调用日志文件
                if (RenraNia.DCWebServerLog.Saver != null
-                   && File.Exists(Path.Combine(channelDir, RenraNia.DCWebServerLog.Saver.GetCurrentFileName())))
+                   && File.Exists(RenraNia.DCWebServerLog.Saver.GetCurrentFileName()))
                {
                    server.CurrentWebServer.SetResponseDownloadFileName(HttpUtility.UrlEncode(RenraNia.DCWebServerLog.Saver.GetCurrentFileName()));
                    server.CurrentWebServer.SetResponseContentType("application/unknown");
-                   string textFilePath = Path.Combine(channelDir, RenraNia.DCWebServerLog.Saver.GetCurrentFileName());
+                   string textFilePath = RenraNia.DCWebServerLog.Saver.GetCurrentFileName();
                    server.CurrentWebServer.ResponseWriteBinary(File.ReadAllBytes(textFilePath));
                }
                return;

@@ -178,7 +178,7 @@ table.BlankTable td.LastColumn{border-right:0.1em dotted silver}" );
                 // gives radio buttons. All items share checkBoxName, so a radio group allows one
                 // choice and checkbox values post under one name.
                 writer.WriteAttributeString( "type" , ( checkBox is DCFormCheckBoxElement ) ? "checkbox" : "radio" );
-                writer.WriteAttributeString( "id" , item.InnerID.ToString() );
+                writer.WriteAttributeString( zzz.z0ZzZzjzg.z0hak , item.InnerID.ToString() );
                 WriteAttribute( writer , "id" , CombineName( parentName , item.RuntimeID ) );
                 WriteAttribute( writer , "name" , checkBoxName );
                 WriteAttribute( writer , "value" , item.Value );
@@ -224,7 +224,7 @@ table.BlankTable td.LastColumn{border-right:0.1em dotted silver}" );
                     writer.WriteStartElement( "input" );
                     writer.WriteAttributeString( "type" ,
                         ( checkBox is DCFormCheckBoxElement ) ? "checkbox" : "radio" );
-                    writer.WriteAttributeString( "id" ,
+                    writer.WriteAttributeString( zzz.z0ZzZzjzg.z0hak ,
                         item.InnerID.ToString() );
                     WriteAttribute( writer , "id" , CombineName( parentName , item.RuntimeID ) );
                     WriteAttribute( writer , "name" , checkBoxName );
@@ -379,6 +379,7 @@ table.BlankTable td.LastColumn{border-right:0.1em dotted silver}" );
                     }
                 }
                 _JsScripts[ functionName ] = button.ScriptTextForClick;
+                writer.WriteAttributeString( "onclick" , functionName + "()" );
             }
             writer.WriteEndElement();
         }
@@ -532,7 +533,7 @@ table.BlankTable td.LastColumn{border-right:0.1em dotted silver}" );
             if( input.EditType == InputFieldEditStyle.DropdownList )
             {
                 writer.WriteStartElement( "select" );
-                writer.WriteAttributeString( "id" ,
+                writer.WriteAttributeString( zzz.z0ZzZzjzg.z0hak ,
                             input.InnerID.ToString() );
                 WriteAttribute( writer , "id" , inputID );
                 WriteAttribute( writer , "name" , inputName );
@@ -565,7 +566,7 @@ table.BlankTable td.LastColumn{border-right:0.1em dotted silver}" );
                 writer.WriteStartElement( "br" );
                 writer.WriteEndElement();
                 writer.WriteStartElement( "textarea" );
-                writer.WriteAttributeString( "id" ,
+                writer.WriteAttributeString( zzz.z0ZzZzjzg.z0hak ,
                             input.InnerID.ToString() );
                 WriteAttribute( writer , "name" , inputName );
                 WriteAttribute( writer , "id" , inputID );
@@ -577,7 +578,7 @@ table.BlankTable td.LastColumn{border-right:0.1em dotted silver}" );
             else
             {
                 writer.WriteStartElement( "input" );
-                writer.WriteAttributeString( "id" ,
+                writer.WriteAttributeString( zzz.z0ZzZzjzg.z0hak ,
                             input.InnerID.ToString() );
                 WriteAttribute( writer , "name" , inputName );
                 WriteAttribute( writer , "id" , inputID );
