@@ -20,11 +20,6 @@ namespace RenraNia.Writer.Tests
         private const string DejaVuSans = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
 
         /// <summary>
-        /// The cmap of DejaVu Sans read into its subtables: every subtable maps 'A' to the same
-        /// glyph, and a subtable written out and read back maps it the same and is as long as
-        /// its Length says.
-        /// </summary>
-        /// <summary>
         /// The measuring graphics a PDF page in pixels gets keeps giving pixel font heights while
         /// another thread measures for a PDF page in document units.
         /// </summary>
@@ -51,6 +46,11 @@ namespace RenraNia.Writer.Tests
             }
         }
 
+        /// <summary>
+        /// The cmap of DejaVu Sans read into its subtables: every subtable maps 'A' to the same
+        /// glyph, and a subtable written out and read back maps it the same and is as long as
+        /// its Length says.
+        /// </summary>
         [Fact]
         public void CmapSubtablesMapAndWriteBack()
         {
