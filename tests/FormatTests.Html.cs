@@ -72,6 +72,17 @@ namespace RenraNia.Writer.Tests
             Assert.Contains("caf" + mark + "C3" + mark + "A9", output.ToString());
         }
 
+        /// <summary>The form written by the form HTML writer, as an XML fragment.</summary>
+        private static string FormHtml(DCFormDocument form)
+        {
+            StringWriter text = new StringWriter();
+            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment, NewLineHandling = NewLineHandling.None }))
+            {
+                new DCFormHtmlWriter().WriteDocument(form, writer);
+            }
+            return text.ToString();
+        }
+
         [Fact]
         public void FormGroupItemIsWrittenWithItsName()
         {
@@ -80,12 +91,8 @@ namespace RenraNia.Writer.Tests
             group.Name = "g1";
             group.GetItems().Add(new DCFormGroupItem());
             form.ChildNodes.Add(group);
-            StringWriter text = new StringWriter();
-            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
-            {
-                new DCFormHtmlWriter().WriteDocument(form, writer);
-            }
-            Assert.Contains("<a id=\"DCFormGroup_g1_0\"", text.ToString());
+            string html = FormHtml(form);
+            Assert.Contains("<a id=\"DCFormGroup_g1_0\"", html);
         }
 
         [Fact]
@@ -96,14 +103,10 @@ namespace RenraNia.Writer.Tests
             button.Name = "b1";
             button.ScriptTextForClick = "go();";
             form.ChildNodes.Add(button);
-            StringWriter text = new StringWriter();
-            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment, NewLineHandling = NewLineHandling.None }))
-            {
-                new DCFormHtmlWriter().WriteDocument(form, writer);
-            }
-            Assert.Contains("function b1(){" + System.Environment.NewLine + "go();" + System.Environment.NewLine + "}", text.ToString());
+            string html = FormHtml(form);
+            Assert.Contains("function b1(){" + System.Environment.NewLine + "go();" + System.Environment.NewLine + "}", html);
             // the button calls that function when clicked
-            Assert.Contains("onclick=\"b1()\"", text.ToString());
+            Assert.Contains("onclick=\"b1()\"", html);
         }
 
         [Fact]
@@ -120,13 +123,9 @@ namespace RenraNia.Writer.Tests
             // the mode that takes every form element of the document, check boxes too
             form.z0kdk(true);
             form.LoadFromDocument(document);
-            StringWriter text = new StringWriter();
-            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
-            {
-                new DCFormHtmlWriter().WriteDocument(form, writer);
-            }
-            Assert.Matches("<input [^>]*type=\"checkbox\"[^>]* id=\"agree\"", text.ToString());
-            Assert.Matches("<input [^>]* id=\"reason\"", text.ToString());
+            string html = FormHtml(form);
+            Assert.Matches("<input [^>]*type=\"checkbox\"[^>]* id=\"agree\"", html);
+            Assert.Matches("<input [^>]* id=\"reason\"", html);
         }
     }
 }

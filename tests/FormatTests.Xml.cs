@@ -488,26 +488,5 @@ namespace RenraNia.Writer.Tests
             Assert.Contains(Util.CSharp_WRITE_DEFAULT_SEPARATOR + Util.CSharp_LEFT_BRACKET + Util.CSharp_ENUM_BASE_INT32
                 + Util.CSharp_CAST_END + "3" + Util.CSharp_STATEMENT_END, code);
         }
-
-        [Fact]
-        public void ASemiTransparentColourWrittenAsXmlKeepsItsAlpha()
-        {
-            RenraNia.Drawing.WatermarkInfo source = new RenraNia.Drawing.WatermarkInfo();
-            source.Color = System.Drawing.Color.FromArgb(128, 255, 0, 0);
-            System.Text.StringBuilder text = new System.Text.StringBuilder();
-            using (XmlWriter writer = XmlWriter.Create(text))
-            {
-                writer.WriteStartElement("watermark");
-                Assert.True(XmlSerializeHelper.WritePropertyAttribute(writer, source, "Color"));
-                writer.WriteEndElement();
-            }
-            RenraNia.Drawing.WatermarkInfo target = new RenraNia.Drawing.WatermarkInfo();
-            using (XmlReader reader = XmlReader.Create(new StringReader(text.ToString())))
-            {
-                reader.MoveToContent();
-                Assert.Equal(1, XmlSerializeHelper.ReadProperties(reader, target));
-            }
-            Assert.Equal(source.Color.ToArgb(), target.Color.ToArgb());
-        }
     }
 }

@@ -195,25 +195,39 @@ namespace RenraNia.Writer.Tests
             Assert.Equal("<row id=\"12\"><name></name></row>", document.OuterXml);
         }
 
-        [Fact]
-        public void AnEnumPropertyWrittenAsXmlReadsBack()
+        /// <summary>
+        /// Writes the named property of source as an XML attribute and reads it into target.
+        /// </summary>
+        private static void WriteAndReadProperty(object source, string name, object target)
         {
-            System.Drawing.StringFormat source = new System.Drawing.StringFormat();
-            source.Alignment = System.Drawing.StringAlignment.Center;
             System.Text.StringBuilder text = new System.Text.StringBuilder();
             using (XmlWriter writer = XmlWriter.Create(text))
             {
-                writer.WriteStartElement("format");
-                Assert.True(XmlSerializeHelper.WritePropertyAttribute(writer, source, "Alignment"));
+                writer.WriteStartElement("item");
+                Assert.True(XmlSerializeHelper.WritePropertyAttribute(writer, source, name));
                 writer.WriteEndElement();
             }
-            System.Drawing.StringFormat target = new System.Drawing.StringFormat();
             using (XmlReader reader = XmlReader.Create(new System.IO.StringReader(text.ToString())))
             {
                 reader.MoveToContent();
                 Assert.Equal(1, XmlSerializeHelper.ReadProperties(reader, target));
             }
-            Assert.Equal(System.Drawing.StringAlignment.Center, target.Alignment);
+        }
+
+        [Fact]
+        public void PropertiesWrittenAsXmlReadBack()
+        {
+            System.Drawing.StringFormat format = new System.Drawing.StringFormat();
+            format.Alignment = System.Drawing.StringAlignment.Center;
+            System.Drawing.StringFormat formatRead = new System.Drawing.StringFormat();
+            WriteAndReadProperty(format, "Alignment", formatRead);
+            Assert.Equal(System.Drawing.StringAlignment.Center, formatRead.Alignment);
+            // A semi-transparent colour without a name keeps its alpha.
+            RenraNia.Drawing.WatermarkInfo watermark = new RenraNia.Drawing.WatermarkInfo();
+            watermark.Color = System.Drawing.Color.FromArgb(128, 255, 0, 0);
+            RenraNia.Drawing.WatermarkInfo watermarkRead = new RenraNia.Drawing.WatermarkInfo();
+            WriteAndReadProperty(watermark, "Color", watermarkRead);
+            Assert.Equal(watermark.Color.ToArgb(), watermarkRead.Color.ToArgb());
         }
 
         [Fact]
